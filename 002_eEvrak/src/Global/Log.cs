@@ -1,0 +1,62 @@
+using System;
+
+namespace Global
+{
+    public class Log
+    {
+        /// <summary>
+        /// Every entry is one line: timestamp, the "***#####***" separator, then the text, in
+        /// SystemLog.log beside the executable.
+        /// </summary>
+        public static void Save(string LogText)
+        {
+            string path = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            try
+            {
+                if (System.IO.File.Exists(path + "\\SystemLog.log"))
+                {
+                    long EslesmeMiktari = new System.IO.FileInfo(path + "\\SystemLog.log").Length;
+                    // Size cap: below 1,100,000 bytes the entry is appended. At or above it, the
+                    // file is overwritten and keeps only this new entry.
+                    if (EslesmeMiktari < 1100000)
+                    {
+                        string[] str = new string[] { DateTime.Now +"***#####***"+ LogText };
+                        System.IO.File.AppendAllLines(path + "\\SystemLog.log", str);
+                    }
+                    else
+                    {
+                        string[] str = new string[] { DateTime.Now + "***#####***" + LogText };
+                        System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+                    }
+                }
+                else
+                {
+                    string[] str = new string[] { DateTime.Now + "***#####***" + LogText };
+                    System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+
+                }
+            }
+            catch (Exception ex)
+            {
+                // A failure to write the log goes to LogFileError.log instead, overwriting
+                // whatever it held before.
+                System.IO.File.WriteAllText(path + "\\LogFileError.log", ex.Message.ToString());
+            }
+        }
+        public static void Clear()
+        {
+            string path = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            try
+            {
+                // Clearing leaves the file in place, holding a single empty line.
+                string[] str = new string[] { "" };
+                System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+            }
+            catch (Exception ex)
+            {
+                System.IO.File.WriteAllText(path + "\\LogFileError.log", ex.Message.ToString());
+            }
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace DorneNo.Garbebex {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendInvoiceXmlRequest", Namespace="http://schemas.datacontract.org/2004/07/EInvoice.Service.Model")]
+    [System.SerializableAttribute()]
+    public partial class SendInvoiceXmlRequest : BaseRequest {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private InvoiceXml[] InvoicesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InvoiceXml[] Invoices {
+            get {
+                return this.InvoicesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoicesField, value) != true)) {
+                    this.InvoicesField = value;
+                    this.RaisePropertyChanged("Invoices");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,630 @@
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Frames;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using FKM_PLUS;
+using SolviRo;
+using FkmPidion;
+using DorneNo.AD_Classlar;
+using DorneNo.AD_Forms;
+using DorneNo.Dialogs;
+using DorneNo.Properties;
+using DorneNo.Reports;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+using TeraziInterfaces;
+namespace DorneNo.Kiosk
+{
+    public partial class KioskTezgahSatis : XtraForm
+    {
+        private long salonID;
+        private string musteriUnvani;
+        private ClassSqlSrvBaglan teraziBaglanti;
+        private Button button21;
+        private Label lblYeniBakiye;
+        private Label lblOncekiBakiye;
+        private TextBox textBox2;
+        public ComboBoxEdit comboBoxEdit1;
+        public KioskTezgahSatisDataSet kioskTezgahSatisDataSet1;
+        private GridControl gridControl2;
+        private System.Windows.Forms.Timer teraziTimer;
+        public LabelControl lblToplamMiktar;
+        private Label lblKazanilanPuan;
+        private Label lblPuanBakiyesi;
+        public GridView gridView1;
+        public GridView gridView2;
+        public Label lblUnvan;
+
+        private EcoBravo ecob;
+
+		public LCD2X20 lcd;
+        private Pidion pd;
+        private FkmDataContentDataContext linq;
+        private string gunluk;
+        private SolviRo.clsBakiyeIslemleriZT clsBakiye;
+        private long fisID;
+        private long masaID;
+        public long musteriID;
+        private decimal kritikSeviye;
+        private decimal optimalSeviye;
+        public long bayiCinsiID;
+        private long kasiyerID;
+        private long garsonID;
+        private DateTime fisTarihi { get; set; }
+        private string tipi;
+        private DateTime _fisTarihi;
+        public long KasiyerID { get; set; }
+        public decimal bakiye;
+        public decimal kdvtutar;
+        public decimal tutar;
+        public decimal geneltoplam;
+        public decimal alinan;
+        public decimal paraustu;
+        public decimal son_miktar;
+        private decimal _toplamMiktar;
+        public bool enderNakit;
+
+        private bool teraziclick;
+
+        private KioskMusteriEkrani musteriEkrani;
+
+        public static KioskTezgahSatis _self;
+        /// <summary>
+        /// Closes the current receipt. With HesapKapamaFisKes set it only prints the receipt and
+        /// drops fisID. Otherwise it sends every line to the fiscal device, takes card or cash
+        /// payment and runs satisOnay. Once pidionSatisOnay is true it opens the drawer and resets
+        /// the screen for the next customer.
+        /// </summary>
+        private void fisiKapatPidion()
+        {
+            if (GlobalDegiskenler.HesapKapamaFisKes)
+            {
+                yazdir(fisID, true, false);
+                fisID = -1;
+            }
+            else
+            {
+                // The device sale is started only once per receipt. satisBasladi is cleared again
+                // after all lines have been sent.
+                if (!GlobalDegiskenler.satisBasladi)
+                    pd.YazarkasaSatisBasla(fisID.ToString());
+                pd.LcdYaz(fisID.ToString(), Convert.ToString(Fonksiyonlar.Yuvarla(geneltoplam - alinan, 2)));
+                // All lines of the receipt are set back to open before they are reloaded. This
+                // lets satisOnay's open-line checks and the later close see the whole receipt.
+                Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET kapali = 0 WHERE fisID = " + fisID, null, false);
+                yenile();
+                foreach (DataRow item in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
+                {
+                    // One device item per grid row. The lid check runs before each line is sent.
+                    ei ei = new ei();
+                    pd.KapakKontrol();
+                    string text = "";
+                    string source = Convert.ToString(item["Miktar"]);
+                    string text2 = Convert.ToString(item["urunAdi"]);
+                    float num = float.Parse(source);
+                    decimal num2 = Convert.ToDecimal(item["birimFiyat"]);
+                    decimal num3 = Convert.ToDecimal(item["ilaveTutari"]);
+                    decimal num4 = Convert.ToDecimal(item["miktar"]);
+                    decimal num5 = Convert.ToDecimal(item["iskontoTutari3"]);
+                    decimal num6 = Convert.ToDecimal(item["iskontoTutari2"]);
+                    decimal num7 = Convert.ToDecimal(item["iskontoTutari"]);
+                    decimal num8 = Convert.ToDecimal(item["iskontoOrani"]);
+                    decimal d = (num2 + num3 * num4) * num8;
+                    decimal d2 = d / 100m;
+                    string text3 = Convert.ToString(item["birim"]);
+                    // The unit price sent to the device depends on which discounts are set. With
+                    // only iskontoTutari2 set: birimFiyat 10, iskontoTutari2 2 and ilaveTutari 1
+                    // give 10 - 2 + 1 = 9.
+                    if (num8 == 0m && num7 == 0m && num5 == 0m && (num6 > 0m || num6 < 0m))
+                    {
+                        text = Convert.ToString(Fonksiyonlar.Yuvarla(num2 - num6 + num3));
+                    }
+                    else if (num6 == 0m && num5 == 0m && num8 > 0m && num7 > 0m)
+                    {
+                        // A rate and an amount discount with no third discount spread the amount
+                        // over the quantity. Quantity 2 at 10 with an amount discount of 4 and no
+                        // extra gives (20 - 4 + 0) / 2 = 8.
+                        text = Convert.ToString(Fonksiyonlar.Yuvarla((num4 * num2 - num7 + num3) / num4 - num5));
+                    }
+                    else if (num5 > 0m)
+                    {
+                        // With iskontoTutari3 set, it is taken off the line total before dividing.
+                        // Quantity 2 at 10, discount 4, extra 1 and third discount 3 give (20 - 4
+                        // + 1 - 3) / 2 = 7.
+                        text = Convert.ToString(Fonksiyonlar.Yuvarla(((num4 * num2 - num7 + num3) - num5) / num4));
+                    }
+                    else
+                    {
+                        text = Convert.ToString(Fonksiyonlar.Yuvarla(num2 + num3));
+                    }
+                    ei.kdvOrani = Math.Round(Convert.ToDecimal(item["kdvOrani"]), 2);
+                    // Only the rates 0, 1, 8 and 18 are accepted. Any other rate returns from the
+                    // whole close, so the later lines are not sent and no payment is taken.
+                    if (ei.kdvOrani != 1m && ei.kdvOrani != 8m && ei.kdvOrani != 18m && ei.kdvOrani != 0m)
+                    {
+                        MesajKutusu.Goster("Ürün kdvsi sadece %0, %1, %8 ve %18 olabilir.", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
+                    // The device tax code is looked up from frPidionKdvs by the rounded rate.
+                    GlobalDegiskenler.pidionKdv = (from u in linq.frPidionKdvs
+                                                   where u.kdvOran == ei.kdvOrani
+                                                   select u).FirstOrDefault().kdvKod;
+                    float quantity = num;
+                    // Lines with zero price, or whose price text rounds to "0,00", are not sent to
+                    // the device. The text comparison assumes a comma decimal separator.
+                    if (num2 > 0m && text != "0,00")
+                    {
+                        pd.Sat(fisID.ToString(), text2, GlobalDegiskenler.pidionKdv, text3, text, quantity);
+                    }
+                }
+                // Card payments are the frTezgahPara rows with tipi 3. Any card amount sends the
+                // receipt down the card path; otherwise it closes as cash.
+                var kartliSatis = System.Convert.ToDecimal(Genel.baglanti.TekDeger("select ISNULL((sum(miktar)),0) from frTezgahPara where fisID = " + fisID + "  and tipi = 3", null, false));
+                var arkaliSatis = System.Convert.ToDecimal(Genel.baglanti.TekDeger("select ISNULL((sum(miktar)),0) from frTezgahPara where fisID = " + fisID + " and aciklama ='Nakit'", null, false));
+                enderNakit = !(kartliSatis > 0);
+
+                // This is cleared here so the next receipt starts a new device sale.
+                GlobalDegiskenler.satisBasladi = false;
+                if (!enderNakit)
+                {
+                    pd.LcdYaz(fisID.ToString(), Convert.ToString(Fonksiyonlar.Yuvarla(kartliSatis, 2)));
+                    // The card dialog receives the card total as text and sets pidionSatisOnay. If
+                    // it is not approved, the method returns and the screen keeps the receipt.
+                    frmKK frmKK = new frmKK();
+                    frmKK.gelenTutar = Convert.ToString(kartliSatis);
+                    enderNakit = true;
+                    frmKK.ShowDialog();
+                    if (GlobalDegiskenler.pidionSatisOnay)
+                    {
+                        satisOnay();
+                    }
+                    else
+                    {
+                        GlobalDegiskenler.pidionSatisOnay = false;
+                        return;
+                    }
+                }
+                else
+                {
+                    // A cash close on the device counts as approved without a dialog.
+                    pd.NakitKapat(fisID.ToString());
+                    GlobalDegiskenler.pidionSatisOnay = true;
+                    satisOnay();
+                }
+                if (GlobalDegiskenler.pidionSatisOnay)
+                {
+                    // satisOnay may already have set fisID to -1. The cashier update then runs
+                    // only while a receipt id is still valid.
+                    if (tipi == "Tezgah" && fisID > 0)
+                    {
+                        Genel.baglantiPOS.TekDeger("UPDATE fr" + gunluk + "TezgahSatis SET kasiyerID = @kasiyerID, kasiyerAdi= @kasiyerAdi, posKasa = @posKasa WHERE fisID = @fisID UPDATE frKasaHareketleri SET kasiyerID = @kasiyerID WHERE tezgahSatisFisID = @fisID UPDATE frKasaHareketleri SET khKasiyerAdi = @kasiyerAdi WHERE tezgahSatisFisID = @fisID UPDATE frKasaHareketleri SET khPosKasa = @posKasa WHERE tezgahSatisFisID = @fisID ", new SqlParameter[]{
+                            Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, kasiyerID, 0),
+                            Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0),
+                            Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User, 0),
+                            Genel.baglantiPOS.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
+                        }, false);
+                    }
+                }
+                else
+                {
+                    return;
+                }
+            }
+            // In the HesapKapamaFisKes branch this flag still holds its value from the last sale.
+            // So the drawer and reset depend on that earlier outcome.
+            if (GlobalDegiskenler.pidionSatisOnay)
+            {
+                // The drawer opens only when a drawer is in use and the grid has rows. An IBMKasa
+                // setting opens nothing here.
+                if (GlobalDegiskenler.ParaKasasiKullan2 & gridView1.RowCount != 0)
+                {
+                    if (GlobalDegiskenler.IBMKasa)
+                    {
+                    }
+                    else
+                    {
+                        if (GlobalDegiskenler.EcoBravo)
+                        {
+                            ecob.Test();
+                        }
+                        else if (GlobalDegiskenler.KasaExe)
+                        {
+                            kasaExeOpen();
+                        }
+                        else
+                        {
+                            CashDrawer.DoMeAFavor(this);
+                        }
+                    }
+                }
+                // This reset block is repeated in satisOnay for a counter sale that closes a
+                // table. Both copies must stay the same.
+                kioskTezgahSatisDataSet1.frTezgahSatis.Clear();
+                kritikSeviye = default(decimal);
+                optimalSeviye = default(decimal);
+                bakiye = default(decimal);
+                kdvtutar = default(decimal);
+                tutar = default(decimal);
+                geneltoplam = default(decimal);
+                alinan = default(decimal);
+                paraustu = default(decimal);
+                son_miktar = default(decimal);
+                fisTarihi = DateTime.Now;
+                // -1 means no customer is selected. musteri_ac then shows the retail state.
+                musteriID = -1L;
+                bayiCinsiID = 0L;
+                musteriUnvani = "";
+                // Service screens keep their waiter across receipts.
+                if (tipi != "Servis")
+                    garsonID = -1L;
+                button21.Text = AD_Global.Lang.ToUpper() == "TR" ? "Nakit" : "Cash";
+                lblUnvan.Text = AD_Global.Lang.ToUpper() == "TR" ? "Perakende" : "Retail";
+                lblKazanilanPuan.Text = Fonksiyonlar.Yuvarla(0, 2);
+                lblPuanBakiyesi.Text = Fonksiyonlar.Yuvarla(0, 2);
+                lblOncekiBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
+                lblYeniBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
+                _toplamMiktar = default(decimal);
+                lblToplamMiktar.Text = Fonksiyonlar.Yuvarla(0, 3);
+                musteri_ac();
+                hesapla();
+                MasaYenile();
+                if (GlobalDegiskenler.POSLCDPortuOK)
+                {
+                    lcd.HosGeldiniz();
+                }
+                musteriEkrani.Sifirla();
+            }
+        }
+
+        /// <summary>
+        /// Runs after device approval. It stamps the cashier, takes any remaining payment, books
+        /// staff advance, customer debt and points, and closes the lines. If no line is left open,
+        /// it also clears the receipt.
+        /// </summary>
+        public void satisOnay()
+        {
+            pd.LcdYaz(fisID.ToString(), "HOSGELDINIZ");
+            if (GlobalDegiskenler.pidionSatisOnay)
+            {
+                if (tipi == "Tezgah" && fisID > 0)
+                {
+                    Genel.baglantiPOS.TekDeger("UPDATE fr" + gunluk + "TezgahSatis SET kasiyerID = @kasiyerID, kasiyerAdi= @kasiyerAdi, posKasa = @posKasa WHERE fisID = @fisID UPDATE frKasaHareketleri SET kasiyerID = @kasiyerID WHERE tezgahSatisFisID = @fisID UPDATE frKasaHareketleri SET khKasiyerAdi = @kasiyerAdi WHERE tezgahSatisFisID = @fisID UPDATE frKasaHareketleri SET khPosKasa = @posKasa WHERE tezgahSatisFisID = @fisID ", new SqlParameter[]{
+                        Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, kasiyerID, 0),
+                        Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0),
+                        Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User, 0),
+                        Genel.baglantiPOS.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
+                    }, false);
+                }
+                bool flag = false;
+                if (tipi == "Tezgah")
+                    flag = GlobalDegiskenler.TezgahHesapKapamadaOdemePenceresi;
+                else
+                    flag = GlobalDegiskenler.MasaHesapKapamadaOdemePenceresi;
+                // The payment window setting is read separately for counter and table sales.
+                if (flag)
+                {
+                    bool flag2 = false;
+                    foreach (DataRow item in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
+                        if (!Convert.ToBoolean(item["kapali"]))
+                            flag2 = true;
+                    if (flag2)
+                    {
+                        if (fisID > 0)
+                        {
+                            var kalan = geneltoplam - alinan;
+                            if (kalan > 0)
+                            {
+                                kioskTahsilat kiocktahsilat = new kioskTahsilat(this);
+                                // Cancelling the payment window returns before anything is closed
+                                // or booked.
+                                if (kiocktahsilat.ShowDialog() != DialogResult.OK) return;
+                                yenile();
+                                hesapla();
+                                kalan = geneltoplam - alinan;
+                                // A balance still due after payment leaves the receipt open, but
+                                // only when printing on payment is enabled.
+                                if (kalan > 0)
+                                {
+                                    bool flag4 = false;
+                                    if (tipi == "Tezgah")
+                                        flag4 = GlobalDegiskenler.TezgahOdemedeFisYazdir;
+                                    else
+                                        flag4 = GlobalDegiskenler.MasaOdemedeFisYazdir;
+                                    if (flag4)
+                                    {
+                                        return;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                // Customer type 8 is staff. The unpaid balance is booked as a cash expense against
+                // the person id stored in frEkBilgi, not as customer debt.
+                if (musteriID > 0 && bayiCinsiID == 8L)
+                {
+                    decimal d3 = geneltoplam - alinan;
+                    if (d3 > 0)
+                    {
+                        long num = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'PersonelID' AND ID = @musteriID", new SqlParameter[]{
+                            Genel.baglantiPOS.SetParameter("@musteriID", SqlDbType.BigInt, musteriID, 0)
+                        }, false));
+                        Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiID, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu, kasiyerID, vardiyaID, khKasiyerAdi, khPosKasa) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiID, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu, @kasiyerID, @vardiyaID, @kasiyerAdi, @posKasa)", new SqlParameter[]{
+                            Genel.baglantiPOS.SetParameter("@khIslemTarihi", SqlDbType.VarChar, Fonksiyonlar.gettrh(fisTarihi), 0),
+                            Genel.baglantiPOS.SetParameter("@khKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0),
+                            Genel.baglantiPOS.SetParameter("@khKasaTipi", SqlDbType.VarChar, "POS Kasası", 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemTipi", SqlDbType.VarChar, "Nakit", 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemKaynagiTipi", SqlDbType.VarChar, "Personel", 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemKaynagiID", SqlDbType.BigInt, num, 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemKaynagiText", SqlDbType.VarChar, musteriUnvani, 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemTuru", SqlDbType.VarChar, "Gider", 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, tutar, 0),
+                            Genel.baglantiPOS.SetParameter("@khAciklama", SqlDbType.VarChar, fisID + " nolu fiş avansı", 0),
+                            Genel.baglantiPOS.SetParameter("@khSubeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
+                            Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, _self.KasiyerID, 0),
+                            Genel.baglantiPOS.SetParameter("@vardiyaID", SqlDbType.BigInt, GlobalDegiskenler.Vardiya, 0),
+                            Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User, 0),
+                            Genel.baglantiPOS.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
+                        }, false);
+                    }
+                }
+                else if (tipi == "Masa" & flag)
+                {
+                    // A table sale with the payment window enabled stays open while any balance is
+                    // due.
+                    var kalan = geneltoplam - alinan;
+                    if (kalan > 0)
+                    {
+                        return;
+                    }
+                }
+                else if (musteriID <= 0 || GlobalDegiskenler.Vera)
+                {
+                    bool flag6 = false;
+                    foreach (DataRow item2 in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
+                        if (!Convert.ToBoolean(item2["kapali"]))
+                        {
+                            flag6 = true;
+                            break;
+                        }
+                    if (flag6)
+                    {
+                        decimal num2 = geneltoplam - alinan;
+                        if (num2 > 0)
+                        {
+                            para_ekle(num2, "Nakit", ParaTipi.NakitTL);
+                            long num3 = odeme(ParaTipi.NakitTL, "", "Nakit");
+                            if (GlobalDegiskenler.NakitOdemedeFisYazdir)
+                            {
+                                bool flag7 = false;
+                                if (tipi == "Tezgah")
+                                    flag7 = GlobalDegiskenler.TezgahOdemedeFisYazdir;
+                                else
+                                    flag7 = GlobalDegiskenler.MasaOdemedeFisYazdir;
+                                if (flag7)
+                                {
+                                    FaturaGoster.SatisFisiYazdir(fisID, num3, SatisFisiTipi.SatisFisi, false, false, false);
+                                }
+                            }
+                            // The payment id is written only to lines with no payment yet, so an
+                            // existing link is never overwritten.
+                            Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET    odemeID = @odemeID,    kapali = 1 WHERE fisID = @fisID AND (odemeID <= 0 OR odemeID IS NULL)", new SqlParameter[]{
+                                Genel.baglantiPOS.SetParameter("@odemeID", SqlDbType.BigInt, num3, 0),
+                                Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0)
+                            }, false);
+                            hesapla();
+                        }
+                    }
+                }
+                // A known customer's unpaid remainder raises the debt of the receipt's period. The
+                // month is padded to two digits, so March becomes "03".
+                if (musteriID > 0)
+                {
+                    decimal num4 = geneltoplam - alinan;
+                    if (num4 > 0)
+                    {
+                        clsBakiye.BorcDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), musteriID, fisTarihi.Year, fisTarihi.Month.ToString().PadLeft(2, '0'), num4);
+                    }
+                }
+                SolviRo.IslemTipi requestTypeId = SolviRo.IslemTipi.Guncelle;
+                SolviRo.Log.LogYaz(requestTypeId, "frTezgahSatis", fisID.ToString(), "kapali", fisID.ToString(), "1");
+
+                // Seat index 0 closes the whole receipt. Any other index closes only that seat's
+                // lines.
+                Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET kapali = 1 WHERE fisID = @fisID" + ((int)this.comboBoxEdit1.SelectedIndex == 0 ? "" : " AND sandalye = @sandalye"), new SqlParameter[]{
+                    Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0),
+                    Genel.baglantiPOS.SetParameter("@sandalye", SqlDbType.Int, this.comboBoxEdit1.SelectedIndex, 0)
+                }, false);
+                // Counts lines still open after closing the selected seat. Service screens always
+                // count as fully closed.
+                long num5 = 0;
+                if (tipi != "Servis")
+                    num5 = Convert.ToInt64(Genel.baglantiPOS.TekDeger("SELECT COUNT(*) FROM fr" + gunluk + "TezgahSatis WHERE fisID = @fisID AND iptal = 0 AND kapali = 0", new SqlParameter[]{
+                        Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0)
+                    }, false));
+                decimal num6 = puan_hesapla();
+                // The balance row is created with 0 when it is missing, so the following UPDATE
+                // always finds a row to add the points to.
+                if (num6 > 0)
+                    Genel.baglantiPOS.TekDeger("INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) VALUES(@musteriId, @islemTarihi, 'Kazanc', @tutar, @fisId) IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId) INSERT INTO frPuanBakiye(MusteriId, Bakiye) VALUES(@musteriId, 0) UPDATE frPuanBakiye SET Bakiye = Bakiye + @tutar WHERE MusteriId = @musteriId ", new SqlParameter[]{
+                        Genel.baglantiPOS.SetParameter("@musteriId", SqlDbType.BigInt, musteriID, 0),
+                        Genel.baglantiPOS.SetParameter("@islemTarihi", SqlDbType.DateTime, _fisTarihi, 0),
+                        Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, num6, 0),
+                        Genel.baglantiPOS.SetParameter("@fisId", SqlDbType.BigInt, fisID, 0)
+                    }, false);
+                // Other seats are still open, so the receipt is kept and the view goes back to all
+                // seats.
+                if (num5 > 0)
+                {
+                    comboBoxEdit1.SelectedIndex = 0;
+                    yenile();
+                }
+                else
+                {
+                    // A counter sale marks its scale tickets as done instead of deleting them.
+                    if (tipi == "Tezgah")
+                    {
+                        terazi_bilgi_sil(false);
+                    }
+                    // -1 means there is no open receipt.
+                    fisID = -1L;
+                    if (masaID > 0)
+                    {
+                        // Sends FISID 0 for the table, detaching the receipt from it.
+                        Genel.baglantiPOS.Kaydet("MASA_GUNCELLE", new SqlParameter[]{
+                            Genel.baglantiPOS.SetParameter("@MASAID", SqlDbType.BigInt, masaID, 0),
+                            Genel.baglantiPOS.SetParameter("@GARSONID", SqlDbType.BigInt, garsonID, 0),
+                            Genel.baglantiPOS.SetParameter("@FISID", SqlDbType.BigInt, 0, 0),
+                            Genel.baglantiPOS.SetParameter("@ISLEMTARIHI", SqlDbType.DateTime, fisTarihi, 0)
+                        }, true);
+                        fisKapat(true);
+                        if (salonID > 0)
+                        {
+                            // Table screens close with OK. A counter screen serving a table resets
+                            // itself for the next customer.
+                            if (tipi != "Tezgah")
+                            {
+                                DialogResult = DialogResult.OK;
+                                Close();
+                            }
+                            else
+                            {
+                                if (GlobalDegiskenler.ParaKasasiKullan2 & gridView1.RowCount != 0)
+                                {
+                                    if (GlobalDegiskenler.IBMKasa)
+                                    {
+                                    }
+                                    else
+                                    {
+                                        if (GlobalDegiskenler.EcoBravo)
+                                        {
+                                            ecob.Test();
+                                        }
+                                        else if (GlobalDegiskenler.KasaExe)
+                                        {
+                                            kasaExeOpen();
+                                        }
+                                        else
+                                        {
+                                            CashDrawer.DoMeAFavor(this);
+                                        }
+                                    }
+                                }
+                                kioskTezgahSatisDataSet1.frTezgahSatis.Clear();
+                                kritikSeviye = default(decimal);
+                                optimalSeviye = default(decimal);
+                                bakiye = default(decimal);
+                                kdvtutar = default(decimal);
+                                tutar = default(decimal);
+                                geneltoplam = default(decimal);
+                                alinan = default(decimal);
+                                paraustu = default(decimal);
+                                son_miktar = default(decimal);
+                                fisTarihi = DateTime.Now;
+                                musteriID = -1L;
+                                bayiCinsiID = 0L;
+                                musteriUnvani = "";
+                                if (tipi != "Servis")
+                                    garsonID = -1L;
+                                button21.Text = AD_Global.Lang.ToUpper() == "TR" ? "Nakit" : "Cash";
+                                lblUnvan.Text = AD_Global.Lang.ToUpper() == "TR" ? "Perakende" : "Retail";
+                                lblKazanilanPuan.Text = Fonksiyonlar.Yuvarla(0, 2);
+                                lblPuanBakiyesi.Text = Fonksiyonlar.Yuvarla(0, 2);
+                                lblOncekiBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
+                                lblYeniBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
+                                _toplamMiktar = default(decimal);
+                                lblToplamMiktar.Text = Fonksiyonlar.Yuvarla(0, 3);
+                                musteri_ac();
+                                hesapla();
+                                MasaYenile();
+                                if (GlobalDegiskenler.POSLCDPortuOK)
+                                {
+                                    lcd.HosGeldiniz();
+                                }
+                                musteriEkrani.Sifirla();
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// With sil true, the receipt's scale tickets are deleted. Otherwise they are marked OKEY =
+        /// 1. Nothing happens when collecting scale data is off or a ticket was picked by click.
+        /// </summary>
+        private void terazi_bilgi_sil(bool sil)
+        {
+            AD_Global.Savelog(GlobalDegiskenler.TeraziBilgiTopla.ToString());
+            AD_Global.Savelog(teraziclick.ToString());
+            if (GlobalDegiskenler.TeraziBilgiTopla && !teraziclick)
+            {
+                if (sil)
+                {
+                    // Details are deleted first because they are found through the header rows
+                    // that are deleted after them.
+                    teraziBaglanti.TekDeger("DELETE FROM UCGE_DETAILS WHERE TICKET_NO IN (SELECT TICKET_NO FROM UCGE_HEADERS WHERE fisID = @fisID) DELETE FROM UCGE_HEADERS WHERE fisID = @fisID", new SqlParameter[]{
+                        new SqlParameter("@fisID", SqlDbType.BigInt) { Value = fisID }
+                    }, false);
+                }
+                else
+                {
+                    teraziBaglanti.TekDeger("UPDATE UCGE_HEADERS SET OKEY = 1 WHERE fisID = @fisID ", new SqlParameter[]{
+                        new SqlParameter("@fisID", SqlDbType.BigInt) { Value = fisID }
+                    }, false);
+                }
+                // The timer is stopped while the ticket list is cleared and reloaded, so a tick
+                // cannot refill it halfway.
+                teraziTimer.Enabled = false;
+                kioskTezgahSatisDataSet1.teraziFisleri.Rows.Clear();
+                terazi_bilgi_yenile();
+                teraziTimer.Enabled = true;
+            }
+        }
+        /// <summary>
+        /// Digits and 'ş' (char 351) typed anywhere go into the ticket box. 'ş' empties the box
+        /// instead of adding to it.
+        /// </summary>
+        private void KioskTezgahSatis_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!textBox2.Focused)
+            {
+                if (char.IsDigit(e.KeyChar) || e.KeyChar == 351)
+                {
+                    textBox2.Focus();
+                    textBox2.Text += e.KeyChar;
+                    if (e.KeyChar == 'ş')
+                        textBox2.Text = "";
+                    textBox2.SelectionStart = textBox2.Text.Length;
+                }
+            }
+            ColumnView mainView = gridControl2.MainView as ColumnView;
+            if (e.KeyChar == '\r')
+            {
+                for (int i = 0; i < gridView2.DataRowCount; i++)
+                {
+                    // Enter compares the first 11 characters of the box, read as a number, to each
+                    // ticket. Shorter input makes Substring throw.
+                    if (gridView2.GetRowCellValue(i, "ticketNo") == Convert.ToInt64(textBox2.Text.Substring(0, 11)).ToString())
+                    {
+                        gridView2.ActiveFilterString = "([ticketNo] ='" + textBox2.Text + "'";
+                        mainView.SelectRow(i);
+                        return;
+                    }
+                }
+                // If no scale ticket matches, the input is read as a product barcode.
+                barkod_oku();
+            }
+        }
+    }
+}

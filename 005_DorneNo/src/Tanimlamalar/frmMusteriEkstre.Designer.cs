@@ -1,0 +1,779 @@
+namespace DorneNo.Tanimlamalar
+{
+    partial class frmMusteriEkstre
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMusteriEkstre));
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.dtCariEkstresiBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.fKMBayiHareketler = new DorneNo.FKMDataset.FKMBayiHareketler();
+            this.gridCariEkstre = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colbayiKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colbayiAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltarih = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colaciklama = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colaciklama2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldagitimBirimi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colfiyati = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colverilenMiktar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltutar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltahsilat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colaltBayiKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colaltBayiAdi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colalinanMiktar = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsonBakiye = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsubeKodu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar1 = new DevExpress.XtraBars.Bar();
+            this.barStaticItem2 = new DevExpress.XtraBars.BarStaticItem();
+            this.barBayiKodu = new DevExpress.XtraBars.BarEditItem();
+            this.lookUpBayiKodu = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.frBayiFirinFabrikaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.fKMBayiMasterDataSet = new DorneNo.FKMDataset.FKMBayiMasterDataSet();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barYazici = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barBaslangic = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.barBitis = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.bar2 = new DevExpress.XtraBars.Bar();
+            this.barAcilisBak = new DevExpress.XtraBars.BarEditItem();
+            this.txtAcilisBakiye = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.barAcilisTarihi = new DevExpress.XtraBars.BarEditItem();
+            this.rpsAcilisTarihi = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.barKapanisBak = new DevExpress.XtraBars.BarEditItem();
+            this.txtkapanisBakiye = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.stNot = new DevExpress.XtraBars.BarStaticItem();
+            this.barAndDockingController1 = new DevExpress.XtraBars.BarAndDockingController(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.ımageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
+            this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
+            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            this.frBayiFirinFabrikaTableAdapter = new DorneNo.FKMDataset.FKMBayiMasterDataSetTableAdapters.frBayiFirinFabrikaTableAdapter();
+            this.printingSystem1 = new DevExpress.XtraPrinting.PrintingSystem(this.components);
+            this.prnComponent = new DevExpress.XtraPrinting.PrintableComponentLink(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            this.contextMenuStrip2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dtCariEkstresiBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiHareketler)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCariEkstre)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpBayiKodu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAcilisBakiye)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsAcilisTarihi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsAcilisTarihi.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtkapanisBakiye)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ımageCollection1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.prnComponent.ImageCollection)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.ContextMenuStrip = this.contextMenuStrip2;
+            this.gridControl1.DataSource = this.dtCariEkstresiBindingSource;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.Location = new System.Drawing.Point(0, 31);
+            this.gridControl1.MainView = this.gridCariEkstre;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(1028, 324);
+            this.gridControl1.TabIndex = 0;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridCariEkstre});
+            this.gridControl1.Click += new System.EventHandler(this.gridControl1_Click);
+            this.gridControl1.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
+            // 
+            // contextMenuStrip2
+            // 
+            this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem1,
+            this.toolStripMenuItem2,
+            this.toolStripMenuItem3,
+            this.toolStripSeparator2,
+            this.toolStripMenuItem4});
+            this.contextMenuStrip2.Name = "contextMenuStrip1";
+            this.contextMenuStrip2.Size = new System.Drawing.Size(158, 98);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem1.Image")));
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(157, 22);
+            this.toolStripMenuItem1.Text = "PDF'e Aktar";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);
+            // 
+            // toolStripMenuItem2
+            // 
+            this.toolStripMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem2.Image")));
+            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+            this.toolStripMenuItem2.Size = new System.Drawing.Size(157, 22);
+            this.toolStripMenuItem2.Text = "Excel'e Aktar";
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.exceleAktarToolStripMenuItem_Click);
+            // 
+            // toolStripMenuItem3
+            // 
+            this.toolStripMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem3.Image")));
+            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
+            this.toolStripMenuItem3.Size = new System.Drawing.Size(157, 22);
+            this.toolStripMenuItem3.Text = "Yazıcıya Gönder";
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.yazıcıyaGönderToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(154, 6);
+            // 
+            // toolStripMenuItem4
+            // 
+            this.toolStripMenuItem4.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem4.Image")));
+            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
+            this.toolStripMenuItem4.Size = new System.Drawing.Size(157, 22);
+            this.toolStripMenuItem4.Text = "Yerleşimi Sıfırla";
+            this.toolStripMenuItem4.Click += new System.EventHandler(this.yerleşimiSıfırlaToolStripMenuItem_Click);
+            // 
+            // dtCariEkstresiBindingSource
+            // 
+            this.dtCariEkstresiBindingSource.DataMember = "dtCariEkstresi";
+            this.dtCariEkstresiBindingSource.DataSource = this.fKMBayiHareketler;
+            // 
+            // fKMBayiHareketler
+            // 
+            this.fKMBayiHareketler.DataSetName = "FKMBayiHareketler";
+            this.fKMBayiHareketler.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // gridCariEkstre
+            // 
+            this.gridCariEkstre.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gridCariEkstre.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridCariEkstre.Appearance.HeaderPanel.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.gridCariEkstre.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colbayiKodu,
+            this.colbayiAdi,
+            this.coltarih,
+            this.colaciklama,
+            this.colaciklama2,
+            this.coldagitimBirimi,
+            this.colfiyati,
+            this.colverilenMiktar,
+            this.coltutar,
+            this.coltahsilat,
+            this.colaltBayiKodu,
+            this.colaltBayiAdi,
+            this.colalinanMiktar,
+            this.colsonBakiye,
+            this.colsubeKodu});
+            this.gridCariEkstre.GridControl = this.gridControl1;
+            this.gridCariEkstre.GroupPanelText = "Gruplamak İstediğiniz Sütunun Başlığını Buraya Sürükleyiniz";
+            this.gridCariEkstre.Name = "gridCariEkstre";
+            this.gridCariEkstre.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridCariEkstre.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridCariEkstre.OptionsBehavior.ReadOnly = true;
+            this.gridCariEkstre.OptionsView.ShowAutoFilterRow = true;
+            this.gridCariEkstre.OptionsView.ShowFooter = true;
+            this.gridCariEkstre.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.coltarih, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.gridCariEkstre.DoubleClick += new System.EventHandler(this.gridCariEkstre_DoubleClick);
+            // 
+            // colbayiKodu
+            // 
+            this.colbayiKodu.Caption = "Bayi";
+            this.colbayiKodu.FieldName = "bayiKodu";
+            this.colbayiKodu.Name = "colbayiKodu";
+            // 
+            // colbayiAdi
+            // 
+            this.colbayiAdi.Caption = "Bayi";
+            this.colbayiAdi.FieldName = "bayiAdi";
+            this.colbayiAdi.Name = "colbayiAdi";
+            // 
+            // coltarih
+            // 
+            this.coltarih.Caption = "Tarih";
+            this.coltarih.FieldName = "tarih";
+            this.coltarih.Name = "coltarih";
+            this.coltarih.OptionsColumn.AllowEdit = false;
+            this.coltarih.Visible = true;
+            this.coltarih.VisibleIndex = 0;
+            // 
+            // colaciklama
+            // 
+            this.colaciklama.Caption = "Açıklama";
+            this.colaciklama.FieldName = "aciklama";
+            this.colaciklama.Name = "colaciklama";
+            this.colaciklama.OptionsColumn.AllowEdit = false;
+            this.colaciklama.Visible = true;
+            this.colaciklama.VisibleIndex = 1;
+            // 
+            // colaciklama2
+            // 
+            this.colaciklama2.Caption = "Açıklama 2";
+            this.colaciklama2.FieldName = "aciklama2";
+            this.colaciklama2.Name = "colaciklama2";
+            this.colaciklama2.Visible = true;
+            this.colaciklama2.VisibleIndex = 2;
+            // 
+            // coldagitimBirimi
+            // 
+            this.coldagitimBirimi.Caption = "Garson/Servis";
+            this.coldagitimBirimi.FieldName = "dagitimBirimi";
+            this.coldagitimBirimi.Name = "coldagitimBirimi";
+            this.coldagitimBirimi.OptionsColumn.AllowEdit = false;
+            this.coldagitimBirimi.Visible = true;
+            this.coldagitimBirimi.VisibleIndex = 3;
+            // 
+            // colfiyati
+            // 
+            this.colfiyati.Caption = "Fiyat";
+            this.colfiyati.DisplayFormat.FormatString = "N2";
+            this.colfiyati.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colfiyati.FieldName = "fiyati";
+            this.colfiyati.Name = "colfiyati";
+            this.colfiyati.OptionsColumn.AllowEdit = false;
+            this.colfiyati.Visible = true;
+            this.colfiyati.VisibleIndex = 4;
+            // 
+            // colverilenMiktar
+            // 
+            this.colverilenMiktar.Caption = "V.Miktar";
+            this.colverilenMiktar.DisplayFormat.FormatString = "N3";
+            this.colverilenMiktar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colverilenMiktar.FieldName = "verilenMiktar";
+            this.colverilenMiktar.Name = "colverilenMiktar";
+            this.colverilenMiktar.OptionsColumn.AllowEdit = false;
+            this.colverilenMiktar.SummaryItem.DisplayFormat = "{0:N3}";
+            this.colverilenMiktar.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colverilenMiktar.Visible = true;
+            this.colverilenMiktar.VisibleIndex = 5;
+            // 
+            // coltutar
+            // 
+            this.coltutar.Caption = "Tutar";
+            this.coltutar.DisplayFormat.FormatString = "N2";
+            this.coltutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.coltutar.FieldName = "tutar";
+            this.coltutar.Name = "coltutar";
+            this.coltutar.OptionsColumn.AllowEdit = false;
+            this.coltutar.SummaryItem.DisplayFormat = "{0:N2}";
+            this.coltutar.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.coltutar.Visible = true;
+            this.coltutar.VisibleIndex = 7;
+            // 
+            // coltahsilat
+            // 
+            this.coltahsilat.Caption = "Tahsilat";
+            this.coltahsilat.DisplayFormat.FormatString = "N2";
+            this.coltahsilat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.coltahsilat.FieldName = "tahsilat";
+            this.coltahsilat.Name = "coltahsilat";
+            this.coltahsilat.OptionsColumn.AllowEdit = false;
+            this.coltahsilat.SummaryItem.DisplayFormat = "{0:N2}";
+            this.coltahsilat.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.coltahsilat.Visible = true;
+            this.coltahsilat.VisibleIndex = 8;
+            // 
+            // colaltBayiKodu
+            // 
+            this.colaltBayiKodu.Caption = "Bayi";
+            this.colaltBayiKodu.FieldName = "altBayiKodu";
+            this.colaltBayiKodu.Name = "colaltBayiKodu";
+            // 
+            // colaltBayiAdi
+            // 
+            this.colaltBayiAdi.Caption = "Bayi";
+            this.colaltBayiAdi.FieldName = "altBayiAdi";
+            this.colaltBayiAdi.Name = "colaltBayiAdi";
+            // 
+            // colalinanMiktar
+            // 
+            this.colalinanMiktar.Caption = "A.Miktar";
+            this.colalinanMiktar.DisplayFormat.FormatString = "N3";
+            this.colalinanMiktar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colalinanMiktar.FieldName = "alinanMiktar";
+            this.colalinanMiktar.Name = "colalinanMiktar";
+            this.colalinanMiktar.OptionsColumn.AllowEdit = false;
+            this.colalinanMiktar.SummaryItem.DisplayFormat = "{0:N3}";
+            this.colalinanMiktar.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colalinanMiktar.Visible = true;
+            this.colalinanMiktar.VisibleIndex = 6;
+            // 
+            // colsonBakiye
+            // 
+            this.colsonBakiye.Caption = "Son Bakiye";
+            this.colsonBakiye.DisplayFormat.FormatString = "N2";
+            this.colsonBakiye.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colsonBakiye.FieldName = "sonBakiye";
+            this.colsonBakiye.Name = "colsonBakiye";
+            this.colsonBakiye.OptionsColumn.AllowEdit = false;
+            this.colsonBakiye.SummaryItem.DisplayFormat = "{0:N2}";
+            this.colsonBakiye.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Custom;
+            this.colsonBakiye.Visible = true;
+            this.colsonBakiye.VisibleIndex = 9;
+            // 
+            // colsubeKodu
+            // 
+            this.colsubeKodu.Caption = "Şube Kodu";
+            this.colsubeKodu.FieldName = "subeKodu";
+            this.colsubeKodu.Name = "colsubeKodu";
+            this.colsubeKodu.OptionsColumn.AllowEdit = false;
+            this.colsubeKodu.Visible = true;
+            this.colsubeKodu.VisibleIndex = 10;
+            // 
+            // barManager1
+            // 
+            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar1,
+            this.bar2});
+            this.barManager1.Controller = this.barAndDockingController1;
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Images = this.ımageCollection1;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barBayiKodu,
+            this.barYazici,
+            this.barStaticItem1,
+            this.barStaticItem2,
+            this.barBaslangic,
+            this.barBitis,
+            this.barAcilisBak,
+            this.barKapanisBak,
+            this.barAcilisTarihi,
+            this.barButtonItem1,
+            this.barButtonItem2,
+            this.barButtonItem3,
+            this.barButtonItem5,
+            this.barButtonItem6,
+            this.stNot});
+            this.barManager1.MaxItemId = 26;
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.lookUpBayiKodu,
+            this.repositoryItemDateEdit1,
+            this.repositoryItemDateEdit2,
+            this.txtAcilisBakiye,
+            this.txtkapanisBakiye,
+            this.rpsAcilisTarihi});
+            this.barManager1.StatusBar = this.bar2;
+            // 
+            // bar1
+            // 
+            this.bar1.Appearance.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.bar1.Appearance.Options.UseFont = true;
+            this.bar1.BarName = "Tools";
+            this.bar1.DockCol = 0;
+            this.bar1.DockRow = 0;
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBayiKodu),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem1, "", true, true, true, 0, null, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem2, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barYazici),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.PaintStyle, this.barButtonItem3, DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barBaslangic, "", true, true, true, 94),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barBitis, "", false, true, true, 106)});
+            this.bar1.Text = "Tools";
+            // 
+            // barStaticItem2
+            // 
+            this.barStaticItem2.Caption = "Müşteri :";
+            this.barStaticItem2.Id = 7;
+            this.barStaticItem2.Name = "barStaticItem2";
+            this.barStaticItem2.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // barBayiKodu
+            // 
+            this.barBayiKodu.Caption = "BayiKodu";
+            this.barBayiKodu.Edit = this.lookUpBayiKodu;
+            this.barBayiKodu.Id = 0;
+            this.barBayiKodu.Name = "barBayiKodu";
+            this.barBayiKodu.Width = 150;
+            // 
+            // lookUpBayiKodu
+            // 
+            this.lookUpBayiKodu.AutoHeight = false;
+            this.lookUpBayiKodu.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpBayiKodu.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ID", "ID", 34, DevExpress.Utils.FormatType.Numeric, "", false, DevExpress.Utils.HorzAlignment.Far),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("anaBayiID", "ana Bayi ID", 65, DevExpress.Utils.FormatType.Numeric, "", false, DevExpress.Utils.HorzAlignment.Far),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("firinBayi", "firin Bayi", 51, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("unvan", "unvan", 40, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("bayiCinsiID", "bayi Cinsi ID", 69, DevExpress.Utils.FormatType.Numeric, "", false, DevExpress.Utils.HorzAlignment.Far),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("aktifPasif", "aktif Pasif", 57, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("vergiDairesi", "vergi Dairesi", 69, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("vergiNumarasi", "vergi Numarasi", 81, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("tcKimlikNumarasi", "tc Kimlik Numarasi", 94, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("subeKodu", "sube Kodu", 60, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Near)});
+            this.lookUpBayiKodu.DataSource = this.frBayiFirinFabrikaBindingSource;
+            this.lookUpBayiKodu.DisplayMember = "firinBayi";
+            this.lookUpBayiKodu.Name = "lookUpBayiKodu";
+            this.lookUpBayiKodu.NullText = "";
+            this.lookUpBayiKodu.ValueMember = "ID";
+            // 
+            // frBayiFirinFabrikaBindingSource
+            // 
+            this.frBayiFirinFabrikaBindingSource.DataMember = "frBayiFirinFabrika";
+            this.frBayiFirinFabrikaBindingSource.DataSource = this.fKMBayiMasterDataSet;
+            // 
+            // fKMBayiMasterDataSet
+            // 
+            this.fKMBayiMasterDataSet.DataSetName = "FKMBayiMasterDataSet";
+            this.fKMBayiMasterDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // barButtonItem1
+            // 
+            this.barButtonItem1.Caption = "PDF'e Aktar";
+            this.barButtonItem1.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem1.Glyph")));
+            this.barButtonItem1.Id = 16;
+            this.barButtonItem1.Name = "barButtonItem1";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            // 
+            // barButtonItem2
+            // 
+            this.barButtonItem2.Caption = "Excel'e Aktar";
+            this.barButtonItem2.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem2.Glyph")));
+            this.barButtonItem2.Id = 17;
+            this.barButtonItem2.Name = "barButtonItem2";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            // 
+            // barYazici
+            // 
+            this.barYazici.Caption = "Yazıcıya Gönder";
+            this.barYazici.Glyph = ((System.Drawing.Image)(resources.GetObject("barYazici.Glyph")));
+            this.barYazici.Id = 5;
+            this.barYazici.ImageIndex = 3;
+            this.barYazici.Name = "barYazici";
+            this.barYazici.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            this.barYazici.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick);
+            // 
+            // barButtonItem3
+            // 
+            this.barButtonItem3.Caption = "Yerleşimi Sıfırla";
+            this.barButtonItem3.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem3.Glyph")));
+            this.barButtonItem3.Id = 18;
+            this.barButtonItem3.Name = "barButtonItem3";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
+            // 
+            // barBaslangic
+            // 
+            this.barBaslangic.Caption = "Başlangıç/Bitiş Tarihi :";
+            this.barBaslangic.Edit = this.repositoryItemDateEdit1;
+            this.barBaslangic.Id = 8;
+            this.barBaslangic.Name = "barBaslangic";
+            this.barBaslangic.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            // 
+            // repositoryItemDateEdit1
+            // 
+            this.repositoryItemDateEdit1.AutoHeight = false;
+            this.repositoryItemDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemDateEdit1.Name = "repositoryItemDateEdit1";
+            this.repositoryItemDateEdit1.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            // 
+            // barBitis
+            // 
+            this.barBitis.Caption = "BitişTarihi";
+            this.barBitis.Edit = this.repositoryItemDateEdit2;
+            this.barBitis.Id = 9;
+            this.barBitis.Name = "barBitis";
+            // 
+            // repositoryItemDateEdit2
+            // 
+            this.repositoryItemDateEdit2.AutoHeight = false;
+            this.repositoryItemDateEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemDateEdit2.Name = "repositoryItemDateEdit2";
+            this.repositoryItemDateEdit2.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            // 
+            // bar2
+            // 
+            this.bar2.BarName = "Custom 3";
+            this.bar2.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
+            this.bar2.DockCol = 0;
+            this.bar2.DockRow = 0;
+            this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barAcilisBak, "", false, true, true, 120),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barAcilisTarihi, "", false, true, true, 124),
+            new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.barKapanisBak, "", false, true, true, 134),
+            new DevExpress.XtraBars.LinkPersistInfo(this.stNot)});
+            this.bar2.OptionsBar.AllowQuickCustomization = false;
+            this.bar2.OptionsBar.DrawDragBorder = false;
+            this.bar2.OptionsBar.UseWholeRow = true;
+            this.bar2.Text = "Custom 3";
+            // 
+            // barAcilisBak
+            // 
+            this.barAcilisBak.Caption = "Açılış/Devir Bakiyesi :";
+            this.barAcilisBak.Edit = this.txtAcilisBakiye;
+            this.barAcilisBak.Id = 12;
+            this.barAcilisBak.Name = "barAcilisBak";
+            this.barAcilisBak.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            // 
+            // txtAcilisBakiye
+            // 
+            this.txtAcilisBakiye.AutoHeight = false;
+            this.txtAcilisBakiye.Name = "txtAcilisBakiye";
+            this.txtAcilisBakiye.ReadOnly = true;
+            // 
+            // barAcilisTarihi
+            // 
+            this.barAcilisTarihi.Caption = "Açiliş Tarihi :";
+            this.barAcilisTarihi.Edit = this.rpsAcilisTarihi;
+            this.barAcilisTarihi.Id = 14;
+            this.barAcilisTarihi.Name = "barAcilisTarihi";
+            this.barAcilisTarihi.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            // 
+            // rpsAcilisTarihi
+            // 
+            this.rpsAcilisTarihi.AutoHeight = false;
+            this.rpsAcilisTarihi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.rpsAcilisTarihi.Name = "rpsAcilisTarihi";
+            this.rpsAcilisTarihi.ReadOnly = true;
+            this.rpsAcilisTarihi.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            // 
+            // barKapanisBak
+            // 
+            this.barKapanisBak.Caption = "Bugün İtibarıyle Bakiyesi :";
+            this.barKapanisBak.Edit = this.txtkapanisBakiye;
+            this.barKapanisBak.Id = 13;
+            this.barKapanisBak.Name = "barKapanisBak";
+            this.barKapanisBak.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
+            // 
+            // txtkapanisBakiye
+            // 
+            this.txtkapanisBakiye.AutoHeight = false;
+            this.txtkapanisBakiye.Name = "txtkapanisBakiye";
+            this.txtkapanisBakiye.ReadOnly = true;
+            // 
+            // stNot
+            // 
+            this.stNot.Caption = "...";
+            this.stNot.Id = 25;
+            this.stNot.Name = "stNot";
+            this.stNot.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // barAndDockingController1
+            // 
+            this.barAndDockingController1.PropertiesBar.AllowLinkLighting = false;
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(1028, 31);
+            // 
+            // barDockControlBottom
+            // 
+            this.barDockControlBottom.CausesValidation = false;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 355);
+            this.barDockControlBottom.Size = new System.Drawing.Size(1028, 26);
+            // 
+            // barDockControlLeft
+            // 
+            this.barDockControlLeft.CausesValidation = false;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Location = new System.Drawing.Point(0, 31);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 324);
+            // 
+            // barDockControlRight
+            // 
+            this.barDockControlRight.CausesValidation = false;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Location = new System.Drawing.Point(1028, 31);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 324);
+            // 
+            // ımageCollection1
+            // 
+            this.ımageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("ımageCollection1.ImageStream")));
+            this.ımageCollection1.Images.SetKeyName(0, "Excel2007Logo.png");
+            this.ımageCollection1.Images.SetKeyName(1, "acrobatreader.jpg");
+            this.ımageCollection1.Images.SetKeyName(2, "Open_24x24.png");
+            this.ımageCollection1.Images.SetKeyName(3, "Print_24x24.png");
+            this.ımageCollection1.Images.SetKeyName(4, "Save_24x24.png");
+            // 
+            // barStaticItem1
+            // 
+            this.barStaticItem1.Caption = "Bayi Kodu :";
+            this.barStaticItem1.Id = 6;
+            this.barStaticItem1.Name = "barStaticItem1";
+            this.barStaticItem1.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // barButtonItem5
+            // 
+            this.barButtonItem5.Caption = "Bayi Parametreleri";
+            this.barButtonItem5.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem5.Glyph")));
+            this.barButtonItem5.Id = 22;
+            this.barButtonItem5.Name = "barButtonItem5";
+            // 
+            // barButtonItem6
+            // 
+            this.barButtonItem6.Caption = "Ürün Bilgileri";
+            this.barButtonItem6.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem6.Glyph")));
+            this.barButtonItem6.Id = 23;
+            this.barButtonItem6.Name = "barButtonItem6";
+            // 
+            // frBayiFirinFabrikaTableAdapter
+            // 
+            this.frBayiFirinFabrikaTableAdapter.ClearBeforeFill = true;
+            // 
+            // printingSystem1
+            // 
+            this.printingSystem1.Links.AddRange(new object[] {
+            this.prnComponent});
+            // 
+            // prnComponent
+            // 
+            this.prnComponent.Component = this.gridControl1;
+            this.prnComponent.ImageCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("prnComponent.ImageCollection.ImageStream")));
+            this.prnComponent.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+            this.prnComponent.PageHeaderFooter = new DevExpress.XtraPrinting.PageHeaderFooter(new DevExpress.XtraPrinting.PageHeaderArea(new string[0], new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162))), DevExpress.XtraPrinting.BrickAlignment.Near), new DevExpress.XtraPrinting.PageFooterArea(new string[0], new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162))), DevExpress.XtraPrinting.BrickAlignment.Near));
+            this.prnComponent.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.prnComponent.PrintingSystem = this.printingSystem1;
+            this.prnComponent.PrintingSystemBase = this.printingSystem1;
+            this.prnComponent.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateMarginalHeaderArea);
+            this.prnComponent.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportHeaderArea);
+            this.prnComponent.CreateReportFooterArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportFooterArea);
+            // 
+            // frmMusteriEkstre
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1028, 381);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmMusteriEkstre";
+            this.Text = "Müşteri Ekstre";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBayiEkstre_FormClosed);
+            this.Load += new System.EventHandler(this.frmCariExtre_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            this.contextMenuStrip2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dtCariEkstresiBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiHareketler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCariEkstre)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpBayiKodu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAcilisBakiye)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsAcilisTarihi.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsAcilisTarihi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtkapanisBakiye)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ımageCollection1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.prnComponent.ImageCollection)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Columns.GridColumn colbayiKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn colbayiAdi;
+        private DevExpress.XtraGrid.Columns.GridColumn coltarih;
+        private DevExpress.XtraGrid.Columns.GridColumn colaciklama;
+        private DevExpress.XtraGrid.Columns.GridColumn colfiyati;
+        private DevExpress.XtraGrid.Columns.GridColumn colverilenMiktar;
+        private DevExpress.XtraGrid.Columns.GridColumn coltutar;
+        private DevExpress.XtraGrid.Columns.GridColumn coltahsilat;
+        private DevExpress.XtraGrid.Columns.GridColumn colaltBayiKodu;
+        private DevExpress.XtraGrid.Columns.GridColumn colaltBayiAdi;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarEditItem barBayiKodu;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lookUpBayiKodu;
+        private System.Windows.Forms.BindingSource frBayiFirinFabrikaBindingSource;
+        private DorneNo.FKMDataset.FKMBayiMasterDataSet fKMBayiMasterDataSet;
+        private DevExpress.XtraBars.BarButtonItem barYazici;
+        private DorneNo.FKMDataset.FKMBayiMasterDataSetTableAdapters.frBayiFirinFabrikaTableAdapter frBayiFirinFabrikaTableAdapter;
+        private DevExpress.Utils.ImageCollection ımageCollection1;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem2;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem1;
+        private DevExpress.XtraPrinting.PrintingSystem printingSystem1;
+        private DevExpress.XtraPrinting.PrintableComponentLink prnComponent;
+        private DevExpress.XtraBars.BarAndDockingController barAndDockingController1;
+        private DevExpress.XtraBars.BarEditItem barBaslangic;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraBars.BarEditItem barBitis;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private System.Windows.Forms.BindingSource dtCariEkstresiBindingSource;
+        private DorneNo.FKMDataset.FKMBayiHareketler fKMBayiHareketler;
+        private DevExpress.XtraGrid.Columns.GridColumn colalinanMiktar;
+        private DevExpress.XtraBars.Bar bar2;
+        private DevExpress.XtraBars.BarEditItem barAcilisBak;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtAcilisBakiye;
+        private DevExpress.XtraBars.BarEditItem barKapanisBak;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtkapanisBakiye;
+        private DevExpress.XtraGrid.Columns.GridColumn colsonBakiye;
+        private DevExpress.XtraBars.BarEditItem barAcilisTarihi;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit rpsAcilisTarihi;
+        private DevExpress.XtraGrid.Columns.GridColumn coldagitimBirimi;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem6;
+        private DevExpress.XtraGrid.Columns.GridColumn colaciklama2;
+        private DevExpress.XtraBars.BarStaticItem stNot;
+        private DevExpress.XtraGrid.Columns.GridColumn colsubeKodu;
+        public DevExpress.XtraGrid.Views.Grid.GridView gridCariEkstre;
+        public DevExpress.XtraBars.BarManager barManager1;
+    }
+}

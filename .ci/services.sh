@@ -1,0 +1,31 @@
+#!/usr/bin/env bash
+# Starts and stops what the program needs on this machine: a private PostgreSQL 15 cluster on
+# 127.0.0.1 and, once stubs/SqlServer has it, the SQL Server replacement in front of it.
+# Sourced by .ci/run and the start scripts:  services_start / services_stop
+RUN_DIR="${RUN_DIR:-/tmp/dorneno-run}"
+PG_PORT="${PG_PORT:-55440}"
+PG_BIN="$(ls -d /usr/lib/postgresql/15/bin 2>/dev/null || dirname "$(command -v pg_ctl)")"
+export PG_PORT
+
+services_start() {
+  mkdir -p "$RUN_DIR"; chmod 777 "$RUN_DIR"
+  if [ ! -f "$RUN_DIR/pg/PG_VERSION" ]; then
+    mkdir -p "$RUN_DIR/pg"; chown postgres "$RUN_DIR/pg"
+    su postgres -c "$PG_BIN/initdb -D $RUN_DIR/pg -A trust -U postgres -E UTF8 --locale=C.UTF-8" >"$RUN_DIR/initdb.log" 2>&1 || { cat "$RUN_DIR/initdb.log"; return 1; }
+  fi
+  if ! su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg status" >/dev/null 2>&1; then
+    su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -o '-p $PG_PORT -k $RUN_DIR -c listen_addresses=127.0.0.1 -c fsync=off' -l $RUN_DIR/pg.log -w start" >/dev/null || { cat "$RUN_DIR/pg.log"; return 1; }
+    STARTED_PG=1
+  fi
+  local gw="$ROOT/stubs/SqlServer/bin/SqlServer.dll"
+  if [ -f "$gw" ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+    dotnet "$gw" >"$RUN_DIR/sqlserver.log" 2>&1 &
+    echo $! >"$RUN_DIR/sqlserver.pid"
+    for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+  fi
+}
+
+services_stop() {
+  [ -f "$RUN_DIR/sqlserver.pid" ] && kill "$(cat "$RUN_DIR/sqlserver.pid")" 2>/dev/null; rm -f "$RUN_DIR/sqlserver.pid"
+  su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -m fast -w stop" >/dev/null 2>&1 || true
+}

@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts and stops what the program needs on this machine: a private PostgreSQL 15 cluster on
-# 127.0.0.1 and, once stubs/SqlServer has it, the SQL Server replacement in front of it.
+# 127.0.0.1, the SQL Server replacement in front of it (once stubs/SqlServer has it) and the
+# local stand-ins of remote services (stubs/Services).
 # Sourced by .ci/run and the start scripts:  services_start / services_stop
 RUN_DIR="${RUN_DIR:-/tmp/dorneno-run}"
 PG_PORT="${PG_PORT:-55440}"
@@ -17,15 +18,22 @@ services_start() {
     su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -o '-p $PG_PORT -k $RUN_DIR -c listen_addresses=127.0.0.1 -c fsync=off' -l $RUN_DIR/pg.log -w start" >/dev/null || { cat "$RUN_DIR/pg.log"; return 1; }
     STARTED_PG=1
   fi
-  local gw="$ROOT/stubs/SqlServer/bin/SqlServer.dll"
+  local gw="$ROOT/stubs/SqlServer/bin/Debug/SqlServer.dll"
   if [ -f "$gw" ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
     dotnet "$gw" >"$RUN_DIR/sqlserver.log" 2>&1 &
     echo $! >"$RUN_DIR/sqlserver.pid"
     for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
   fi
+  local sv="$ROOT/stubs/Services/bin/Debug/Services.dll" port="${SERVICES_PORT:-8085}"
+  if [ -f "$sv" ] && ! (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; then
+    SERVICES_DATA="${SERVICES_DATA:-$RUN_DIR/services}" dotnet "$sv" >"$RUN_DIR/services.log" 2>&1 &
+    echo $! >"$RUN_DIR/services.pid"
+    for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+  fi
 }
 
 services_stop() {
+  [ -f "$RUN_DIR/services.pid" ] && kill "$(cat "$RUN_DIR/services.pid")" 2>/dev/null; rm -f "$RUN_DIR/services.pid"
   [ -f "$RUN_DIR/sqlserver.pid" ] && kill "$(cat "$RUN_DIR/sqlserver.pid")" 2>/dev/null; rm -f "$RUN_DIR/sqlserver.pid"
   su postgres -c "$PG_BIN/pg_ctl -D $RUN_DIR/pg -m fast -w stop" >/dev/null 2>&1 || true
 }

@@ -4,9 +4,10 @@
 # local stand-ins of remote services (stubs/Services).
 # Sourced by .ci/run and the start scripts:  services_start / services_stop
 RUN_DIR="${RUN_DIR:-/tmp/dorneno-run}"
-PG_PORT="${PG_PORT:-55440}"
+PG_PORT="${PG_PORT:-55440}"; SQLSERVER_PORT="${SQLSERVER_PORT:-1433}"; SERVICES_PORT="${SERVICES_PORT:-8085}"
 PG_BIN="$(ls -d /usr/lib/postgresql/15/bin 2>/dev/null || dirname "$(command -v pg_ctl)")"
-export PG_PORT
+export PG_PORT SQLSERVER_PORT SERVICES_PORT
+# (other ports than the defaults let several checkouts run side by side; tests read the same variables)
 
 services_start() {
   mkdir -p "$RUN_DIR"; chmod 777 "$RUN_DIR"
@@ -19,12 +20,12 @@ services_start() {
     STARTED_PG=1
   fi
   local gw="$ROOT/stubs/SqlServer/bin/Debug/SqlServer.dll"
-  if [ -f "$gw" ] && ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  if [ -f "$gw" ] && ! (exec 3<>/dev/tcp/127.0.0.1/$SQLSERVER_PORT) 2>/dev/null; then
     dotnet "$gw" >"$RUN_DIR/sqlserver.log" 2>&1 &
     echo $! >"$RUN_DIR/sqlserver.pid"
-    for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 0.2; done
+    for i in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/$SQLSERVER_PORT) 2>/dev/null && break; sleep 0.2; done
   fi
-  local sv="$ROOT/stubs/Services/bin/Debug/Services.dll" port="${SERVICES_PORT:-8085}"
+  local sv="$ROOT/stubs/Services/bin/Debug/Services.dll" port="$SERVICES_PORT"
   if [ -f "$sv" ] && ! (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; then
     SERVICES_DATA="${SERVICES_DATA:-$RUN_DIR/services}" dotnet "$sv" >"$RUN_DIR/services.log" 2>&1 &
     echo $! >"$RUN_DIR/services.pid"

@@ -1,0 +1,392 @@
+// Replaces DevExpress (DevExpress.XtraEditors.Repository): editor settings shared by standalone editors,
+// grid in-place editors (CreateEditor, GetDisplayText) and bar edit items.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        bool readOnly;
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public bool AutoHeight { get; set; } = true;
+        public BorderStyles BorderStyle { get; set; }
+        public bool AllowFocused { get; set; } = true;
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
+        public bool Editable => !ReadOnly;
+        public string NullText { get; set; } = "";
+        /// <summary>The standalone editor these settings belong to (null for a grid/bar repository item).</summary>
+        public BaseEdit OwnerEdit { get; internal set; }
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        /// <summary>Raised when a setting that changes what the editor shows is set.</summary>
+        public event EventHandler PropertiesChanged;
+
+        public RepositoryItem() { Appearance.Changed += (s, e) => OnPropertiesChanged(); }
+
+        protected internal void OnPropertiesChanged() { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
+        protected internal virtual void RaiseEditValueChanged(object sender, EventArgs e) { EditValueChanged?.Invoke(sender, e); }
+        protected internal virtual void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
+
+        /// <summary>The text shown for a value when it is not being edited.</summary>
+        public virtual string GetDisplayText(object editValue)
+        {
+            if (editValue == null || editValue is DBNull) return NullText ?? "";
+            return DisplayFormat.GetDisplayText(editValue);
+        }
+
+        /// <summary>Makes a standalone editor that uses these settings (for in-place editing).</summary>
+        public virtual BaseEdit CreateEditor()
+        {
+            var e = CreateEditorCore();
+            e.SetProperties(this);
+            return e;
+        }
+        protected virtual BaseEdit CreateEditorCore() { return new TextEdit(); }
+
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { OnPropertiesChanged(); }
+    }
+
+    public class RepositoryItemCollection : NotifyingCollection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { base.AddRange(items); }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        int maxLength;
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
+        public bool ValidateOnEnterKey { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
+        public char PasswordChar { get; set; }
+        protected override BaseEdit CreateEditorCore() { return new TextEdit(); }
+
+        /// <summary>Turns typed text into the value: a number for a numeric mask, otherwise the text.</summary>
+        public virtual object ParseEditText(string text)
+        {
+            if (Mask.MaskType == MaskType.Numeric || EditFormat.FormatType == FormatType.Numeric)
+            {
+                if (string.IsNullOrWhiteSpace(text)) return null;
+                decimal d;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) return d;
+            }
+            return text;
+        }
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
+        public bool WordWrap { get; set; } = true;
+        protected override BaseEdit CreateEditorCore() { return new MemoEdit(); }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        TextEditStyles textEditStyle;
+        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
+        public BorderStyles ButtonsStyle { get; set; }
+        public bool HideSelection { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        protected internal virtual void RaiseButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            ButtonPressed?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, e);
+        }
+        protected override BaseEdit CreateEditorCore() { return new ButtonEdit(); }
+    }
+
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public event CloseUpEventHandler CloseUp;
+        protected internal virtual void RaiseCloseUp(object sender, CloseUpEventArgs e) { CloseUp?.Invoke(sender, e); }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public event EventHandler SelectedValueChanged;
+        public event EventHandler SelectedIndexChanged;
+        protected internal void RaiseSelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectedIndexChanged?.Invoke(sender, e);
+            SelectedValueChanged?.Invoke(sender, e);
+        }
+        protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    {
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; EditFormat.FormatString = value; DisplayFormat.FormatString = value; } }
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit()
+        {
+            DisplayFormat.FormatType = EditFormat.FormatType = FormatType.DateTime;
+            DisplayFormat.FormatString = EditFormat.FormatString = "d";
+        }
+        public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownHeaderHighlight { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownHighlight { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceWeekNumber { get; } = new AppearanceObject();
+        public DateTime MinValue { get; set; }
+        public DateTime MaxValue { get; set; }
+        protected override BaseEdit CreateEditorCore() { return new DateEdit(); }
+
+        /// <summary>The date format for the editor: the edit mask or format string when given, else the short date.</summary>
+        internal string DateFormat
+        {
+            get
+            {
+                string f = !string.IsNullOrEmpty(Mask.EditMask) ? Mask.EditMask : EditFormat.FormatString;
+                if (string.IsNullOrEmpty(f) || f == "d") return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+                if (f == "g") return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+                if (f == "G") return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+                return f;
+            }
+        }
+    }
+
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        object dataSource; string displayMember = "", valueMember = "";
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
+
+        /// <summary>The rows of the data source (DataRowView, or the list's objects).</summary>
+        public IList GetRows()
+        {
+            object ds = dataSource;
+            if (ds is DataSet set) ds = set.Tables.Count > 0 ? set.Tables[0] : null;
+            if (ds is IListSource ls) return ls.GetList();
+            return ds as IList;
+        }
+
+        public static object GetFieldValue(object row, string field)
+        {
+            if (row == null) return null;
+            if (string.IsNullOrEmpty(field)) return row;
+            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
+            if (row is DataRow dr) return dr.Table.Columns.Contains(field) ? dr[field] : null;
+            var p = TypeDescriptor.GetProperties(row).Find(field, true);
+            return p?.GetValue(row);
+        }
+
+        public int FindRowIndexByValue(object value)
+        {
+            var rows = GetRows();
+            if (rows == null || value == null || value is DBNull) return -1;
+            for (int i = 0; i < rows.Count; i++)
+                if (ValuesEqual(GetFieldValue(rows[i], ValueMember), value)) return i;
+            return -1;
+        }
+
+        internal static bool ValuesEqual(object a, object b)
+        {
+            if (a == null || a is DBNull) return b == null || b is DBNull;
+            if (b == null || b is DBNull) return false;
+            if (a.Equals(b)) return true;
+            try { return Convert.ToDecimal(a) == Convert.ToDecimal(b); } catch { return a.ToString() == b.ToString(); }
+        }
+
+        public object GetRowByKeyValue(object value)
+        {
+            int i = FindRowIndexByValue(value);
+            return i < 0 ? null : GetRows()[i];
+        }
+
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue == null || editValue is DBNull) return NullText ?? "";
+            var row = GetRowByKeyValue(editValue);
+            if (row == null) return GetRows() == null ? base.GetDisplayText(editValue) : (NullText ?? "");
+            return Convert.ToString(GetFieldValue(row, DisplayMember));
+        }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public RepositoryItemLookUpEdit() { NullText = "[EditValue is null]"; }
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public BestFitMode BestFitMode { get; set; }
+        protected override BaseEdit CreateEditorCore() { return new LookUpEdit(); }
+    }
+
+    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        protected override BaseEdit CreateEditorCore() { return new LookUpEdit(); }
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
+    {
+        public RepositoryItemCheckedComboBoxEdit() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public char SeparatorChar { get; set; } = ',';
+
+        /// <summary>Fills Items from the data source (value and display member) keeping the checks already made.</summary>
+        internal void SyncItemsFromDataSource()
+        {
+            var rows = GetRows();
+            if (rows == null) return;
+            var old = new System.Collections.Generic.List<CheckedListBoxItem>(Items);
+            Items.Clear();
+            foreach (var r in rows)
+            {
+                var v = GetFieldValue(r, ValueMember);
+                var was = old.Find(o => ValuesEqual(o.Value, v));
+                Items.Add(new CheckedListBoxItem(v, Convert.ToString(GetFieldValue(r, DisplayMember)), was?.CheckState ?? CheckState.Unchecked));
+            }
+        }
+
+        /// <summary>The checked values joined with the separator (DevExpress's EditValue format).</summary>
+        internal string GetCheckedValuesText()
+        {
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (var i in Items) if (i.CheckState == CheckState.Checked) parts.Add(Convert.ToString(i.Value, CultureInfo.InvariantCulture));
+            return string.Join(SeparatorChar + " ", parts);
+        }
+
+        internal void SetCheckedValuesText(object editValue)
+        {
+            var set = new System.Collections.Generic.HashSet<string>();
+            foreach (var p in Convert.ToString(editValue, CultureInfo.InvariantCulture).Split(SeparatorChar)) if (p.Trim() != "") set.Add(p.Trim());
+            foreach (var i in Items) i.CheckState = set.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture)) ? CheckState.Checked : CheckState.Unchecked;
+        }
+
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue == null || editValue is DBNull) return NullText ?? "";
+            var set = new System.Collections.Generic.HashSet<string>();
+            foreach (var p in Convert.ToString(editValue, CultureInfo.InvariantCulture).Split(SeparatorChar)) if (p.Trim() != "") set.Add(p.Trim());
+            var parts = new System.Collections.Generic.List<string>();
+            foreach (var i in Items) if (set.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture))) parts.Add(i.ToString());
+            return parts.Count > 0 ? string.Join(SeparatorChar + " ", parts) : Convert.ToString(editValue);
+        }
+        protected override BaseEdit CreateEditorCore() { return new CheckedComboBoxEdit(); }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        string caption = "Check";
+        public string Caption { get { return caption; } set { caption = value; OnPropertiesChanged(); } }
+        public int RadioGroupIndex { get; set; } = -1;
+        public StyleIndeterminate NullStyle { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public event EventHandler CheckedChanged;
+        protected internal void RaiseCheckedChanged(object sender, EventArgs e) { CheckedChanged?.Invoke(sender, e); }
+        public bool IsChecked(object value)
+        {
+            if (value == null || value is DBNull) return false;
+            if (Equals(value, ValueChecked)) return true;
+            if (value is bool b) return b;
+            if (value is string s) return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
+            try { return Convert.ToDecimal(value) != 0; } catch { return false; }
+        }
+        public override string GetDisplayText(object editValue) { return IsChecked(editValue) ? "Checked" : "Unchecked"; }
+        protected override BaseEdit CreateEditorCore() { return new CheckEdit(); }
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public bool IsFloatValue { get; set; } = true;
+        public decimal MaxValue { get; set; }
+        public decimal MinValue { get; set; }
+        public decimal Increment { get; set; } = 1;
+        public override object ParseEditText(string text)
+        {
+            decimal d;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0m;
+        }
+        protected override BaseEdit CreateEditorCore() { return new SpinEdit(); }
+    }
+
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public override object ParseEditText(string text)
+        {
+            decimal d;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0m;
+        }
+    }
+
+    public class RepositoryItemColorEdit : RepositoryItemPopupBase
+    {
+        public bool StoreColorAsInteger { get; set; }
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue is int argb) return ColorTranslator.ToHtml(Color.FromArgb(argb));
+            if (editValue is Color c) return c.IsNamedColor ? c.Name : ColorTranslator.ToHtml(c);
+            return base.GetDisplayText(editValue);
+        }
+    }
+
+    public class RepositoryItemFontEdit : RepositoryItemPopupBase { }
+    public class RepositoryItemImageEdit : RepositoryItemPopupBase
+    {
+        public override string GetDisplayText(object editValue) { return editValue == null || editValue is DBNull ? "" : "(Image)"; }
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public PictureBoxSizeMode SizeMode { get; set; } = PictureBoxSizeMode.Zoom;
+        public override string GetDisplayText(object editValue) { return ""; }
+        protected override BaseEdit CreateEditorCore() { return new PictureEdit(); }
+    }
+
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        int maximum = 100, minimum;
+        public int Maximum { get { return maximum; } set { maximum = value; OnPropertiesChanged(); } }
+        public int Minimum { get { return minimum; } set { minimum = value; OnPropertiesChanged(); } }
+        public int Step { get; set; } = 10;
+        protected override BaseEdit CreateEditorCore() { return new ProgressBarControl(); }
+    }
+
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    {
+        bool stopped;
+        public bool Stopped { get { return stopped; } set { stopped = value; OnPropertiesChanged(); } }
+        protected override BaseEdit CreateEditorCore() { return new MarqueeProgressBarControl(); }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public override string GetDisplayText(object editValue)
+        {
+            foreach (var i in Items) if (RepositoryItemLookUpEditBase.ValuesEqual(i.Value, editValue)) return i.Description;
+            return base.GetDisplayText(editValue);
+        }
+        protected override BaseEdit CreateEditorCore() { return new RadioGroup(); }
+    }
+}

@@ -1,0 +1,868 @@
+// Replaces DevExpress XtraGrid: BaseView and ColumnView, the data side of a view (row handles,
+// cell values, unbound columns, sorting, filtering, summaries, row commit and its events),
+// drawn by the GridControl's DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        int initCount;
+
+        public GridControl GridControl
+        {
+            get { return gridControl; }
+            set { if (gridControl == value) return; gridControl = value; if (value != null && value.MainView == null) value.MainView = this; }
+        }
+        public string Name { get; set; }
+        public string PaintStyleName { get; set; }
+
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (--initCount == 0 && gridControl != null && gridControl.MainView == this && !gridControl.IsInitializing) Attach(); }
+        internal bool IsInitializing { get { return initCount > 0 || gridControl == null || gridControl.IsInitializing; } }
+        internal abstract void Attach();
+        internal abstract void Detach();
+
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseUp;
+        public event EventHandler ShownEditor;
+        internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
+        internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
+        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
+        internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
+        internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
+        internal void RaiseShownEditor() { ShownEditor?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public partial class ColumnView : BaseView
+    {
+        IList list;
+        PropertyDescriptorCollection props;
+        GridDataView grid;
+        bool bound, settingValue, userEditing, summaryDirty = true;
+        int order, lastFocusedRow = GridControl.InvalidRowHandle, focusedRow = GridControl.InvalidRowHandle;
+        GridColumn lastFocusedColumn;
+        readonly HashSet<object> dirtyItems = new HashSet<object>();
+        string activeFilterString = "";
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
+        }
+
+        public GridColumnCollection Columns { get; private set; }
+        public GridColumnSortInfoCollection SortInfo { get; private set; }
+        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisible()); } }
+        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; ApplyFilter(); } }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event InitNewRowEventHandler InitNewRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event RowObjectEventHandler RowUpdated;
+        public event CancelEventHandler ShowingEditor;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        public event CellMergeEventHandler CellMerge;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event BeforePrintRowEventHandler BeforePrintRow;
+
+        // ---- binding ----
+
+        internal int NextOrder() { return ++order; }
+        internal bool IsAttached { get { return bound && !IsInitializing; } }
+
+        internal override void Attach()
+        {
+            if (GridControl == null || IsInitializing) return;
+            if (grid != GridControl.Grid) { grid = GridControl.Grid; Hook(grid); }
+            ResolveList();
+            if (Columns.Count == 0 && props != null)
+                foreach (PropertyDescriptor p in props) { var c = new GridColumn { FieldName = p.Name, Name = "col" + p.Name }; Columns.Add(c); c.Visible = true; }
+            bound = true;
+            BuildColumns();
+            ApplyListView();
+            grid.DataSource = null;
+            if (list != null) grid.DataSource = list;
+            ApplyOptions();
+            summaryDirty = true;
+            GridControl.Footer.Invalidate();
+            SyncFocus();
+        }
+
+        internal override void Detach()
+        {
+            bound = false;
+            if (grid != null) { grid.DataSource = null; grid.Columns.Clear(); }
+        }
+
+        void ResolveList()
+        {
+            if (list is IBindingList oldBl) oldBl.ListChanged -= OnListChanged;
+            object ds = GridControl.DataSource;
+            string member = GridControl.DataMember;
+            list = null;
+            if (ds != null)
+            {
+                object resolved = ListBindingHelper.GetList(ds, member);
+                // A table gets a view of its own, so this grid's sorting and filtering stay its own.
+                if (resolved is DataView dv && (ds is DataTable || ds is DataSet)) resolved = new DataView(dv.Table);
+                list = resolved as IList;
+            }
+            props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
+            if (list is IBindingList bl) bl.ListChanged += OnListChanged;
+            dirtyItems.Clear();
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            summaryDirty = true;
+            GridControl?.Footer.Invalidate();
+        }
+
+        internal IList List { get { return list; } }
+
+        PropertyDescriptor Prop(string field)
+        {
+            if (props == null || string.IsNullOrEmpty(field)) return null;
+            return props.Find(field, true);
+        }
+
+        // ---- columns ----
+
+        internal IEnumerable<GridColumn> OrderedVisible()
+        {
+            return Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => c.Order).ToList();
+        }
+
+        internal void OnColumnAdded(GridColumn c)
+        {
+            if (c.Visible) Renumber(c, c.VisibleIndex);
+            if (IsAttached) { BuildColumns(); ApplyOptions(); }
+        }
+        internal void OnColumnRemoved(GridColumn c)
+        {
+            c.View = null;
+            Renumber(null, 0);
+            if (IsAttached) BuildColumns();
+        }
+        internal void OnColumnsCleared() { if (IsAttached) BuildColumns(); }
+
+        /// <summary>Puts column c at visible position index (an index past the end appends it) and numbers the visible columns 0..n-1.</summary>
+        void Renumber(GridColumn c, int index)
+        {
+            var vis = Columns.Cast<GridColumn>().Where(x => x.Visible && x != c).OrderBy(x => x.VisibleIndex).ThenBy(x => x.Order).ToList();
+            if (c != null && c.Visible) vis.Insert(Math.Min(Math.Max(index, 0), vis.Count), c);
+            for (int i = 0; i < vis.Count; i++) vis[i].SetVisibleIndex(i);
+        }
+
+        internal void OnColumnVisibleChanged(GridColumn c, bool byIndex = false)
+        {
+            if (c.View == this) Renumber(c, c.VisibleIndex);
+            if (IsAttached) ApplyColumnOrder();
+        }
+
+        internal void OnColumnChanged(GridColumn c)
+        {
+            if (IsAttached && c.GridColumnUI != null) { UpdateUI(c); GridControl.Footer.Invalidate(); }
+        }
+
+        internal void OnColumnEditChanged(GridColumn c)
+        {
+            if (IsAttached) { BuildColumns(); ApplyOptions(); }
+        }
+
+        void BuildColumns()
+        {
+            grid.Columns.Clear();
+            foreach (GridColumn c in Columns)
+            {
+                c.GridColumnUI = CreateUI(c);
+                grid.Columns.Add(c.GridColumnUI);
+                UpdateUI(c);
+            }
+            ApplyColumnOrder();
+        }
+
+        DataGridViewColumn CreateUI(GridColumn c)
+        {
+            RepositoryItem edit = c.ColumnEdit;
+            if (edit is RepositoryItemCheckEdit) return new DataGridViewCheckBoxColumn();
+            if (edit is RepositoryItemLookUpEdit lk && lk.DataSource != null && !c.IsUnbound)
+            {
+                var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                try { cb.DataSource = lk.DataSource; cb.DisplayMember = lk.DisplayMember; cb.ValueMember = lk.ValueMember; } catch (Exception) { }
+                return cb;
+            }
+            return new DataGridViewTextBoxColumn();
+        }
+
+        void UpdateUI(GridColumn c)
+        {
+            var ui = c.GridColumnUI;
+            ui.Name = c.Name;
+            ui.HeaderText = c.GetCaption();
+            ui.DataPropertyName = c.IsUnbound || Prop(c.FieldName) == null ? "" : Prop(c.FieldName).Name;
+            ui.Width = Math.Max(c.Width, 5);
+            ui.ReadOnly = c.IsUnbound || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
+            ui.SortMode = ui.DataPropertyName == "" ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
+            if (c.Fixed == FixedStyle.Left) ui.Frozen = true;
+        }
+
+        void ApplyColumnOrder()
+        {
+            var vis = OrderedVisible().ToList();
+            int i = 0;
+            foreach (var c in vis) { c.GridColumnUI.Visible = true; c.GridColumnUI.DisplayIndex = i++; }
+            foreach (GridColumn c in Columns) if (!c.Visible && c.GridColumnUI != null) { c.GridColumnUI.Visible = false; c.GridColumnUI.DisplayIndex = i++; }
+            GridControl.Footer.Invalidate();
+        }
+
+        internal GridColumn ColumnOf(int columnIndex)
+        {
+            if (columnIndex < 0 || grid == null || columnIndex >= grid.Columns.Count) return null;
+            var ui = grid.Columns[columnIndex];
+            foreach (GridColumn c in Columns) if (c.GridColumnUI == ui) return c;
+            return null;
+        }
+
+        internal virtual void ApplyOptions()
+        {
+            if (grid == null) return;
+            grid.ReadOnly = !Editable;
+            grid.AllowUserToAddRows = AllowUserToAddRows && list is IBindingList bl && bl.AllowNew;
+            grid.AllowUserToDeleteRows = AllowUserToDeleteRows;
+        }
+        internal virtual bool Editable { get { return true; } }
+        internal virtual bool AllowUserToAddRows { get { return false; } }
+        internal virtual bool AllowUserToDeleteRows { get { return false; } }
+        internal virtual bool ShowFooter { get { return false; } }
+
+        // ---- sorting and filtering ----
+
+        internal void ApplySort() { if (IsAttached) ApplyListView(); }
+        internal void ApplyFilter() { if (IsAttached) ApplyListView(); }
+
+        void ApplyListView()
+        {
+            var sorts = new List<string>();
+            foreach (GridColumnSortInfo s in SortInfo)
+                if (s.Column != null && !s.Column.IsUnbound && Prop(s.Column.FieldName) != null && s.SortOrder != ColumnSortOrder.None)
+                    sorts.Add("[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC"));
+            var filters = new List<string>();
+            if (activeFilterString.Trim() != "") filters.Add("(" + activeFilterString + ")");
+            foreach (GridColumn c in Columns) if (c.FilterInfo.FilterString.Trim() != "") filters.Add("(" + c.FilterInfo.FilterString + ")");
+            string sort = string.Join(", ", sorts), filter = string.Join(" AND ", filters);
+            if (list is DataView dv)
+            {
+                if (sorts.Count > 0) try { dv.Sort = sort; } catch (Exception) { }
+                try { dv.RowFilter = filter; } catch (Exception) { }
+            }
+            else if (list is BindingSource bs)
+            {
+                if (sorts.Count > 0 && bs.SupportsSorting) try { bs.Sort = sort; } catch (Exception) { }
+                if (bs.SupportsFiltering && (filter != "" || !string.IsNullOrEmpty(bs.Filter))) try { bs.Filter = filter; } catch (Exception) { }
+            }
+            summaryDirty = true;
+        }
+
+        // ---- rows and cells ----
+
+        public int RowCount { get { return list == null ? 0 : list.Count; } }
+        public int DataRowCount { get { return RowCount; } }
+        bool InRange(int h) { return list != null && h >= 0 && h < list.Count; }
+
+        public object GetRow(int rowHandle) { return InRange(rowHandle) ? list[rowHandle] : null; }
+        public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
+        public bool IsDataRow(int rowHandle) { return InRange(rowHandle); }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public int GetVisibleRowHandle(int rowVisibleIndex) { return InRange(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (column == null || !InRange(rowHandle)) return null;
+            if (column.IsUnbound) return UnboundValue(rowHandle, column);
+            var p = Prop(column.FieldName);
+            return p == null ? null : p.GetValue(list[rowHandle]);
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var c = Columns[fieldName];
+            if (c != null && string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return GetRowCellValue(rowHandle, c);
+            var p = Prop(fieldName);
+            return p == null || !InRange(rowHandle) ? null : p.GetValue(list[rowHandle]);
+        }
+
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
+        public object FocusedValue { get { return GetRowCellValue(FocusedRowHandle, FocusedColumn); } }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var c = Columns[fieldName];
+            if (c != null && string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) { SetRowCellValue(rowHandle, c, value); return; }
+            SetValue(rowHandle, Prop(fieldName), value, null);
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null || column.IsUnbound) return;
+            SetValue(rowHandle, Prop(column.FieldName), value, column);
+        }
+
+        void SetValue(int rowHandle, PropertyDescriptor p, object value, GridColumn column)
+        {
+            if (p == null || !InRange(rowHandle)) return;
+            object item = list[rowHandle];
+            if (value == null && item is DataRowView) value = DBNull.Value;
+            settingValue = true;
+            try { p.SetValue(item, value); }
+            finally { settingValue = false; }
+            // A row other than the one being edited is posted at once; the edited row is posted when it is left.
+            if (rowHandle != FocusedRowHandle && item is DataRowView drv && !drv.IsNew) drv.EndEdit();
+            else dirtyItems.Add(item);
+            summaryDirty = true;
+            GridControl?.Footer.Invalidate();
+            grid?.InvalidateRow(rowHandle);
+            if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        object UnboundValue(int rowHandle, GridColumn c)
+        {
+            if (c.UnboundExpression != "") return ExpressionEvaluator.Evaluate(c.UnboundExpression, list[rowHandle], props, c.UnboundType);
+            if (CustomUnboundColumnData == null) return null;
+            var e = new CustomColumnDataEventArgs(c, rowHandle, list[rowHandle]);
+            CustomUnboundColumnData(this, e);
+            return e.Value;
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : DisplayText(column, GetRowCellValue(rowHandle, column)); }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c != null ? GetRowCellDisplayText(rowHandle, c) : Convert.ToString(GetRowCellValue(rowHandle, fieldName)); }
+        public string GetFocusedDisplayText() { return GetRowCellDisplayText(FocusedRowHandle, FocusedColumn); }
+
+        internal static string DisplayText(GridColumn c, object value)
+        {
+            if (value == null || value is DBNull) return "";
+            if (c.ColumnEdit is RepositoryItemLookUpEdit lk && lk.DataSource != null)
+            {
+                var l = ListBindingHelper.GetList(lk.DataSource) as IList;
+                var pp = l == null ? null : ListBindingHelper.GetListItemProperties(l);
+                var vp = pp?.Find(lk.ValueMember ?? "", true);
+                var dp = pp?.Find(lk.DisplayMember ?? "", true);
+                if (vp != null && dp != null)
+                    foreach (object o in l) if (Equals(Convert.ToString(vp.GetValue(o)), Convert.ToString(value))) return Convert.ToString(dp.GetValue(o));
+            }
+            return FormatValue(c.DisplayFormat, value);
+        }
+
+        internal static string FormatValue(FormatInfo f, object value)
+        {
+            if (value == null || value is DBNull) return "";
+            string fs = f?.FormatString;
+            if (f != null && f.FormatType != FormatType.None && !string.IsNullOrEmpty(fs))
+            {
+                try
+                {
+                    if (fs.Contains("{")) return string.Format(CultureInfo.CurrentCulture, fs, value);
+                    if (value is IFormattable fm) return fm.ToString(fs, CultureInfo.CurrentCulture);
+                }
+                catch (FormatException) { }
+            }
+            return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+
+        // ---- focus and selection ----
+
+        public int FocusedRowHandle
+        {
+            get
+            {
+                if (grid != null && bound && grid.CurrentCell != null)
+                    return grid.CurrentCell.RowIndex < RowCount ? grid.CurrentCell.RowIndex : GridControl.NewItemRowHandle;
+                if (RowCount == 0) return GridControl.InvalidRowHandle;
+                return InRange(focusedRow) ? focusedRow : 0;
+            }
+            set
+            {
+                focusedRow = value;
+                if (grid != null && bound && InRange(value) && value < grid.Rows.Count)
+                {
+                    int ci = grid.CurrentCell != null && grid.Columns[grid.CurrentCell.ColumnIndex].Visible ? grid.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
+                    if (ci >= 0) try { grid.CurrentCell = grid[ci, value]; } catch (InvalidOperationException) { }
+                }
+                SyncFocus();
+            }
+        }
+
+        int FirstVisibleColumnIndex()
+        {
+            var first = OrderedVisible().FirstOrDefault();
+            return first?.GridColumnUI == null ? -1 : first.GridColumnUI.Index;
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return grid != null && bound && grid.CurrentCell != null ? ColumnOf(grid.CurrentCell.ColumnIndex) : lastFocusedColumn; }
+            set
+            {
+                if (value?.GridColumnUI != null && grid != null && bound && value.Visible)
+                {
+                    int r = grid.CurrentCell?.RowIndex ?? (InRange(focusedRow) ? focusedRow : 0);
+                    if (r < grid.Rows.Count) try { grid.CurrentCell = grid[value.GridColumnUI.Index, r]; } catch (InvalidOperationException) { }
+                }
+                else lastFocusedColumn = value;
+                SyncFocus();
+            }
+        }
+
+        void SyncFocus()
+        {
+            int h = FocusedRowHandle;
+            if (h != lastFocusedRow) { int prev = lastFocusedRow; lastFocusedRow = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
+            if (grid != null && bound && grid.CurrentCell != null)
+            {
+                var c = ColumnOf(grid.CurrentCell.ColumnIndex);
+                if (c != lastFocusedColumn) { var prev = lastFocusedColumn; lastFocusedColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, c)); }
+            }
+        }
+
+        public void MoveNext() { if (InRange(FocusedRowHandle + 1)) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MovePrev() { if (InRange(FocusedRowHandle - 1)) FocusedRowHandle = FocusedRowHandle - 1; }
+        public void MoveFirst() { if (RowCount > 0) FocusedRowHandle = 0; }
+        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
+
+        public int[] GetSelectedRows()
+        {
+            var rows = new SortedSet<int>();
+            if (grid != null && bound)
+            {
+                foreach (DataGridViewRow r in grid.SelectedRows) if (InRange(r.Index)) rows.Add(r.Index);
+                foreach (DataGridViewCell c in grid.SelectedCells) if (InRange(c.RowIndex)) rows.Add(c.RowIndex);
+            }
+            if (rows.Count == 0 && InRange(FocusedRowHandle)) rows.Add(FocusedRowHandle);
+            return rows.ToArray();
+        }
+
+        public void SelectRow(int rowHandle) { if (grid != null && bound && InRange(rowHandle) && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true; }
+
+        // ---- editing and row commit ----
+
+        public bool IsEditing { get { return grid != null && grid.IsCurrentCellInEditMode; } }
+
+        public object EditingValue
+        {
+            get { return grid?.EditingControl != null ? (object)grid.EditingControl.Text : GetRowCellValue(FocusedRowHandle, FocusedColumn); }
+            set { if (grid?.EditingControl != null) grid.EditingControl.Text = Convert.ToString(value); }
+        }
+
+        public void ShowEditor() { if (grid != null && grid.CurrentCell != null) grid.BeginEdit(true); }
+        public void HideEditor() { grid?.CancelEdit(); grid?.EndEdit(); }
+        public void CloseEditor() { grid?.EndEdit(); }
+        public bool PostEditor() { return grid == null || grid.EndEdit(); }
+
+        public void AddNewRow()
+        {
+            if (!(list is IBindingList bl) || !bl.AllowNew) return;
+            object item = bl.AddNew();
+            int h = list.IndexOf(item);
+            if (h < 0) h = list.Count - 1;
+            dirtyItems.Add(item);
+            FocusedRowHandle = h;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            if (!InRange(rowHandle)) return;
+            dirtyItems.Remove(list[rowHandle]);
+            list.RemoveAt(rowHandle);
+            summaryDirty = true;
+            SyncFocus();
+        }
+
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h); }
+
+        /// <summary>Ends the editor and posts the focused row, raising ValidateRow and RowUpdated.</summary>
+        public bool UpdateCurrentRow()
+        {
+            if (grid != null && grid.IsCurrentCellInEditMode && !grid.EndEdit()) return false;
+            return CommitRow(FocusedRowHandle);
+        }
+
+        bool CommitRow(int h)
+        {
+            if (!InRange(h)) return true;
+            object item = list[h];
+            if (!dirtyItems.Contains(item)) return true;
+            if (!ValidateRowAt(h)) return false;
+            dirtyItems.Remove(item);
+            (item as IEditableObject)?.EndEdit();
+            summaryDirty = true;
+            int nh = list.IndexOf(item);
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(nh < 0 ? h : nh, item));
+            return true;
+        }
+
+        bool ValidateRowAt(int h)
+        {
+            if (ValidateRow == null) return true;
+            var e = new ValidateRowEventArgs(h, list[h]);
+            ValidateRow(this, e);
+            if (e.Valid) return true;
+            var ie = new InvalidRowExceptionEventArgs(h, e.ErrorText);
+            InvalidRowException?.Invoke(this, ie);
+            switch (ie.ExceptionMode)
+            {
+                case ExceptionMode.Ignore:
+                    (list[h] as IEditableObject)?.CancelEdit();
+                    dirtyItems.Remove(list[h]);
+                    return true;
+                case ExceptionMode.NoAction: return false;
+                case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
+                default:
+                    MessageBox.Show(GridControl?.FindForm(), ie.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+            }
+        }
+
+        public void RefreshData()
+        {
+            summaryDirty = true;
+            grid?.Invalidate();
+            GridControl?.Footer.Invalidate();
+        }
+
+        public void ExpandAllGroups() { }
+        public void BestFitColumns() { }
+
+        // ---- hit test and cell bounds ----
+
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            if (grid == null) return new GridHitInfo(GridControl.InvalidRowHandle, null, false, false);
+            var p = grid.PointToClient(GridControl.PointToScreen(pt));
+            var ht = grid.HitTest(p.X, p.Y);
+            bool inRow = InRange(ht.RowIndex) && (ht.Type == DataGridViewHitTestType.Cell || ht.Type == DataGridViewHitTestType.RowHeader);
+            return new GridHitInfo(InRange(ht.RowIndex) ? ht.RowIndex : GridControl.InvalidRowHandle, ColumnOf(ht.ColumnIndex), inRow, inRow && ht.Type == DataGridViewHitTestType.Cell);
+        }
+
+        internal Rectangle CellBounds(int rowHandle, int absoluteIndex)
+        {
+            if (grid == null || !InRange(rowHandle) || rowHandle >= grid.Rows.Count || absoluteIndex < 0 || absoluteIndex >= Columns.Count) return Rectangle.Empty;
+            var ui = Columns[absoluteIndex].GridColumnUI;
+            if (ui == null || !ui.Visible) return Rectangle.Empty;
+            var r = grid.GetCellDisplayRectangle(ui.Index, rowHandle, false);
+            if (r.IsEmpty) return r;
+            return GridControl.RectangleToClient(grid.RectangleToScreen(r));
+        }
+
+        // ---- summaries ----
+
+        readonly Dictionary<GridSummaryItem, object> summaryValues = new Dictionary<GridSummaryItem, object>();
+
+        internal object SummaryValue(GridSummaryItem item)
+        {
+            if (summaryDirty) { summaryValues.Clear(); summaryDirty = false; }
+            object v;
+            if (!summaryValues.TryGetValue(item, out v)) { v = CalcSummary(item); summaryValues[item] = v; item.SummaryValue = v; }
+            return v;
+        }
+
+        object CalcSummary(GridSummaryItem item)
+        {
+            int n = RowCount;
+            GridColumn c = Columns[item.FieldName];
+            Func<int, object> val = h => c != null ? GetRowCellValue(h, c) : GetRowCellValue(h, item.FieldName);
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.Count: return n;
+                case SummaryItemType.Sum:
+                case SummaryItemType.Average:
+                    {
+                        decimal sum = 0; int count = 0;
+                        for (int h = 0; h < n; h++) { object o = val(h); if (o == null || o is DBNull) continue; try { sum += Convert.ToDecimal(o); count++; } catch (Exception) { } }
+                        return item.SummaryType == SummaryItemType.Sum ? sum : (count == 0 ? 0m : sum / count);
+                    }
+                case SummaryItemType.Min:
+                case SummaryItemType.Max:
+                    {
+                        object best = null;
+                        for (int h = 0; h < n; h++)
+                        {
+                            object o = val(h); if (o == null || o is DBNull) continue;
+                            if (best == null) { best = o; continue; }
+                            int cmp = Comparer.Default.Compare(o, best);
+                            if (item.SummaryType == SummaryItemType.Max ? cmp > 0 : cmp < 0) best = o;
+                        }
+                        return best;
+                    }
+                case SummaryItemType.Custom:
+                    {
+                        if (CustomSummaryCalculate == null) return null;
+                        var e = new CustomSummaryEventArgs { Item = item, SummaryProcess = CustomSummaryProcess.Start, RowHandle = GridControl.InvalidRowHandle };
+                        CustomSummaryCalculate(this, e);
+                        e.SummaryProcess = CustomSummaryProcess.Calculate;
+                        for (int h = 0; h < n; h++) { e.RowHandle = h; e.FieldValue = val(h); CustomSummaryCalculate(this, e); }
+                        e.SummaryProcess = CustomSummaryProcess.Finalize;
+                        e.RowHandle = GridControl.InvalidRowHandle;
+                        CustomSummaryCalculate(this, e);
+                        return e.TotalValue;
+                    }
+            }
+            return null;
+        }
+
+        internal string SummaryText(GridSummaryItem item)
+        {
+            object v = SummaryValue(item);
+            string fmt = string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat;
+            try { return string.Format(CultureInfo.CurrentCulture, fmt.Contains("{") ? fmt : "{0:" + fmt + "}", v); }
+            catch (FormatException) { return Convert.ToString(v); }
+        }
+
+        void PaintFooter(object sender, PaintEventArgs e)
+        {
+            if (!IsAttached || GridControl.MainView != this) return;
+            var footer = GridControl.Footer;
+            e.Graphics.FillRectangle(SystemBrushes.Control, footer.ClientRectangle);
+            foreach (var c in OrderedVisible())
+            {
+                if (c.SummaryItem.SummaryType == SummaryItemType.None || c.GridColumnUI == null) continue;
+                var r = grid.GetColumnDisplayRectangle(c.GridColumnUI.Index, false);
+                if (r.Width <= 0) continue;
+                var rect = new Rectangle(r.X, 2, r.Width - 2, footer.Height - 4);
+                TextRenderer.DrawText(e.Graphics, SummaryText(c.SummaryItem), grid.Font, rect, SystemColors.ControlText, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        // ---- DataGridView events ----
+
+        void Hook(GridDataView g)
+        {
+            GridControl.Footer.Paint += PaintFooter;
+            g.Scroll += (s, e) => GridControl.Footer.Invalidate();
+            g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null) c.Width = e.Column.Width; };
+            g.ColumnDisplayIndexChanged += (s, e) => GridControl.Footer.Invalidate();
+            g.CellFormatting += OnCellFormatting;
+            g.CellBeginEdit += OnCellBeginEdit;
+            g.CellEndEdit += (s, e) => userEditing = false;
+            g.CellValueChanged += OnGridCellValueChanged;
+            g.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
+            g.CellValidating += OnCellValidating;
+            g.RowValidating += (s, e) => { if (Active && !CommitRow(e.RowIndex)) e.Cancel = true; };
+            g.CurrentCellChanged += (s, e) => { if (Active) SyncFocus(); };
+            g.DefaultValuesNeeded += (s, e) => { if (!Active) return; if (InRange(e.Row.Index)) dirtyItems.Add(list[e.Row.Index]); InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index)); };
+            g.DataError += (s, e) => { e.ThrowException = false; };
+            g.EditingControlShowing += (s, e) => { if (Active) RaiseShownEditor(); };
+            g.Click += (s, e) => { if (Active) RaiseClick(e); };
+            g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
+            g.KeyDown += (s, e) => { if (Active) RaiseKeyDown(e); };
+            g.KeyPress += (s, e) => { if (Active) RaiseKeyPress(e); };
+            g.MouseUp += (s, e) =>
+            {
+                if (!Active) return;
+                var p = GridControl.PointToClient(g.PointToScreen(e.Location));
+                RaiseMouseUp(new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta));
+                if (e.Button == MouseButtons.Right) PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(CalcHitInfo(p), p));
+            };
+        }
+
+        bool Active { get { return bound && GridControl != null && GridControl.MainView == this; } }
+
+        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (!Active) return;
+            var ce = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, ce);
+            if (ce.Cancel) { e.Cancel = true; return; }
+            var c = ColumnOf(e.ColumnIndex);
+            CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit, GetRowCellValue(e.RowIndex, c)));
+            userEditing = true;
+        }
+
+        void OnDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (!Active || !grid.IsCurrentCellDirty || grid.CurrentCell == null) return;
+            var c = ColumnOf(grid.CurrentCell.ColumnIndex);
+            object v = grid.CurrentCell is DataGridViewCheckBoxCell ? grid.CurrentCell.EditedFormattedValue : EditingValue;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, c, v));
+            if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (!Active || ValidatingEditor == null || !userEditing) return;
+            var ve = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
+            ValidatingEditor(this, ve);
+            if (!ve.Valid)
+            {
+                e.Cancel = true;
+                if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(GridControl.FindForm(), ve.ErrorText);
+            }
+        }
+
+        void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!Active || settingValue || !InRange(e.RowIndex)) return;
+            var c = ColumnOf(e.ColumnIndex);
+            if (c == null || c.IsUnbound) return;
+            dirtyItems.Add(list[e.RowIndex]);
+            summaryDirty = true;
+            GridControl.Footer.Invalidate();
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c)));
+        }
+
+        void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (!Active || !InRange(e.RowIndex)) return;
+            var c = ColumnOf(e.ColumnIndex);
+            if (c == null) return;
+            int h = e.RowIndex;
+            object v = c.IsUnbound ? GetRowCellValue(h, c) : e.Value;
+            bool text = c.GridColumnUI is DataGridViewTextBoxColumn;
+            string display = text ? DisplayText(c, v) : null;
+            var app = new AppearanceObject();
+            var cell = c.AppearanceCell;
+            app.BackColor = cell.BackColor; app.ForeColor = cell.ForeColor; app.Font = cell.Font;
+            RowStyle?.Invoke(this, new RowStyleEventArgs(h, app));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, app));
+            if (CustomDrawCell != null)
+            {
+                var de = new RowCellCustomDrawEventArgs(h, c, v, display, app);
+                CustomDrawCell(this, de);
+                if (text) display = de.DisplayText;
+            }
+            if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
+            if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
+            if (app.Font != null) e.CellStyle.Font = app.Font;
+            switch (cell.TextOptions.HAlignment)
+            {
+                case HorzAlignment.Near: e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft; break;
+                case HorzAlignment.Center: e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter; break;
+                case HorzAlignment.Far: e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; break;
+                default: if (v is decimal || v is double || v is int || v is long || v is float || v is short) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; break;
+            }
+            if (text) { e.Value = display; e.FormattingApplied = true; }
+            else if (c.IsUnbound && c.GridColumnUI is DataGridViewCheckBoxColumn) { e.Value = v is bool b && b; e.FormattingApplied = true; }
+        }
+
+        // ---- layout persistence ----
+
+        internal string SaveLayout()
+        {
+            var doc = new System.Xml.Linq.XElement("Layout");
+            foreach (GridColumn c in Columns)
+                doc.Add(new System.Xml.Linq.XElement("Column", new System.Xml.Linq.XAttribute("Name", c.Name ?? ""), new System.Xml.Linq.XAttribute("FieldName", c.FieldName),
+                    new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex), new System.Xml.Linq.XAttribute("Width", c.Width)));
+            return doc.ToString();
+        }
+
+        internal void RestoreLayout(string xml)
+        {
+            if (string.IsNullOrEmpty(xml)) return;
+            var doc = System.Xml.Linq.XElement.Parse(xml);
+            var saved = new List<Tuple<GridColumn, int>>();
+            foreach (var e in doc.Elements("Column"))
+            {
+                string name = (string)e.Attribute("Name"), field = (string)e.Attribute("FieldName");
+                var c = Columns.Cast<GridColumn>().FirstOrDefault(x => name != "" && x.Name == name) ?? Columns.Cast<GridColumn>().FirstOrDefault(x => x.FieldName == field);
+                if (c == null) continue;
+                c.Width = (int)e.Attribute("Width");
+                saved.Add(Tuple.Create(c, (int)e.Attribute("VisibleIndex")));
+            }
+            foreach (var t in saved) t.Item1.SetVisibleIndex(t.Item2);
+            Renumber(null, 0);
+            if (IsAttached) ApplyColumnOrder();
+        }
+
+        public void SaveLayoutToRegistry(string path) { SaveLayoutToRegistry(path, OptionsLayoutBase.FullLayout); }
+        public void SaveLayoutToRegistry(string path, OptionsLayoutBase options) { LayoutStore.ToRegistry(path, SaveLayout()); }
+        public void RestoreLayoutFromRegistry(string path) { RestoreLayoutFromRegistry(path, OptionsLayoutBase.FullLayout); }
+        public void RestoreLayoutFromRegistry(string path, OptionsLayoutBase options) { RestoreLayout(LayoutStore.FromRegistry(path)); }
+        public void SaveLayoutToXml(string xmlFile) { SaveLayoutToXml(xmlFile, OptionsLayoutBase.FullLayout); }
+        public void SaveLayoutToXml(string xmlFile, OptionsLayoutBase options) { System.IO.File.WriteAllText(xmlFile, SaveLayout()); }
+        public void RestoreLayoutFromXml(string xmlFile) { RestoreLayoutFromXml(xmlFile, OptionsLayoutBase.FullLayout); }
+        public void RestoreLayoutFromXml(string xmlFile, OptionsLayoutBase options) { RestoreLayout(System.IO.File.ReadAllText(xmlFile)); }
+        public void SaveLayoutToStream(System.IO.Stream stream) { var b = System.Text.Encoding.UTF8.GetBytes(SaveLayout()); stream.Write(b, 0, b.Length); }
+        public void RestoreLayoutFromStream(System.IO.Stream stream) { RestoreLayout(new System.IO.StreamReader(stream).ReadToEnd()); }
+    }
+
+    /// <summary>Keeps a saved layout (XML text) under HKEY_CURRENT_USER\path.</summary>
+    internal static class LayoutStore
+    {
+        public static void ToRegistry(string path, string xml)
+        {
+            using (var k = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(path)) k?.SetValue("Layout", xml);
+        }
+        public static string FromRegistry(string path)
+        {
+            using (var k = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(path)) return k?.GetValue("Layout") as string;
+        }
+    }
+
+    /// <summary>Evaluates an unbound expression ("[a] * [b]") for one row through a DataColumn expression.</summary>
+    internal static class ExpressionEvaluator
+    {
+        static readonly Dictionary<string, DataTable> tables = new Dictionary<string, DataTable>();
+
+        public static object Evaluate(string expression, object item, PropertyDescriptorCollection props, UnboundColumnType type)
+        {
+            if (props == null) return null;
+            string key = expression + "|" + type + "|" + string.Join(",", props.Cast<PropertyDescriptor>().Select(p => p.Name));
+            DataTable t;
+            if (!tables.TryGetValue(key, out t))
+            {
+                t = new DataTable();
+                foreach (PropertyDescriptor p in props)
+                {
+                    var pt = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    if (!t.Columns.Contains(p.Name)) t.Columns.Add(p.Name, pt.IsPrimitive || pt == typeof(decimal) || pt == typeof(string) || pt == typeof(DateTime) ? pt : typeof(object));
+                }
+                Type rt = type == UnboundColumnType.Decimal ? typeof(decimal) : type == UnboundColumnType.Integer ? typeof(int) : type == UnboundColumnType.DateTime ? typeof(DateTime)
+                    : type == UnboundColumnType.Boolean ? typeof(bool) : type == UnboundColumnType.String ? typeof(string) : typeof(object);
+                try { t.Columns.Add("__value", rt, expression); }
+                catch (Exception) { t = null; }
+                tables[key] = t;
+            }
+            if (t == null) return null;
+            lock (t)
+            {
+                t.Rows.Clear();
+                var row = t.NewRow();
+                foreach (PropertyDescriptor p in props) { object v = p.GetValue(item); row[p.Name] = v ?? DBNull.Value; }
+                t.Rows.Add(row);
+                try { return row["__value"]; } catch (Exception) { return null; }
+            }
+        }
+    }
+}

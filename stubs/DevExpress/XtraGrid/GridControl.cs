@@ -1,0 +1,123 @@
+// Replaces DevExpress XtraGrid: GridControl, a control that shows its main view in a DataGridView.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+
+        object dataSource;
+        string dataMember = "";
+        BaseView mainView;
+        int initCount;
+
+        internal readonly GridDataView Grid;
+        internal readonly Panel Footer;
+
+        public GridControl()
+        {
+            Grid = new GridDataView { Dock = DockStyle.Fill };
+            Footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
+            Controls.Add(Grid);
+            Controls.Add(Footer);
+            Grid.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+        }
+
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnDataSourceChanged(); } }
+        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; OnDataSourceChanged(); } }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                mainView?.Detach();
+                mainView = value;
+                if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); }
+                if (!IsInitializing) mainView?.Attach();
+            }
+        }
+        public BaseView DefaultView { get { return mainView; } }
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public object MenuManager { get; set; }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
+        public GridLevelTree LevelTree { get; } = new GridLevelTree();
+        public event KeyEventHandler ProcessGridKey;
+
+        internal bool IsInitializing { get { return initCount > 0; } }
+        public void BeginInit() { initCount++; }
+        public void EndInit() { if (--initCount == 0) mainView?.Attach(); }
+        public void ForceInitialize() { if (!IsInitializing) mainView?.Attach(); }
+
+        void OnDataSourceChanged()
+        {
+            if (!IsInitializing) mainView?.Attach();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            mainView?.Attach();
+        }
+    }
+
+    /// <summary>The DataGridView that draws a view; it keeps Enter as a move to the next cell.</summary>
+    internal class GridDataView : DataGridView
+    {
+        public GridDataView()
+        {
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false;
+            RowHeadersWidth = 24;
+            SelectionMode = DataGridViewSelectionMode.CellSelect;
+            MultiSelect = false;
+            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+        }
+    }
+
+    public class ViewRepositoryCollection : List<BaseView>
+    {
+        public new void AddRange(IEnumerable<BaseView> views) { foreach (var v in views) if (!Contains(v)) Add(v); }
+    }
+
+    public class GridLevelNode
+    {
+        public string RelationName { get; set; }
+        public BaseView LevelTemplate { get; set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+
+    public class GridLevelNodeCollection : List<GridLevelNode>
+    {
+        public new void AddRange(IEnumerable<GridLevelNode> nodes) { base.AddRange(nodes); }
+    }
+
+    /// <summary>Detail levels; the replacement shows the main level only.</summary>
+    public class GridLevelTree
+    {
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
+    }
+}
+
+namespace DevExpress.XtraGrid.Export { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraGrid.Frames { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraGrid.Registrator { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraGrid.UI { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceOfDxGrid { } }

@@ -420,10 +420,6 @@ namespace DorneNo
                 txteArsivSifre.Enabled = false;
             }
         }
-        public enum eEvrakServiceStatus
-        {
-            NotInstalled,Stoped,Started
-        };
         private void btneEvrakServis_Click(object sender, EventArgs e)
         {
             try

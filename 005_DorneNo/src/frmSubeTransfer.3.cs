@@ -26,7 +26,6 @@ using DorneNo.FKMDataset;
 using DorneNo.FKMDataset.FKMSubeTransferTableAdapters;
 using DorneNo.Properties;
 using DorneNo.SubelerArasi;
-using DorneNo.XtraGridCustomuzation;
 using SysaVo;
 
 
@@ -233,7 +232,7 @@ namespace DorneNo
 
         private void görünümAyarlarıToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            XtraGridCustomuzation.XtraGridCustomuzation f = new XtraGridCustomuzation.XtraGridCustomuzation(gridSubeTransferView);
+            XtraGridCustomuzation f = new XtraGridCustomuzation(gridSubeTransferView);
             f.ShowDialog();
         }
 

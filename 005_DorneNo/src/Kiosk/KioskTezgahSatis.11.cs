@@ -24,7 +24,6 @@ namespace DorneNo.Kiosk
 {
     public partial class KioskTezgahSatis : DevExpress.XtraEditors.XtraForm
     {
-        public static DataTable barkoddt;
         private void button5_Click(object sender, EventArgs e)
         {
             if (faturali)

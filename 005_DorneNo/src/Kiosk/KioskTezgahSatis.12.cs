@@ -30,22 +30,7 @@ namespace DorneNo.Kiosk
         public DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
         public KioskTezgahSatisDataSet kioskTezgahSatisDataSet1;
         public GridView gridView1;
-        SolviRo.EcoBravo ecob;
-        private string gunluk;
-        private long fisID = 0;
-        private string fisList;
-        private long masaID;
-        public long musteriID;
-        private long kasiyerID;
-        private string tipi;
-        bool faturali = false;
-        int FiyatSec = 0;
-        public decimal geneltoplam = 0;
-        public decimal alinan = 0;
-        public decimal paraustu = 0;
-        public frmTeraziUrun teraziUrun;
 
-        public static DataTable fiyatdt;
         
 
         /// <summary>

@@ -527,6 +527,5 @@ namespace DorneNo.Kiosk
         /// <summary>
         /// Static reference used for the cashier ID recorded on staff advances.
         /// </summary>
-        public static KioskTezgahSatis _self = null;
     }
 }

@@ -29,57 +29,24 @@ namespace DorneNo.Kiosk
     public partial class KioskTezgahSatis : XtraForm
     {
         private long salonID;
-        private string musteriUnvani;
         private ClassSqlSrvBaglan teraziBaglanti;
         private Button button21;
         private Label lblYeniBakiye;
         private Label lblOncekiBakiye;
         private TextBox textBox2;
-        public ComboBoxEdit comboBoxEdit1;
-        public KioskTezgahSatisDataSet kioskTezgahSatisDataSet1;
         private GridControl gridControl2;
         private System.Windows.Forms.Timer teraziTimer;
         public LabelControl lblToplamMiktar;
         private Label lblKazanilanPuan;
         private Label lblPuanBakiyesi;
-        public GridView gridView1;
         public GridView gridView2;
         public Label lblUnvan;
 
-        private EcoBravo ecob;
 
-		public LCD2X20 lcd;
-        private Pidion pd;
-        private FkmDataContentDataContext linq;
-        private string gunluk;
-        private SolviRo.clsBakiyeIslemleriZT clsBakiye;
-        private long fisID;
-        private long masaID;
-        public long musteriID;
-        private decimal kritikSeviye;
-        private decimal optimalSeviye;
-        public long bayiCinsiID;
-        private long kasiyerID;
-        private long garsonID;
-        private DateTime fisTarihi { get; set; }
-        private string tipi;
-        private DateTime _fisTarihi;
         public long KasiyerID { get; set; }
-        public decimal bakiye;
-        public decimal kdvtutar;
-        public decimal tutar;
-        public decimal geneltoplam;
-        public decimal alinan;
-        public decimal paraustu;
-        public decimal son_miktar;
-        private decimal _toplamMiktar;
-        public bool enderNakit;
 
-        private bool teraziclick;
 
-        private KioskMusteriEkrani musteriEkrani;
 
-        public static KioskTezgahSatis _self;
         /// <summary>
         /// Closes the current receipt. With HesapKapamaFisKes set it only prints the receipt and
         /// drops fisID. Otherwise it sends every line to the fiscal device, takes card or cash

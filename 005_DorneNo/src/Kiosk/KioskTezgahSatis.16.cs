@@ -15,7 +15,6 @@ namespace DorneNo.Kiosk
 {
 	public partial class KioskTezgahSatis : DevExpress.XtraEditors.XtraForm
 	{
-		public static DataTable pludt;
 
 		/// <summary>
 		/// Only the switch to checked is guarded; unchecking passes through with no checks.

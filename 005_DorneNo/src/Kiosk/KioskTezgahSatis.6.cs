@@ -8,10 +8,7 @@ namespace DorneNo.Kiosk
 {
     public partial class KioskTezgahSatis : DevExpress.XtraEditors.XtraForm
     {
-        string gunluk;
-        private DateTime fisTarihi { get; set; }
-        private long fisID;
-        public decimal tutar;
+        private DateTime fisTarihi { get { return _fisTarihi; } set { _fisTarihi = value; } }
 
         public void kampanya(bool herMusteriye)
         {

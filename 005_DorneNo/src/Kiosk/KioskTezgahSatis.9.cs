@@ -15,7 +15,6 @@ namespace DorneNo.Kiosk
 
     public partial class KioskTezgahSatis : DevExpress.XtraEditors.XtraForm
     {
-        public static KioskTezgahSatis _self;
         public long odeme(ParaTipi paraTipi, string kodu, string aciklama)
         {
             decimal tutar = 0;

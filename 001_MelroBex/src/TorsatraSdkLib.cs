@@ -942,6 +942,8 @@ namespace MelroBex
                 // Reversal info is saved before the terminal is charged. This way a charge whose
                 // result never arrives can still be matched to this receipt after a reconnect.
                 fp.SaveBTranPDReversalInfo(rcp_num, z_num, ej_num.ToString());
+                // The terminal charges the request's amount, so it gets the limited, rounded one.
+                _SaleReqCurr.amount = pay;
                 res = bank.Pay(_cardProcessType, _SaleReqCurr, out _SaleAnsCurr, out _OutCCInfo, z_num, rcp_num, ej_num, receipt_no);
 
                 // Process types 178 and 179 do not request the sale receipt here. printCreditCard
@@ -2058,8 +2060,7 @@ namespace MelroBex
             Parameters.CreditCardResponse.pan = OutCCInfo.pan;
             Parameters.CreditCardResponse.discountApplied = OutCCInfo.discountApplied;
             Parameters.CreditCardResponse.bankID = OutCCInfo.bankID;
-            if(OutCCInfo.IsOnline)Parameters.CreditCardResponse.IsOnline = false;
-            else Parameters.CreditCardResponse.IsOnline = true;
+            Parameters.CreditCardResponse.IsOnline = OutCCInfo.IsOnline;
             Parameters.CreditCardResponse.SwipeMode = OutCCInfo.SwipeMode;
             Parameters.CreditCardResponse.BankRefNo = OutCCInfo.BankRefNo;
             Parameters.CreditCardResponse.Instalment = OutCCInfo.Instalment;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using MelroBex;
-using MelroBex.Parameters;
+using static MelroBex.Parameters;
 using System.Media;
 using System.ServiceModel;
 using IxriRio;
@@ -18,7 +18,7 @@ namespace DorneNo
        /// This device handle is shared by every instance and must be connected before any method
        /// here is called. Each call reaches the same register.
        /// </summary>
-       public static MelroBex.BmsDll4GMP3 dll;
+       public static MelroBex.PelvoRia dll;
        /// <summary>
        /// These rate code fields are not assigned anywhere in this class. The codes are kept in the
        /// frPidionKdv table instead.
@@ -588,7 +588,7 @@ namespace DorneNo
                        // closed. Any other return value skips that step.
                        if (GlobalDegiskenler.returnValue == 105)
                        {
-                           if (dll.CreditCardResponse_response_code == 0) BmsSdkLib.fb_bank_pay_SavingPayment(setCreditCardSaleRequest.amount);
+                           if (dll.get_CreditCardResponse_response_code() == 0) TorsatraSdkLib.fb_bank_pay_SavingPayment(setCreditCardSaleRequest.amount);
                        }
                        // The receipt is closed only after an approval (code 0 or 11). The form
                        // then closes after a two-second pause so the operator can see the green
@@ -614,7 +614,7 @@ namespace DorneNo
                        panel1.BackColor = System.Drawing.Color.DarkGreen;
                        if (GlobalDegiskenler.returnValue == 105)
                        {
-                           if (dll.CreditCardResponse_response_code == 0) BmsSdkLib.fb_bank_pay_SavingPayment(setCreditCardSaleRequest.amount);
+                           if (dll.get_CreditCardResponse_response_code() == 0) TorsatraSdkLib.fb_bank_pay_SavingPayment(setCreditCardSaleRequest.amount);
                        }
                        dll.closeReceipt();
                        System.Threading.Thread.Sleep(2000);
@@ -716,7 +716,7 @@ namespace DorneNo
            {
                // The response code is copied into a global so KartKontrol can branch on it. When
                // the read throws, the previous value stays in place.
-               GlobalDegiskenler.bankaCevap = dll.CreditCardResponse_response_code;
+               GlobalDegiskenler.bankaCevap = dll.get_CreditCardResponse_response_code();
            }
            catch(Exception error)
            {

@@ -77,7 +77,7 @@ namespace DorneNo
                     {
                         AyarlariKaydet.AyarYaz("Hardware", hardwareyeni);
 
-                        ClassSqlSrvBaglan bag = new ClassSqlSrvBaglan("Persist Security Info=False;User ID=sa;Password=<password>;Initial Catalog=INTEKCRM;Data Source=203.0.113.10,1441;");
+                        ClassSqlSrvBaglan bag = new ClassSqlSrvBaglan("Persist Security Info=False;User ID=sa;Password=<password>;Initial Catalog=INTEKCRM;Data Source=" + (System.Configuration.ConfigurationManager.AppSettings["DonanimSunucusu"] ?? "127.0.0.1") + ";");
                         if (bag.Open(false))
                         {
                             bag.TekDeger(@"DECLARE @TARIH DATETIME

@@ -12,7 +12,7 @@ using DorneNo.FKMDataset.FKMSabitlerTableAdapters;
 using DorneNo.FKMDataset.FKMUrunTableAdapters;
 using DorneNo.Tanimlamalar.SabitlerDataSetTableAdapters;
 using FKMXMLWEB;
-using SysaVo.Sifre;
+using static SysaVo.Sifre;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -16,7 +16,7 @@ using CreateXML;
 using System.Xml.Serialization;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Repository;
-using SysaVo.Sifre;
+using SysaVo;
 using DevExpress.XtraBars;
 using DorneNo.Class;
 using DorneNo.SatisSevkiyatTransfer;

@@ -9,7 +9,7 @@ using DorneNo.FKMDataset;
 using SolviRo;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
-using SysaVo.Sifre;
+using static SysaVo.Sifre;
 using GMP3;
 using GMP3BmsWork;
 

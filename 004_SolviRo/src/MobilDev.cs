@@ -19,6 +19,7 @@ namespace SolviRo
         }
 
         public static string requestUriString = "http://gateway.mobilus.net/com.mobilus";
+        public static string soapUriString = "https://secure.mobilus.net/soapv3/API.asmx";
         public static string CompanyCode = "YOUR_COMPANY_CODE";
         /// <summary>
         /// This value is built once when the class is initialised. Assigning CompanyCode later does
@@ -82,7 +83,7 @@ namespace SolviRo
                                     </tem:SMSToMany>
                                 </soap:Body>
                             </soap:Envelope>";
-            return HTTPPoster(@"https://secure.mobilus.net/soapv3/API.asmx", sendXML);
+            return HTTPPoster(soapUriString, sendXML);
         }
 
         public static string SendSMSMulti(List<SMSMessage> messages)
@@ -114,7 +115,7 @@ namespace SolviRo
                 // Each message is a separate HTTP request, and the raw responses are joined with
                 // no separator. A partial failure therefore cannot be traced to a single message,
                 // and an empty list returns "".
-                retVal2 += (HTTPPoster(@"https://secure.mobilus.net/soapv3/API.asmx", sendXML));
+                retVal2 += (HTTPPoster(soapUriString, sendXML));
             }
 
             return retVal2;
@@ -129,11 +130,9 @@ namespace SolviRo
 
         public static string ReportByDate(DateTime d1, DateTime d2)
         {
-            // The month is padded to two digits but the day is not, and an underscore separates
-            // month from day. For example, month 3 and day 5 of year Y give "Y-03_5". Both dates
-            // use this same format.
-            string string1 = d1.Year.ToString() + "-" + d1.Month.ToString().PadLeft(2, '0') + "_" + d1.Day.ToString();
-            string string2 = d2.Year.ToString() + "-" + d2.Month.ToString().PadLeft(2, '0') + "_" + d2.Day.ToString();
+            // Both dates go as yyyy-MM-dd.
+            string string1 = d1.Year.ToString() + "-" + d1.Month.ToString().PadLeft(2, '0') + "-" + d1.Day.ToString().PadLeft(2, '0');
+            string string2 = d2.Year.ToString() + "-" + d2.Month.ToString().PadLeft(2, '0') + "-" + d2.Day.ToString().PadLeft(2, '0');
             return HTTPPoster(requestUriString, "<MainReportRoot><UserName>" + UserName + "</UserName><PassWord>" + Password + "</PassWord><Action>2</Action><FDate>" + string1 + "</FDate><LDate>" + string2 + "</LDate></MainReportRoot>");
         }
 
@@ -175,7 +174,7 @@ namespace SolviRo
                     // Unknown codes pass through only when they already look like a Turkish
                     // failure text; anything else becomes an empty string. A null code reaches
                     // this branch and throws on Contains.
-                    if (erCode.Contains("Hata") || erCode.Contains("Başarisız"))
+                    if (erCode.Contains("Hata") || erCode.Contains("Başarısız"))
                         return erCode;
                     else
                         return "";

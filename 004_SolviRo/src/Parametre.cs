@@ -64,8 +64,7 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// The stored text is read as a whole number, so a value such as "2.5" fails to convert and
-        /// def is returned instead.
+        /// The stored text is read as a decimal number; any failure gives def.
         /// </summary>
         public static decimal DegerDecimal(string param, long def, string subeKodu)
         {
@@ -73,7 +72,7 @@ namespace SolviRo
 
             try
             {
-                deger = Convert.ToInt64(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
+                deger = Convert.ToDecimal(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
                     "WHERE parametre = @parametre AND firmaKodu = @firmaKodu AND subeKodu in ('-1', @subeKodu)",
                     AnahtarParametreleri(param, subeKodu), false));
             }

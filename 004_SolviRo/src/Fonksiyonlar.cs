@@ -1,0 +1,221 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
+using System.IO;
+
+namespace SolviRo
+{
+    /// <summary>
+    /// General helpers. Dates are kept in VARCHAR columns as "yyyyMMddHHmmss" text (gettrh), and
+    /// searched by day with LIKE "yyyyMMdd%" (gettrhforsearch).
+    /// </summary>
+    public static partial class Fonksiyonlar
+    {
+        /// <summary>
+        /// Rounds and formats with the given number of decimals in the current culture; null and
+        /// DBNull count as 0.
+        /// </summary>
+        public static string Yuvarla(object deger, int basamak = 2)
+        {
+            decimal d = (deger == null || deger == DBNull.Value || deger.ToString() == "") ? 0 : Convert.ToDecimal(deger);
+            return Math.Round(d, basamak, MidpointRounding.AwayFromZero).ToString("N" + basamak);
+        }
+
+        /// <summary>
+        /// def for null, DBNull or a number that will not convert; any other value passes through.
+        /// </summary>
+        public static object DBValue(object val, object def)
+        {
+            if (val == null || val == DBNull.Value) return def;
+            if (val is short || val is int || val is long || val is double || val is decimal || val is float)
+            {
+                try
+                {
+                    Convert.ToDecimal(val);
+                }
+                catch (Exception)
+                {
+                    return def;
+                }
+            }
+            return val;
+        }
+
+        public static string gettrh(DateTime d)
+        {
+            return d.ToString("yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+        }
+
+        public static string gettrhforsearch(DateTime d)
+        {
+            return d.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "%";
+        }
+
+        /// <summary>
+        /// Reads a "yyyyMMdd[HHmmss]" text back to a date; any other text is parsed as a date of
+        /// the current culture.
+        /// </summary>
+        public static DateTime shorttrh(string s)
+        {
+            s = (s ?? "").Trim();
+            DateTime d;
+            if (s.Length >= 8 && long.TryParse(s, out _))
+            {
+                string bicim = s.Length >= 14 ? "yyyyMMddHHmmss" : "yyyyMMdd";
+                if (DateTime.TryParseExact(s.Substring(0, bicim.Length), bicim, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                    return d;
+            }
+            return Convert.ToDateTime(s);
+        }
+
+        public static char DecimalSeparator()
+        {
+            return CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
+        }
+
+        public static string KarakterYarat(int adet, char c)
+        {
+            return adet > 0 ? new string(c, adet) : "";
+        }
+
+        /// <summary>
+        /// Turkish letters to their plain Latin forms (for scales, SMS and displays).
+        /// </summary>
+        public static string IngilizceYap(string s)
+        {
+            if (s == null) return null;
+            const string tr = "çÇğĞıİöÖşŞüÜâÂîÎûÛ";
+            const string en = "cCgGiIoOsSuUaAiIuU";
+            char[] c = s.ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                int k = tr.IndexOf(c[i]);
+                if (k >= 0) c[i] = en[k];
+            }
+            return new string(c);
+        }
+
+        /// <summary>
+        /// Removes trailing c characters, and a decimal separator left at the end (so "2,500"
+        /// gives "2,5" and "3,000" gives "3"). A text with no separator is left as it is.
+        /// </summary>
+        public static string SagdanTemizle(string s, char c)
+        {
+            if (string.IsNullOrEmpty(s)) return s;
+            if (c == '0' && s.IndexOf(DecimalSeparator()) < 0 && s.IndexOf('.') < 0 && s.IndexOf(',') < 0) return s;
+            s = s.TrimEnd(c);
+            if (s.EndsWith(",") || s.EndsWith(".")) s = s.Substring(0, s.Length - 1);
+            return s;
+        }
+
+        private static readonly string[] bayiTipleri = { "", "Bayi", "Firma", "Tedarikçi", "Şube", "Özel", "Banka", "POS Müşterisi" };
+
+        /// <summary>
+        /// Kind name of a frBayiFirinFabrika.bayiCinsiID, as stored in frBakiye.bTip.
+        /// </summary>
+        public static string BayiTip(long bayiCinsiID)
+        {
+            return bayiCinsiID > 0 && bayiCinsiID < bayiTipleri.Length ? bayiTipleri[bayiCinsiID] : "";
+        }
+
+        public static long BayiCinsi(string bayiTipi)
+        {
+            int i = Array.IndexOf(bayiTipleri, bayiTipi ?? "");
+            return i > 0 ? i : 0;
+        }
+
+        public static byte HexToByte(string hex)
+        {
+            return Convert.ToByte(hex, 16);
+        }
+
+        /// <summary>
+        /// Four bytes, least significant first, to an unsigned number.
+        /// </summary>
+        public static uint BytesToInt32(byte[] b)
+        {
+            return (uint)(b[0] | (b[1] << 8) | (b[2] << 16) | (b[3] << 24));
+        }
+
+
+        public static byte[] Int32ToBytes(uint v)
+        {
+            return new byte[] { (byte)v, (byte)(v >> 8), (byte)(v >> 16), (byte)(v >> 24) };
+        }
+
+        public static byte[] ResimToByte(Image resim)
+        {
+            if (resim == null) return ResimYok;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                new Bitmap(resim).Save(ms, ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
+        public static byte[] ResimToByte(Image resim, Size boyut)
+        {
+            if (resim == null) return ResimYok;
+            using (Bitmap b = new Bitmap(resim, boyut))
+                return ResimToByte(b);
+        }
+
+        public static Image ByteToResim(byte[] data)
+        {
+            if (data == null || data.Length == 0) data = ResimYok;
+            using (MemoryStream ms = new MemoryStream(data))
+                return new Bitmap(Image.FromStream(ms));
+        }
+
+        private static byte[] resimYok;
+
+        /// <summary>
+        /// The "no picture" image stored where a record has none: a blank 32x32 PNG.
+        /// </summary>
+        public static byte[] ResimYok
+        {
+            get
+            {
+                if (resimYok == null)
+                {
+                    using (Bitmap b = new Bitmap(32, 32))
+                    using (MemoryStream ms = new MemoryStream())
+                    {
+                        using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.White);
+                        b.Save(ms, ImageFormat.Png);
+                        resimYok = ms.ToArray();
+                    }
+                }
+                return resimYok;
+            }
+        }
+
+        /// <summary>
+        /// First day of the data: 1 January of the first working year (Genel.BaslangicYili), or of
+        /// the current working year when none is set.
+        /// </summary>
+        public static DateTime IlkTarih()
+        {
+            return new DateTime(Genel.BaslangicYili > 0 ? Genel.BaslangicYili : Genel.calismaYili, 1, 1);
+        }
+
+        private static readonly string[] gunler = { "Pazar", "Pazartesi", "Salı", "Çarşamba", "Perşembe", "Cuma", "Cumartesi" };
+
+        public static string Gun(DateTime d)
+        {
+            return gunler[(int)d.DayOfWeek];
+        }
+
+        /// <summary>
+        /// EAN-13 check digit of the first 12 digits.
+        /// </summary>
+        public static int EAN13_son_dijit_yeni(string ilk12)
+        {
+            int toplam = 0;
+            for (int i = 0; i < 12; i++)
+                toplam += (ilk12[i] - '0') * (i % 2 == 0 ? 1 : 3);
+            return (10 - toplam % 10) % 10;
+        }
+    }
+}

@@ -170,28 +170,29 @@ namespace DevExpress.XtraEditors
             Combo.SelectedIndexChanged += (s, e) =>
             {
                 if (Updating) return;
-                var rows = Properties.GetRows();
+                var rows = Lookup.GetRows();
                 SetEditValue(rows != null && Combo.SelectedIndex >= 0 && Combo.SelectedIndex < rows.Count
-                    ? RepositoryItemLookUpEditBase.GetFieldValue(rows[Combo.SelectedIndex], Properties.ValueMember) : null, false);
+                    ? RepositoryItemLookUpEditBase.GetFieldValue(rows[Combo.SelectedIndex], Lookup.ValueMember) : null, false);
             };
-            Combo.DropDownClosed += (s, e) => Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue));
+            Combo.DropDownClosed += (s, e) => Lookup.RaiseCloseUp(this, new CloseUpEventArgs(EditValue));
             OnPropertiesChanged();
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
-        public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
+        public new RepositoryItemLookUpEdit Properties => base.Properties as RepositoryItemLookUpEdit;
+        RepositoryItemLookUpEditBase Lookup => (RepositoryItemLookUpEditBase)base.Properties;
         protected override bool ShowsDropDownButton => false;
 
         protected override void OnPropertiesChanged()
         {
             if (Combo == null) return;
-            var list = (Properties.DataSource as IListSource)?.GetList() as IBindingList ?? Properties.DataSource as IBindingList;
+            var list = (Lookup.DataSource as IListSource)?.GetList() as IBindingList ?? Lookup.DataSource as IBindingList;
             if (list != hookedList)
             {
                 if (hookedList != null) hookedList.ListChanged -= ListChanged;
                 hookedList = list;
                 if (hookedList != null) hookedList.ListChanged += ListChanged;
             }
-            Combo.Enabled = !Properties.ReadOnly || !Enabled;
+            Combo.Enabled = !Lookup.ReadOnly || !Enabled;
             FillItems();
             base.OnPropertiesChanged();
         }
@@ -205,9 +206,9 @@ namespace DevExpress.XtraEditors
             {
                 Combo.BeginUpdate();
                 Combo.Items.Clear();
-                var rows = Properties.GetRows();
+                var rows = Lookup.GetRows();
                 if (rows != null)
-                    foreach (var r in rows) Combo.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(r, Properties.DisplayMember)) ?? "");
+                    foreach (var r in rows) Combo.Items.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(r, Lookup.DisplayMember)) ?? "");
                 Combo.EndUpdate();
             }
             finally { Updating = false; }
@@ -219,7 +220,7 @@ namespace DevExpress.XtraEditors
             Updating = true;
             try
             {
-                int i = Properties.FindRowIndexByValue(EditValue);
+                int i = Lookup.FindRowIndexByValue(EditValue);
                 Combo.SelectedIndex = i < Combo.Items.Count ? i : -1;
             }
             finally { Updating = false; }
@@ -227,27 +228,27 @@ namespace DevExpress.XtraEditors
 
         public int ItemIndex
         {
-            get { return Properties.FindRowIndexByValue(EditValue); }
+            get { return Lookup.FindRowIndexByValue(EditValue); }
             set
             {
-                var rows = Properties.GetRows();
-                EditValue = rows != null && value >= 0 && value < rows.Count ? RepositoryItemLookUpEditBase.GetFieldValue(rows[value], Properties.ValueMember) : null;
+                var rows = Lookup.GetRows();
+                EditValue = rows != null && value >= 0 && value < rows.Count ? RepositoryItemLookUpEditBase.GetFieldValue(rows[value], Lookup.ValueMember) : null;
             }
         }
         /// <summary>The data source row of the current value (a DataRowView for tables).</summary>
-        public object GetSelectedDataRow() { return Properties.GetRowByKeyValue(EditValue); }
+        public object GetSelectedDataRow() { return Lookup.GetRowByKeyValue(EditValue); }
         public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetFieldValue(GetSelectedDataRow(), fieldName); }
         public object GetColumnValue(LookUpColumnInfo column) { return GetColumnValue(column.FieldName); }
         public override string Text
         {
-            get { return Combo.SelectedIndex >= 0 ? Combo.Text : (EditValue == null || EditValue is DBNull ? Properties.NullText : ""); }
+            get { return Combo.SelectedIndex >= 0 ? Combo.Text : (EditValue == null || EditValue is DBNull ? Lookup.NullText : ""); }
             set
             {
-                var rows = Properties.GetRows();
+                var rows = Lookup.GetRows();
                 if (rows == null) return;
                 foreach (var r in rows)
-                    if (Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(r, Properties.DisplayMember)) == value)
-                    { EditValue = RepositoryItemLookUpEditBase.GetFieldValue(r, Properties.ValueMember); return; }
+                    if (Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(r, Lookup.DisplayMember)) == value)
+                    { EditValue = RepositoryItemLookUpEditBase.GetFieldValue(r, Lookup.ValueMember); return; }
             }
         }
         public void ShowPopup() { Combo.DroppedDown = true; }
@@ -260,7 +261,13 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Checked combo: EditValue is the checked values joined by SeparatorChar.</summary>
+        public class GridLookUpEdit : LookUpEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
+        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)((BaseEdit)this).Properties;
+    }
+
+/// <summary>Checked combo: EditValue is the checked values joined by SeparatorChar.</summary>
     public class CheckedComboBoxEdit : BaseEdit
     {
         readonly TextBox box = new TextBox { ReadOnly = true };

@@ -242,7 +242,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
-        protected override BaseEdit CreateEditorCore() { return new LookUpEdit(); }
+        protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase

@@ -1,0 +1,180 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    // The master database: Program.Main creates it from SQL\SCRIPT.sql (VTBAGLAN.TablolariEkle) and
+    // then runs these statements of its start path against it.
+    public class SchemaMasterTests
+    {
+        const string VT = "SchemaMasterTest";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT, "SCRIPT.sql"); return true; });
+
+        static SqlConnection Ac()
+        {
+            bool h = hazir.Value;
+            var c = new SqlConnection(SchemaDb.Baglanti(VT));
+            c.Open();
+            return c;
+        }
+
+        [SchemaFact]
+        public void StartPathFindsTheMasterDatabaseAndItsEmptyTablesAtVersion2()
+        {
+            using (var c = Ac())
+            {
+                // Program.cs:275 (and :541 for the company database)
+                Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
+                    SchemaDb.P("@name", SqlDbType.NVarChar, VT))));
+                // Program.cs:311, :338, :369: no company, branch or user yet, so the definition forms open
+                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT count(*) FROM frFirmalar")));
+                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frSubeler")));
+                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT count(*) FROM frUser")));
+                // Program.cs:400: frAyarlar is a user table, so the version batch runs
+                Assert.Equal(1, SchemaDb.Tablo(c, "SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frAyarlar]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1",
+                    CommandType.Text).Rows.Count);
+                // Program.cs:404: a new master is already at version 2 (no frParametreler copy)
+                Assert.Equal(2, Convert.ToInt32(SchemaDb.Deger(c, @"DECLARE @VER INT
+                        IF NOT EXISTS (SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frVersiyon]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1)
+                            BEGIN
+                                CREATE TABLE [dbo].[frVersiyon](
+                                    [vtver] [int] NULL CONSTRAINT [DF_frVersiyon_vtver]  DEFAULT ((0))
+                                )
+                            END
+                        SELECT @VER = vtver FROM frVersiyon
+                        IF @VER IS NULL
+                            BEGIN
+                                INSERT INTO frVersiyon(vtver) VALUES(1)
+                                SET @VER = 1
+                            END
+                        SELECT @VER ")));
+            }
+        }
+
+        [SchemaFact]
+        public void ANewYearCompanyTakesTheBranchesUsersRightsTillsDepotsAndSettings()
+        {
+            using (var c = Ac())
+            {
+                SchemaDb.Calistir(c, "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, sbTumlesik, sbDisarida) VALUES('F1', 'S1', 'Merkez', 1, 0)");
+                SchemaDb.Calistir(c, "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, yetkiAlani, etkiAlani) VALUES('F1', 'S1', 'ali', 'x', 'Hepsi', 'Kasiyer')");
+                SchemaDb.Calistir(c, "INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES('F1', 'S1', 'ali', 7, 1, 0, 0)");
+                SchemaDb.Calistir(c, "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('F1', 'S1', 'K1')");
+                SchemaDb.Calistir(c, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu, depoAciklama, dpTumlesik, dpDisarida) VALUES('F1', 'S1', 'D1', 'Ana depo', 1, 0)");
+                SchemaDb.Calistir(c, "INSERT INTO frAyarlar(firmaKodu, subeKodu, parametre, deger) VALUES('F1', 'S1', 'KasaDevriKullan', '1')");
+                // 004_SolviRo/src/DevirFonksiyonlari.cs:527-556 (AyarlariKopyala), run twice: the second run adds nothing but settings
+                string[] kopyalar = {
+                    "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, adres, il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, sbDisarida, sbSunucu, sbTumlesik, sbParola, sbVeriTabani, sbKullaniciAdi) " +
+                    "SELECT @ykod, subeKodu, subeUnvani, adres, il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, sbDisarida, sbSunucu, sbTumlesik, sbParola, sbVeriTabani, sbKullaniciAdi FROM frSubeler WHERE firmaKodu = @fkod AND subeKodu NOT IN (SELECT subeKodu FROM frSubeler WHERE firmaKodu = @ykod)",
+                    "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, yetkiAlani, etkiAlani, parola) " +
+                    "SELECT @ykod, subeKodu, kullaniciKodu, yetkiAlani, etkiAlani, parola FROM frUser WHERE firmaKodu = @fkod AND kullaniciKodu NOT IN (SELECT kullaniciKodu FROM frUser WHERE firmaKodu = @ykod)",
+                    "INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) " +
+                    "SELECT @ykod, subeKodu, kullanici, yetkiID, okuma, yazma, silme FROM frYetki WHERE firmaKodu = @fkod AND kullanici NOT IN (SELECT kullanici FROM frYetki WHERE firmaKodu = @ykod)",
+                    "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) " +
+                    "SELECT @ykod, subeKodu, kasaKodu FROM frPOSKasa WHERE firmaKodu = @fkod AND kasaKodu NOT IN (SELECT kasaKodu FROM frPOSKasa WHERE firmaKodu = @ykod)",
+                    "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu, depoAciklama, adres, il, ilce, telefon, fax, dpDisarida, dpSunucu, dpTumlesik, dpParola, dpVeriTabani, dpKullaniciAdi) " +
+                    "SELECT @ykod, subeKodu, depoKodu, depoAciklama, adres, il, ilce, telefon, fax, dpDisarida, dpSunucu, dpTumlesik, dpParola, dpVeriTabani, dpKullaniciAdi FROM frDepo WHERE firmaKodu = @fkod AND depoKodu NOT IN (SELECT depoKodu FROM frDepo WHERE firmaKodu = @ykod)",
+                    "INSERT INTO frAyarlar(firmaKodu, subeKodu, parametre, deger) SELECT @ykod, subeKodu, parametre, deger FROM frAyarlar WHERE firmaKodu = @fkod"
+                };
+                for (int i = 0; i < 2; i++)
+                    foreach (string k in kopyalar)
+                        SchemaDb.Calistir(c, k, SchemaDb.P("@fkod", SqlDbType.VarChar, "F1"), SchemaDb.P("@ykod", SqlDbType.VarChar, "F2"));
+                foreach (string t in new[] { "frSubeler", "frUser", "frYetki", "frPOSKasa", "frDepo" })
+                    Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM " + t + " WHERE firmaKodu = 'F2'")));
+                Assert.Equal(2, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frAyarlar WHERE firmaKodu = 'F2'")));
+                Assert.True(Convert.ToBoolean(SchemaDb.Deger(c, "SELECT sbTumlesik FROM frSubeler WHERE firmaKodu = 'F2'")));
+            }
+        }
+    }
+    // Creates a database on the SQL Server replacement (127.0.0.1,$SQLSERVER_PORT) from a script
+    // of 005_DorneNo/SQL (copied beside the test assembly as SQL\*.sql), batch by batch at each GO.
+    public static class SchemaDb
+    {
+        public static string Sunucu
+        {
+            get { return "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433"); }
+        }
+
+        public static string Baglanti(string vt)
+        {
+            return "Data Source=" + Sunucu + ";Initial Catalog=" + vt + ";User ID=sa;Password=sa;Pooling=false";
+        }
+
+        public static void Olustur(string vt, string script)
+        {
+            using (var c = new SqlConnection(Baglanti("master")))
+            {
+                c.Open();
+                Calistir(c, "if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
+                Calistir(c, "CREATE DATABASE [" + vt + "]");
+            }
+            string yol = Path.Combine(Path.GetDirectoryName(typeof(SchemaDb).Assembly.Location), "SQL", script);
+            using (var c = new SqlConnection(Baglanti(vt)))
+            {
+                c.Open();
+                foreach (string batch in Regex.Split(File.ReadAllText(yol), @"^\s*GO\s*$", RegexOptions.Multiline))
+                    if (batch.Trim() != "") Calistir(c, batch);
+            }
+        }
+
+        public static int Calistir(SqlConnection c, string sql, params SqlParameter[] p)
+        {
+            using (var k = new SqlCommand(sql, c))
+            {
+                k.Parameters.AddRange(p);
+                return k.ExecuteNonQuery();
+            }
+        }
+
+        public static object Deger(SqlConnection c, string sql, params SqlParameter[] p)
+        {
+            using (var k = new SqlCommand(sql, c))
+            {
+                k.Parameters.AddRange(p);
+                return k.ExecuteScalar();
+            }
+        }
+
+        public static DataTable Tablo(SqlConnection c, string sql, CommandType tip, params SqlParameter[] p)
+        {
+            using (var k = new SqlCommand(sql, c))
+            {
+                k.CommandType = tip;
+                k.Parameters.AddRange(p);
+                var dt = new DataTable();
+                new SqlDataAdapter(k).Fill(dt);
+                return dt;
+            }
+        }
+
+        public static SqlParameter P(string ad, SqlDbType tip, object deger)
+        {
+            return new SqlParameter(ad, tip) { Value = deger ?? DBNull.Value };
+        }
+    }
+
+    // A test that needs the SQL Server replacement; it is skipped while nothing listens on its port.
+    public sealed class SchemaFactAttribute : FactAttribute
+    {
+        public SchemaFactAttribute()
+        {
+            try
+            {
+                using (var t = new TcpClient())
+                {
+                    if (!t.ConnectAsync("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433")).Wait(1000))
+                        Skip = "the SQL Server replacement is not running";
+                }
+            }
+            catch (Exception)
+            {
+                Skip = "the SQL Server replacement is not running";
+            }
+        }
+    }
+}

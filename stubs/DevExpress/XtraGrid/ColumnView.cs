@@ -58,7 +58,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         PropertyDescriptorCollection props;
         GridDataView grid;
-        bool bound, settingValue, userEditing, summaryDirty = true;
+        bool bound, settingValue, userEditing, posting, summaryDirty = true;
         int order, lastFocusedRow = GridControl.InvalidRowHandle, focusedRow = GridControl.InvalidRowHandle;
         GridColumn lastFocusedColumn;
         readonly HashSet<object> dirtyItems = new HashSet<object>();
@@ -519,18 +519,26 @@ namespace DevExpress.XtraGrid.Views.Base
             return CommitRow(FocusedRowHandle);
         }
 
-        bool CommitRow(int h)
+        /// <summary>Validates a modified row and posts it (RowUpdated); deferred posts after the grid has moved off the row.</summary>
+        bool CommitRow(int h, bool deferPost = false)
         {
             if (!InRange(h)) return true;
             object item = list[h];
             if (!dirtyItems.Contains(item)) return true;
             if (!ValidateRowAt(h)) return false;
-            dirtyItems.Remove(item);
+            if (deferPost && grid != null && grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(() => PostRow(item, h)));
+            else PostRow(item, h);
+            return true;
+        }
+
+        void PostRow(object item, int h)
+        {
+            if (!dirtyItems.Remove(item)) return;
             (item as IEditableObject)?.EndEdit();
             summaryDirty = true;
-            int nh = list.IndexOf(item);
+            GridControl?.Footer.Invalidate();
+            int nh = list == null ? -1 : list.IndexOf(item);
             RowUpdated?.Invoke(this, new RowObjectEventArgs(nh < 0 ? h : nh, item));
-            return true;
         }
 
         bool ValidateRowAt(int h)
@@ -679,8 +687,14 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellValueChanged += OnGridCellValueChanged;
             g.CurrentCellDirtyStateChanged += OnDirtyStateChanged;
             g.CellValidating += OnCellValidating;
-            g.RowValidating += (s, e) => { if (Active && !CommitRow(e.RowIndex)) e.Cancel = true; };
-            g.CurrentCellChanged += (s, e) => { if (Active) SyncFocus(); };
+            g.LeavingRow = (from, to) =>
+            {
+                if (!Active) return true;
+                posting = true;
+                try { return CommitRow(from); } finally { posting = false; }
+            };
+            g.RowValidating += (s, e) => { if (Active && !CommitRow(e.RowIndex, true)) e.Cancel = true; };
+            g.CurrentCellChanged += (s, e) => { if (Active && !posting) SyncFocus(); };
             g.DefaultValuesNeeded += (s, e) => { if (!Active) return; if (InRange(e.Row.Index)) dirtyItems.Add(list[e.Row.Index]); InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index)); };
             g.DataError += (s, e) => { e.ThrowException = false; };
             g.EditingControlShowing += (s, e) => { if (Active) RaiseShownEditor(); };
@@ -707,6 +721,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ce.Cancel) { e.Cancel = true; return; }
             var c = ColumnOf(e.ColumnIndex);
             CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit, GetRowCellValue(e.RowIndex, c)));
+            // The edited row holds its values until it is left (ValidateRow, RowUpdated), so a sorted view does not move it mid-edit.
+            if (InRange(e.RowIndex)) (list[e.RowIndex] as IEditableObject)?.BeginEdit();
             userEditing = true;
         }
 

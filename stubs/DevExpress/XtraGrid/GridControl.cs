@@ -89,6 +89,29 @@ namespace DevExpress.XtraGrid
             MultiSelect = false;
             EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
         }
+
+        /// <summary>Called before the current row changes (old row, new row); false keeps the current row.</summary>
+        internal Func<int, int, bool> LeavingRow;
+        bool leaving;
+
+        // The row is posted before the move starts: a sorted source that moves the posted row
+        // then resets the rows while no move is under way.
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            var cur = CurrentCellAddress;
+            if (!leaving && LeavingRow != null && cur.Y >= 0 && rowIndex != cur.Y)
+            {
+                leaving = true;
+                try
+                {
+                    if (IsCurrentCellInEditMode && !EndEdit()) return false;
+                    if (!LeavingRow(cur.Y, rowIndex)) return false;
+                }
+                finally { leaving = false; }
+                if (rowIndex >= RowCount || columnIndex >= ColumnCount) return false;
+            }
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
     }
 
     public class ViewRepositoryCollection : List<BaseView>

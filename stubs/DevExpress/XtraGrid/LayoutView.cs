@@ -33,9 +33,11 @@ namespace DevExpress.XtraGrid.Views.Layout
         public System.Collections.Generic.List<BaseLayoutItem> HiddenItems { get; } = new System.Collections.Generic.List<BaseLayoutItem>();
     }
 
-    public class LayoutViewField : LayoutControlItem
+    public class LayoutViewField : LayoutControlItem, System.ComponentModel.ISupportInitialize
     {
         public int EditorPreferredWidth { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class LayoutViewCard : LayoutControlGroup

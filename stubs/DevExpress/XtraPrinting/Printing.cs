@@ -155,9 +155,11 @@ namespace DevExpress.XtraPrinting
         public new void AddRange(IEnumerable<object> links) { base.AddRange(links); }
     }
 
-    public class LinkImageCollection
+    public class LinkImageCollection : ISupportInitialize
     {
         public ImageCollectionStreamer ImageStream { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class PrintingSystem : Component, ISupportInitialize

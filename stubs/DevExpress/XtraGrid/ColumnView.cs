@@ -12,6 +12,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -216,13 +217,10 @@ namespace DevExpress.XtraGrid.Views.Base
         DataGridViewColumn CreateUI(GridColumn c)
         {
             RepositoryItem edit = c.ColumnEdit;
+            // A check editor is a check box cell; other repository items edit in their own editor over the cell.
             if (edit is RepositoryItemCheckEdit) return new DataGridViewCheckBoxColumn();
-            if (edit is RepositoryItemLookUpEdit lk && lk.DataSource != null && !c.IsUnbound)
-            {
-                var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
-                try { cb.DataSource = lk.DataSource; cb.DisplayMember = lk.DisplayMember; cb.ValueMember = lk.ValueMember; } catch (Exception) { }
-                return cb;
-            }
+            var t = c.IsUnbound ? null : Prop(c.FieldName)?.PropertyType;
+            if (edit == null && (c.UnboundType == UnboundColumnType.Boolean || t == typeof(bool) || t == typeof(bool?))) return new DataGridViewCheckBoxColumn();
             return new DataGridViewTextBoxColumn();
         }
 
@@ -373,15 +371,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal static string DisplayText(GridColumn c, object value)
         {
             if (value == null || value is DBNull) return "";
-            if (c.ColumnEdit is RepositoryItemLookUpEdit lk && lk.DataSource != null)
-            {
-                var l = ListBindingHelper.GetList(lk.DataSource) as IList;
-                var pp = l == null ? null : ListBindingHelper.GetListItemProperties(l);
-                var vp = pp?.Find(lk.ValueMember ?? "", true);
-                var dp = pp?.Find(lk.DisplayMember ?? "", true);
-                if (vp != null && dp != null)
-                    foreach (object o in l) if (Equals(Convert.ToString(vp.GetValue(o)), Convert.ToString(value))) return Convert.ToString(dp.GetValue(o));
-            }
+            if (c.ColumnEdit != null && (c.DisplayFormat.FormatType == FormatType.None || string.IsNullOrEmpty(c.DisplayFormat.FormatString)))
+                return c.ColumnEdit.GetDisplayText(value);
             return FormatValue(c.DisplayFormat, value);
         }
 
@@ -477,18 +468,85 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- editing and row commit ----
 
-        public bool IsEditing { get { return grid != null && grid.IsCurrentCellInEditMode; } }
+        public bool IsEditing { get { return activeEditor != null || (grid != null && grid.IsCurrentCellInEditMode); } }
 
         public object EditingValue
         {
-            get { return grid?.EditingControl != null ? (object)grid.EditingControl.Text : GetRowCellValue(FocusedRowHandle, FocusedColumn); }
-            set { if (grid?.EditingControl != null) grid.EditingControl.Text = Convert.ToString(value); }
+            get
+            {
+                if (activeEditor != null) return activeEditor.EditValue;
+                return grid?.EditingControl != null ? (object)grid.EditingControl.Text : GetRowCellValue(FocusedRowHandle, FocusedColumn);
+            }
+            set
+            {
+                if (activeEditor != null) activeEditor.EditValue = value;
+                else if (grid?.EditingControl != null) grid.EditingControl.Text = Convert.ToString(value);
+            }
         }
 
+        /// <summary>The in-place editor of a repository item column while it is open.</summary>
+        public BaseEdit ActiveEditor { get { return activeEditor; } }
+
         public void ShowEditor() { if (grid != null && grid.CurrentCell != null) grid.BeginEdit(true); }
-        public void HideEditor() { grid?.CancelEdit(); grid?.EndEdit(); }
-        public void CloseEditor() { grid?.EndEdit(); }
-        public bool PostEditor() { return grid == null || grid.EndEdit(); }
+        public void HideEditor() { CloseActiveEditor(false); grid?.CancelEdit(); grid?.EndEdit(); }
+        public void CloseEditor() { CloseActiveEditor(true); grid?.EndEdit(); }
+        public bool PostEditor() { return CloseActiveEditor(true) && (grid == null || grid.EndEdit()); }
+
+        BaseEdit activeEditor;
+        GridColumn activeColumn;
+        int activeRow;
+
+        /// <summary>Opens the repository item's own editor over a cell (ButtonEdit buttons, lookups, date pickers...).</summary>
+        void OpenEditor(int row, GridColumn c, RepositoryItem item)
+        {
+            CloseActiveEditor(true);
+            var ed = item.CreateEditor();
+            ed.EditValue = GetRowCellValue(row, c);
+            ed.IsModified = false;
+            ed.Bounds = grid.GetCellDisplayRectangle(c.GridColumnUI.Index, row, false);
+            if (InRange(row)) (list[row] as IEditableObject)?.BeginEdit();
+            activeEditor = ed; activeColumn = c; activeRow = row;
+            EventHandler changed = (s, e) => { if (s == ed) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, c, ed.EditValue)); };
+            item.EditValueChanged += changed;
+            ed.Disposed += (s, e) => item.EditValueChanged -= changed;
+            ed.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter) { e.Handled = true; if (CloseActiveEditor(true)) grid.Focus(); }
+                else if (e.KeyCode == Keys.Escape) { e.Handled = true; CloseActiveEditor(false); grid.Focus(); }
+            };
+            ed.Leave += (s, e) => CloseActiveEditor(true);
+            grid.Controls.Add(ed);
+            ed.Focus();
+            RaiseShownEditor();
+        }
+
+        /// <summary>Closes the in-place editor; with post, a changed value is validated (ValidatingEditor) and written to the row.</summary>
+        bool CloseActiveEditor(bool post)
+        {
+            var ed = activeEditor;
+            if (ed == null) return true;
+            if (post && ed.IsModified)
+            {
+                object value = ed.EditValue;
+                if (ValidatingEditor != null)
+                {
+                    var ve = new BaseContainerValidateEditorEventArgs(value);
+                    ValidatingEditor(this, ve);
+                    if (!ve.Valid)
+                    {
+                        if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(GridControl.FindForm(), ve.ErrorText);
+                        return false;
+                    }
+                    value = ve.Value;
+                }
+                activeEditor = null;
+                SetRowCellValue(activeRow, activeColumn, value);
+            }
+            activeEditor = null;
+            grid.Controls.Remove(ed);
+            ed.Dispose();
+            return true;
+        }
 
         public void AddNewRow()
         {
@@ -515,6 +573,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Ends the editor and posts the focused row, raising ValidateRow and RowUpdated.</summary>
         public bool UpdateCurrentRow()
         {
+            if (!CloseActiveEditor(true)) return false;
             if (grid != null && grid.IsCurrentCellInEditMode && !grid.EndEdit()) return false;
             return CommitRow(FocusedRowHandle);
         }
@@ -678,7 +737,13 @@ namespace DevExpress.XtraGrid.Views.Base
         void Hook(GridDataView g)
         {
             GridControl.Footer.Paint += PaintFooter;
-            g.Scroll += (s, e) => GridControl.Footer.Invalidate();
+            g.Scroll += (s, e) => { CloseActiveEditor(true); GridControl.Footer.Invalidate(); };
+            g.CellClick += (s, e) =>
+            {
+                var c = ColumnOf(e.ColumnIndex);
+                if (Active && InRange(e.RowIndex) && c?.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !g.ReadOnly && !c.GridColumnUI.ReadOnly && activeEditor == null)
+                    g.BeginEdit(false);
+            };
             g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null) c.Width = e.Column.Width; };
             g.ColumnDisplayIndexChanged += (s, e) => GridControl.Footer.Invalidate();
             g.CellFormatting += OnCellFormatting;
@@ -690,6 +755,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.LeavingRow = (from, to) =>
             {
                 if (!Active) return true;
+                if (!CloseActiveEditor(true)) return false;
                 posting = true;
                 try { return CommitRow(from); } finally { posting = false; }
             };
@@ -720,7 +786,14 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) { e.Cancel = true; return; }
             var c = ColumnOf(e.ColumnIndex);
-            CustomRowCellEditForEditing?.Invoke(this, new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit, GetRowCellValue(e.RowIndex, c)));
+            var ee = new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit, GetRowCellValue(e.RowIndex, c));
+            CustomRowCellEditForEditing?.Invoke(this, ee);
+            if (ee.RepositoryItem != null && !(ee.RepositoryItem is RepositoryItemCheckEdit) && c != null)
+            {
+                e.Cancel = true;
+                OpenEditor(e.RowIndex, c, ee.RepositoryItem);
+                return;
+            }
             // The edited row holds its values until it is left (ValidateRow, RowUpdated), so a sorted view does not move it mid-edit.
             if (InRange(e.RowIndex)) (list[e.RowIndex] as IEditableObject)?.BeginEdit();
             userEditing = true;

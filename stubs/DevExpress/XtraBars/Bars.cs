@@ -293,7 +293,7 @@ namespace DevExpress.XtraBars
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
-                foreach (var l in links) { var ed = (l as BarEditItemLink)?.Editor; if (ed != null && !Equals(ed.EditValue, value)) ed.EditValue = value; }
+                foreach (var l in links) { var ed = (l as BarEditItemLink)?.Editor; if (ed != null && !Equals(ed.EditValue, value)) ed.SetEditValueSilently(value); }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -305,7 +305,7 @@ namespace DevExpress.XtraBars
             var el = (BarEditItemLink)link;
             if (edit == null) return new ToolStripLabel();
             var ed = edit.CreateEditor();
-            ed.EditValue = editValue;
+            ed.SetEditValueSilently(editValue);
             el.Editor = ed;
             ed.EditValueChanging += (s, e) => { if (s == ed && Manager != null) Manager.ActiveEditLink = el; };
             ed.EditValueChanged += (s, e) => { if (s == ed) EditValue = ed.EditValue; };

@@ -70,6 +70,13 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public virtual object EditValue { get { return editValue; } set { SetEditValue(ConvertEditValue(value), true); } }
 
+        /// <summary>Shows a value without raising the change events (a bar or grid cell handing its value to its editor).</summary>
+        internal void SetEditValueSilently(object value)
+        {
+            editValue = ConvertEditValue(value);
+            UpdateDisplay();
+        }
+
         /// <summary>Brings a value given by code to the type the editor keeps.</summary>
         protected virtual object ConvertEditValue(object value) { return value; }
 

@@ -97,7 +97,6 @@ namespace DevExpress.XtraEditors
             {
                 if (Updating) return;
                 SetEditValue(Combo.SelectedIndex >= 0 ? Combo.SelectedItem : (object)Combo.Text, false);
-                Properties.RaiseSelectedIndexChanged(this, e);
             };
             Combo.TextChanged += (s, e) => { if (!Updating && Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.SelectedIndex < 0) SetEditValue(Combo.Text, false); };
             Combo.DropDownClosed += (s, e) => Properties.RaiseCloseUp(this, new CloseUpEventArgs(EditValue));
@@ -137,6 +136,14 @@ namespace DevExpress.XtraEditors
                 if (idx < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = Properties.GetDisplayText(EditValue);
             }
             finally { Updating = false; }
+        }
+
+        int lastIndex = -1;
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            int i = SelectedIndex;
+            if (i != lastIndex) { lastIndex = i; Properties.RaiseSelectedIndexChanged(this, EventArgs.Empty); }
         }
 
         int IndexOf(object v)

@@ -37,15 +37,23 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get; set; } = true;
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
         internal TabPage Tab;
+        internal RibbonPageCollection Owner;
+        /// <summary>A disposed page leaves its ribbon.</summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && Tab != null) { Tab.Parent?.Controls.Remove(Tab); Tab.Dispose(); Tab = null; }
+            if (disposing)
+            {
+                Owner?.Remove(this);
+                if (Tab != null) { Tab.Parent?.Controls.Remove(Tab); Tab.Dispose(); Tab = null; }
+            }
             base.Dispose(disposing);
         }
     }
 
     public class RibbonPageCollection : Collection<RibbonPage>
     {
+        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); item.Owner = this; }
+        protected override void RemoveItem(int index) { this[index].Owner = null; base.RemoveItem(index); }
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
         public RibbonPage this[string text]
         {
@@ -84,12 +92,21 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage SelectedPage
         {
             get { foreach (var p in Pages) if (p.Tab != null && p.Tab == tabs.SelectedTab) return p; return Pages.Count > 0 && tabs.TabCount == 0 ? selectedBeforeBuild ?? Pages[0] : null; }
-            set { selectedBeforeBuild = value; if (value?.Tab != null && value.Tab.Parent == tabs) tabs.SelectedTab = value.Tab; }
+            set
+            {
+                if (value != null && value.Owner != Pages) return;
+                selectedBeforeBuild = value;
+                if (value?.Tab != null && value.Tab.Parent == tabs) tabs.SelectedTab = value.Tab;
+            }
         }
         RibbonPage selectedBeforeBuild;
 
+        bool built;
+        protected override void OnCreateControl() { base.OnCreateControl(); if (!built) Build(); }
+
         void Build()
         {
+            built = true;
             building = true;
             try
             {

@@ -11,13 +11,11 @@ namespace DevExpress.Data
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs() { }
-        public CustomSummaryEventArgs(int rowHandle, object fieldValue, CustomSummaryProcess process, object item)
-        { RowHandle = rowHandle; FieldValue = fieldValue; SummaryProcess = process; Item = item; }
+        public CustomSummaryEventArgs(int rowHandle, CustomSummaryProcess process, object item)
+        { RowHandle = rowHandle; SummaryProcess = process; Item = item; }
         public int RowHandle { get; set; }
-        public object FieldValue { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public object Item { get; set; }
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);

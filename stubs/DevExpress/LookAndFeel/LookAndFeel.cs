@@ -6,7 +6,6 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public UserLookAndFeel ActiveLookAndFeel => this;
         public string SkinName { get; set; } = "DevExpress Style";
-        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }
 

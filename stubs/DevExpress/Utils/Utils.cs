@@ -27,7 +27,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     [Serializable]
@@ -102,7 +101,6 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public override string ToString() { return Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key); }
     }
 
     [Serializable]
@@ -136,7 +134,6 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
-        public Size ImageSize { get; set; } = new Size(16, 16);
         public ImageCollectionStreamer ImageStream
         {
             get { var s = new ImageCollectionStreamer(); s.Images.AddRange(Images); return s; }
@@ -155,7 +152,6 @@ namespace DevExpress.Utils
     {
         public bool AddNewColumns { get; set; } = true;
         public bool RemoveOldColumns { get; set; } = true;
-        public bool StoreAppearance { get; set; }
     }
 }
 

@@ -56,8 +56,6 @@ namespace DevExpress.XtraBars
         internal BaseEdit Editor;
         /// <summary>Takes the hosted editor's value into the item's EditValue.</summary>
         public void PostEditor() { if (Editor != null) ((BarEditItem)Item).EditValue = Editor.EditValue; }
-        public void ShowEditor() { Editor?.Focus(); }
-        public void CloseEditor() { PostEditor(); }
     }
 
     /// <summary>A link as designer code lists it for a bar or sub menu.</summary>
@@ -98,7 +96,6 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; internal set; }
         public string Name { get; set; }
         public int Id { get; set; }
-        public object Tag { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; Refresh(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Refresh(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Refresh(); } }
@@ -112,18 +109,14 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public Guid CategoryGuid { get; set; }
-        public IList<BarItemLink> Links => links.AsReadOnly();
 
         public event ItemClickEventHandler ItemClick;
 
-        /// <summary>Raises ItemClick as a click on the item does.</summary>
-        public virtual void PerformClick() { OnClick(links.Count > 0 ? links[0] : null); }
         protected internal virtual void OnClick(BarItemLink link)
         {
             if (!enabled) return;
             var e = new ItemClickEventArgs(this, link);
             ItemClick?.Invoke((object)Manager ?? this, e);
-            Manager?.RaiseItemClick(e);
         }
 
         internal Image DisplayImage
@@ -176,13 +169,8 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem
     {
-        public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Caption = caption; manager?.Items.Add(this); }
-        public BarButtonStyle ButtonStyle { get; set; }
         public int GroupIndex { get; set; }
-        public bool Down { get; set; }
     }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
     public class BarLargeButtonItem : BarButtonItem { }
 
@@ -224,7 +212,6 @@ namespace DevExpress.XtraBars
         public BorderStyles Border { get; set; }
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public int Width { get; set; }
-        public bool LeftIndent { get; set; }
         internal override ToolStripItem CreateToolItem(BarItemLink link, bool inMenu)
         {
             var t = new ToolStripStatusLabel { Spring = AutoSize == BarStaticItemSize.Spring };
@@ -240,15 +227,13 @@ namespace DevExpress.XtraBars
     public class BarSubItem : BarItem
     {
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public event EventHandler Popup;
         internal override ToolStripItem CreateToolItem(BarItemLink link, bool inMenu)
         {
             ToolStripDropDownItem t = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            t.DropDownOpening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
+            t.Click += (s, e) => OnClick(link);
             Manager?.AddLinks(t.DropDownItems, LinksPersistInfo, true);
             return t;
         }
-        public void AddItem(BarItem item) { LinksPersistInfo.Add(new LinkPersistInfo(item)); }
     }
 
     /// <summary>Lists the MDI children of the manager's form; choosing one activates it.</summary>
@@ -285,7 +270,6 @@ namespace DevExpress.XtraBars
         public RepositoryItem Edit { get { return edit; } set { edit = value; RebuildLinks(); } }
         public int Width { get; set; } = 100;
         public event EventHandler EditValueChanged;
-        public event EventHandler ShownEditor;
         public object EditValue
         {
             get { return editValue; }
@@ -309,7 +293,7 @@ namespace DevExpress.XtraBars
             el.Editor = ed;
             ed.EditValueChanging += (s, e) => { if (s == ed && Manager != null) Manager.ActiveEditLink = el; };
             ed.EditValueChanged += (s, e) => { if (s == ed) EditValue = ed.EditValue; };
-            ed.GotFocus += (s, e) => { if (Manager != null) Manager.ActiveEditLink = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+            ed.GotFocus += (s, e) => { if (Manager != null) Manager.ActiveEditLink = el; };
             int w = link.Info != null && (link.Info.UserDefine & BarLinkUserDefines.Width) != 0 && link.Info.Width > 0 ? link.Info.Width : Width;
             var host = new ToolStripControlHost(ed) { AutoSize = false, Width = Math.Max(w, 20), Height = 22 };
             return host;
@@ -338,7 +322,6 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager) { this.manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, BarItem item) { base.InsertItem(index, item); item.Manager = manager; }
-        public BarItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 
     public class OptionsBar
@@ -359,8 +342,6 @@ namespace DevExpress.XtraBars
     public class Bar
     {
         bool visible = true;
-        public Bar() { }
-        public Bar(BarManager manager, string name) { BarName = name; Text = name; manager?.Bars.Add(this); }
         public BarManager Manager { get; internal set; }
         public string BarName { get; set; }
         public string Text { get; set; }
@@ -375,7 +356,6 @@ namespace DevExpress.XtraBars
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool Visible { get { return visible; } set { visible = value; if (Strip != null) Strip.Visible = value; } }
         internal ToolStrip Strip;
-        public void AddItem(BarItem item) { LinksPersistInfo.Add(new LinkPersistInfo(item)); Manager?.Rebuild(); }
     }
 
     public class Bars : Collection<Bar>
@@ -384,7 +364,6 @@ namespace DevExpress.XtraBars
         internal Bars(BarManager manager) { this.manager = manager; }
         public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
         protected override void InsertItem(int index, Bar item) { base.InsertItem(index, item); item.Manager = manager; }
-        public Bar this[string name] { get { foreach (var b in this) if (b.BarName == name) return b; return null; } }
     }
 
     /// <summary>The area at a form edge that holds the bars docked there.</summary>
@@ -427,7 +406,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public BarManagerPropertiesBars PropertiesBar { get; } = new BarManagerPropertiesBars();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -450,17 +428,13 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public object Controller { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public Font DockWindowTabFont { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
         public object DockManager { get; set; }
-        public event ItemClickEventHandler ItemClick;
-        internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
 
         internal BarEditItemLink ActiveEditLink;
         /// <summary>The bar editor link being edited (the last one focused or changed).</summary>
@@ -474,14 +448,9 @@ namespace DevExpress.XtraBars
         /// <summary>Bar layout persistence is not kept (bars stay as designed).</summary>
         public void SaveLayoutToRegistry(string path) { }
         public void RestoreLayoutFromRegistry(string path) { }
-        public void SaveLayoutToXml(string file) { }
-        public void RestoreLayoutFromXml(string file) { }
 
         public void BeginInit() { initLevel++; }
         public void EndInit() { if (initLevel > 0) initLevel--; if (initLevel == 0) Rebuild(); }
-        public void BeginUpdate() { initLevel++; }
-        public void EndUpdate() { EndInit(); }
-        public void ForceInitialize() { Rebuild(); }
 
         internal void Rebuild()
         {
@@ -550,21 +519,36 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>Context menu of bar items.</summary>
+    /// <summary>Context menu of bar items (declared by one form, never filled).</summary>
     public class PopupMenu : Component
     {
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
-        public BarManager Manager { get; set; }
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public void AddItem(BarItem item) { LinksPersistInfo.Add(new LinkPersistInfo(item)); }
-        public void ShowPopup(Point screenPoint)
-        {
-            var menu = new ContextMenuStrip();
-            (Manager ?? new BarManager()).AddLinks(menu.Items, LinksPersistInfo, true);
-            menu.Show(screenPoint);
-        }
     }
 }
 
 namespace DevExpress.XtraBars.Helpers { internal static class NamespaceOfDxCore { } }
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A panel of controls shown over its form on demand (ShowPopup) and hidden again (HidePopup).</summary>
+    public class PopupControlContainer : Panel
+    {
+        public PopupControlContainer() { Visible = false; BorderStyle = BorderStyle.FixedSingle; }
+        public BarManager Manager { get; set; }
+        /// <summary>Shows the container with its top-left corner at a screen point, kept inside its parent.</summary>
+        public void ShowPopup(Point screenPoint)
+        {
+            if (Parent != null)
+            {
+                var p = Parent.PointToClient(screenPoint);
+                p.X = Math.Max(0, Math.Min(p.X, Parent.ClientSize.Width - Width));
+                p.Y = Math.Max(0, Math.Min(p.Y, Parent.ClientSize.Height - Height));
+                Location = p;
+            }
+            Visible = true;
+            BringToFront();
+        }
+        public void HidePopup() { Visible = false; }
+    }
+}

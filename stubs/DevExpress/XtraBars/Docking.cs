@@ -9,7 +9,7 @@ namespace DevExpress.XtraBars.Docking
 {
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
 
-    public class DockPanelOptions { public bool ShowCloseButton { get; set; } = true; public bool ShowAutoHideButton { get; set; } = true; }
+    public class DockPanelOptions { public bool ShowCloseButton { get; set; } = true; }
 
     public class ControlContainer : Panel { }
 
@@ -59,13 +59,6 @@ namespace DevExpress.XtraBars.Docking
         public Control Form { get { return form; } set { form = value; if (initLevel == 0) Attach(); } }
         public RootPanelCollection RootPanels { get; } = new RootPanelCollection();
         public TopZIndexControlsCollection TopZIndexControls { get; } = new TopZIndexControlsCollection();
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel { Dock = dock };
-            RootPanels.Add(p);
-            Attach();
-            return p;
-        }
         void Attach()
         {
             if (form == null) return;

@@ -15,11 +15,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroup : Component
     {
-        public RibbonPageGroup() { }
-        public RibbonPageGroup(string text) { Text = text; }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool ShowCaptionButton { get; set; } = true;
         public RibbonPageGroupItemLinkCollection ItemLinks { get; } = new RibbonPageGroupItemLinkCollection();
     }
 
@@ -30,11 +27,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : Component
     {
-        public RibbonPage() { }
-        public RibbonPage(string text) { Text = text; }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
         internal TabPage Tab;
         internal RibbonPageCollection Owner;
@@ -127,7 +121,7 @@ namespace DevExpress.XtraBars.Ribbon
                         flow.Controls.Add(box);
                     }
                     tab.Controls.Add(flow);
-                    if (p.Visible) tabs.TabPages.Add(tab);
+                    tabs.TabPages.Add(tab);
                 }
                 if (selectedBeforeBuild?.Tab != null && selectedBeforeBuild.Tab.Parent == tabs) tabs.SelectedTab = selectedBeforeBuild.Tab;
             }
@@ -136,10 +130,5 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void BeginInit() { initLevel++; }
         public void EndInit() { if (--initLevel <= 0) { initLevel = 0; Build(); } }
-    }
-
-    public class RibbonStatusBar : Control
-    {
-        public RibbonControl Ribbon { get; set; }
     }
 }

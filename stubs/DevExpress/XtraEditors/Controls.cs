@@ -26,20 +26,14 @@ namespace DevExpress.XtraEditors.Controls
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
             object tag, object superTip, bool enableImageTransparency)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            ImageLocation = imageLocation; Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; Image = image;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
-        public ImageLocation ImageLocation { get; set; }
         public Image Image { get; set; }
-        public KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
 
         /// <summary>The text a plain button shows for this kind.</summary>
         internal string DisplayText
@@ -88,13 +82,11 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
-            : this(fieldName, caption, width)
+            : this(fieldName, caption)
         {
-            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment;
+            Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment;
         }
         public string FieldName { get; set; }
         public string Caption { get; set; }
@@ -120,7 +112,6 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
     }
 
     public class RadioGroupItemCollection : NotifyingCollection<RadioGroupItem>
@@ -168,7 +159,6 @@ namespace DevExpress.XtraEditors.Controls
         public ExceptionEventArgs(string errorText, Exception exception) { ErrorText = errorText; Exception = exception; }
         public string ErrorText { get; set; }
         public Exception Exception { get; }
-        public string WindowCaption { get; set; } = "Error";
         public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
     }
 
@@ -176,8 +166,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
-        public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 }
@@ -196,7 +184,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool IgnoreMaskBlank { get; set; } = true;
         public bool SaveLiteral { get; set; } = true;
         public bool ShowPlaceHolders { get; set; } = true;
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
 

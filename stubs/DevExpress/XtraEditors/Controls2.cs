@@ -13,10 +13,7 @@ namespace DevExpress.XtraEditors
     {
         public XtraForm() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
-
-    public class XtraUserControl : UserControl { }
 
     public class SimpleButton : Button
     {
@@ -29,8 +26,6 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => ApplyAppearance();
         }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public BorderStyles ButtonStyle { get; set; }
         void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
@@ -72,13 +67,9 @@ namespace DevExpress.XtraEditors
                 CheckedChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public int GroupIndex { get; set; } = -1;
         protected override void OnClick(EventArgs e)
         {
-            if (GroupIndex < 0 || !Checked) Checked = !Checked;
-            if (Checked && GroupIndex >= 0 && Parent != null)
-                foreach (Control c in Parent.Controls)
-                    if (c != this && c is CheckButton o && o.GroupIndex == GroupIndex) o.Checked = false;
+            Checked = !Checked;
             base.OnClick(e);
         }
     }
@@ -109,7 +100,6 @@ namespace DevExpress.XtraEditors
             get { return borderStyle; }
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public override string Text { get { return base.Text; } set { base.Text = value; } }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -121,7 +111,6 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle
         {
             get { return borderStyle; }
@@ -133,14 +122,8 @@ namespace DevExpress.XtraEditors
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
-        public GroupControl()
-        {
-            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
-            AppearanceCaption.Changed += (s, e) => { if (AppearanceCaption.Font != null) Font = AppearanceCaption.Font; };
-        }
+        public GroupControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public bool ShowCaption { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }

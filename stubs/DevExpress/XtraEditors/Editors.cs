@@ -35,8 +35,6 @@ namespace DevExpress.XtraEditors
             TextBox.ReadOnly = Properties.ReadOnly || (Properties as RepositoryItemButtonEdit)?.TextEditStyle == TextEditStyles.DisableTextEditor;
             TextBox.Visible = (Properties as RepositoryItemButtonEdit)?.TextEditStyle != TextEditStyles.HideTextEditor;
             TextBox.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
-            TextBox.CharacterCasing = Properties.CharacterCasing;
-            TextBox.PasswordChar = Properties.PasswordChar;
             var h = Properties.Appearance.TextOptions.HAlignment;
             TextBox.TextAlign = h == HorzAlignment.Far ? HorizontalAlignment.Right : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             base.OnPropertiesChanged();
@@ -59,23 +57,14 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return TextBox.Text; } set { EditValue = Properties.ParseEditText(value); } }
         public void SelectAll() { TextBox.SelectAll(); }
         public int SelectionStart { get { return TextBox.SelectionStart; } set { TextBox.SelectionStart = value; } }
-        public int SelectionLength { get { return TextBox.SelectionLength; } set { TextBox.SelectionLength = value; } }
         public string SelectedText { get { return TextBox.SelectedText; } set { TextBox.SelectedText = value; } }
-        public new void Select(int start, int length) { TextBox.Select(start, length); }
     }
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { TextBox.Multiline = true; TextBox.AcceptsReturn = true; OnPropertiesChanged(); }
+        public MemoEdit() { TextBox.Multiline = true; TextBox.AcceptsReturn = true; TextBox.ScrollBars = ScrollBars.Vertical; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        protected override void OnPropertiesChanged()
-        {
-            if (TextBox == null) return;
-            TextBox.ScrollBars = Properties.ScrollBars;
-            TextBox.WordWrap = Properties.WordWrap;
-            base.OnPropertiesChanged();
-        }
     }
 
     public class ButtonEdit : TextEdit
@@ -106,7 +95,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         protected override bool ShowsDropDownButton => false;
         public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
-        public event EventHandler SelectedValueChanged { add { Properties.SelectedValueChanged += value; } remove { Properties.SelectedValueChanged -= value; } }
 
         protected override void OnPropertiesChanged()
         {
@@ -159,10 +147,11 @@ namespace DevExpress.XtraEditors
             get { return IndexOf(EditValue); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
-        public object SelectedItem { get { return EditValue; } set { EditValue = value; } }
-        public override string Text { get { return Combo.Text; } set { EditValue = value; } }
-        public void ShowPopup() { Combo.DroppedDown = true; }
-        public void ClosePopup() { Combo.DroppedDown = false; }
+        public override string Text
+        {
+            get { return Combo.SelectedIndex >= 0 || Combo.DropDownStyle == ComboBoxStyle.DropDown ? Combo.Text : GetDisplayText(); }
+            set { EditValue = value; }
+        }
     }
 
     /// <summary>Lookup editor: lists the data source's DisplayMember, keeps the ValueMember value as EditValue.</summary>
@@ -245,7 +234,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The data source row of the current value (a DataRowView for tables).</summary>
         public object GetSelectedDataRow() { return Lookup.GetRowByKeyValue(EditValue); }
         public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetFieldValue(GetSelectedDataRow(), fieldName); }
-        public object GetColumnValue(LookUpColumnInfo column) { return GetColumnValue(column.FieldName); }
         public override string Text
         {
             get { return Combo.SelectedIndex >= 0 ? Combo.Text : (EditValue == null || EditValue is DBNull ? Lookup.NullText : ""); }
@@ -258,7 +246,6 @@ namespace DevExpress.XtraEditors
                     { EditValue = RepositoryItemLookUpEditBase.GetFieldValue(r, Lookup.ValueMember); return; }
             }
         }
-        public void ShowPopup() { Combo.DroppedDown = true; }
         public void ClosePopup() { Combo.DroppedDown = false; }
 
         protected override void Dispose(bool disposing)
@@ -391,7 +378,6 @@ namespace DevExpress.XtraEditors
                 spin.Maximum = limits ? Properties.MaxValue : 1000000000000m;
                 var m = Regex.Match(Properties.DisplayFormat.FormatString ?? "", @"^[nNfF](\d+)$");
                 spin.DecimalPlaces = m.Success ? int.Parse(m.Groups[1].Value) : Properties.IsFloatValue ? 2 : 0;
-                spin.Increment = Properties.Increment;
                 spin.ReadOnly = Properties.ReadOnly;
                 spin.InterceptArrowKeys = !Properties.ReadOnly;
             }
@@ -451,7 +437,6 @@ namespace DevExpress.XtraEditors
             Properties.RaiseCheckedChanged(this, EventArgs.Empty);
         }
         public bool Checked { get { return Properties.IsChecked(EditValue); } set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; } }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
     }
 
@@ -467,7 +452,6 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
-        public event EventHandler SelectedIndexChanged;
         protected override void OnPropertiesChanged()
         {
             if (panel == null) return;
@@ -486,8 +470,8 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 var item = Properties.Items[i];
-                var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, Dock = DockStyle.Fill, AutoSize = false };
-                rb.CheckedChanged += (s, e) => { if (!Updating && rb.Checked) { SetEditValue(item.Value, false); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); } };
+                var rb = new RadioButton { Text = item.Description, Enabled = !Properties.ReadOnly, Dock = DockStyle.Fill, AutoSize = false };
+                rb.CheckedChanged += (s, e) => { if (!Updating && rb.Checked) SetEditValue(item.Value, false); };
                 panel.Controls.Add(rb, across ? i : 0, across ? 0 : i);
             }
             panel.ResumeLayout();
@@ -548,7 +532,6 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay() { if (bar != null) bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position)); }
         public int Position { get { return EditValue == null ? 0 : Convert.ToInt32(EditValue); } set { EditValue = value; } }
         public void PerformStep() { Position = Math.Min(Properties.Maximum, Position + Properties.Step); }
-        public void Increment(int value) { Position += value; }
     }
 
     public class MarqueeProgressBarControl : BaseEdit
@@ -564,5 +547,42 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
         }
         public override string Text { get { return Convert.ToString(EditValue); } set { EditValue = value; } }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Time editor over a DateTimePicker in time format; EditValue and Time are a DateTime.</summary>
+    public class TimeEdit : BaseEdit
+    {
+        readonly DateTimePicker picker;
+        public TimeEdit()
+        {
+            picker = new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true };
+            SetInner(picker);
+            picker.ValueChanged += (s, e) => { if (!Updating) SetEditValue(picker.Value, false); };
+            OnPropertiesChanged();
+        }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
+        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
+        protected override bool ShowsDropDownButton => false;
+        protected override void OnPropertiesChanged()
+        {
+            if (picker == null) return;
+            if (!string.IsNullOrEmpty(Properties.EditMask)) { picker.Format = DateTimePickerFormat.Custom; picker.CustomFormat = Properties.EditMask; }
+            picker.Enabled = !Properties.ReadOnly && Enabled;
+            base.OnPropertiesChanged();
+        }
+        protected override void UpdateDisplay()
+        {
+            if (picker == null || !(EditValue is System.DateTime d) || d < picker.MinDate || d > picker.MaxDate) return;
+            Updating = true;
+            try { picker.Value = d; } finally { Updating = false; }
+        }
+        public System.DateTime Time
+        {
+            get { return EditValue is System.DateTime d ? d : System.DateTime.MinValue; }
+            set { EditValue = value; }
+        }
     }
 }

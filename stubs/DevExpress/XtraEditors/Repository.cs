@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool readOnly;
         public string Name { get; set; }
-        public object Tag { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -75,8 +74,6 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public bool ValidateOnEnterKey { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public char PasswordChar { get; set; }
         protected override BaseEdit CreateEditorCore() { return new TextEdit(); }
 
         /// <summary>Turns typed text into the value: a number for a numeric mask, otherwise the text.</summary>
@@ -94,8 +91,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool WordWrap { get; set; } = true;
         protected override BaseEdit CreateEditorCore() { return new MemoEdit(); }
     }
 
@@ -109,12 +104,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool HideSelection { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        protected internal virtual void RaiseButtonClick(object sender, ButtonPressedEventArgs e)
-        {
-            ButtonPressed?.Invoke(sender, e);
-            ButtonClick?.Invoke(sender, e);
-        }
+        protected internal virtual void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
         protected override BaseEdit CreateEditorCore() { return new ButtonEdit(); }
     }
 
@@ -156,8 +146,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceDropDownHeaderHighlight { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDownHighlight { get; } = new AppearanceObject();
         public AppearanceObject AppearanceWeekNumber { get; } = new AppearanceObject();
-        public DateTime MinValue { get; set; }
-        public DateTime MaxValue { get; set; }
         protected override BaseEdit CreateEditorCore() { return new DateEdit(); }
 
         /// <summary>The date format for the editor: the edit mask or format string when given, else the short date.</summary>
@@ -320,7 +308,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool IsFloatValue { get; set; } = true;
         public decimal MaxValue { get; set; }
         public decimal MinValue { get; set; }
-        public decimal Increment { get; set; } = 1;
         public override object ParseEditText(string text)
         {
             decimal d;

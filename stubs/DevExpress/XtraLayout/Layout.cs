@@ -12,7 +12,6 @@ namespace DevExpress.XtraLayout.Utils
     public struct Padding
     {
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public Padding(int all) : this(all, all, all, all) { }
         public int Left { get; set; }
         public int Right { get; set; }
         public int Top { get; set; }
@@ -31,9 +30,6 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public bool TextVisible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public Rectangle Bounds => new Rectangle(Location, Size);
     }
 
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
@@ -54,8 +50,6 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         internal Label Caption;
     }
-
-    public class EmptySpaceItem : BaseLayoutItem { }
 
     public class LayoutControlGroup : BaseLayoutItem, ISupportInitialize
     {

@@ -1,5 +1,5 @@
 // Replaces DevExpress (DevExpress.XtraNavBar): navigation pane with a header button per visible group;
-// the active group shows its control container or its item links.
+// the active group shows its control container.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -14,41 +14,17 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarGroupControlContainer : Panel { }
 
+    /// <summary>An item of the nav bar (no group of the code links one, so items are not drawn).</summary>
     public class NavBarItem : Component
     {
-        string caption = ""; bool visible = true;
-        public NavBarItem() { }
-        public NavBarItem(string caption) { this.caption = caption; }
-        internal NavBarControl NavBar;
         public string Name { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; NavBar?.Rebuild(); } }
-        public bool Visible { get { return visible; } set { visible = value; NavBar?.Rebuild(); } }
-        public bool Enabled { get; set; } = true;
-        public Image SmallImage { get; set; }
-        public object Tag { get; set; }
-        public event NavBarLinkEventHandler LinkClicked;
-        internal void RaiseLinkClicked() { if (Enabled) LinkClicked?.Invoke(NavBar, new NavBarLinkEventArgs(this)); }
-    }
-
-    public class NavBarLinkEventArgs : EventArgs
-    {
-        public NavBarLinkEventArgs(NavBarItem item) { Item = item; }
-        public NavBarItem Item { get; }
-    }
-    public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
-
-    public class NavLinkCollection : Collection<NavBarItem>
-    {
-        internal NavBarGroup Group;
-        public NavBarItem Add(NavBarItem item) { base.Add(item); Group?.NavBar?.Rebuild(); return item; }
-        public void AddRange(NavBarItem[] items) { foreach (var i in items) base.Add(i); Group?.NavBar?.Rebuild(); }
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
     }
 
     public class NavBarGroup : Component
     {
         string caption = ""; bool visible = true; bool expanded;
-        public NavBarGroup() { ItemLinks.Group = this; }
-        public NavBarGroup(string caption) : this() { this.caption = caption; }
         internal NavBarControl NavBar;
         public string Name { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; NavBar?.Rebuild(); } }
@@ -58,8 +34,6 @@ namespace DevExpress.XtraNavBar
         public NavBarGroupControlContainer ControlContainer { get; set; }
         public int GroupClientHeight { get; set; }
         public NavBarGroupStyle GroupStyle { get; set; }
-        public NavLinkCollection ItemLinks { get; } = new NavLinkCollection();
-        public object Tag { get; set; }
     }
 
     public class NavGroupCollection : Collection<NavBarGroup>
@@ -75,10 +49,9 @@ namespace DevExpress.XtraNavBar
         readonly NavBarControl owner;
         internal NavItemCollection(NavBarControl owner) { this.owner = owner; }
         public void AddRange(NavBarItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, NavBarItem item) { base.InsertItem(index, item); item.NavBar = owner; }
     }
 
-    public class OptionsNavPane { public int ExpandedWidth { get; set; } public bool ShowExpandButton { get; set; } = true; }
+    public class OptionsNavPane { public int ExpandedWidth { get; set; } }
 
     public class NavBarControl : Panel, ISupportInitialize
     {
@@ -93,11 +66,10 @@ namespace DevExpress.XtraNavBar
         public NavBarViewKind PaintStyleKind { get; set; }
         public bool SelectLinkOnPress { get; set; } = true;
         public bool StoreDefaultPaintStyleName { get; set; }
-        public event EventHandler ActiveGroupChanged;
         public NavBarGroup ActiveGroup
         {
             get { return activeGroup; }
-            set { if (activeGroup == value) return; activeGroup = value; Rebuild(); ActiveGroupChanged?.Invoke(this, EventArgs.Empty); }
+            set { if (activeGroup == value) return; activeGroup = value; Rebuild(); }
         }
 
         internal void Rebuild()
@@ -123,30 +95,13 @@ namespace DevExpress.XtraNavBar
                 Controls.Add(b);
                 b.BringToFront();
             }
-            if (activeGroup != null)
+            var cc = activeGroup?.ControlContainer;
+            if (cc != null)
             {
-                if (activeGroup.ControlContainer != null)
-                {
-                    var c = activeGroup.ControlContainer;
-                    if (c.Parent != this) Controls.Add(c);
-                    c.Dock = DockStyle.Fill;
-                    c.Visible = true;
-                    c.SendToBack();
-                }
-                else
-                {
-                    var list = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoScroll = true, WrapContents = false };
-                    foreach (var item in activeGroup.ItemLinks)
-                    {
-                        if (!item.Visible) continue;
-                        var it = item;
-                        var l = new LinkLabel { Text = item.Caption, AutoSize = true, Enabled = item.Enabled };
-                        l.LinkClicked += (s, e) => it.RaiseLinkClicked();
-                        list.Controls.Add(l);
-                    }
-                    Controls.Add(list);
-                    list.SendToBack();
-                }
+                if (cc.Parent != this) Controls.Add(cc);
+                cc.Dock = DockStyle.Fill;
+                cc.Visible = true;
+                cc.SendToBack();
             }
             ResumeLayout();
         }

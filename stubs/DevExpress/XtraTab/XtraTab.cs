@@ -7,14 +7,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabPage : TabPage
-    {
-        public XtraTabPage() { }
-        public XtraTabPage(string text) : base(text) { }
-        public bool PageVisible { get; set; } = true;
-        public Image Image { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
+    public class XtraTabPage : TabPage { }
 
     public class TabPageChangedEventArgs : EventArgs
     {
@@ -36,7 +29,6 @@ namespace DevExpress.XtraTab
         public XtraTabPageCollection(TabControl owner) : base(owner) { }
         public void AddRange(XtraTabPage[] pages) { base.AddRange(pages); }
         public new XtraTabPage this[int index] => (XtraTabPage)base[index];
-        public XtraTabPage Add(string text) { var p = new XtraTabPage(text); base.Add(p); return p; }
     }
 
     /// <summary>Tab control: switching pages raises SelectedPageChanging (cancellable) and SelectedPageChanged.</summary>
@@ -62,7 +54,6 @@ namespace DevExpress.XtraTab
                 else { Appearance = TabAppearance.Normal; ItemSize = headerSize; SizeMode = TabSizeMode.Normal; }
             }
         }
-        public AppearanceObject AppearancePage { get; } = new AppearanceObject();
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
             base.OnSelecting(e);

@@ -16,13 +16,14 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox TextBox;
+        bool editing;
         public TextEdit()
         {
             TextBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             SetInner(TextBox);
             TextBox.TextChanged += (s, e) => { if (!Updating) SetEditValue(Properties.ParseEditText(TextBox.Text), false); };
-            TextBox.Enter += (s, e) => UpdateDisplay();
-            TextBox.Leave += (s, e) => UpdateDisplay();
+            TextBox.Enter += (s, e) => { editing = true; UpdateDisplay(); };
+            TextBox.Leave += (s, e) => { editing = false; UpdateDisplay(); };
             TextBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && Properties.ValidateOnEnterKey) UpdateDisplay(); };
             OnPropertiesChanged();
         }
@@ -45,7 +46,7 @@ namespace DevExpress.XtraEditors
             if (TextBox == null) return;
             string text;
             var v = EditValue;
-            if (TextBox.Focused && !Properties.ReadOnly)
+            if (editing && !Properties.ReadOnly)
                 text = v == null || v is DBNull ? "" : (Properties.EditFormat.FormatType != FormatType.None ? Properties.EditFormat.GetDisplayText(v) : Convert.ToString(v, CultureInfo.CurrentCulture));
             else
                 text = Properties.GetDisplayText(v);
@@ -171,6 +172,7 @@ namespace DevExpress.XtraEditors
                     ? RepositoryItemLookUpEditBase.GetFieldValue(rows[Combo.SelectedIndex], Lookup.ValueMember) : null, false);
             };
             Combo.DropDownClosed += (s, e) => Lookup.RaiseCloseUp(this, new CloseUpEventArgs(EditValue));
+            Combo.DropDown += (s, e) => EnsureFilled();
             OnPropertiesChanged();
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
@@ -193,10 +195,20 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
         }
 
-        void ListChanged(object sender, ListChangedEventArgs e) { if (!IsDisposed) { FillItems(); UpdateDisplay(); } }
+        bool dirty;
+        /// <summary>List changes (a Fill adds rows one by one) are gathered and the list refilled once.</summary>
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (IsDisposed || dirty) return;
+            dirty = true;
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)EnsureFilled);
+        }
+        void EnsureFilled() { if (dirty && !IsDisposed) { FillItems(); UpdateDisplay(); } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureFilled(); }
 
         void FillItems()
         {
+            dirty = false;
             Updating = true;
             try
             {
@@ -213,6 +225,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             if (Combo == null) return;
+            if (dirty) FillItems();
             Updating = true;
             try
             {
@@ -236,7 +249,11 @@ namespace DevExpress.XtraEditors
         public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetFieldValue(GetSelectedDataRow(), fieldName); }
         public override string Text
         {
-            get { return Combo.SelectedIndex >= 0 ? Combo.Text : (EditValue == null || EditValue is DBNull ? Lookup.NullText : ""); }
+            get
+            {
+                var row = GetSelectedDataRow();
+                return row != null ? Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(row, Lookup.DisplayMember)) : EditValue == null || EditValue is DBNull ? Lookup.NullText : "";
+            }
             set
             {
                 var rows = Lookup.GetRows();

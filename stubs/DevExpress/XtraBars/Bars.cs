@@ -415,7 +415,6 @@ namespace DevExpress.XtraBars
     {
         Control form;
         int initLevel;
-        bool built;
         public BarManager() { Items = new BarItems(this); Bars = new Bars(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
 
@@ -458,7 +457,9 @@ namespace DevExpress.XtraBars
             foreach (var b in Bars)
                 if (b.Strip != null) { b.Strip.Parent?.Controls.Remove(b.Strip); b.Strip.Dispose(); b.Strip = null; }
             foreach (var i in Items) i.links.Clear();
-            built = true;
+            // Dock controls the designer did not put on the form go on it (last, so they dock outermost).
+            foreach (var edge in new[] { DockStyle.Left, DockStyle.Right, DockStyle.Bottom, DockStyle.Top })
+                foreach (var dc in DockControls) if (dc.Parent == null && dc.Dock == edge) form.Controls.Add(dc);
             var ordered = new List<Bar>(Bars);
             ordered.Sort((a, b) => a.DockRow != b.DockRow ? a.DockRow.CompareTo(b.DockRow) : a.DockCol.CompareTo(b.DockCol));
             // Docked controls stack from the edge inward in reverse z-order, so add the innermost first.

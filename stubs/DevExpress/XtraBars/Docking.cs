@@ -11,7 +11,7 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockPanelOptions { public bool ShowCloseButton { get; set; } = true; }
 
-    public class ControlContainer : Panel { }
+    public class ControlContainer : Panel { public ControlContainer() { Dock = DockStyle.Fill; } }
 
     public class DockPanel : Panel
     {

@@ -15,11 +15,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroup : Component
     {
-        public RibbonPageGroup() { }
-        public RibbonPageGroup(string text) { Text = text; }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool ShowCaptionButton { get; set; } = true;
         public RibbonPageGroupItemLinkCollection ItemLinks { get; } = new RibbonPageGroupItemLinkCollection();
     }
 
@@ -30,22 +27,27 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPage : Component
     {
-        public RibbonPage() { }
-        public RibbonPage(string text) { Text = text; }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
         internal TabPage Tab;
+        internal RibbonPageCollection Owner;
+        /// <summary>A disposed page leaves its ribbon.</summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && Tab != null) { Tab.Parent?.Controls.Remove(Tab); Tab.Dispose(); Tab = null; }
+            if (disposing)
+            {
+                Owner?.Remove(this);
+                if (Tab != null) { Tab.Parent?.Controls.Remove(Tab); Tab.Dispose(); Tab = null; }
+            }
             base.Dispose(disposing);
         }
     }
 
     public class RibbonPageCollection : Collection<RibbonPage>
     {
+        protected override void InsertItem(int index, RibbonPage item) { base.InsertItem(index, item); item.Owner = this; }
+        protected override void RemoveItem(int index) { this[index].Owner = null; base.RemoveItem(index); }
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) Add(p); }
         public RibbonPage this[string text]
         {
@@ -84,12 +86,21 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage SelectedPage
         {
             get { foreach (var p in Pages) if (p.Tab != null && p.Tab == tabs.SelectedTab) return p; return Pages.Count > 0 && tabs.TabCount == 0 ? selectedBeforeBuild ?? Pages[0] : null; }
-            set { selectedBeforeBuild = value; if (value?.Tab != null && value.Tab.Parent == tabs) tabs.SelectedTab = value.Tab; }
+            set
+            {
+                if (value != null && value.Owner != Pages) return;
+                selectedBeforeBuild = value;
+                if (value?.Tab != null && value.Tab.Parent == tabs) tabs.SelectedTab = value.Tab;
+            }
         }
         RibbonPage selectedBeforeBuild;
 
+        bool built;
+        protected override void OnCreateControl() { base.OnCreateControl(); if (!built) Build(); }
+
         void Build()
         {
+            built = true;
             building = true;
             try
             {
@@ -110,7 +121,7 @@ namespace DevExpress.XtraBars.Ribbon
                         flow.Controls.Add(box);
                     }
                     tab.Controls.Add(flow);
-                    if (p.Visible) tabs.TabPages.Add(tab);
+                    tabs.TabPages.Add(tab);
                 }
                 if (selectedBeforeBuild?.Tab != null && selectedBeforeBuild.Tab.Parent == tabs) tabs.SelectedTab = selectedBeforeBuild.Tab;
             }
@@ -119,10 +130,5 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void BeginInit() { initLevel++; }
         public void EndInit() { if (--initLevel <= 0) { initLevel = 0; Build(); } }
-    }
-
-    public class RibbonStatusBar : Control
-    {
-        public RibbonControl Ribbon { get; set; }
     }
 }

@@ -532,11 +532,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var ve = new BaseContainerValidateEditorEventArgs(value);
                     ValidatingEditor(this, ve);
-                    if (!ve.Valid)
-                    {
-                        if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(GridControl.FindForm(), ve.ErrorText);
-                        return false;
-                    }
                     value = ve.Value;
                 }
                 activeEditor = null;
@@ -699,7 +694,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         var e = new CustomSummaryEventArgs { Item = item, SummaryProcess = CustomSummaryProcess.Start, RowHandle = GridControl.InvalidRowHandle };
                         CustomSummaryCalculate(this, e);
                         e.SummaryProcess = CustomSummaryProcess.Calculate;
-                        for (int h = 0; h < n; h++) { e.RowHandle = h; e.FieldValue = val(h); CustomSummaryCalculate(this, e); }
+                        for (int h = 0; h < n; h++) { e.RowHandle = h; CustomSummaryCalculate(this, e); }
                         e.SummaryProcess = CustomSummaryProcess.Finalize;
                         e.RowHandle = GridControl.InvalidRowHandle;
                         CustomSummaryCalculate(this, e);
@@ -813,11 +808,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!Active || ValidatingEditor == null || !userEditing) return;
             var ve = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
             ValidatingEditor(this, ve);
-            if (!ve.Valid)
-            {
-                e.Cancel = true;
-                if (!string.IsNullOrEmpty(ve.ErrorText)) MessageBox.Show(GridControl.FindForm(), ve.ErrorText);
-            }
+            if (!Equals(ve.Value, e.FormattedValue) && grid.EditingControl != null) grid.EditingControl.Text = Convert.ToString(ve.Value);
         }
 
         void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)

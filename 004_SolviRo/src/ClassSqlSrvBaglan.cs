@@ -178,7 +178,12 @@ namespace SolviRo
             return TekDeger(BaglantiTipi.Aktif, sql, prms, useSproc);
         }
 
-        public object TekDeger(BaglantiTipi tip, string sql, SqlParameter[] prms = null, bool useSproc = false)
+        public object TekDeger(BaglantiTipi tip, string sql, params SqlParameter[] prms)
+        {
+            return TekDeger(tip, sql, prms, false);
+        }
+
+        public object TekDeger(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
             if (!Open()) return null;
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
@@ -202,7 +207,12 @@ namespace SolviRo
             Kaydet(BaglantiTipi.Aktif, sql, prms, useSproc);
         }
 
-        public void Kaydet(BaglantiTipi tip, string sql, SqlParameter[] prms = null, bool useSproc = false)
+        public void Kaydet(BaglantiTipi tip, string sql, params SqlParameter[] prms)
+        {
+            Kaydet(tip, sql, prms, false);
+        }
+
+        public void Kaydet(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
             if (!Open()) return;
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
@@ -235,7 +245,12 @@ namespace SolviRo
             dtVeriDoldur(BaglantiTipi.Aktif, dt, sql, Parameters, useSproc);
         }
 
-        public void dtVeriDoldur(BaglantiTipi tip, DataTable dt, string sql, SqlParameter[] prms = null, bool useSproc = false)
+        public void dtVeriDoldur(BaglantiTipi tip, DataTable dt, string sql, params SqlParameter[] prms)
+        {
+            dtVeriDoldur(tip, dt, sql, prms, false);
+        }
+
+        public void dtVeriDoldur(BaglantiTipi tip, DataTable dt, string sql, SqlParameter[] prms, bool useSproc)
         {
             if (!Open()) return;
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
@@ -260,7 +275,12 @@ namespace SolviRo
             return dtVeriGoster(BaglantiTipi.Aktif, sql, prms, useSproc);
         }
 
-        public DataTable dtVeriGoster(BaglantiTipi tip, string sql, SqlParameter[] prms = null, bool useSproc = false)
+        public DataTable dtVeriGoster(BaglantiTipi tip, string sql, params SqlParameter[] prms)
+        {
+            return dtVeriGoster(tip, sql, prms, false);
+        }
+
+        public DataTable dtVeriGoster(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
             if (!Open()) return null;
             DataTable result = new DataTable("tablogoster");
@@ -281,7 +301,12 @@ namespace SolviRo
         /// <summary>
         /// The connection is left open so the reader stays usable; the caller closes the reader.
         /// </summary>
-        public SqlDataReader drKayitGetir(BaglantiTipi tip, string sql, SqlParameter[] prms = null, bool useSproc = false)
+        public SqlDataReader drKayitGetir(BaglantiTipi tip, string sql, params SqlParameter[] prms)
+        {
+            return drKayitGetir(tip, sql, prms, false);
+        }
+
+        public SqlDataReader drKayitGetir(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
             if (!Open()) return null;
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);

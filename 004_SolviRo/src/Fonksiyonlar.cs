@@ -16,7 +16,7 @@ namespace SolviRo
         /// Rounds and formats with the given number of decimals in the current culture; null and
         /// DBNull count as 0.
         /// </summary>
-        public static string Yuvarla(object deger, int basamak = 2)
+        public static string Yuvarla(this object deger, int basamak = 2)
         {
             decimal d = (deger == null || deger == DBNull.Value || deger.ToString() == "") ? 0 : Convert.ToDecimal(deger);
             return Math.Round(d, basamak, MidpointRounding.AwayFromZero).ToString("N" + basamak);
@@ -25,7 +25,7 @@ namespace SolviRo
         /// <summary>
         /// def for null, DBNull or a number that will not convert; any other value passes through.
         /// </summary>
-        public static object DBValue(object val, object def)
+        public static object DBValue(this object val, object def)
         {
             if (val == null || val == DBNull.Value) return def;
             if (val is short || val is int || val is long || val is double || val is decimal || val is float)
@@ -100,7 +100,7 @@ namespace SolviRo
         /// Removes trailing c characters, and a decimal separator left at the end (so "2,500"
         /// gives "2,5" and "3,000" gives "3"). A text with no separator is left as it is.
         /// </summary>
-        public static string SagdanTemizle(string s, char c)
+        public static string SagdanTemizle(this string s, char c)
         {
             if (string.IsNullOrEmpty(s)) return s;
             if (c == '0' && s.IndexOf(DecimalSeparator()) < 0 && s.IndexOf('.') < 0 && s.IndexOf(',') < 0) return s;

@@ -1,0 +1,376 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace SolviRo
+{
+    /// <summary>
+    /// Prints the documents: invoices and waybills of deliveries (frSevkiyat), branch transfer
+    /// slips (frSubeTransfer), counter receipts (frGunlukTezgahSatis / frTezgahSatis), collection
+    /// receipts and purchase invoices. Each document is printed with the layout (Dizayn) and on the
+    /// printer set for its kind in the print settings ("&lt;FirmaKodu&gt;_&lt;SubeKodu&gt;-&lt;name&gt;"),
+    /// or written to that path as text when the kind is set to print to a file. Invoices and
+    /// waybills get their series and number here, from the counters in frSabitler.
+    /// </summary>
+    public static class FaturaGoster
+    {
+        private static string Ayar(string ad)
+        {
+            return AyarlariKaydet.AyarGetir(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-" + ad);
+        }
+
+        private static SqlParameter P(string ad, SqlDbType tip, object deger)
+        {
+            return Genel.baglanti.SetParameter(ad, tip, deger);
+        }
+
+        /// <summary>
+        /// Next series and number of a counter kept in frSabitler (deger1 series, deger2 the next
+        /// number); the stored number is advanced.
+        /// </summary>
+        private static int SiraAl(string sabitTipi, ref string seri)
+        {
+            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT TOP 1 deger1, deger2 FROM frSabitler WHERE SabitTipi = @tip", P("@tip", SqlDbType.VarChar, sabitTipi));
+            int sira = 1;
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                if (seri == "") seri = dt.Rows[0]["deger1"].ToString();
+                int.TryParse(dt.Rows[0]["deger2"].ToString(), out sira);
+                if (sira < 1) sira = 1;
+                Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = @tip", P("@sira", SqlDbType.VarChar, (sira + 1).ToString()), P("@tip", SqlDbType.VarChar, sabitTipi));
+            }
+            else
+                Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES(@tip, @seri, '2')", P("@tip", SqlDbType.VarChar, sabitTipi), P("@seri", SqlDbType.VarChar, seri));
+            return sira;
+        }
+
+        /// <summary>
+        /// Deliveries of a day (or of tarih1..tarih2 as stored date texts) narrowed by the filters
+        /// that are given.
+        /// </summary>
+        private static DataTable Sevkiyatlar(string ek, List<SqlParameter> p, string dagitimBirimi, string bayi, int servisNo, DateTime tarih, string tarih1, string tarih2)
+        {
+            string sql = "SELECT * FROM frSevkiyat WHERE servisTarihi BETWEEN @t1 AND @t2";
+            p.Add(P("@t1", SqlDbType.VarChar, string.IsNullOrEmpty(tarih1) ? clsTarihIslemleri.tarihFormatiYapAramaIcin(tarih) : tarih1.Substring(0, Math.Min(8, tarih1.Length))));
+            p.Add(P("@t2", SqlDbType.VarChar, (string.IsNullOrEmpty(tarih2) ? clsTarihIslemleri.tarihFormatiYapAramaIcin(tarih) : tarih2.Substring(0, Math.Min(8, tarih2.Length))) + "999999"));
+            if (!string.IsNullOrEmpty(dagitimBirimi)) { sql += " AND DagitimBirimiAdi = @db"; p.Add(P("@db", SqlDbType.VarChar, dagitimBirimi)); }
+            if (servisNo > 0) { sql += " AND servisNo = @sn"; p.Add(P("@sn", SqlDbType.Int, servisNo)); }
+            return Genel.baglanti.dtVeriGoster(sql + ek + " ORDER BY frBayiNo, servisSira, urunNO", p.ToArray(), false);
+        }
+
+        /// <summary>
+        /// Prints the invoices of the deliveries chosen: one per dealer. A dealer's lines without
+        /// an invoice number get the next one (Yazici.baslangicFaturaSeri / baslangicFaturaSira,
+        /// also stored in the 'fatura' counter). With seri and no the invoice is reprinted.
+        /// True when something was printed.
+        /// </summary>
+        public static bool FaturaYazdir(string dagitimBirimi, int servisNo, string bayiAdi, string anaBayi, string seri, string no, List<int> idler,
+            DateTime tarih, string tarih1, string tarih2, FaturaTipi tip, string aciklama, bool onizleme, string belgeTuru)
+        {
+            List<SqlParameter> p = new List<SqlParameter>();
+            DataTable dt;
+            if (!string.IsNullOrEmpty(no))
+            {
+                dt = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE faturaSeriNo = @seri AND faturaSiraNo = @no ORDER BY servisSira, urunNO",
+                    P("@seri", SqlDbType.VarChar, seri ?? ""), P("@no", SqlDbType.VarChar, no));
+            }
+            else
+            {
+                string ek = " AND satisMiktari > 0";
+                if (!string.IsNullOrEmpty(bayiAdi)) { ek += " AND frBayiAdi = @bayiAdi"; p.Add(P("@bayiAdi", SqlDbType.VarChar, bayiAdi)); }
+                if (!string.IsNullOrEmpty(anaBayi)) { ek += " AND frBayiNo IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = (SELECT TOP 1 ID FROM frBayiFirinFabrika WHERE firinBayi = @anaBayi))"; p.Add(P("@anaBayi", SqlDbType.VarChar, anaBayi)); }
+                if (idler != null && idler.Count > 0) ek += " AND Servis_ID IN (" + string.Join(",", idler) + ")";
+                dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, tarih1, tarih2);
+            }
+            if (dt == null || dt.Rows.Count == 0) return false;
+
+            string dizayn = tip == FaturaTipi.SERBESTFATURA ? Yazici.SerbestFaturaDizayn
+                : tip == FaturaTipi.IrsaliyeGirisli ? Ayar("IrsaliyeliFaturaDizayn")
+                : !string.IsNullOrEmpty(anaBayi) ? Ayar("FaturaAnaBayiDizayn")
+                : !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("FaturaDagitimDizayn") : Ayar("FaturaBayiDizayn");
+            // baslangicFaturaSira holds the next number (read by the callers from the counter);
+            // afterwards it holds the last number printed, and the counter the next one.
+            string fSeri = Yazici.baslangicFaturaSeri ?? "";
+            int fSira = Yazici.baslangicFaturaSira > 0 ? Yazici.baslangicFaturaSira : SiraAl("fatura", ref fSeri);
+            bool numaraVerildi = false;
+            bool basildi = false;
+            foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
+            {
+                DataTable fatura = bayi.CopyToDataTable();
+                if (fatura.Rows[0]["faturaSiraNo"].ToString() == "")
+                {
+                    foreach (DataRow r in fatura.Rows)
+                    {
+                        r["faturaSeriNo"] = fSeri;
+                        r["faturaSiraNo"] = fSira.ToString();
+                        Genel.baglanti.Kaydet("UPDATE frSevkiyat SET faturaSeriNo = @seri, faturaSiraNo = @sira, faturaTarihi = @tarih WHERE Servis_ID = @id",
+                            P("@seri", SqlDbType.VarChar, fSeri), P("@sira", SqlDbType.VarChar, fSira.ToString()), P("@tarih", SqlDbType.DateTime, tarih), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
+                    }
+                    fSira++;
+                    numaraVerildi = true;
+                }
+                basildi |= Yazdir(fatura, dizayn, Ayar("FaturaYazici"), Ayar("FaturaDosyayaYazdir") == "1", onizleme);
+            }
+            if (numaraVerildi)
+            {
+                Yazici.baslangicFaturaSeri = fSeri;
+                Yazici.baslangicFaturaSira = fSira - 1;
+                Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'fatura'", P("@sira", SqlDbType.VarChar, fSira.ToString()));
+            }
+            return basildi;
+        }
+
+        /// <summary>
+        /// Prints the waybills of a delivery run, one per dealer; lines without a waybill number
+        /// get the next one of the 'irsaliye' counter. With seri and sira the waybill is reprinted.
+        /// </summary>
+        public static void IrsaliyeYazdir(string dagitimBirimi, string bayiNo, string urunAdi, int servisNo, bool miktarli, string seri, string sira,
+            DateTime tarih, İrsaliyeTipi tip, bool siparis, bool tekSayfa, bool onizleme, string eSoftware)
+        {
+            DataTable dt;
+            if (!string.IsNullOrEmpty(sira))
+                dt = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE irsaliyeSeriNo = @seri AND irsaliyeSiraNo = @sira ORDER BY servisSira, urunNO",
+                    P("@seri", SqlDbType.VarChar, seri ?? ""), P("@sira", SqlDbType.VarChar, sira));
+            else
+            {
+                List<SqlParameter> p = new List<SqlParameter>();
+                string ek = siparis ? " AND siparisMiktari > 0" : " AND satisMiktari > 0";
+                if (!string.IsNullOrEmpty(bayiNo)) { ek += " AND frBayiNo = @bayiNo"; p.Add(P("@bayiNo", SqlDbType.BigInt, Convert.ToInt64(bayiNo))); }
+                if (!string.IsNullOrEmpty(urunAdi)) { ek += " AND urunAdi = @urunAdi"; p.Add(P("@urunAdi", SqlDbType.VarChar, urunAdi)); }
+                dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, "", "");
+            }
+            if (dt == null || dt.Rows.Count == 0) return;
+
+            string dizayn = !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("IrsaliyeDagitimDizayn") : !string.IsNullOrEmpty(bayiNo) ? Ayar("IrsaliyeBayiDizayn") : Ayar("IrsaliyeTumuDizayn");
+            foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
+            {
+                DataTable irsaliye = bayi.CopyToDataTable();
+                if (irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() == "" && !siparis)
+                {
+                    string iSeri = "";
+                    int iSira = SiraAl("irsaliye", ref iSeri);
+                    foreach (DataRow r in irsaliye.Rows)
+                    {
+                        r["irsaliyeSeriNo"] = iSeri;
+                        r["irsaliyeSiraNo"] = iSira.ToString();
+                        Genel.baglanti.Kaydet("UPDATE frSevkiyat SET irsaliyeSeriNo = @seri, irsaliyeSiraNo = @sira WHERE Servis_ID = @id",
+                            P("@seri", SqlDbType.VarChar, iSeri), P("@sira", SqlDbType.VarChar, iSira.ToString()), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
+                    }
+                }
+                if (!miktarli)
+                    foreach (string k in new[] { "ondalikFiyati", "toplamTutar", "kdvTutari", "malToplami" })
+                        if (irsaliye.Columns.Contains(k)) irsaliye.Columns.Remove(k);
+                Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), Ayar("IrsaliyeDosyayaYazdir") == "1", onizleme);
+            }
+        }
+
+        /// <summary>
+        /// Prints the slip of the goods sent to (or, with siparis, ordered from) a branch on a day.
+        /// </summary>
+        public static void SubeTransferYazdir(DateTime tarih, string hedefSube, long servisNo, bool onizleme, bool siparis, bool tumu = false)
+        {
+            List<SqlParameter> p = new List<SqlParameter> { P("@t1", SqlDbType.DateTime, tarih.Date), P("@t2", SqlDbType.DateTime, tarih.Date.AddDays(1)) };
+            string sql = "SELECT t.*, u.urunAdi FROM frSubeTransfer t LEFT JOIN frUrun u ON u.urunID = t.urunMalzemeID WHERE t.kaynakTarih >= @t1 AND t.kaynakTarih < @t2" +
+                (siparis ? " AND t.siparisMiktari > 0" : " AND t.miktar <> 0");
+            if (!string.IsNullOrEmpty(hedefSube)) { sql += " AND t.hedefSube = @hedef"; p.Add(P("@hedef", SqlDbType.VarChar, hedefSube)); }
+            if (servisNo > 0) { sql += " AND t.servisNo = @sn"; p.Add(P("@sn", SqlDbType.Int, servisNo)); }
+            DataTable dt = Genel.baglanti.dtVeriGoster(sql + " ORDER BY t.hedefSube, u.urunAdi", p.ToArray(), false);
+            if (dt == null || dt.Rows.Count == 0) return;
+            foreach (var sube in dt.AsEnumerable().GroupBy(r => r["hedefSube"].ToString()))
+                if (Yazdir(sube.CopyToDataTable(), Ayar("SubeTransferKioskDizayn"), Ayar("SubeTransferYazici"), Ayar("SubeTransferDosyayaYazdir") == "1", onizleme))
+                    Genel.baglanti.Kaydet("UPDATE frSubeTransfer SET yazdirildi = 1 WHERE ID IN (" + string.Join(",", sube.Select(r => r["ID"].ToString())) + ")");
+        }
+
+        private static DataTable FisSatirlari(long fisID, string tablo)
+        {
+            return Genel.baglantiPOS.dtVeriGoster("SELECT s.*, ISNULL(s.urunAdi, u.urunAdi) AS ad FROM " + tablo + " s LEFT JOIN frUrun u ON u.urunID = s.urunID WHERE s.fisID = @fisID ORDER BY s.ID",
+                Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID));
+        }
+
+        private static DataTable Fis(long fisID)
+        {
+            DataTable dt = FisSatirlari(fisID, "frGunlukTezgahSatis");
+            return dt != null && dt.Rows.Count > 0 ? dt : FisSatirlari(fisID, "frTezgahSatis");
+        }
+
+        /// <summary>
+        /// Prints a counter receipt (or the bill of a table, adisyon) on the receipt printer.
+        /// </summary>
+        public static bool SatisFisiYazdir(long fisID, long odemeID, SatisFisiTipi tip, bool onizleme, bool mesajGoster, bool adisyon)
+        {
+            DataTable dt = Fis(fisID);
+            if (dt == null || dt.Rows.Count == 0)
+            {
+                if (mesajGoster) MesajKutusu.Goster("Fiş bulunamadı: " + fisID, "Yazdır");
+                return false;
+            }
+            bool sonuc = Yazdir(dt, Ayar("SatisFisiKioskDizayn"), Yazici.SatisFisiYazici, Yazici.SatisFisiDosyayaYazdir, onizleme);
+            if (!sonuc && mesajGoster) MesajKutusu.Goster("Fiş yazdırılamadı.", "Yazdır");
+            return sonuc;
+        }
+
+        /// <summary>
+        /// Prints the lines of a receipt that go to one kitchen/table printer: those not printed
+        /// yet, of the preparation centre merkezi (all when empty); cancelled lines are marked
+        /// with iptalIsareti.
+        /// </summary>
+        public static bool POSFisiYazdir(long fisID, string yazici, string merkezi, string dizayn, bool onizleme, string iptalIsareti, bool sadeceYeni, ref string mesaj, bool tekrar)
+        {
+            DataTable dt = Fis(fisID);
+            if (dt == null || dt.Rows.Count == 0) { mesaj = "Fiş bulunamadı."; return false; }
+            DataTable secili = dt.Clone();
+            secili.Columns["ad"].ReadOnly = false;
+            foreach (DataRow r in dt.Rows)
+            {
+                if (sadeceYeni && !tekrar && dt.Columns.Contains("yazdirildi") && Convert.ToBoolean(Fonksiyonlar.DBValue(r["yazdirildi"], false))) continue;
+                if (!string.IsNullOrEmpty(merkezi) && dt.Columns.Contains("merkezi") && r["merkezi"].ToString() != merkezi) continue;
+                DataRow y = secili.Rows.Add(r.ItemArray);
+                if (Convert.ToBoolean(Fonksiyonlar.DBValue(r["iptal"], false))) y["ad"] = iptalIsareti + y["ad"];
+            }
+            if (secili.Rows.Count == 0) { mesaj = "Yazdırılacak satır yok."; return false; }
+            bool sonuc = Yazdir(secili, dizayn, yazici, false, onizleme);
+            if (!sonuc) mesaj = yazici + " yazıcısına yazdırılamadı.";
+            return sonuc;
+        }
+
+        /// <summary>
+        /// Prints the collection receipts of a delivery run: one per dealer that paid.
+        /// </summary>
+        public static void TahsilatYazdir(string dagitimBirimi, long bayiNo, int servisNo, DateTime tarih, bool onizleme)
+        {
+            List<SqlParameter> p = new List<SqlParameter>();
+            string ek = " AND tahsilatTutari > 0";
+            if (bayiNo > 0) { ek += " AND frBayiNo = @bayiNo"; p.Add(P("@bayiNo", SqlDbType.BigInt, bayiNo)); }
+            DataTable dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, "", "");
+            if (dt == null) return;
+            foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
+                Yazdir(bayi.CopyToDataTable(), Ayar("TahsilatKioskDizayn"), Ayar("TahsilatYazici"), Ayar("TahsilatDosyayaYazdir") == "1", onizleme);
+        }
+
+        public static void AlimFaturasiYazdir(string seri, string no, bool onizleme)
+        {
+            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT h.fatureSeri, h.faturaNo, h.faturaTarihi, h.firmaUnvan, h.aciklama, d.*, u.urunAdi FROM frGelenFaturaHeader h " +
+                "JOIN frGelenFaturaDetay d ON d.gelenFaturaID = h.ID LEFT JOIN frUrun u ON u.urunID = d.malzemeID WHERE h.fatureSeri = @seri AND h.faturaNo = @no",
+                P("@seri", SqlDbType.VarChar, seri ?? ""), P("@no", SqlDbType.Int, Convert.ToInt32(no)));
+            if (dt != null && dt.Rows.Count > 0)
+                Yazdir(dt, Ayar("AlimIadeTumuDizayn"), Ayar("AlimIadeYazici"), Ayar("AlimIadeDosyayaYazdir") == "1", onizleme);
+        }
+
+        /// <summary>
+        /// Prints the rows with the layout dizaynAdi (all columns as a table when there is none).
+        /// To a file: the text is appended to the file named by yazici. Otherwise to the printer
+        /// yazici (the default printer when empty), or in a preview. False when it fails.
+        /// </summary>
+        public static bool Yazdir(DataTable veri, string dizaynAdi, string yazici, bool dosyaya, bool onizleme)
+        {
+            DizDataSet dz = Dizayn.Oku(dizaynAdi);
+            try
+            {
+                if (dosyaya)
+                {
+                    File.AppendAllText(string.IsNullOrEmpty(yazici) ? "yazici.txt" : yazici, Metin(veri, dz), Encoding.GetEncoding(1254));
+                    return true;
+                }
+                using (PrintDocument doc = new PrintDocument())
+                {
+                    if (!string.IsNullOrEmpty(yazici)) doc.PrinterSettings.PrinterName = yazici;
+                    int satir = 0;
+                    doc.PrintPage += (s, e) => { satir = Sayfa(e, veri, dz, satir); e.HasMorePages = satir < veri.Rows.Count; };
+                    if (onizleme)
+                    {
+                        using (PrintPreviewDialog p = new PrintPreviewDialog { Document = doc })
+                            p.ShowDialog();
+                        return true;
+                    }
+                    if (!doc.PrinterSettings.IsValid) return false;
+                    doc.PrintController = new StandardPrintController();
+                    doc.Print();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private static string Deger(DataTable veri, DataRow r, string alan)
+        {
+            if (alan.StartsWith("'")) return alan.Trim('\'');
+            if (alan.StartsWith("SUM:"))
+            {
+                string k = alan.Substring(4);
+                return veri.Columns.Contains(k) ? Fonksiyonlar.Yuvarla(veri.AsEnumerable().Sum(x => Convert.ToDecimal(Fonksiyonlar.DBValue(x[k], 0m))), 2) : "";
+            }
+            if (r == null || !veri.Columns.Contains(alan)) return "";
+            object o = r[alan];
+            return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString();
+        }
+
+        /// <summary>
+        /// The document as plain text: header and footer fields, then one line per row.
+        /// </summary>
+        private static string Metin(DataTable veri, DizDataSet dz)
+        {
+            StringBuilder sb = new StringBuilder();
+            if (dz == null)
+            {
+                foreach (DataRow r in veri.Rows)
+                    sb.AppendLine(string.Join(" ", r.ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())));
+                return sb.AppendLine().ToString();
+            }
+            foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Baslik'", "Y, X")) sb.AppendLine(Deger(veri, veri.Rows[0], a["Alan"].ToString()));
+            foreach (DataRow r in veri.Rows)
+                sb.AppendLine(string.Join(" ", dz.Alanlar.Select("Bolum = 'Detay'", "X").Select(a => Deger(veri, r, a["Alan"].ToString()).PadRight(Convert.ToInt32(a["Genislik"]) / 2))));
+            foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Alt'", "Y, X")) sb.AppendLine(Deger(veri, veri.Rows[veri.Rows.Count - 1], a["Alan"].ToString()));
+            return sb.AppendLine().ToString();
+        }
+
+        /// <summary>
+        /// Draws one page from row ilk on; returns the first row of the next page.
+        /// </summary>
+        private static int Sayfa(PrintPageEventArgs e, DataTable veri, DizDataSet dz, int ilk)
+        {
+            Graphics g = e.Graphics;
+            g.PageUnit = GraphicsUnit.Millimeter;
+            if (dz == null)
+            {
+                using (Font f = new Font("Courier New", 8f))
+                {
+                    float y = 10;
+                    int i = ilk;
+                    for (; i < veri.Rows.Count && y < e.PageBounds.Height * 25.4f / 100 - 15; i++, y += 4)
+                        g.DrawString(string.Join(" ", veri.Rows[i].ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())), f, Brushes.Black, 10, y);
+                    return i;
+                }
+            }
+            DataRow s = dz.SayfaSatiri;
+            float ox = Convert.ToInt32(s["YatayOfset"]), oy = Convert.ToInt32(s["DikeyOfset"]);
+            Action<DataRow, DataRow, float> ciz = (a, r, y) =>
+            {
+                using (Font f = new Font("Arial", Convert.ToSingle(a["YaziBoyutu"])))
+                {
+                    string t = Deger(veri, r, a["Alan"].ToString());
+                    RectangleF k = new RectangleF(ox + Convert.ToInt32(a["X"]), oy + y, Convert.ToInt32(a["Genislik"]), f.GetHeight(g) + 1);
+                    g.DrawString(t, f, Brushes.Black, k, new StringFormat { Alignment = Convert.ToBoolean(a["Sag"]) ? StringAlignment.Far : StringAlignment.Near });
+                }
+            };
+            foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Baslik'")) ciz(a, veri.Rows[ilk], Convert.ToInt32(a["Y"]));
+            int adet = Math.Max(1, Convert.ToInt32(s["SatirSayisi"]));
+            int son = Math.Min(veri.Rows.Count, ilk + adet);
+            for (int i = ilk; i < son; i++)
+                foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Detay'"))
+                    ciz(a, veri.Rows[i], Convert.ToInt32(s["DetayY"]) + (i - ilk) * Convert.ToInt32(s["SatirYuksekligi"]) + Convert.ToInt32(a["Y"]));
+            if (son == veri.Rows.Count)
+                foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Alt'")) ciz(a, veri.Rows[son - 1], Convert.ToInt32(a["Y"]));
+            return son;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Namespaces that files of the program import with a using directive; nothing in them is used.
+// A namespace exists for another assembly only when it holds a type, so each holds an empty one.
+namespace SolviRo.AD { internal static class _ { } }
+namespace SolviRo.Base { internal static class _ { } }
+namespace SolviRo.ClassFKMBagalantiServis { internal static class _ { } }
+namespace SolviRo.Controller { internal static class _ { } }
+namespace SolviRo.DAL { internal static class _ { } }
+namespace SolviRo.Dokunmatik_Klavye { internal static class _ { } }
+namespace SolviRo.Entities { internal static class _ { } }
+namespace SolviRo.Entity { internal static class _ { } }
+namespace SolviRo.Export { internal static class _ { } }
+namespace SolviRo.FKMClasslar { internal static class _ { } }
+namespace SolviRo.FirmaYapi { internal static class _ { } }
+namespace SolviRo.FisKilit { internal static class _ { } }
+namespace SolviRo.GMP { internal static class _ { } }
+namespace SolviRo.Logo { internal static class _ { } }
+namespace SolviRo.Model { internal static class _ { } }
+namespace SolviRo.Nesne { internal static class _ { } }
+namespace SolviRo.Object { internal static class _ { } }
+namespace SolviRo.Properties { internal static class _ { } }
+namespace SolviRo.Rapor { internal static class _ { } }
+namespace SolviRo.Raporlar { internal static class _ { } }
+namespace SolviRo.SubeTransferRapor { internal static class _ { } }
+namespace SolviRo.Tablo { internal static class _ { } }
+namespace SolviRo.Tanimlamalar { internal static class _ { } }
+namespace SolviRo.TezgahIslemler { internal static class _ { } }
+namespace SolviRo.Util { internal static class _ { } }
+namespace SolviRo.Utils { internal static class _ { } }
+namespace SolviRo.Veritabani { internal static class _ { } }
+namespace SolviRo.Yetki { internal static class _ { } }

@@ -403,9 +403,8 @@ namespace SolviRo
                                                                                                                                                                      Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, d1),
                                                                                                                                                                      Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, d2)
                                                                                                                                                                  }, false));
-            // sil removes the timesheets and cash expenses within d1..d2 that were just totalled.
-            // It removes payment rows from every year except d1's year, not only those in range.
-            // Income cash entries are kept. Each delete runs on its own, with no transaction.
+            // sil removes the timesheets, extra payments and cash expenses within d1..d2 that were
+            // just totalled. Income cash entries are kept. Each delete runs on its own, with no transaction.
             if (sil)
             {
                 Genel.baglanti.TekDeger(bt, "DELETE FROM frPuantaj WHERE " +
@@ -417,9 +416,10 @@ namespace SolviRo
                                  }, false);
                 Genel.baglanti.TekDeger(bt, "DELETE FROM frPersonelOdeme WHERE " +
                                  "    personel_ID = " + pid.ToString() + " AND " +
-                                 "    yil <> YEAR(@tarih1) ", new SqlParameter[]
+                                 "    CONVERT(DATETIME, CONVERT(VARCHAR(4), yil) + '-' + CONVERT(VARCHAR(2), ay) + '-1') BETWEEN @tarih1 AND @tarih2", new SqlParameter[]
                                  {
                                      Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, d1),
+                                     Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, d2)
                                  }, false);
                 Genel.baglanti.TekDeger(bt, "DELETE FROM frKasaHareketleri WHERE " +
                                  "    khIslemKaynagiTipi = 'Personel' AND " +

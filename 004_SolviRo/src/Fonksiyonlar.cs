@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -10,7 +11,7 @@ namespace SolviRo
     /// General helpers. Dates are kept in VARCHAR columns as "yyyyMMddHHmmss" text (gettrh), and
     /// searched by day with LIKE "yyyyMMdd%" (gettrhforsearch).
     /// </summary>
-    public static partial class Fonksiyonlar
+    public static class Fonksiyonlar
     {
         /// <summary>
         /// Rounds and formats with the given number of decimals in the current culture; null and
@@ -216,6 +217,78 @@ namespace SolviRo
             for (int i = 0; i < 12; i++)
                 toplam += (ilk12[i] - '0') * (i % 2 == 0 ? 1 : 3);
             return (10 - toplam % 10) % 10;
+        }
+
+        private const string TezgahKolonlari = "ID, fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara, birimFiyat, tutar, " +
+            "iskontoOrani, iskontoTutari, iskontoTutari2, iskontoTutari3, ilaveTutari, masaID, sandalye, garsonID, kasiyerID, kasiyerAdi, musteriID, odemeID, " +
+            "ambalajID, hesap, iptal, kapali, yazdirildi, geldi, baglanti, [not], transferID";
+
+        /// <summary>
+        /// Closes the POS day: the lines of the daily counter book (frGunlukTezgahSatis) move to
+        /// the counter sales (frTezgahSatis) with their IDs, so receipt numbers stay the same.
+        /// Only closed receipts move unless tumFisler; with sil the moved lines leave the daily
+        /// book. False, with the reason in mesaj, when it fails; nothing is moved then.
+        /// </summary>
+        public static bool POSYeniGun(bool tumFisler, bool sil, ref string mesaj)
+        {
+            string kosul = tumFisler ? "" : " WHERE fisID NOT IN (SELECT fisID FROM frGunlukTezgahSatis WHERE ISNULL(kapali, 0) = 0)";
+            try
+            {
+                Genel.baglantiPOS.Kaydet("BEGIN TRANSACTION " +
+                    "SET IDENTITY_INSERT frTezgahSatis ON " +
+                    "INSERT INTO frTezgahSatis(" + TezgahKolonlari + ") SELECT " + TezgahKolonlari + " FROM frGunlukTezgahSatis" + kosul + " " +
+                    "SET IDENTITY_INSERT frTezgahSatis OFF " +
+                    (sil ? "DELETE FROM frGunlukTezgahSatis WHERE ID IN (SELECT ID FROM frTezgahSatis) " : "") +
+                    "COMMIT TRANSACTION");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                mesaj = ex.Message;
+                try { Genel.baglantiPOS.Kaydet("IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION"); } catch (Exception) { }
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sets the day's production of each product sold that day (deliveries of frSevkiyat and
+        /// counter sales of this branch) to the quantity sold; a product with no production row
+        /// for the day gets one. False, with the reason in hata, when it fails.
+        /// </summary>
+        public static bool SatistanUret(DateTime tarih, ref string hata)
+        {
+            try
+            {
+                string gun = tarih.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                DataTable satislar = Genel.baglanti.dtVeriGoster(
+                    "SELECT s.urunID, SUM(s.miktar) AS miktar, MAX(u.urunAdi) AS urunAdi, MAX(u.perakendeFiyati) AS fiyat FROM (" +
+                    "SELECT urunNO AS urunID, ISNULL(satisMiktari, 0) AS miktar FROM frSevkiyat WHERE servisTarihi LIKE @gun AND subeKodu = @subeKodu " +
+                    "UNION ALL SELECT urunID, ISNULL(miktar, 0) FROM frTezgahSatis WHERE islemTarihi >= @t1 AND islemTarihi < @t2 AND ISNULL(iptal, 0) = 0 AND subeKodu = @subeKodu " +
+                    "UNION ALL SELECT urunID, ISNULL(miktar, 0) FROM frGunlukTezgahSatis WHERE islemTarihi >= @t1 AND islemTarihi < @t2 AND ISNULL(iptal, 0) = 0 AND subeKodu = @subeKodu" +
+                    ") s LEFT JOIN frUrun u ON u.urunID = s.urunID GROUP BY s.urunID",
+                    Genel.baglanti.SetParameter("@gun", SqlDbType.VarChar, gun + "%"), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
+                    Genel.baglanti.SetParameter("@t1", SqlDbType.DateTime, tarih.Date), Genel.baglanti.SetParameter("@t2", SqlDbType.DateTime, tarih.Date.AddDays(1)));
+                foreach (DataRow r in satislar.Rows)
+                {
+                    Genel.baglanti.Kaydet(
+                        "IF EXISTS(SELECT uretimID FROM frGunlukUretim WHERE uretimTarihi LIKE @gun AND uretimUrunId = @urunID AND subeKodu = @subeKodu) " +
+                            "UPDATE frGunlukUretim SET uretimMiktari = @miktar, changeDate = @simdi, changeUser = @user WHERE uretimTarihi LIKE @gun AND uretimUrunId = @urunID AND subeKodu = @subeKodu " +
+                        "ELSE " +
+                            "INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimBirimFiyat, uretimMiktari, createDate, createUser) " +
+                            "VALUES(@tarih, @urunID, @urunAdi, @depo, @subeKodu, @fiyat, @miktar, @simdi, @user)",
+                        Genel.baglanti.SetParameter("@gun", SqlDbType.VarChar, gun + "%"), Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, r["urunID"]),
+                        Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""), Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, r["miktar"]),
+                        Genel.baglanti.SetParameter("@simdi", SqlDbType.VarChar, gettrh(DateTime.Now)), Genel.baglanti.SetParameter("@user", SqlDbType.VarChar, Genel.User ?? ""),
+                        Genel.baglanti.SetParameter("@tarih", SqlDbType.VarChar, gettrh(tarih.Date)), Genel.baglanti.SetParameter("@urunAdi", SqlDbType.VarChar, r["urunAdi"]),
+                        Genel.baglanti.SetParameter("@depo", SqlDbType.VarChar, Genel.DepoKodu ?? ""), Genel.baglanti.SetParameter("@fiyat", SqlDbType.Decimal, r["fiyat"]));
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                hata = ex.Message;
+                return false;
+            }
         }
     }
 }

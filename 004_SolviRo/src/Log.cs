@@ -52,5 +52,10 @@ namespace SolviRo
         {
             LogYaz("PC", islemTipi, Genel.User, DateTime.Now, Genel.SubeKodu, tablo, satir, alan, eskideger, yenideger);
         }
+
+        public static void LogYaz(IslemTipi islemTipi, string tablo, string satir, string alan, string yenideger)
+        {
+            LogYaz(islemTipi, tablo, satir, alan, "", yenideger);
+        }
     }
 }

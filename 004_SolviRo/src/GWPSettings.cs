@@ -10,7 +10,15 @@ namespace SolviRo
         /// <summary>
         /// Base address of the gateway's services (the local stand-in unless set).
         /// </summary>
-        public static string ServisAdresi = VarsayilanAdres;
+        public static string ServisAdresi
+        {
+            get
+            {
+                string s = AyarlariKaydet.AyarGetir("GWP_Url");
+                return s != "" ? s : VarsayilanAdres;
+            }
+        }
+
         private const string VarsayilanAdres = "http://127.0.0.1:8085/gwp/";
 
         public GWPSettings() : base("GateWayPlus SMS Ayarları")
@@ -35,8 +43,6 @@ namespace SolviRo
             if (s != "") GateWayPlus.ShortNumber = s;
             s = AyarlariKaydet.AyarGetir("GWP_AlphaNumeric");
             if (s != "") GateWayPlus.AlphaNumeric = s;
-            s = AyarlariKaydet.AyarGetir("GWP_Url");
-            ServisAdresi = s != "" ? s : VarsayilanAdres;
         }
     }
 }

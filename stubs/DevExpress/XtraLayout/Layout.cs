@@ -1,5 +1,5 @@
 // Replaces DevExpress (DevExpress.XtraLayout): places each item's control (and its caption) at the item's
-// designed bounds, scaled to the layout control's size. Customization and layout persistence are plain.
+// designed bounds, the items at the right and bottom edges taking up the extra room. Customization and layout persistence are plain.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -80,26 +80,28 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(levent);
             if (root == null || initLevel > 0 || root.Size.Width <= 0 || root.Size.Height <= 0) return;
-            float sx = (float)ClientSize.Width / root.Size.Width, sy = (float)ClientSize.Height / root.Size.Height;
-            Place(root, Point.Empty, sx, sy);
+            Place(root, Point.Empty, ClientSize.Width - root.Size.Width, ClientSize.Height - root.Size.Height);
         }
 
-        void Place(LayoutControlGroup group, Point origin, float sx, float sy)
+        /// <summary>Items keep their designed bounds; those reaching the right or bottom edge take up the extra room.</summary>
+        void Place(LayoutControlGroup group, Point origin, int dw, int dh)
         {
             var o = new Point(origin.X + group.Location.X, origin.Y + group.Location.Y);
             if (group.GroupBordersVisible && group != root) o.Offset(2, group.TextVisible ? 20 : 2);
             foreach (var item in group.Items)
             {
-                if (item is LayoutControlGroup g) { Place(g, o, sx, sy); continue; }
+                if (item is LayoutControlGroup g) { Place(g, o, dw, dh); continue; }
                 var ci = item as LayoutControlItem;
                 if (ci?.Control == null) continue;
-                var r = new Rectangle((int)((o.X + ci.Location.X) * sx), (int)((o.Y + ci.Location.Y) * sy),
-                    (int)(ci.Size.Width * sx), (int)(ci.Size.Height * sy));
+                var r = new Rectangle(o.X + ci.Location.X, o.Y + ci.Location.Y, ci.Size.Width, ci.Size.Height);
+                if (r.Right >= root.Size.Width - 1) r.Width = Math.Max(1, r.Width + dw);
+                if (r.Bottom >= root.Size.Height - 1) r.Height = Math.Max(1, r.Height + dh);
                 bool showText = ci.TextVisible && !string.IsNullOrEmpty(ci.Text);
                 if (showText)
                 {
                     if (ci.Caption == null) { ci.Caption = new Label { AutoSize = false }; Controls.Add(ci.Caption); }
                     ci.Caption.Text = ci.Text;
+                    ci.Caption.Visible = true;
                     var ts = ci.TextSize.IsEmpty ? TextRenderer.MeasureText(ci.Text, Font) : ci.TextSize;
                     if (ci.TextLocation == Locations.Top)
                     {

@@ -62,6 +62,7 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler CollectionChanged;
         protected void OnCollectionChanged() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public void AddRange(IEnumerable<T> items) { foreach (var i in items) Items.Add(i); OnCollectionChanged(); }
+        internal void ReplaceSilently(IEnumerable<T> items) { Items.Clear(); foreach (var i in items) Items.Add(i); }
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); OnCollectionChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnCollectionChanged(); }
         protected override void SetItem(int index, T item) { base.SetItem(index, item); OnCollectionChanged(); }

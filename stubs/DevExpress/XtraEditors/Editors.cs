@@ -291,7 +291,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         protected override bool ShowsDropDownButton => false;
-        protected override void OnPropertiesChanged() { if (box != null && Properties.DataSource != null) Properties.SyncItemsFromDataSource(); base.OnPropertiesChanged(); }
+
         protected override void UpdateDisplay()
         {
             if (box == null) return;
@@ -313,7 +313,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < list.Items.Count; i++) ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
                 var ce = new CloseUpEventArgs(Properties.GetCheckedValuesText());
                 Properties.RaiseCloseUp(this, ce);
-                if (ce.AcceptValue) EditValue = ce.Value;
+                if (ce.AcceptValue) EditValue = ce.Value; else UpdateDisplay();
             };
             drop.Show(this, new Point(0, Height));
         }

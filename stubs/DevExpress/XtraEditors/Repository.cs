@@ -235,47 +235,60 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
     {
-        public RepositoryItemCheckedComboBoxEdit() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
-        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        readonly CheckedListBoxItemCollection items = new CheckedListBoxItemCollection();
+        System.Collections.Generic.HashSet<string> lastChecked = new System.Collections.Generic.HashSet<string>();
+        public RepositoryItemCheckedComboBoxEdit() { items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        /// <summary>The items; with a data source they are its rows (value and display member), keeping their checks.</summary>
+        public CheckedListBoxItemCollection Items { get { SyncItemsFromDataSource(); return items; } }
         public char SeparatorChar { get; set; } = ',';
 
-        /// <summary>Fills Items from the data source (value and display member) keeping the checks already made.</summary>
-        internal void SyncItemsFromDataSource()
+        static string Key(object v) { return Convert.ToString(v, CultureInfo.InvariantCulture).Trim(); }
+
+        void SyncItemsFromDataSource()
         {
-            var rows = GetRows();
+            var rows = DataSource == null ? null : GetRows();
             if (rows == null) return;
-            var old = new System.Collections.Generic.List<CheckedListBoxItem>(Items);
-            Items.Clear();
+            var list = new System.Collections.Generic.List<CheckedListBoxItem>();
             foreach (var r in rows)
             {
                 var v = GetFieldValue(r, ValueMember);
-                var was = old.Find(o => ValuesEqual(o.Value, v));
-                Items.Add(new CheckedListBoxItem(v, Convert.ToString(GetFieldValue(r, DisplayMember)), was?.CheckState ?? CheckState.Unchecked));
+                CheckedListBoxItem was = null;
+                foreach (var o in items) if (ValuesEqual(o.Value, v)) { was = o; break; }
+                list.Add(new CheckedListBoxItem(v, Convert.ToString(GetFieldValue(r, DisplayMember)),
+                    was?.CheckState ?? (lastChecked.Contains(Key(v)) ? CheckState.Checked : CheckState.Unchecked)));
             }
+            items.ReplaceSilently(list);
         }
 
-        /// <summary>The checked values joined with the separator (DevExpress's EditValue format).</summary>
+        System.Collections.Generic.HashSet<string> Parse(object editValue)
+        {
+            var set = new System.Collections.Generic.HashSet<string>();
+            if (editValue == null || editValue is DBNull) return set;
+            foreach (var p in Convert.ToString(editValue, CultureInfo.InvariantCulture).Split(SeparatorChar)) if (p.Trim() != "") set.Add(p.Trim());
+            return set;
+        }
+
+        /// <summary>The checked values joined with the separator (the editor's EditValue).</summary>
         internal string GetCheckedValuesText()
         {
             var parts = new System.Collections.Generic.List<string>();
-            foreach (var i in Items) if (i.CheckState == CheckState.Checked) parts.Add(Convert.ToString(i.Value, CultureInfo.InvariantCulture));
+            foreach (var i in Items) if (i.CheckState == CheckState.Checked) parts.Add(Key(i.Value));
             return string.Join(SeparatorChar + " ", parts);
         }
 
+        /// <summary>Checks the items whose values an EditValue lists.</summary>
         internal void SetCheckedValuesText(object editValue)
         {
-            var set = new System.Collections.Generic.HashSet<string>();
-            foreach (var p in Convert.ToString(editValue, CultureInfo.InvariantCulture).Split(SeparatorChar)) if (p.Trim() != "") set.Add(p.Trim());
-            foreach (var i in Items) i.CheckState = set.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture)) ? CheckState.Checked : CheckState.Unchecked;
+            lastChecked = Parse(editValue);
+            foreach (var i in Items) i.CheckState = lastChecked.Contains(Key(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
         }
 
         public override string GetDisplayText(object editValue)
         {
-            if (editValue == null || editValue is DBNull) return NullText ?? "";
-            var set = new System.Collections.Generic.HashSet<string>();
-            foreach (var p in Convert.ToString(editValue, CultureInfo.InvariantCulture).Split(SeparatorChar)) if (p.Trim() != "") set.Add(p.Trim());
+            var set = Parse(editValue);
+            if (set.Count == 0) return NullText ?? "";
             var parts = new System.Collections.Generic.List<string>();
-            foreach (var i in Items) if (set.Contains(Convert.ToString(i.Value, CultureInfo.InvariantCulture))) parts.Add(i.ToString());
+            foreach (var i in Items) if (set.Contains(Key(i.Value))) parts.Add(i.ToString());
             return parts.Count > 0 ? string.Join(SeparatorChar + " ", parts) : Convert.ToString(editValue);
         }
         protected override BaseEdit CreateEditorCore() { return new CheckedComboBoxEdit(); }

@@ -25,6 +25,14 @@ namespace DevExpress.XtraEditors
             TextBox.Enter += (s, e) => { editing = true; UpdateDisplay(); };
             TextBox.Leave += (s, e) => { editing = false; UpdateDisplay(); };
             TextBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && Properties.ValidateOnEnterKey) UpdateDisplay(); };
+            TextBox.KeyPress += (s, e) =>
+            {
+                // A numeric mask takes digits, signs and separators only.
+                if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+                var nf = CultureInfo.CurrentCulture.NumberFormat;
+                string c = e.KeyChar.ToString();
+                if (c != nf.NumberDecimalSeparator && c != nf.NumberGroupSeparator && c != nf.NegativeSign) e.Handled = true;
+            };
             OnPropertiesChanged();
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
         public string Text { get; set; } = "";
@@ -30,6 +30,8 @@ namespace DevExpress.XtraLayout
         public Size Size { get; set; }
         public bool TextVisible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
     }
 
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
@@ -51,13 +53,11 @@ namespace DevExpress.XtraLayout
         internal Label Caption;
     }
 
-    public class LayoutControlGroup : BaseLayoutItem, ISupportInitialize
+    public class LayoutControlGroup : BaseLayoutItem
     {
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }

@@ -11,9 +11,8 @@ namespace DevExpress.Data
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs() { }
-        public CustomSummaryEventArgs(int rowHandle, CustomSummaryProcess process, object item)
-        { RowHandle = rowHandle; SummaryProcess = process; Item = item; }
         public int RowHandle { get; set; }
+        public object FieldValue { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object TotalValue { get; set; }
         public object Item { get; set; }

@@ -167,6 +167,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; }
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 }

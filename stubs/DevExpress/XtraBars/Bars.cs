@@ -231,7 +231,7 @@ namespace DevExpress.XtraBars
         {
             ToolStripDropDownItem t = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
             t.Click += (s, e) => OnClick(link);
-            Manager?.AddLinks(t.DropDownItems, LinksPersistInfo, true);
+            Manager?.AddLinks(t.DropDownItems, LinksPersistInfo, true, true);
             return t;
         }
     }
@@ -488,7 +488,7 @@ namespace DevExpress.XtraBars
             if (bar.OptionsBar.MultiLine) strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             strip.Visible = bar.Visible;
             bar.Appearance.ApplyTo(strip);
-            AddLinks(strip.Items, bar.LinksPersistInfo, bar == MainMenu);
+            AddLinks(strip.Items, bar.LinksPersistInfo, bar == MainMenu, false);
             bar.Strip = strip;
             BarDockControl host = null;
             foreach (var dc in DockControls) if (dc.Dock == edge) host = dc;
@@ -496,7 +496,7 @@ namespace DevExpress.XtraBars
             else { strip.Dock = edge; form.Controls.Add(strip); }
         }
 
-        internal void AddLinks(ToolStripItemCollection target, LinksInfo links, bool inMenu)
+        internal void AddLinks(ToolStripItemCollection target, LinksInfo links, bool inMenu, bool dropDown)
         {
             foreach (var info in links)
             {
@@ -505,7 +505,7 @@ namespace DevExpress.XtraBars
                 if (item.Manager == null) item.Manager = this;
                 var link = item is BarEditItem be ? new BarEditItemLink(be, info) : item.MakeLink(info);
                 if (info.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                if (item is BarEditItem && !inMenu)
+                if (item is BarEditItem && !dropDown)
                 {
                     var lbl = new ToolStripLabel(item.Caption);
                     target.Add(lbl);

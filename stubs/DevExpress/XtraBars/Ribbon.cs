@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars.Ribbon
                         var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow };
                         var links = new LinksInfo();
                         foreach (var i in g.ItemLinks) links.Add(new LinkPersistInfo(i));
-                        manager.AddLinks(strip.Items, links, false);
+                        manager.AddLinks(strip.Items, links, false, false);
                         box.Controls.Add(strip);
                         flow.Controls.Add(box);
                     }

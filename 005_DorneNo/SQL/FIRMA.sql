@@ -423,8 +423,14 @@ CREATE TABLE [dbo].[frGelenFaturaDetay] (
     [tutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskOrani] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk1Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk1Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk1liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk2Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk2Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk2liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk3Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk3Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk3liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskTutari] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskliTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [kdvOrani] DECIMAL(28, 8) NULL DEFAULT 0,
@@ -551,10 +557,14 @@ GO
 CREATE TABLE [dbo].[frKampanya] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [aciklama] VARCHAR(255) NULL,
+    [kampanyaTipi] VARCHAR(255) NULL,
+    [kategori] VARCHAR(255) NULL,
+    [urunAdedi] DECIMAL(28, 8) NULL DEFAULT 0,
+    [indirimliAdedi] DECIMAL(28, 8) NULL DEFAULT 0,
+    [iskontoOrani] DECIMAL(28, 8) NULL DEFAULT 0,
     [baslangicTarihi] DATETIME NULL,
     [bitisTarihi] DATETIME NULL,
     [herMusteriye] BIT NULL DEFAULT 0,
-    [oran] DECIMAL(28, 8) NULL DEFAULT 0,
     [subeKodu] VARCHAR(255) NULL
 )
 GO
@@ -1203,6 +1213,7 @@ CREATE TABLE [dbo].[frTransfer] (
     [transferTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [transferHareketi] VARCHAR(255) NULL,
     [transferBelgeTipi] VARCHAR(255) NULL,
+    [transferStatus] VARCHAR(255) NULL,
     [subeKodu] VARCHAR(255) NULL,
     [depo] VARCHAR(255) NULL
 )

@@ -142,6 +142,7 @@ CREATE TABLE [dbo].[frBankalar] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [BankaKodu] NVARCHAR(50) NULL,
     [BankaAdi] NVARCHAR(255) NULL,
+    [BankaSubeAdi] NVARCHAR(255) NULL,
     [subeKodu] VARCHAR(255) NULL
 )
 GO

@@ -336,13 +336,17 @@ CREATE TABLE [dbo].[frDovizKur] (
 )
 GO
 
+-- E-invoice taxpayers list; Modules/eGartevia.cs:1355 inserts positionally (VKN, title, '', '', postbox, date, 1, date)
 CREATE TABLE [dbo].[frEFaturaMukellefler] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [vergiNumarasi] VARCHAR(255) NULL,
     [unvan] VARCHAR(255) NULL,
-    [etiket] VARCHAR(255) NULL,
     [tip] VARCHAR(255) NULL,
-    [kayitZamani] DATETIME NULL
+    [etiket] VARCHAR(255) NULL,
+    [postaKutusu] VARCHAR(255) NULL,
+    [ilkKayitTarihi] DATETIME NULL,
+    [aktif] BIT NULL DEFAULT 1,
+    [kayitTarihi] DATETIME NULL
 )
 GO
 
@@ -639,12 +643,11 @@ CREATE TABLE [dbo].[frLog] (
 )
 GO
 
+-- Average cost per material (TakvimForm.4.cs:199 reads malzemeID, ortalamaTutar)
 CREATE TABLE [dbo].[frMaliyetOrtalamaGider] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [tarih] DATETIME NULL,
-    [subeKodu] VARCHAR(255) NULL,
-    [tutar] DECIMAL(28, 8) NULL DEFAULT 0,
-    [aciklama] VARCHAR(255) NULL
+    [malzemeID] BIGINT NULL,
+    [ortalamaTutar] DECIMAL(28, 8) NULL DEFAULT 0
 )
 GO
 
@@ -698,8 +701,7 @@ GO
 CREATE TABLE [dbo].[frMenu] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [aciklama] VARCHAR(255) NULL,
-    [subeKodu] VARCHAR(255) NULL,
-    [fiyat] DECIMAL(28, 8) NULL DEFAULT 0
+    [subeKodu] VARCHAR(255) NULL
 )
 GO
 
@@ -1418,19 +1420,17 @@ CREATE TABLE [dbo].[tlbHelp] (
 )
 GO
 
+-- lorsanorDepoDb.GetByID reads sayimTarihi from it
 CREATE TABLE [dbo].[Vats] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [oran] DECIMAL(28, 8) NULL DEFAULT 0,
-    [aciklama] VARCHAR(255) NULL
+    [sayimTarihi] DATETIME NULL
 )
 GO
 
 CREATE TABLE [dbo].[ysOrders] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [OrderId] VARCHAR(255) NULL,
-    [Status] VARCHAR(255) NULL,
-    [siparis] VARCHAR(MAX) NULL,
-    [tarih] DATETIME NULL
+    [Status] VARCHAR(255) NULL
 )
 GO
 

@@ -92,15 +92,6 @@ CREATE TABLE [dbo].[frYetki] (
 )
 GO
 
--- Global/Islem.cs:526 creates and seeds this table with its own DDL; the same shape here.
-CREATE TABLE [dbo].[frYetkiler] (
-    [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [YetkiID] INT NOT NULL,
-    [Group] VARCHAR(100) NULL,
-    [Aciklama] VARCHAR(100) NULL
-)
-GO
-
 -- Settings per company and branch (004_SolviRo/src/Parametre.cs).
 CREATE TABLE [dbo].[frAyarlar] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -147,13 +138,11 @@ CREATE TABLE [dbo].[frBankalar] (
 )
 GO
 
--- Scales (typed FKMMasterTeraziDataSet.frTerazi).
+-- Scales (typed FKMMasterTeraziDataSet.frTerazi; frmTrzFiyatAktar picks one by teraziIP and reads teraziModel).
 CREATE TABLE [dbo].[frTerazi] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [teraziKodu] VARCHAR(255) NULL,
-    [aciklama] VARCHAR(255) NULL,
-    [ipAdresi] VARCHAR(50) NULL,
-    [port] INT NULL,
+    [teraziIP] VARCHAR(50) NULL,
+    [teraziModel] VARCHAR(100) NULL,
     [subeKodu] VARCHAR(255) NULL
 )
 GO
@@ -170,15 +159,5 @@ CREATE TABLE [dbo].[KullaniciLog] (
     [parola] VARCHAR(255) NULL,
     [aciklama] VARCHAR(MAX) NULL,
     [subeKodu] VARCHAR(255) NULL
-)
-GO
-
--- Global/Islem.cs:817 creates it when missing; the same shape here.
-CREATE TABLE [dbo].[Parametreler] (
-    [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [parametre] VARCHAR(50) NULL,
-    [deger] VARCHAR(50) NULL,
-    [subeKodu] VARCHAR(255) NULL,
-    [firmaKodu] VARCHAR(255) NULL
 )
 GO

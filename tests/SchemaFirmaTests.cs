@@ -1,49 +1,58 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using SolviRo;
 using Xunit;
 
 namespace Tests
 {
     // The company database from SQL\FIRMA.sql, and the jobs that rest on its functions, views,
-    // procedures and triggers. The code that sends these statements is not in the build yet
-    // (it needs SolviRo.ClassSqlSrvBaglan), so each test sends the statement the code sends
-    // (file:line in the comment), with the parameter types the code gives.
+    // procedures and triggers. The forms that send these statements are not in the build yet, so
+    // each test sends the statement the code sends (file:line in the comment) through the program's
+    // wrapper, as Genel.baglanti does after login (AktifVeriTabani set: "USE [db]" before text,
+    // "[db].dbo." before a procedure), with the parameter types the code gives.
     public class SchemaFirmaTests
     {
         const string VT = "SchemaFirmaTest";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT, "FIRMA.sql"); return true; });
 
-        static SqlConnection Ac()
+        static readonly Lazy<ClassSqlSrvBaglan> baglanti = new Lazy<ClassSqlSrvBaglan>(() =>
         {
             bool h = hazir.Value;
-            var c = new SqlConnection(SchemaDb.Baglanti(VT));
-            c.Open();
-            return c;
+            return new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
+        });
+
+        static ClassSqlSrvBaglan Ac() { return baglanti.Value; }
+
+        static void Calistir(ClassSqlSrvBaglan c, string sql, params SqlParameter[] p) { c.Kaydet(sql, p); }
+        static object Deger(ClassSqlSrvBaglan c, string sql, params SqlParameter[] p) { return c.TekDeger(sql, p); }
+        static DataTable Tablo(ClassSqlSrvBaglan c, string sql, CommandType tip, params SqlParameter[] p)
+        {
+            return c.dtVeriGoster(sql, p, tip == CommandType.StoredProcedure);
         }
 
         static SqlParameter P(string ad, SqlDbType tip, object deger) { return SchemaDb.P(ad, tip, deger); }
 
-        static long Birim(SqlConnection c, string ad)
+        static long Birim(ClassSqlSrvBaglan c, string ad)
         {
-            object id = SchemaDb.Deger(c, "SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = @ad", P("@ad", SqlDbType.VarChar, ad));
+            object id = Deger(c, "SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = @ad", P("@ad", SqlDbType.VarChar, ad));
             if (id != null) return Convert.ToInt64(id);
-            return Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('birim', @ad) SELECT MAX(sabitID) FROM frSabitler", P("@ad", SqlDbType.VarChar, ad)));
+            return Convert.ToInt64(Deger(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('birim', @ad) SELECT MAX(sabitID) FROM frSabitler", P("@ad", SqlDbType.VarChar, ad)));
         }
 
         // A product, as 003_IxriRio/src/IxriRio/CariAktarim.cs:225 adds one (new id read back with MAX).
-        static long Urun(SqlConnection c, string ad, string birim, string birim2 = null, decimal katSayi = 0)
+        static long Urun(ClassSqlSrvBaglan c, string ad, string birim, string birim2 = null, decimal katSayi = 0)
         {
-            return Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frUrun(urunMalzeme, urunAdi, birim, birim2, birim2KatSayi, aktifPasif, perakendeFiyati, fiyat4) " +
+            return Convert.ToInt64(Deger(c, "INSERT INTO frUrun(urunMalzeme, urunAdi, birim, birim2, birim2KatSayi, aktifPasif, perakendeFiyati, fiyat4) " +
                 "VALUES('U', @urunAdi, @birim, @birim2, @katSayi, 1, 10, 8) SELECT MAX(urunID) FROM frUrun",
                 P("@urunAdi", SqlDbType.VarChar, ad), P("@birim", SqlDbType.BigInt, Birim(c, birim)),
                 P("@birim2", SqlDbType.BigInt, birim2 == null ? (object)DBNull.Value : Birim(c, birim2)), P("@katSayi", SqlDbType.Decimal, katSayi)));
         }
 
         // The day's production sheet row of a product (FrUretim.cs:289, FrUretim.Yarat), counter stock 100.
-        static long Cizelge(SqlConnection c, long urunID, string sube, string depo, string tarih = "20260105080000")
+        static long Cizelge(ClassSqlSrvBaglan c, long urunID, string sube, string depo, string tarih = "20260105080000")
         {
-            SchemaDb.Calistir(c, @"INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimDepo, uretimBirimFiyat, uretimUrunAdi, uretimMiktari, uretimBayat,
+            Calistir(c, @"INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimDepo, uretimBirimFiyat, uretimUrunAdi, uretimMiktari, uretimBayat,
                 uretimPersonel, uretimBedelsiz, uretimFire, uretimEldeKalan, uretimTezgah, createUser, createDate, subeKodu, siraNo)
                 VALUES (@uretimTarihi, @uretimUrunId, @uretimDepo, @uretimBirimFiyat, @uretimUrunAdi, @uretimMiktari, @uretimBayat, @uretimPersonel,
                 @uretimBedelsiz, @uretimFire, @uretimEldeKalan, @uretimTezgah, @createUser, @createDate, @subeKodu, @siraNo)",
@@ -53,48 +62,48 @@ namespace Tests
                 P("@uretimFire", SqlDbType.Decimal, 0m), P("@uretimEldeKalan", SqlDbType.Decimal, 0m), P("@uretimTezgah", SqlDbType.Decimal, 100m),
                 P("@createDate", SqlDbType.VarChar, tarih), P("@createUser", SqlDbType.VarChar, "test"), P("@subeKodu", SqlDbType.Char, sube),
                 P("@siraNo", SqlDbType.BigInt, 0L));
-            return Convert.ToInt64(SchemaDb.Deger(c, "SELECT MAX(uretimID) FROM frGunlukUretim"));
+            return Convert.ToInt64(Deger(c, "SELECT MAX(uretimID) FROM frGunlukUretim"));
         }
 
-        static decimal Sutun(SqlConnection c, long uretimID, string sutun)
+        static decimal Sutun(ClassSqlSrvBaglan c, long uretimID, string sutun)
         {
-            return Convert.ToDecimal(SchemaDb.Deger(c, "SELECT ISNULL(" + sutun + ", 0) FROM frGunlukUretim WHERE uretimID = " + uretimID));
+            return Convert.ToDecimal(Deger(c, "SELECT ISNULL(" + sutun + ", 0) FROM frGunlukUretim WHERE uretimID = " + uretimID));
         }
 
         [SchemaFact]
         public void TheMainWindowsSchemaUpdatesRunOnTheCompanyDatabase()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
-                SchemaDb.Calistir(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('EFATURANO', 'ABC')");
+                Calistir(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('EFATURANO', 'ABC')");
                 // frmAnaMenu.cs:62-69, run on every start (twice here: the second run changes nothing)
                 for (int i = 0; i < 2; i++)
                 {
-                    SchemaDb.Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frSevkiyat] ALTER COLUMN faturaSeriNo VARCHAR(3) NULL;");
-                    SchemaDb.Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frSevkiyat] ALTER COLUMN irsaliyeSeriNo VARCHAR(3) NULL;");
-                    SchemaDb.Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frGelenFaturaHeader] ALTER COLUMN fatureSeri VARCHAR(3) NULL;");
-                    SchemaDb.Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frGelenIrsaliye] ALTER COLUMN irsaliyeSeriNo VARCHAR(3) NULL;");
-                    SchemaDb.Calistir(c, "if EXISTS (select * from [" + VT + "].[dbo].frSabitler where SabitTipi='eFatura') " +
+                    Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frSevkiyat] ALTER COLUMN faturaSeriNo VARCHAR(3) NULL;");
+                    Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frSevkiyat] ALTER COLUMN irsaliyeSeriNo VARCHAR(3) NULL;");
+                    Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frGelenFaturaHeader] ALTER COLUMN fatureSeri VARCHAR(3) NULL;");
+                    Calistir(c, "ALTER TABLE [" + VT + "].[dbo].[frGelenIrsaliye] ALTER COLUMN irsaliyeSeriNo VARCHAR(3) NULL;");
+                    Calistir(c, "if EXISTS (select * from [" + VT + "].[dbo].frSabitler where SabitTipi='eFatura') " +
                         "BEGIN delete [" + VT + "].[dbo].frSabitler where SabitTipi='EFATURANO' END " +
                         "ELSE BEGIN UPDATE[" + VT + "].[dbo].frSabitler set SabitTipi='eFatura' where SabitTipi='EFATURANO' END ");
                 }
-                Assert.Equal("ABC", SchemaDb.Deger(c, "SELECT deger1 FROM frSabitler WHERE SabitTipi = 'eFatura'"));
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'EFATURANO'")));
+                Assert.Equal("ABC", Deger(c, "SELECT deger1 FROM frSabitler WHERE SabitTipi = 'eFatura'"));
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'EFATURANO'")));
                 // frmAnaMenu.cs:86 (online orders)
-                Assert.Equal(0, SchemaDb.Tablo(c, "SELECT OrderId  FROM [" + VT + "].[dbo].[ysOrders] WHERE Status='Yeni'", CommandType.Text).Rows.Count);
+                Assert.Equal(0, Tablo(c, "SELECT OrderId  FROM [" + VT + "].[dbo].[ysOrders] WHERE Status='Yeni'", CommandType.Text).Rows.Count);
             }
         }
 
         [SchemaFact]
         public void CashMovementsAreFoundByTheDayOfTheirTextDate()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 foreach (string t in new[] { "20260105143000", "20260106090000" })
-                    SchemaDb.Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu) " +
+                    Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu) " +
                         "VALUES(@t, 'Ana Kasa', 'Kasa', 'Nakit', 'Gelir', 'Müşteri', 501, 'Ali', 25, 'Tahsilat', 'KT')", P("@t", SqlDbType.VarChar, t));
                 // Tanimlamalar/frmMusteriEkstre.cs:130 (customer statement, cash lines)
-                DataTable dt = SchemaDb.Tablo(c, "select    khKasa,    dbo.TARIHDONUSTUR(khIslemTarihi) as tarih,    sum(khIslemTutari) as tutar,    khAciklama,khIslemKaynagiID,    khIslemKaynagiText,    khIslemTuru,    khSubeKodu from frKasaHareketleri where    khKasaTipi <> 'POS Kasası' AND    khIslemKaynagiTipi = @kartTipi and    khIslemKaynagiID = 501 and    (khIslemTipi = 'Çek' OR khIslemTipi = 'Nakit') AND    dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) BETWEEN dbo.KISATARIH(@tarih1) AND dbo.KISATARIH(@tarih2)  AND khSubeKodu = @subeKodu group by    khKasa,    khIslemTarihi,    khAciklama,    khIslemKaynagiID,    khIslemKaynagiText,    khIslemTuru,    khSubeKodu",
+                DataTable dt = Tablo(c, "select    khKasa,    dbo.TARIHDONUSTUR(khIslemTarihi) as tarih,    sum(khIslemTutari) as tutar,    khAciklama,khIslemKaynagiID,    khIslemKaynagiText,    khIslemTuru,    khSubeKodu from frKasaHareketleri where    khKasaTipi <> 'POS Kasası' AND    khIslemKaynagiTipi = @kartTipi and    khIslemKaynagiID = 501 and    (khIslemTipi = 'Çek' OR khIslemTipi = 'Nakit') AND    dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) BETWEEN dbo.KISATARIH(@tarih1) AND dbo.KISATARIH(@tarih2)  AND khSubeKodu = @subeKodu group by    khKasa,    khIslemTarihi,    khAciklama,    khIslemKaynagiID,    khIslemKaynagiText,    khIslemTuru,    khSubeKodu",
                     CommandType.Text, P("@tarih1", SqlDbType.DateTime, new DateTime(2026, 1, 5, 18, 0, 0)), P("@tarih2", SqlDbType.DateTime, new DateTime(2026, 1, 5, 9, 0, 0)),
                     P("@kartTipi", SqlDbType.NVarChar, "Müşteri"), P("@subeKodu", SqlDbType.NVarChar, "KT"));
                 Assert.Equal(1, dt.Rows.Count);
@@ -106,19 +115,19 @@ namespace Tests
         [SchemaFact]
         public void ACustomersBalanceIsSalesLessDiscountsAndMoneyReceived()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 // two lines of one receipt (one cancelled), a discount of 5 on the receipt, a sale on the day table, 30 received
-                SchemaDb.Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:00', 777, 1, 2, 50, 100, 5, 0, 'BK')");
-                SchemaDb.Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:05', 777, 1, 1, 40, 40, 5, 1, 'BK')");
-                SchemaDb.Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iptal, subeKodu) VALUES(9002, '2026-02-03 12:00', 777, 1, 1, 20, 20, 0, 'BK')");
-                SchemaDb.Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khIslemTuru, khIslemTipi, khIslemKaynagiId, khIslemTutari, khSubeKodu) VALUES('20260202100000', 'Gelir', 'Nakit', 777, 30, 'BK')");
+                Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:00', 777, 1, 2, 50, 100, 5, 0, 'BK')");
+                Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:05', 777, 1, 1, 40, 40, 5, 1, 'BK')");
+                Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iptal, subeKodu) VALUES(9002, '2026-02-03 12:00', 777, 1, 1, 20, 20, 0, 'BK')");
+                Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khIslemTuru, khIslemTipi, khIslemKaynagiId, khIslemTutari, khSubeKodu) VALUES('20260202100000', 'Gelir', 'Nakit', 777, 30, 'BK')");
                 // Kiosk/KioskTezgahSatis.4.cs:90 (the customer's balance on the counter screen)
-                decimal bakiye = Convert.ToDecimal(SchemaDb.Deger(c, "SELECT dbo.BAKIYE(@ID, @TARIH1, @TARIH2)",
+                decimal bakiye = Convert.ToDecimal(Deger(c, "SELECT dbo.BAKIYE(@ID, @TARIH1, @TARIH2)",
                     P("@ID", SqlDbType.BigInt, 777L), P("@TARIH1", SqlDbType.DateTime, new DateTime(2026, 1, 1)), P("@TARIH2", SqlDbType.DateTime, new DateTime(2026, 2, 28, 17, 0, 0))));
                 Assert.Equal(100m - 5m + 20m - 30m, bakiye);
                 // Tanimlamalar/frmMusteriEkstre.cs:665: the opening balance up to 2 February leaves out the later sale
-                Assert.Equal(95m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
+                Assert.Equal(95m, Convert.ToDecimal(Deger(c, "SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
                     P("@id", SqlDbType.BigInt, 777L), P("@tarih1", SqlDbType.DateTime, new DateTime(2026, 1, 1)), P("@tarih2", SqlDbType.DateTime, new DateTime(2026, 2, 1)))));
             }
         }
@@ -126,35 +135,49 @@ namespace Tests
         [SchemaFact]
         public void OrderQuantitiesConvertBetweenAProductsUnits()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long ekmek = Urun(c, "Ekmek", "ADET", "KOLI", 12);
                 long un = Urun(c, "Un", "KG");
                 // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:50-57 (the unit ids of a product line)
-                DataTable dt = SchemaDb.Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
+                DataTable dt = Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
                     "ISNULL(dbo.BIRIMID(@birimAdi), 0) AS birim2, ISNULL(dbo.BIRIMADI(birim2), 0) AS urunbirim2Adi FROM frUrun LEFT JOIN frSabitler ON frUrun.kdvOranID = frSabitler.sabitID WHERE frUrun.urunID = " + ekmek,
                     CommandType.Text, P("@birimAdi", SqlDbType.VarChar, "KOLI"));
                 Assert.Equal(Birim(c, "KOLI"), Convert.ToInt64(dt.Rows[0]["birim2"]));
                 Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
                 // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:118: 3 boxes of 12 are 36 pieces, and back
-                Assert.Equal(36m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
+                Assert.Equal(36m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
                     P("@urunID", SqlDbType.BigInt, ekmek), P("@birim", SqlDbType.BigInt, Birim(c, "ADET")), P("@birim2", SqlDbType.BigInt, Birim(c, "KOLI")), P("@miktar", SqlDbType.Decimal, 3m))));
-                Assert.Equal(2m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
+                Assert.Equal(2m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
                 // frmMalzemeler.cs:288: 500 g of a material kept in kg
-                Assert.Equal(0.5m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
+                Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
             }
+        }
+
+        [SchemaFact]
+        public void AProductsBalanceIsTheLastDaysRemainderLessCounterSalesInTheAskedUnit()
+        {
+            var c = Ac();
+            long pide = Urun(c, "Pide", "ADET", "KOLI", 10);
+            long satir = Cizelge(c, pide, "BB", "D1");
+            Calistir(c, "UPDATE frGunlukUretim SET uretimEldeKalan = 30 WHERE uretimID = " + satir);
+            Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, birim, miktar, tutar, iptal, subeKodu, depo) VALUES(1, '2026-01-05 16:00', @u, 'KOLI', 1, 50, 0, 'BB', 'D1')",
+                P("@u", SqlDbType.BigInt, pide));
+            // 004_SolviRo/src/DevirFonksiyonlari.cs:38 (through Genel.baglanti): 30 pieces left less a box of 10 sold, asked in boxes
+            Genel.baglanti = c;
+            Assert.Equal(2m, DevirFonksiyonlari.UrunMalzemeBakiye(c, pide, "U", "BB", "D1", Birim(c, "KOLI"), new DateTime(2026, 1, 5)));
         }
 
         [SchemaFact]
         public void StartClearsSerialNumbersThatAreNotNumbers()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
-                SchemaDb.Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, urunNO, subeKodu, irsaliyeSiraNo, faturaSiraNo) VALUES('20260110080000', 0, 'SY', '12A', '345')");
+                Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, urunNO, subeKodu, irsaliyeSiraNo, faturaSiraNo) VALUES('20260110080000', 0, 'SY', '12A', '345')");
                 // frmAnaMenu.2.cs:480
-                SchemaDb.Calistir(c, "UPDATE frSevkiyat SET irsaliyeSiraNo = '' WHERE dbo.SAYIMI(irsaliyeSiraNo) = 0 AND irsaliyeSiraNo IS NOT NULL AND irsaliyeSiraNo <> '' " +
+                Calistir(c, "UPDATE frSevkiyat SET irsaliyeSiraNo = '' WHERE dbo.SAYIMI(irsaliyeSiraNo) = 0 AND irsaliyeSiraNo IS NOT NULL AND irsaliyeSiraNo <> '' " +
                     "UPDATE frSevkiyat SET faturaSiraNo = '' WHERE dbo.SAYIMI(faturaSiraNo) = 0 AND faturaSiraNo IS NOT NULL AND faturaSiraNo <> '' ");
-                DataTable dt = SchemaDb.Tablo(c, "SELECT irsaliyeSiraNo, faturaSiraNo FROM frSevkiyat WHERE subeKodu = 'SY'", CommandType.Text);
+                DataTable dt = Tablo(c, "SELECT irsaliyeSiraNo, faturaSiraNo FROM frSevkiyat WHERE subeKodu = 'SY'", CommandType.Text);
                 Assert.Equal("", dt.Rows[0]["irsaliyeSiraNo"]);
                 Assert.Equal("345", dt.Rows[0]["faturaSiraNo"]);
             }
@@ -163,12 +186,12 @@ namespace Tests
         [SchemaFact]
         public void ShipmentsMoveTheDaysProductionSheetUnlessTheTriggerIsOff()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Simit", "ADET");
                 long satir = Cizelge(c, urun, "SV", "D1");
                 // Kiosk/KioskTezgahSatis.12.cs:120 (a return booked on the 'FATURA' unit) comes in: disaridan
-                SchemaDb.Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, depo, iadeMiktari, ondalikFiyati, toplamIadeTutari, faturaSeriNo, faturaSiraNo, subeKodu, irsaliyeSeriNo, irsaliyeSiraNo, frBayiAdi1, teslimTarihi, faturaTarihi)" +
+                Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, depo, iadeMiktari, ondalikFiyati, toplamIadeTutari, faturaSeriNo, faturaSiraNo, subeKodu, irsaliyeSeriNo, irsaliyeSiraNo, frBayiAdi1, teslimTarihi, faturaTarihi)" +
                     " VALUES(@servisTarihi, @servisNo, @dagitimBirimiId, @DagitimBirimiAdi, @frBayiNo, @frBayiAdi, @urunNO, @urunAdi, @depo, @iadeMiktari, @ondalikFiyati, @toplamIadeTutari, @faturaSeriNo, @faturaSiraNo, @subeKodu, @irsaliyeSeriNo, @irsaliyeSiraNo, @frBayiAdi1, @teslimTarihi, @faturaTarihi)",
                     P("@servisTarihi", SqlDbType.VarChar, "20260105120000"), P("@servisNo", SqlDbType.Int, 99), P("@dagitimBirimiId", SqlDbType.BigInt, 99L),
                     P("@DagitimBirimiAdi", SqlDbType.VarChar, "FATURA"), P("@frBayiNo", SqlDbType.BigInt, 5L), P("@frBayiAdi", SqlDbType.VarChar, "Bayi"),
@@ -180,15 +203,15 @@ namespace Tests
                 Assert.Equal(4m, Sutun(c, satir, "disaridan"));
                 Assert.Equal(104m, Sutun(c, satir, "uretimTezgah"));
                 // a dealer sale of 30, then corrected to 25 (SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:219 inserts, FrSatis updates the quantity)
-                SchemaDb.Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, urunNO, urunAdi, satisMiktari, subeKodu, depo) " +
+                Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, urunNO, urunAdi, satisMiktari, subeKodu, depo) " +
                     "VALUES('20260105130000', 1, 3, 'ARAC 1', 6, @urunNO, 'Simit', 30, 'SV', 'D1')", P("@urunNO", SqlDbType.BigInt, urun));
-                SchemaDb.Calistir(c, "UPDATE frSevkiyat SET satisMiktari = 25 WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
+                Calistir(c, "UPDATE frSevkiyat SET satisMiktari = 25 WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
                 Assert.Equal(25m, Sutun(c, satir, "toptan"));
                 Assert.Equal(79m, Sutun(c, satir, "uretimTezgah"));
                 // frmSatis.3.cs:201-210: a bulk change runs with the trigger off
-                SchemaDb.Calistir(c, "ALTER TABLE frSevkiyat DISABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
-                SchemaDb.Calistir(c, "DELETE FROM frSevkiyat WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
-                SchemaDb.Calistir(c, "ALTER TABLE frSevkiyat ENABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
+                Calistir(c, "ALTER TABLE frSevkiyat DISABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
+                Calistir(c, "DELETE FROM frSevkiyat WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
+                Calistir(c, "ALTER TABLE frSevkiyat ENABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
                 Assert.Equal(25m, Sutun(c, satir, "toptan"));
             }
         }
@@ -196,13 +219,13 @@ namespace Tests
         [SchemaFact]
         public void ATransferLeavesTheSourceDepotAndReachesTheTargetWhenAccepted()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Pogaca", "ADET");
                 long kaynak = Cizelge(c, urun, "TA", "D1");
                 long hedef = Cizelge(c, urun, "TB", "D2");
                 // SubelerArasi/frmSubeListesi.cs:182 (a transfer to another branch, not yet accepted)
-                SchemaDb.Calistir(c, "INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefID)",
+                Calistir(c, "INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefID)",
                     P("@servisNo", SqlDbType.Int, 1), P("@urunMalzeme", SqlDbType.VarChar, "U"), P("@urunMalzemeID", SqlDbType.BigInt, urun), P("@miktar", SqlDbType.Decimal, 15m),
                     P("@kabulOnay", SqlDbType.Bit, false), P("@kaynakTarih", SqlDbType.DateTime, new DateTime(2026, 1, 5, 11, 0, 0)), P("@hedefTarih", SqlDbType.DateTime, DBNull.Value),
                     P("@kaynakSube", SqlDbType.VarChar, "TA"), P("@kaynakDepo", SqlDbType.VarChar, "D1"), P("@hedefSube", SqlDbType.VarChar, "TB"), P("@hedefDepo", SqlDbType.VarChar, "D2"),
@@ -211,7 +234,7 @@ namespace Tests
                 Assert.Equal(85m, Sutun(c, kaynak, "uretimTezgah"));
                 Assert.Equal(0m, Sutun(c, hedef, "subeden"));
                 // frmSubeTransferKabul.cs:170 (the target branch accepts it)
-                SchemaDb.Calistir(c, "UPDATE frSubeTransfer SET kabulOnay = 1 WHERE ID = @ID", P("@ID", SqlDbType.BigInt, Convert.ToInt64(SchemaDb.Deger(c, "SELECT MAX(ID) FROM frSubeTransfer"))));
+                Calistir(c, "UPDATE frSubeTransfer SET kabulOnay = 1 WHERE ID = @ID", P("@ID", SqlDbType.BigInt, Convert.ToInt64(Deger(c, "SELECT MAX(ID) FROM frSubeTransfer"))));
                 Assert.Equal(15m, Sutun(c, hedef, "subeden"));
                 Assert.Equal(115m, Sutun(c, hedef, "uretimTezgah"));
                 Assert.Equal(15m, Sutun(c, kaynak, "subeye"));
@@ -221,22 +244,22 @@ namespace Tests
         [SchemaFact]
         public void GoodsReceivedOnANoteOrAnInvoiceComeIntoTheDepot()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long un = Urun(c, "Tam un", "KG");
                 long satir = Cizelge(c, un, "GA", "DG");
                 // an incoming dispatch note of 250 kg and 500 g (typed FKMGelenIrsaliye rows; FrUretim.cs:175 reads them)
-                long irsaliye = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frGelenIrsaliye(firmaID, irsaliyeTarihi) VALUES(1, '2026-01-05') SELECT MAX(ID) FROM frGelenIrsaliye"));
-                SchemaDb.Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @kg, 250)",
+                long irsaliye = Convert.ToInt64(Deger(c, "INSERT INTO frGelenIrsaliye(firmaID, irsaliyeTarihi) VALUES(1, '2026-01-05') SELECT MAX(ID) FROM frGelenIrsaliye"));
+                Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @kg, 250)",
                     P("@id", SqlDbType.BigInt, irsaliye), P("@un", SqlDbType.BigInt, un), P("@kg", SqlDbType.BigInt, Birim(c, "KG")));
-                SchemaDb.Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @gr, 500)",
+                Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @gr, 500)",
                     P("@id", SqlDbType.BigInt, irsaliye), P("@un", SqlDbType.BigInt, un), P("@gr", SqlDbType.BigInt, Birim(c, "GR")));
                 Assert.Equal(250.5m, Sutun(c, satir, "disaridan"));
                 // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.4.cs:106,138 (a purchase invoice of 40 kg without a note)
-                long fatura = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) SELECT MAX(ID) FROM frGelenFaturaHeader",
+                long fatura = Convert.ToInt64(Deger(c, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) SELECT MAX(ID) FROM frGelenFaturaHeader",
                     P("@firmaID", SqlDbType.BigInt, 1L), P("@firmaUnvan", SqlDbType.VarChar, "Degirmen"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 5)),
                     P("@faturaSeri", SqlDbType.VarChar, "A"), P("@faturaNo", SqlDbType.Int, 7), P("@aciklama", SqlDbType.VarChar, "")));
-                SchemaDb.Calistir(c, "INSERT INTO frGelenFaturaDetay(gelenFaturaID, iade, malzemeID, depo, icerik, adet, birim, birimFiyat, tutar, kdvDahil, kdvOrani, kdvTutari, kdvliTutar, iskOrani, iskTutari, iskliTutar) VALUES(@gelenFaturaID, 0, @malzemeID, @depo, @icerik, @adet, @birim, @birimFiyat, @tutar, @kdvDahil, @kdvOrani, @kdvTutari, @kdvliTutar, @iskOrani, @iskTutari, @iskliTutar)",
+                Calistir(c, "INSERT INTO frGelenFaturaDetay(gelenFaturaID, iade, malzemeID, depo, icerik, adet, birim, birimFiyat, tutar, kdvDahil, kdvOrani, kdvTutari, kdvliTutar, iskOrani, iskTutari, iskliTutar) VALUES(@gelenFaturaID, 0, @malzemeID, @depo, @icerik, @adet, @birim, @birimFiyat, @tutar, @kdvDahil, @kdvOrani, @kdvTutari, @kdvliTutar, @iskOrani, @iskTutari, @iskliTutar)",
                     P("@gelenFaturaID", SqlDbType.BigInt, fatura), P("@malzemeID", SqlDbType.BigInt, un), P("@depo", SqlDbType.VarChar, "DG"), P("@icerik", SqlDbType.VarChar, "Tam un"),
                     P("@adet", SqlDbType.Decimal, 40m), P("@birim", SqlDbType.BigInt, Birim(c, "KG")), P("@birimFiyat", SqlDbType.Decimal, 10m), P("@tutar", SqlDbType.Decimal, 400m),
                     P("@kdvDahil", SqlDbType.Bit, false), P("@kdvOrani", SqlDbType.Decimal, 1m), P("@kdvTutari", SqlDbType.Decimal, 4m), P("@kdvliTutar", SqlDbType.Decimal, 404m),
@@ -244,7 +267,7 @@ namespace Tests
                 Assert.Equal(290.5m, Sutun(c, satir, "disaridan"));
                 Assert.Equal(390.5m, Sutun(c, satir, "uretimTezgah"));
                 // a returned line of the invoice goes out
-                SchemaDb.Calistir(c, "UPDATE frGelenFaturaDetay SET iade = 1 WHERE gelenFaturaID = @id", P("@id", SqlDbType.BigInt, fatura));
+                Calistir(c, "UPDATE frGelenFaturaDetay SET iade = 1 WHERE gelenFaturaID = @id", P("@id", SqlDbType.BigInt, fatura));
                 Assert.Equal(250.5m, Sutun(c, satir, "disaridan"));
                 Assert.Equal(40m, Sutun(c, satir, "disariya"));
             }
@@ -253,12 +276,12 @@ namespace Tests
         [SchemaFact]
         public void TheDriversControlSheetMovesTheVehicleColumns()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Corek", "ADET");
                 long satir = Cizelge(c, urun, "DA", "D1");
                 // clsSatislar.cs:186 (one product line of a driver's day)
-                SchemaDb.Calistir(c, "insert into frDagitimBirimiKontrol (dkTarih,dkServisNo,dkDagitimBirimiId,dkDagitimBirimi,dkUrunId,\r\ndkUrun,dkVerilenMiktar,dkSoforIade,dkHesap,dkStatu, dkSubeKodu, dkDepo, dkVerilenKasa, dkAlinanKasa)\r\n" +
+                Calistir(c, "insert into frDagitimBirimiKontrol (dkTarih,dkServisNo,dkDagitimBirimiId,dkDagitimBirimi,dkUrunId,\r\ndkUrun,dkVerilenMiktar,dkSoforIade,dkHesap,dkStatu, dkSubeKodu, dkDepo, dkVerilenKasa, dkAlinanKasa)\r\n" +
                     "values(@dkTarih,@dkServisNo,@dkDagitimBirimiId,@dkDagitimBirimi,@dkUrunId,\r\n@dkUrun,@dkVerilenMiktar,@dkSoforIade,@dkHesap,@dkStatu, @dkSubeKodu, @dkDepo, @dkVerilenKasa, @dkAlinanKasa)",
                     P("@dkTarih", SqlDbType.VarChar, "20260105070000"), P("@dkServisNo", SqlDbType.VarChar, "1"), P("@dkDagitimBirimiId", SqlDbType.VarChar, "3"),
                     P("@dkDagitimBirimi", SqlDbType.VarChar, "ARAC 1"), P("@dkUrunId", SqlDbType.BigInt, urun), P("@dkUrun", SqlDbType.VarChar, "Corek"),
@@ -275,12 +298,12 @@ namespace Tests
         [SchemaFact]
         public void ACounterSaleLineKeepsTheDailyTotalsTheSheetAndTheTable()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Pasta", "ADET");
                 long satir = Cizelge(c, urun, "KS", "D1");
-                long masa = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frMasa(salonID, aciklama) VALUES(1, 'Masa 1') SELECT MAX(ID) FROM frMasa"));
-                Func<long, decimal, bool, decimal, DataTable> ekle = (id, miktar, yeni, fiyat) => SchemaDb.Tablo(c, "URUN_EKLE", CommandType.StoredProcedure,
+                long masa = Convert.ToInt64(Deger(c, "INSERT INTO frMasa(salonID, aciklama) VALUES(1, 'Masa 1') SELECT MAX(ID) FROM frMasa"));
+                Func<long, decimal, bool, decimal, DataTable> ekle = (id, miktar, yeni, fiyat) => Tablo(c, "URUN_EKLE", CommandType.StoredProcedure,
                     // Kiosk/KioskTezgahSatis.10.cs:242 (a line of a table's receipt)
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@ID", SqlDbType.BigInt, id), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Pasta"),
                     P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, miktar), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, fiyat),
@@ -293,43 +316,43 @@ namespace Tests
                 long fis = Convert.ToInt64(dt.Rows[0][2]);
                 Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0][1]));
                 Assert.True(fis > 0);
-                Assert.Equal(54m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT tutar FROM frTezgahSatis WHERE ID = " + id1)));
+                Assert.Equal(54m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatis WHERE ID = " + id1)));
                 // Kiosk/KioskTezgahSatis.15.cs:364: the line is rewritten with a new quantity
                 ekle(id1, 5m, false, 20m);
-                Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frTezgahSatis WHERE fisID = " + fis)));
-                Assert.Equal(5m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT miktar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
-                Assert.Equal(90m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT tutar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
+                Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatis WHERE fisID = " + fis)));
+                Assert.Equal(5m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
+                Assert.Equal(90m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 Assert.Equal(5m, Sutun(c, satir, "tezgahSatis"));
                 Assert.Equal(95m, Sutun(c, satir, "uretimTezgah"));
                 // Kiosk/KioskTezgahSatis.10.cs:546: the table shows its receipt and open amount
-                Func<long, int> masaGuncelle = f => SchemaDb.Tablo(c, "MASA_GUNCELLE", CommandType.StoredProcedure, P("@MASAID", SqlDbType.BigInt, masa),
-                    P("@GARSONID", SqlDbType.BigInt, 2L), P("@FISID", SqlDbType.BigInt, f), P("@ISLEMTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0))).Rows.Count;
+                Action<long> masaGuncelle = f => c.Kaydet("MASA_GUNCELLE", new SqlParameter[] { P("@MASAID", SqlDbType.BigInt, masa),
+                    P("@GARSONID", SqlDbType.BigInt, 2L), P("@FISID", SqlDbType.BigInt, f), P("@ISLEMTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0)) }, true);
                 masaGuncelle(fis);
-                DataTable m = SchemaDb.Tablo(c, "SELECT fisID, garsonID, tutar FROM frMasa WHERE ID = " + masa, CommandType.Text);
+                DataTable m = Tablo(c, "SELECT fisID, garsonID, tutar FROM frMasa WHERE ID = " + masa, CommandType.Text);
                 Assert.Equal(fis, Convert.ToInt64(m.Rows[0]["fisID"]));
                 Assert.Equal(90m, Convert.ToDecimal(m.Rows[0]["tutar"]));
                 // Kiosk/KioskTezgahSatis.10.cs:516 then :540: the line is deleted, its totals taken back, the table freed (KioskTezgahSatis.15.cs:470)
-                SchemaDb.Tablo(c, "TEZGAH_TOPLAM_GUNCELLE", CommandType.StoredProcedure,
+                c.Kaydet("TEZGAH_TOPLAM_GUNCELLE", new SqlParameter[] {
                     P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 1, 5)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@URUNID", SqlDbType.BigInt, urun), P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 5m),
                     P("@FIYAT", SqlDbType.Decimal, 20m), P("@TUTAR", SqlDbType.Decimal, 90m), P("@SUBEKODU", SqlDbType.VarChar, "KS"), P("@DEPOKODU", SqlDbType.VarChar, "D1"),
-                    P("@BAGLANTI", SqlDbType.Bit, false), P("@ARTI", SqlDbType.Bit, 0));
-                SchemaDb.Calistir(c, "DELETE FROM frTezgahSatis WHERE ID = " + id1 + " AND iptal = 0");
+                    P("@BAGLANTI", SqlDbType.Bit, false), P("@ARTI", SqlDbType.Bit, 0) }, true);
+                Calistir(c, "DELETE FROM frTezgahSatis WHERE ID = " + id1 + " AND iptal = 0");
                 masaGuncelle(0);
                 Assert.Equal(0m, Sutun(c, satir, "tezgahSatis"));
                 Assert.Equal(100m, Sutun(c, satir, "uretimTezgah"));
-                Assert.Equal(0L, Convert.ToInt64(SchemaDb.Deger(c, "SELECT fisID FROM frMasa WHERE ID = " + masa)));
+                Assert.Equal(0L, Convert.ToInt64(Deger(c, "SELECT fisID FROM frMasa WHERE ID = " + masa)));
             }
         }
 
         [SchemaFact]
         public void ADailyCounterSaleGoesToTheDayTableAndItsRestIsPaidInCash()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Kek", "ADET");
                 // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
-                DataTable dt = SchemaDb.Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
+                DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
                     P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
                     P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
                     P("@ISKORANI", SqlDbType.Decimal, 0m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 6, 9, 0, 0)), P("@FISID", SqlDbType.BigInt, 880L),
@@ -337,30 +360,30 @@ namespace Tests
                     P("@POSKASA", SqlDbType.VarChar, "K1"), P("@SUBEKODU", SqlDbType.VarChar, "GS"), P("@DEPO", SqlDbType.VarChar, "D1"), P("@YENI", SqlDbType.Bit, true),
                     P("@BAGLANTI", SqlDbType.Bit, false), P("@ILAVE", SqlDbType.Decimal, 0m));
                 Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
-                Assert.Equal(30m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
+                Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
-                SchemaDb.Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(880, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
+                Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(880, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
                 // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
-                SchemaDb.Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 880));
-                Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
+                Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 880));
+                Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
                     P("@fisID", SqlDbType.BigInt, 880L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
-                Assert.Equal(20m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 880 AND aciklama = 'Nakit'")));
+                Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 880 AND aciklama = 'Nakit'")));
             }
         }
 
         [SchemaFact]
         public void SavingAProductionRowRecountsItsCounterStock()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Baklava", "ADET");
                 long dun = Cizelge(c, urun, "UT", "D1", "20260104080000");
-                SchemaDb.Calistir(c, "UPDATE frGunlukUretim SET uretimEldeKalan = 7 WHERE uretimID = " + dun);
+                Calistir(c, "UPDATE frGunlukUretim SET uretimEldeKalan = 7 WHERE uretimID = " + dun);
                 long satir = Cizelge(c, urun, "UT", "D1");
-                SchemaDb.Calistir(c, "UPDATE frGunlukUretim SET toptan = 20, subeden = 3 WHERE uretimID = " + satir);
+                Calistir(c, "UPDATE frGunlukUretim SET toptan = 20, subeden = 3 WHERE uretimID = " + satir);
                 // frmUretimYeni.cs:270 (the grid row saved, then the counter recounted)
-                SchemaDb.Calistir(c, "UPDATE frGunlukUretim SET    uretimMiktari = @uretimMiktari,    uretimBayat = @uretimBayat,    uretimPersonel = @uretimPersonel,    uretimBedelsiz = @uretimBedelsiz,    uretimFire = @uretimFire,    uretimEldeKalan = @uretimEldeKalan,    uretimTezgah = @uretimTezgah WHERE uretimID = @Original_uretimID EXEC URETIM_TEZGAH_GUNCELLE @Original_uretimID ",
+                Calistir(c, "UPDATE frGunlukUretim SET    uretimMiktari = @uretimMiktari,    uretimBayat = @uretimBayat,    uretimPersonel = @uretimPersonel,    uretimBedelsiz = @uretimBedelsiz,    uretimFire = @uretimFire,    uretimEldeKalan = @uretimEldeKalan,    uretimTezgah = @uretimTezgah WHERE uretimID = @Original_uretimID EXEC URETIM_TEZGAH_GUNCELLE @Original_uretimID ",
                     P("@uretimMiktari", SqlDbType.Decimal, 60m), P("@uretimBayat", SqlDbType.Decimal, 0m), P("@uretimPersonel", SqlDbType.Decimal, 2m),
                     P("@uretimBedelsiz", SqlDbType.Decimal, 1m), P("@uretimFire", SqlDbType.Decimal, 4m), P("@uretimEldeKalan", SqlDbType.Decimal, 5m),
                     P("@uretimTezgah", SqlDbType.Decimal, 0m), P("@Original_uretimID", SqlDbType.BigInt, satir));
@@ -372,17 +395,17 @@ namespace Tests
         [SchemaFact]
         public void AnAttendanceRowIsPaidForItsNormalHoursAndOvertime()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
-                long aylik = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık') SELECT MAX(sabitID) FROM frSabitler"));
-                long vardiya = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frVardiya(aciklama, calismaSaati) VALUES('Gunduz', 8) SELECT MAX(ID) FROM frVardiya"));
-                long personel = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frPersonel(adi, soyadi, maas, maasTipiID, fazlaMesaiOrani, vardiya, subeKodu) VALUES('Ayse', 'Kaya', 24000, @tip, 1.5, @v, 'PH') SELECT MAX(personel_ID) FROM frPersonel",
+                long aylik = Convert.ToInt64(Deger(c, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık') SELECT MAX(sabitID) FROM frSabitler"));
+                long vardiya = Convert.ToInt64(Deger(c, "INSERT INTO frVardiya(aciklama, calismaSaati) VALUES('Gunduz', 8) SELECT MAX(ID) FROM frVardiya"));
+                long personel = Convert.ToInt64(Deger(c, "INSERT INTO frPersonel(adi, soyadi, maas, maasTipiID, fazlaMesaiOrani, vardiya, subeKodu) VALUES('Ayse', 'Kaya', 24000, @tip, 1.5, @v, 'PH') SELECT MAX(personel_ID) FROM frPersonel",
                     P("@tip", SqlDbType.BigInt, aylik), P("@v", SqlDbType.Int, (int)vardiya)));
-                long id = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frPuantaj(personelID, tarih, giris, cikis, vardiya, MAAS, MAASTIPI) VALUES(@p, '2026-03-02', '2026-03-02 08:00', '2026-03-02 18:00', @v, 24000, @tip) SELECT MAX(ID) FROM frPuantaj",
+                long id = Convert.ToInt64(Deger(c, "INSERT INTO frPuantaj(personelID, tarih, giris, cikis, vardiya, MAAS, MAASTIPI) VALUES(@p, '2026-03-02', '2026-03-02 08:00', '2026-03-02 18:00', @v, 24000, @tip) SELECT MAX(ID) FROM frPuantaj",
                     P("@p", SqlDbType.BigInt, personel), P("@v", SqlDbType.Int, (int)vardiya), P("@tip", SqlDbType.Int, (int)aylik)));
                 // PersonelIslemleri/frmHakedis.2.cs:270
-                SchemaDb.Calistir(c, "EXEC PUANTAJ_HESAPLA @id", P("@id", SqlDbType.Int, (int)id));
-                DataTable dt = SchemaDb.Tablo(c, "SELECT geldiGelmedi, NC, FM, NCT, FMT FROM frPuantaj WHERE ID = " + id, CommandType.Text);
+                Calistir(c, "EXEC PUANTAJ_HESAPLA @id", P("@id", SqlDbType.Int, (int)id));
+                DataTable dt = Tablo(c, "SELECT geldiGelmedi, NC, FM, NCT, FMT FROM frPuantaj WHERE ID = " + id, CommandType.Text);
                 // 10 hours on an 8-hour shift; 24000 a month is 100 an hour
                 Assert.True(Convert.ToBoolean(dt.Rows[0]["geldiGelmedi"]));
                 Assert.Equal(8m, Convert.ToDecimal(dt.Rows[0]["NC"]));
@@ -390,70 +413,70 @@ namespace Tests
                 Assert.Equal(800m, Convert.ToDecimal(dt.Rows[0]["NCT"]));
                 Assert.Equal(300m, Convert.ToDecimal(dt.Rows[0]["FMT"]));
                 // 004_SolviRo/src/DevirFonksiyonlari.cs:224 sums them for the pay sheet; the staff list joins on frPersonel.personelID (FrGarson.cs:223)
-                Assert.Equal(1100m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj INNER JOIN frPersonel ON frPuantaj.personelID = frPersonel.personelID WHERE personel_ID = " + personel)));
+                Assert.Equal(1100m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj INNER JOIN frPersonel ON frPuantaj.personelID = frPersonel.personelID WHERE personel_ID = " + personel)));
             }
         }
 
         [SchemaFact]
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
                 long urun = Urun(c, "Sayim urunu", "ADET");
                 long satir = Cizelge(c, urun, "SC", "DS", "20260107080000");
-                SchemaDb.Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
+                Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
                 var gun = new DateTime(2026, 1, 7);
                 // lorsanorDepoDb.cs:29 (GetDoldur, the product list of the depot)
-                DataTable liste = SchemaDb.Tablo(c, "sp_DepoUrunListe", CommandType.StoredProcedure, P("@Dm", SqlDbType.VarChar, "U"),
+                DataTable liste = Tablo(c, "sp_DepoUrunListe", CommandType.StoredProcedure, P("@Dm", SqlDbType.VarChar, "U"),
                     P("@sayimKullanici", SqlDbType.VarChar, "ali"), P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@sayimTarihi", SqlDbType.DateTime, gun), P("@subeKodu", SqlDbType.VarChar, "SC"));
                 DataRow[] r = liste.Select("urunMalzemeID = " + urun);
                 Assert.Single(r);
                 Assert.Equal(40m, Convert.ToDecimal(r[0]["stok"]));
                 long stokID = Convert.ToInt64(r[0]["ID"]);
                 // lorsanorDepoDb.cs:304 (Update: 37 counted), read back by BindDoldur (lorsanorDepoDb.cs:88)
-                SchemaDb.Tablo(c, "sp_DepoSayimUpdate", CommandType.StoredProcedure, P("@ID", SqlDbType.BigInt, stokID), P("@sayimTarihi", SqlDbType.DateTime, gun),
+                Tablo(c, "sp_DepoSayimUpdate", CommandType.StoredProcedure, P("@ID", SqlDbType.BigInt, stokID), P("@sayimTarihi", SqlDbType.DateTime, gun),
                     P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@malzeme", SqlDbType.VarChar, "U"), P("@sayimFarki", SqlDbType.Decimal, 3m),
                     P("@sayimMiktar", SqlDbType.Decimal, 37m), P("@sayimKullanici", SqlDbType.VarChar, "ali"));
                 string bind = "Select frDepoStokTakip.ID, frDepoStokTakip.stok AS Stok, ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Sayım,  frDepoStokTakip.stok - ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Fark From frDepoStokTakip Inner Join frUrun On frDepoStokTakip.urunMalzemeID=frUrun.urunID Where frDepoStokTakip.urunMalzeme=@Dm and sayimDepo=@SM";
-                Func<DataRow> oku = () => SchemaDb.Tablo(c, bind, CommandType.Text, P("@Dm", SqlDbType.VarChar, "U"), P("@Dt", SqlDbType.DateTime, gun), P("@SM", SqlDbType.VarChar, "DS")).Select("ID = " + stokID)[0];
+                Func<DataRow> oku = () => Tablo(c, bind, CommandType.Text, P("@Dm", SqlDbType.VarChar, "U"), P("@Dt", SqlDbType.DateTime, gun), P("@SM", SqlDbType.VarChar, "DS")).Select("ID = " + stokID)[0];
                 Assert.Equal(37m, Convert.ToDecimal(oku()["Sayım"]));
                 Assert.Equal(3m, Convert.ToDecimal(oku()["Fark"]));
                 // lorsanorDepoDb.cs:410 (the counts of the depot's products are removed)
-                SchemaDb.Tablo(c, "sp_SayimSil", CommandType.StoredProcedure, P("@urunMalzeme", SqlDbType.VarChar, "U"), P("@sayimDepo", SqlDbType.VarChar, "DS"));
+                Tablo(c, "sp_SayimSil", CommandType.StoredProcedure, P("@urunMalzeme", SqlDbType.VarChar, "U"), P("@sayimDepo", SqlDbType.VarChar, "DS"));
                 Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
                 // lorsanorDepoDb.cs:294 (the material list is another list) and :422 (every count removed)
-                Assert.Empty(SchemaDb.Tablo(c, "sp_DepoMalzemeListe", CommandType.StoredProcedure, P("@sayimTarihi", SqlDbType.DateTime, gun),
+                Assert.Empty(Tablo(c, "sp_DepoMalzemeListe", CommandType.StoredProcedure, P("@sayimTarihi", SqlDbType.DateTime, gun),
                     P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@subeKodu", SqlDbType.VarChar, "SC")).Select("urunMalzemeID = " + urun));
-                SchemaDb.Tablo(c, "sp_SayimDepoSil", CommandType.StoredProcedure);
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
+                Tablo(c, "sp_SayimDepoSil", CommandType.StoredProcedure);
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
             }
         }
 
         [SchemaFact]
         public void DispatchNotesAwaitAnInvoiceAndThenShowInTheInvoiceSummary()
         {
-            using (var c = Ac())
+            var c = Ac();
             {
-                long bayi = Convert.ToInt64(SchemaDb.Deger(c, "INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, vergiDairesi, vergiNumarasi) VALUES('Bayi F', 'Bayi F Ltd', 1, 1, 'Merkez', '999') SELECT MAX(ID) FROM frBayiFirinFabrika"));
+                long bayi = Convert.ToInt64(Deger(c, "INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, vergiDairesi, vergiNumarasi) VALUES('Bayi F', 'Bayi F Ltd', 1, 1, 'Merkez', '999') SELECT MAX(ID) FROM frBayiFirinFabrika"));
                 foreach (decimal tutar in new[] { 118m, 59m })
-                    SchemaDb.Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) " +
+                    Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) " +
                         "VALUES('20260108090000', @b, 'Bayi F', 1, 'Ekmek', 1, 1, 18, @kdv, @t, 'A', '55', '', '', 'FT')",
                         P("@b", SqlDbType.BigInt, bayi), P("@kdv", SqlDbType.Decimal, tutar * 18 / 118), P("@t", SqlDbType.Decimal, tutar));
                 // frmSerbestFaturaGirisi.3.cs:463 (vwSerbestIrsaliyelerTableAdapter.FillByBayi)
-                DataTable notlar = SchemaDb.Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi));
+                DataTable notlar = Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi));
                 Assert.Equal(1, notlar.Rows.Count);
                 Assert.Equal(new DateTime(2026, 1, 8), Convert.ToDateTime(notlar.Rows[0]["irsaliyeTarihi"]));
                 // frmSerbestFaturaGirisi.3.cs:485 (the ticked note is invoiced)
-                SchemaDb.Calistir(c, "UPDATE frSevkiyat SET    faturaSeriNo = @faturaSeriNo,    faturaSiraNo = @faturaSiraNo,    faturaTarihi = @faturaTarihi WHERE    irsaliyeSeriNo = @irsaliyeSeriNo AND    irsaliyeSiraNo = @irsaliyeSiraNo",
+                Calistir(c, "UPDATE frSevkiyat SET    faturaSeriNo = @faturaSeriNo,    faturaSiraNo = @faturaSiraNo,    faturaTarihi = @faturaTarihi WHERE    irsaliyeSeriNo = @irsaliyeSeriNo AND    irsaliyeSiraNo = @irsaliyeSiraNo",
                     P("@faturaSeriNo", SqlDbType.NVarChar, "F"), P("@faturaSiraNo", SqlDbType.NVarChar, "1001"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 9)),
                     P("@irsaliyeSeriNo", SqlDbType.NVarChar, "A"), P("@irsaliyeSiraNo", SqlDbType.NVarChar, "55"));
-                Assert.Equal(0, SchemaDb.Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi)).Rows.Count);
+                Assert.Equal(0, Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi)).Rows.Count);
                 // ResmiIslemler/frmFaturaIcmali.cs:129-156 (invoice summary and its lines)
-                DataTable icmal = SchemaDb.Tablo(c, "SELECT * FROM vwFaturaICMAL WHERE ID = @id", CommandType.Text, P("@id", SqlDbType.BigInt, bayi));
+                DataTable icmal = Tablo(c, "SELECT * FROM vwFaturaICMAL WHERE ID = @id", CommandType.Text, P("@id", SqlDbType.BigInt, bayi));
                 Assert.Equal(1, icmal.Rows.Count);
                 Assert.Equal(177m, Convert.ToDecimal(icmal.Rows[0]["toplamYekun"]));
                 Assert.Equal(150m, Convert.ToDecimal(icmal.Rows[0]["toplamTutar"]));
-                DataTable kalem = SchemaDb.Tablo(c, "SELECT * FROM vwFaturaKalemleriICMAL WHERE faturaTarihi BETWEEN @ilk AND @son AND ID = @id", CommandType.Text,
+                DataTable kalem = Tablo(c, "SELECT * FROM vwFaturaKalemleriICMAL WHERE faturaTarihi BETWEEN @ilk AND @son AND ID = @id", CommandType.Text,
                     P("@ilk", SqlDbType.DateTime, new DateTime(2026, 1, 1)), P("@son", SqlDbType.DateTime, new DateTime(2026, 1, 31)), P("@id", SqlDbType.BigInt, bayi));
                 Assert.Equal(2m, Convert.ToDecimal(kalem.Rows[0]["satisMiktari"]));
                 Assert.Equal(27m, Convert.ToDecimal(kalem.Rows[0]["kdvTutari"]));

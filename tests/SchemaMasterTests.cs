@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using SolviRo;
 using Xunit;
 
 namespace Tests
@@ -15,31 +16,40 @@ namespace Tests
         const string VT = "SchemaMasterTest";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT, "SCRIPT.sql"); return true; });
 
-        static SqlConnection Ac()
+        // As Genel.baglanti after Program.cs:260: connected to the server, MasterVeriTabani set, and
+        // the start path's statements sent with BaglantiTipi.Sistem ("USE [master database]").
+        static readonly Lazy<ClassSqlSrvBaglan> baglanti = new Lazy<ClassSqlSrvBaglan>(() =>
         {
             bool h = hazir.Value;
-            var c = new SqlConnection(SchemaDb.Baglanti(VT));
-            c.Open();
-            return c;
+            return new ClassSqlSrvBaglan(SchemaDb.Baglanti("master")) { MasterVeriTabani = VT };
+        });
+
+        static object Deger(ClassSqlSrvBaglan c, string sql, params SqlParameter[] p) { return c.TekDeger(BaglantiTipi.Sistem, sql, p); }
+        static void Calistir(ClassSqlSrvBaglan c, string sql, params SqlParameter[] p) { c.Kaydet(BaglantiTipi.Master, sql, p); }
+        static DataTable Tablo(ClassSqlSrvBaglan c, string sql, CommandType tip, params SqlParameter[] p)
+        {
+            var dt = new DataTable();
+            c.dtVeriDoldur(BaglantiTipi.Sistem, dt, sql, p);
+            return dt;
         }
 
         [SchemaFact]
         public void StartPathFindsTheMasterDatabaseAndItsEmptyTablesAtVersion2()
         {
-            using (var c = Ac())
+            var c = baglanti.Value;
             {
                 // Program.cs:275 (and :541 for the company database)
-                Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
+                Assert.Equal(1, Convert.ToInt32(Deger(c, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
                     SchemaDb.P("@name", SqlDbType.NVarChar, VT))));
                 // Program.cs:311, :338, :369: no company, branch or user yet, so the definition forms open
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT count(*) FROM frFirmalar")));
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frSubeler")));
-                Assert.Equal(0, Convert.ToInt32(SchemaDb.Deger(c, "SELECT count(*) FROM frUser")));
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT count(*) FROM frFirmalar")));
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frSubeler")));
+                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT count(*) FROM frUser")));
                 // Program.cs:400: frAyarlar is a user table, so the version batch runs
-                Assert.Equal(1, SchemaDb.Tablo(c, "SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frAyarlar]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1",
+                Assert.Equal(1, Tablo(c, "SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frAyarlar]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1",
                     CommandType.Text).Rows.Count);
                 // Program.cs:404: a new master is already at version 2 (no frParametreler copy)
-                Assert.Equal(2, Convert.ToInt32(SchemaDb.Deger(c, @"DECLARE @VER INT
+                Assert.Equal(2, Convert.ToInt32(Deger(c, @"DECLARE @VER INT
                         IF NOT EXISTS (SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frVersiyon]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1)
                             BEGIN
                                 CREATE TABLE [dbo].[frVersiyon](
@@ -59,14 +69,14 @@ namespace Tests
         [SchemaFact]
         public void ANewYearCompanyTakesTheBranchesUsersRightsTillsDepotsAndSettings()
         {
-            using (var c = Ac())
+            var c = baglanti.Value;
             {
-                SchemaDb.Calistir(c, "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, sbTumlesik, sbDisarida) VALUES('F1', 'S1', 'Merkez', 1, 0)");
-                SchemaDb.Calistir(c, "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, yetkiAlani, etkiAlani) VALUES('F1', 'S1', 'ali', 'x', 'Hepsi', 'Kasiyer')");
-                SchemaDb.Calistir(c, "INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES('F1', 'S1', 'ali', 7, 1, 0, 0)");
-                SchemaDb.Calistir(c, "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('F1', 'S1', 'K1')");
-                SchemaDb.Calistir(c, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu, depoAciklama, dpTumlesik, dpDisarida) VALUES('F1', 'S1', 'D1', 'Ana depo', 1, 0)");
-                SchemaDb.Calistir(c, "INSERT INTO frAyarlar(firmaKodu, subeKodu, parametre, deger) VALUES('F1', 'S1', 'KasaDevriKullan', '1')");
+                Calistir(c, "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, sbTumlesik, sbDisarida) VALUES('F1', 'S1', 'Merkez', 1, 0)");
+                Calistir(c, "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, yetkiAlani, etkiAlani) VALUES('F1', 'S1', 'ali', 'x', 'Hepsi', 'Kasiyer')");
+                Calistir(c, "INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES('F1', 'S1', 'ali', 7, 1, 0, 0)");
+                Calistir(c, "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('F1', 'S1', 'K1')");
+                Calistir(c, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu, depoAciklama, dpTumlesik, dpDisarida) VALUES('F1', 'S1', 'D1', 'Ana depo', 1, 0)");
+                Calistir(c, "INSERT INTO frAyarlar(firmaKodu, subeKodu, parametre, deger) VALUES('F1', 'S1', 'KasaDevriKullan', '1')");
                 // 004_SolviRo/src/DevirFonksiyonlari.cs:527-556 (AyarlariKopyala), run twice: the second run adds nothing but settings
                 string[] kopyalar = {
                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, adres, il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, sbDisarida, sbSunucu, sbTumlesik, sbParola, sbVeriTabani, sbKullaniciAdi) " +
@@ -83,11 +93,11 @@ namespace Tests
                 };
                 for (int i = 0; i < 2; i++)
                     foreach (string k in kopyalar)
-                        SchemaDb.Calistir(c, k, SchemaDb.P("@fkod", SqlDbType.VarChar, "F1"), SchemaDb.P("@ykod", SqlDbType.VarChar, "F2"));
+                        Calistir(c, k, SchemaDb.P("@fkod", SqlDbType.VarChar, "F1"), SchemaDb.P("@ykod", SqlDbType.VarChar, "F2"));
                 foreach (string t in new[] { "frSubeler", "frUser", "frYetki", "frPOSKasa", "frDepo" })
-                    Assert.Equal(1, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM " + t + " WHERE firmaKodu = 'F2'")));
-                Assert.Equal(2, Convert.ToInt32(SchemaDb.Deger(c, "SELECT COUNT(*) FROM frAyarlar WHERE firmaKodu = 'F2'")));
-                Assert.True(Convert.ToBoolean(SchemaDb.Deger(c, "SELECT sbTumlesik FROM frSubeler WHERE firmaKodu = 'F2'")));
+                    Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM " + t + " WHERE firmaKodu = 'F2'")));
+                Assert.Equal(2, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frAyarlar WHERE firmaKodu = 'F2'")));
+                Assert.True(Convert.ToBoolean(Deger(c, "SELECT sbTumlesik FROM frSubeler WHERE firmaKodu = 'F2'")));
             }
         }
     }

@@ -1,5 +1,5 @@
 namespace DorneNo.FKMDataset.FKMBakiyeDSTableAdapters {
-    public partial class frBakiyeTableAdapter : global::System.ComponentModel.Component {
+    public partial class frBakiyeTableAdapter {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]

@@ -10,7 +10,7 @@ namespace DorneNo.FKMDataset.FKMBakiyeDSTableAdapters {
     
 #pragma warning disable 1591
 
-    public partial class frBakiyeTableAdapter : System.ComponentModel.Component {
+    public partial class frBakiyeTableAdapter {
         /// <summary>
         /// Shorthand for saving a changed balance record when the record's id stays the same. The
         /// caller passes each column's new value and, in the same order, its original value as

@@ -3,7 +3,7 @@
 namespace DorneNo.LORSANORDataset.LORSANORSevkiyatTableAdapters {
     
     
-    public partial class frSevkiyatTableAdapter : global::System.ComponentModel.Component {
+    public partial class frSevkiyatTableAdapter {
         
         /// <summary>
         /// Sends the edited row's values to the database through the adapter's UpdateCommand and

@@ -1,7 +1,7 @@
 namespace DorneNo.LORSANORDataset.LORSANORSevkiyatTableAdapters {
     
     
-    public partial class frSevkiyatTableAdapter : global::System.ComponentModel.Component {
+    public partial class frSevkiyatTableAdapter {
         
         /// <summary>
         /// Inserts one row through the adapter's InsertCommand and returns the count that

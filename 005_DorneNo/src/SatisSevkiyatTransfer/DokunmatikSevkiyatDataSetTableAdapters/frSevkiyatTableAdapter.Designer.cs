@@ -1,5 +1,5 @@
 namespace DorneNo.SatisSevkiyatTransfer.DokunmatikSevkiyatDataSetTableAdapters {
-    public partial class frSevkiyatTableAdapter : global::System.ComponentModel.Component {
+    public partial class frSevkiyatTableAdapter {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]

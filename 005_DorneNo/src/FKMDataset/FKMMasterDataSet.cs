@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMMasterDataSet (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMMasterDataSet : TipliVeriSeti
+    {
+        public FKMMasterDataSet() : base("FKMMasterDataSet", new frSubelerDataTable()) { }
+
+        public frSubelerDataTable frSubeler { get { return (frSubelerDataTable)Tables["frSubeler"]; } }
+
+        public partial class frSubelerDataTable : TipliTablo<frSubelerRow>
+        {
+            public frSubelerDataTable() : base("frSubeler", "firmaKodu:string, subeKodu:string, ID:long*") { }
+        }
+
+        public partial class frSubelerRow : DataRow
+        {
+            internal frSubelerRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMMasterDataSetTableAdapters
+{
+    public partial class frSubelerTableAdapter : TipliTabloAdaptoru<FKMMasterDataSet.frSubelerDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Master; } }
+        protected override string Tablo { get { return "frSubeler"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "firmaKodu, subeKodu"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frSubeler WHERE (firmaKodu = @firmaKodu)"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMMasterDataSet.frSubelerDataTable dataTable, string firmaKodu) { return Doldur(0, dataTable, firmaKodu); }
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMPersonel (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMPersonel : TipliVeriSeti
+    {
+        public FKMPersonel() : base("FKMPersonel", new frKasaHareketleriDataTable(), new frPersonelDataTable(), new frPuantajDataTable(), new frVardiyaDataTable()) { }
+
+        public frKasaHareketleriDataTable frKasaHareketleri { get { return (frKasaHareketleriDataTable)Tables["frKasaHareketleri"]; } }
+
+        public frPersonelDataTable frPersonel { get { return (frPersonelDataTable)Tables["frPersonel"]; } }
+
+        public frPuantajDataTable frPuantaj { get { return (frPuantajDataTable)Tables["frPuantaj"]; } }
+
+        public frVardiyaDataTable frVardiya { get { return (frVardiyaDataTable)Tables["frVardiya"]; } }
+
+        public partial class frKasaHareketleriDataTable : TipliTablo<frKasaHareketleriRow>
+        {
+            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "kasiyerID:long, khAciklama:string, khID:long*, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi:string, khIslemTarihi:string, khIslemTipi:string, khIslemTuru:string, khIslemTutari:decimal, khKasa:string, khKasaTipi:string, khKasiyerAdi:string, khPosKasa:string, khSubeKodu:string, sevkiyatID:long, tezgahSatisFisID:long, vardiyaID:long") { }
+        }
+
+        public partial class frKasaHareketleriRow : DataRow
+        {
+            internal frKasaHareketleriRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frPersonelDataTable : TipliTablo<frPersonelRow>
+        {
+            public frPersonelDataTable() : base("frPersonel", "adi:string, adresi:string, agi:decimal, bankayaYatacakMiktar:decimal, changeDate:string, changeUser:string, createDate:string, createUser:string, fazlaMesaiOrani:decimal, gorevi:string, ilkServis:int, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, kullaniciKodu:string, maas:decimal, maasTipiID:long, personel_ID:long*, resim:byte[], sonServis:int, soyadi:string, statu:string, subeKodu:string, tcKimlikNo:string, telefon1:string, telefon2:string, vardiya:int") { }
+        }
+
+        public partial class frPersonelRow : DataRow
+        {
+            internal frPersonelRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frPuantajDataTable : TipliTablo<frPuantajRow>
+        {
+            public frPuantajDataTable() : base("frPuantaj", "ID:long*, personel_ID:long, tarih:DateTime, geldiGelmedi:bool, MAAS:decimal, MAASTIPI:int, vardiya:int") { }
+        }
+
+        public partial class frPuantajRow : DataRow
+        {
+            internal frPuantajRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frVardiyaDataTable : TipliTablo<frVardiyaRow>
+        {
+            public frVardiyaDataTable() : base("frVardiya", "ID:long*, calismaSaati:decimal") { }
+        }
+
+        public partial class frVardiyaRow : DataRow
+        {
+            internal frVardiyaRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
+{
+    public partial class frKasaHareketleriTableAdapter : TipliTabloAdaptoru<FKMPersonel.frKasaHareketleriDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frKasaHareketleri"; } }
+        protected override string Anahtar { get { return "khID*"; } }
+        protected override string Kolonlar { get { return "kasiyerID, khAciklama, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi, khIslemTarihi, khIslemTipi, khIslemTuru, khIslemTutari, khKasa, khKasaTipi, khKasiyerAdi, khPosKasa, khSubeKodu, sevkiyatID, tezgahSatisFisID, vardiyaID"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frKasaHareketleri WHERE (khIslemKaynagiTipi = 'Personel') AND (khIslemKaynagiId = @khIslemKaynagiId) AND (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) ORDER BY khIslemTarihi"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMPersonel.frKasaHareketleriDataTable dataTable, global::System.Nullable<long> khIslemKaynagiId, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Doldur(0, dataTable, khIslemKaynagiId, ilkTarih, sonTarih); }
+    }
+
+    public partial class frPersonelTableAdapter : TipliTabloAdaptoru<FKMPersonel.frPersonelDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frPersonel"; } }
+        protected override string Anahtar { get { return "personel_ID*"; } }
+        protected override string Kolonlar { get { return "adi, adresi, agi, bankayaYatacakMiktar, changeDate, changeUser, createDate, createUser, fazlaMesaiOrani, gorevi, ilkServis, iseGirisTarihi, istenCikisTarihi, kullaniciKodu, maas, maasTipiID, resim, sonServis, soyadi, statu, subeKodu, tcKimlikNo, telefon1, telefon2, vardiya"; } }
+        public void SelectCommandTimeout(int saniye) { KomutSuresi(saniye); }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frPersonel WHERE (subeKodu = @subeKodu) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND (iseGirisTarihi <= @tarih) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi",
+                    "SELECT * FROM frPersonel WHERE (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND (iseGirisTarihi <= @tarih) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi"
+                };
+            }
+        }
+
+        public virtual int FillByMaasTipi(FKMPersonel.frPersonelDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string subeKodu, string maasTipi, global::System.Nullable<bool> cikanlar) { return Doldur(0, dataTable, tarih, subeKodu, maasTipi, cikanlar); }
+
+        public virtual int FillByMaasTipiKonsolide(FKMPersonel.frPersonelDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string maasTipi, global::System.Nullable<bool> cikanlar) { return Doldur(1, dataTable, tarih, maasTipi, cikanlar); }
+    }
+
+    public partial class frPuantajTableAdapter : TipliTabloAdaptoru<FKMPersonel.frPuantajDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frPuantaj"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "personel_ID, tarih, geldiGelmedi, MAAS, MAASTIPI, vardiya"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frPuantaj WHERE (personel_ID = @personel_ID) AND (tarih BETWEEN @ilkTarih AND @sonTarih) ORDER BY tarih",
+                    "SELECT * FROM frPuantaj WHERE (tarih = @tarih)"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMPersonel.frPuantajDataTable dataTable, global::System.Nullable<long> personel_ID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Doldur(0, dataTable, personel_ID, ilkTarih, sonTarih); }
+
+        public virtual FKMPersonel.frPuantajDataTable GetData(global::System.Nullable<long> personel_ID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Getir(0, personel_ID, ilkTarih, sonTarih); }
+
+        public virtual int FillForTotal(FKMPersonel.frPuantajDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(1, dataTable, tarih); }
+    }
+
+    public partial class frVardiyaTableAdapter : TipliTabloAdaptoru<FKMPersonel.frVardiyaDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frVardiya"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return null; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frVardiya"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMPersonel.frVardiyaDataTable dataTable) { return Doldur(0, dataTable); }
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMSubeTransfer (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMSubeTransfer : TipliVeriSeti
+    {
+        public FKMSubeTransfer() : base("FKMSubeTransfer", new frSubeServisDuzenlemeDataTable(), new frSubeTransferDataTable()) { }
+
+        public frSubeServisDuzenlemeDataTable frSubeServisDuzenleme { get { return (frSubeServisDuzenlemeDataTable)Tables["frSubeServisDuzenleme"]; } }
+
+        public frSubeTransferDataTable frSubeTransfer { get { return (frSubeTransferDataTable)Tables["frSubeTransfer"]; } }
+
+        public partial class frSubeServisDuzenlemeDataTable : TipliTablo<frSubeServisDuzenlemeRow>
+        {
+            public frSubeServisDuzenlemeDataTable() : base("frSubeServisDuzenleme", "dagitimBirimiID:long, servisNo:int, servisSubeKodu:string") { }
+        }
+
+        public partial class frSubeServisDuzenlemeRow : DataRow
+        {
+            internal frSubeServisDuzenlemeRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frSubeTransferDataTable : TipliTablo<frSubeTransferRow>
+        {
+            public frSubeTransferDataTable() : base("frSubeTransfer", "aciklama:string, hedefDepo:string, hedefID:long, hedefKullanici:string, hedefSube:string, hedefTarih:DateTime, islemTipi:string, kabulOnay:bool, kaynakDepo:string, kaynakKullanici:string, kaynakSube:string, kaynakTarih:DateTime, miktar:decimal, servisNo:int, siparisMiktari:decimal, siparisMiktari2Birim:decimal, urunMalzeme:string, urunMalzemeID:long, yazdirildi:bool, ID:long*") { }
+        }
+
+        public partial class frSubeTransferRow : DataRow
+        {
+            internal frSubeTransferRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
+{
+    public partial class frSubeServisDuzenlemeTableAdapter : TipliTabloAdaptoru<FKMSubeTransfer.frSubeServisDuzenlemeDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frSubeServisDuzenleme"; } }
+        protected override string Anahtar { get { return "dagitimBirimiID"; } }
+        protected override string Kolonlar { get { return null; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frSubeServisDuzenleme WHERE (servisSubeKodu = @subeKodu)"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMSubeTransfer.frSubeServisDuzenlemeDataTable dataTable, string subeKodu, global::System.Nullable<global::System.DateTime> tarih, string urunMalzeme) { return Doldur(0, dataTable, subeKodu, tarih, urunMalzeme); }
+    }
+
+    public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<FKMSubeTransfer.frSubeTransferDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frSubeTransfer"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "aciklama, hedefDepo, hedefID, hedefKullanici, hedefSube, hedefTarih, islemTipi, kabulOnay, kaynakDepo, kaynakKullanici, kaynakSube, kaynakTarih, miktar, servisNo, siparisMiktari, siparisMiktari2Birim, urunMalzeme, urunMalzemeID, yazdirildi"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT * FROM frSubeTransfer WHERE (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo) AND (siparisMiktari <> 0)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)"
+                };
+            }
+        }
+
+        public virtual int FillAllByHedef(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(0, dataTable, hedefSube, tarih); }
+
+        public virtual int FillAllByHedefForSiparis(FKMSubeTransfer.frSubeTransferDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube, global::System.Nullable<int> servisNo) { return Doldur(1, dataTable, tarih, kaynakSube, servisNo); }
+
+        public virtual int FillAllByHedefKaynak(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube) { return Doldur(2, dataTable, hedefSube, tarih, kaynakSube); }
+
+        public virtual int FillAllByHedefKaynakServis(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube, global::System.Nullable<int> servisNo) { return Doldur(3, dataTable, hedefSube, tarih, kaynakSube, servisNo); }
+
+        public virtual int FillAllByHedefServis(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<int> servisNo) { return Doldur(4, dataTable, hedefSube, tarih, servisNo); }
+
+        public virtual int FillAllByKaynak(FKMSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(5, dataTable, kaynakSube, tarih); }
+
+        public virtual int FillAllByKaynakHedef(FKMSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, global::System.Nullable<global::System.DateTime> tarih, string hedefSube, global::System.Nullable<int> servisNo) { return Doldur(6, dataTable, kaynakSube, tarih, hedefSube, servisNo); }
+
+        public virtual int FillByHedef(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(7, dataTable, hedefSube, urunMalzeme, tarih); }
+
+        public virtual int FillByHedefKaynak(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube) { return Doldur(8, dataTable, hedefSube, urunMalzeme, tarih, kaynakSube); }
+
+        public virtual int FillByHedefKaynakServis(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube, global::System.Nullable<int> servisNo) { return Doldur(9, dataTable, hedefSube, urunMalzeme, tarih, kaynakSube, servisNo); }
+
+        public virtual int FillByHedefServis(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<int> servisNo) { return Doldur(10, dataTable, hedefSube, urunMalzeme, tarih, servisNo); }
+
+        public virtual int FillByKaynak(FKMSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(11, dataTable, kaynakSube, urunMalzeme, tarih); }
+
+        public virtual int FillByKaynakHedef(FKMSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, string hedefSube, global::System.Nullable<int> servisNo) { return Doldur(12, dataTable, kaynakSube, urunMalzeme, tarih, hedefSube, servisNo); }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMUretim (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMUretim : TipliVeriSeti
+    {
+        public FKMUretim() : base("FKMUretim", new frGunlukUretimDataTable(), new frSubeUrunleri2DataTable(), new frUrunDataTable()) { }
+
+        public frGunlukUretimDataTable frGunlukUretim { get { return (frGunlukUretimDataTable)Tables["frGunlukUretim"]; } }
+
+        public frSubeUrunleri2DataTable frSubeUrunleri2 { get { return (frSubeUrunleri2DataTable)Tables["frSubeUrunleri2"]; } }
+
+        public frUrunDataTable frUrun { get { return (frUrunDataTable)Tables["frUrun"]; } }
+
+        public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
+        {
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "createDate:string, createUser:string, siraNo:long, subeKodu:string, uretimBayat:decimal, uretimBedelsiz:decimal, uretimBirimFiyat:decimal, uretimDepo:string, uretimEldeKalan:decimal, uretimFire:decimal, uretimID:long*, uretimMiktari:decimal, uretimPersonel:decimal, uretimTarihi:string, uretimTezgah:decimal, uretimUrunAdi:string, uretimUrunId:long") { }
+        }
+
+        public partial class frGunlukUretimRow : DataRow
+        {
+            internal frGunlukUretimRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frSubeUrunleri2DataTable : TipliTablo<frSubeUrunleri2Row>
+        {
+            public frSubeUrunleri2DataTable() : base("frSubeUrunleri2", "depoKodu:string, subeKodu:string, urunID:long") { }
+        }
+
+        public partial class frSubeUrunleri2Row : DataRow
+        {
+            internal frSubeUrunleri2Row(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frUrunDataTable : TipliTablo<frUrunRow>
+        {
+            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+        }
+
+        public partial class frUrunRow : DataRow
+        {
+            internal frUrunRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMUretimTableAdapters
+{
+    public partial class frGunlukUretimTableAdapter : TipliTabloAdaptoru<FKMUretim.frGunlukUretimDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frGunlukUretim"; } }
+        protected override string Anahtar { get { return "uretimID*"; } }
+        protected override string Kolonlar { get { return "createDate, createUser, siraNo, subeKodu, uretimBayat, uretimBedelsiz, uretimBirimFiyat, uretimDepo, uretimEldeKalan, uretimFire, uretimMiktari, uretimPersonel, uretimTarihi, uretimTezgah, uretimUrunAdi, uretimUrunId"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (@eldeKalanOtomatik IS NOT NULL)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (uretimUrunId = @uretimUrunId) AND (@eldeKalanOtomatik IS NOT NULL)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) AND (uretimUrunId = @uretimUrunId) AND (@eldeKalanOtomatik IS NOT NULL)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) AND (@eldeKalanOtomatik IS NOT NULL)"
+                };
+            }
+        }
+
+        public virtual int FillByTarihAralikliKonsolide(FKMUretim.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(0, dataTable, ilkTarih, sonTarih, eldeKalanOtomatik); }
+
+        public virtual int FillByTarihAralikliKonsolideUrunle(FKMUretim.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, global::System.Nullable<long> uretimUrunId, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(1, dataTable, ilkTarih, sonTarih, uretimUrunId, eldeKalanOtomatik); }
+
+        public virtual int FillByTarihAralikliUrunleYeni(FKMUretim.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo, global::System.Nullable<long> uretimUrunId, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(2, dataTable, ilkTarih, sonTarih, subeKodu, uretimDepo, uretimUrunId, eldeKalanOtomatik); }
+
+        public virtual int FillByTarihAralikliYeni(FKMUretim.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(3, dataTable, ilkTarih, sonTarih, subeKodu, uretimDepo, eldeKalanOtomatik); }
+    }
+
+    public partial class frUrunTableAdapter : TipliTabloAdaptoru<FKMUretim.frUrunDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frUrun"; } }
+        protected override string Anahtar { get { return "urunID*"; } }
+        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu))) ORDER BY uretimSira"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMUretim.frUrunDataTable dataTable, string subeKodu, string depoKodu) { return Doldur(0, dataTable, subeKodu, depoKodu); }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMUretimEmri (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMUretimEmri : TipliVeriSeti
+    {
+        public FKMUretimEmri() : base("FKMUretimEmri", new frSabitlerDataTable(), new frUretimEmriDataTable(), new frUretimEmriTuketimDataTable()) { }
+
+        public frSabitlerDataTable frSabitler { get { return (frSabitlerDataTable)Tables["frSabitler"]; } }
+
+        public frUretimEmriDataTable frUretimEmri { get { return (frUretimEmriDataTable)Tables["frUretimEmri"]; } }
+
+        public frUretimEmriTuketimDataTable frUretimEmriTuketim { get { return (frUretimEmriTuketimDataTable)Tables["frUretimEmriTuketim"]; } }
+
+        public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
+        {
+            public frSabitlerDataTable() : base("frSabitler", "deger1:string, deger2:string, deger3:string, sabitID:string*, SabitTipi:string, subeKodu:string") { }
+        }
+
+        public partial class frSabitlerRow : DataRow
+        {
+            internal frSabitlerRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frUretimEmriDataTable : TipliTablo<frUretimEmriRow>
+        {
+            public frUretimEmriDataTable() : base("frUretimEmri", "aciklama:string, birim:string, depoKodu:string, subeKodu:string, tarih:DateTime, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimAgzi:long, uretimMiktar:decimal, uretimMiktar2Birim:decimal, urunID:long, ID:long*, uretildi:bool") { }
+        }
+
+        public partial class frUretimEmriRow : DataRow
+        {
+            internal frUretimEmriRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frUretimEmriTuketimDataTable : TipliTablo<frUretimEmriTuketimRow>
+        {
+            public frUretimEmriTuketimDataTable() : base("frUretimEmriTuketim", "birim:string, depo:string, malzemeMiktari:decimal, uretimEmriID:long, ID:long*, malzemeID:long") { }
+        }
+
+        public partial class frUretimEmriTuketimRow : DataRow
+        {
+            internal frUretimEmriTuketimRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
+{
+    public partial class frSabitlerTableAdapter : TipliTabloAdaptoru<FKMUretimEmri.frSabitlerDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frSabitler"; } }
+        protected override string Anahtar { get { return "sabitID*"; } }
+        protected override string Kolonlar { get { return "deger1, deger2, deger3, SabitTipi, subeKodu"; } }
+    }
+
+    public partial class frUretimEmriTableAdapter : TipliTabloAdaptoru<FKMUretimEmri.frUretimEmriDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frUretimEmri"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "aciklama, birim, depoKodu, subeKodu, tarih, uretilecekMiktar, uretilecekMiktar2Birim, uretimAgzi, uretimMiktar, uretimMiktar2Birim, urunID, uretildi"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT e.*, u.urunAdi FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID WHERE (e.tarih = @tarih) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu) AND (e.birim = @birim)",
+                    "SELECT e.*, u.urunAdi FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID WHERE (e.tarih = @tarih) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu)"
+                };
+            }
+        }
+
+        public virtual int FillByBirim(FKMUretimEmri.frUretimEmriDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<long> uretimAgzi, string subeKodu, string depoKodu, string birim) { return Doldur(0, dataTable, tarih, uretimAgzi, subeKodu, depoKodu, birim); }
+
+        public virtual int FillByTarih(FKMUretimEmri.frUretimEmriDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<long> uretimAgzi, string subeKodu, string depoKodu) { return Doldur(1, dataTable, tarih, uretimAgzi, subeKodu, depoKodu); }
+    }
+
+    public partial class frUretimEmriTuketimTableAdapter : TipliTabloAdaptoru<FKMUretimEmri.frUretimEmriTuketimDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frUretimEmriTuketim"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "birim, depo, malzemeMiktari, uretimEmriID, malzemeID"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT t.*, u.urunAdi FROM frUretimEmriTuketim AS t LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID WHERE (t.uretimEmriID = @uretimEmriID)",
+                    "SELECT t.*, u.urunAdi FROM frUretimEmriTuketim AS t INNER JOIN frUretimEmri AS e ON e.ID = t.uretimEmriID LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID WHERE (e.tarih = @tarih) AND (t.birim = @birim)"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMUretimEmri.frUretimEmriTuketimDataTable dataTable, global::System.Nullable<long> uretimEmriID) { return Doldur(0, dataTable, uretimEmriID); }
+
+        public virtual int FillByBirim(FKMUretimEmri.frUretimEmriTuketimDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string birim) { return Doldur(1, dataTable, tarih, birim); }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+
+namespace DorneNo.FKMDataset
+{
+    /// <summary>Typed DataSet FKMUrun (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class FKMUrun : TipliVeriSeti
+    {
+        public FKMUrun() : base("FKMUrun", new frPLUDataTable(), new frUrunDataTable(), new urunMalzemeDataTable()) { }
+
+        public frPLUDataTable frPLU { get { return (frPLUDataTable)Tables["frPLU"]; } }
+
+        public frUrunDataTable frUrun { get { return (frUrunDataTable)Tables["frUrun"]; } }
+
+        public urunMalzemeDataTable urunMalzeme { get { return (urunMalzemeDataTable)Tables["urunMalzeme"]; } }
+
+        public partial class frPLUDataTable : TipliTablo<frPLURow>
+        {
+            public frPLUDataTable() : base("frPLU", "pluNo:string, ID:long*, urunID:long, subeKodu:string, pluTipi:int, barkodNo:string, dara:decimal, departmanKodu:int, grupKodu:int, rafOmru:int") { }
+        }
+
+        public partial class frPLURow : DataRow
+        {
+            internal frPLURow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frUrunDataTable : TipliTablo<frUrunRow>
+        {
+            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+        }
+
+        public partial class frUrunRow : DataRow
+        {
+            internal frUrunRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class urunMalzemeDataTable : TipliTablo<urunMalzemeRow>
+        {
+            public urunMalzemeDataTable() : base("urunMalzeme", "") { }
+        }
+
+        public partial class urunMalzemeRow : DataRow
+        {
+            internal urunMalzemeRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.FKMDataset.FKMUrunTableAdapters
+{
+    public partial class frPLUTableAdapter : TipliTabloAdaptoru<FKMUrun.frPLUDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frPLU"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "pluNo, urunID, subeKodu, pluTipi, barkodNo, dara, departmanKodu, grupKodu, rafOmru"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT p.*, u.urunAdi, u.perakendeFiyati FROM frPLU AS p LEFT OUTER JOIN frUrun AS u ON u.urunID = p.urunID WHERE (p.subeKodu = @subeKodu) ORDER BY p.pluNo"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMUrun.frPLUDataTable dataTable, string subeKodu) { return Doldur(0, dataTable, subeKodu); }
+    }
+
+    public partial class frUrunTableAdapter : TipliTabloAdaptoru<FKMUrun.frUrunDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frUrun"; } }
+        protected override string Anahtar { get { return "urunID*"; } }
+        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi",
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi",
+                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (@tarih IS NOT NULL) AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY urunAdi",
+                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu))) AND (@tarih IS NOT NULL) AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY urunAdi"
+                };
+            }
+        }
+
+        public virtual int Fill(FKMUrun.frUrunDataTable dataTable, string subeKodu, string urunMalzeme) { return Doldur(0, dataTable, subeKodu, urunMalzeme); }
+
+        public virtual int FillBy(FKMUrun.frUrunDataTable dataTable, string subeKodu) { return Doldur(1, dataTable, subeKodu); }
+
+        public virtual int FillForDepo(FKMUrun.frUrunDataTable dataTable, string subeKodu, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(2, dataTable, subeKodu, urunMalzeme, tarih, eldeKalanOtomatik); }
+
+        public virtual int FillForDepoByDepo(FKMUrun.frUrunDataTable dataTable, string subeKodu, string urunMalzeme, string depoKodu, global::System.Nullable<global::System.DateTime> tarih, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(3, dataTable, subeKodu, urunMalzeme, depoKodu, tarih, eldeKalanOtomatik); }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+
+namespace DorneNo.LORSANORDataset
+{
+    /// <summary>Typed DataSet LORSANORBayiMasterDataSet (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class LORSANORBayiMasterDataSet : TipliVeriSeti
+    {
+        public LORSANORBayiMasterDataSet() : base("LORSANORBayiMasterDataSet", new frBayiFirinFabrikaDataTable()) { }
+
+        public frBayiFirinFabrikaDataTable frBayiFirinFabrika { get { return (frBayiFirinFabrikaDataTable)Tables["frBayiFirinFabrika"]; } }
+
+        public partial class frBayiFirinFabrikaDataTable : TipliTablo<frBayiFirinFabrikaRow>
+        {
+            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "aktifPasif:string, anaBayiID:long, bayiCinsiID:long, dagitimBirimi:string, firinBayi:string, ID:int*, kritikSeviye:decimal, muafiyetGun:int, optimalSeviye:decimal, servisSira:int, subeAdi:string, subeKodu:string, tcKimlikNumarasi:string, unvan:string, vergiDairesi:string, vergiNumarasi:string") { }
+        }
+
+        public partial class frBayiFirinFabrikaRow : DataRow
+        {
+            internal frBayiFirinFabrikaRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.LORSANORDataset.LORSANORBayiMasterDataSetTableAdapters
+{
+    public partial class frBayiFirinFabrikaTableAdapter : TipliTabloAdaptoru<LORSANORBayiMasterDataSet.frBayiFirinFabrikaDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frBayiFirinFabrika"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "aktifPasif, anaBayiID, bayiCinsiID, dagitimBirimi, firinBayi, kritikSeviye, muafiyetGun, optimalSeviye, servisSira, subeAdi, subeKodu, tcKimlikNumarasi, unvan, vergiDairesi, vergiNumarasi"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frBayiFirinFabrika WHERE (bayiCinsiID = @bayiCinsiID) AND (subeKodu = @subeKodu) ORDER BY unvan"
+                };
+            }
+        }
+
+        public virtual int FillByBayiCinsi(LORSANORBayiMasterDataSet.frBayiFirinFabrikaDataTable dataTable, global::System.Nullable<long> bayiCinsiID, string subeKodu) { return Doldur(0, dataTable, bayiCinsiID, subeKodu); }
+    }
+}

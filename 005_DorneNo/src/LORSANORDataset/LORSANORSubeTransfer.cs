@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+
+namespace DorneNo.LORSANORDataset
+{
+    /// <summary>Typed DataSet LORSANORSubeTransfer (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class LORSANORSubeTransfer : TipliVeriSeti
+    {
+        public LORSANORSubeTransfer() : base("LORSANORSubeTransfer", new frSubeTransferDataTable()) { }
+
+        public frSubeTransferDataTable frSubeTransfer { get { return (frSubeTransferDataTable)Tables["frSubeTransfer"]; } }
+
+        public partial class frSubeTransferDataTable : TipliTablo<frSubeTransferRow>
+        {
+            public frSubeTransferDataTable() : base("frSubeTransfer", "aciklama:string, hedefDepo:string, hedefID:long, hedefKullanici:string, hedefSube:string, hedefTarih:DateTime, islemTipi:string, kabulOnay:bool, kaynakDepo:string, kaynakKullanici:string, kaynakSube:string, kaynakTarih:DateTime, miktar:decimal, servisNo:int, siparisMiktari:decimal, siparisMiktari2Birim:decimal, urunMalzeme:string, urunMalzemeID:long, yazdirildi:bool, ID:long*") { }
+        }
+
+        public partial class frSubeTransferRow : DataRow
+        {
+            internal frSubeTransferRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.LORSANORDataset.LORSANORSubeTransferTableAdapters
+{
+    public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<LORSANORSubeTransfer.frSubeTransferDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frSubeTransfer"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return "aciklama, hedefDepo, hedefID, hedefKullanici, hedefSube, hedefTarih, islemTipi, kabulOnay, kaynakDepo, kaynakKullanici, kaynakSube, kaynakTarih, miktar, servisNo, siparisMiktari, siparisMiktari2Birim, urunMalzeme, urunMalzemeID, yazdirildi"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (islemTipi = 'Depo')",
+                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakDepo = @kaynakDepo) AND (islemTipi = 'Depo')"
+                };
+            }
+        }
+
+        public virtual int FillForDepo(LORSANORSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(0, dataTable, kaynakSube, urunMalzeme, tarih); }
+
+        public virtual int FillForDepoSiparis(LORSANORSubeTransfer.frSubeTransferDataTable dataTable, string kaynakSube, string urunMalzeme, global::System.Nullable<global::System.DateTime> tarih, string kaynakDepo) { return Doldur(1, dataTable, kaynakSube, urunMalzeme, tarih, kaynakDepo); }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+
+namespace DorneNo.LORSANORRaporlar
+{
+    /// <summary>Typed DataSet MalzemeRaporuDataSet (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class MalzemeRaporuDataSet : TipliVeriSeti
+    {
+        public MalzemeRaporuDataSet() : base("MalzemeRaporuDataSet", new frGelenFaturaDetayDataTable()) { }
+
+        public frGelenFaturaDetayDataTable frGelenFaturaDetay { get { return (frGelenFaturaDetayDataTable)Tables["frGelenFaturaDetay"]; } }
+
+        public partial class frGelenFaturaDetayDataTable : TipliTablo<frGelenFaturaDetayRow>
+        {
+            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "adet:decimal, adet2birim:decimal, birim:long, birimFiyat:decimal, depo:string, gelenFaturaID:long, iade:bool, icerik:string, ID:long*, iskliTutar:decimal, iskOrani:decimal, iskTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, malzemeID:long, tutar:decimal") { }
+        }
+
+        public partial class frGelenFaturaDetayRow : DataRow
+        {
+            internal frGelenFaturaDetayRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.LORSANORRaporlar.MalzemeRaporuDataSetTableAdapters
+{
+    public partial class frGelenFaturaDetayTableAdapter : TipliTabloAdaptoru<MalzemeRaporuDataSet.frGelenFaturaDetayDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frGelenFaturaDetay"; } }
+        protected override string Anahtar { get { return "ID*"; } }
+        protected override string Kolonlar { get { return null; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT d.*, u.urunAdi, h.faturaTarihi, h.firmaUnvan FROM frGelenFaturaDetay AS d INNER JOIN frGelenFaturaHeader AS h ON h.ID = d.gelenFaturaID LEFT OUTER JOIN frUrun AS u ON u.urunID = d.malzemeID WHERE (h.iade = @iade) AND (h.faturaTarihi BETWEEN @baslangic AND @bitis)"
+                };
+            }
+        }
+
+        public virtual int Fill(MalzemeRaporuDataSet.frGelenFaturaDetayDataTable dataTable, global::System.Nullable<bool> iade, global::System.Nullable<global::System.DateTime> baslangic, global::System.Nullable<global::System.DateTime> bitis) { return Doldur(0, dataTable, iade, baslangic, bitis); }
+    }
+}

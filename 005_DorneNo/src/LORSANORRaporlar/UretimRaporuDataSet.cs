@@ -1,0 +1,89 @@
+using System;
+using System.Data;
+
+namespace DorneNo.LORSANORRaporlar
+{
+    /// <summary>Typed DataSet UretimRaporuDataSet (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class UretimRaporuDataSet : TipliVeriSeti
+    {
+        public UretimRaporuDataSet() : base("UretimRaporuDataSet", new frGunlukUretimDataTable(), new frUrunDataTable()) { }
+
+        public frGunlukUretimDataTable frGunlukUretim { get { return (frGunlukUretimDataTable)Tables["frGunlukUretim"]; } }
+
+        public frUrunDataTable frUrun { get { return (frUrunDataTable)Tables["frUrun"]; } }
+
+        public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
+        {
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "createDate:string, createUser:string, siraNo:long, subeKodu:string, uretimBayat:decimal, uretimBedelsiz:decimal, uretimBirimFiyat:decimal, uretimDepo:string, uretimEldeKalan:decimal, uretimFire:decimal, uretimID:long*, uretimMiktari:decimal, uretimPersonel:decimal, uretimTarihi:string, uretimTezgah:decimal, uretimUrunAdi:string, uretimUrunId:long") { }
+        }
+
+        public partial class frGunlukUretimRow : DataRow
+        {
+            internal frGunlukUretimRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class frUrunDataTable : TipliTablo<frUrunRow>
+        {
+            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+        }
+
+        public partial class frUrunRow : DataRow
+        {
+            internal frUrunRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.LORSANORRaporlar.UretimRaporuDataSetTableAdapters
+{
+    public partial class frGunlukUretimTableAdapter : TipliTabloAdaptoru<UretimRaporuDataSet.frGunlukUretimDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frGunlukUretim"; } }
+        protected override string Anahtar { get { return "uretimID*"; } }
+        protected override string Kolonlar { get { return null; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frGunlukUretim WHERE (uretimUrunId = @uretimUrunId) AND (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) ORDER BY uretimTarihi",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) ORDER BY uretimTarihi",
+                    "SELECT uretimUrunId, uretimUrunAdi, SUM(uretimMiktari) AS uretimMiktari, SUM(uretimFire) AS uretimFire, SUM(uretimBayat) AS uretimBayat, SUM(uretimTezgah) AS uretimTezgah FROM frGunlukUretim WHERE (uretimUrunId = @uretimUrunId) AND (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) GROUP BY uretimUrunId, uretimUrunAdi",
+                    "SELECT uretimUrunId, uretimUrunAdi, SUM(uretimMiktari) AS uretimMiktari, SUM(uretimFire) AS uretimFire, SUM(uretimBayat) AS uretimBayat, SUM(uretimTezgah) AS uretimTezgah FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) GROUP BY uretimUrunId, uretimUrunAdi"
+                };
+            }
+        }
+
+        public virtual int Fill(UretimRaporuDataSet.frGunlukUretimDataTable dataTable, global::System.Nullable<long> uretimUrunId, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo) { return Doldur(0, dataTable, uretimUrunId, ilkTarih, sonTarih, subeKodu, uretimDepo); }
+
+        public virtual int FillByTarih(UretimRaporuDataSet.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo) { return Doldur(1, dataTable, ilkTarih, sonTarih, subeKodu, uretimDepo); }
+
+        public virtual int FillByToplam(UretimRaporuDataSet.frGunlukUretimDataTable dataTable, global::System.Nullable<long> uretimUrunId, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo) { return Doldur(2, dataTable, uretimUrunId, ilkTarih, sonTarih, subeKodu, uretimDepo); }
+
+        public virtual int FillByToplamTarih(UretimRaporuDataSet.frGunlukUretimDataTable dataTable, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih, string subeKodu, string uretimDepo) { return Doldur(3, dataTable, ilkTarih, sonTarih, subeKodu, uretimDepo); }
+    }
+
+    public partial class frUrunTableAdapter : TipliTabloAdaptoru<UretimRaporuDataSet.frUrunDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frUrun"; } }
+        protected override string Anahtar { get { return "urunID*"; } }
+        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frUrun ORDER BY urunAdi"
+                };
+            }
+        }
+
+        public virtual int Fill(UretimRaporuDataSet.frUrunDataTable dataTable) { return Doldur(0, dataTable); }
+    }
+}

@@ -14,7 +14,7 @@ namespace DorneNo
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
-            public frSabitlerDataTable() : base("frSabitler", "deger1:string, deger2:string, deger3:string, sabitID:string*, SabitTipi:string, subeKodu:string") { }
+            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long") { }
         }
 
         public partial class frSabitlerRow : DataRow
@@ -31,6 +31,6 @@ namespace DorneNo.FKMFirmaSabitlerDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSabitler"; } }
         protected override string Anahtar { get { return "sabitID*"; } }
-        protected override string Kolonlar { get { return "deger1, deger2, deger3, SabitTipi, subeKodu"; } }
+        protected override string Kolonlar { get { return "SabitTipi, deger1, deger2, deger3, subeKodu, degisebilir, transferID"; } }
     }
 }

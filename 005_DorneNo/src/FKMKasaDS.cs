@@ -14,7 +14,7 @@ namespace DorneNo
 
         public partial class frKasaHareketleriDataTable : TipliTablo<frKasaHareketleriRow>
         {
-            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "kasiyerID:long, khAciklama:string, khID:long*, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi:string, khIslemTarihi:string, khIslemTipi:string, khIslemTuru:string, khIslemTutari:decimal, khKasa:string, khKasaTipi:string, khKasiyerAdi:string, khPosKasa:string, khSubeKodu:string, sevkiyatID:long, tezgahSatisFisID:long, vardiyaID:long") { }
+            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "khID:long*, khIslemTarihi:string, khKasa:string, khKasaTipi:string, khIslemTipi:string, khIslemTuru:string, khIslemKaynagiTipi:string, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi0:string, khIslemKaynagiId0:long, khIslemKaynagiAltTipiID1:long, khIslemKaynagiAltTipiID2:long, khIslemKaynagiAltTipiID3:long, khIslemTutari:decimal, khAciklama:string, khSubeKodu:string, khPosKasa:string, khKasiyerAdi:string, kasiyerID:long, vardiyaID:long, sevkiyatID:long, tezgahSatisFisID:long, tezgahSiparisFisID:long, islendi:bool, transferID:long") { }
         }
 
         public partial class frKasaHareketleriRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMKasaDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frKasaHareketleri"; } }
         protected override string Anahtar { get { return "khID*"; } }
-        protected override string Kolonlar { get { return "kasiyerID, khAciklama, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi, khIslemTarihi, khIslemTipi, khIslemTuru, khIslemTutari, khKasa, khKasaTipi, khKasiyerAdi, khPosKasa, khSubeKodu, sevkiyatID, tezgahSatisFisID, vardiyaID"; } }
+        protected override string Kolonlar { get { return "khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi0, khIslemKaynagiId0, khIslemKaynagiAltTipiID1, khIslemKaynagiAltTipiID2, khIslemKaynagiAltTipiID3, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, khKasiyerAdi, kasiyerID, vardiyaID, sevkiyatID, tezgahSatisFisID, tezgahSiparisFisID, islendi, transferID"; } }
         protected override string[] Sorgular
         {
             get

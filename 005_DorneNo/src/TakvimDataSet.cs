@@ -56,7 +56,7 @@ namespace DorneNo
 
         public partial class frTakvimDataTable : TipliTablo<frTakvimRow>
         {
-            public frTakvimDataTable() : base("frTakvim", "aciklama:string, baglantiID:long, baglantiID2:long, baslangic:DateTime, bitis:DateTime, durum:int, etiket:long, hatirlatmaBilgisi:string, konu:string, tip:int, tumGun:bool, yer:string, yinelemeBilgisi:string, ID:long*") { }
+            public frTakvimDataTable() : base("frTakvim", "ID:long*, konu:string, aciklama:string, yer:string, baslangic:DateTime, bitis:DateTime, tumGun:bool, durum:int, etiket:long, tip:int, hatirlatmaBilgisi:string, yinelemeBilgisi:string, baglantiID:long, baglantiID2:long") { }
         }
 
         public partial class frTakvimRow : DataRow
@@ -103,7 +103,7 @@ namespace DorneNo.TakvimDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frTakvim"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, baglantiID, baglantiID2, baslangic, bitis, durum, etiket, hatirlatmaBilgisi, konu, tip, tumGun, yer, yinelemeBilgisi"; } }
+        protected override string Kolonlar { get { return "konu, aciklama, yer, baslangic, bitis, tumGun, durum, etiket, tip, hatirlatmaBilgisi, yinelemeBilgisi, baglantiID, baglantiID2"; } }
         protected override string[] Sorgular
         {
             get

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frBayiAdresDataTable : TipliTablo<frBayiAdresRow>
         {
-            public frBayiAdresDataTable() : base("frBayiAdres", "Adres:string, bayiIDFK:long, Ilce:string, irsaliye:bool, Sehir:string, Semt:string, ID:long*") { }
+            public frBayiAdresDataTable() : base("frBayiAdres", "ID:long*, bayiIDFK:long, Adres:string, Semt:string, Ilce:string, Sehir:string, irsaliye:bool, fatura:bool, transferID:long") { }
         }
 
         public partial class frBayiAdresRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMBayiAdresTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frBayiAdres"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "Adres, bayiIDFK, Ilce, irsaliye, Sehir, Semt"; } }
+        protected override string Kolonlar { get { return "bayiIDFK, Adres, Semt, Ilce, Sehir, irsaliye, fatura, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -16,7 +16,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frBayiAlisDataTable : TipliTablo<frBayiAlisRow>
         {
-            public frBayiAlisDataTable() : base("frBayiAlis", "aktif:bool, alisFiyati:decimal, bayiID:long, gecerlilikBaslangic:DateTime, gecerlilikBitis:DateTime, ID:long*, kdvDahil:bool, ondalik:decimal, siparis:bool, urunIDFK:long, urunPerakendeFiyat:decimal") { }
+            public frBayiAlisDataTable() : base("frBayiAlis", "ID:long*, bayiID:long, urunIDFK:long, alisFiyati:decimal, urunPerakendeFiyat:decimal, ondalik:decimal, kdvDahil:bool, aktif:bool, siparis:bool, gecerlilikBaslangic:DateTime, gecerlilikBitis:DateTime, transferID:long") { }
         }
 
         public partial class frBayiAlisRow : DataRow
@@ -26,7 +26,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frBayiFirinFabrikaDataTable : TipliTablo<frBayiFirinFabrikaRow>
         {
-            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "aktifPasif:string, anaBayiID:long, bayiCinsiID:long, dagitimBirimi:string, firinBayi:string, ID:int*, kritikSeviye:decimal, muafiyetGun:int, optimalSeviye:decimal, servisSira:int, subeAdi:string, subeKodu:string, tcKimlikNumarasi:string, unvan:string, vergiDairesi:string, vergiNumarasi:string") { }
+            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "ID:long*, firinBayi:string, unvan:string, bayiCinsiID:long, anaBayiID:long, aktifPasif:bool, dagitimBirimi:string, subeKodu:string, subeAdi:string, servisSira:int, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, kritikSeviye:decimal, optimalSeviye:decimal, muafiyetGun:int, kamu:bool, transferID:long") { }
         }
 
         public partial class frBayiFirinFabrikaRow : DataRow
@@ -43,7 +43,7 @@ namespace DorneNo.FKMDataset.FKMBayiAlisDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frBayiAlis"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktif, alisFiyati, bayiID, gecerlilikBaslangic, gecerlilikBitis, kdvDahil, ondalik, siparis, urunIDFK, urunPerakendeFiyat"; } }
+        protected override string Kolonlar { get { return "bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, ondalik, kdvDahil, aktif, siparis, gecerlilikBaslangic, gecerlilikBitis, transferID"; } }
     }
 
     public partial class frBayiFirinFabrikaTableAdapter : TipliTabloAdaptoru<FKMBayiAlisDS.frBayiFirinFabrikaDataTable>
@@ -51,7 +51,7 @@ namespace DorneNo.FKMDataset.FKMBayiAlisDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frBayiFirinFabrika"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, anaBayiID, bayiCinsiID, dagitimBirimi, firinBayi, kritikSeviye, muafiyetGun, optimalSeviye, servisSira, subeAdi, subeKodu, tcKimlikNumarasi, unvan, vergiDairesi, vergiNumarasi"; } }
+        protected override string Kolonlar { get { return "firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, dagitimBirimi, subeKodu, subeAdi, servisSira, vergiDairesi, vergiNumarasi, tcKimlikNumarasi, kritikSeviye, optimalSeviye, muafiyetGun, kamu, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frBayiIletisimDataTable : TipliTablo<frBayiIletisimRow>
         {
-            public frBayiIletisimDataTable() : base("frBayiIletisim", "bayiFirinID:long, iletisim:string, ozelNot:string, sabitIDFK:long, ID:long*") { }
+            public frBayiIletisimDataTable() : base("frBayiIletisim", "ID:long*, bayiFirinID:long, sabitIDFK:long, iletisim:string, ozelNot:string, transferID:long") { }
         }
 
         public partial class frBayiIletisimRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMBayiIletisimTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frBayiIletisim"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "bayiFirinID, iletisim, ozelNot, sabitIDFK"; } }
+        protected override string Kolonlar { get { return "bayiFirinID, sabitIDFK, iletisim, ozelNot, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenFaturaDetayDataTable : TipliTablo<frGelenFaturaDetayRow>
         {
-            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "adet:decimal, adet2birim:decimal, birim:long, birimFiyat:decimal, depo:string, gelenFaturaID:long, iade:bool, icerik:string, ID:long*, iskliTutar:decimal, iskOrani:decimal, iskTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, malzemeID:long, tutar:decimal") { }
+            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk2Orani:decimal, isk3Orani:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long") { }
         }
 
         public partial class frGelenFaturaDetayRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMGelenFaturaDetayTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGelenFaturaDetay"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "adet, adet2birim, birim, birimFiyat, depo, gelenFaturaID, iade, icerik, iskliTutar, iskOrani, iskTutari, kdvDahil, kdvliTutar, kdvOrani, kdvTutari, malzemeID, tutar"; } }
+        protected override string Kolonlar { get { return "gelenFaturaID, malzemeID, urunID, depo, birim, adet, adet2birim, birimFiyat, tutar, iskOrani, isk1Orani, isk2Orani, isk3Orani, iskTutari, iskliTutar, kdvOrani, kdvTutari, kdvDahil, kdvliTutar, iade, icerik, transferID"; } }
         protected override string[] Sorgular
         {
             get

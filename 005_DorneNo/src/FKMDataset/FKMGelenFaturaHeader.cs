@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenFaturaHeaderDataTable : TipliTablo<frGelenFaturaHeaderRow>
         {
-            public frGelenFaturaHeaderDataTable() : base("frGelenFaturaHeader", "aciklama:string, faturaNo:int, faturaTarihi:DateTime, fatureSeri:string, firmaID:long, firmaUnvan:string, iade:bool, vadeTarihi:DateTime, ID:long*") { }
+            public frGelenFaturaHeaderDataTable() : base("frGelenFaturaHeader", "firmaID:long, firmaUnvan:string, fatureSeri:string, faturaNo:int, faturaTarihi:DateTime, vadeTarihi:DateTime, aciklama:string, iade:bool, tutar:decimal, transferID:long, ID:long*") { }
         }
 
         public partial class frGelenFaturaHeaderRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMGelenFaturaHeaderTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGelenFaturaHeader"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, faturaNo, faturaTarihi, fatureSeri, firmaID, firmaUnvan, iade, vadeTarihi"; } }
+        protected override string Kolonlar { get { return "firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, vadeTarihi, aciklama, iade, tutar, transferID"; } }
         protected override string[] Sorgular
         {
             get

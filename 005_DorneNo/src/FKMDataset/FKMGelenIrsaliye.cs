@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenIrsaliyeDataTable : TipliTablo<frGelenIrsaliyeRow>
         {
-            public frGelenIrsaliyeDataTable() : base("frGelenIrsaliye", "ID:long*, faturaID:long, firmaID:long, irsaliyeTarihi:DateTime") { }
+            public frGelenIrsaliyeDataTable() : base("frGelenIrsaliye", "ID:long*, faturaID:long, firmaID:long, irsaliyeSeriNo:string, irsaliyeNo:string, irsaliyeTarihi:DateTime, aciklama:string, transferID:long") { }
         }
 
         public partial class frGelenIrsaliyeRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMGelenIrsaliyeTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGelenIrsaliye"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "faturaID, firmaID, irsaliyeTarihi"; } }
+        protected override string Kolonlar { get { return "faturaID, firmaID, irsaliyeSeriNo, irsaliyeNo, irsaliyeTarihi, aciklama, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frMalzemeHareketDataTable : TipliTablo<frMalzemeHareketRow>
         {
-            public frMalzemeHareketDataTable() : base("frMalzemeHareket", "aciklama:string, birimFiyat:decimal, depo:string, evrakNo:string, irsaliyeID:long, islemTarihi:DateTime, islemTipi:string, kaynakID:long, kaynakTipi:string, malzemeID:long, miktar:decimal, olcuBirimiID:long, subeKodu:string, toplamTutar:decimal, uretimHesaplananMiktar:decimal, ID:long*") { }
+            public frMalzemeHareketDataTable() : base("frMalzemeHareket", "malzemeID:long, depo:string, islemTarihi:DateTime, islemTipi:string, kaynakTipi:string, kaynakID:long, miktar:decimal, birimFiyat:decimal, toplamTutar:decimal, aciklama:string, evrakNo:string, subeKodu:string, olcuBirimiID:long, uretimHesaplananMiktar:decimal, irsaliyeID:long, transferID:long, ID:long*") { }
         }
 
         public partial class frMalzemeHareketRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMMalzemeHareketDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frMalzemeHareket"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, birimFiyat, depo, evrakNo, irsaliyeID, islemTarihi, islemTipi, kaynakID, kaynakTipi, malzemeID, miktar, olcuBirimiID, subeKodu, toplamTutar, uretimHesaplananMiktar"; } }
+        protected override string Kolonlar { get { return "malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu, olcuBirimiID, uretimHesaplananMiktar, irsaliyeID, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -20,7 +20,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frKasaHareketleriDataTable : TipliTablo<frKasaHareketleriRow>
         {
-            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "kasiyerID:long, khAciklama:string, khID:long*, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi:string, khIslemTarihi:string, khIslemTipi:string, khIslemTuru:string, khIslemTutari:decimal, khKasa:string, khKasaTipi:string, khKasiyerAdi:string, khPosKasa:string, khSubeKodu:string, sevkiyatID:long, tezgahSatisFisID:long, vardiyaID:long") { }
+            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "khID:long*, khIslemTarihi:string, khKasa:string, khKasaTipi:string, khIslemTipi:string, khIslemTuru:string, khIslemKaynagiTipi:string, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi0:string, khIslemKaynagiId0:long, khIslemKaynagiAltTipiID1:long, khIslemKaynagiAltTipiID2:long, khIslemKaynagiAltTipiID3:long, khIslemTutari:decimal, khAciklama:string, khSubeKodu:string, khPosKasa:string, khKasiyerAdi:string, kasiyerID:long, vardiyaID:long, sevkiyatID:long, tezgahSatisFisID:long, tezgahSiparisFisID:long, islendi:bool, transferID:long") { }
         }
 
         public partial class frKasaHareketleriRow : DataRow
@@ -30,7 +30,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPersonelDataTable : TipliTablo<frPersonelRow>
         {
-            public frPersonelDataTable() : base("frPersonel", "adi:string, adresi:string, agi:decimal, bankayaYatacakMiktar:decimal, changeDate:string, changeUser:string, createDate:string, createUser:string, fazlaMesaiOrani:decimal, gorevi:string, ilkServis:int, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, kullaniciKodu:string, maas:decimal, maasTipiID:long, personel_ID:long*, resim:byte[], sonServis:int, soyadi:string, statu:string, subeKodu:string, tcKimlikNo:string, telefon1:string, telefon2:string, vardiya:int") { }
+            public frPersonelDataTable() : base("frPersonel", "personel_ID:long*, adi:string, soyadi:string, tcKimlikNo:string, gorevi:string, statu:string, adresi:string, telefon1:string, telefon2:string, subeKodu:string, kullaniciKodu:string, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, maas:decimal, maasTipiID:long, agi:decimal, bankayaYatacakMiktar:decimal, fazlaMesaiOrani:decimal, vardiya:int, ilkServis:int, sonServis:int, resim:byte[], createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
         }
 
         public partial class frPersonelRow : DataRow
@@ -40,7 +40,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPuantajDataTable : TipliTablo<frPuantajRow>
         {
-            public frPuantajDataTable() : base("frPuantaj", "ID:long*, personel_ID:long, tarih:DateTime, geldiGelmedi:bool, MAAS:decimal, MAASTIPI:int, vardiya:int") { }
+            public frPuantajDataTable() : base("frPuantaj", "ID:long*, personelID:long, tarih:DateTime, giris:DateTime, cikis:DateTime, vardiya:int, geldiGelmedi:bool, MAAS:decimal, MAASTIPI:int, NC:decimal, FM:decimal, NCT:decimal, FMT:decimal, personel_ID:long") { }
         }
 
         public partial class frPuantajRow : DataRow
@@ -50,7 +50,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frVardiyaDataTable : TipliTablo<frVardiyaRow>
         {
-            public frVardiyaDataTable() : base("frVardiya", "ID:long*, calismaSaati:decimal") { }
+            public frVardiyaDataTable() : base("frVardiya", "ID:long*, aciklama:string, calismaSaati:decimal") { }
         }
 
         public partial class frVardiyaRow : DataRow
@@ -67,7 +67,7 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frKasaHareketleri"; } }
         protected override string Anahtar { get { return "khID*"; } }
-        protected override string Kolonlar { get { return "kasiyerID, khAciklama, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi, khIslemTarihi, khIslemTipi, khIslemTuru, khIslemTutari, khKasa, khKasaTipi, khKasiyerAdi, khPosKasa, khSubeKodu, sevkiyatID, tezgahSatisFisID, vardiyaID"; } }
+        protected override string Kolonlar { get { return "khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi0, khIslemKaynagiId0, khIslemKaynagiAltTipiID1, khIslemKaynagiAltTipiID2, khIslemKaynagiAltTipiID3, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, khKasiyerAdi, kasiyerID, vardiyaID, sevkiyatID, tezgahSatisFisID, tezgahSiparisFisID, islendi, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -87,7 +87,7 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frPersonel"; } }
         protected override string Anahtar { get { return "personel_ID*"; } }
-        protected override string Kolonlar { get { return "adi, adresi, agi, bankayaYatacakMiktar, changeDate, changeUser, createDate, createUser, fazlaMesaiOrani, gorevi, ilkServis, iseGirisTarihi, istenCikisTarihi, kullaniciKodu, maas, maasTipiID, resim, sonServis, soyadi, statu, subeKodu, tcKimlikNo, telefon1, telefon2, vardiya"; } }
+        protected override string Kolonlar { get { return "adi, soyadi, tcKimlikNo, gorevi, statu, adresi, telefon1, telefon2, subeKodu, kullaniciKodu, iseGirisTarihi, istenCikisTarihi, maas, maasTipiID, agi, bankayaYatacakMiktar, fazlaMesaiOrani, vardiya, ilkServis, sonServis, resim, createDate, createUser, changeDate, changeUser, transferID"; } }
         public void SelectCommandTimeout(int saniye) { KomutSuresi(saniye); }
         protected override string[] Sorgular
         {
@@ -111,7 +111,7 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frPuantaj"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "personel_ID, tarih, geldiGelmedi, MAAS, MAASTIPI, vardiya"; } }
+        protected override string Kolonlar { get { return "personelID, tarih, giris, cikis, vardiya, geldiGelmedi, MAAS, MAASTIPI, NC, FM, NCT, FMT, personel_ID"; } }
         protected override string[] Sorgular
         {
             get

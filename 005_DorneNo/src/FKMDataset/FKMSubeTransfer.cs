@@ -26,7 +26,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSubeTransferDataTable : TipliTablo<frSubeTransferRow>
         {
-            public frSubeTransferDataTable() : base("frSubeTransfer", "aciklama:string, hedefDepo:string, hedefID:long, hedefKullanici:string, hedefSube:string, hedefTarih:DateTime, islemTipi:string, kabulOnay:bool, kaynakDepo:string, kaynakKullanici:string, kaynakSube:string, kaynakTarih:DateTime, miktar:decimal, servisNo:int, siparisMiktari:decimal, siparisMiktari2Birim:decimal, urunMalzeme:string, urunMalzemeID:long, yazdirildi:bool, ID:long*") { }
+            public frSubeTransferDataTable() : base("frSubeTransfer", "ID:long*, kaynakSube:string, kaynakDepo:string, kaynakTarih:DateTime, kaynakKullanici:string, hedefSube:string, hedefDepo:string, hedefTarih:DateTime, hedefKullanici:string, hedefID:long, urunMalzeme:string, urunMalzemeID:long, miktar:decimal, siparisMiktari:decimal, siparisMiktari2Birim:decimal, islemTipi:string, servisNo:int, kabulOnay:bool, yazdirildi:bool, aciklama:string, transferID:long") { }
         }
 
         public partial class frSubeTransferRow : DataRow
@@ -63,7 +63,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSubeTransfer"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, hedefDepo, hedefID, hedefKullanici, hedefSube, hedefTarih, islemTipi, kabulOnay, kaynakDepo, kaynakKullanici, kaynakSube, kaynakTarih, miktar, servisNo, siparisMiktari, siparisMiktari2Birim, urunMalzeme, urunMalzemeID, yazdirildi"; } }
+        protected override string Kolonlar { get { return "kaynakSube, kaynakDepo, kaynakTarih, kaynakKullanici, hedefSube, hedefDepo, hedefTarih, hedefKullanici, hedefID, urunMalzeme, urunMalzemeID, miktar, siparisMiktari, siparisMiktari2Birim, islemTipi, servisNo, kabulOnay, yazdirildi, aciklama, transferID"; } }
         protected override string[] Sorgular
         {
             get

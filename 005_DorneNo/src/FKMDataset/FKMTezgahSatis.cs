@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frTezgahSatisDataTable : TipliTablo<frTezgahSatisRow>
         {
-            public frTezgahSatisDataTable() : base("frTezgahSatis", "birimFiyat:decimal, garsonID:long, islemTarihi:DateTime, miktar:decimal, musteriID:long, subeKodu:string, tutar:decimal, urunID:long, ID:long*, fisID:long, iptal:bool, iskontoOrani:decimal, iskontoTutari:decimal, kasiyerID:long, masaID:long, tipi:string, depo:string, birim:string, ilaveTutari:decimal") { }
+            public frTezgahSatisDataTable() : base("frTezgahSatis", "ID:long*, fisID:long, islemTarihi:DateTime, subeKodu:string, depo:string, kasa:string, posKasa:string, tipi:string, urunID:long, urunAdi:string, birim:string, miktar:decimal, dara:decimal, birimFiyat:decimal, tutar:decimal, iskontoOrani:decimal, iskontoTutari:decimal, iskontoTutari2:decimal, iskontoTutari3:decimal, ilaveTutari:decimal, masaID:long, sandalye:int, garsonID:long, kasiyerID:long, kasiyerAdi:string, musteriID:long, odemeID:long, ambalajID:long, hesap:bool, iptal:bool, kapali:bool, yazdirildi:bool, geldi:bool, baglanti:bool, not:string, transferID:long") { }
         }
 
         public partial class frTezgahSatisRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMTezgahSatisTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frTezgahSatis"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "birimFiyat, garsonID, islemTarihi, miktar, musteriID, subeKodu, tutar, urunID, fisID, iptal, iskontoOrani, iskontoTutari, kasiyerID, masaID, tipi, depo, birim, ilaveTutari"; } }
+        protected override string Kolonlar { get { return "fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara, birimFiyat, tutar, iskontoOrani, iskontoTutari, iskontoTutari2, iskontoTutari3, ilaveTutari, masaID, sandalye, garsonID, kasiyerID, kasiyerAdi, musteriID, odemeID, ambalajID, hesap, iptal, kapali, yazdirildi, geldi, baglanti, not, transferID"; } }
         protected override string[] Sorgular
         {
             get

@@ -18,7 +18,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
         {
-            public frGunlukUretimDataTable() : base("frGunlukUretim", "createDate:string, createUser:string, siraNo:long, subeKodu:string, uretimBayat:decimal, uretimBedelsiz:decimal, uretimBirimFiyat:decimal, uretimDepo:string, uretimEldeKalan:decimal, uretimFire:decimal, uretimID:long*, uretimMiktari:decimal, uretimPersonel:decimal, uretimTarihi:string, uretimTezgah:decimal, uretimUrunAdi:string, uretimUrunId:long") { }
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
         }
 
         public partial class frGunlukUretimRow : DataRow
@@ -28,7 +28,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSubeUrunleri2DataTable : TipliTablo<frSubeUrunleri2Row>
         {
-            public frSubeUrunleri2DataTable() : base("frSubeUrunleri2", "depoKodu:string, subeKodu:string, urunID:long") { }
+            public frSubeUrunleri2DataTable() : base("frSubeUrunleri2", "ID:long*, urunID:long, subeKodu:string, depoKodu:string, uretim:bool") { }
         }
 
         public partial class frSubeUrunleri2Row : DataRow
@@ -38,7 +38,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUrunDataTable : TipliTablo<frUrunRow>
         {
-            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+            public frUrunDataTable() : base("frUrun", "urunID:long*, urunAdi:string, urunMalzeme:string, birim:long, birim2:long, birim2KatSayi:decimal, kategoriKodu:string, satisKategoriKodu:string, satisKategoriKodu2:string, kdvOranID:long, perakendeFiyati:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, dara:decimal, fire:decimal, pluNo:long, pluTipi:int, barkodNo:long, departmanKodu:int, grupKodu:int, rafOmru:int, imalatYeri:string, kritikSeviye:decimal, optimalSeviye:decimal, servisSira:int, uretimSira:int, aktifPasif:bool, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, transferID:long") { }
         }
 
         public partial class frUrunRow : DataRow
@@ -55,7 +55,7 @@ namespace DorneNo.FKMDataset.FKMUretimTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGunlukUretim"; } }
         protected override string Anahtar { get { return "uretimID*"; } }
-        protected override string Kolonlar { get { return "createDate, createUser, siraNo, subeKodu, uretimBayat, uretimBedelsiz, uretimBirimFiyat, uretimDepo, uretimEldeKalan, uretimFire, uretimMiktari, uretimPersonel, uretimTarihi, uretimTezgah, uretimUrunAdi, uretimUrunId"; } }
+        protected override string Kolonlar { get { return "uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, siraNo, uretimBirimFiyat, uretimMiktari, uretimBayat, uretimPersonel, uretimBedelsiz, uretimFire, uretimEldeKalan, uretimTezgah, disaridan, disariya, depodan, depoya, subeden, subeye, iade, aractanIade, toptan, aracaYuklenen, soforAcigi, tezgahSatis, tezgahSatisTutari, createDate, createUser, changeDate, changeUser, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -84,7 +84,7 @@ namespace DorneNo.FKMDataset.FKMUretimTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUrun"; } }
         protected override string Anahtar { get { return "urunID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string Kolonlar { get { return "urunAdi, urunMalzeme, birim, birim2, birim2KatSayi, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, kdvOranID, perakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, dara, fire, pluNo, pluTipi, barkodNo, departmanKodu, grupKodu, rafOmru, imalatYeri, kritikSeviye, optimalSeviye, servisSira, uretimSira, aktifPasif, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, transferID"; } }
         protected override string[] Sorgular
         {
             get

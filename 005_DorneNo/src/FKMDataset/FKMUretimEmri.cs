@@ -18,7 +18,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
-            public frSabitlerDataTable() : base("frSabitler", "deger1:string, deger2:string, deger3:string, sabitID:string*, SabitTipi:string, subeKodu:string") { }
+            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long") { }
         }
 
         public partial class frSabitlerRow : DataRow
@@ -28,7 +28,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUretimEmriDataTable : TipliTablo<frUretimEmriRow>
         {
-            public frUretimEmriDataTable() : base("frUretimEmri", "aciklama:string, birim:string, depoKodu:string, subeKodu:string, tarih:DateTime, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimAgzi:long, uretimMiktar:decimal, uretimMiktar2Birim:decimal, urunID:long, ID:long*, uretildi:bool") { }
+            public frUretimEmriDataTable() : base("frUretimEmri", "ID:long*, tarih:DateTime, subeKodu:string, depoKodu:string, urunID:long, birim:string, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimMiktar:decimal, uretimMiktar2Birim:decimal, uretimAgzi:long, uretildi:bool, aciklama:string") { }
         }
 
         public partial class frUretimEmriRow : DataRow
@@ -38,7 +38,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUretimEmriTuketimDataTable : TipliTablo<frUretimEmriTuketimRow>
         {
-            public frUretimEmriTuketimDataTable() : base("frUretimEmriTuketim", "birim:string, depo:string, malzemeMiktari:decimal, uretimEmriID:long, ID:long*, malzemeID:long") { }
+            public frUretimEmriTuketimDataTable() : base("frUretimEmriTuketim", "ID:long*, uretimEmriID:long, depo:string, birim:string, malzemeMiktari:decimal, malzemeID:long") { }
         }
 
         public partial class frUretimEmriTuketimRow : DataRow
@@ -55,7 +55,7 @@ namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSabitler"; } }
         protected override string Anahtar { get { return "sabitID*"; } }
-        protected override string Kolonlar { get { return "deger1, deger2, deger3, SabitTipi, subeKodu"; } }
+        protected override string Kolonlar { get { return "SabitTipi, deger1, deger2, deger3, subeKodu, degisebilir, transferID"; } }
     }
 
     public partial class frUretimEmriTableAdapter : TipliTabloAdaptoru<FKMUretimEmri.frUretimEmriDataTable>
@@ -63,7 +63,7 @@ namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUretimEmri"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, birim, depoKodu, subeKodu, tarih, uretilecekMiktar, uretilecekMiktar2Birim, uretimAgzi, uretimMiktar, uretimMiktar2Birim, urunID, uretildi"; } }
+        protected override string Kolonlar { get { return "tarih, subeKodu, depoKodu, urunID, birim, uretilecekMiktar, uretilecekMiktar2Birim, uretimMiktar, uretimMiktar2Birim, uretimAgzi, uretildi, aciklama"; } }
         protected override string[] Sorgular
         {
             get
@@ -86,7 +86,7 @@ namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUretimEmriTuketim"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "birim, depo, malzemeMiktari, uretimEmriID, malzemeID"; } }
+        protected override string Kolonlar { get { return "uretimEmriID, depo, birim, malzemeMiktari, malzemeID"; } }
         protected override string[] Sorgular
         {
             get

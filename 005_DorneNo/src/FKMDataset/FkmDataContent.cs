@@ -28,7 +28,7 @@ namespace DorneNo
         public long RECID { get; set; }
 
         [Column]
-        public long ID { get; set; }
+        public long? ID { get; set; }
 
         [Column]
         public string tabloAdi { get; set; }
@@ -50,7 +50,10 @@ namespace DorneNo
     [Table(Name = "dbo.frPidionKdv")]
     public partial class frPidionKdv
     {
-        [Column(IsPrimaryKey = true)]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
+        public long ID { get; set; }
+
+        [Column]
         public int kdvOran { get; set; }
 
         [Column]

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frAracKMDataTable : TipliTablo<frAracKMRow>
         {
-            public frAracKMDataTable() : base("frAracKM", "cikisKM:int, dagitimBirimiID:long, gelisKM:int, servisTarihi:DateTime, ID:long*") { }
+            public frAracKMDataTable() : base("frAracKM", "ID:long*, dagitimBirimiID:long, servisTarihi:DateTime, cikisKM:int, gelisKM:int") { }
         }
 
         public partial class frAracKMRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.dsAracKMTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frAracKM"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "cikisKM, dagitimBirimiID, gelisKM, servisTarihi"; } }
+        protected override string Kolonlar { get { return "dagitimBirimiID, servisTarihi, cikisKM, gelisKM"; } }
         protected override string[] Sorgular
         {
             get

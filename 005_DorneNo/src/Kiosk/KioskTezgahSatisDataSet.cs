@@ -70,7 +70,7 @@ namespace DorneNo.Kiosk
 
         public partial class frBayiFirinFabrikaDataTable : TipliTablo<frBayiFirinFabrikaRow>
         {
-            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "aktifPasif:string, anaBayiID:long, bayiCinsiID:long, dagitimBirimi:string, firinBayi:string, ID:int*, kritikSeviye:decimal, muafiyetGun:int, optimalSeviye:decimal, servisSira:int, subeAdi:string, subeKodu:string, tcKimlikNumarasi:string, unvan:string, vergiDairesi:string, vergiNumarasi:string") { }
+            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "ID:long*, firinBayi:string, unvan:string, bayiCinsiID:long, anaBayiID:long, aktifPasif:bool, dagitimBirimi:string, subeKodu:string, subeAdi:string, servisSira:int, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, kritikSeviye:decimal, optimalSeviye:decimal, muafiyetGun:int, kamu:bool, transferID:long") { }
         }
 
         public partial class frBayiFirinFabrikaRow : DataRow
@@ -80,7 +80,7 @@ namespace DorneNo.Kiosk
 
         public partial class frGarsonDataTable : TipliTablo<frGarsonRow>
         {
-            public frGarsonDataTable() : base("frGarson", "aktifPasif:string, ID:long*, indirimLimiti:int, iptalSuresi:int, parola:string, personelID:long, subeKodu:string, teraziKodu:string, tipi:string") { }
+            public frGarsonDataTable() : base("frGarson", "ID:long*, personelID:long, subeKodu:string, tipi:string, parola:string, teraziKodu:string, aktifPasif:bool, indirimLimiti:int, iptalSuresi:int, transferID:long") { }
         }
 
         public partial class frGarsonRow : DataRow
@@ -90,7 +90,7 @@ namespace DorneNo.Kiosk
 
         public partial class frKasaHareketleriDataTable : TipliTablo<frKasaHareketleriRow>
         {
-            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "kasiyerID:long, khAciklama:string, khID:long*, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi:string, khIslemTarihi:string, khIslemTipi:string, khIslemTuru:string, khIslemTutari:decimal, khKasa:string, khKasaTipi:string, khKasiyerAdi:string, khPosKasa:string, khSubeKodu:string, sevkiyatID:long, tezgahSatisFisID:long, vardiyaID:long") { }
+            public frKasaHareketleriDataTable() : base("frKasaHareketleri", "khID:long*, khIslemTarihi:string, khKasa:string, khKasaTipi:string, khIslemTipi:string, khIslemTuru:string, khIslemKaynagiTipi:string, khIslemKaynagiId:long, khIslemKaynagiText:string, khIslemKaynagiTipi0:string, khIslemKaynagiId0:long, khIslemKaynagiAltTipiID1:long, khIslemKaynagiAltTipiID2:long, khIslemKaynagiAltTipiID3:long, khIslemTutari:decimal, khAciklama:string, khSubeKodu:string, khPosKasa:string, khKasiyerAdi:string, kasiyerID:long, vardiyaID:long, sevkiyatID:long, tezgahSatisFisID:long, tezgahSiparisFisID:long, islendi:bool, transferID:long") { }
         }
 
         public partial class frKasaHareketleriRow : DataRow
@@ -140,7 +140,7 @@ namespace DorneNo.Kiosk
 
         public partial class frResimDataTable : TipliTablo<frResimRow>
         {
-            public frResimDataTable() : base("frResim", "ID:long*, kategori:string, Resim:byte[], subeKodu:string, tipi:string") { }
+            public frResimDataTable() : base("frResim", "ID:long*, baglantiTipi:int, baglantiID:long, siraNo:int, Resim:byte[], aciklama:string, kategori:string, tipi:string, subeKodu:string, fiyat:decimal, miktar:decimal, birim:string, renk:int") { }
         }
 
         public partial class frResimRow : DataRow
@@ -150,7 +150,7 @@ namespace DorneNo.Kiosk
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
-            public frSabitlerDataTable() : base("frSabitler", "deger1:string, deger2:string, deger3:string, sabitID:string*, SabitTipi:string, subeKodu:string") { }
+            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long") { }
         }
 
         public partial class frSabitlerRow : DataRow
@@ -180,7 +180,7 @@ namespace DorneNo.Kiosk
 
         public partial class frTezgahSatisDataTable : TipliTablo<frTezgahSatisRow>
         {
-            public frTezgahSatisDataTable() : base("frTezgahSatis", "ID:long*, birimFiyat:decimal, garsonID:long, islemTarihi:DateTime, miktar:decimal, musteriID:long, subeKodu:string, tutar:decimal, urunID:long") { }
+            public frTezgahSatisDataTable() : base("frTezgahSatis", "ID:long*, fisID:long, islemTarihi:DateTime, subeKodu:string, depo:string, kasa:string, posKasa:string, tipi:string, urunID:long, urunAdi:string, birim:string, miktar:decimal, dara:decimal, birimFiyat:decimal, tutar:decimal, iskontoOrani:decimal, iskontoTutari:decimal, iskontoTutari2:decimal, iskontoTutari3:decimal, ilaveTutari:decimal, masaID:long, sandalye:int, garsonID:long, kasiyerID:long, kasiyerAdi:string, musteriID:long, odemeID:long, ambalajID:long, hesap:bool, iptal:bool, kapali:bool, yazdirildi:bool, geldi:bool, baglanti:bool, not:string, transferID:long") { }
         }
 
         public partial class frTezgahSatisRow : DataRow
@@ -190,7 +190,7 @@ namespace DorneNo.Kiosk
 
         public partial class frUrunDataTable : TipliTablo<frUrunRow>
         {
-            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+            public frUrunDataTable() : base("frUrun", "urunID:long*, urunAdi:string, urunMalzeme:string, birim:long, birim2:long, birim2KatSayi:decimal, kategoriKodu:string, satisKategoriKodu:string, satisKategoriKodu2:string, kdvOranID:long, perakendeFiyati:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, dara:decimal, fire:decimal, pluNo:long, pluTipi:int, barkodNo:long, departmanKodu:int, grupKodu:int, rafOmru:int, imalatYeri:string, kritikSeviye:decimal, optimalSeviye:decimal, servisSira:int, uretimSira:int, aktifPasif:bool, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, transferID:long") { }
         }
 
         public partial class frUrunRow : DataRow
@@ -200,7 +200,7 @@ namespace DorneNo.Kiosk
 
         public partial class frUrunIlaveDataTable : TipliTablo<frUrunIlaveRow>
         {
-            public frUrunIlaveDataTable() : base("frUrunIlave", "ID:long*") { }
+            public frUrunIlaveDataTable() : base("frUrunIlave", "ID:long*, urunID:long, ilaveUrunID:long, aciklama:string, arti:bool, eksi:bool, sabit:bool, ucret:decimal") { }
         }
 
         public partial class frUrunIlaveRow : DataRow
@@ -307,7 +307,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGarson"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, indirimLimiti, iptalSuresi, parola, personelID, subeKodu, teraziKodu, tipi"; } }
+        protected override string Kolonlar { get { return "personelID, subeKodu, tipi, parola, teraziKodu, aktifPasif, indirimLimiti, iptalSuresi, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -327,7 +327,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frKasaHareketleri"; } }
         protected override string Anahtar { get { return "khID*"; } }
-        protected override string Kolonlar { get { return "kasiyerID, khAciklama, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi, khIslemTarihi, khIslemTipi, khIslemTuru, khIslemTutari, khKasa, khKasaTipi, khKasiyerAdi, khPosKasa, khSubeKodu, sevkiyatID, tezgahSatisFisID, vardiyaID"; } }
+        protected override string Kolonlar { get { return "khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemKaynagiTipi0, khIslemKaynagiId0, khIslemKaynagiAltTipiID1, khIslemKaynagiAltTipiID2, khIslemKaynagiAltTipiID3, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, khKasiyerAdi, kasiyerID, vardiyaID, sevkiyatID, tezgahSatisFisID, tezgahSiparisFisID, islendi, transferID"; } }
     }
 
     public partial class frResimTableAdapter : TipliTabloAdaptoru<KioskTezgahSatisDataSet.frResimDataTable>
@@ -335,7 +335,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frResim"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "kategori, Resim, subeKodu, tipi"; } }
+        protected override string Kolonlar { get { return "baglantiTipi, baglantiID, siraNo, Resim, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk"; } }
         protected override string[] Sorgular
         {
             get
@@ -355,7 +355,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSabitler"; } }
         protected override string Anahtar { get { return "sabitID*"; } }
-        protected override string Kolonlar { get { return "deger1, deger2, deger3, SabitTipi, subeKodu"; } }
+        protected override string Kolonlar { get { return "SabitTipi, deger1, deger2, deger3, subeKodu, degisebilir, transferID"; } }
     }
 
     public partial class frSalonTableAdapter : TipliTabloAdaptoru<KioskTezgahSatisDataSet.frSalonDataTable>
@@ -386,7 +386,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUrunIlave"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return ""; } }
+        protected override string Kolonlar { get { return "urunID, ilaveUrunID, aciklama, arti, eksi, sabit, ucret"; } }
         protected override string[] Sorgular
         {
             get
@@ -406,7 +406,7 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUrun"; } }
         protected override string Anahtar { get { return "urunID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string Kolonlar { get { return "urunAdi, urunMalzeme, birim, birim2, birim2KatSayi, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, kdvOranID, perakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, dara, fire, pluNo, pluTipi, barkodNo, departmanKodu, grupKodu, rafOmru, imalatYeri, kritikSeviye, optimalSeviye, servisSira, uretimSira, aktifPasif, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, transferID"; } }
     }
 
     public partial class KioskTezgahSatisTableAdapter : TipliTabloAdaptoru<KioskTezgahSatisDataSet.KioskTezgahSatisDataTable>

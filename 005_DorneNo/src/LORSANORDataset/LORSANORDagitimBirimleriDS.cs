@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frDagitimBirimleriDataTable : TipliTablo<frDagitimBirimleriRow>
         {
-            public frDagitimBirimleriDataTable() : base("frDagitimBirimleri", "aktifPasif:string, dagitimBirimi:string, ID:long*, mobilParola:string, personelId:long, primYuzdesi:decimal, subeKodu:string") { }
+            public frDagitimBirimleriDataTable() : base("frDagitimBirimleri", "ID:long*, dagitimBirimi:string, subeKodu:string, aktifPasif:bool, personelId:long, mobilParola:string, primYuzdesi:decimal, servisSira:int, transferID:long") { }
         }
 
         public partial class frDagitimBirimleriRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.LORSANORDataset.LORSANORDagitimBirimleriDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frDagitimBirimleri"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, dagitimBirimi, mobilParola, personelId, primYuzdesi, subeKodu"; } }
+        protected override string Kolonlar { get { return "dagitimBirimi, subeKodu, aktifPasif, personelId, mobilParola, primYuzdesi, servisSira, transferID"; } }
         protected override string[] Sorgular
         {
             get

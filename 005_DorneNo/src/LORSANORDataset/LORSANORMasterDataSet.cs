@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frSubelerDataTable : TipliTablo<frSubelerRow>
         {
-            public frSubelerDataTable() : base("frSubeler", "firmaKodu:string, subeKodu:string, ID:long*") { }
+            public frSubelerDataTable() : base("frSubeler", "ID:long*, firmaKodu:string, subeKodu:string, subeUnvani:string, adres:string, il:string, ilce:string, telefon:string, fax:string, vergiDairesi:string, vergiNumarasi:string, sbSunucu:string, sbVeriTabani:string, sbKullaniciAdi:string, sbParola:string, sbTumlesik:bool, sbDisarida:bool, transferID:long") { }
         }
 
         public partial class frSubelerRow : DataRow
@@ -31,6 +31,6 @@ namespace DorneNo.LORSANORDataset.LORSANORMasterDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Master; } }
         protected override string Tablo { get { return "frSubeler"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "firmaKodu, subeKodu"; } }
+        protected override string Kolonlar { get { return "firmaKodu, subeKodu, subeUnvani, adres, il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, sbSunucu, sbVeriTabani, sbKullaniciAdi, sbParola, sbTumlesik, sbDisarida, transferID"; } }
     }
 }

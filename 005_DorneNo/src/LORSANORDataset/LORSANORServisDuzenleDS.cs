@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frServisDuzenlemeDataTable : TipliTablo<frServisDuzenlemeRow>
         {
-            public frServisDuzenlemeDataTable() : base("frServisDuzenleme", "bayiAdi:string, dagitimBirimiAdi:string, frBayiFirinFabrikaID:long, frDagitimBirimiID:long, gecerlilikBaslangicTarihi:string, gecerlilikBitisTarihi:string, servisNo:int, subeKodu:string, ID:long*") { }
+            public frServisDuzenlemeDataTable() : base("frServisDuzenleme", "ID:long*, frBayiFirinFabrikaID:long, bayiAdi:string, frDagitimBirimiID:long, dagitimBirimiAdi:string, servisNo:int, subeKodu:string, gecerlilikBaslangicTarihi:string, gecerlilikBitisTarihi:string, transferID:long") { }
         }
 
         public partial class frServisDuzenlemeRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.LORSANORDataset.LORSANORServisDuzenleDSTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frServisDuzenleme"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "bayiAdi, dagitimBirimiAdi, frBayiFirinFabrikaID, frDagitimBirimiID, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi, servisNo, subeKodu"; } }
+        protected override string Kolonlar { get { return "frBayiFirinFabrikaID, bayiAdi, frDagitimBirimiID, dagitimBirimiAdi, servisNo, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi, transferID"; } }
         protected override string[] Sorgular
         {
             get

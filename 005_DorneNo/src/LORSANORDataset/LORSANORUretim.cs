@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
         {
-            public frGunlukUretimDataTable() : base("frGunlukUretim", "createDate:string, createUser:string, siraNo:long, subeKodu:string, uretimBayat:decimal, uretimBedelsiz:decimal, uretimBirimFiyat:decimal, uretimDepo:string, uretimEldeKalan:decimal, uretimFire:decimal, uretimID:long*, uretimMiktari:decimal, uretimPersonel:decimal, uretimTarihi:string, uretimTezgah:decimal, uretimUrunAdi:string, uretimUrunId:long") { }
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
         }
 
         public partial class frGunlukUretimRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGunlukUretim"; } }
         protected override string Anahtar { get { return "uretimID*"; } }
-        protected override string Kolonlar { get { return "createDate, createUser, siraNo, subeKodu, uretimBayat, uretimBedelsiz, uretimBirimFiyat, uretimDepo, uretimEldeKalan, uretimFire, uretimMiktari, uretimPersonel, uretimTarihi, uretimTezgah, uretimUrunAdi, uretimUrunId"; } }
+        protected override string Kolonlar { get { return "uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, siraNo, uretimBirimFiyat, uretimMiktari, uretimBayat, uretimPersonel, uretimBedelsiz, uretimFire, uretimEldeKalan, uretimTezgah, disaridan, disariya, depodan, depoya, subeden, subeye, iade, aractanIade, toptan, aracaYuklenen, soforAcigi, tezgahSatis, tezgahSatisTutari, createDate, createUser, changeDate, changeUser, transferID"; } }
         protected override string[] Sorgular
         {
             get

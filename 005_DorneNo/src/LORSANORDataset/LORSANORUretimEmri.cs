@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frUretimEmriDataTable : TipliTablo<frUretimEmriRow>
         {
-            public frUretimEmriDataTable() : base("frUretimEmri", "aciklama:string, birim:string, depoKodu:string, subeKodu:string, tarih:DateTime, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimAgzi:long, uretimMiktar:decimal, uretimMiktar2Birim:decimal, urunID:long, ID:long*, uretildi:bool") { }
+            public frUretimEmriDataTable() : base("frUretimEmri", "ID:long*, tarih:DateTime, subeKodu:string, depoKodu:string, urunID:long, birim:string, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimMiktar:decimal, uretimMiktar2Birim:decimal, uretimAgzi:long, uretildi:bool, aciklama:string") { }
         }
 
         public partial class frUretimEmriRow : DataRow
@@ -31,6 +31,6 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimEmriTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUretimEmri"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aciklama, birim, depoKodu, subeKodu, tarih, uretilecekMiktar, uretilecekMiktar2Birim, uretimAgzi, uretimMiktar, uretimMiktar2Birim, urunID, uretildi"; } }
+        protected override string Kolonlar { get { return "tarih, subeKodu, depoKodu, urunID, birim, uretilecekMiktar, uretilecekMiktar2Birim, uretimMiktar, uretimMiktar2Birim, uretimAgzi, uretildi, aciklama"; } }
     }
 }

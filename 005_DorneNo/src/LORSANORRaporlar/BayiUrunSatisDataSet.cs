@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORRaporlar
 
         public partial class frBayiFirinFabrikaDataTable : TipliTablo<frBayiFirinFabrikaRow>
         {
-            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "aktifPasif:string, anaBayiID:long, bayiCinsiID:long, dagitimBirimi:string, firinBayi:string, ID:int*, kritikSeviye:decimal, muafiyetGun:int, optimalSeviye:decimal, servisSira:int, subeAdi:string, subeKodu:string, tcKimlikNumarasi:string, unvan:string, vergiDairesi:string, vergiNumarasi:string") { }
+            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "ID:long*, firinBayi:string, unvan:string, bayiCinsiID:long, anaBayiID:long, aktifPasif:bool, dagitimBirimi:string, subeKodu:string, subeAdi:string, servisSira:int, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, kritikSeviye:decimal, optimalSeviye:decimal, muafiyetGun:int, kamu:bool, transferID:long") { }
         }
 
         public partial class frBayiFirinFabrikaRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.LORSANORRaporlar.BayiUrunSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frBayiFirinFabrika"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, anaBayiID, bayiCinsiID, dagitimBirimi, firinBayi, kritikSeviye, muafiyetGun, optimalSeviye, servisSira, subeAdi, subeKodu, tcKimlikNumarasi, unvan, vergiDairesi, vergiNumarasi"; } }
+        protected override string Kolonlar { get { return "firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, dagitimBirimi, subeKodu, subeAdi, servisSira, vergiDairesi, vergiNumarasi, tcKimlikNumarasi, kritikSeviye, optimalSeviye, muafiyetGun, kamu, transferID"; } }
         protected override string[] Sorgular
         {
             get

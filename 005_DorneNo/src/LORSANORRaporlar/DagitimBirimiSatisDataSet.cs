@@ -18,7 +18,7 @@ namespace DorneNo.LORSANORRaporlar
 
         public partial class frDagitimBirimleriDataTable : TipliTablo<frDagitimBirimleriRow>
         {
-            public frDagitimBirimleriDataTable() : base("frDagitimBirimleri", "aktifPasif:string, dagitimBirimi:string, ID:long*, mobilParola:string, personelId:long, primYuzdesi:decimal, subeKodu:string") { }
+            public frDagitimBirimleriDataTable() : base("frDagitimBirimleri", "ID:long*, dagitimBirimi:string, subeKodu:string, aktifPasif:bool, personelId:long, mobilParola:string, primYuzdesi:decimal, servisSira:int, transferID:long") { }
         }
 
         public partial class frDagitimBirimleriRow : DataRow
@@ -28,7 +28,7 @@ namespace DorneNo.LORSANORRaporlar
 
         public partial class frEkBilgiDataTable : TipliTablo<frEkBilgiRow>
         {
-            public frEkBilgiDataTable() : base("frEkBilgi", "RECID:long*, alan:string, deger:string, deger2:string, ID:long, tabloAdi:string") { }
+            public frEkBilgiDataTable() : base("frEkBilgi", "RECID:long*, tabloAdi:string, alan:string, ID:long, deger:string, deger2:string, transferID:long") { }
         }
 
         public partial class frEkBilgiRow : DataRow
@@ -55,7 +55,7 @@ namespace DorneNo.LORSANORRaporlar.DagitimBirimiSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frDagitimBirimleri"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, dagitimBirimi, mobilParola, personelId, primYuzdesi, subeKodu"; } }
+        protected override string Kolonlar { get { return "dagitimBirimi, subeKodu, aktifPasif, personelId, mobilParola, primYuzdesi, servisSira, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -75,7 +75,7 @@ namespace DorneNo.LORSANORRaporlar.DagitimBirimiSatisDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frEkBilgi"; } }
         protected override string Anahtar { get { return "RECID*"; } }
-        protected override string Kolonlar { get { return "alan, deger, deger2, ID, tabloAdi"; } }
+        protected override string Kolonlar { get { return "tabloAdi, alan, ID, deger, deger2, transferID"; } }
         protected override string[] Sorgular
         {
             get

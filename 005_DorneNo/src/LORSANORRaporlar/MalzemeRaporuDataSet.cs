@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORRaporlar
 
         public partial class frGelenFaturaDetayDataTable : TipliTablo<frGelenFaturaDetayRow>
         {
-            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "adet:decimal, adet2birim:decimal, birim:long, birimFiyat:decimal, depo:string, gelenFaturaID:long, iade:bool, icerik:string, ID:long*, iskliTutar:decimal, iskOrani:decimal, iskTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, malzemeID:long, tutar:decimal") { }
+            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk2Orani:decimal, isk3Orani:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long") { }
         }
 
         public partial class frGelenFaturaDetayRow : DataRow

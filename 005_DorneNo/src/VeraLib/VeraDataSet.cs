@@ -30,7 +30,7 @@ namespace DorneNo.Vera
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
-            public frSabitlerDataTable() : base("frSabitler", "deger1:string, deger2:string, deger3:string, sabitID:string*, SabitTipi:string, subeKodu:string") { }
+            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long") { }
         }
 
         public partial class frSabitlerRow : DataRow
@@ -40,7 +40,7 @@ namespace DorneNo.Vera
 
         public partial class frUrunDataTable : TipliTablo<frUrunRow>
         {
-            public frUrunDataTable() : base("frUrun", "aktifPasif:bool, barkodNo:int, birim:string, birim2:string, birim2KatSayi:decimal, dara:decimal, departmanKodu:int, fire:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, grupKodu:int, imalatYeri:string, kategoriKodu:string, kdvOranID:long, kritikSeviye:decimal, optimalSeviye:decimal, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, perakendeFiyati:decimal, pluNo:long, pluTipi:int, rafOmru:int, satisKategoriKodu:string, satisKategoriKodu2:string, servisSira:int, uretimSira:int, urunAdi:string, urunID:long*, urunMalzeme:string") { }
+            public frUrunDataTable() : base("frUrun", "urunID:long*, urunAdi:string, urunMalzeme:string, birim:long, birim2:long, birim2KatSayi:decimal, kategoriKodu:string, satisKategoriKodu:string, satisKategoriKodu2:string, kdvOranID:long, perakendeFiyati:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, dara:decimal, fire:decimal, pluNo:long, pluTipi:int, barkodNo:long, departmanKodu:int, grupKodu:int, rafOmru:int, imalatYeri:string, kritikSeviye:decimal, optimalSeviye:decimal, servisSira:int, uretimSira:int, aktifPasif:bool, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, transferID:long") { }
         }
 
         public partial class frUrunRow : DataRow
@@ -50,7 +50,7 @@ namespace DorneNo.Vera
 
         public partial class frUserDataTable : TipliTablo<frUserRow>
         {
-            public frUserDataTable() : base("frUser", "firmaKodu:string, ID:long*, kullaniciKodu:string, parola:string, subeKodu:string, etkiAlani:string, yetkiAlani:string") { }
+            public frUserDataTable() : base("frUser", "ID:long*, kullaniciKodu:string, parola:string, firmaKodu:string, subeKodu:string, etkiAlani:string, yetkiAlani:string, transferID:long") { }
         }
 
         public partial class frUserRow : DataRow
@@ -87,7 +87,7 @@ namespace DorneNo.Vera.VeraDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSabitler"; } }
         protected override string Anahtar { get { return "sabitID*"; } }
-        protected override string Kolonlar { get { return "deger1, deger2, deger3, SabitTipi, subeKodu"; } }
+        protected override string Kolonlar { get { return "SabitTipi, deger1, deger2, deger3, subeKodu, degisebilir, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -107,7 +107,7 @@ namespace DorneNo.Vera.VeraDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frUrun"; } }
         protected override string Anahtar { get { return "urunID*"; } }
-        protected override string Kolonlar { get { return "aktifPasif, barkodNo, birim, birim2, birim2KatSayi, dara, departmanKodu, fire, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, grupKodu, imalatYeri, kategoriKodu, kdvOranID, kritikSeviye, optimalSeviye, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, perakendeFiyati, pluNo, pluTipi, rafOmru, satisKategoriKodu, satisKategoriKodu2, servisSira, uretimSira, urunAdi, urunMalzeme"; } }
+        protected override string Kolonlar { get { return "urunAdi, urunMalzeme, birim, birim2, birim2KatSayi, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, kdvOranID, perakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, dara, fire, pluNo, pluTipi, barkodNo, departmanKodu, grupKodu, rafOmru, imalatYeri, kritikSeviye, optimalSeviye, servisSira, uretimSira, aktifPasif, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, transferID"; } }
         protected override string[] Sorgular
         {
             get
@@ -127,7 +127,7 @@ namespace DorneNo.Vera.VeraDataSetTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Master; } }
         protected override string Tablo { get { return "frUser"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "firmaKodu, kullaniciKodu, parola, subeKodu, etkiAlani, yetkiAlani"; } }
+        protected override string Kolonlar { get { return "kullaniciKodu, parola, firmaKodu, subeKodu, etkiAlani, yetkiAlani, transferID"; } }
         protected override string[] Sorgular
         {
             get

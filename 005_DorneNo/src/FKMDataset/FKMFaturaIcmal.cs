@@ -16,7 +16,7 @@ namespace DorneNo.FKMDataset
 
         public partial class vwFaturaICMALDataTable : TipliTablo<vwFaturaICMALRow>
         {
-            public vwFaturaICMALDataTable() : base("vwFaturaICMAL", "ID:long, anaBayi:long, anaBayiUnvan:string, DagitimBirimiAdi:string, efaturano:long, faturaSeriNo:string, faturaSiraNo:string, faturaTarihi:DateTime, firinBayi:string, kdvOrani:int, kdvTutari:decimal, ondalikFiyati:decimal, satisMiktari:decimal, tcKimlikNumarasi:string, toplamTutar:decimal, toplamYekun:decimal, unvan:string, urunAdi:string, urunID:long, vergiDairesi:string, vergiNumarasi:string") { }
+            public vwFaturaICMALDataTable() : base("vwFaturaICMAL", "vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, faturaSeriNo:string, faturaSiraNo:string, DagitimBirimiAdi:string, faturaTarihi:DateTime, firinBayi:string, toplamTutar:decimal, kdvTutari:decimal, toplamYekun:decimal, anaBayi:string, anaBayiID:long, ID:long, unvan:string, anaBayiUnvan:string, kdvOrani:int, efaturano:string") { }
         }
 
         public partial class vwFaturaICMALRow : DataRow
@@ -26,7 +26,7 @@ namespace DorneNo.FKMDataset
 
         public partial class vwFaturaKalemleriICMALDataTable : TipliTablo<vwFaturaKalemleriICMALRow>
         {
-            public vwFaturaKalemleriICMALDataTable() : base("vwFaturaKalemleriICMAL", "ID:long, anaBayi:long, anaBayiUnvan:string, DagitimBirimiAdi:string, efaturano:long, faturaSeriNo:string, faturaSiraNo:string, faturaTarihi:DateTime, firinBayi:string, kdvOrani:int, kdvTutari:decimal, ondalikFiyati:decimal, satisMiktari:decimal, tcKimlikNumarasi:string, toplamTutar:decimal, toplamYekun:decimal, unvan:string, urunAdi:string, urunID:long, vergiDairesi:string, vergiNumarasi:string") { }
+            public vwFaturaKalemleriICMALDataTable() : base("vwFaturaKalemleriICMAL", "ID:long, anaBayiID:long, firinBayi:string, unvan:string, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, anaBayi:string, anaBayiUnvan:string, DagitimBirimiAdi:string, faturaSeriNo:string, faturaSiraNo:string, faturaTarihi:DateTime, urunID:long, urunAdi:string, ondalikFiyati:decimal, kdvOrani:int, satisMiktari:decimal, toplamTutar:decimal, kdvTutari:decimal, toplamYekun:decimal") { }
         }
 
         public partial class vwFaturaKalemleriICMALRow : DataRow
@@ -42,7 +42,7 @@ namespace DorneNo.FKMDataset.FKMFaturaIcmalTableAdapters
     {
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "vwFaturaICMAL"; } }
-        protected override string Anahtar { get { return "ID"; } }
+        protected override string Anahtar { get { return "vergiDairesi"; } }
         protected override string Kolonlar { get { return null; } }
     }
 
@@ -58,15 +58,15 @@ namespace DorneNo.FKMDataset.FKMFaturaIcmalTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis) AND (anaBayi = @anaBayi)",
-                    "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis) AND (anaBayi IS NOT NULL)",
+                    "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis) AND (anaBayiID = @anaBayiID)",
+                    "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis) AND (ISNULL(anaBayiID, 0) <> 0)",
                     "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis) AND (ID = @ID)",
                     "SELECT * FROM vwFaturaKalemleriICMAL WHERE (faturaTarihi BETWEEN @baslangic AND @bitis)"
                 };
             }
         }
 
-        public virtual int FillByAnaBayi(FKMFaturaIcmal.vwFaturaKalemleriICMALDataTable dataTable, global::System.Nullable<global::System.DateTime> baslangic, global::System.Nullable<global::System.DateTime> bitis, global::System.Nullable<long> anaBayi) { return Doldur(0, dataTable, baslangic, bitis, anaBayi); }
+        public virtual int FillByAnaBayi(FKMFaturaIcmal.vwFaturaKalemleriICMALDataTable dataTable, global::System.Nullable<global::System.DateTime> baslangic, global::System.Nullable<global::System.DateTime> bitis, global::System.Nullable<long> anaBayiID) { return Doldur(0, dataTable, baslangic, bitis, anaBayiID); }
 
         public virtual int FillByAnaBayiHepsi(FKMFaturaIcmal.vwFaturaKalemleriICMALDataTable dataTable, global::System.Nullable<global::System.DateTime> baslangic, global::System.Nullable<global::System.DateTime> bitis) { return Doldur(1, dataTable, baslangic, bitis); }
 

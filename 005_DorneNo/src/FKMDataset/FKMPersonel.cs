@@ -40,7 +40,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPuantajDataTable : TipliTablo<frPuantajRow>
         {
-            public frPuantajDataTable() : base("frPuantaj", "ID:long*, personelID:long, tarih:DateTime, giris:DateTime, cikis:DateTime, vardiya:int, geldiGelmedi:bool, MAAS:decimal, MAASTIPI:int, NC:decimal, FM:decimal, NCT:decimal, FMT:decimal, personel_ID:long") { }
+            public frPuantajDataTable() : base("frPuantaj", "ID:long*, personelID:long, tarih:DateTime, giris:DateTime, cikis:DateTime, vardiya:int, geldiGelmedi:bool, MAAS:decimal, MAASTIPI:int, NC:decimal, FM:decimal, NCT:decimal, FMT:decimal") { }
         }
 
         public partial class frPuantajRow : DataRow
@@ -95,8 +95,8 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frPersonel WHERE (subeKodu = @subeKodu) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND (iseGirisTarihi <= @tarih) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi",
-                    "SELECT * FROM frPersonel WHERE (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND (iseGirisTarihi <= @tarih) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi"
+                    "SELECT * FROM frPersonel WHERE (iseGirisTarihi <= @tarih) AND (subeKodu = @subeKodu) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi",
+                    "SELECT * FROM frPersonel WHERE (iseGirisTarihi <= @tarih) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi"
                 };
             }
         }
@@ -111,22 +111,22 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frPuantaj"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "personelID, tarih, giris, cikis, vardiya, geldiGelmedi, MAAS, MAASTIPI, NC, FM, NCT, FMT, personel_ID"; } }
+        protected override string Kolonlar { get { return "personelID, tarih, giris, cikis, vardiya, geldiGelmedi, MAAS, MAASTIPI, NC, FM, NCT, FMT"; } }
         protected override string[] Sorgular
         {
             get
             {
                 return new[]
                 {
-                    "SELECT * FROM frPuantaj WHERE (personel_ID = @personel_ID) AND (tarih BETWEEN @ilkTarih AND @sonTarih) ORDER BY tarih",
+                    "SELECT * FROM frPuantaj WHERE (personelID = @personelID) AND (tarih BETWEEN @ilkTarih AND @sonTarih) ORDER BY tarih",
                     "SELECT * FROM frPuantaj WHERE (tarih = @tarih)"
                 };
             }
         }
 
-        public virtual int Fill(FKMPersonel.frPuantajDataTable dataTable, global::System.Nullable<long> personel_ID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Doldur(0, dataTable, personel_ID, ilkTarih, sonTarih); }
+        public virtual int Fill(FKMPersonel.frPuantajDataTable dataTable, global::System.Nullable<long> personelID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Doldur(0, dataTable, personelID, ilkTarih, sonTarih); }
 
-        public virtual FKMPersonel.frPuantajDataTable GetData(global::System.Nullable<long> personel_ID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Getir(0, personel_ID, ilkTarih, sonTarih); }
+        public virtual FKMPersonel.frPuantajDataTable GetData(global::System.Nullable<long> personelID, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Getir(0, personelID, ilkTarih, sonTarih); }
 
         public virtual int FillForTotal(FKMPersonel.frPuantajDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(1, dataTable, tarih); }
     }

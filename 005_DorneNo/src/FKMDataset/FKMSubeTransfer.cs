@@ -16,7 +16,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSubeServisDuzenlemeDataTable : TipliTablo<frSubeServisDuzenlemeRow>
         {
-            public frSubeServisDuzenlemeDataTable() : base("frSubeServisDuzenleme", "dagitimBirimiID:long, servisNo:int, servisSubeKodu:string") { }
+            public frSubeServisDuzenlemeDataTable() : base("frSubeServisDuzenleme", "ID:long*, dagitimBirimiID:long, servisNo:int, subeKodu:string, servisSubeKodu:string, dagitimBirimi:string, miktar:decimal") { }
         }
 
         public partial class frSubeServisDuzenlemeRow : DataRow
@@ -42,7 +42,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
     {
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSubeServisDuzenleme"; } }
-        protected override string Anahtar { get { return "dagitimBirimiID"; } }
+        protected override string Anahtar { get { return "ID*"; } }
         protected override string Kolonlar { get { return null; } }
         protected override string[] Sorgular
         {
@@ -50,7 +50,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSubeServisDuzenleme WHERE (servisSubeKodu = @subeKodu)"
+                    "SELECT d.ID, d.dagitimBirimiID, d.servisNo, d.subeKodu, d.servisSubeKodu, b.dagitimBirimi, ISNULL(SUM(t.miktar), 0) AS miktar FROM (SELECT * FROM frSubeServisDuzenleme WHERE (subeKodu = @subeKodu)) AS d LEFT OUTER JOIN frDagitimBirimleri AS b ON b.ID = d.dagitimBirimiID LEFT OUTER JOIN frSubeTransfer AS t ON (t.kaynakSube = d.subeKodu) AND (t.hedefSube = d.servisSubeKodu) AND (t.servisNo = d.servisNo) AND (CONVERT(date, t.kaynakTarih) = CONVERT(date, @tarih)) AND (t.urunMalzeme = @urunMalzeme) GROUP BY d.ID, d.dagitimBirimiID, d.servisNo, d.subeKodu, d.servisSubeKodu, b.dagitimBirimi"
                 };
             }
         }

@@ -62,10 +62,10 @@ namespace DorneNo.FKMDataset.FKMUretimTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (@eldeKalanOtomatik IS NOT NULL)",
-                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (uretimUrunId = @uretimUrunId) AND (@eldeKalanOtomatik IS NOT NULL)",
-                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) AND (uretimUrunId = @uretimUrunId) AND (@eldeKalanOtomatik IS NOT NULL)",
-                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) AND (@eldeKalanOtomatik IS NOT NULL)"
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (uretimUrunId = @uretimUrunId)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo) AND (uretimUrunId = @uretimUrunId)",
+                    "SELECT * FROM frGunlukUretim WHERE (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) BETWEEN @ilkTarih AND @sonTarih) AND (subeKodu = @subeKodu) AND (uretimDepo = @uretimDepo)"
                 };
             }
         }

@@ -82,10 +82,10 @@ namespace DorneNo.FKMDataset.FKMUrunTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi",
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) ORDER BY urunAdi",
                     "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi",
-                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (@tarih IS NOT NULL) AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY urunAdi",
-                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu))) AND (@tarih IS NOT NULL) AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY urunAdi"
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) ORDER BY urunAdi",
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu))) ORDER BY urunAdi"
                 };
             }
         }

@@ -285,7 +285,8 @@ namespace DorneNo
             return SqlDbType.NVarChar;
         }
 
-        /// <summary>Runs query <paramref name="index"/> into the table with the given arguments.</summary>
+        /// <summary>Runs query <paramref name="index"/> into the table with the given arguments;
+        /// arguments beyond the query's parameters (a choice the query does not depend on) are not sent.</summary>
         protected int Doldur(int index, DataTable dataTable, params object[] degerler)
         {
             SqlCommand cmd = CommandCollection[index];

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class vwSerbestIrsaliyelerDataTable : TipliTablo<vwSerbestIrsaliyelerRow>
         {
-            public vwSerbestIrsaliyelerDataTable() : base("vwSerbestIrsaliyeler", "dagitimBirimiId:long, frBayiAdi:string, irsaliyeSeriNo:string, irsaliyeSiraNo:string, irsaliyeTarihi:DateTime") { }
+            public vwSerbestIrsaliyelerDataTable() : base("vwSerbestIrsaliyeler", "sec:bool, frBayiNo:long, frBayiAdi:string, dagitimBirimiId:long, irsaliyeSeriNo:string, irsaliyeSiraNo:string, irsaliyeTarihi:DateTime, toplamTutar:decimal") { }
         }
 
         public partial class vwSerbestIrsaliyelerRow : DataRow
@@ -30,7 +30,7 @@ namespace DorneNo.FKMDataset.dsSerbestFaturalarTableAdapters
     {
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "vwSerbestIrsaliyeler"; } }
-        protected override string Anahtar { get { return "dagitimBirimiId"; } }
+        protected override string Anahtar { get { return "sec"; } }
         protected override string Kolonlar { get { return null; } }
         protected override string[] Sorgular
         {

@@ -38,8 +38,8 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%') AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY siraNo",
-                    "SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo) AND (@eldeKalanOtomatik IS NOT NULL) ORDER BY siraNo"
+                    "SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%') ORDER BY siraNo",
+                    "SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo) ORDER BY siraNo"
                 };
             }
         }

@@ -38,7 +38,7 @@ namespace DorneNo.LORSANORDataset.LORSANORUrunTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frUrun WHERE (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi"
+                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) ORDER BY urunAdi"
                 };
             }
         }

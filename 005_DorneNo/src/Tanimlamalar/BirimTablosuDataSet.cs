@@ -16,7 +16,7 @@ namespace DorneNo.Tanimlamalar
 
         public partial class frBirimTablosuDataTable : TipliTablo<frBirimTablosuRow>
         {
-            public frBirimTablosuDataTable() : base("frBirimTablosu", "ID:long*, urunID:long, birim:long, katSayi:decimal") { }
+            public frBirimTablosuDataTable() : base("frBirimTablosu", "ID:long*, urunID:long, birim1:long, birim2:long, katsayi:decimal") { }
         }
 
         public partial class frBirimTablosuRow : DataRow

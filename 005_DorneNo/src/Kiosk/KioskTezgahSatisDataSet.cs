@@ -370,8 +370,8 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSalon WHERE (subeKodu = @subeKodu)",
-                    "SELECT * FROM frSalon WHERE (subeKodu = @subeKodu)"
+                    "SELECT * FROM frSalon WHERE (subeKodu = @subeKodu) AND (ISNULL(tipi, '') <> 'Tezgah') ORDER BY aciklama",
+                    "SELECT * FROM frSalon WHERE (subeKodu = @subeKodu) AND (tipi = 'Tezgah') ORDER BY aciklama"
                 };
             }
         }
@@ -407,25 +407,5 @@ namespace DorneNo.Kiosk.KioskTezgahSatisDataSetTableAdapters
         protected override string Tablo { get { return "frUrun"; } }
         protected override string Anahtar { get { return "urunID*"; } }
         protected override string Kolonlar { get { return "urunAdi, urunMalzeme, birim, birim2, birim2KatSayi, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, kdvOranID, perakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, gramaj, dara, fire, pluNo, pluTipi, barkodNo, departmanKodu, grupKodu, rafOmru, imalatYeri, kritikSeviye, optimalSeviye, servisSira, uretimSira, aktifPasif, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, ozelNot, transferID"; } }
-    }
-
-    public partial class KioskTezgahSatisTableAdapter : TipliTabloAdaptoru<KioskTezgahSatisDataSet.KioskTezgahSatisDataTable>
-    {
-        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
-        protected override string Tablo { get { return "frTezgahSatis"; } }
-        protected override string Anahtar { get { return "ID"; } }
-        protected override string Kolonlar { get { return null; } }
-        protected override string[] Sorgular
-        {
-            get
-            {
-                return new[]
-                {
-                    "SELECT * FROM frTezgahSatis WHERE (subeKodu = @subeKodu) AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih)"
-                };
-            }
-        }
-
-        public virtual int FillMSSql(KioskTezgahSatisDataSet.KioskTezgahSatisDataTable dataTable, string subeKodu, global::System.Nullable<global::System.DateTime> ilkTarih, global::System.Nullable<global::System.DateTime> sonTarih) { return Doldur(0, dataTable, subeKodu, ilkTarih, sonTarih); }
     }
 }

@@ -13,7 +13,6 @@ namespace Tests
     public class DataSetTests
     {
         const string VT = "DataSetTest";
-        const string SUBE = "S1";
         const string GUN = "20260105";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
@@ -53,13 +52,13 @@ namespace Tests
         {
             using (var c = Ac())
             {
-                long id = YeniUrun(c, "Simit", SUBE);
-                YeniUrun(c, "Pogaca", "S2");
+                long id = YeniUrun(c, "Simit", "P1");
+                YeniUrun(c, "Pogaca", "P2");
                 Assert.True(id > 0);
 
                 var ds = new FKMUrun();
                 var adapter = new DorneNo.FKMDataset.FKMUrunTableAdapters.frUrunTableAdapter();
-                adapter.Fill(ds.frUrun, SUBE, "U");
+                adapter.Fill(ds.frUrun, "P1", "U");
                 Assert.Equal(new[] { "Simit" }, ds.frUrun.Select(r => (string)r["urunAdi"]).ToArray());
 
                 ds.frUrun[0]["perakendeFiyati"] = 12.5m;
@@ -76,7 +75,7 @@ namespace Tests
             {
                 var ds = new FKMBayiMasterDataSet();
                 var adapter = new DorneNo.FKMDataset.FKMBayiMasterDataSetTableAdapters.frBayiFirinFabrikaTableAdapter();
-                foreach (var b in new[] { new { unvan = "Bayi A", cins = 1L, sube = SUBE }, new { unvan = "Firin B", cins = 2L, sube = SUBE }, new { unvan = "Bayi C", cins = 1L, sube = "S2" } })
+                foreach (var b in new[] { new { unvan = "Bayi A", cins = 1L, sube = "B1" }, new { unvan = "Firin B", cins = 2L, sube = "B1" }, new { unvan = "Bayi C", cins = 1L, sube = "B2" } })
                 {
                     DataRow r = ds.frBayiFirinFabrika.NewRow();
                     r["unvan"] = b.unvan;
@@ -88,7 +87,7 @@ namespace Tests
                 adapter.Update(ds.frBayiFirinFabrika);
                 Assert.All(ds.frBayiFirinFabrika, r => Assert.True(Convert.ToInt64(r["ID"]) > 0));
 
-                adapter.FillByBayiCinsi(ds.frBayiFirinFabrika, 1, SUBE);
+                adapter.FillByBayiCinsi(ds.frBayiFirinFabrika, 1, "B1");
                 Assert.Equal(new[] { "Bayi A" }, ds.frBayiFirinFabrika.Select(r => (string)r["unvan"]).ToArray());
             }
         }
@@ -108,7 +107,7 @@ namespace Tests
             r["ondalikFiyati"] = fiyat;
             r["toplamTutar"] = miktar * fiyat;
             r["tahsilatTutari"] = 0m;
-            r["subeKodu"] = SUBE;
+            r["subeKodu"] = "S1";
             ds.frSevkiyat.Rows.Add(r);
         }
 
@@ -126,7 +125,7 @@ namespace Tests
                 Sevkiyat(ds, 2, "ARAC1", 1, 3m, 2m);
                 adapter.Update(ds.frSevkiyat);
 
-                adapter.FillByServisNo(ds.frSevkiyat, SUBE, GUN + "%", 1);
+                adapter.FillByServisNo(ds.frSevkiyat, "S1", GUN + "%", 1);
                 Assert.Equal(2, ds.frSevkiyat.Count);
                 DataRow satir = ds.frSevkiyat.First(r => Convert.ToInt64(r["frBayiNo"]) == 2);
                 satir["satisMiktari"] = 6m;
@@ -136,7 +135,7 @@ namespace Tests
                 ds.frSevkiyat.Rows.Clear();
                 adapter.ClearBeforeFill = false;
                 for (int servis = 1; servis <= 2; servis++)
-                    adapter.FillForSevkiyatByVardiya(ds.frSevkiyat, SUBE, GUN + "%", servis);
+                    adapter.FillForSevkiyatByVardiya(ds.frSevkiyat, "S1", GUN + "%", servis);
                 adapter.ClearBeforeFill = true;
                 Assert.Equal(new[] { 32m, 6m }, ds.frSevkiyat.OrderBy(r => Convert.ToInt32(r["servisNo"])).Select(r => Convert.ToDecimal(r["toplamTutar"])).ToArray());
             }
@@ -154,7 +153,7 @@ namespace Tests
                 var adapter = new DorneNo.SatisSevkiyatTransfer.DokunmatikSevkiyatDataSetTableAdapters.frSevkiyatTableAdapter();
                 DateTime teslim = new DateTime(2026, 1, 5);
                 Assert.Equal(1, adapter.Insert(GUN + "090000", 3, 8L, "ARAC2", 9L, "Bayi 9", 1L, "Simit", "D1", 0m, 4m, 2m, 2m, false, 0m, 0, 8m, 0m, 0m, 0m,
-                    GUN + "090000", "test", null, null, 0m, 0m, null, null, SUBE, null, null, null, 0L, null, 4m, 0m, teslim, teslim, 1, false, teslim, null));
+                    GUN + "090000", "test", null, null, 0m, 0m, null, null, "T1", null, null, null, 0L, null, 4m, 0m, teslim, teslim, 1, false, teslim, null));
                 var ds = new DorneNo.SatisSevkiyatTransfer.DokunmatikSevkiyatDataSet();
                 adapter.Fill(ds.frSevkiyat, 9, teslim, 3);
                 DataRow r = ds.frSevkiyat.Single();
@@ -187,12 +186,12 @@ namespace Tests
                     r["khKasa"] = h.kasa;
                     r["khIslemTuru"] = "Gelir";
                     r["khIslemTutari"] = 100m;
-                    r["khSubeKodu"] = SUBE;
+                    r["khSubeKodu"] = "K1";
                     ds.frKasaHareketleri.Rows.Add(r);
                 }
                 Assert.Equal(3, adapter.Update(ds.frKasaHareketleri));
 
-                adapter.FillByYeni(ds.frKasaHareketleri, "202601%", "BANKA1", SUBE);
+                adapter.FillByYeni(ds.frKasaHareketleri, "202601%", "BANKA1", "K1");
                 Assert.Equal(new[] { "20260105100000" }, ds.frKasaHareketleri.Select(r => (string)r["khIslemTarihi"]).ToArray());
 
                 ds.frKasaHareketleri[0].Delete();
@@ -208,7 +207,7 @@ namespace Tests
         {
             using (var c = Ac())
             {
-                long urun = YeniUrun(c, "Ekmek", SUBE);
+                long urun = YeniUrun(c, "Ekmek", "U1");
                 var ds = new FKMUretimEmri();
                 var emirler = new DorneNo.FKMDataset.FKMUretimEmriTableAdapters.frUretimEmriTableAdapter();
                 foreach (var gun in new[] { new DateTime(2026, 1, 5), new DateTime(2026, 1, 6) })
@@ -216,7 +215,7 @@ namespace Tests
                     DataRow r = ds.frUretimEmri.NewRow();
                     r["tarih"] = gun;
                     r["uretimAgzi"] = 1L;
-                    r["subeKodu"] = SUBE;
+                    r["subeKodu"] = "U1";
                     r["depoKodu"] = "D1";
                     r["urunID"] = urun;
                     r["uretilecekMiktar"] = 50m;
@@ -224,7 +223,7 @@ namespace Tests
                 }
                 emirler.Update(ds.frUretimEmri);
 
-                emirler.FillByTarih(ds.frUretimEmri, new DateTime(2026, 1, 5), 1, SUBE, "D1");
+                emirler.FillByTarih(ds.frUretimEmri, new DateTime(2026, 1, 5), 1, "U1", "D1");
                 DataRow emir = ds.frUretimEmri.Single();
                 Assert.Equal("Ekmek", emir["urunAdi"]);
                 long emirID = Convert.ToInt64(emir["ID"]);

@@ -31,9 +31,10 @@ namespace DorneNo.FKMDataset.FKMSevkiyatTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSevkiyat"; } }
         protected override string Anahtar { get { return "Servis_ID*"; } }
-        protected override string Kolonlar { get { return "servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, frBayiAdi1, depo, urunNO, urunAdi, birimID, siparisMiktari, siparisMiktari2Birim, satisMiktari, satisMiktari2Birim, iadeMiktari, bayatIadeMiktari, perakendeFiyati, ondalikFiyati, kdvDurumu, kdvOrani, kdvTutari, kdvMatrahi, malToplami, iskOrani, iskTutari, isk2Orani, isk2Tutari, toplamTutar, toplamIadeTutari, toplamBayatIadeTutari, tahsilatTutari, tahsilatTipi, tahsilatBelgeID, faturaSeriNo, faturaSiraNo, faturaTarihi, irsaliyeSeriNo, irsaliyeSiraNo, eIrsaliyeNo, eFaturaeArsivNo, efaturano, Hata, siparisTarihi, teslimTarihi, SiparisNo, servisSira, anaBayiyeKesildi, aciklama, dovizTipi, dovizKuru, dovizFiyati, dovizTutari, tevkifatTuru, tevkifatOrani, tevkifatTutari, subeKodu, createDate, createUser, changeDate, changeUser, transferID"; } }
+        protected override string Kolonlar { get { return "servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, perakendeFiyati, ondalikFiyati, kdvDurumu, kdvTutari, kdvOrani, toplamTutar, toplamIadeTutari, tahsilatTutari, createDate, createUser, changeDate, changeUser, iadeMiktari, faturaSeriNo, faturaSiraNo, subeKodu, irsaliyeSeriNo, irsaliyeSiraNo, tahsilatTipi, tahsilatBelgeID, frBayiAdi1, siparisMiktari, teslimTarihi, faturaTarihi, servisSira, toplamBayatIadeTutari, bayatIadeMiktari, anaBayiyeKesildi, depo, siparisMiktari2Birim, satisMiktari2Birim, aciklama, birimID, malToplami, iskOrani, iskTutari, kdvMatrahi, efaturano, dovizTipi, dovizKuru, dovizFiyati, dovizTutari, tevkifatTuru, tevkifatOrani, tevkifatTutari, isk2Orani, isk2Tutari, SiparisNo"; } }
         public void SelectCommandTimeout(int saniye) { KomutSuresi(saniye); }
-        /// <summary>The queries are the ones of InitCommandCollection (frSevkiyatTableAdapter.Designer.cs).</summary>
+        /// <summary>The queries are the ones of InitCommandCollection (frSevkiyatTableAdapter.Designer.cs);
+        /// Update writes the frSevkiyat columns of its first (main) query.</summary>
         protected override void KomutlariHazirla() { InitCommandCollection(); }
 
 

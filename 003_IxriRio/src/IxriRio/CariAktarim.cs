@@ -16,10 +16,11 @@ namespace IxriRio
     public class CariAktarim : Form
     {
         /// <summary>
-        /// Selects which importer the Load handler runs.
+        /// Selects which importer the Load handler runs. Gonder, CariAktar and MusteriAktar are the
+        /// names the main program's menu uses (Bayi Kartları, NETSIS Ürün, NETSIS Reçete).
         /// </summary>
         public enum ExceldenAktarim
-        { Cari, Stok, Recete, Sydatia }
+        { Cari, Stok, Recete, Sydatia, Gonder = Cari, CariAktar = Stok, MusteriAktar = Recete }
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ProgressBar progressBar1;
@@ -333,9 +334,9 @@ namespace IxriRio
                         excelApp.Quit();
 
                         if (sayfa != null)
-                            while (System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
+                            while (System.Runtime.InteropServices.Marshal.IsComObject(sayfa) && System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(kitap) && System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelApp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
                         sayfa = null;
                         kitap = null;
                         excelApp = null;
@@ -718,9 +719,9 @@ namespace IxriRio
                         excelApp.Quit();
 
                         if (sayfa != null)
-                            while (System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
+                            while (System.Runtime.InteropServices.Marshal.IsComObject(sayfa) && System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(kitap) && System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelApp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
                         sayfa = null;
                         kitap = null;
                         excelApp = null;
@@ -926,9 +927,9 @@ namespace IxriRio
                         excelApp.Quit();
 
                         if (sayfa != null)
-                            while (System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
+                            while (System.Runtime.InteropServices.Marshal.IsComObject(sayfa) && System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(kitap) && System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelApp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
                         sayfa = null;
                         kitap = null;
                         excelApp = null;
@@ -1174,9 +1175,9 @@ namespace IxriRio
                         excelApp.Quit();
 
                         if (sayfa != null)
-                            while (System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
+                            while (System.Runtime.InteropServices.Marshal.IsComObject(sayfa) && System.Runtime.InteropServices.Marshal.ReleaseComObject(sayfa) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(kitap) && System.Runtime.InteropServices.Marshal.ReleaseComObject(kitap) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelApp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp) != 0) { }
                         sayfa = null;
                         kitap = null;
                         excelApp = null;

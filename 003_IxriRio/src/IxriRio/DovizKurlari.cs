@@ -248,7 +248,7 @@ namespace IxriRio
 
             try
             {
-                System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader("http://www.tcmb.gov.tr/kurlar/today.xml");
+                System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(Properties.Settings.Default.DovizKurlariAdresi);
                 // The feed's DTD is skipped so that loading does not fetch or process it.
                 reader.DtdProcessing = System.Xml.DtdProcessing.Ignore;
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -264,7 +264,7 @@ namespace IxriRio
                 System.Xml.XmlNodeList Dolar_Satis = doc.SelectNodes("/Tarih_Date/Currency/ForexSelling");
                 System.Xml.XmlNodeList Efektif_alis = doc.SelectNodes("/Tarih_Date/Currency/BanknoteBuying");
                 System.Xml.XmlNodeList Efektif_Satis = doc.SelectNodes("/Tarih_Date/Currency/BanknoteSelling");
-                int veriSayisi = 19;
+                int veriSayisi = Zaman.Count;
                 DataRow Veri;
                 for (int i = 0; i < veriSayisi; i++)
                 {

@@ -315,7 +315,7 @@ namespace IxriRio
                                             string subeKodu = "";
                                             try
                                             {
-                                                malzemeID = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT ISNULL(ID, 0) FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = 'NETSİS AKTARIM' AND deger = @deger",
+                                                malzemeID = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT ISNULL(ID, 0) FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = 'NETSIS AKTARIM' AND deger = @deger",
                                                     new SqlParameter[] { Genel.baglanti.SetParameter("@deger", System.Data.SqlDbType.VarChar, af.StokKodu) }));
                                             }
                                             catch (Exception ex) { ex.ToString(); }
@@ -476,9 +476,11 @@ namespace IxriRio
                         // Each COM wrapper is released until its count reaches 0, sheet first,
                         // then workbook, then application. Any reference left over would keep the
                         // Excel process running after Quit.
-                        if (excelsheets != null) { while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelsheets) != 0) { } }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelworkbook) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelapp) != 0) { }
+                        // Objects of the Excel replacement (stubs/Excel) are no COM wrappers and
+                        // have nothing to release.
+                        if (excelsheets != null) { while (System.Runtime.InteropServices.Marshal.IsComObject(excelsheets) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelsheets) != 0) { } }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelworkbook) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelworkbook) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelapp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelapp) != 0) { }
                         excelsheets = null;
                         excelworkbook = null;
                         excelapp = null;
@@ -824,9 +826,9 @@ namespace IxriRio
                         excelworkbook.Close(Microsoft.Office.Interop.Excel.XlSaveAction.xlSaveChanges, Type.Missing, false);
                         excelapp.Workbooks.Close();
                         excelapp.Quit();
-                        if (excelsheets != null) { while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelsheets) != 0) { } }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelworkbook) != 0) { }
-                        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(excelapp) != 0) { }
+                        if (excelsheets != null) { while (System.Runtime.InteropServices.Marshal.IsComObject(excelsheets) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelsheets) != 0) { } }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelworkbook) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelworkbook) != 0) { }
+                        while (System.Runtime.InteropServices.Marshal.IsComObject(excelapp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(excelapp) != 0) { }
                         excelsheets = null;
                         excelworkbook = null;
                         excelapp = null;

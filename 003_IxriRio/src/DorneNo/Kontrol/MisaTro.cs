@@ -86,7 +86,7 @@ namespace DorneNo.Kontrol
             // The file is written on a worker thread so the form stays responsive. Every control
             // change goes through Invoke, because WinForms controls may only be touched from the
             // thread that created them.
-            t = new Thread(new MethodInvoker(() =>
+            t = new Thread(new ThreadStart(() =>
             {
                 // Turns on the marquee and disables both buttons before any query runs, so Start
                 // cannot be pressed again and a second thread cannot be started over this one.
@@ -219,7 +219,7 @@ namespace DorneNo.Kontrol
             if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
             string dosyaAdi = saveFileDialog1.FileName;
 
-            t = new Thread(new MethodInvoker(() =>
+            t = new Thread(new ThreadStart(() =>
             {
                 this.Invoke(new MethodInvoker(() =>
                 {

@@ -4,6 +4,7 @@ namespace IxriRio.Properties
     /// Application settings of IxriRio (applicationSettings/IxriRio.Properties.Settings in the
     /// program's .config file). DovizKurlariAdresi is where DovizKurlari reads the central bank's
     /// today.xml; the default is the local stand-in (stubs/Services/ExchangeRates.cs).
+    /// WebAktarimAdresi is where WebAktarim fetches (and sends) the saved settings.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGenerated()]
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
@@ -22,6 +23,14 @@ namespace IxriRio.Properties
         public string DovizKurlariAdresi
         {
             get { return ((string)(this["DovizKurlariAdresi"])); }
+        }
+
+        [global::System.Configuration.ApplicationScopedSetting()]
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.Configuration.DefaultSettingValue("http://127.0.0.1:8085/webaktarim/ayarlar")]
+        public string WebAktarimAdresi
+        {
+            get { return ((string)(this["WebAktarimAdresi"])); }
         }
     }
 }

@@ -25,6 +25,14 @@ namespace DevExpress.XtraEditors
             TextBox.Enter += (s, e) => { editing = true; UpdateDisplay(); };
             TextBox.Leave += (s, e) => { editing = false; UpdateDisplay(); };
             TextBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && Properties.ValidateOnEnterKey) UpdateDisplay(); };
+            TextBox.KeyPress += (s, e) =>
+            {
+                // A numeric mask takes digits, signs and separators only.
+                if (Properties.Mask.MaskType != DevExpress.XtraEditors.Mask.MaskType.Numeric || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+                var nf = CultureInfo.CurrentCulture.NumberFormat;
+                string c = e.KeyChar.ToString();
+                if (c != nf.NumberDecimalSeparator && c != nf.NumberGroupSeparator && c != nf.NegativeSign) e.Handled = true;
+            };
             OnPropertiesChanged();
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -291,7 +299,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
         protected override bool ShowsDropDownButton => false;
-        protected override void OnPropertiesChanged() { if (box != null && Properties.DataSource != null) Properties.SyncItemsFromDataSource(); base.OnPropertiesChanged(); }
+
         protected override void UpdateDisplay()
         {
             if (box == null) return;
@@ -313,7 +321,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < list.Items.Count; i++) ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
                 var ce = new CloseUpEventArgs(Properties.GetCheckedValuesText());
                 Properties.RaiseCloseUp(this, ce);
-                if (ce.AcceptValue) EditValue = ce.Value;
+                if (ce.AcceptValue) EditValue = ce.Value; else UpdateDisplay();
             };
             drop.Show(this, new Point(0, Height));
         }

@@ -39,7 +39,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties => properties;
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
-        public object OldEditValue { get; private set; }
+        /// <summary>Set when the value changes; an in-place editor's host clears it and posts only a modified value.</summary>
         public bool IsModified { get; set; }
 
         /// <summary>Uses a shared repository item (grid and bar in-place editing).</summary>
@@ -87,7 +87,6 @@ namespace DevExpress.XtraEditors
             var ch = new ChangingEventArgs(editValue, value);
             properties.RaiseEditValueChanging(this, ch);
             if (ch.Cancel) { UpdateDisplay(); return; }
-            OldEditValue = editValue;
             editValue = ch.NewValue;
             IsModified = true;
             if (updateDisplay || !Equals(value, ch.NewValue)) UpdateDisplay();
@@ -106,8 +105,6 @@ namespace DevExpress.XtraEditors
             get { return Inner != null ? Inner.Text : base.Text; }
             set { EditValue = value; }
         }
-
-        public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
         /// <summary>Hosts the inner control, forwarding its input and focus events as this editor's.</summary>
         protected void SetInner(Control c)
@@ -143,9 +140,15 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Shows the repository item's buttons (drop-down kinds excepted where the inner control has its own).</summary>
         protected virtual bool ShowsDropDownButton => true;
+        string shownButtons;
         void UpdateButtons()
         {
             var be = properties as RepositoryItemButtonEdit;
+            // Rebuilt only when the buttons change (a click handler may change other properties).
+            string key = "";
+            if (be != null) foreach (var b in be.Buttons) key += b.GetHashCode() + ":" + b.Visible + b.Enabled + b.Caption + ";";
+            if (key == shownButtons) return;
+            shownButtons = key;
             if (buttonStrip != null) { Controls.Remove(buttonStrip); buttonStrip.Dispose(); buttonStrip = null; }
             if (be == null) return;
             var strip = new Panel { Dock = DockStyle.Right, Width = 0 };

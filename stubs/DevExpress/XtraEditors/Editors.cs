@@ -112,7 +112,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard && !Properties.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-                Combo.Enabled = !Properties.ReadOnly || !Enabled;
+                Combo.Enabled = !Properties.ReadOnly;
                 Combo.BeginUpdate();
                 Combo.Items.Clear();
                 foreach (var i in Properties.Items) Combo.Items.Add(i ?? "");
@@ -198,7 +198,7 @@ namespace DevExpress.XtraEditors
                 hookedList = list;
                 if (hookedList != null) hookedList.ListChanged += ListChanged;
             }
-            Combo.Enabled = !Lookup.ReadOnly || !Enabled;
+            Combo.Enabled = !Lookup.ReadOnly;
             FillItems();
             base.OnPropertiesChanged();
         }
@@ -348,7 +348,7 @@ namespace DevExpress.XtraEditors
             if (value is DBNull) return null;
             return value;
         }
-        protected override void OnPropertiesChanged() { if (picker == null) return; picker.Enabled = !Properties.ReadOnly && Enabled; base.OnPropertiesChanged(); }
+        protected override void OnPropertiesChanged() { if (picker == null) return; picker.Enabled = !Properties.ReadOnly; base.OnPropertiesChanged(); }
         protected override void UpdateDisplay()
         {
             if (picker == null) return;
@@ -398,9 +398,12 @@ namespace DevExpress.XtraEditors
             Updating = true;
             try
             {
-                bool limits = Properties.MinValue != 0 || Properties.MaxValue != 0;
-                spin.Minimum = limits ? Properties.MinValue : -1000000000000m;
-                spin.Maximum = limits ? Properties.MaxValue : 1000000000000m;
+                // Limits apply when MaxValue is above MinValue (both 0 means none).
+                bool limits = Properties.MaxValue > Properties.MinValue;
+                decimal lo = limits ? Properties.MinValue : -1000000000000m, hi = limits ? Properties.MaxValue : 1000000000000m;
+                spin.Minimum = Math.Min(spin.Minimum, lo);
+                spin.Maximum = hi;
+                spin.Minimum = lo;
                 var m = Regex.Match(Properties.DisplayFormat.FormatString ?? "", @"^[nNfF](\d+)$");
                 spin.DecimalPlaces = m.Success ? int.Parse(m.Groups[1].Value) : Properties.IsFloatValue ? 2 : 0;
                 spin.ReadOnly = Properties.ReadOnly;
@@ -595,7 +598,7 @@ namespace DevExpress.XtraEditors
         {
             if (picker == null) return;
             if (!string.IsNullOrEmpty(Properties.EditMask)) { picker.Format = DateTimePickerFormat.Custom; picker.CustomFormat = Properties.EditMask; }
-            picker.Enabled = !Properties.ReadOnly && Enabled;
+            picker.Enabled = !Properties.ReadOnly;
             base.OnPropertiesChanged();
         }
         protected override void UpdateDisplay()

@@ -32,6 +32,8 @@ namespace DevExpress.XtraEditors
             properties.OwnerEdit = this;
             properties.PropertiesChanged += PropertiesChangedHandler;
             SetStyle(ControlStyles.Selectable, true);
+            // Tab moves through the inner control only; Focus() on the editor hands focus to it.
+            TabStop = false;
             Size = new Size(100, 20);
         }
 

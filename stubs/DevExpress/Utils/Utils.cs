@@ -32,8 +32,10 @@ namespace DevExpress.Utils
     [Serializable]
     public class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
+        HorzAlignment h; VertAlignment v;
+        [NonSerialized] internal EventHandler Changed;
+        public HorzAlignment HAlignment { get { return h; } set { h = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public VertAlignment VAlignment { get { return v; } set { v = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public WordWrap WordWrap { get; set; }
         public HKeyPrefix HotkeyPrefix { get; set; }
 
@@ -56,6 +58,7 @@ namespace DevExpress.Utils
         [NonSerialized] EventHandler changed;
         public event EventHandler Changed { add { changed += value; } remove { changed -= value; } }
 
+        public AppearanceObject() { TextOptions.Changed = (s, e) => OnChanged(); }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public Font Font { get { return font; } set { font = value; Options.UseFont = value != null; OnChanged(); } }

@@ -77,12 +77,10 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public class InvalidRowExceptionEventArgs : EventArgs
+    public class InvalidRowExceptionEventArgs : ExceptionEventArgs
     {
-        public InvalidRowExceptionEventArgs(int rowHandle, string errorText) { RowHandle = rowHandle; ErrorText = errorText; }
+        public InvalidRowExceptionEventArgs(int rowHandle, string errorText) : base(errorText, null) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
-        public string ErrorText { get; set; }
-        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 

@@ -1,0 +1,71 @@
+// SQL Server replacement (stubs/SqlServer): a TDS 7.4 server on 127.0.0.1 that Mono's SqlClient
+// talks to unchanged, running the work in PostgreSQL 15. Ports from the environment: SQLSERVER_PORT
+// (TCP, 1433), SSRP_PORT (UDP, 1434: answers instance look-ups such as HOST\SQLEXPRESS), PG_PORT
+// (55440; PostgreSQL on 127.0.0.1, user postgres). One SQL Server database is one schema of the
+// PostgreSQL database `postgres`. This file: start-up, the catalog objects and T-SQL functions in
+// PostgreSQL (Setup.sql), the SSRP responder. Tds.cs: wire format. Translator.cs: T-SQL -> SQL.
+// Session.cs/Engine.cs: connections and the interpreter. Plpgsql.cs: functions and triggers.
+using System.Collections.Concurrent;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Npgsql;
+
+namespace SqlServer;
+
+static class Program
+{
+    public static string PgConn;
+    public static bool Trace = Environment.GetEnvironmentVariable("SQLSERVER_TRACE") == "1";
+    public static readonly ConcurrentDictionary<string, string> Names = new();
+
+    static int Port(string env, int def) => int.TryParse(Environment.GetEnvironmentVariable(env), out var p) ? p : def;
+
+    static void Main()
+    {
+        int port = Port("SQLSERVER_PORT", 1433), ssrp = Port("SSRP_PORT", 1434), pgPort = Port("PG_PORT", 55440);
+        PgConn = $"Host=127.0.0.1;Port={pgPort};Username=postgres;Database=postgres;Pooling=false;Include Error Detail=true";
+        Setup();
+        var l = new TcpListener(IPAddress.Loopback, port); l.Start();
+        new Thread(() => Ssrp(ssrp, port)) { IsBackground = true }.Start();
+        Console.WriteLine($"SQL Server replacement on 127.0.0.1:{port} (SSRP udp {ssrp}) -> PostgreSQL 127.0.0.1:{pgPort}");
+        while (true)
+        {
+            var c = l.AcceptTcpClient(); c.NoDelay = true;
+            new Thread(() => new Session(c).Run()) { IsBackground = true }.Start();
+        }
+    }
+
+    static void Setup()
+    {
+        using var c = new NpgsqlConnection(PgConn + ";Application Name=setup"); // own type cache: citext is created here
+        for (int i = 0; ; i++) { try { c.Open(); break; } catch (Exception) when (i < 50) { Thread.Sleep(200); } }
+        using var s = typeof(Program).Assembly.GetManifestResourceStream("SqlServer.Setup.sql");
+        var sql = new StreamReader(s).ReadToEnd();
+        using (var lk = new NpgsqlCommand("SELECT pg_advisory_lock(1433)", c)) lk.ExecuteNonQuery();
+        using (var cmd = new NpgsqlCommand(sql, c)) cmd.ExecuteNonQuery();
+        using (var cmd = new NpgsqlCommand("SELECT lname, name FROM public._names", c))
+        using (var r = cmd.ExecuteReader()) while (r.Read()) Names[r.GetString(0)] = r.GetString(1);
+        using (var lk = new NpgsqlCommand("SELECT pg_advisory_unlock(1433)", c)) lk.ExecuteNonQuery();
+    }
+
+    /// <summary>SSRP (SQL Server Resolution Protocol): tells clients the TCP port of any named instance.</summary>
+    static void Ssrp(int udpPort, int tcpPort)
+    {
+        try
+        {
+            using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, udpPort));
+            while (true)
+            {
+                IPEndPoint from = null; var req = u.Receive(ref from);
+                if (req.Length == 0 || req[0] is not (2 or 3 or 4)) continue;
+                var inst = req[0] == 4 ? Encoding.ASCII.GetString(req, 1, req.Length - 1).TrimEnd('\0') : "MSSQLSERVER";
+                var txt = $"ServerName;{Dns.GetHostName()};InstanceName;{inst};IsClustered;No;Version;15.0.2000.5;tcp;{tcpPort};;";
+                var b = Encoding.ASCII.GetBytes(txt);
+                var resp = new byte[3 + b.Length]; resp[0] = 5; resp[1] = (byte)b.Length; resp[2] = (byte)(b.Length >> 8); b.CopyTo(resp, 3);
+                u.Send(resp, resp.Length, from);
+            }
+        }
+        catch (Exception e) { Console.Error.WriteLine("SSRP: " + e.Message); }
+    }
+}

@@ -1,0 +1,322 @@
+// SQL Server replacement (stubs/SqlServer), part 3 of 4: one client connection. Handles PRELOGIN,
+// LOGIN7, SQL batches, RPCs (sp_executesql, stored procedures by name), transaction-manager
+// requests and attention, and interprets T-SQL control flow itself: variables, IF/WHILE, cursors,
+// table variables, EXEC and stored procedures; each plain statement goes to PostgreSQL translated,
+// with the variables as $n parameters. One SQL Server database is one PostgreSQL schema.
+using System.Net.Sockets;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+using Npgsql;
+using NpgsqlTypes;
+
+namespace SqlServer;
+
+sealed class Var { public string Type; public int Len = -1; public int Scale; public object Value; }
+
+sealed class Frame
+{
+    public readonly Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
+    public Script S; public object Return; public readonly List<string> TableVars = new();
+}
+
+sealed class TsqlError : Exception
+{
+    public int Number; public byte Class;
+    public TsqlError(int n, string m, byte cls = 16) : base(m) { Number = n; Class = cls; }
+}
+
+enum Flow { Next, Break, Continue, Return }
+
+sealed class Cursor { public string Sql; public Func<Frame, (List<Col>, List<object[]>)> Open; public List<object[]> Rows; public int Pos; }
+
+sealed partial class Session
+{
+    readonly TcpClient client; readonly Stream st; readonly TdsReader rd; readonly TdsWriter w;
+    NpgsqlConnection pg;
+    string db = "master", loginDb = "master";
+    bool nocount, fmtonly, browse, inTx, inProc;
+    long txId, rowcount; int fetchStatus = -1, lastError, spCounter;
+    readonly Dictionary<string, Cursor> cursors = new(StringComparer.OrdinalIgnoreCase);
+    byte[] txDesc = new byte[8];
+
+    public Session(TcpClient c) { client = c; st = c.GetStream(); rd = new TdsReader(st); w = new TdsWriter(st); }
+
+    public void Run()
+    {
+        try
+        {
+            while (true)
+            {
+                int type = rd.ReadMessage(out var p);
+                if (type < 0) break;
+                if ((rd.Status & 0x18) != 0 && pg != null) Reset();
+                switch (type)
+                {
+                    case 0x12: PreLogin(); break;
+                    case 0x10: if (!Login(p)) return; break;
+                    case 0x01: Request(() => Batch(p)); break;
+                    case 0x03: Request(() => Rpc(p)); break;
+                    case 0x0E: Request(() => Tm(p)); break;
+                    case 0x06: w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
+                    default: Console.Error.WriteLine($"unknown TDS message type {type}"); return;
+                }
+            }
+        }
+        catch (IOException) { }
+        catch (Exception e) { Console.Error.WriteLine(e); }
+        finally { try { pg?.Dispose(); } catch { } client.Dispose(); }
+    }
+
+    void Request(Action a)
+    {
+        try { a(); }
+        catch (TsqlError e) { w.Error(e.Number, e.Class, e.Message); w.Done(0xFD, 0x02, 0, 0); }
+        catch (Exception e) { Console.Error.WriteLine(e); w.Error(50000, 16, e.Message); w.Done(0xFD, 0x02, 0, 0); }
+        w.Flush();
+    }
+
+    void PreLogin()
+    {
+        // VERSION, ENCRYPTION (2 = not supported), INSTOPT, THREADID, MARS
+        var opts = new (byte tok, byte[] data)[] { (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[4]), (4, new byte[] { 0 }) };
+        int off = opts.Length * 5 + 1; var hdr = new MemoryStream(); var body = new MemoryStream();
+        foreach (var (tok, data) in opts) { hdr.WriteByte(tok); hdr.WriteByte((byte)(off >> 8)); hdr.WriteByte((byte)off); hdr.WriteByte(0); hdr.WriteByte((byte)data.Length); body.Write(data); off += data.Length; }
+        hdr.WriteByte(0xFF); w.Bytes(hdr.ToArray()); w.Bytes(body.ToArray()); w.Flush();
+    }
+
+    bool Login(byte[] p)
+    {
+        string Field(int at) { int o = BitConverter.ToUInt16(p, at), n = BitConverter.ToUInt16(p, at + 2); return Encoding.Unicode.GetString(p, o, n * 2); }
+        int packet = BitConverter.ToInt32(p, 8);
+        bool sspi = (p[25] & 0x80) != 0;
+        var dbName = Field(68);
+        w.PacketSize = Math.Clamp(packet, 512, 32767);
+        if (sspi) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return false; }
+        pg = new NpgsqlConnection(Program.PgConn); pg.Open();
+        Exec("SET DateStyle = 'ISO, DMY'");
+        if (string.IsNullOrEmpty(dbName)) dbName = "master";
+        if (!SchemaExists(dbName))
+        {
+            w.Error(4060, 11, $"Cannot open database \"{dbName}\" requested by the login. The login failed.");
+            w.Error(18456, 14, $"Login failed for user '{Field(40)}'.");
+            w.Done(0xFD, 2, 0, 0); w.Flush(); return false;
+        }
+        SetDb(dbName); loginDb = db;
+        w.EnvChange(1, db, "master");
+        w.EnvChangeBin(7, TdsConst.Collation, Array.Empty<byte>());
+        w.EnvChange(2, "us_english", "");
+        w.LoginAck();
+        w.EnvChange(4, w.PacketSize.ToString(), "4096");
+        w.Done(0xFD, 0, 0, 0); w.Flush();
+        return true;
+    }
+
+    void Reset()
+    {
+        try { if (inTx) Exec("ROLLBACK"); } catch { }
+        inTx = false; nocount = fmtonly = browse = false; cursors.Clear();
+        try { Exec("DISCARD TEMP"); } catch { }
+        SetDb(loginDb);
+        w.EnvChangeBin(18, Array.Empty<byte>(), Array.Empty<byte>());
+    }
+
+    // ---------------- PostgreSQL helpers ----------------
+    void Exec(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
+    object Scalar(string sql, params object[] args)
+    {
+        using var c = new NpgsqlCommand(sql, pg);
+        foreach (var a in args) c.Parameters.Add(new NpgsqlParameter { Value = a ?? DBNull.Value });
+        var r = c.ExecuteScalar(); return r is DBNull ? null : r;
+    }
+    bool SchemaExists(string name) => Scalar("SELECT 1 FROM pg_namespace WHERE nspname = $1", name.ToLowerInvariant()) != null;
+    void SetDb(string name)
+    {
+        db = name.ToLowerInvariant();
+        Exec($"SET search_path = {Script.Q(db)}, public");
+    }
+
+    // ---------------- requests ----------------
+    void Batch(byte[] p)
+    {
+        var r = new TdsParamReader(p, 0); r.SkipAllHeaders();
+        var sql = Encoding.Unicode.GetString(p, r.Pos, p.Length - r.Pos);
+        inProc = false;
+        if (Program.Trace) Console.Error.WriteLine("TDS> " + sql);
+        var f = new Frame();
+        RunText(f, sql);
+        DropTableVars(f);
+        w.Done(0xFD, 0, 0, 0);
+    }
+
+    void Rpc(byte[] p)
+    {
+        var r = new TdsParamReader(p, 0); r.SkipAllHeaders();
+        while (r.More)
+        {
+            int nl = r.U16(); string name; int procId = 0;
+            if (nl == 0xFFFF) { procId = r.U16(); name = procId == 10 ? "sp_executesql" : procId == 13 ? "sp_prepexec" : procId == 12 ? "sp_execute" : "proc" + procId; }
+            else name = r.Ucs(nl);
+            r.U16();
+            var ps = new List<RpcParam>();
+            while (r.More && p[r.Pos] != 0xFF && p[r.Pos] != 0x80 && p[r.Pos] != 0xFE) ps.Add(r.Param());
+            if (r.More) r.Pos++;
+            inProc = true;
+            int status = 0; var f = new Frame();
+            try
+            {
+                if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+                {
+                    var sql = ps.Count > 0 ? ps[0].Value as string : "";
+                    if (ps.Count > 1 && ps[1].Value is string decl && decl.Trim().Length > 0) DeclareParams(f, decl);
+                    foreach (var a in ps.Skip(2)) SetParam(f, a);
+                    RunText(f, sql);
+                }
+                else
+                {
+                    var args = ps.Select(a => (a.Name, (object)a.Value, a.Output, a)).ToList();
+                    status = CallProc(f, name, ps);
+                }
+            }
+            catch (TsqlError e) { w.Error(e.Number, e.Class, e.Message); status = -6; }
+            finally { DropTableVars(f); }
+            for (int i = 0; i < ps.Count; i++)
+                if (ps[i].Output && f.Vars.TryGetValue(ps[i].Name, out var v)) ReturnValue(i, ps[i], v);
+            w.ReturnStatus(status);
+            w.Done(0xFE, r.More ? 1 : 0, 0, 0);
+        }
+    }
+
+    void ReturnValue(int ordinal, RpcParam p, Var v)
+    {
+        var col = new Col { Name = p.Name, Kind = KindOf(v.Type) };
+        if (col.Kind == K.Dec) col.Scale = (byte)(v.Scale > 0 ? v.Scale : (v.Type is "money" ? 4 : 0));
+        w.B(0xAC); w.U16(ordinal); w.BVarChar(p.Name); w.B(1); w.I32(0); w.U16(1);
+        w.TypeInfo(col, true); w.Value(col, v.Value, true);
+    }
+
+    void Tm(byte[] p)
+    {
+        var r = new TdsParamReader(p, 0); r.SkipAllHeaders();
+        int type = r.U16();
+        switch (type)
+        {
+            case 5: r.U8(); Begin(); break;
+            case 7: { var n = r.Ucs(r.U8()); int fl = r.U8(); Commit(); if ((fl & 1) != 0) Begin(); break; }
+            case 8:
+                {
+                    var n = r.Ucs(r.U8()); int fl = r.More ? r.U8() : 0;
+                    if (n.Length > 0) Exec("ROLLBACK TO SAVEPOINT " + Script.Q(n));
+                    else { Rollback(); if ((fl & 1) != 0) Begin(); }
+                    break;
+                }
+            case 9: { var n = r.Ucs(r.U8()); Exec("SAVEPOINT " + Script.Q(n)); break; }
+            default: throw new TsqlError(50000, "transaction request " + type + " is not supported");
+        }
+        w.Done(0xFD, 0, 0, 0);
+    }
+
+    void Begin()
+    {
+        if (inTx) return;
+        Exec("BEGIN"); inTx = true; txId++;
+        var nd = BitConverter.GetBytes(txId); txDesc = nd;
+        w.EnvChangeBin(8, nd, Array.Empty<byte>());
+    }
+    void Commit()
+    {
+        if (!inTx) throw new TsqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+        Exec("COMMIT"); inTx = false; w.EnvChangeBin(9, Array.Empty<byte>(), txDesc);
+    }
+    void Rollback()
+    {
+        if (!inTx) throw new TsqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+        Exec("ROLLBACK"); inTx = false; w.EnvChangeBin(10, Array.Empty<byte>(), txDesc);
+    }
+
+    // ---------------- variables ----------------
+    static (string type, int len, int scale) TypeOf(DataTypeReference d)
+    {
+        var name = d.Name.BaseIdentifier.Value.ToLowerInvariant();
+        var ps = (d as ParameterizedDataTypeReference)?.Parameters;
+        int len = -1, scale = 0;
+        if (ps != null && ps.Count > 0 && int.TryParse(ps[0].Value, out var l)) len = l;
+        if (ps != null && ps.Count > 1 && int.TryParse(ps[1].Value, out var sc)) scale = sc;
+        if (name is "char" or "varchar" or "nchar" or "nvarchar" or "binary" or "varbinary" && (ps == null || ps.Count == 0)) len = 1;
+        return (name, len, scale);
+    }
+
+    void DeclareParams(Frame f, string decl)
+    {
+        var s = Script.Parse("DECLARE " + decl, out var errs);
+        if (s == null) throw new TsqlError(102, "Incorrect syntax in parameter list: " + decl);
+        foreach (var st in s.Root.Batches.SelectMany(b => b.Statements).OfType<DeclareVariableStatement>())
+            foreach (var d in st.Declarations) { var (t, l, sc) = TypeOf(d.DataType); f.Vars[d.VariableName.Value] = new Var { Type = t, Len = l, Scale = sc }; }
+    }
+
+    void SetParam(Frame f, RpcParam a)
+    {
+        if (!f.Vars.TryGetValue(a.Name, out var v))
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(a.SqlType ?? "int", @"^(\w+)(?:\((\w+)(?:,(\d+))?\))?");
+            f.Vars[a.Name] = v = new Var { Type = m.Groups[1].Value, Len = m.Groups[2].Success && int.TryParse(m.Groups[2].Value, out var l) ? l : -1, Scale = a.Scale };
+        }
+        v.Value = Coerce(a.Value, v);
+    }
+
+    public static object Coerce(object o, Var v)
+    {
+        if (o == null || o is DBNull) return null;
+        try
+        {
+            switch (v.Type)
+            {
+                case "int": return o is string si ? (int)decimal.Parse(si.Trim(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToInt32(o is decimal d0 ? decimal.Truncate(d0) : o);
+                case "bigint": return o is string sb ? (long)decimal.Parse(sb.Trim(), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToInt64(o is decimal d1 ? decimal.Truncate(d1) : o);
+                case "smallint": case "tinyint": return Convert.ToInt16(o is decimal d2 ? decimal.Truncate(d2) : o);
+                case "bit": return o is bool b ? b : o is string bs ? (bs.Trim() == "1" || bs.Trim().Equals("true", StringComparison.OrdinalIgnoreCase)) : Convert.ToDecimal(o) != 0;
+                case "decimal": case "numeric": case "money": case "smallmoney":
+                    { var d = o is string ds ? decimal.Parse(ds, System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDecimal(o, System.Globalization.CultureInfo.InvariantCulture); return v.Type.Contains("money") ? Math.Round(d, 4) : Math.Round(d, v.Scale); }
+                case "float": case "real": return Convert.ToDouble(o, System.Globalization.CultureInfo.InvariantCulture);
+                case "datetime": case "smalldatetime": case "datetime2": case "date":
+                    return o is DateTime dt ? dt : o is DateTimeOffset dto ? dto.DateTime : DateTime.Parse(o.ToString(), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
+                case "time": return o is TimeSpan ts ? ts : o is DateTime t2 ? t2.TimeOfDay : TimeSpan.Parse(o.ToString());
+                case "uniqueidentifier": return o is Guid g ? g : Guid.Parse(o.ToString());
+                case "varbinary": case "binary": case "image": return o as byte[] ?? Encoding.UTF8.GetBytes(o.ToString());
+                case "char": case "nchar": case "varchar": case "nvarchar": case "text": case "ntext": case "sysname": case "xml":
+                    { var s = o is string x ? x : TdsWriter.ToText(o); return v.Len > 0 && s.Length > v.Len ? s[..v.Len] : s; }
+                default: return o;
+            }
+        }
+        catch (FormatException) { throw new TsqlError(245, $"Conversion failed when converting the value '{o}' to data type {v.Type}."); }
+    }
+
+    static K KindOf(string t) => t switch
+    {
+        "int" => K.Int4, "bigint" => K.Int8, "smallint" => K.Int2, "tinyint" => K.Int1, "bit" => K.Bit,
+        "decimal" or "numeric" or "money" or "smallmoney" => K.Dec, "float" => K.F8, "real" => K.F4,
+        "datetime" or "smalldatetime" or "datetime2" => K.DateTime, "date" => K.Date, "time" => K.Time,
+        "uniqueidentifier" => K.Guid, "varbinary" or "binary" or "image" => K.Bin, _ => K.NStr
+    };
+
+    static NpgsqlParameter PgParam(Var v)
+    {
+        var p = new NpgsqlParameter { Value = v.Value ?? DBNull.Value };
+        switch (v.Type)
+        {
+            case "int": p.NpgsqlDbType = NpgsqlDbType.Integer; break;
+            case "bigint": p.NpgsqlDbType = NpgsqlDbType.Bigint; break;
+            case "smallint": case "tinyint": p.NpgsqlDbType = NpgsqlDbType.Smallint; if (v.Value != null) p.Value = Convert.ToInt16(v.Value); break;
+            case "bit": p.NpgsqlDbType = NpgsqlDbType.Boolean; break;
+            case "decimal": case "numeric": case "money": case "smallmoney": p.NpgsqlDbType = NpgsqlDbType.Numeric; break;
+            case "float": p.NpgsqlDbType = NpgsqlDbType.Double; break;
+            case "real": p.NpgsqlDbType = NpgsqlDbType.Real; if (v.Value != null) p.Value = Convert.ToSingle(v.Value); break;
+            case "datetime": case "smalldatetime": case "datetime2": p.NpgsqlDbType = NpgsqlDbType.Timestamp; break;
+            case "date": p.NpgsqlDbType = NpgsqlDbType.Date; break;
+            case "time": p.NpgsqlDbType = NpgsqlDbType.Time; break;
+            case "uniqueidentifier": p.NpgsqlDbType = NpgsqlDbType.Uuid; break;
+            case "varbinary": case "binary": case "image": p.NpgsqlDbType = NpgsqlDbType.Bytea; break;
+            default: p.NpgsqlDbType = NpgsqlDbType.Unknown; if (v.Value != null && v.Value is not string) p.Value = TdsWriter.ToText(v.Value); break;
+        }
+        return p;
+    }
+}

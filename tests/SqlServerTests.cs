@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace Tests
+{
+    // The SQL Server replacement (stubs/SqlServer) as the program's data code uses it through
+    // System.Data.SqlClient: parameterized commands, procedural batches, identities, errors, schema.
+    public class SqlServerTests
+    {
+        static readonly string Cs = TestDb.Create("SqlServerTests");
+
+        static SqlConnection Open()
+        {
+            var c = new SqlConnection(Cs); c.Open();
+            return c;
+        }
+
+        static object Scalar(SqlConnection c, string sql, params object[] ps)
+        {
+            var cmd = new SqlCommand(sql, c);
+            for (int i = 0; i < ps.Length; i += 2) cmd.Parameters.AddWithValue((string)ps[i], ps[i + 1]);
+            return cmd.ExecuteScalar();
+        }
+
+        static SqlServerTests()
+        {
+            using (var c = Open())
+                new SqlCommand(@"CREATE TABLE [dbo].[frSabitler]([sabitID] [bigint] IDENTITY(1,1) NOT NULL, [SabitTipi] [varchar](50) NULL,
+                    [deger1] [nvarchar](100) NULL, [deger2] [varchar](50) NULL, [aktif] [bit] NOT NULL DEFAULT ((1)), [tutar] [decimal](18, 2) NULL, [tarih] [datetime] NULL,
+                    CONSTRAINT [PK_frSabitler] PRIMARY KEY CLUSTERED ([sabitID] ASC) WITH (PAD_INDEX = OFF) ON [PRIMARY]) ON [PRIMARY]", c).ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void ParameterizedInsertReturnsIdentityAndReadsBackCaseInsensitively()
+        {
+            using (var c = Open())
+            {
+                var id = Scalar(c, "INSERT INTO frSabitler(SabitTipi, deger1, tutar, tarih) VALUES (@t, @d, @m, GETDATE()) SELECT SCOPE_IDENTITY()",
+                    "@t", "birim", "@d", "İPTAL", "@m", 12.5m);
+                Assert.IsType<decimal>(id);
+                var dt = new DataTable();
+                new SqlDataAdapter(new SqlCommand("SELECT TOP 1 [sabitID], ISNULL(deger1, '') + ' ' + SabitTipi AS ad, tutar, aktif FROM [SqlServerTests].dbo.frSabitler WITH (NOLOCK) WHERE deger1 = 'iptal' AND aktif = 1 AND sabitID = @id", c)
+                { Parameters = { new SqlParameter("@id", SqlDbType.VarChar) { Value = id.ToString() } } }).Fill(dt);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("İPTAL birim", dt.Rows[0]["ad"]);
+                Assert.Equal(12.5m, dt.Rows[0]["tutar"]);
+                Assert.Equal(true, dt.Rows[0]["aktif"]);
+                Assert.Equal(typeof(long), dt.Columns["sabitID"].DataType);
+                Assert.Equal(1, new SqlCommand("UPDATE frSabitler SET deger2 = '5' WHERE sabitID = " + id, c).ExecuteNonQuery());
+                Assert.Equal(1, new SqlCommand("UPDATE frSabitler SET deger2 = deger2 + 1 WHERE sabitID = " + id, c).ExecuteNonQuery());
+                Assert.Equal("6", Scalar(c, "SELECT deger2 FROM frSabitler WHERE sabitID = @id", "@id", id));
+                Assert.IsType<int>(Scalar(c, "SELECT COUNT(*) FROM frSabitler"));
+            }
+        }
+
+        [Fact]
+        public void ProceduralBatchKeepsVariablesAndControlFlow()
+        {
+            const string upsert = "DECLARE @id BIGINT SELECT @id = sabitID FROM frSabitler WHERE SabitTipi = 'kategori' AND deger1 = @ad " +
+                "IF @id IS NULL BEGIN INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kategori', @ad) SELECT @id = MAX(sabitID) FROM frSabitler END SELECT @id";
+            using (var c = Open())
+            {
+                var first = Scalar(c, upsert, "@ad", "Pasta");
+                Assert.Equal(first, Scalar(c, upsert, "@ad", "PASTA"));
+                Assert.Equal(1, Scalar(c, "if exists(select * from sys.databases where name = @n) select 1 else select 0", "@n", "sqlservertests"));
+                Assert.Equal("20240102 03:04:05", Scalar(c, "DECLARE @d DATETIME SET @d = '2024-01-02T03:04:05' SELECT CONVERT(nvarchar(20), @d, 112) + ' ' + CONVERT(nvarchar(20), @d, 108)"));
+            }
+        }
+
+        [Fact]
+        public void ErrorsComeBackAsSqlServerErrorsAndTransactionsSurviveThem()
+        {
+            using (var c = Open())
+            {
+                var e = Assert.Throws<SqlException>(() => new SqlCommand("SELECT * FROM yok", c).ExecuteNonQuery());
+                Assert.Equal(208, e.Number);
+                var tx = c.BeginTransaction();
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi) VALUES('tx')", c, tx).ExecuteNonQuery();
+                Assert.Throws<SqlException>(() => new SqlCommand("INSERT INTO frSabitler(sabitID, SabitTipi) VALUES(NULL, 'x')", c, tx).ExecuteNonQuery());
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi) VALUES('tx')", c, tx).ExecuteNonQuery();
+                Assert.Equal(2, new SqlCommand("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tx'", c, tx).ExecuteScalar());
+                tx.Rollback();
+                Assert.Equal(0, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tx'"));
+            }
+        }
+
+        [Fact]
+        public void FillSchemaGivesPrimaryKeyAndIdentity()
+        {
+            using (var c = Open())
+            {
+                var dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM frSabitler", c) { MissingSchemaAction = MissingSchemaAction.AddWithKey }.Fill(dt);
+                Assert.Equal("sabitID", dt.PrimaryKey[0].ColumnName);
+                Assert.True(dt.Columns["sabitID"].AutoIncrement);
+            }
+        }
+    }
+}

@@ -194,6 +194,41 @@ namespace Tests
             Assert.Equal(70m + 130m - 30m, b.BakiyeHesapla("Bayi", 5, 2026));
             Assert.Equal(70m, b.AcilisBakiyeHesapla("Bayi", 5));
         }
+        // Printing the day's invoices gives each dealer's deliveries the next number (starting
+        // from the one the operator confirmed, Yazici.baslangicFaturaSira), stores the next free
+        // number in the 'fatura' counter and prints them (here to the file the settings name).
+        [SolviRoDbFact]
+        public void InvoicesAreNumberedPerDealerAndPrinted()
+        {
+            Tablo(BaglantiTipi.Aktif, "frSevkiyat", "Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, frBayiNo BIGINT, frBayiAdi VARCHAR(255), DagitimBirimiAdi VARCHAR(255), " +
+                "servisNo INT, servisSira INT, servisTarihi VARCHAR(20), urunNO BIGINT, urunAdi VARCHAR(255), satisMiktari DECIMAL(28, 8), toplamTutar DECIMAL(28, 8), " +
+                "faturaSeriNo VARCHAR(3), faturaSiraNo VARCHAR(20), faturaTarihi DATETIME");
+            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000), deger2 VARCHAR(1000)");
+            Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'A', '7')");
+            Genel.baglanti.Kaydet("INSERT INTO frSevkiyat(frBayiNo, frBayiAdi, servisNo, servisSira, servisTarihi, urunNO, urunAdi, satisMiktari, toplamTutar, faturaSeriNo, faturaSiraNo) VALUES" +
+                "(1, 'Bakkal', 1, 1, '20260310060000', 10, 'Ekmek', 20, 100, '', ''), (1, 'Bakkal', 1, 1, '20260310060000', 11, 'Simit', 10, 50, '', ''), " +
+                "(2, 'Market', 1, 2, '20260310060000', 10, 'Ekmek', 5, 25, '', ''), (3, 'Kantin', 1, 3, '20260311060000', 10, 'Ekmek', 5, 25, '', '')");
+            string dosya = System.IO.Path.GetTempFileName();
+            AyarlariKaydet.AyarYaz("01_1-FaturaDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz("01_1-FaturaYazici", dosya);
+            Yazici.baslangicFaturaSeri = "A";
+            Yazici.baslangicFaturaSira = 7;
+
+            Assert.True(FaturaGoster.FaturaYazdir("", 0, "", "", "", "", new System.Collections.Generic.List<int>(), new DateTime(2026, 3, 10), "", "", FaturaTipi.Satis, "", false, "fatura"));
+
+            Assert.Equal("1:A7,1:A7,2:A8,3:", string.Join(",", Genel.baglanti.dtVeriGoster("SELECT frBayiNo, faturaSeriNo, faturaSiraNo FROM frSevkiyat ORDER BY Servis_ID")
+                .AsEnumerable().Select(r => r["frBayiNo"] + ":" + r["faturaSeriNo"] + r["faturaSiraNo"])));
+            Assert.Equal(8, Yazici.baslangicFaturaSira);
+            Assert.Equal("9", Genel.baglanti.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
+            string yazilan = System.IO.File.ReadAllText(dosya, System.Text.Encoding.GetEncoding(1254));
+            Assert.Contains("Simit", yazilan);
+            Assert.Contains("Market", yazilan);
+
+            // a reprint by series and number keeps the numbers
+            Assert.True(FaturaGoster.FaturaYazdir("", 0, "", "", "A", "8", null, new DateTime(2026, 3, 10), "", "", FaturaTipi.Satis, "", false, "fatura"));
+            Assert.Equal("9", Genel.baglanti.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
+            System.IO.File.Delete(dosya);
+        }
     }
 
     // The database tests need the SQL Server replacement; without it they are skipped.

@@ -7,11 +7,18 @@ namespace Tests
 {
     // Workstation settings in the registry (AyarlariKaydet, Yazici) and the date and text helpers
     // the data rests on.
-    public class SolviRoAyarTests
+    public class SolviRoAyarTests : IDisposable
     {
+        private readonly string programAdi = AyarlariKaydet.ProgramAdi;
+
         public SolviRoAyarTests()
         {
             AyarlariKaydet.register_update("SolviRoAyarTest");
+        }
+
+        public void Dispose()
+        {
+            AyarlariKaydet.ProgramAdi = programAdi;
         }
 
         [Fact]

@@ -10,8 +10,10 @@ namespace Tests
 {
     // Sending SMS through the two gateways, as frmBayiListesi does, against their local stand-ins
     // (stubs/Services), which the settings point at.
-    public class SolviRoSmsTests
+    public class SolviRoSmsTests : IDisposable
     {
+        private readonly string programAdi = AyarlariKaydet.ProgramAdi;
+
         static string Adres(string yol)
         {
             return "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085") + "/" + yol;
@@ -24,6 +26,11 @@ namespace Tests
             AyarlariKaydet.AyarYaz("GWP_UserName", "kullanici");
             AyarlariKaydet.AyarYaz("MobilDev_SoapUrl", Adres("mobildev/soapv3/API.asmx"));
             AyarlariKaydet.AyarYaz("MobilDev_ReportUrl", Adres("mobildev/com.mobilus"));
+        }
+
+        public void Dispose()
+        {
+            AyarlariKaydet.ProgramAdi = programAdi;
         }
 
         [SolviRoServicesFact]

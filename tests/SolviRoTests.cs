@@ -12,8 +12,10 @@ namespace Tests
     // as Program.Main does it: the stored settings give VTBAGLAN.Bagla() the server, "VeriTabani"
     // is the master database and the chosen company is the active one. Each test makes the
     // tables it needs.
-    public class SolviRoTests
+    public class SolviRoTests : IDisposable
     {
+        private readonly string programAdi = AyarlariKaydet.ProgramAdi;
+
         const string Master = "SolviRoTest_Master", Firma = "SolviRoTest_Firma", OncekiYil = "SolviRoTest_Onceki";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
@@ -47,6 +49,11 @@ namespace Tests
             Genel.FirmaKodu = "01";
             Genel.SubeKodu = "1";
             Genel.User = "test";
+        }
+
+        public void Dispose()
+        {
+            AyarlariKaydet.ProgramAdi = programAdi;
         }
 
         static void Tablo(BaglantiTipi bt, string ad, string kolonlar)

@@ -10,29 +10,29 @@ namespace Global
         /// </summary>
         public static void Save(string LogText)
         {
-            string path = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            string path = AppDomain.CurrentDomain.BaseDirectory;
             try
             {
-                if (System.IO.File.Exists(path + "\\SystemLog.log"))
+                if (System.IO.File.Exists(System.IO.Path.Combine(path, "SystemLog.log")))
                 {
-                    long EslesmeMiktari = new System.IO.FileInfo(path + "\\SystemLog.log").Length;
+                    long EslesmeMiktari = new System.IO.FileInfo(System.IO.Path.Combine(path, "SystemLog.log")).Length;
                     // Size cap: below 1,100,000 bytes the entry is appended. At or above it, the
                     // file is overwritten and keeps only this new entry.
                     if (EslesmeMiktari < 1100000)
                     {
                         string[] str = new string[] { DateTime.Now +"***#####***"+ LogText };
-                        System.IO.File.AppendAllLines(path + "\\SystemLog.log", str);
+                        System.IO.File.AppendAllLines(System.IO.Path.Combine(path, "SystemLog.log"), str);
                     }
                     else
                     {
                         string[] str = new string[] { DateTime.Now + "***#####***" + LogText };
-                        System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+                        System.IO.File.WriteAllLines(System.IO.Path.Combine(path, "SystemLog.log"), str);
                     }
                 }
                 else
                 {
                     string[] str = new string[] { DateTime.Now + "***#####***" + LogText };
-                    System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(path, "SystemLog.log"), str);
 
                 }
             }
@@ -40,21 +40,21 @@ namespace Global
             {
                 // A failure to write the log goes to LogFileError.log instead, overwriting
                 // whatever it held before.
-                System.IO.File.WriteAllText(path + "\\LogFileError.log", ex.Message.ToString());
+                System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
             }
         }
         public static void Clear()
         {
-            string path = System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            string path = AppDomain.CurrentDomain.BaseDirectory;
             try
             {
                 // Clearing leaves the file in place, holding a single empty line.
                 string[] str = new string[] { "" };
-                System.IO.File.WriteAllLines(path + "\\SystemLog.log", str);
+                System.IO.File.WriteAllLines(System.IO.Path.Combine(path, "SystemLog.log"), str);
             }
             catch (Exception ex)
             {
-                System.IO.File.WriteAllText(path + "\\LogFileError.log", ex.Message.ToString());
+                System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
             }
 
         }

@@ -83,5 +83,31 @@ namespace Global
             }
 
         }
+            /// <summary>
+        /// Runs a command whose values are given as parameters @p0, @p1, ... in order. Returns the
+        /// rows it changed, or -1 after logging an error.
+        /// </summary>
+        public static int RunSQLCommand(string Query, System.Data.SqlClient.SqlConnection ConStr, params object[] Values)
+        {
+            try
+            {
+                System.Data.SqlClient.SqlCommand dr = new System.Data.SqlClient.SqlCommand(Query, ConStr);
+                for (int i = 0; i < Values.Length; i++)
+                    dr.Parameters.AddWithValue("@p" + i, Values[i] ?? System.DBNull.Value);
+                if (ConStr.State != System.Data.ConnectionState.Closed)
+                    ConStr.Close();
+                ConStr.Open();
+                int n = dr.ExecuteNonQuery();
+                ConStr.Close();
+                return n;
+            }
+            catch (Exception ex)
+            {
+                if (ConStr.State != System.Data.ConnectionState.Closed)
+                    ConStr.Close();
+                Log.Save("false : Error in saving data : \n" + ex.Message + "\nCommand : \n" + Query);
+                return -1;
+            }
+        }
     }
 }

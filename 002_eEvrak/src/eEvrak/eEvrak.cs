@@ -31,7 +31,7 @@ namespace eEvrak
         {
             try
             {
-                string[] LoadedConfig = File.ReadAllLines("C:\\BELDENO\\Config\\eEvrakConfig.ini");
+                string[] LoadedConfig = File.ReadAllLines(Global.Islem.Yol("C:\\BELDENO\\Config\\eEvrakConfig.ini"));
                 // The first line of the file is the interval in milliseconds, as
                 // System.Timers.Timer expects. A value of zero or less makes setting Interval
                 // throw, and the service then logs the error and never starts the timer.
@@ -84,11 +84,13 @@ namespace eEvrak
                             {
                                 //Locking
                                 Global.SQL.LoadData(" Update frSevkiyat set eIrsaliyeNo=eIrsaliyeNo+'_Saving'  where (eIrsaliyeNo='NEW' or eIrsaliyeNo='AnaNEW') AND irsaliyeSeriNo='" + SqlText(Veri.Rows[i]["irsaliyeSeriNo"]) + "' AND irsaliyeSiraNo='" + SqlText(Veri.Rows[i]["irsaliyeSiraNo"]) + "'", Global.FKM.Con);
-                                Global.Log.Save("Start Sending " + i.ToString() + "/" + Veri.Rows.Count.ToString() + " ......." + Veri.Rows[i]["irsaliyeSeriNo"].ToString() + "#" + Veri.Rows[i]["irsaliyeSiraNo"].ToString() + "#" + Veri.Rows[i]["irsaliyeSiraNo"].ToString());
+                                Global.Log.Save("Start Sending " + i.ToString() + "/" + Veri.Rows.Count.ToString() + " ......." + Veri.Rows[i]["irsaliyeSeriNo"].ToString() + "#" + Veri.Rows[i]["irsaliyeSiraNo"].ToString() + "#" + Veri.Rows[i]["eIrsaliyeNo"].ToString());
                                 if (Global.FKM.eFaturaTipi == Global.eFisFirma.GarteVia)
                                     SendingStatus = eGartevia.SendSlip(Veri.Rows[i]["irsaliyeSeriNo"].ToString(), Veri.Rows[i]["irsaliyeSiraNo"].ToString(), Global.eFisTip.eIrsaliye, Veri.Rows[i]["eIrsaliyeNo"].ToString() == "NEW" ? false : true, "", "", "", "", "", Global.FKM.eFaturaUnvan, "", "", "");
                                 else if (Global.FKM.eFaturaTipi == Global.eFisFirma.eLogo)
                                     SendingStatus = eLogo.EIrsaliyeOlusturma(Veri.Rows[i]["irsaliyeSeriNo"].ToString(), Veri.Rows[i]["irsaliyeSiraNo"].ToString(), false, "", "", "");
+                                if (!SendingStatus)
+                                    Global.SQL.RunSQLCommand("update frSevkiyat set eIrsaliyeNo=@p0, Hata=@p1 where eIrsaliyeNo=@p2 AND irsaliyeSeriNo=@p3 AND irsaliyeSiraNo=@p4", Global.FKM.Con, Veri.Rows[i]["eIrsaliyeNo"].ToString(), Global.FKM.Hata, Veri.Rows[i]["eIrsaliyeNo"].ToString() + "_Saving", Veri.Rows[i]["irsaliyeSeriNo"].ToString(), Veri.Rows[i]["irsaliyeSiraNo"].ToString());
 
                                 Global.Log.Save(Global.FKM.Hata);
                             }
@@ -146,7 +148,7 @@ namespace eEvrak
 		                                        when FaturaTipi=6 then 'SGK'
 		                                        else 'SATIS' end FaturaTipi
 		                                        ,isnull(SiparisNo,'') SiparisNo,isnull(OzelNote,'') OzelNote
-		                                        ,isnull((select firinbayi from frBayiFirinFabrika where ID=(select anaBayiID from frBayiFirinFabrika where ID=frSevkiyat.frBayiNo)),'') anaBayiAdi 
+		                                        ,isnull((select unvan from frBayiFirinFabrika where ID=(select anaBayiID from frBayiFirinFabrika where ID=frSevkiyat.frBayiNo)),'') anaBayiAdi 
                                         from frSevkiyat where eFaturaeArsivNo='eArsNEW' or eFaturaeArsivNo='eArsAnaNEW' or eFaturaeArsivNo='eFatNEW' or eFaturaeArsivNo='eFatAnaNEW'
                                         ", Global.FKM.Con);
                     Global.Log.Save("eEvrak Count :" + Veri.Rows.Count.ToString());
@@ -158,13 +160,13 @@ namespace eEvrak
                             bool SendingStatus = false;
                             Global.FKM.Hata = "";
                             //Locking
-                            Global.SQL.LoadData(" Update frSevkiyat set eFaturaeArsivNo=eFaturaeArsivNo+'_Saving'  where (eFaturaeArsivNo='NEW' or eFaturaeArsivNo='AnaNEW') AND faturaSiraNo='" + SqlText(Veri.Rows[i]["faturaSiraNo"]) + "' AND faturaSeriNo='" + SqlText(Veri.Rows[i]["faturaSiraNo"]) + "'", Global.FKM.Con);
+                            Global.SQL.LoadData(" Update frSevkiyat set eFaturaeArsivNo=eFaturaeArsivNo+'_Saving'  where eFaturaeArsivNo='" + SqlText(Veri.Rows[i]["eFaturaeArsivNo"]) + "' AND faturaSiraNo='" + SqlText(Veri.Rows[i]["faturaSiraNo"]) + "' AND faturaSeriNo='" + SqlText(Veri.Rows[i]["faturaSeriNo"]) + "'", Global.FKM.Con);
 
 
-                                Global.Log.Save("Start Sending " + i.ToString() + "/" + Veri.Rows.Count.ToString() + " ......." + Veri.Rows[i]["faturaSeriNo"].ToString() + "#" + Veri.Rows[i]["faturaSiraNo"].ToString() + "#" + Veri.Rows[i]["faturaSiraNo"].ToString());
+                                Global.Log.Save("Start Sending " + i.ToString() + "/" + Veri.Rows.Count.ToString() + " ......." + Veri.Rows[i]["faturaSeriNo"].ToString() + "#" + Veri.Rows[i]["faturaSiraNo"].ToString() + "#" + Veri.Rows[i]["eFaturaeArsivNo"].ToString());
 
                                 if (Global.FKM.eFaturaTipi == Global.eFisFirma.GarteVia)
-                                    SendingStatus = eGartevia.SendSlip(Veri.Rows[i]["faturaSeriNo"].ToString(), Veri.Rows[i]["faturaSiraNo"].ToString(), Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(0, 4) == "eFat" ? Global.eFisTip.eFatura : Global.eFisTip.eArsiv, Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(4, 3).ToUpper() == "NEW" ? false : true, "", "", "", "", "", Global.FKM.eFaturaUnvan, "", "", "");
+                                    SendingStatus = eGartevia.SendSlip(Veri.Rows[i]["faturaSeriNo"].ToString(), Veri.Rows[i]["faturaSiraNo"].ToString(), Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(0, 4) == "eFat" ? Global.eFisTip.eFatura : Global.eFisTip.eArsiv, Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(4, 3).ToUpper() == "NEW" ? false : true, "", Veri.Rows[i]["AnaBayiAdi"].ToString(), Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(0, 4) == "eFat" ? Veri.Rows[i]["ProfileID"].ToString() : "EARSIVFATURA", Veri.Rows[i]["FaturaTipi"].ToString(), "", Global.FKM.eFaturaUnvan, Veri.Rows[i]["GonderimSekli"].ToString(), "", Veri.Rows[i]["OzelNote"].ToString());
                                 else if (Global.FKM.eFaturaTipi == Global.eFisFirma.eLogo)
                                 {
                                     if (Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(0, 4) == "eFat")
@@ -172,6 +174,8 @@ namespace eEvrak
                                     else
                                         SendingStatus = eLogo.EArsivOlusturma(Veri.Rows[i]["ProfileID"].ToString(), Veri.Rows[i]["GonderimSekli"].ToString(), Veri.Rows[i]["FaturaTipi"].ToString(), Veri.Rows[i]["faturaSeriNo"].ToString(), Veri.Rows[i]["faturaSiraNo"].ToString(), Veri.Rows[i]["SiparisNo"].ToString(), Veri.Rows[i]["OzelNote"].ToString(), Veri.Rows[i]["eFaturaeArsivNo"].ToString().Substring(4, 3).ToUpper() == "NEW" ? false : true, Veri.Rows[i]["AnaBayiAdi"].ToString());
                                 }
+                                if (!SendingStatus)
+                                    Global.SQL.RunSQLCommand("update frSevkiyat set eFaturaeArsivNo=@p0, Hata=@p1 where eFaturaeArsivNo=@p2 AND faturaSeriNo=@p3 AND faturaSiraNo=@p4", Global.FKM.Con, Veri.Rows[i]["eFaturaeArsivNo"].ToString(), Global.FKM.Hata, Veri.Rows[i]["eFaturaeArsivNo"].ToString() + "_Saving", Veri.Rows[i]["faturaSeriNo"].ToString(), Veri.Rows[i]["faturaSiraNo"].ToString());
                                 Global.Log.Save(Global.FKM.Hata);
 
                         }
@@ -206,7 +210,7 @@ namespace eEvrak
         {
             try
             {
-                string[] LoadedConfig = File.ReadAllLines("C:\\BELDENO\\Config\\eEvrakConfig.ini");
+                string[] LoadedConfig = File.ReadAllLines(Global.Islem.Yol("C:\\BELDENO\\Config\\eEvrakConfig.ini"));
                 // Line 0 of the file holds the timer interval, so database entries start at line
                 // 1. Each entry overwrites the shared Global.FKM settings before that database is
                 // processed.
@@ -248,7 +252,7 @@ namespace eEvrak
             // 
             // eEvrak
             // 
-            this.ServiceName = "Service1";
+            this.ServiceName = "eEvrak";
         }
     }
     static class Program

@@ -193,8 +193,10 @@ namespace Tests
         [SchemaFact]
         public void DealerCardsProductsAndPurchasePricesComeFromOneWorkbook()
         {
-            Baglan("frSabitler", "frUrun", "frBayiFirinFabrika", "frBayiIletisim", "frBayiAdres", "frBayiAlis");
+            Baglan("frSabitler", "frUrun", "frEkBilgi", "frBayiFirinFabrika", "frBayiIletisim", "frBayiAdres", "frBayiAlis");
             Calistir(VT, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8'), ('birim', 'ADET'), ('iletisimTipi', 'Telefon'), ('iletisimTipi', 'e-mail')");
+            // A NETSIS code link of an earlier product import: the product ids start again.
+            Calistir(VT, "INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger) VALUES('frUrun', 'NETSIS AKTARIM', 1, 'U001')");
             string dosya = Kitap(
                 new[] {
                     new object[] { "Sıra", "Kod", "Ünvan" },
@@ -231,6 +233,8 @@ namespace Tests
             DataTable urun = Oku("SELECT u.urunID, u.urunAdi, u.perakendeFiyati, u.gramaj, s.deger1 AS birim, k.deger1 AS kdv FROM frUrun u JOIN frSabitler s ON s.sabitID = u.birim JOIN frSabitler k ON k.sabitID = u.kdvOranID ORDER BY u.uretimSira");
             Assert.Equal(new[] { "Ekmek|1.00|250|ADET|8", "Simit|1.50|100|ADET|8" },
                 urun.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + Convert.ToDecimal(r["perakendeFiyati"]).ToString("0.00") + "|" + Convert.ToDecimal(r["gramaj"]).ToString("0") + "|" + r["birim"] + "|" + r["kdv"]));
+
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frEkBilgi")));
 
             // Only positive prices become purchase rows; the margin is retail less purchase.
             DataTable alis = Oku("SELECT a.bayiID, u.urunAdi, a.alisFiyati, a.ondalik FROM frBayiAlis a JOIN frUrun u ON u.urunID = a.urunIDFK ORDER BY a.bayiID, u.urunAdi");

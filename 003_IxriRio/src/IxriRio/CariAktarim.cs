@@ -390,7 +390,10 @@ namespace IxriRio
                 System.Windows.Forms.MessageBoxIcon.Warning) == DialogResult.Yes)
                 return;
 
+            // The NETSIS code links of the products go with them: the product ids are handed out
+            // again from the start.
             Genel.baglanti.TekDeger("DELETE FROM frUrun " +
+                                    "DELETE FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = 'NETSIS AKTARIM' " +
                                     "DELETE FROM frBayiAlis " +
                                     "DELETE FROM frBayiAdres " +
                                     "DELETE FROM frBayiIletisim " +

@@ -303,7 +303,7 @@ namespace Tests
                 frm.Show();
                 Alan<TextBox>(frm, "textBox1").Text = dosya;
                 Alan<Button>(frm, "button2").PerformClick();
-                k.Bekle(() => Alan<Button>(frm, "button2").Enabled);
+                k.Bekle(() => Alan<Label>(frm, "label2").Text == "2/2" && Alan<Button>(frm, "button2").Enabled);
                 Assert.Empty(k.Mesajlar);
             }
 

@@ -1,0 +1,10 @@
+namespace DorneNo
+{
+    // The 2x20 customer pole display of the POS; its members belong to the kiosk work. The
+    // greeting lines are kept here because GlobalDegiskenler reads and writes them as settings.
+    public partial class LCD2X20
+    {
+        public static string POSLCDSatir1 = "";
+        public static string POSLCDSatir2 = "";
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DorneNo;
+using DorneNo.Kiosk;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // Program.Main after the licence check (which stays in force): the first run creates the
+    // master database, then a company with its database, a branch and a user are defined through
+    // their dialogs, and the login sets the globals; each dialog is driven through its own
+    // handlers with its fields filled, as a user would.
+    public class StartPathTests
+    {
+        const string Master = "StartPathMaster";
+        const string Firma = "StartPathFirma";
+
+        static T Alan<T>(object form, string ad)
+        {
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(form);
+            }
+        }
+
+        static void Tikla(Form form, string handler)
+        {
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (m != null) { m.Invoke(form, new object[] { null, EventArgs.Empty }); return; }
+            }
+        }
+
+        static T Ac<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static int Say(string sql)
+        {
+            return Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, sql));
+        }
+
+        static void IlkCalisma()
+        {
+            AyarlariKaydet.ProgramAdi = "StartPathTests";
+            // the connection settings the VTBAGLAN dialog saves
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", "");
+            AyarlariKaydet.AyarYaz("Firma", "");
+            ClassSqlSrvBaglan m = VTBAGLAN.Bagla("master");
+            foreach (string vt in new[] { Master, Firma })
+                m.Kaydet("if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
+            m.Close();
+            Genel.FirmaKodu = Genel.SubeKodu = "";
+        }
+
+        [SchemaFact]
+        public void FirstRunDefinesCompanyBranchUserAndLogsIn()
+        {
+            IlkCalisma();
+            // Program.cs step 5, "Yes": the master database from SQL\SCRIPT.sql; the next step finds it by the setting
+            VTBAGLAN.TablolariEkle(Master, "", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQL", "SCRIPT.sql"), true, true, "");
+            Assert.Equal(Master, AyarlariKaydet.AyarGetir("VeriTabani"));
+            // step 6
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
+
+            // step 7: no company yet
+            Assert.Equal(0, Say("SELECT count(*) FROM frFirmalar"));
+            using (var frm = Ac(new frmFirmaTanimlama()))
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaKodu").Text = Firma;
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaUnvani").Text = "Başlangıç Fırını";
+                Tikla(frm, "btnKaydet_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal(1, Say("SELECT count(*) FROM frFirmalar"));
+            // step 8
+            using (var frm = Ac(new frmSubeTanimlama()))
+            {
+                Assert.Equal(Firma, Alan<DevExpress.XtraEditors.LookUpEdit>(frm, "lkFirma").EditValue);
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtSubeKodu").Text = "MERKEZ";
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtSubeUnvani").Text = "Merkez Şube";
+                Tikla(frm, "btnKaydet_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM frSubeler"));
+            // step 9: the first user gets every right
+            using (var frm = Ac(new frmUserTanimlama()))
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtKullaniciKodu").Text = "admin";
+                Alan<TextBox>(frm, "txtParola").Text = "1234";
+                Tikla(frm, "btnKaydet_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal(1, Say("SELECT count(*) FROM frUser"));
+
+            // step 10, then the login (step 12)
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            using (var frm = Ac(new frmLogin2(true)))
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtKullanici").Text = "admin";
+                Alan<TextBox>(frm, "txtParola").Text = "1234";
+                Alan<DevExpress.XtraEditors.DateEdit>(frm, "dateIslem").DateTime = new DateTime(2026, 3, 1);
+                Tikla(frm, "btnGiris_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal(Firma, Genel.FirmaKodu);
+            Assert.Equal("MERKEZ", Genel.SubeKodu);
+            Assert.Equal("admin", Genel.User);
+            Assert.Equal(Firma, Genel.baglanti.AktifVeriTabani);
+            Assert.Equal("Başlangıç Fırını", GlobalDegiskenler.FirmaUnvani);
+            Assert.Equal("Sirket", GlobalDegiskenler.FaturaSirket);
+            Assert.Equal("Yönetici", GlobalDegiskenler.etki);
+            Assert.True(GlobalDegiskenler.Master);
+            Assert.True(Yetkilendirme.YetkiSor(906, YetkiTipi.Silme, false));
+            Assert.Equal("TR", Genel.Dil);
+            Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
+            Assert.Equal("20260228%", GlobalDegiskenler.oncekiGun);
+            Assert.Equal("202603%", GlobalDegiskenler.aramaAyYil);
+            // step 13: the company database exists, made from the company script
+            Assert.Equal("1", Convert.ToString(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
+                Genel.baglanti.SetParameter("@name", SqlDbType.NVarChar, Genel.baglanti.AktifVeriTabani))));
+            Assert.Equal(0, Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frKasaHareketleri")));
+
+            // a restricted cashier: only the rights frYetki gives
+            Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES(@f, 'MERKEZ', 'kasiyer', '', 'Kasiyer', 'Kısıtlı')",
+                Genel.baglanti.SetParameter("@f", SqlDbType.NVarChar, Firma));
+            Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES(@f, 'MERKEZ', 'kasiyer', 906, 1, 0, 0)",
+                Genel.baglanti.SetParameter("@f", SqlDbType.VarChar, Firma));
+            using (var frm = Ac(new frmLogin2(false)))
+            {
+                Assert.Equal(Firma, Alan<DevExpress.XtraEditors.LookUpEdit>(frm, "lkFirma").EditValue);
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtKullanici").Text = "kasiyer";
+                Tikla(frm, "btnGiris_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal("Kasiyer", GlobalDegiskenler.etki);
+            Assert.False(GlobalDegiskenler.Master);
+            Assert.True(Yetkilendirme.YetkiSor(906, YetkiTipi.Okuma, false));
+            Assert.False(Yetkilendirme.YetkiSor(906, YetkiTipi.Silme, false));
+            Assert.False(Yetkilendirme.YetkiSor(100, YetkiTipi.Okuma, false));
+            Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
+
+            // POS mode (step 12): the till hand-over opens the POS day once
+            GlobalDegiskenler.POSKasa = "K1";
+            Assert.False(POSDevir.Kontrol());
+            using (var frm = Ac(new POSDevir()))
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
+                Tikla(frm, "btnTamam_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.True(POSDevir.Kontrol());
+            Assert.Equal(150m, Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1'")));
+        }
+    }
+}

@@ -14,10 +14,16 @@ namespace Tests
     // master database, then a company with its database, a branch and a user are defined through
     // their dialogs, and the login sets the globals; each dialog is driven through its own
     // handlers with its fields filled, as a user would.
-    public class StartPathTests
+    public class StartPathTests : IDisposable
     {
         const string Master = "StartPathMaster";
         const string Firma = "StartPathFirma";
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+
+        public void Dispose()
+        {
+            AyarlariKaydet.ProgramAdi = programAdi;
+        }
 
         static T Alan<T>(object form, string ad)
         {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraTreeList.Nodes;
 using IxriRio;
 using SolviRo;
 using System;

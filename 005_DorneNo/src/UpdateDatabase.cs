@@ -14,9 +14,7 @@ using DevExpress.Data;
 using System.Net.Mail;
 using System.IO.Ports;
 using DevExpress.XtraReports.UI;
-using DorneNo.Repository.NetCari;
 using SysaVo;
-using BmsDll4GMP3;
 namespace DorneNo
 {
     /// <summary>

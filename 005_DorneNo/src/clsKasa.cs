@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using System.Data;
 using System.Data.SqlClient;
 using SolviRo;
-using SolviRo.Genel;
+using static SolviRo.Genel;
 
 namespace DorneNo
 {

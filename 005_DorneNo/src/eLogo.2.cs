@@ -1,4 +1,4 @@
-using SolviRo.Genel;
+using static SolviRo.Genel;
 using System;
 using System.Data;
 using System.Data.SqlClient;

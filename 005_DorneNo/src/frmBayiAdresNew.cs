@@ -11,7 +11,6 @@ using DorneNo.FKMDataset.FKMBayiIletisimTableAdapters;
 using DorneNo.FKMDataset.FKMSabitlerTableAdapters;
 using DorneNo.FKMDataset.FKMUrunTableAdapters;
 using DorneNo.Tanimlamalar.SabitlerDataSetTableAdapters;
-using FKMXMLWEB;
 using static SysaVo.Sifre;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using SolviRo;
 using SysaVo;
-using dtExtensions;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO.Compression;
 using DevExpress.Data.Filtering;

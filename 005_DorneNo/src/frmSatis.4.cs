@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using KEPNetU;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using eFaturaOIB;
 using DorneNo.Class;
 using SolviRo;
 

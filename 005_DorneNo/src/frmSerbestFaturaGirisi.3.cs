@@ -16,7 +16,6 @@ using System.Dynamic;
 using DorneNo.Tanimlamalar;
 using System.Xml.Serialization;
 using System.IO.Pipes;
-using GMP3;
 using DevExpress.Utils;
 using System.IO.Compression;
 using DorneNo.FKMDataset;

@@ -21,7 +21,6 @@ using DorneNo.FKMDataset;
 using DevExpress.XtraPivotGrid;
 using DevExpress.Utils;
 using DorneNo.Class;
-using DorneNo.frmStokIslemleri;
 using DorneNo.SatisSevkiyatTransfer;
 using System.Threading;
 
@@ -42,7 +41,7 @@ namespace DorneNo
         private DevExpress.XtraPivotGrid.PivotGridField pivotGridField5;
         private BindingSource frSevkiyatBindingSource;
         private FKMSevkiyat fKMSevkiyat;
-        private FKMSevkiyatTableAdapters.frSevkiyatTableAdapter frSevkiyatTableAdapter;
+        private FKMDataset.FKMSevkiyatTableAdapters.frSevkiyatTableAdapter frSevkiyatTableAdapter;
         FrServisDuzenleme frsrvDuzenle = new FrServisDuzenleme();
         private Bar bar1;
         private BarEditItem barTarih;

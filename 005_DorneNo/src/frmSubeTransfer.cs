@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using SolviRo.Raporlar;
 using SysaVo;
-using System.Diagnostics.Eventing.Reader;
 
 namespace DorneNo
 {

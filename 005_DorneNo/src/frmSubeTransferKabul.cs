@@ -10,8 +10,6 @@ using SolviRo;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
 using static SysaVo.Sifre;
-using GMP3;
-using GMP3BmsWork;
 
 
 

@@ -1,14 +1,11 @@
-using Auto2020Client;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using IxriRio;
 using SolviRo;
 using SolviRo.TezgahIslemler;
-using DorneNo.Maliyet;
 using DorneNo.Properties;
 using DorneNo.UretimIslemleri;
-using DorneNo.XMLIslemleri;
-using GMP3Lib;
 using System;
 using System.Data;
 using System.Data.SqlClient;

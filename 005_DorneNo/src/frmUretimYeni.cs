@@ -14,7 +14,6 @@ using System.Data.SqlClient;
 using DorneNo.UretimIslemleri;
 using System.Xml.Serialization;
 using System.IO.Compression;
-using DorneNo.StokIslemleri;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;

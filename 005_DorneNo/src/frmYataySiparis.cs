@@ -15,7 +15,6 @@ using SolviRo;
 using DevExpress.XtraBars.Docking;
 using DorneNo.SatisSevkiyatTransfer;
 using DevExpress.XtraGrid.Views.Grid;
-using LORSANOR;
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using System.Drawing.Printing;

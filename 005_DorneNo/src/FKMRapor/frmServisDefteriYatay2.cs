@@ -24,9 +24,7 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
-using DorneNo.Langs;
 using DorneNo.FKMRapor;
-using DorneNo.FKMIslemler.FKMIslemlerBayi;
 using DorneNo.FKMDataset;
 
 

@@ -1,4 +1,3 @@
-using Entegrasyon.EFatura;
 using System;
 using System.Data;
 

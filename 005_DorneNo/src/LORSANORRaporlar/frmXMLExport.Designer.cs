@@ -5,7 +5,6 @@ using System.Drawing;
 using DevExpress.XtraScheduler.XtraSchedulerDebug;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using GMP3Class;
 
 namespace DorneNo.LORSANORRaporlar
 {

@@ -1,7 +1,7 @@
 using CreateXML.Enums;
 using FKM.Config;
 using SolviRo;
-using SolviRo.Genel;
+using static SolviRo.Genel;
 using DorneNo.DespatchConnect;
 using DorneNo.GarteviaeArsivMukellefleri;
 using System;

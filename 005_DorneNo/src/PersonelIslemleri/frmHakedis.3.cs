@@ -16,7 +16,6 @@ namespace DorneNo.PersonelIslemleri
     using DevExpress.XtraPrinting;
     using DevExpress.XtraGrid.Views.Grid;
 
-    using GMP3;
 
     public partial class frmHakedis : DevExpress.XtraEditors.XtraForm
     {

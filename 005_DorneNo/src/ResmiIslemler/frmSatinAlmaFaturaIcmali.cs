@@ -1,7 +1,5 @@
 using SolviRo;
 using DorneNo.Class;
-using LORSANORRaporlar.ReportClasses;
-using StokTakip.Class;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using SolviRo;
 using DevExpress.XtraEditors.Controls;
 using DorneNo.FKMDataset;
-using DorneNo.Client.SatisListeleme;
-using GMP3Toolkit;
 #endregion
 
 namespace DorneNo.SatisSevkiyatTransfer

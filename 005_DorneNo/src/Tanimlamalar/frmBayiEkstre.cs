@@ -10,7 +10,6 @@ namespace DorneNo.Tanimlamalar
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
     using SolviRo;
-    using DorneNo.EMTLisansEvents;
     using DorneNo.FKMDataset;
     using DorneNo.FKMDataset.FKMBayiMasterDataSetTableAdapters;
     using DorneNo.FKMDataset.FKMDagitimBirimleriDSTableAdapters;
@@ -61,7 +60,7 @@ namespace DorneNo.Tanimlamalar
         private BindingSource frBayiFirinFabrikaBindingSource;
         private FKMBayiMasterDataSet fKMBayiMasterDataSet;
         private BarButtonItem barYazici;
-        private FKMBayiMasterDataSetTableAdapters.frBayiFirinFabrikaTableAdapter frBayiFirinFabrikaTableAdapter;
+        private FKMDataset.FKMBayiMasterDataSetTableAdapters.frBayiFirinFabrikaTableAdapter frBayiFirinFabrikaTableAdapter;
         private DevExpress.Utils.ImageCollection ımageCollection1;
         private BarStaticItem barStaticItem2;
         private BarStaticItem barStaticItem1;
@@ -107,7 +106,7 @@ namespace DorneNo.Tanimlamalar
         private BarEditItem barEditItem3;
         private RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit2;
         private BindingSource frEkBilgiBindingSource;
-        private FKMDagitimBirimleriDSTableAdapters.frEkBilgiTableAdapter frEkBilgiTableAdapter;
+        private FKMDataset.FKMDagitimBirimleriDSTableAdapters.frEkBilgiTableAdapter frEkBilgiTableAdapter;
         private BarButtonItem barButtonItem4;
         private BarButtonItem barButtonItem7;
         private BarButtonItem barButtonItem8;

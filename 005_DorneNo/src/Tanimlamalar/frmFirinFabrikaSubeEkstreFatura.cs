@@ -1,4 +1,3 @@
-using CIDV5CALLERIDLib;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using SolviRo;
-using DevExpress.XtraTreeList.Nodes;
 using System.Threading;
 namespace DorneNo.Tanimlamalar
 {

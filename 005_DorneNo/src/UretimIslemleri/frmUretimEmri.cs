@@ -5,6 +5,7 @@ using SolviRo;
 using IxriRio;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraBars;
 using DorneNo.FKMDataset;
 using DevExpress.XtraEditors;
 using System.Linq;
@@ -21,7 +22,6 @@ using SolviRo.Controller;
 using DevExpress.XtraGrid.Views.Layout;
 using SysaVo;
 using System.ServiceProcess;
-using TicimaxMuhasebe;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraCharts;
 

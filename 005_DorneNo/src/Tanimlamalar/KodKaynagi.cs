@@ -1,0 +1,12 @@
+namespace DorneNo.Tanimlamalar
+{
+    /// <summary>Which kind of code frmKodDegistirme renames.</summary>
+    public enum KodKaynagi
+    {
+        DağıtımBirimi,
+        UrunMalzeme,
+        BayiFirmaTedarikci,
+        Depo,
+        BankaHesapNo
+    }
+}

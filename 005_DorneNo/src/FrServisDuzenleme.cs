@@ -331,7 +331,7 @@ namespace DorneNo
 
         public void Yarat(object servisNo, object dagitimBirimi)
         {
-            Yarat(servisNo, dagitimBirimi, (DateTime)GlobalDegiskenler.logindatetime);
+            Yarat(servisNo, dagitimBirimi, GlobalDegiskenler.logindatetime.Value);
         }
 
         /// <summary>

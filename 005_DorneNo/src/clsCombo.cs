@@ -112,7 +112,7 @@ namespace DorneNo
 
         }
 
-        public AddValue(string Display, long Value, string Tag)
+        public AddValue(string Display, long Value, string Tag = null)
         {
             m_Display = Display;
             m_Value = Value;

@@ -4,6 +4,7 @@ namespace DorneNo
     {
         protected System.ComponentModel.IContainer components = null;
         protected DevExpress.XtraBars.BarManager barManager1;
+        protected System.Windows.Forms.ErrorProvider errorProvider;
         protected DevExpress.XtraBars.Bar bar1;
         protected DevExpress.XtraBars.BarDockControl barDockControlTop;
         protected DevExpress.XtraBars.BarDockControl barDockControlBottom;
@@ -29,6 +30,8 @@ namespace DorneNo
         {
             this.components = new System.ComponentModel.Container();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.errorProvider.ContainerControl = this;
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barLargeButtonItemNew = new DevExpress.XtraBars.BarLargeButtonItem();
             this.barLargeButtonItemUpdate = new DevExpress.XtraBars.BarLargeButtonItem();

@@ -89,6 +89,13 @@ namespace DorneNo
 
         void barLargeButtonItemCancel_Click(object sender, ItemClickEventArgs e)
         {
+            vazgecIslemi();
+        }
+
+        /// <summary>Backs out of New or Update: nothing to save, boxes locked, browse buttons back.</summary>
+        protected void vazgecIslemi()
+        {
+            currentUpdateMode = PublicVariables.UpdateMode.ModeNone;
             komutGonderModu = PublicVariables.KomutGonder.None;
             LockUnlockBoxes(true);
             EnableDisableButtons(true);

@@ -7,6 +7,9 @@ namespace DorneNo
     partial class frmBayiAdresNew
     {
         private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DorneNo.FKMDataset.FKMBayiIletisim lorsaNorBayiIletisim;
+        private DorneNo.FKMDataset.FKMBayiAdres lorsaNorBayiAdres;
+        private DorneNo.FKMDataset.FKMBayiAlisDS lorsaNorBayiAlisDS;
 
         protected override void Dispose(bool disposing)
         {
@@ -159,6 +162,9 @@ namespace DorneNo
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
             this.cbKamu = new System.Windows.Forms.CheckBox();
+            this.lorsaNorBayiIletisim = this.fKMBayiIletisim;
+            this.lorsaNorBayiAdres = this.fKMBayiAdres;
+            this.lorsaNorBayiAlisDS = this.fKMBayiAlisDS;
             this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.gridAdres)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridIletisimView)).BeginInit();

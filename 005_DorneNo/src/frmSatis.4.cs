@@ -414,7 +414,7 @@ namespace DorneNo
         }
         private void barButtonItem24_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Class.SutunEkleForm sef = new Class.SutunEkleForm();
+            SutunEkleForm sef = new SutunEkleForm();
             sef.Tablolar = new string[] { "BayiFirinFabrika", "Urun" };
             if (sef.ShowDialog() == DialogResult.OK)
             {

@@ -565,7 +565,7 @@ namespace DorneNo
             // Layout and the first click run after a delay on a background thread, marshalled back
             // through Invoke. If the form is closed before the delay ends, Invoke is called on a
             // disposed form.
-            Thread t = new Thread((MethodInvoker)delegate()
+            Thread t = new Thread((ThreadStart)delegate()
             {
                 Thread.Sleep(to);
                 this.Invoke((MethodInvoker)delegate

@@ -7,6 +7,7 @@ namespace DorneNo
     partial class frmUretimYeni
     {
         private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DorneNo.LORSANORDataset.LORSANORUretim fKMUretim;
 
         private void InitializeComponent()
         {
@@ -114,6 +115,7 @@ namespace DorneNo
             this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
             this.lorsaNorUretim = new DorneNo.LORSANORDataset.LORSANORUretim();
+            this.fKMUretim = this.lorsaNorUretim;
             this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.frGunlukUretimBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();

@@ -301,7 +301,6 @@ namespace DorneNo {
             groupBox1.Size = new System.Drawing.Size(652, 380);
             groupBox1.TabIndex = 0;
             groupBox1.TabStop = false;
-            groupBox1.Enter += new System.EventHandler(groupBox1_Enter);
             // 
             // gridControl4
             // 
@@ -317,7 +316,6 @@ namespace DorneNo {
             // 
             frSubeUrunleri2BindingSource.DataMember = "frSubeUrunleri2";
             frSubeUrunleri2BindingSource.DataSource = lorsaNorUretim;
-            frSubeUrunleri2BindingSource.CurrentChanged += new System.EventHandler(frSubeUrunleri2BindingSource_CurrentChanged);
             // 
             // lorsaNorUretim
             // 
@@ -385,7 +383,6 @@ namespace DorneNo {
             simpleButton1.Size = new System.Drawing.Size(132, 26);
             simpleButton1.TabIndex = 192;
             simpleButton1.Text = "RESIMLERI EKLE";
-            simpleButton1.Click += new System.EventHandler(simpleButton1_Click);
             // 
             // cboSatisKategori2
             // 
@@ -898,7 +895,6 @@ namespace DorneNo {
             txtBarkodNo.NumerikGiris = false;
             txtBarkodNo.Size = new System.Drawing.Size(221, 20);
             txtBarkodNo.TabIndex = 22;
-            txtBarkodNo.TextChanged += new System.EventHandler(txtBarkodNo_TextChanged);
             // 
             // txtOzelKod1
             // 
@@ -1319,7 +1315,6 @@ namespace DorneNo {
             xtraTabControl1.Size = new System.Drawing.Size(674, 422);
             xtraTabControl1.TabIndex = 81;
             xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { xtraTabPage1, xtraTabPage5, xtraTabPage3, xtraTabPage4, xtraTabPage2, xtraTabPage6 });
-            xtraTabControl1.SelectedPageChanging += new DevExpress.XtraTab.TabPageChangingEventHandler(xtraTabControl1_SelectedPageChanging);
             // 
             // xtraTabPage1
             // 
@@ -1347,7 +1342,6 @@ namespace DorneNo {
             gridControl3.Size = new System.Drawing.Size(591, 396);
             gridControl3.TabIndex = 1;
             gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView3 });
-            gridControl3.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(gridControl3_ProcessGridKey);
             // 
             // frBirimTablosuBindingSource
             // 
@@ -1367,8 +1361,6 @@ namespace DorneNo {
             gridView3.NewItemRowText = "Yeni Bir Kayit Eklemek Için Buraya Tiklayin";
             gridView3.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top;
             gridView3.OptionsView.ShowGroupPanel = false;
-            gridView3.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(gridView3_InitNewRow);
-            gridView3.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(gridView3_RowUpdated);
             // 
             // colID2
             // 
@@ -1517,7 +1509,6 @@ namespace DorneNo {
             gridControl1.Size = new System.Drawing.Size(591, 396);
             gridControl1.TabIndex = 1;
             gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView1 });
-            gridControl1.Click += new System.EventHandler(gridControl1_Click);
             gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(gridControl1_ProcessGridKey);
             // 
             // frResimBindingSource
@@ -1774,7 +1765,6 @@ namespace DorneNo {
             gridControl2.Size = new System.Drawing.Size(591, 454);
             gridControl2.TabIndex = 2;
             gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridView2 });
-            gridControl2.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(gridControl2_ProcessGridKey);
             // 
             // frUrunIlaveBindingSource
             // 
@@ -1790,9 +1780,6 @@ namespace DorneNo {
             gridView2.NewItemRowText = "Yeni Eklemek Için Tiklayin";
             gridView2.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top;
             gridView2.OptionsView.ShowGroupPanel = false;
-            gridView2.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(gridView2_InitNewRow);
-            gridView2.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(gridView2_RowUpdated);
-            gridView2.MouseUp += new System.Windows.Forms.MouseEventHandler(gridView2_MouseUp);
             // 
             // colID1
             // 
@@ -2033,7 +2020,6 @@ namespace DorneNo {
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmUrun_FormClosing);
             FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmUrun_FormClosed);
             Load += new System.EventHandler(frmUrun_Load);
-            KeyUp += new System.Windows.Forms.KeyEventHandler(frmUrun_KeyUp);
             Controls.SetChildIndex(xtraTabControl1, 0);
             ((System.ComponentModel.ISupportInitialize)errorProvider).EndInit();
             groupBox1.ResumeLayout(false);

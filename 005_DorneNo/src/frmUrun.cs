@@ -68,6 +68,7 @@ namespace DorneNo
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
         private DorneNo.Controls.EkBilgiListesi ekBilgiListesi1;
+        private DorneNo.LORSANORDataset.LORSANORUretim lorsaNorUretim;
         private System.Windows.Forms.ComboBox cboImalatYeri;
         private System.Windows.Forms.Label label10;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
@@ -288,8 +289,8 @@ namespace DorneNo
 
             // The grid's unit drop-down takes its items from the "birim" constants filled two
             // lines above, so the Fill has to come first.
-            foreach (DataRow dr in birimTablosuDataSet.frSabitler.Rows)
-                repositoryItemComboBox3.Items.Add(dr["deger1"].ToString());
+            foreach (DataRow drBirim in birimTablosuDataSet.frSabitler.Rows)
+                repositoryItemComboBox3.Items.Add(drBirim["deger1"].ToString());
 
             // These controls are registered with the base form before LockUnlockBoxes runs, so
             // that call and later state changes reach them. A control left out of this list is not

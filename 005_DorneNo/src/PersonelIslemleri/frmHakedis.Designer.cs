@@ -178,7 +178,7 @@ namespace DorneNo.PersonelIslemleri
             this.checkBox1 = new System.Windows.Forms.CheckBox();
             this.radioGroup1 = new DevExpress.XtraEditors.RadioGroup();
             this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
-            this.lorsaNorPersonel = new DorneNo.FKMDataset.FKMPersonel();
+            this.lorsaNorPersonel = this.fKMPersonel;
             this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
@@ -233,7 +233,6 @@ namespace DorneNo.PersonelIslemleri
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lorsaNorPersonel)).BeginInit();
             this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
             // barManager1
@@ -661,7 +660,6 @@ namespace DorneNo.PersonelIslemleri
             this.frKasaHareketleriBindingSource.DataSource = this.fKMPersonel;
             this.fKMSabitler.DataSetName = "FKMSabitler";
             this.fKMPersonel.DataSetName = "FKMPersonel";
-            this.lorsaNorPersonel.DataSetName = "FKMPersonel";
             this.panel1.Name = "panel1";
             this.yerlesimPaneli.Controls.Add(this.panel1);
             this.radioButton4.Name = "radioButton4";
@@ -781,7 +779,6 @@ namespace DorneNo.PersonelIslemleri
             this.Controls.Add(this.barDockControl1);
             this.Name = "frmHakedis";
             this.Text = "frmHakedis";
-            ((System.ComponentModel.ISupportInitialize)(this.lorsaNorPersonel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();

@@ -7,6 +7,7 @@ namespace DorneNo.UretimIslemleri
     partial class frmUretimEmri
     {
         private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DorneNo.FKMDataset.FKMUretimEmri lorsaNorUretimEmri;
 
         private void InitializeComponent()
         {
@@ -108,6 +109,7 @@ namespace DorneNo.UretimIslemleri
             this.gridEmir = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridTuketim = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.lorsaNorUretimEmri = this.fKMUretimEmri;
             this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMUretimEmri)).BeginInit();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DorneNo;
@@ -34,13 +35,32 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Runs the handler; a message box it opens is closed and its text becomes the failure.
+        /// </summary>
         static void Tikla(Form form, string handler)
         {
-            for (Type t = form.GetType(); ; t = t.BaseType)
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 200 })
             {
-                MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (m != null) { m.Invoke(form, new object[] { null, EventArgs.Empty }); return; }
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is MesajKutusu)
+                        {
+                            mesaj = string.Join(" ", f.Controls.OfType<Label>().Select(l => l.Text));
+                            f.Close();
+                            return;
+                        }
+                };
+                bekci.Start();
+                for (Type t = form.GetType(); ; t = t.BaseType)
+                {
+                    MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (m != null) { m.Invoke(form, new object[] { null, EventArgs.Empty }); break; }
+                }
             }
+            Assert.True(mesaj == null, form.Name + ": " + mesaj);
         }
 
         static T Ac<T>(T form) where T : Form

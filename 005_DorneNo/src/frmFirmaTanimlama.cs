@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SolviRo;
@@ -93,14 +95,29 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Creates the company's database from SQL\FIRMA.sql unless it exists.
+        /// Creates the company's database from SQL\FIRMA.sql unless it exists. The script runs
+        /// batch by batch (split at GO lines) on a connection to the new database itself, because
+        /// its views, functions, procedures and triggers must each open their batch (so no
+        /// "USE [db]" may stand before them, as VTBAGLAN.TablolariEkle puts it).
         /// </summary>
         private static void VeriTabaniOlustur(string firmaKodu)
         {
             if (Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT COUNT(*) FROM sys.databases WHERE name = @name",
                 Genel.baglanti.SetParameter("@name", SqlDbType.NVarChar, firmaKodu))) > 0)
                 return;
-            VTBAGLAN.TablolariEkle(firmaKodu, "", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQL", "FIRMA.sql"), true, false, "");
+            Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "EXEC('CREATE DATABASE [' + @vt + ']')", Genel.baglanti.SetParameter("@vt", SqlDbType.NVarChar, firmaKodu));
+            string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQL", "FIRMA.sql"), Encoding.UTF8);
+            ClassSqlSrvBaglan vt = VTBAGLAN.Bagla(firmaKodu);
+            try
+            {
+                foreach (string parca in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                    if (parca.Trim() != "")
+                        vt.Kaydet(parca);
+            }
+            finally
+            {
+                vt.Close();
+            }
         }
     }
 }

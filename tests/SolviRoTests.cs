@@ -19,19 +19,13 @@ namespace Tests
         const string Master = "SolviRoTest_Master", Firma = "SolviRoTest_Firma", OncekiYil = "SolviRoTest_Onceki";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            ClassSqlSrvBaglan m = new ClassSqlSrvBaglan("Data Source=" + Sunucu + ";Initial Catalog=master;User ID=sa;Password=sa;Pooling=false");
-            foreach (string vt in new[] { Master, Firma, OncekiYil })
-            {
-                m.Kaydet("if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
-                m.Kaydet("CREATE DATABASE [" + vt + "]");
-            }
-            m.Close();
+            foreach (string vt in new[] { Master, Firma, OncekiYil }) TestDb.Create(vt);
             return true;
         });
 
         static string Sunucu
         {
-            get { return "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433"); }
+            get { return "127.0.0.1," + TestDb.Port; }
         }
 
         public SolviRoTests()
@@ -98,10 +92,10 @@ namespace Tests
         public void BaglantiTipiSendsTheStatementToItsDatabase()
         {
             Genel.baglanti.ResmiVeriTabani = OncekiYil;
-            foreach (var vt in new[] { BaglantiTipi.Aktif, BaglantiTipi.Master, BaglantiTipi.Resmi })
+            foreach (var vt in new[] { Tuple.Create(BaglantiTipi.Aktif, "Aktif"), Tuple.Create(BaglantiTipi.Master, "Master"), Tuple.Create(BaglantiTipi.Resmi, "Resmi") })
             {
-                Tablo(vt, "frDeneme", "ad VARCHAR(50)");
-                Genel.baglanti.Kaydet(vt, "INSERT INTO frDeneme(ad) VALUES(@ad)", Genel.baglanti.SetParameter("@ad", SqlDbType.VarChar, vt.ToString()));
+                Tablo(vt.Item1, "frDeneme", "ad VARCHAR(50)");
+                Genel.baglanti.Kaydet(vt.Item1, "INSERT INTO frDeneme(ad) VALUES(@ad)", Genel.baglanti.SetParameter("@ad", SqlDbType.VarChar, vt.Item2));
             }
 
             Assert.Equal("Master", Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT ad FROM frDeneme"));
@@ -111,18 +105,27 @@ namespace Tests
             Assert.Equal("Aktif", Genel.baglanti.dtVeriGoster("SELECT ad FROM frDeneme").Rows[0]["ad"]);
         }
 
-        static void PersonelTablolari(BaglantiTipi bt)
+        static void PersonelTablolari(BaglantiTipi bt, string vt)
         {
             Tablo(bt, "frBakiye", "bId BIGINT IDENTITY(1,1) PRIMARY KEY, bTip VARCHAR(255), bTipId BIGINT, bIslemYili INT, bAcilisBorc DECIMAL(28, 8), bAcilisAlacak DECIMAL(28, 8)");
             Tablo(bt, "frPuantaj", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, personelID BIGINT, tarih DATETIME, NCT DECIMAL(28, 8), FMT DECIMAL(28, 8)");
             Tablo(bt, "frPersonelOdeme", "personel_ID INT, yil INT, ay INT, asgariGecimIndirimi DECIMAL(28, 8), ekKazanc DECIMAL(28, 8)");
             Tablo(bt, "frKasaHareketleri", "khID BIGINT IDENTITY(1,1) PRIMARY KEY, khKasaTipi VARCHAR(255), khIslemKaynagiTipi VARCHAR(255), khIslemKaynagiId BIGINT, " +
                 "khIslemTuru VARCHAR(255), khIslemTutari DECIMAL(28, 8), khIslemTarihi VARCHAR(20)");
-            Genel.baglanti.Kaydet(bt, "IF OBJECT_ID('dbo.KISATARIH') IS NOT NULL DROP FUNCTION dbo.KISATARIH");
-            Genel.baglanti.Kaydet(bt, "CREATE FUNCTION dbo.KISATARIH (@tarih DATETIME) RETURNS DATETIME AS BEGIN RETURN CONVERT(DATETIME, CONVERT(VARCHAR(8), @tarih, 112)) END");
-            Genel.baglanti.Kaydet(bt, "IF OBJECT_ID('dbo.TARIHDONUSTUR') IS NOT NULL DROP FUNCTION dbo.TARIHDONUSTUR");
-            Genel.baglanti.Kaydet(bt, "CREATE FUNCTION dbo.TARIHDONUSTUR (@tarih VARCHAR(50)) RETURNS DATETIME AS BEGIN " +
-                "RETURN CONVERT(DATETIME, SUBSTRING(@tarih, 1, 4) + '-' + SUBSTRING(@tarih, 5, 2) + '-' + SUBSTRING(@tarih, 7, 2), 120) END");
+            // a function is made in a batch of its own, on a connection to its database
+            using (var c = new SqlConnection(TestDb.For(vt)))
+            {
+                c.Open();
+                foreach (string sql in new[]
+                {
+                    "IF OBJECT_ID('dbo.KISATARIH') IS NOT NULL DROP FUNCTION dbo.KISATARIH",
+                    "CREATE FUNCTION dbo.KISATARIH (@tarih DATETIME) RETURNS DATETIME AS BEGIN RETURN CONVERT(DATETIME, CONVERT(VARCHAR(8), @tarih, 112)) END",
+                    "IF OBJECT_ID('dbo.TARIHDONUSTUR') IS NOT NULL DROP FUNCTION dbo.TARIHDONUSTUR",
+                    "CREATE FUNCTION dbo.TARIHDONUSTUR (@tarih VARCHAR(50)) RETURNS DATETIME AS BEGIN " +
+                        "RETURN CONVERT(DATETIME, SUBSTRING(@tarih, 1, 4) + '-' + SUBSTRING(@tarih, 5, 2) + '-' + SUBSTRING(@tarih, 7, 2), 120) END"
+                })
+                    new SqlCommand(sql, c).ExecuteNonQuery();
+            }
         }
 
         static void Hareket(BaglantiTipi bt, string sql)
@@ -133,11 +136,11 @@ namespace Tests
         // frmBakiyeTablosu (003) opens a new year with the closing balance of each employee,
         // computed in the prior year's company database (BaglantiTipi.uzak = HariciVeriTabani)
         // from that year's opening balance and its timesheet, extra pay and cash.
-        [SolviRoDbFact]
+        [SolviRoDbFact(NeedsFunctions = true)]
         public void APersonnelBalanceIsCarriedIntoTheNewYearFromThePriorYearsDatabase()
         {
             Genel.baglanti.HariciVeriTabani = OncekiYil;
-            PersonelTablolari(BaglantiTipi.uzak);
+            PersonelTablolari(BaglantiTipi.uzak, OncekiYil);
             Hareket(BaglantiTipi.uzak, "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, bAcilisBorc, bAcilisAlacak) VALUES('Personel', 7, 2025, 100, 300)");
             Hareket(BaglantiTipi.uzak, "INSERT INTO frPuantaj(personelID, tarih, NCT, FMT) VALUES(7, '2025-03-10', 40, 5)");
             Hareket(BaglantiTipi.uzak, "INSERT INTO frPersonelOdeme(personel_ID, yil, ay, asgariGecimIndirimi, ekKazanc) VALUES(7, 2025, 6, 20, 10)");
@@ -155,10 +158,10 @@ namespace Tests
 
         // With sil the totalled timesheet, extra pay and cash expense of the range are removed;
         // the extra pay of other years stays.
-        [SolviRoDbFact]
+        [SolviRoDbFact(NeedsFunctions = true)]
         public void ClosingWithSilRemovesOnlyTheRangesEntries()
         {
-            PersonelTablolari(BaglantiTipi.Aktif);
+            PersonelTablolari(BaglantiTipi.Aktif, Firma);
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frPuantaj(personelID, tarih, NCT, FMT) VALUES(7, '2025-03-10', 40, 5), (7, '2026-02-01', 1, 1)");
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frPersonelOdeme(personel_ID, yil, ay, asgariGecimIndirimi, ekKazanc) VALUES(7, 2025, 6, 20, 10), (7, 2024, 6, 1, 1), (7, 2026, 1, 1, 1)");
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frKasaHareketleri(khKasaTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemTuru, khIslemTutari, khIslemTarihi) VALUES" +
@@ -238,21 +241,49 @@ namespace Tests
         }
     }
 
-    // The database tests need the SQL Server replacement; without it they are skipped.
+    // The database tests need the SQL Server replacement; without it they are skipped, and so
+    // are those that need T-SQL functions (NeedsFunctions) while the replacement cannot make them.
     public sealed class SolviRoDbFactAttribute : FactAttribute
     {
-        public SolviRoDbFactAttribute()
+        static readonly Lazy<bool> calisiyor = new Lazy<bool>(() =>
         {
             try
             {
                 using (var t = new TcpClient())
-                    if (!t.ConnectAsync("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433")).Wait(1000))
-                        Skip = "the SQL Server replacement is not running";
+                    return t.ConnectAsync("127.0.0.1", int.Parse(TestDb.Port)).Wait(1000);
             }
             catch (Exception)
             {
-                Skip = "the SQL Server replacement is not running";
+                return false;
             }
+        });
+
+        static readonly Lazy<bool> fonksiyonlar = new Lazy<bool>(() =>
+        {
+            try
+            {
+                using (var c = new SqlConnection(TestDb.Create("SolviRoTest_Fonksiyon")))
+                {
+                    c.Open();
+                    new SqlCommand("CREATE FUNCTION dbo.BIR() RETURNS INT AS BEGIN RETURN 1 END", c).ExecuteNonQuery();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        });
+
+        public SolviRoDbFactAttribute()
+        {
+            if (!calisiyor.Value) Skip = "the SQL Server replacement is not running";
+        }
+
+        public bool NeedsFunctions
+        {
+            get { return true; }
+            set { if (value && Skip == null && !fonksiyonlar.Value) Skip = "the SQL Server replacement does not make T-SQL functions yet"; }
         }
     }
 }

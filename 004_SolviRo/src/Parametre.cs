@@ -43,7 +43,7 @@ namespace SolviRo
             {
                 deger = Convert.ToInt64(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
                     "WHERE parametre = @parametre AND firmaKodu = @firmaKodu AND subeKodu in ('-1', @subeKodu)",
-                    AnahtarParametreleri(param, subeKodu), false));
+                    AnahtarParametreleri(param, subeKodu), false) ?? DBNull.Value);
             }
             catch (Exception ex)
             {
@@ -74,7 +74,7 @@ namespace SolviRo
             {
                 deger = Convert.ToDecimal(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
                     "WHERE parametre = @parametre AND firmaKodu = @firmaKodu AND subeKodu in ('-1', @subeKodu)",
-                    AnahtarParametreleri(param, subeKodu), false));
+                    AnahtarParametreleri(param, subeKodu), false) ?? DBNull.Value);
             }
             catch (Exception ex)
             {
@@ -137,7 +137,7 @@ namespace SolviRo
             {
                 bl = Convert.ToBoolean(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
                     "WHERE parametre = @parametre AND firmaKodu = @firmaKodu AND subeKodu in ('-1', @subeKodu)",
-                    AnahtarParametreleri(param, subeKodu), false));
+                    AnahtarParametreleri(param, subeKodu), false) ?? DBNull.Value);
             }
             catch (Exception ex)
             {

@@ -134,21 +134,22 @@ namespace SolviRo
         /// 7, a daily one 1; an hourly salary is the rate itself.
         /// </summary>
         private const string SaatUcreti =
-            "(CASE WHEN t.deger1 LIKE 'Saat%' THEN ISNULL(frPuantaj.MAAS, 0) " +
-            "ELSE ISNULL(frPuantaj.MAAS, 0) / (CASE WHEN t.deger1 LIKE 'Haft%' THEN 7 WHEN t.deger1 LIKE 'G_nl%' THEN 1 ELSE 30 END) / NULLIF(v.calismaSaati, 0) END)";
+            "(CASE WHEN (SELECT TOP 1 deger1 FROM frSabitler WHERE sabitID = frPuantaj.MAASTIPI) LIKE 'Saat%' THEN ISNULL(MAAS, 0) " +
+            "ELSE ISNULL(MAAS, 0) / (CASE WHEN (SELECT TOP 1 deger1 FROM frSabitler WHERE sabitID = frPuantaj.MAASTIPI) LIKE 'Haft%' THEN 7 " +
+            "WHEN (SELECT TOP 1 deger1 FROM frSabitler WHERE sabitID = frPuantaj.MAASTIPI) LIKE 'G_nl%' THEN 1 ELSE 30 END) " +
+            "/ NULLIF((SELECT MAX(calismaSaati) FROM frVardiya WHERE frVardiya.ID = frPuantaj.vardiya), 0) END)";
 
         /// <summary>
         /// Recomputes the pay of the timesheet rows between t1 and t2: normal hours (NC) at the
-        /// hourly rate, overtime (FM) at the rate times the employee's overtime factor (1 when none is set).
+        /// hourly rate, overtime (FM) at the rate times the employee's overtime factor (1 when none
+        /// is set).
         /// </summary>
         public static void PuantajUpdate(ClassSqlSrvBaglan bgl, DateTime t1, DateTime t2)
         {
             bgl.Kaydet("UPDATE frPuantaj SET " +
                 "NCT = ISNULL(ISNULL(NC, 0) * " + SaatUcreti + ", 0), " +
-                "FMT = ISNULL(ISNULL(FM, 0) * " + SaatUcreti + " * (CASE WHEN p.fazlaMesaiOrani > 0 THEN p.fazlaMesaiOrani ELSE 1 END), 0) " +
-                "FROM frPuantaj LEFT JOIN frVardiya v ON v.ID = frPuantaj.vardiya LEFT JOIN frPersonel p ON p.personel_ID = frPuantaj.personelID " +
-                "LEFT JOIN frSabitler t ON t.sabitID = frPuantaj.MAASTIPI " +
-                "WHERE frPuantaj.tarih >= @t1 AND frPuantaj.tarih < @t2",
+                "FMT = ISNULL(ISNULL(FM, 0) * " + SaatUcreti + " * ISNULL((SELECT TOP 1 NULLIF(fazlaMesaiOrani, 0) FROM frPersonel WHERE personel_ID = frPuantaj.personelID), 1), 0) " +
+                "WHERE tarih >= @t1 AND tarih < @t2",
                 bgl.SetParameter("@t1", SqlDbType.DateTime, t1.Date), bgl.SetParameter("@t2", SqlDbType.DateTime, t2.Date.AddDays(1)));
         }
 

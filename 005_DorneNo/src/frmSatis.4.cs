@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using KEPNetU;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
-using eFaturaOIB;
 using DorneNo.Class;
 using SolviRo;
 
@@ -416,7 +414,7 @@ namespace DorneNo
         }
         private void barButtonItem24_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Class.SutunEkleForm sef = new Class.SutunEkleForm();
+            SutunEkleForm sef = new SutunEkleForm();
             sef.Tablolar = new string[] { "BayiFirinFabrika", "Urun" };
             if (sef.ShowDialog() == DialogResult.OK)
             {

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using DorneNo;
 using DorneNo.FKMDataset;
 using Xunit;
@@ -14,9 +16,28 @@ namespace Tests
     {
         const string VT = "DataSetTest";
         const string GUN = "20260105";
+        // The tables of FIRMA.sql that these adapters read and write (the script's functions,
+        // views and triggers are not needed here).
+        static readonly string[] TABLOLAR = { "frUrun", "frSubeUrunleri", "frBayiFirinFabrika", "frSevkiyat", "frKasaHareketleri", "frCek",
+            "frBayiIletisim", "frSabitler", "frUretimEmri", "frUretimEmriTuketim", "frEkBilgi" };
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(VT, "FIRMA.sql");
+            using (var c = new SqlConnection(SchemaDb.Baglanti("master")))
+            {
+                c.Open();
+                SchemaDb.Calistir(c, "if exists(select * from sys.databases where name = '" + VT + "') DROP DATABASE [" + VT + "]");
+                SchemaDb.Calistir(c, "CREATE DATABASE [" + VT + "]");
+            }
+            string yol = Path.Combine(Path.GetDirectoryName(typeof(DataSetTests).Assembly.Location), "SQL", "FIRMA.sql");
+            using (var c = new SqlConnection(SchemaDb.Baglanti(VT)))
+            {
+                c.Open();
+                foreach (string batch in Regex.Split(File.ReadAllText(yol), @"^\s*GO\s*$", RegexOptions.Multiline))
+                {
+                    Match m = Regex.Match(batch, @"^\s*CREATE TABLE \[dbo\]\.\[(\w+)\]", RegexOptions.Multiline);
+                    if (m.Success && Array.IndexOf(TABLOLAR, m.Groups[1].Value) >= 0) SchemaDb.Calistir(c, batch);
+                }
+            }
             // Genel.baglanti is not set: the adapters take the company database from the setting.
             DorneNo.Properties.Settings.Default.DorneNoConnectionString = SchemaDb.Baglanti(VT);
             return true;

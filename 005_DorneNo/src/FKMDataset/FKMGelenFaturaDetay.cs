@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenFaturaDetayDataTable : TipliTablo<frGelenFaturaDetayRow>
         {
-            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk2Orani:decimal, isk3Orani:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long") { }
+            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk1Tutari:decimal, isk1liTutar:decimal, isk2Orani:decimal, isk2Tutari:decimal, isk2liTutar:decimal, isk3Orani:decimal, isk3Tutari:decimal, isk3liTutar:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long") { }
         }
 
         public partial class frGelenFaturaDetayRow : DataRow
@@ -31,7 +31,7 @@ namespace DorneNo.FKMDataset.FKMGelenFaturaDetayTableAdapters
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frGelenFaturaDetay"; } }
         protected override string Anahtar { get { return "ID*"; } }
-        protected override string Kolonlar { get { return "gelenFaturaID, malzemeID, urunID, depo, birim, adet, adet2birim, birimFiyat, tutar, iskOrani, isk1Orani, isk2Orani, isk3Orani, iskTutari, iskliTutar, kdvOrani, kdvTutari, kdvDahil, kdvliTutar, iade, icerik, transferID"; } }
+        protected override string Kolonlar { get { return "gelenFaturaID, malzemeID, urunID, depo, birim, adet, adet2birim, birimFiyat, tutar, iskOrani, isk1Orani, isk1Tutari, isk1liTutar, isk2Orani, isk2Tutari, isk2liTutar, isk3Orani, isk3Tutari, isk3liTutar, iskTutari, iskliTutar, kdvOrani, kdvTutari, kdvDahil, kdvliTutar, iade, icerik, transferID"; } }
         protected override string[] Sorgular
         {
             get

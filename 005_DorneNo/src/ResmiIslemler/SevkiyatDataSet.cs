@@ -38,7 +38,7 @@ namespace DorneNo.ResmiIslemler.SevkiyatDataSetTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (DagitimBirimiAdi = @DagitimBirimiAdi) AND (servisNo = @servisNo) AND (dbo.KISATARIH(teslimTarihi) = @teslimTarihi) ORDER BY urunAdi"
+                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (DagitimBirimiAdi = @DagitimBirimiAdi) AND (servisNo = @servisNo) AND (CONVERT(date, teslimTarihi) = CONVERT(date, @teslimTarihi)) ORDER BY urunAdi"
                 };
             }
         }

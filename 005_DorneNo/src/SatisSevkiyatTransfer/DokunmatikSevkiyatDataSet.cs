@@ -73,8 +73,8 @@ namespace DorneNo.SatisSevkiyatTransfer.DokunmatikSevkiyatDataSetTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (dbo.KISATARIH(teslimTarihi) = @teslimTarihi) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (servisNo = @servisNo) AND (dbo.KISATARIH(teslimTarihi) = @teslimTarihi) AND (siparisMiktari <> 0)"
+                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (CONVERT(date, teslimTarihi) = CONVERT(date, @teslimTarihi)) AND (servisNo = @servisNo)",
+                    "SELECT * FROM frSevkiyat WHERE (frBayiNo = @frBayiNo) AND (servisNo = @servisNo) AND (CONVERT(date, teslimTarihi) = CONVERT(date, @teslimTarihi)) AND (siparisMiktari <> 0)"
                 };
             }
         }

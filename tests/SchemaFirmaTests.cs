@@ -70,7 +70,7 @@ namespace Tests
             return Convert.ToDecimal(Deger(c, "SELECT ISNULL(" + sutun + ", 0) FROM frGunlukUretim WHERE uretimID = " + uretimID));
         }
 
-        [SchemaFact]
+        [SchemaFact("ALTER COLUMN on a column a view reads")]
         public void TheMainWindowsSchemaUpdatesRunOnTheCompanyDatabase()
         {
             var c = Ac();
@@ -94,7 +94,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void CashMovementsAreFoundByTheDayOfTheirTextDate()
         {
             var c = Ac();
@@ -112,7 +112,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void ACustomersBalanceIsSalesLessDiscountsAndMoneyReceived()
         {
             var c = Ac();
@@ -132,7 +132,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void OrderQuantitiesConvertBetweenAProductsUnits()
         {
             var c = Ac();
@@ -154,7 +154,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void AProductsBalanceIsTheLastDaysRemainderLessCounterSalesInTheAskedUnit()
         {
             var c = Ac();
@@ -168,7 +168,7 @@ namespace Tests
             Assert.Equal(2m, DevirFonksiyonlari.UrunMalzemeBakiye(c, pide, "U", "BB", "D1", Birim(c, "KOLI"), new DateTime(2026, 1, 5)));
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void StartClearsSerialNumbersThatAreNotNumbers()
         {
             var c = Ac();
@@ -183,7 +183,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void ShipmentsMoveTheDaysProductionSheetUnlessTheTriggerIsOff()
         {
             var c = Ac();
@@ -216,7 +216,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void ATransferLeavesTheSourceDepotAndReachesTheTargetWhenAccepted()
         {
             var c = Ac();
@@ -241,7 +241,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER")]
         public void GoodsReceivedOnANoteOrAnInvoiceComeIntoTheDepot()
         {
             var c = Ac();
@@ -273,7 +273,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void TheDriversControlSheetMovesTheVehicleColumns()
         {
             var c = Ac();
@@ -295,7 +295,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER", "SELECT @v = expression + n")]
         public void ACounterSaleLineKeepsTheDailyTotalsTheSheetAndTheTable()
         {
             var c = Ac();
@@ -346,30 +346,36 @@ namespace Tests
         }
 
         [SchemaFact]
-        public void ADailyCounterSaleGoesToTheDayTableAndItsRestIsPaidInCash()
+        public void ADailyCounterSaleLineGoesToTheDayTableWithoutTheTotals()
         {
             var c = Ac();
-            {
-                long urun = Urun(c, "Kek", "ADET");
-                // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
-                DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
-                    P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
-                    P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
-                    P("@ISKORANI", SqlDbType.Decimal, 0m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 6, 9, 0, 0)), P("@FISID", SqlDbType.BigInt, 880L),
-                    P("@MASAID", SqlDbType.BigInt, 0L), P("@SANDALYE", SqlDbType.Int, 0), P("@KASIYERID", SqlDbType.BigInt, 1L), P("@GARSONID", SqlDbType.BigInt, 0L),
-                    P("@POSKASA", SqlDbType.VarChar, "K1"), P("@SUBEKODU", SqlDbType.VarChar, "GS"), P("@DEPO", SqlDbType.VarChar, "D1"), P("@YENI", SqlDbType.Bit, true),
-                    P("@BAGLANTI", SqlDbType.Bit, false), P("@ILAVE", SqlDbType.Decimal, 0m));
-                Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
-                Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
-                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
-                // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
-                Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(880, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
-                // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
-                Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 880));
-                Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
-                    P("@fisID", SqlDbType.BigInt, 880L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
-                Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 880 AND aciklama = 'Nakit'")));
-            }
+            long urun = Urun(c, "Kek", "ADET");
+            // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
+            DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
+                P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
+                P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
+                P("@ISKORANI", SqlDbType.Decimal, 0m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 6, 9, 0, 0)), P("@FISID", SqlDbType.BigInt, 880L),
+                P("@MASAID", SqlDbType.BigInt, 0L), P("@SANDALYE", SqlDbType.Int, 0), P("@KASIYERID", SqlDbType.BigInt, 1L), P("@GARSONID", SqlDbType.BigInt, 0L),
+                P("@POSKASA", SqlDbType.VarChar, "K1"), P("@SUBEKODU", SqlDbType.VarChar, "GS"), P("@DEPO", SqlDbType.VarChar, "D1"), P("@YENI", SqlDbType.Bit, true),
+                P("@BAGLANTI", SqlDbType.Bit, false), P("@ILAVE", SqlDbType.Decimal, 0m));
+            Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
+            Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0][1]));
+            Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
+        }
+
+        [SchemaFact("SELECT @v = expression + n")]
+        public void TheUnpaidRestOfAReceiptIsBookedAsCash()
+        {
+            var c = Ac();
+            Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
+            // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
+            Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
+            // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
+            Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 881));
+            Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
+                P("@fisID", SqlDbType.BigInt, 881L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
+            Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 881 AND aciklama = 'Nakit'")));
         }
 
         [SchemaFact]
@@ -392,7 +398,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("a computed column")]
         public void AnAttendanceRowIsPaidForItsNormalHoursAndOvertime()
         {
             var c = Ac();
@@ -417,7 +423,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
             var c = Ac();
@@ -452,7 +458,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void DispatchNotesAwaitAnInvoiceAndThenShowInTheInvoiceSummary()
         {
             var c = Ac();

@@ -115,20 +115,85 @@ namespace Tests
             return "Data Source=" + Sunucu + ";Initial Catalog=" + vt + ";User ID=sa;Password=sa;Pooling=false";
         }
 
+        // Runs the script batch by batch, as VTBAGLAN.TablolariEkle does. A batch may fail only for a
+        // construct the replacement does not run yet (the tests that need it are skipped).
         public static void Olustur(string vt, string script)
         {
-            using (var c = new SqlConnection(Baglanti("master")))
-            {
-                c.Open();
-                Calistir(c, "if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
-                Calistir(c, "CREATE DATABASE [" + vt + "]");
-            }
+            string cs = TestDb.Create(vt);
             string yol = Path.Combine(Path.GetDirectoryName(typeof(SchemaDb).Assembly.Location), "SQL", script);
-            using (var c = new SqlConnection(Baglanti(vt)))
+            using (var c = new SqlConnection(cs))
             {
                 c.Open();
                 foreach (string batch in Regex.Split(File.ReadAllText(yol), @"^\s*GO\s*$", RegexOptions.Multiline))
-                    if (batch.Trim() != "") Calistir(c, batch);
+                {
+                    if (batch.Trim() == "") continue;
+                    try
+                    {
+                        Calistir(c, batch);
+                    }
+                    catch (SqlException)
+                    {
+                        bool bekler = false;
+                        foreach (string g in Yapilar.Keys)
+                            if (!Destekler(g) && Regex.IsMatch(batch, Yapilar[g][0]))
+                                bekler = true;
+                        if (!bekler) throw;
+                    }
+                }
+            }
+        }
+
+        // Each construct: a pattern of the script batches that use it (a view that calls a function
+        // needs the function), and the small batches that try it.
+        static readonly System.Collections.Generic.Dictionary<string, string[]> Yapilar = new System.Collections.Generic.Dictionary<string, string[]>
+        {
+            { "CREATE FUNCTION", new[] { @"CREATE FUNCTION|dbo\.[A-Z]+\(", "CREATE FUNCTION dbo.yoklama() RETURNS INT AS BEGIN RETURN 1 END" } },
+            { "CREATE TRIGGER", new[] { "CREATE TRIGGER", "CREATE TRIGGER yoklamaTr ON yoklama AFTER INSERT AS BEGIN SET NOCOUNT ON END" } },
+            { "a computed column", new[] { @"\] AS \(\[", "CREATE TABLE yoklamaHesap (a INT, b AS (a))" } },
+            { "SELECT @v = expression + n", new[] { "^$", "DECLARE @v INT SELECT @v = ISNULL(MAX(a), 0) + 1 FROM yoklama" } },
+            { "ALTER COLUMN on a column a view reads", new[] { "^$", "CREATE VIEW yoklamaV AS SELECT a FROM yoklama", "ALTER TABLE yoklama ALTER COLUMN a INT NULL" } },
+        };
+        static readonly System.Collections.Generic.Dictionary<string, bool> destek = new System.Collections.Generic.Dictionary<string, bool>();
+
+        public static bool Destekler(string yapi)
+        {
+            lock (destek)
+            {
+                if (!destek.ContainsKey(yapi))
+                {
+                    using (var c = new SqlConnection(TestDb.Create("SchemaYoklama")))
+                    {
+                        c.Open();
+                        Calistir(c, "CREATE TABLE yoklama (a INT)");
+                        try
+                        {
+                            for (int i = 1; i < Yapilar[yapi].Length; i++)
+                                Calistir(c, Yapilar[yapi][i]);
+                            destek[yapi] = true;
+                        }
+                        catch (SqlException)
+                        {
+                            destek[yapi] = false;
+                        }
+                    }
+                }
+                return destek[yapi];
+            }
+        }
+
+        public static bool Calisiyor
+        {
+            get
+            {
+                try
+                {
+                    using (var t = new TcpClient())
+                        return t.ConnectAsync("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433")).Wait(1000);
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
             }
         }
 
@@ -168,23 +233,21 @@ namespace Tests
         }
     }
 
-    // A test that needs the SQL Server replacement; it is skipped while nothing listens on its port.
+    // A test that needs the SQL Server replacement; it is skipped while nothing listens on its port,
+    // and while the replacement does not run a construct of the schema the test's job rests on
+    // (given as the constructs' names, e.g. "CREATE FUNCTION"), so it runs as soon as it does.
     public sealed class SchemaFactAttribute : FactAttribute
     {
-        public SchemaFactAttribute()
+        public SchemaFactAttribute(params string[] gerekli)
         {
-            try
-            {
-                using (var t = new TcpClient())
-                {
-                    if (!t.ConnectAsync("127.0.0.1", int.Parse(Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433")).Wait(1000))
-                        Skip = "the SQL Server replacement is not running";
-                }
-            }
-            catch (Exception)
+            if (!SchemaDb.Calisiyor)
             {
                 Skip = "the SQL Server replacement is not running";
+                return;
             }
+            foreach (string g in gerekli)
+                if (!SchemaDb.Destekler(g))
+                    Skip = "the SQL Server replacement does not run " + g + " yet";
         }
     }
 }

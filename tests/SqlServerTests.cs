@@ -87,6 +87,37 @@ namespace Tests
         }
 
         [Fact]
+        public void StoredProcedureFunctionAndTriggerRunInsideTheDatabase()
+        {
+            using (var c = Open())
+            {
+                new SqlCommand(@"CREATE TABLE frHareket(ID int IDENTITY(1,1) NOT NULL, sabitID bigint, miktar decimal(18,2), islemTarihi varchar(14))", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE FUNCTION [dbo].[TARIHDONUSTUR](@t varchar(14)) RETURNS datetime AS BEGIN
+                    IF LEN(@t) < 8 RETURN NULL
+                    RETURN CONVERT(datetime, SUBSTRING(@t, 1, 4) + '-' + SUBSTRING(@t, 5, 2) + '-' + SUBSTRING(@t, 7, 2)) END", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE TRIGGER [dbo].[HAREKET_TUTAR] ON [dbo].[frHareket] AFTER INSERT, DELETE AS BEGIN SET NOCOUNT ON
+                    UPDATE s SET tutar = ISNULL(s.tutar, 0) + i.miktar FROM frSabitler s INNER JOIN inserted i ON i.sabitID = s.sabitID
+                    UPDATE frSabitler SET tutar = tutar - d.miktar FROM frSabitler INNER JOIN deleted d ON d.sabitID = frSabitler.sabitID END", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE PROCEDURE dbo.spTutar @sabitID bigint, @tutar decimal(18,2) OUTPUT AS BEGIN
+                    SELECT @tutar = tutar FROM frSabitler WHERE sabitID = @sabitID RETURN 3 END", c).ExecuteNonQuery();
+                var id = Convert.ToInt64(Scalar(c, "INSERT INTO frSabitler(SabitTipi) VALUES('stok') SELECT SCOPE_IDENTITY()"));
+                new SqlCommand($"INSERT INTO frHareket(sabitID, miktar, islemTarihi) VALUES({id}, 5, '20240115103000'); INSERT INTO frHareket(sabitID, miktar) VALUES({id}, 2.5)", c).ExecuteNonQuery();
+                new SqlCommand($"DISABLE TRIGGER HAREKET_TUTAR ON frHareket DELETE FROM frHareket WHERE miktar = 2.5 ENABLE TRIGGER HAREKET_TUTAR ON frHareket", c).ExecuteNonQuery();
+                var cmd = new SqlCommand("dbo.spTutar", c) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.AddWithValue("@sabitID", id);
+                var tutar = cmd.Parameters.Add(new SqlParameter("@tutar", SqlDbType.Decimal) { Precision = 18, Scale = 2, Direction = ParameterDirection.Output });
+                var ret = cmd.Parameters.Add(new SqlParameter("@ret", SqlDbType.Int) { Direction = ParameterDirection.ReturnValue });
+                cmd.ExecuteNonQuery();
+                Assert.Equal(7.5m, tutar.Value);
+                Assert.Equal(3, ret.Value);
+                Assert.Equal(new DateTime(2024, 1, 15), Scalar(c, "SELECT dbo.TARIHDONUSTUR(islemTarihi) FROM frHareket WHERE dbo.TARIHDONUSTUR(islemTarihi) BETWEEN @a AND @b",
+                    "@a", new DateTime(2024, 1, 1), "@b", new DateTime(2024, 2, 1)));
+                Assert.Equal(5L, Scalar(c, "DECLARE @RETID TABLE (ID BIGINT) INSERT INTO frHareket(sabitID, miktar) OUTPUT INSERTED.ID INTO @RETID VALUES(0, 1) " +
+                    "CREATE TABLE #t(ID bigint) INSERT INTO #t SELECT ID FROM @RETID SELECT ID + 2 FROM #t DROP TABLE #t"));
+            }
+        }
+
+        [Fact]
         public void FillSchemaGivesPrimaryKeyAndIdentity()
         {
             using (var c = Open())

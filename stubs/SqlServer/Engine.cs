@@ -229,10 +229,12 @@ sealed partial class Session
                 {
                     var table = EditVisitor.ObjName(et.TriggerObject.Name);
                     var act = et.TriggerEnforcement == TriggerEnforcement.Enable ? "ENABLE" : "DISABLE";
-                    if (et.All) Exec($"ALTER TABLE {table} {act} TRIGGER USER");
-                    else foreach (var n in et.TriggerNames) Exec($"ALTER TABLE {table} {act} TRIGGER {Script.Q(n.BaseIdentifier.Value)}");
+                    Triggers(table, act, et.All, et.TriggerNames.Select(n => n.BaseIdentifier.Value));
                     return Flow.Next;
                 }
+            case AlterTableTriggerModificationStatement at:
+                Triggers(EditVisitor.ObjName(at.SchemaObjectName), at.TriggerEnforcement == TriggerEnforcement.Enable ? "ENABLE" : "DISABLE", at.All, at.TriggerNames.Select(n => n.Value));
+                return Flow.Next;
             case AlterTableAlterColumnStatement ac:
                 {
                     var table = EditVisitor.ObjName(ac.SchemaObjectName); var col = Script.Q(ac.ColumnIdentifier.Value);
@@ -251,6 +253,21 @@ sealed partial class Session
             default:
                 Generic(f, st); return Flow.Next;
         }
+    }
+
+    /// <summary>ENABLE/DISABLE TRIGGER: a T-SQL trigger is one PostgreSQL trigger per event (name, name__2, name__3).</summary>
+    void Triggers(string table, string act, bool all, IEnumerable<string> names)
+    {
+        if (all) { Exec($"ALTER TABLE {table} {act} TRIGGER USER"); return; }
+        foreach (var n in names)
+        {
+            var l = n.ToLowerInvariant(); bool any = false;
+            foreach (var suffix in new[] { "", "__2", "__3" })
+                if (Scalar("SELECT 1 FROM pg_trigger WHERE tgrelid = $1::regclass AND tgname = $2", table, l + suffix) != null)
+                { Exec($"ALTER TABLE {table} {act} TRIGGER {Script.Q(l + suffix)}"); any = true; }
+            if (!any) throw new TsqlError(3701, $"Cannot {act.ToLowerInvariant()} the trigger '{n}', because it does not exist or you do not have permission.");
+        }
+        Done(0, null);
     }
 
     Cursor Cur(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new TsqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
@@ -320,7 +337,7 @@ sealed partial class Session
                 var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f) };
                 c.Kind = t == typeof(int) ? K.Int4 : t == typeof(long) ? K.Int8 : t == typeof(short) ? K.Int2 : t == typeof(bool) ? K.Bit
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
-                    : t == typeof(byte[]) ? K.Bin : t == typeof(TimeSpan) && dn.StartsWith("time") ? K.Time
+                    : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
                     : t == typeof(DateTime) || t == typeof(DateTimeOffset) ? (dn == "date" ? K.Date : K.DateTime) : t == typeof(uint) ? K.Int8 : K.NStr;
                 if (schema != null)
                 {

@@ -121,7 +121,7 @@ sealed partial class Session
     }
 
     // ---------------- PostgreSQL helpers ----------------
-    void Exec(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
+    void Exec(string sql) { if (Program.Trace) Console.Error.WriteLine("PG> " + sql); using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
     object Scalar(string sql, params object[] args)
     {
         using var c = new NpgsqlCommand(sql, pg);

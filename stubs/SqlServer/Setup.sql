@@ -149,7 +149,7 @@ SELECT CASE lower($1) WHEN 'master' THEN 1 WHEN 'tempdb' THEN 2 WHEN 'model' THE
 CREATE OR REPLACE VIEW sys.databases AS
   SELECT n.nspname::citext AS name, tsql_dbid(n.nspname) AS database_id, now()::timestamp(3) AS create_date,
          0::smallint AS state, 'ONLINE'::citext AS state_desc, 150::smallint AS compatibility_level, 0::smallint AS user_access
-  FROM pg_namespace n WHERE n.nspname NOT LIKE 'pg\_%' AND n.nspname NOT IN ('information_schema', 'public', 'sys');
+  FROM pg_namespace n WHERE n.nspname NOT LIKE 'pg\_%' AND n.nspname NOT LIKE 'bak:%' AND n.nspname NOT IN ('information_schema', 'public', 'sys');
 CREATE OR REPLACE VIEW sys.sysdatabases AS SELECT name, database_id::smallint AS dbid, create_date AS crdate, name AS filename FROM sys.databases;
 CREATE OR REPLACE VIEW sys.master_files AS
   SELECT database_id, 1 AS file_id, 0::smallint AS type, name AS name, ('C:\Program Files\Microsoft SQL Server\MSSQL15.SQLEXPRESS\MSSQL\DATA\' || name || '.mdf')::citext AS physical_name FROM sys.databases

@@ -232,7 +232,7 @@ sealed class TdsWriter
             case K.Time:
                 {
                     if (v == null) { B(0); break; }
-                    long t = v is TimeSpan ts ? ts.Ticks : ToDate(v).TimeOfDay.Ticks;
+                    long t = v is TimeSpan ts ? ts.Ticks : v is TimeOnly to ? to.Ticks : ToDate(v).TimeOfDay.Ticks;
                     B(5); for (int k = 0; k < 5; k++) B((byte)(t >> (8 * k))); break;
                 }
             case K.Guid: if (v == null) B(0); else { B(16); Bytes(v is Guid g ? g.ToByteArray() : Guid.Parse(v.ToString()).ToByteArray()); } break;

@@ -33,6 +33,11 @@ sealed class Script
         for (int i = a; i <= b; i++) Moved.Add(i);
         (E(at).Moves ??= new()).Insert(0, (a, b, before, after));
     }
+    public void MoveAppend(int at, int a, int b, string before, string after)
+    {
+        for (int i = a; i <= b; i++) Moved.Add(i);
+        (E(at).Moves ??= new()).Add((a, b, before, after));
+    }
 
     public static Script Parse(string sql, out IList<ParseError> errors)
     {
@@ -62,8 +67,8 @@ sealed class Script
                 sb.Append(e.Prefix);
                 if (e.Replace != null) sb.Append(e.Replace);
                 else if (!e.Delete) sb.Append(Tok(i, var));
-                sb.Append(e.Suffix);
                 if (e.Moves != null) EmitMoves(sb, e, var);
+                sb.Append(e.Suffix);
             }
             else sb.Append(Tok(i, var));
         }
@@ -206,13 +211,18 @@ sealed class EditVisitor : TSqlFragmentVisitor
         };
         s.E(f.FunctionName.FirstTokenIndex).Replace = rename;
         if (name == "count") { s.Pre(f.FirstTokenIndex, "CAST("); s.Suf(f.LastTokenIndex, " AS integer)"); }
-        if (name is "datepart" or "dateadd" or "datediff" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is ColumnReferenceExpression cr)
-            s.Rep(cr.FirstTokenIndex, cr.LastTokenIndex, Script.Lit(cr.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()));
+        if ((name is "datepart" or "dateadd" or "datediff" or "datename") && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
+        {
+            var p0 = f.Parameters[0];
+            s.Rep(p0.FirstTokenIndex, p0.LastTokenIndex, Script.Lit(Script.Unquote(T[p0.FirstTokenIndex].Text).ToLowerInvariant()));
+        }
     }
 
     public override void Visit(IdentityFunctionCall f) { }
 
-    public override void Visit(CastCall c) => s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType));
+    public override void Visit(CoalesceExpression c) => s.E(c.FirstTokenIndex).Replace = "COALESCE";
+    public override void Visit(NullIfExpression c) => s.E(c.FirstTokenIndex).Replace = "NULLIF";
+    public override void Visit(CastCall c) { s.E(c.FirstTokenIndex).Replace = "CAST"; s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType)); }
     public override void Visit(TryCastCall c) { s.Rep(c.FirstTokenIndex, c.FirstTokenIndex, "CAST"); s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType)); }
 
     public override void Visit(ConvertCall c)
@@ -318,6 +328,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
     void FromJoin(DataModificationSpecification spec, TableReference target, FromClause from, WhereClause where, bool delete)
     {
         if (target is not NamedTableReference nt) return;
+        if (Flatten(nt, from, where, delete)) return;
         var alias = nt.SchemaObject.BaseIdentifier.Value;
         string table = null;
         foreach (var tr in Tables(from.TableReferences))
@@ -329,6 +340,47 @@ sealed class EditVisitor : TSqlFragmentVisitor
         var cond = Script.Q(alias) + ".ctid = __t.ctid";
         if (where?.SearchCondition != null) { s.Rep(where.FirstTokenIndex, where.SearchCondition.FirstTokenIndex - 1, "WHERE " + cond + " AND ("); s.Suf(where.LastTokenIndex, ")"); }
         else s.Suf(from.LastTokenIndex, " WHERE " + cond);
+    }
+
+    /// <summary>Inner joins only: the target leaves the FROM list, the other tables stay comma-separated
+    /// and the ON conditions join the WHERE clause (PostgreSQL's UPDATE ... FROM / DELETE ... USING).</summary>
+    bool Flatten(NamedTableReference nt, FromClause from, WhereClause where, bool delete)
+    {
+        var leaves = new List<TableReference>(); var conds = new List<BooleanExpression>();
+        bool Walk(TableReference r)
+        {
+            switch (r)
+            {
+                case QualifiedJoin q when q.QualifiedJoinType == QualifiedJoinType.Inner: conds.Add(q.SearchCondition); return Walk(q.FirstTableReference) && Walk(q.SecondTableReference);
+                case UnqualifiedJoin u when u.UnqualifiedJoinType == UnqualifiedJoinType.CrossJoin: return Walk(u.FirstTableReference) && Walk(u.SecondTableReference);
+                case JoinParenthesisTableReference p: return Walk(p.Join);
+                case JoinTableReference: return false;
+                default: leaves.Add(r); return true;
+            }
+        }
+        foreach (var r in from.TableReferences) if (!Walk(r)) return false;
+        var alias = nt.SchemaObject.BaseIdentifier.Value;
+        var tgt = leaves.OfType<NamedTableReference>().FirstOrDefault(t => t.Alias != null ? t.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase)
+            : t.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) && nt.SchemaObject.SchemaIdentifier == null || t.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase));
+        if (tgt == null) return false;
+        s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, EditVisitor.ObjName(tgt.SchemaObject) + (tgt.Alias != null ? " AS " + Script.Q(tgt.Alias.Value) : ""));
+        leaves.Remove(tgt);
+        var keep = new HashSet<int>(leaves.Concat<TSqlFragment>(conds).SelectMany(x => Enumerable.Range(x.FirstTokenIndex, x.LastTokenIndex - x.FirstTokenIndex + 1)));
+        for (int i = from.FirstTokenIndex; i <= from.LastTokenIndex; i++) if (!keep.Contains(i)) s.E(i).Delete = true;
+        int at = from.FirstTokenIndex; bool first = true;
+        foreach (var l in leaves) { s.MoveAppend(at, l.FirstTokenIndex, l.LastTokenIndex, first ? (delete ? " USING " : " FROM ") : ", ", ""); first = false; }
+        if (where?.SearchCondition != null)
+        {
+            s.E(where.FirstTokenIndex).Replace = "WHERE ";
+            foreach (var c in conds) s.MoveAppend(where.FirstTokenIndex, c.FirstTokenIndex, c.LastTokenIndex, "(", ") AND ");
+            s.Pre(where.SearchCondition.FirstTokenIndex, "("); s.Suf(where.SearchCondition.LastTokenIndex, ")");
+        }
+        else
+        {
+            first = true;
+            foreach (var c in conds) { s.MoveAppend(at, c.FirstTokenIndex, c.LastTokenIndex, first ? " WHERE (" : " AND (", ")"); first = false; }
+        }
+        return true;
     }
 
     static IEnumerable<NamedTableReference> Tables(IEnumerable<TableReference> refs)
@@ -381,6 +433,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
             else if (tx == "NOT" && Is(Next(i), "FOR") && Is(Next(Next(i)), "REPLICATION")) { s.Del(i, Next(Next(i))); i = Next(Next(i)); }
         }
     }
+
+    public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");
 
     public override void Visit(TruncateTableStatement t) => s.Suf(t.LastTokenIndex, " RESTART IDENTITY");
 

@@ -23,11 +23,7 @@ namespace Tests
         const string VT = "IxriRioTests";
         const string ESKI = "IxriRioTestsEski";
 
-        static string Baglanti(string vt)
-        {
-            return "Data Source=127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "1433") +
-                   ";Initial Catalog=" + vt + ";User ID=sa;Password=sa;Pooling=false";
-        }
+        static string Baglanti(string vt) { return TestDb.For(vt); }
 
         static string KurAdresi
         {
@@ -37,12 +33,9 @@ namespace Tests
         // The globals Program.Main sets after the licence check: the company connection, firm and branch.
         static void Baglan(params string[] tablolar)
         {
-            foreach (string vt in new[] { VT, ESKI })
-                using (var c = new SqlConnection(Baglanti("master")))
-                {
-                    c.Open();
-                    new SqlCommand("IF NOT EXISTS(SELECT * FROM sys.databases WHERE name = '" + vt + "') CREATE DATABASE [" + vt + "]", c).ExecuteNonQuery();
-                }
+            if (Genel.baglanti != null) Genel.baglanti.Close();
+            TestDb.Create(VT);
+            TestDb.Create(ESKI);
             Genel.baglanti = new ClassSqlSrvBaglan(Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT };
             Genel.FirmaKodu = "IXR";
             Genel.SubeKodu = "MERKEZ";
@@ -75,7 +68,6 @@ namespace Tests
 
         static void Tablo(string vt, string ad)
         {
-            Calistir(vt, "IF OBJECT_ID('" + ad + "') IS NOT NULL DROP TABLE " + ad);
             Calistir(vt, "CREATE TABLE " + ad + " (" + Tablolar[ad] + ")");
         }
 
@@ -190,7 +182,7 @@ namespace Tests
             public void Dispose() { zaman.Dispose(); }
         }
 
-        [SchemaFact]
+        [Fact]
         public void DealerCardsProductsAndPurchasePricesComeFromOneWorkbook()
         {
             Baglan("frSabitler", "frUrun", "frEkBilgi", "frBayiFirinFabrika", "frBayiIletisim", "frBayiAdres", "frBayiAlis");
@@ -242,7 +234,7 @@ namespace Tests
                 alis.Rows.Cast<DataRow>().Select(r => r["bayiID"] + "|" + r["urunAdi"] + "|" + Convert.ToDecimal(r["alisFiyati"]).ToString("0.00") + "|" + Convert.ToDecimal(r["ondalik"]).ToString("0.00")));
         }
 
-        [SchemaFact]
+        [Fact]
         public void NetsisProductsGetCategoriesBranchPricesAndCodeLinks()
         {
             Baglan("frSabitler", "frUrun", "frEkBilgi", "frFiyat", "frSubeUrunleri", "frDepo");
@@ -279,7 +271,7 @@ namespace Tests
                 sube.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + r["subeKodu"] + "|" + r["depoKodu"]));
         }
 
-        [SchemaFact]
+        [Fact]
         public void NetsisPurchaseInvoicesBecomeInvoicesStockEntriesAndSupplierCredit()
         {
             Baglan("frSabitler", "frEkBilgi", "frBayiFirinFabrika", "frDepo", "frGelenFaturaHeader", "frGelenFaturaDetay", "frMalzemeHareket", "frBakiye");
@@ -344,7 +336,7 @@ namespace Tests
             Assert.Equal(new object[] { "XDR", "45.1", "45.3", "", "" }, dt.Rows[19].ItemArray.Skip(1));
         }
 
-        [SchemaFact]
+        [Fact]
         public void DownloadedRatesAreStoredForTodayAndNewCurrenciesAddedInactive()
         {
             Baglan("frDovizKart", "frDovizKur");
@@ -366,7 +358,7 @@ namespace Tests
             Assert.Equal(20, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frDovizKur")));
         }
 
-        [SchemaFact]
+        [Fact]
         public void PriorYearClosingsFromTheOlderCompanyBecomeOpeningBalances()
         {
             Baglan("frBakiye", "frBayiFirinFabrika", "frFirmalar");

@@ -336,13 +336,17 @@ CREATE TABLE [dbo].[frDovizKur] (
 )
 GO
 
+-- E-invoice taxpayers list; Modules/eGartevia.cs:1355 inserts positionally (VKN, title, '', '', postbox, date, 1, date)
 CREATE TABLE [dbo].[frEFaturaMukellefler] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [vergiNumarasi] VARCHAR(255) NULL,
     [unvan] VARCHAR(255) NULL,
-    [etiket] VARCHAR(255) NULL,
     [tip] VARCHAR(255) NULL,
-    [kayitZamani] DATETIME NULL
+    [etiket] VARCHAR(255) NULL,
+    [postaKutusu] VARCHAR(255) NULL,
+    [ilkKayitTarihi] DATETIME NULL,
+    [aktif] BIT NULL DEFAULT 1,
+    [kayitTarihi] DATETIME NULL
 )
 GO
 
@@ -423,8 +427,14 @@ CREATE TABLE [dbo].[frGelenFaturaDetay] (
     [tutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskOrani] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk1Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk1Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk1liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk2Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk2Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk2liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [isk3Orani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk3Tutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [isk3liTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskTutari] DECIMAL(28, 8) NULL DEFAULT 0,
     [iskliTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [kdvOrani] DECIMAL(28, 8) NULL DEFAULT 0,
@@ -551,10 +561,14 @@ GO
 CREATE TABLE [dbo].[frKampanya] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [aciklama] VARCHAR(255) NULL,
+    [kampanyaTipi] VARCHAR(255) NULL,
+    [kategori] VARCHAR(255) NULL,
+    [urunAdedi] DECIMAL(28, 8) NULL DEFAULT 0,
+    [indirimliAdedi] DECIMAL(28, 8) NULL DEFAULT 0,
+    [iskontoOrani] DECIMAL(28, 8) NULL DEFAULT 0,
     [baslangicTarihi] DATETIME NULL,
     [bitisTarihi] DATETIME NULL,
     [herMusteriye] BIT NULL DEFAULT 0,
-    [oran] DECIMAL(28, 8) NULL DEFAULT 0,
     [subeKodu] VARCHAR(255) NULL
 )
 GO
@@ -629,12 +643,11 @@ CREATE TABLE [dbo].[frLog] (
 )
 GO
 
+-- Average cost per material (TakvimForm.4.cs:199 reads malzemeID, ortalamaTutar)
 CREATE TABLE [dbo].[frMaliyetOrtalamaGider] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [tarih] DATETIME NULL,
-    [subeKodu] VARCHAR(255) NULL,
-    [tutar] DECIMAL(28, 8) NULL DEFAULT 0,
-    [aciklama] VARCHAR(255) NULL
+    [malzemeID] BIGINT NULL,
+    [ortalamaTutar] DECIMAL(28, 8) NULL DEFAULT 0
 )
 GO
 
@@ -688,8 +701,7 @@ GO
 CREATE TABLE [dbo].[frMenu] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [aciklama] VARCHAR(255) NULL,
-    [subeKodu] VARCHAR(255) NULL,
-    [fiyat] DECIMAL(28, 8) NULL DEFAULT 0
+    [subeKodu] VARCHAR(255) NULL
 )
 GO
 
@@ -1203,6 +1215,7 @@ CREATE TABLE [dbo].[frTransfer] (
     [transferTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [transferHareketi] VARCHAR(255) NULL,
     [transferBelgeTipi] VARCHAR(255) NULL,
+    [transferStatus] VARCHAR(255) NULL,
     [subeKodu] VARCHAR(255) NULL,
     [depo] VARCHAR(255) NULL
 )
@@ -1407,19 +1420,17 @@ CREATE TABLE [dbo].[tlbHelp] (
 )
 GO
 
+-- lorsanorDepoDb.GetByID reads sayimTarihi from it
 CREATE TABLE [dbo].[Vats] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [oran] DECIMAL(28, 8) NULL DEFAULT 0,
-    [aciklama] VARCHAR(255) NULL
+    [sayimTarihi] DATETIME NULL
 )
 GO
 
 CREATE TABLE [dbo].[ysOrders] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [OrderId] VARCHAR(255) NULL,
-    [Status] VARCHAR(255) NULL,
-    [siparis] VARCHAR(MAX) NULL,
-    [tarih] DATETIME NULL
+    [Status] VARCHAR(255) NULL
 )
 GO
 

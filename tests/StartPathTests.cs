@@ -19,6 +19,7 @@ namespace Tests
     {
         const string Master = "StartPathMaster";
         const string Firma = "StartPathFirma";
+        const string YeniFirma = "StartPathYeniFirma";
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
 
         public void Dispose()
@@ -86,16 +87,10 @@ namespace Tests
             AyarlariKaydet.AyarYaz("VeriTabani", "");
             AyarlariKaydet.AyarYaz("Firma", "");
             ClassSqlSrvBaglan m = VTBAGLAN.Bagla("master");
-            foreach (string vt in new[] { Master, Firma })
+            foreach (string vt in new[] { Master, Firma, YeniFirma })
                 m.Kaydet("if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
             m.Close();
             Genel.FirmaKodu = Genel.SubeKodu = "";
-        }
-
-        [SchemaFact]
-        public void FirstRunDefinesCompanyBranchUserAndLogsIn()
-        {
-            IlkCalisma();
             // Program.cs step 5, "Yes": the master database from SQL\SCRIPT.sql; the next step finds it by the setting
             VTBAGLAN.TablolariEkle(Master, "", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQL", "SCRIPT.sql"), true, true, "");
             Assert.Equal(Master, AyarlariKaydet.AyarGetir("VeriTabani"));
@@ -104,16 +99,47 @@ namespace Tests
             Genel.baglanti = VTBAGLAN.Bagla();
             Assert.True(Genel.baglanti.Open());
             Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
+        }
 
-            // step 7: no company yet
-            Assert.Equal(0, Say("SELECT count(*) FROM frFirmalar"));
+        static void FirmaKaydet(string firmaKodu, string unvan)
+        {
             using (var frm = Ac(new frmFirmaTanimlama()))
             {
-                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaKodu").Text = Firma;
-                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaUnvani").Text = "Başlangıç Fırını";
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaKodu").Text = firmaKodu;
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtFirmaUnvani").Text = unvan;
                 Tikla(frm, "btnKaydet_Click");
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
+        }
+
+        static bool VeriTabaniVar(string vt)
+        {
+            return Convert.ToString(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
+                Genel.baglanti.SetParameter("@name", SqlDbType.NVarChar, vt))) == "1";
+        }
+
+        // Saving a company whose database does not exist yet creates it from SQL\FIRMA.sql, with
+        // the views, functions, procedures and triggers the program calls.
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER", "a computed column")]
+        public void SavingANewCompanyCreatesItsDatabaseFromTheCompanyScript()
+        {
+            IlkCalisma();
+            FirmaKaydet(YeniFirma, "Yeni Fırın");
+            Assert.True(VeriTabaniVar(YeniFirma));
+            Genel.baglanti.AktifVeriTabani = YeniFirma;
+            Assert.Equal(0, Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frKasaHareketleri")));
+            Assert.Equal(1, Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM sysobjects WHERE name = 'URUN_EKLE_GUNLUK'")));
+        }
+
+        [SchemaFact]
+        public void FirstRunDefinesCompanyBranchUserAndLogsIn()
+        {
+            IlkCalisma();
+            // step 7: no company yet. Its database is already there, made from the company script as
+            // far as the replacement runs it (the test above covers the form making it).
+            Assert.Equal(0, Say("SELECT count(*) FROM frFirmalar"));
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            FirmaKaydet(Firma, "Başlangıç Fırını");
             Assert.Equal(1, Say("SELECT count(*) FROM frFirmalar"));
             // step 8
             using (var frm = Ac(new frmSubeTanimlama()))
@@ -159,9 +185,8 @@ namespace Tests
             Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
             Assert.Equal("20260228%", GlobalDegiskenler.oncekiGun);
             Assert.Equal("202603%", GlobalDegiskenler.aramaAyYil);
-            // step 13: the company database exists, made from the company script
-            Assert.Equal("1", Convert.ToString(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "if exists(select * from sys.databases where name = @name) select 1 else select 0",
-                Genel.baglanti.SetParameter("@name", SqlDbType.NVarChar, Genel.baglanti.AktifVeriTabani))));
+            // step 13: the company database exists
+            Assert.True(VeriTabaniVar(Genel.baglanti.AktifVeriTabani));
             Assert.Equal(0, Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frKasaHareketleri")));
 
             // a restricted cashier: only the rights frYetki gives

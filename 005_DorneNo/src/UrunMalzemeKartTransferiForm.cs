@@ -86,7 +86,7 @@ namespace DorneNo
             // The transfer runs on a background thread so the form stays responsive. Nothing
             // disables the start button, so pressing it again starts a second run on the same
             // subeBaglanti.
-            Thread t1 = new Thread((MethodInvoker)delegate
+            Thread t1 = new Thread((ThreadStart)delegate
             {
                 // The name is captured from the global connection, not from subeBaglanti, and is
                 // written back to subeBaglanti whatever the outcome. After a run, subeBaglanti

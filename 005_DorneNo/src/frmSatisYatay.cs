@@ -281,7 +281,7 @@ namespace DorneNo
                 // strips the padding. For example "satis0000000042" becomes "42".
                 _urunNO = Convert.ToInt64(e.Column.FieldName.Replace("satis", "")).ToString();
                 _bayiAdi = dr2["firinBayi"].ToString();
-                _satisMiktari = Convert.ToDecimal(DBValue(dr2[e.Column.FieldName], 0));
+                _satisMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
                 eskiRakamlardanSatis();
                 yeniRakamlardanSatis();
                 row_yenile();
@@ -290,7 +290,7 @@ namespace DorneNo
             {
                 _urunNO = Convert.ToInt64(e.Column.FieldName.Replace("iade", "")).ToString();
                 _bayiAdi = dr2["firinBayi"].ToString();
-                _iadeMiktari = Convert.ToDecimal(DBValue(dr2[e.Column.FieldName], 0));
+                _iadeMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
                 eskiRakamlardanIade();
                 yeniRakamlardanIade();
                 row_yenile();
@@ -298,7 +298,7 @@ namespace DorneNo
             else if (e.Column.FieldName.Substring(0, 4) == "tahs")
             {
                 _bayiAdi = dr2["firinBayi"].ToString();
-                _tahsilat = Convert.ToDecimal(DBValue(dr2[e.Column.FieldName], 0));
+                _tahsilat = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
                 eskiRakamlardanTahsilat();
                 yeniRakamlardanTahsilat();
                 row_yenile();
@@ -455,7 +455,7 @@ namespace DorneNo
             SqlDataReader drBayi = SolviRo.Genel.baglanti.drKayitGetir(sorgu, bayiParametreleri(), false);
             while (drBayi.Read())
             {
-                tID = Convert.ToInt64(DBValue(drBayi["Servis_ID"], 0));
+                tID = Convert.ToInt64(SolviRo.Fonksiyonlar.DBValue(drBayi["Servis_ID"], 0));
                 clsBakiye.AlacakDonemTutarArttir("Bayi", long.Parse(drBayi["frBayiNo"].ToString()), _calismaYili, _calismaAyi, _tahsilat);
             }
             drBayi.Close();
@@ -730,7 +730,7 @@ namespace DorneNo
                         }
                         // Yuvarla gets only the digit count, so the "N" prefix is stripped from
                         // the format.
-                        e.DisplayText = Yuvarla(e.CellValue, Convert.ToInt32(duzenle.Replace("N", "")));
+                        e.DisplayText = SolviRo.Fonksiyonlar.Yuvarla(e.CellValue, Convert.ToInt32(duzenle.Replace("N", "")));
                     }
                 }
             }

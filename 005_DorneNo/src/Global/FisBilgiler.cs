@@ -28,7 +28,7 @@ namespace Global
             try
             {
                 DataTable fisBilgiSorgu = new DataTable();
-                if (_eFisTip == DorneNo.GlobalDegiskenler.eFisTip.eIrsaliye)
+                if (_eFisTip == eFisTip.eIrsaliye)
                 {
                     // Amounts are summed per product and price, and returns are subtracted only
                     // when eEvrakIadeDahil is set. servisTarihi is text as yyyyMMdd and is rebuilt
@@ -174,7 +174,7 @@ namespace Global
                     // It is reported in AllowanceCharge, and LineExtensionAmount and TaxableAmount
                     // still carry the amount before the discount.
                     var iskontoTutar = Convert.ToDouble(Func.DBValue(row["iskOrani"], "0")) * tutar / 100;
-                    if (_eFisTip == DorneNo.GlobalDegiskenler.eFisTip.eIrsaliye)
+                    if (_eFisTip == eFisTip.eIrsaliye)
                     {
                         // The delivery note line carries only quantity and name. Prices and VAT
                         // are only in the invoice branch.

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data.SqlClient;
+using SolviRo;
 
 namespace Global
 {

@@ -21,10 +21,15 @@ namespace Tests
         const string Firma = "StartPathFirma";
         const string YeniFirma = "StartPathYeniFirma";
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan baglanti = Genel.baglanti;
 
+        // Other tests find the session as it was (the typed adapters, for one, use Genel.baglanti when set).
         public void Dispose()
         {
             AyarlariKaydet.ProgramAdi = programAdi;
+            if (Genel.baglanti != null && Genel.baglanti != baglanti) Genel.baglanti.Close();
+            Genel.baglanti = baglanti;
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
         }
 
         static T Alan<T>(object form, string ad)

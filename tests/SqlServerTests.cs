@@ -118,6 +118,21 @@ namespace Tests
         }
 
         [Fact]
+        public void MultipleActiveResultSetsOnOneConnection()
+        {
+            using (var c = new SqlConnection(Cs + ";MultipleActiveResultSets=true"))
+            {
+                c.Open();
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('mars', 'a'); INSERT INTO frSabitler(SabitTipi, deger1) VALUES('mars', 'b')", c).ExecuteNonQuery();
+                var seen = "";
+                using (var r = new SqlCommand("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'mars' ORDER BY sabitID", c).ExecuteReader())
+                    while (r.Read())
+                        seen += new SqlCommand("SELECT deger1 FROM frSabitler WHERE sabitID = " + r.GetInt64(0), c).ExecuteScalar();
+                Assert.Equal("ab", seen);
+            }
+        }
+
+        [Fact]
         public void FillSchemaGivesPrimaryKeyAndIdentity()
         {
             using (var c = Open())

@@ -329,12 +329,13 @@ sealed partial class Session
         {
             cols = new List<Col>(); rows = new List<object[]>();
             var names = st is SelectStatement ss ? TopNames(ss.QueryExpression) : null;
+            var table = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause.TableReferences: [NamedTableReference nt] } ? nt.SchemaObject.BaseIdentifier.Value.ToLowerInvariant() : null;
             if (names != null && names.Count != r.FieldCount) names = null;
             var schema = browse ? r.GetColumnSchema() : null;
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var t = r.GetFieldType(i); var dn = r.GetDataTypeName(i);
-                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f) };
+                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, table) };
                 c.Kind = t == typeof(int) ? K.Int4 : t == typeof(long) ? K.Int8 : t == typeof(short) ? K.Int2 : t == typeof(bool) ? K.Bit
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
                     : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
@@ -381,9 +382,10 @@ sealed partial class Session
         return names;
     }
 
-    string CaseName(string pgName, Frame f)
+    string CaseName(string pgName, Frame f, string table = null)
     {
         if (pgName == "?column?") return "";
+        if (table != null && Program.Names.TryGetValue(table + "." + pgName, out var tn)) return tn;
         if (f?.S != null)
         {
             f.S.Names ??= f.S.T.Where(t => t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier)
@@ -421,10 +423,12 @@ sealed partial class Session
 
     void Remember(IList<ColumnDefinition> cols, SchemaObjectName table)
     {
-        var names = (cols ?? new List<ColumnDefinition>()).Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value);
-        foreach (var n in names)
-            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n))
-                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", n.ToLowerInvariant(), n);
+        var t = table.BaseIdentifier.Value.ToLowerInvariant();
+        var names = (cols ?? new List<ColumnDefinition>()).Select(c => (t + ".", c.ColumnIdentifier.Value))
+            .Concat((cols ?? new List<ColumnDefinition>()).Select(c => ("", c.ColumnIdentifier.Value))).Append(("", table.BaseIdentifier.Value));
+        foreach (var (pre, n) in names)
+            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(pre + n.ToLowerInvariant(), n))
+                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", pre + n.ToLowerInvariant(), n);
     }
 
     void Select(Frame f, SelectStatement sel)

@@ -31,7 +31,7 @@ sealed class Cursor { public string Sql; public Func<Frame, (List<Col>, List<obj
 
 sealed partial class Session
 {
-    readonly TcpClient client; readonly Stream st; readonly TdsReader rd; readonly TdsWriter w;
+    readonly TcpClient client; readonly Stream st; readonly TdsReader rd; TdsWriter w;
     NpgsqlConnection pg;
     string db = "master", loginDb = "master";
     bool nocount, fmtonly, browse, inTx, inProc;
@@ -43,28 +43,38 @@ sealed partial class Session
 
     public void Run()
     {
-        try
+        try { if (Loop(rd, w)) new Mux(this, st).Run(); }
+        catch (IOException) { }
+        catch (Exception e) { Console.Error.WriteLine(e); }
+        finally { try { pg?.Dispose(); } catch { } client.Dispose(); }
+    }
+
+    int packetSize = 4096; bool mars;
+
+    /// <summary>Serves one TDS stream; returns true after the login when PRELOGIN agreed on MARS (SMP follows).</summary>
+    public bool Loop(TdsReader r, TdsWriter wr)
+    {
+        while (true)
         {
-            while (true)
+            int type = r.ReadMessage(out var p);
+            if (type < 0) return false;
+            if (Program.Trace) Console.Error.WriteLine($"MSG type={type} len={p.Length} mars={mars}");
+            lock (this)
             {
-                int type = rd.ReadMessage(out var p);
-                if (type < 0) break;
-                if ((rd.Status & 0x18) != 0 && pg != null) Reset();
+                w = wr; w.PacketSize = packetSize;
+                if ((r.Status & 0x18) != 0 && pg != null) Reset();
                 switch (type)
                 {
-                    case 0x12: PreLogin(); break;
-                    case 0x10: if (!Login(p)) return; break;
+                    case 0x12: PreLogin(p); break;
+                    case 0x10: if (!Login(p)) return false; packetSize = w.PacketSize; if (mars) return true; break;
                     case 0x01: Request(() => Batch(p)); break;
                     case 0x03: Request(() => Rpc(p)); break;
                     case 0x0E: Request(() => Tm(p)); break;
                     case 0x06: w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
-                    default: Console.Error.WriteLine($"unknown TDS message type {type}"); return;
+                    default: Console.Error.WriteLine($"unknown TDS message type {type}"); return false;
                 }
             }
         }
-        catch (IOException) { }
-        catch (Exception e) { Console.Error.WriteLine(e); }
-        finally { try { pg?.Dispose(); } catch { } client.Dispose(); }
     }
 
     void Request(Action a)
@@ -75,10 +85,12 @@ sealed partial class Session
         w.Flush();
     }
 
-    void PreLogin()
+    void PreLogin(byte[] p)
     {
+        for (int i = 0; i + 4 < p.Length && p[i] != 0xFF; i += 5)
+            if (p[i] == 4 && ((p[i + 1] << 8) | p[i + 2]) < p.Length) mars = p[(p[i + 1] << 8) | p[i + 2]] == 1;
         // VERSION, ENCRYPTION (2 = not supported), INSTOPT, THREADID, MARS
-        var opts = new (byte tok, byte[] data)[] { (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[4]), (4, new byte[] { 0 }) };
+        var opts = new (byte tok, byte[] data)[] { (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[4]), (4, new byte[] { (byte)(mars ? 1 : 0) }) };
         int off = opts.Length * 5 + 1; var hdr = new MemoryStream(); var body = new MemoryStream();
         foreach (var (tok, data) in opts) { hdr.WriteByte(tok); hdr.WriteByte((byte)(off >> 8)); hdr.WriteByte((byte)off); hdr.WriteByte(0); hdr.WriteByte((byte)data.Length); body.Write(data); off += data.Length; }
         hdr.WriteByte(0xFF); w.Bytes(hdr.ToArray()); w.Bytes(body.ToArray()); w.Flush();

@@ -384,3 +384,96 @@ sealed class TdsParamReader
         return ms.ToArray();
     }
 }
+
+/// <summary>MARS: the Session Multiplex Protocol (SMP) over the socket. Each SMP session carries its
+/// own TDS stream; all share the connection's state (database, transaction) and run one at a time.</summary>
+sealed class Mux
+{
+    readonly Session session; readonly Stream net; readonly object wlock = new();
+    readonly Dictionary<int, (QueueStream input, Thread thread)> sids = new();
+    readonly Dictionary<int, uint> sent = new(), recv = new();
+    public Mux(Session s, Stream net) { session = s; this.net = net; }
+
+    void Send(int sid, byte flags, byte[] data)
+    {
+        lock (wlock)
+        {
+            uint seq; if (flags == 8) { sent.TryGetValue(sid, out seq); sent[sid] = ++seq; } else sent.TryGetValue(sid, out seq);
+            recv.TryGetValue(sid, out var rs);
+            var h = new byte[16 + (data?.Length ?? 0)];
+            h[0] = 0x53; h[1] = flags; BitConverter.GetBytes((ushort)sid).CopyTo(h, 2); BitConverter.GetBytes(h.Length).CopyTo(h, 4);
+            BitConverter.GetBytes(seq).CopyTo(h, 8); BitConverter.GetBytes(rs + 64).CopyTo(h, 12);
+            data?.CopyTo(h, 16);
+            net.Write(h); net.Flush();
+        }
+    }
+
+    public void Run()
+    {
+        var h = new byte[16];
+        try
+        {
+            while (true)
+            {
+                if (!ReadExact(h, 16)) break;
+                int sid = BitConverter.ToUInt16(h, 2), len = BitConverter.ToInt32(h, 4); uint seq = BitConverter.ToUInt32(h, 8);
+                var data = new byte[len - 16]; if (!ReadExact(data, data.Length)) break;
+                switch (h[1])
+                {
+                    case 1: // SYN
+                        {
+                            var q = new QueueStream(); var outS = new SmpOut(this, sid);
+                            var t = new Thread(() => { try { session.Loop(new TdsReader(q), new TdsWriter(outS)); } catch (Exception e) when (e is IOException or ObjectDisposedException) { } catch (Exception e) { Console.Error.WriteLine(e); } }) { IsBackground = true };
+                            lock (wlock) { sids[sid] = (q, t); recv[sid] = 0; }
+                            t.Start(); break;
+                        }
+                    case 8: // DATA
+                        lock (wlock) recv[sid] = seq;
+                        if (sids.TryGetValue(sid, out var s)) s.input.Add(data);
+                        Send(sid, 2, null); break;
+                    case 4: // FIN
+                        if (sids.Remove(sid, out var f)) f.input.Complete();
+                        Send(sid, 4, null); break;
+                }
+            }
+        }
+        finally { foreach (var s in sids.Values) s.input.Complete(); }
+    }
+
+    bool ReadExact(byte[] b, int n)
+    {
+        int off = 0; while (off < n) { int r = net.Read(b, off, n - off); if (r <= 0) return false; off += r; }
+        return true;
+    }
+
+    sealed class SmpOut : Stream
+    {
+        readonly Mux m; readonly int sid;
+        public SmpOut(Mux m, int sid) { this.m = m; this.sid = sid; }
+        public override void Write(byte[] b, int o, int c) => m.Send(sid, 8, b.AsSpan(o, c).ToArray());
+        public override void Flush() { }
+        public override bool CanRead => false; public override bool CanSeek => false; public override bool CanWrite => true;
+        public override long Length => 0; public override long Position { get => 0; set { } }
+        public override int Read(byte[] b, int o, int c) => throw new NotSupportedException();
+        public override long Seek(long o, SeekOrigin so) => 0; public override void SetLength(long v) { }
+    }
+}
+
+/// <summary>A read-only stream fed with byte chunks by another thread.</summary>
+sealed class QueueStream : Stream
+{
+    readonly System.Collections.Concurrent.BlockingCollection<byte[]> q = new();
+    byte[] cur; int pos;
+    public void Add(byte[] b) { if (!q.IsAddingCompleted) q.Add(b); }
+    public void Complete() => q.CompleteAdding();
+    public override int Read(byte[] b, int o, int c)
+    {
+        while (cur == null || pos >= cur.Length) { if (!q.TryTake(out cur, Timeout.Infinite)) return 0; pos = 0; }
+        int n = Math.Min(c, cur.Length - pos); Array.Copy(cur, pos, b, o, n); pos += n; return n;
+    }
+    public override void Write(byte[] b, int o, int c) => throw new NotSupportedException();
+    public override void Flush() { }
+    public override bool CanRead => true; public override bool CanSeek => false; public override bool CanWrite => false;
+    public override long Length => 0; public override long Position { get => 0; set { } }
+    public override long Seek(long o, SeekOrigin so) => 0; public override void SetLength(long v) { }
+}

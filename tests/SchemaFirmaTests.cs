@@ -132,26 +132,31 @@ namespace Tests
             }
         }
 
+        [SchemaFact("CREATE FUNCTION", "ISNULL(text, number)")]
+        public void AProductLinesSecondUnitIsFoundByName()
+        {
+            var c = Ac();
+            long ekmek = Urun(c, "Ekmek", "ADET", "KOLI", 12);
+            // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:50-57 (the unit ids of a product line)
+            DataTable dt = Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
+                "ISNULL(dbo.BIRIMID(@birimAdi), 0) AS birim2, ISNULL(dbo.BIRIMADI(birim2), 0) AS urunbirim2Adi FROM frUrun LEFT JOIN frSabitler ON frUrun.kdvOranID = frSabitler.sabitID WHERE frUrun.urunID = " + ekmek,
+                CommandType.Text, P("@birimAdi", SqlDbType.VarChar, "KOLI"));
+            Assert.Equal(Birim(c, "KOLI"), Convert.ToInt64(dt.Rows[0]["birim2"]));
+            Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
+        }
+
         [SchemaFact("CREATE FUNCTION")]
         public void OrderQuantitiesConvertBetweenAProductsUnits()
         {
             var c = Ac();
-            {
-                long ekmek = Urun(c, "Ekmek", "ADET", "KOLI", 12);
-                long un = Urun(c, "Un", "KG");
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:50-57 (the unit ids of a product line)
-                DataTable dt = Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
-                    "ISNULL(dbo.BIRIMID(@birimAdi), 0) AS birim2, ISNULL(dbo.BIRIMADI(birim2), 0) AS urunbirim2Adi FROM frUrun LEFT JOIN frSabitler ON frUrun.kdvOranID = frSabitler.sabitID WHERE frUrun.urunID = " + ekmek,
-                    CommandType.Text, P("@birimAdi", SqlDbType.VarChar, "KOLI"));
-                Assert.Equal(Birim(c, "KOLI"), Convert.ToInt64(dt.Rows[0]["birim2"]));
-                Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:118: 3 boxes of 12 are 36 pieces, and back
-                Assert.Equal(36m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
-                    P("@urunID", SqlDbType.BigInt, ekmek), P("@birim", SqlDbType.BigInt, Birim(c, "ADET")), P("@birim2", SqlDbType.BigInt, Birim(c, "KOLI")), P("@miktar", SqlDbType.Decimal, 3m))));
-                Assert.Equal(2m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
-                // frmMalzemeler.cs:288: 500 g of a material kept in kg
-                Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
-            }
+            long ekmek = Urun(c, "Ekmek2", "ADET", "KOLI", 12);
+            long un = Urun(c, "Un", "KG");
+            // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:118: 3 boxes of 12 are 36 pieces, and back
+            Assert.Equal(36m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
+                P("@urunID", SqlDbType.BigInt, ekmek), P("@birim", SqlDbType.BigInt, Birim(c, "ADET")), P("@birim2", SqlDbType.BigInt, Birim(c, "KOLI")), P("@miktar", SqlDbType.Decimal, 3m))));
+            Assert.Equal(2m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
+            // frmMalzemeler.cs:288: 500 g of a material kept in kg
+            Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
         }
 
         [SchemaFact("CREATE FUNCTION")]
@@ -168,7 +173,7 @@ namespace Tests
             Assert.Equal(2m, DevirFonksiyonlari.UrunMalzemeBakiye(c, pide, "U", "BB", "D1", Birim(c, "KOLI"), new DateTime(2026, 1, 5)));
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact("CREATE FUNCTION", "LIKE with a [^0-9] class")]
         public void StartClearsSerialNumbersThatAreNotNumbers()
         {
             var c = Ac();

@@ -144,13 +144,16 @@ namespace Tests
         }
 
         // Each construct: a pattern of the script batches that use it (a view that calls a function
-        // needs the function), and the small batches that try it.
+        // needs the function), and the small batches that try it (the last one answers 0 when it
+        // runs but gives the wrong result).
         static readonly System.Collections.Generic.Dictionary<string, string[]> Yapilar = new System.Collections.Generic.Dictionary<string, string[]>
         {
             { "CREATE FUNCTION", new[] { @"CREATE FUNCTION|dbo\.[A-Z]+\(", "CREATE FUNCTION dbo.yoklama() RETURNS INT AS BEGIN RETURN 1 END" } },
             { "CREATE TRIGGER", new[] { "CREATE TRIGGER", "CREATE TRIGGER yoklamaTr ON yoklama AFTER INSERT AS BEGIN SET NOCOUNT ON END" } },
             { "a computed column", new[] { @"\] AS \(\[", "CREATE TABLE yoklamaHesap (a INT, b AS (a))" } },
             { "SELECT @v = expression + n", new[] { "^$", "DECLARE @v INT SELECT @v = ISNULL(MAX(a), 0) + 1 FROM yoklama" } },
+            { "LIKE with a [^0-9] class", new[] { "^$", "SELECT CASE WHEN '1A' LIKE '%[^0-9]%' THEN 1 ELSE 0 END" } },
+            { "ISNULL(text, number)", new[] { "^$", "SELECT ISNULL(MAX(CONVERT(VARCHAR(10), a)), 0) FROM yoklama" } },
             { "ALTER COLUMN on a column a view reads", new[] { "^$", "CREATE VIEW yoklamaV AS SELECT a FROM yoklama", "ALTER TABLE yoklama ALTER COLUMN a INT NULL" } },
         };
         static readonly System.Collections.Generic.Dictionary<string, bool> destek = new System.Collections.Generic.Dictionary<string, bool>();
@@ -167,9 +170,10 @@ namespace Tests
                         Calistir(c, "CREATE TABLE yoklama (a INT)");
                         try
                         {
+                            object sonuc = null;
                             for (int i = 1; i < Yapilar[yapi].Length; i++)
-                                Calistir(c, Yapilar[yapi][i]);
-                            destek[yapi] = true;
+                                sonuc = new SqlCommand(Yapilar[yapi][i], c).ExecuteScalar();
+                            destek[yapi] = !(sonuc is int && (int)sonuc == 0);
                         }
                         catch (SqlException)
                         {

@@ -1715,11 +1715,11 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        toptan = ISNULL(toptan, 0) + d.toptan,
-        iade = ISNULL(iade, 0) + d.iade,
-        disariya = ISNULL(disariya, 0) + d.disariya,
-        disaridan = ISNULL(disaridan, 0) + d.disaridan,
-        uretimTezgah = ISNULL(uretimTezgah, 0) + d.iade + d.disaridan - d.toptan - d.disariya
+        toptan = ISNULL(frGunlukUretim.toptan, 0) + d.toptan,
+        iade = ISNULL(frGunlukUretim.iade, 0) + d.iade,
+        disariya = ISNULL(frGunlukUretim.disariya, 0) + d.disariya,
+        disaridan = ISNULL(frGunlukUretim.disaridan, 0) + d.disaridan,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) + d.iade + d.disaridan - d.toptan - d.disariya
     FROM (
         SELECT gun, urunNO, subeKodu,
             SUM(CASE WHEN fatura = 0 THEN satis ELSE 0 END) AS toptan,
@@ -1755,11 +1755,11 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        depoya = ISNULL(depoya, 0) + d.depoya,
-        subeye = ISNULL(subeye, 0) + d.subeye,
-        depodan = ISNULL(depodan, 0) + d.depodan,
-        subeden = ISNULL(subeden, 0) + d.subeden,
-        uretimTezgah = ISNULL(uretimTezgah, 0) + d.depodan + d.subeden - d.depoya - d.subeye
+        depoya = ISNULL(frGunlukUretim.depoya, 0) + d.depoya,
+        subeye = ISNULL(frGunlukUretim.subeye, 0) + d.subeye,
+        depodan = ISNULL(frGunlukUretim.depodan, 0) + d.depodan,
+        subeden = ISNULL(frGunlukUretim.subeden, 0) + d.subeden,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) + d.depodan + d.subeden - d.depoya - d.subeye
     FROM (
         SELECT gun, urunID, sube, depo,
             SUM(CASE WHEN yon = 0 AND ayniSube = 1 THEN miktar ELSE 0 END) AS depoya,
@@ -1799,8 +1799,8 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        disaridan = ISNULL(disaridan, 0) + d.miktar,
-        uretimTezgah = ISNULL(uretimTezgah, 0) + d.miktar
+        disaridan = ISNULL(frGunlukUretim.disaridan, 0) + d.miktar,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) + d.miktar
     FROM (
         SELECT CONVERT(VARCHAR(8), frGelenIrsaliye.irsaliyeTarihi, 112) AS gun, x.malzemeID, x.depo, SUM(x.miktar) AS miktar
         FROM (
@@ -1825,9 +1825,9 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        disaridan = ISNULL(disaridan, 0) + d.giren,
-        disariya = ISNULL(disariya, 0) + d.cikan,
-        uretimTezgah = ISNULL(uretimTezgah, 0) + d.giren - d.cikan
+        disaridan = ISNULL(frGunlukUretim.disaridan, 0) + d.giren,
+        disariya = ISNULL(frGunlukUretim.disariya, 0) + d.cikan,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) + d.giren - d.cikan
     FROM (
         SELECT CONVERT(VARCHAR(8), frGelenFaturaHeader.faturaTarihi, 112) AS gun, x.malzemeID, x.depo,
             SUM(CASE WHEN x.iade = 0 THEN x.giren ELSE 0 END) AS giren,
@@ -1859,10 +1859,10 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        aracaYuklenen = ISNULL(aracaYuklenen, 0) + d.verilen,
-        aractanIade = ISNULL(aractanIade, 0) + d.iade,
-        soforAcigi = ISNULL(soforAcigi, 0) + d.hesap,
-        uretimTezgah = ISNULL(uretimTezgah, 0) - d.hesap
+        aracaYuklenen = ISNULL(frGunlukUretim.aracaYuklenen, 0) + d.verilen,
+        aractanIade = ISNULL(frGunlukUretim.aractanIade, 0) + d.iade,
+        soforAcigi = ISNULL(frGunlukUretim.soforAcigi, 0) + d.hesap,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) - d.hesap
     FROM (
         SELECT gun, dkUrunId, dkSubeKodu, dkDepo, SUM(verilen) AS verilen, SUM(iade) AS iade, SUM(hesap) AS hesap
         FROM (
@@ -1890,9 +1890,9 @@ AS
 BEGIN
     SET NOCOUNT ON
     UPDATE frGunlukUretim SET
-        tezgahSatis = ISNULL(tezgahSatis, 0) + d.miktar,
-        tezgahSatisTutari = ISNULL(tezgahSatisTutari, 0) + d.tutar,
-        uretimTezgah = ISNULL(uretimTezgah, 0) - d.miktar
+        tezgahSatis = ISNULL(frGunlukUretim.tezgahSatis, 0) + d.miktar,
+        tezgahSatisTutari = ISNULL(frGunlukUretim.tezgahSatisTutari, 0) + d.tutar,
+        uretimTezgah = ISNULL(frGunlukUretim.uretimTezgah, 0) - d.miktar
     FROM (
         SELECT gun, urunID, subeKodu, depoKodu, SUM(miktar) AS miktar, SUM(tutar) AS tutar
         FROM (

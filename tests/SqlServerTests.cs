@@ -65,6 +65,7 @@ namespace Tests
                 var first = Scalar(c, upsert, "@ad", "Pasta");
                 Assert.Equal(first, Scalar(c, upsert, "@ad", "PASTA"));
                 Assert.Equal(1, Scalar(c, "if exists(select * from sys.databases where name = @n) select 1 else select 0", "@n", "sqlservertests"));
+                Assert.Equal(1, Scalar(c, "SELECT CASE WHEN '12A' LIKE '%[^0-9]%' AND 'ab' LIKE 'A_' THEN 1 ELSE 0 END"));
                 Assert.Equal("20240102 03:04:05", Scalar(c, "DECLARE @d DATETIME SET @d = '2024-01-02T03:04:05' SELECT CONVERT(nvarchar(20), @d, 112) + ' ' + CONVERT(nvarchar(20), @d, 108)"));
             }
         }

@@ -16,7 +16,10 @@ sealed partial class Session
 
     void RunText(Frame f, string sql)
     {
-        var s = Script.Parse(sql ?? "", out var errs);
+        var s = Script.Parse(sql ?? "", out var errs, TableColumns);
+        // "USE [db] CREATE FUNCTION ...": the object definition is run as the batch after the USE
+        var m = s == null ? System.Text.RegularExpressions.Regex.Match(sql, @"^\s*USE\s+(\[[^\]]*\]|\S+)\s*;?\s*(?=(CREATE|ALTER)\s+(FUNCTION|PROC|PROCEDURE|TRIGGER|VIEW)\b)", System.Text.RegularExpressions.RegexOptions.IgnoreCase) : null;
+        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns);
         if (s == null)
         {
             var e = errs[0];
@@ -41,6 +44,7 @@ sealed partial class Session
     void SendError(int n, string m, byte cls = 16)
     {
         lastError = n;
+        if (Program.Trace) Console.Error.WriteLine($"ERR {n}: {m}");
         w.Error(n, cls, m);
         w.Done(inProc ? (byte)0xFF : (byte)0xFD, 0x03, 0, 0);
     }
@@ -238,7 +242,17 @@ sealed partial class Session
             case AlterTableAlterColumnStatement ac:
                 {
                     var table = EditVisitor.ObjName(ac.SchemaObjectName); var col = Script.Q(ac.ColumnIdentifier.Value);
-                    if (ac.DataType != null) Exec($"ALTER TABLE {table} ALTER COLUMN {col} TYPE {Script.PgType(ac.DataType)}");
+                    if (ac.DataType != null)
+                    {
+                        // views reading the table are dropped and made again around the change, as PostgreSQL asks
+                        var views = Query(@"WITH RECURSIVE d(oid) AS (SELECT $1::regclass::oid UNION SELECT r.ev_class FROM d JOIN pg_depend p ON p.refobjid = d.oid
+                              JOIN pg_rewrite r ON r.oid = p.objid WHERE r.ev_class <> d.oid)
+                            SELECT c.oid::regclass::text, pg_get_viewdef(c.oid) FROM pg_class c WHERE c.oid IN (SELECT oid FROM d) AND c.relkind = 'v' ORDER BY c.oid",
+                            new List<NpgsqlParameter> { new() { Value = table } }).rows;
+                        for (int k = views.Count - 1; k >= 0; k--) Exec($"DROP VIEW IF EXISTS {views[k][0]}");
+                        Exec($"ALTER TABLE {table} ALTER COLUMN {col} TYPE {Script.PgType(ac.DataType)}");
+                        foreach (var v in views) Exec($"CREATE VIEW {v[0]} AS {v[1]}");
+                    }
                     if (ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.NoOptionDefined || ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.Null || ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.NotNull)
                     {
                         var notNull = f.S.T.Skip(ac.FirstTokenIndex).Take(ac.LastTokenIndex - ac.FirstTokenIndex + 1).Any(t => t.TokenType == TSqlTokenType.Not);
@@ -268,6 +282,15 @@ sealed partial class Session
             if (!any) throw new TsqlError(3701, $"Cannot {act.ToLowerInvariant()} the trigger '{n}', because it does not exist or you do not have permission.");
         }
         Done(0, null);
+    }
+
+    ICollection<string> TableColumns(string table)
+    {
+        using var c = new NpgsqlCommand("SELECT attname FROM pg_attribute WHERE attrelid = to_regclass($1) AND attnum > 0 AND NOT attisdropped", pg);
+        c.Parameters.Add(new NpgsqlParameter { Value = table });
+        var set = new HashSet<string>();
+        using (var r = c.ExecuteReader()) while (r.Read()) set.Add(r.GetString(0));
+        return set;
     }
 
     Cursor Cur(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new TsqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
@@ -309,7 +332,7 @@ sealed partial class Session
             if (sp) Exec("RELEASE SAVEPOINT __s");
             return r;
         }
-        catch (PostgresException e) when (e.SqlState == "42P18" && ps.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown))
+        catch (PostgresException e) when (e.SqlState is "42P18" or "42725" && ps.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown))
         {
             if (sp) Exec("ROLLBACK TO SAVEPOINT __s");
             foreach (var p in ps) if (p.NpgsqlDbType == NpgsqlDbType.Unknown) p.NpgsqlDbType = NpgsqlDbType.Text;
@@ -415,7 +438,15 @@ sealed partial class Session
             case InsertStatement: Done(0xC3, n); break;
             case UpdateStatement: Done(0xC5, n); break;
             case DeleteStatement: Done(0xC4, n); break;
-            case CreateTableStatement ct: Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName); Done(0, null); break;
+            case CreateTableStatement ct:
+                Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName);
+                foreach (var cc in ct.Definition?.ColumnDefinitions.Where(d => f.S.Computed.Contains(d)) ?? Enumerable.Empty<ColumnDefinition>())
+                {
+                    var table = EditVisitor.ObjName(ct.SchemaObjectName); var expr = f.S.EmitMoved(cc.ComputedColumnExpression, v => v);
+                    var type = Scalar($"SELECT format_type(pg_typeof(({expr}))::oid, NULL) FROM (SELECT NULL) x LEFT JOIN {table} ON false") as string;
+                    Exec($"ALTER TABLE {table} ADD COLUMN {Script.Q(cc.ColumnIdentifier.Value)} {type} GENERATED ALWAYS AS (({expr})) STORED");
+                }
+                Done(0, null); break;
             case AlterTableAddTableElementStatement at: Remember(at.Definition?.ColumnDefinitions, at.SchemaObjectName); Done(0, null); break;
             default: Done(0, null); break;
         }
@@ -575,7 +606,7 @@ sealed partial class Session
         var pdb = parts.Length >= 3 && parts[0].Length > 0 ? parts[0].ToLowerInvariant() : db;
         var src = Scalar("SELECT src FROM public._procs WHERE db = $1 AND name = $2", pdb, pname) as string;
         if (src == null) throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
-        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _));
+        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns));
         var body = s.Root.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
         pf.S = s;
         for (int i = 0; i < body.Parameters.Count; i++)

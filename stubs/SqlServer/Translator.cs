@@ -22,6 +22,7 @@ sealed class Script
     public readonly HashSet<int> Moved = new();
     public readonly Dictionary<int, string> TableVars = new(); // token index of @t used as a table
     public Dictionary<string, string> Names; // identifiers as the batch spells them, by lower case
+    public readonly List<ColumnDefinition> Computed = new(); // computed columns left out of CREATE TABLE
 
     public Edit E(int i) { if (!Edits.TryGetValue(i, out var e)) Edits[i] = e = new Edit(); return e; }
     public void Del(int a, int b) { for (int i = a; i <= b; i++) E(i).Delete = true; }
@@ -39,13 +40,13 @@ sealed class Script
         (E(at).Moves ??= new()).Add((a, b, before, after));
     }
 
-    public static Script Parse(string sql, out IList<ParseError> errors)
+    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null)
     {
         var p = new TSql160Parser(false);
         var root = (TSqlScript)p.Parse(new StringReader(sql), out errors);
         if (errors.Count > 0) return null;
         var s = new Script { Root = root, T = root.ScriptTokenStream };
-        root.Accept(new EditVisitor(s));
+        root.Accept(new EditVisitor(s) { Columns = columns });
         return s;
     }
 
@@ -55,6 +56,7 @@ sealed class Script
         var sb = new StringBuilder(); EmitTo(sb, a, b, var, false); return sb.ToString().Trim();
     }
     public string Emit(TSqlFragment f, Func<string, string> var) => Emit(f.FirstTokenIndex, f.LastTokenIndex, var);
+    public string EmitMoved(TSqlFragment f, Func<string, string> var) { var sb = new StringBuilder(); EmitTo(sb, f.FirstTokenIndex, f.LastTokenIndex, var, true); return sb.ToString().Trim(); }
 
     void EmitTo(StringBuilder sb, int a, int b, Func<string, string> var, bool moving)
     {
@@ -161,6 +163,7 @@ sealed class Script
 sealed class EditVisitor : TSqlFragmentVisitor
 {
     readonly Script s;
+    public Func<string, ICollection<string>> Columns; // a table's column names (lower case), from the catalog
     public EditVisitor(Script s) { this.s = s; }
     IList<TSqlParserToken> T => s.T;
 
@@ -184,7 +187,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
 
     public override void Visit(SchemaObjectName n)
     {
-        if (n.BaseIdentifier == null || n.FirstTokenIndex < 0 || s.Edits.ContainsKey(n.FirstTokenIndex)) return;
+        if (n.BaseIdentifier == null || n.FirstTokenIndex < 0 || s.Edits.TryGetValue(n.FirstTokenIndex, out var e0) && (e0.Replace != null || e0.Delete)) return;
         s.Rep(n.FirstTokenIndex, n.LastTokenIndex, ObjName(n));
     }
 
@@ -334,7 +337,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
         foreach (var tr in Tables(from.TableReferences))
             if (tr.Alias != null && tr.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) || tr.Alias == null && tr.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
             { table = EditVisitor.ObjName(tr.SchemaObject); break; }
-        if (table == null) return;
+        if (table == null) { if (!delete) QualifyTargetColumns((UpdateSpecification)spec, nt); return; }
         s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, table + " AS __t");
         if (delete) s.E(from.FirstTokenIndex).Replace = "USING";
         var cond = Script.Q(alias) + ".ctid = __t.ctid";
@@ -383,6 +386,25 @@ sealed class EditVisitor : TSqlFragmentVisitor
         return true;
     }
 
+    /// <summary>UPDATE t SET c = c + d.c FROM (...) d: a bare column of the SET values that t has is t's.</summary>
+    void QualifyTargetColumns(UpdateSpecification u, NamedTableReference nt)
+    {
+        var cols = Columns?.Invoke(EditVisitor.ObjName(nt.SchemaObject));
+        if (cols == null || cols.Count == 0) return;
+        var refs = new ColumnRefs();
+        foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        foreach (var c in refs.Found)
+            if (c.MultiPartIdentifier?.Identifiers.Count == 1 && cols.Contains(c.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()))
+                s.Pre(c.FirstTokenIndex, Script.Q(nt.SchemaObject.BaseIdentifier.Value) + ".");
+    }
+    sealed class ColumnRefs : TSqlFragmentVisitor
+    {
+        public readonly List<ColumnReferenceExpression> Found = new();
+        public override void Visit(ColumnReferenceExpression c) => Found.Add(c);
+        public override void Visit(ScalarSubquery q) { } // its own scope
+        public override void ExplicitVisit(ScalarSubquery q) { }
+    }
+
     static IEnumerable<NamedTableReference> Tables(IEnumerable<TableReference> refs)
     {
         foreach (var r in refs)
@@ -409,6 +431,14 @@ sealed class EditVisitor : TSqlFragmentVisitor
     public override void Visit(CreateIndexStatement c) => CleanDdl(c.FirstTokenIndex, c.LastTokenIndex, false);
     public override void Visit(ColumnDefinition c)
     {
+        if (c.ComputedColumnExpression != null)
+        {
+            // added after the table as a generated column, once its type is known (Engine)
+            int a = c.FirstTokenIndex, b = c.LastTokenIndex, p = Prev(a), n = Next(b);
+            if (T[p].TokenType == TSqlTokenType.Comma) a = p; else if (T[n].TokenType == TSqlTokenType.Comma) b = n;
+            for (int i = a; i <= b; i++) s.Moved.Add(i);
+            s.Computed.Add(c); return;
+        }
         if (c.DataType != null) s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.PgType(c.DataType));
         if (c.IdentityOptions != null)
         {
@@ -432,6 +462,24 @@ sealed class EditVisitor : TSqlFragmentVisitor
             else if (tx == "WITH" && T[Next(i)].TokenType == TSqlTokenType.LeftParenthesis) { int c = Match(Next(i)); s.Del(i, c); i = c; }
             else if (tx == "NOT" && Is(Next(i), "FOR") && Is(Next(Next(i)), "REPLICATION")) { s.Del(i, Next(Next(i))); i = Next(Next(i)); }
         }
+    }
+
+    /// <summary>LIKE with a [set] in a literal pattern becomes a case-insensitive regular expression.</summary>
+    public override void Visit(LikePredicate l)
+    {
+        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null) return;
+        var rx = new StringBuilder("^"); var v = sl.Value;
+        for (int i = 0; i < v.Length; i++)
+        {
+            char ch = v[i];
+            if (ch == '%') rx.Append(".*");
+            else if (ch == '_') rx.Append('.');
+            else if (ch == '[') { int j = v.IndexOf(']', i + 1); if (j < 0) j = v.Length - 1; rx.Append(v, i, j - i + 1); i = j; }
+            else if ("\\.^$|?*+(){}".IndexOf(ch) >= 0) rx.Append('\\').Append(ch);
+            else rx.Append(ch);
+        }
+        s.Rep(l.FirstExpression.LastTokenIndex + 1, l.SecondExpression.FirstTokenIndex - 1, l.NotDefined ? " !~* " : " ~* ");
+        s.Rep(sl.FirstTokenIndex, sl.LastTokenIndex, Script.Lit(rx.Append('$').ToString()));
     }
 
     public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");

@@ -20,8 +20,9 @@ namespace Services
         public override void Handle(HttpListenerContext context)
         {
             XElement operation;
-            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                operation = XDocument.Parse(reader.ReadToEnd()).Descendants(Soap + "Body").Elements().First();
+            // the eLogo hash is MD5 bytes read as text, so control characters come as character references
+            using (var reader = System.Xml.XmlReader.Create(context.Request.InputStream, new System.Xml.XmlReaderSettings { CheckCharacters = false }))
+                operation = XDocument.Load(reader).Descendants(Soap + "Body").Elements().First();
             XElement result = Answer(operation.Name.LocalName, operation);
             if (result == null)
             {

@@ -608,7 +608,7 @@ WHERE
             string kok = ConfigurationManager.AppSettings["BELDENO"];
             if (string.IsNullOrEmpty(kok) || !path.StartsWith(@"C:\BELDENO", StringComparison.OrdinalIgnoreCase))
                 return path;
-            kok = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Environment.ExpandEnvironmentVariables(kok));
+            kok = Path.Combine(Path.GetDirectoryName(typeof(Islem).Assembly.Location), Environment.ExpandEnvironmentVariables(kok));
             return kok.TrimEnd('/', '\\') + path.Substring(@"C:\BELDENO".Length).Replace('\\', Path.DirectorySeparatorChar);
         }
 

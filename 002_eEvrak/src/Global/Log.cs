@@ -10,7 +10,7 @@ namespace Global
         /// </summary>
         public static void Save(string LogText)
         {
-            string path = AppDomain.CurrentDomain.BaseDirectory;
+            string path = System.IO.Path.GetDirectoryName(typeof(Log).Assembly.Location);
             try
             {
                 if (System.IO.File.Exists(System.IO.Path.Combine(path, "SystemLog.log")))
@@ -45,7 +45,7 @@ namespace Global
         }
         public static void Clear()
         {
-            string path = AppDomain.CurrentDomain.BaseDirectory;
+            string path = System.IO.Path.GetDirectoryName(typeof(Log).Assembly.Location);
             try
             {
                 // Clearing leaves the file in place, holding a single empty line.

@@ -71,7 +71,7 @@ namespace eEvrak
                         // The trigger is disabled for the whole batch and re-enabled after the
                         // loop or in the catch. If the re-enable call itself throws, the trigger
                         // stays disabled until a later run succeeds.
-                        Global.SQL.RunSQLCommand("DISABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                        Global.SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                         for (int i = 0; i < Veri.Rows.Count; i++)
                         {
                             bool SendingStatus = false;
@@ -97,13 +97,13 @@ namespace eEvrak
 
                         }
 
-                        Global.SQL.RunSQLCommand("ENABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                        Global.SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                     }
                 }
                 catch (Exception exe)
                 {
                     Global.Log.Save("Error :" + exe.Message.ToString());
-                    Global.SQL.RunSQLCommand("ENABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                    Global.SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                 }
             }
             catch (OutOfMemoryException)
@@ -154,7 +154,7 @@ namespace eEvrak
                     Global.Log.Save("eEvrak Count :" + Veri.Rows.Count.ToString());
                     if (Veri.Rows.Count > 0)
                     {
-                        Global.SQL.RunSQLCommand("DISABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                        Global.SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                         for (int i = 0; i < Veri.Rows.Count; i++)
                         {
                             bool SendingStatus = false;
@@ -180,13 +180,13 @@ namespace eEvrak
 
                         }
 
-                        Global.SQL.RunSQLCommand("ENABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                        Global.SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                     }
                 }
                 catch (Exception exe)
                 {
                     Global.Log.Save("Error :" + exe.Message.ToString());
-                    Global.SQL.RunSQLCommand("ENABLE TRIGGER frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
+                    Global.SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", Global.FKM.Con);
                 }
             }
             catch (OutOfMemoryException)

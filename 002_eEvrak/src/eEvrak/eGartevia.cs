@@ -624,7 +624,7 @@ namespace eEvrak
                 Note = new Gartevia.NoteType[] { new Gartevia.NoteType { Value = " # " + Func.yaziyaCevir(Math.Round(KDV_Sum + KDV_Sum_8 + KDV_Sum_18 + KDV_Sum_1_8,2)).ToString() + " # " + Note }, new Gartevia.NoteType { Value = OzelNote }, new Gartevia.NoteType { Value = Note }, new Gartevia.NoteType { Value = Note } },
                 DocumentCurrencyCode = new Gartevia.DocumentCurrencyCodeType { Value = "TRY" },
                 PricingCurrencyCode = new Gartevia.PricingCurrencyCodeType { Value = "TRY" },
-                LineCountNumeric = new Gartevia.LineCountNumericType { Value = Convert.ToDecimal(2) },
+                LineCountNumeric = new Gartevia.LineCountNumericType { Value = invoiceLine.Length },
                 PaymentMeans = new Gartevia.PaymentMeansType[] { new Gartevia.PaymentMeansType{  PaymentMeansCode = new Gartevia.PaymentMeansCodeType{Value="10"},PayeeFinancialAccount =new Gartevia.FinancialAccountType{ ID = new Gartevia.IDType { Value = Iban }, CurrencyCode=new Gartevia.CurrencyCodeType{Value="TRY"}}} },
                 AllowanceCharge = new Gartevia.AllowanceChargeType[] { new Gartevia.AllowanceChargeType{ChargeIndicator=new Gartevia.ChargeIndicatorType{Value=true},Amount=new Gartevia.AmountType2{currencyID="TRY", Value=0},AllowanceChargeReason=new Gartevia.AllowanceChargeReasonType{Value="Bayi İskontosu"}}},
                 DespatchDocumentReference = ReferenceWaybill,
@@ -1048,11 +1048,11 @@ namespace eEvrak
                             // The shipment trigger is disabled for the status update and enabled
                             // again after it, so writing eIrsaliyeNo does not fire it. The ENABLE
                             // call must follow every DISABLE on every path.
-                            SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             // Stores "number#id" from the first response item and clears Hata for
                             // every shipment row of this despatch note.
                             SQL.LoadData("update frSevkiyat set eIrsaliyeNo='" + SqlText(response.Value[0].Number.ToString()+"#"+response.Value[0].Id.ToString()) + "',Hata='' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                            SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             FKM.Hata = FKM.Hata + "Gönderildi : " + SlipSeri + SlipNo + Environment.NewLine;
 
                             // The PDF is fetched by id and saved under the document number. A
@@ -1064,11 +1064,11 @@ namespace eEvrak
                         {
 
                             FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
-                            SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             // The whole accumulated message text is stored as the error on the
                             // shipment rows.
                             SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                            SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             return false;
                         }
                     }
@@ -1079,10 +1079,10 @@ namespace eEvrak
 
                         if (response.IsSucceded)
                         {
-                            SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                           
                             SQL.LoadData("update frSevkiyat set eIrsaliyeNo='" + SqlText(response.Value[0].Number.ToString()+"#"+response.Value[0].Id.ToString()) + "',Hata='' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                            SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             FKM.Hata = FKM.Hata + "Gönderildi : " + SlipSeri + SlipNo + "-" + string.Format("İrsaliye No: {0} İrsaliye UUID: {1} ", response.Value[0].Number, response.Value[0].Id) + Environment.NewLine;
 
                             bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
@@ -1091,9 +1091,9 @@ namespace eEvrak
                         else
                         {
                             FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
-                            SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                            SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             return false;
                         }
                     }
@@ -1102,9 +1102,9 @@ namespace eEvrak
                 catch (Exception ex)
                 {
                     FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message.ToString() + Environment.NewLine;
-                    SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                    SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                     SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                    SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                    SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                     return false;
                 }
     
@@ -1158,9 +1158,9 @@ namespace eEvrak
                     if(invoiceInfo==null)
                     {
                         FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Fataura bulanmadı !!!  " + Environment.NewLine;
-                            SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                            SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                            SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                         
                     }
                 else
@@ -1176,10 +1176,10 @@ namespace eEvrak
                             if (temp.IsSucceded)
                             {
                                 
-                                SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
 
                                 SQL.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                                SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 FKM.Hata = FKM.Hata + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
 
                                 // Operation + "Pdf" gives "eFaturaPdf" or "eArsivPdf", and GetData
@@ -1192,9 +1192,9 @@ namespace eEvrak
                             else
                             {
                                 FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
-                                SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                                SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 return false;
                             }
                         }
@@ -1204,10 +1204,10 @@ namespace eEvrak
                             Gartevia.InvoiceIdentitiesResponse temp = client.SendInvoice(invoices);
                             if (temp.IsSucceded)
                             {
-                                SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 
                                 SQL.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                                SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 FKM.Hata = FKM.Hata + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
                                 
                               bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
@@ -1216,9 +1216,9 @@ namespace eEvrak
                             else
                             {
                                 FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
-                                SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                                SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                                SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 return false;
                             }
                         }
@@ -1233,9 +1233,9 @@ namespace eEvrak
                     if (ex.InnerException != null)
                     FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.InnerException.Message.ToString() + Environment.NewLine;
                     FKM.Hata = FKM.Hata + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message + Environment.NewLine;
-                    SQL.RunSQLCommand("DISABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                    SQL.RunSQLCommand("DISABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                     SQL.LoadData("update frSevkiyat set Hata='" + SqlText(FKM.Hata) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", FKM.Con);
-                    SQL.RunSQLCommand("ENABLE TRIGGER [" + FKM.VeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
+                    SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                     return false;
                 }
             }

@@ -113,7 +113,7 @@ namespace eEvrak
                 long jobid;
                 eFaturaWebServiceResultType sr = svc.SendDocument(sessionCode, args, fatura, out jobid);
                 // A result code of 1 is the only value taken as success; any other code adds the
-                // service message to AD_Global.Message and reports failure.
+                // service message to FKM.Hata and reports failure.
                 if (sr.resultCode == 1)
                 {
                     // The shipment is marked with the invoice number only after the upload

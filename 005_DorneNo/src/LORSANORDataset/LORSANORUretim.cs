@@ -1,0 +1,51 @@
+using System;
+using System.Data;
+
+namespace DorneNo.LORSANORDataset
+{
+    /// <summary>Typed DataSet LORSANORUretim (hand-written in place of the lost .xsd): the tables the
+    /// forms bind and fill, with the columns their code reads.</summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class LORSANORUretim : TipliVeriSeti
+    {
+        public LORSANORUretim() : base("LORSANORUretim", new frGunlukUretimDataTable()) { }
+
+        public frGunlukUretimDataTable frGunlukUretim { get { return (frGunlukUretimDataTable)Tables["frGunlukUretim"]; } }
+
+        public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
+        {
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
+        }
+
+        public partial class frGunlukUretimRow : DataRow
+        {
+            internal frGunlukUretimRow(DataRowBuilder rb) : base(rb) { }
+        }
+    }
+}
+
+namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
+{
+    public partial class frGunlukUretimTableAdapter : TipliTabloAdaptoru<LORSANORUretim.frGunlukUretimDataTable>
+    {
+        protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
+        protected override string Tablo { get { return "frGunlukUretim"; } }
+        protected override string Anahtar { get { return "uretimID*"; } }
+        protected override string Kolonlar { get { return "uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, siraNo, uretimBirimFiyat, uretimMiktari, uretimBayat, uretimPersonel, uretimBedelsiz, uretimFire, uretimEldeKalan, uretimTezgah, disaridan, disariya, depodan, depoya, subeden, subeye, iade, aractanIade, toptan, aracaYuklenen, soforAcigi, tezgahSatis, tezgahSatisTutari, createDate, createUser, changeDate, changeUser, transferID"; } }
+        protected override string[] Sorgular
+        {
+            get
+            {
+                return new[]
+                {
+                    "SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%') ORDER BY siraNo",
+                    "SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo) ORDER BY siraNo"
+                };
+            }
+        }
+
+        public virtual int FillForKonsolideYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, string uretimTarihi, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(0, dataTable, uretimTarihi, eldeKalanOtomatik); }
+
+        public virtual int FillYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, string subeKodu, string uretimTarihi, string uretimDepo, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(1, dataTable, subeKodu, uretimTarihi, uretimDepo, eldeKalanOtomatik); }
+    }
+}

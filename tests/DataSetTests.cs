@@ -38,14 +38,14 @@ namespace Tests
                     if (m.Success && Array.IndexOf(TABLOLAR, m.Groups[1].Value) >= 0) SchemaDb.Calistir(c, batch);
                 }
             }
-            // Genel.baglanti is not set: the adapters take the company database from the setting.
-            DorneNo.Properties.Settings.Default.DorneNoConnectionString = SchemaDb.Baglanti(VT);
             return true;
         });
 
         static SqlConnection Ac()
         {
             bool h = hazir.Value;
+            // Other tests leave Genel.baglanti on their own databases: the adapters follow it, as in the program.
+            SolviRo.Genel.baglanti = new SolviRo.ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT };
             var c = new SqlConnection(SchemaDb.Baglanti(VT));
             c.Open();
             return c;

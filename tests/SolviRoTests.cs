@@ -239,6 +239,66 @@ namespace Tests
             Assert.Equal("9", Genel.baglanti.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
             System.IO.File.Delete(dosya);
         }
+        const string TezgahSatisKolonlari = "ID BIGINT IDENTITY(1,1) PRIMARY KEY, fisID BIGINT, islemTarihi DATETIME, subeKodu VARCHAR(255), depo VARCHAR(255), " +
+            "kasa VARCHAR(255), posKasa VARCHAR(255), tipi VARCHAR(255), urunID BIGINT, urunAdi VARCHAR(255), birim VARCHAR(255), miktar DECIMAL(28, 8) DEFAULT 0, " +
+            "dara DECIMAL(28, 8), birimFiyat DECIMAL(28, 8), tutar DECIMAL(28, 8), iskontoOrani DECIMAL(28, 8), iskontoTutari DECIMAL(28, 8), iskontoTutari2 DECIMAL(28, 8), " +
+            "iskontoTutari3 DECIMAL(28, 8), ilaveTutari DECIMAL(28, 8), masaID BIGINT, sandalye INT, garsonID BIGINT, kasiyerID BIGINT, kasiyerAdi VARCHAR(255), " +
+            "musteriID BIGINT, odemeID BIGINT, ambalajID BIGINT, hesap BIT, iptal BIT DEFAULT 0, kapali BIT DEFAULT 0, yazdirildi BIT, geldi BIT, baglanti BIT, " +
+            "[not] VARCHAR(1000), transferID BIGINT";
+
+        // Closing the POS day moves the closed receipts of the daily book into the counter sales
+        // under the same IDs; a receipt still open stays in the daily book. The same day's
+        // production is then set from the quantities sold (SatistanUret).
+        [SolviRoDbFact]
+        public void ThePosDayIsClosedIntoTheCounterSalesAndProductionFollowsTheSales()
+        {
+            Genel.baglantiPOS = Genel.baglanti;
+            Tablo(BaglantiTipi.Aktif, "frTezgahSatis", TezgahSatisKolonlari);
+            Tablo(BaglantiTipi.Aktif, "frGunlukTezgahSatis", TezgahSatisKolonlari);
+            Tablo(BaglantiTipi.Aktif, "frSevkiyat", "Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, servisTarihi VARCHAR(20), subeKodu VARCHAR(255), urunNO BIGINT, satisMiktari DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frUrun", "urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255), perakendeFiyati DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frGunlukUretim", "uretimID BIGINT IDENTITY(1,1) PRIMARY KEY, uretimTarihi VARCHAR(20), uretimUrunId BIGINT, uretimUrunAdi VARCHAR(255), " +
+                "uretimDepo VARCHAR(255), subeKodu VARCHAR(255), uretimBirimFiyat DECIMAL(28, 8), uretimMiktari DECIMAL(28, 8), createDate VARCHAR(20), createUser VARCHAR(255), " +
+                "changeDate VARCHAR(20), changeUser VARCHAR(255)");
+            Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, perakendeFiyati) VALUES('Ekmek', 5), ('Simit', 3)");
+            Genel.baglanti.Kaydet("INSERT INTO frTezgahSatis(fisID, islemTarihi, subeKodu, urunID, miktar, kapali) VALUES(1, '2026-03-09 10:00', '1', 1, 9, 1)");
+            Genel.baglanti.Kaydet("DBCC CHECKIDENT('frGunlukTezgahSatis', RESEED, 41)");
+            Genel.baglanti.Kaydet("INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, subeKodu, urunID, miktar, kapali) VALUES" +
+                "(7, '2026-03-10 08:00', '1', 1, 2, 1), (7, '2026-03-10 08:00', '1', 2, 4, 1), (8, '2026-03-10 09:00', '1', 1, 1, 0)");
+            Genel.baglanti.Kaydet("INSERT INTO frSevkiyat(servisTarihi, subeKodu, urunNO, satisMiktari) VALUES('20260310060000', '1', 1, 10), ('20260310060000', '2', 1, 99)");
+
+            string mesaj = "";
+            Assert.True(Fonksiyonlar.POSYeniGun(false, true, ref mesaj), mesaj);
+            Assert.Equal("1:1,42:7,43:7", string.Join(",", Genel.baglanti.dtVeriGoster("SELECT ID, fisID FROM frTezgahSatis ORDER BY ID").AsEnumerable().Select(r => r["ID"] + ":" + r["fisID"])));
+            Assert.Equal(8L, Convert.ToInt64(Genel.baglanti.TekDeger("SELECT fisID FROM frGunlukTezgahSatis")));
+
+            Genel.DepoKodu = "D";
+            Assert.True(Fonksiyonlar.SatistanUret(new DateTime(2026, 3, 10), ref mesaj), mesaj);
+            // Ekmek: 10 delivered + 2 and 1 over the counter; Simit: 4
+            Assert.Equal("1:13,2:4", string.Join(",", Genel.baglanti.dtVeriGoster("SELECT uretimUrunId, uretimMiktari FROM frGunlukUretim ORDER BY uretimUrunId").AsEnumerable()
+                .Select(r => r["uretimUrunId"] + ":" + Convert.ToDecimal(r["uretimMiktari"]).ToString("0"))));
+        }
+
+        // Opening an employee's timesheet adds the missing days with the shift, salary and salary
+        // kind; worked days are a full shift, paid at salary/30/shift hours for a monthly salary.
+        [SolviRoDbFact]
+        public void ATimesheetIsOpenedForTheMissingDaysAndPaid()
+        {
+            Tablo(BaglantiTipi.Aktif, "frPuantaj", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, personelID BIGINT, tarih DATETIME, vardiya INT, geldiGelmedi BIT, MAAS DECIMAL(28, 8), " +
+                "MAASTIPI INT, NC DECIMAL(28, 8), FM DECIMAL(28, 8), NCT DECIMAL(28, 8), FMT DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frPersonel", "personel_ID BIGINT IDENTITY(1,1) PRIMARY KEY, maas DECIMAL(28, 8), maasTipiID BIGINT, vardiya INT, fazlaMesaiOrani DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frVardiya", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, calismaSaati DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000)");
+            Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık') INSERT INTO frVardiya(calismaSaati) VALUES(8) " +
+                "INSERT INTO frPersonel(maas, maasTipiID, vardiya, fazlaMesaiOrani) VALUES(3000, 1, 1, 1.5)");
+            Genel.baglanti.Kaydet("INSERT INTO frPuantaj(personelID, tarih, vardiya, MAAS, MAASTIPI, NC, FM) VALUES(1, '2026-03-02', 1, 3000, 1, 4, 2)");
+
+            VTBAGLAN.puantaj_ac(Genel.baglanti, 1, new DateTime(2026, 3, 1), new DateTime(2026, 3, 3), true);
+
+            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT NC, NCT, FMT FROM frPuantaj ORDER BY tarih");
+            Assert.Equal("8:100:0,4:50:37.5,8:100:0", string.Join(",", dt.AsEnumerable().Select(r =>
+                string.Join(":", new[] { "NC", "NCT", "FMT" }.Select(k => Convert.ToDecimal(r[k]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))));
+        }
     }
 
     // The database tests need the SQL Server replacement; without it they are skipped, and so

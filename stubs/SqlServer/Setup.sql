@@ -56,6 +56,14 @@ BEGIN
   RETURN v;
 END $$;
 
+-- text functions keep citext, so that their results still compare without case
+CREATE OR REPLACE FUNCTION public.left(citext, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT left($1::text, $2)::citext';
+CREATE OR REPLACE FUNCTION public.right(citext, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT right($1::text, $2)::citext';
+CREATE OR REPLACE FUNCTION public.substring(citext, integer, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT substring($1::text, $2, $3)::citext';
+CREATE OR REPLACE FUNCTION public.ltrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT ltrim($1::text)::citext';
+CREATE OR REPLACE FUNCTION public.rtrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT rtrim($1::text)::citext';
+CREATE OR REPLACE FUNCTION public.tsql_catci(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE STRICT AS 'SELECT ($1::text || $2::text)::citext';
+
 -- DATEPART / DATEADD / DATEDIFF / DATENAME with the part as text (the translator quotes it)
 CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE lower($1)
@@ -147,6 +155,12 @@ BEGIN
         EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = %s, RIGHTARG = citext, FUNCTION = public.%s_r)', op, t, fn);
       END LOOP;
     END LOOP;
+  END IF;
+END $$;
+
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'citext'::regtype AND oprright = 'citext'::regtype) THEN
+    CREATE OPERATOR public.+ (LEFTARG = citext, RIGHTARG = citext, FUNCTION = public.tsql_catci);
   END IF;
 END $$;
 

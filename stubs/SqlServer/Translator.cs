@@ -467,7 +467,13 @@ sealed class EditVisitor : TSqlFragmentVisitor
     /// <summary>LIKE with a [set] in a literal pattern becomes a case-insensitive regular expression.</summary>
     public override void Visit(LikePredicate l)
     {
-        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null) return;
+        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null)
+        {
+            // a Turkish_CI_AS database compares without case
+            for (int i = l.FirstExpression.LastTokenIndex + 1; i < l.SecondExpression.FirstTokenIndex; i++)
+                if (T[i].TokenType == TSqlTokenType.Like) s.E(i).Replace = "ILIKE";
+            return;
+        }
         var rx = new StringBuilder("^"); var v = sl.Value;
         for (int i = 0; i < v.Length; i++)
         {

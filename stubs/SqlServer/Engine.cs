@@ -33,6 +33,7 @@ sealed partial class Session
 
     Flow ExecOne(Frame f, TSqlStatement st)
     {
+        if (attention) throw new OperationCanceledException();
         if (Program.Trace) Console.Error.WriteLine("ST " + st.GetType().Name + (st is PredicateSetStatement pss ? " " + pss.Options : ""));
         try { return Exec(f, st); }
         catch (PostgresException e) { var (n, m) = MapError(e); SendError(n, m); }
@@ -346,6 +347,8 @@ sealed partial class Session
         if (Program.Trace) Console.Error.WriteLine("PG> " + sql);
         using var cmd = new NpgsqlCommand(sql, pg);
         foreach (var p in ps) cmd.Parameters.Add(p.Clone());
+        running = cmd;
+        if (attention) throw new OperationCanceledException();
         using var r = cmd.ExecuteReader(browse ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default);
         List<Col> cols = null; List<object[]> rows = null;
         if (r.FieldCount > 0)
@@ -387,6 +390,7 @@ sealed partial class Session
                 rows.Add(row);
             }
         }
+        running = null;
         return (cols, rows, r.RecordsAffected);
     }
 

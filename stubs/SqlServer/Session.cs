@@ -54,15 +54,32 @@ sealed partial class Session
     /// <summary>Serves one TDS stream; returns true after the login when PRELOGIN agreed on MARS (SMP follows).</summary>
     public bool Loop(TdsReader r, TdsWriter wr)
     {
+        // a reader thread takes the messages off the wire, so that an attention (command timeout,
+        // Cancel) reaches the running statement; the messages are served in order here
+        var q = new System.Collections.Concurrent.BlockingCollection<(int type, byte[] p, byte status)>();
+        new Thread(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    int t = r.ReadMessage(out var m);
+                    if (t == 6) Attention();
+                    q.Add((t, m, r.Status));
+                    if (t < 0 || t == 0x10 && mars) break;
+                }
+            }
+            catch (Exception) { q.Add((-1, null, 0)); }
+        }) { IsBackground = true }.Start();
         while (true)
         {
-            int type = r.ReadMessage(out var p);
+            var (type, p, status) = q.Take();
             if (type < 0) return false;
             if (Program.Trace) Console.Error.WriteLine($"MSG type={type} len={p.Length} mars={mars}");
             lock (this)
             {
                 w = wr; w.PacketSize = packetSize;
-                if ((r.Status & 0x18) != 0 && pg != null) Reset();
+                if ((status & 0x18) != 0 && pg != null) Reset();
                 switch (type)
                 {
                     case 0x12: PreLogin(p); break;
@@ -70,16 +87,24 @@ sealed partial class Session
                     case 0x01: Request(() => Batch(p)); break;
                     case 0x03: Request(() => Rpc(p)); break;
                     case 0x0E: Request(() => Tm(p)); break;
-                    case 0x06: w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
+                    case 0x06: attention = false; w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
                     default: Console.Error.WriteLine($"unknown TDS message type {type}"); return false;
                 }
             }
         }
     }
 
+    volatile bool attention; volatile Npgsql.NpgsqlCommand running;
+    public void Attention()
+    {
+        attention = true;
+        try { running?.Cancel(); } catch (Exception) { }
+    }
+
     void Request(Action a)
     {
         try { a(); }
+        catch (OperationCanceledException) { }
         catch (TsqlError e) { w.Error(e.Number, e.Class, e.Message); w.Done(0xFD, 0x02, 0, 0); }
         catch (Exception e) { Console.Error.WriteLine(e); w.Error(50000, 16, e.Message); w.Done(0xFD, 0x02, 0, 0); }
         w.Flush();

@@ -429,6 +429,7 @@ sealed class Mux
                         }
                     case 8: // DATA
                         lock (wlock) recv[sid] = seq;
+                        if (data.Length > 0 && data[0] == 6) session.Attention();
                         if (sids.TryGetValue(sid, out var s)) s.input.Add(data);
                         Send(sid, 2, null); break;
                     case 4: // FIN

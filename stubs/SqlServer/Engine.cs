@@ -16,10 +16,10 @@ sealed partial class Session
 
     void RunText(Frame f, string sql)
     {
-        var s = Script.Parse(sql ?? "", out var errs, TableColumns);
+        var s = Script.Parse(sql ?? "", out var errs, TableColumns, InsertColumns);
         // "USE [db] CREATE FUNCTION ...": the object definition is run as the batch after the USE
         var m = s == null ? System.Text.RegularExpressions.Regex.Match(sql, @"^\s*USE\s+(\[[^\]]*\]|\S+)\s*;?\s*(?=(CREATE|ALTER)\s+(FUNCTION|PROC|PROCEDURE|TRIGGER|VIEW)\b)", System.Text.RegularExpressions.RegexOptions.IgnoreCase) : null;
-        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns);
+        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns, InsertColumns);
         if (s == null)
         {
             var e = errs[0];
@@ -294,6 +294,15 @@ sealed partial class Session
         return set;
     }
 
+    IList<string> InsertColumns(string table)
+    {
+        using var c = new NpgsqlCommand("SELECT attname, attidentity <> '' OR attgenerated <> '' FROM pg_attribute WHERE attrelid = to_regclass($1) AND attnum > 0 AND NOT attisdropped ORDER BY attnum", pg);
+        c.Parameters.Add(new NpgsqlParameter { Value = table });
+        var cols = new List<string>(); bool skip = false;
+        using (var r = c.ExecuteReader()) while (r.Read()) { if (r.GetBoolean(1)) skip = true; else cols.Add(r.GetString(0)); }
+        return skip ? cols : null;
+    }
+
     Cursor Cur(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new TsqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
 
     void Assign(Frame f, string name, object val)
@@ -325,6 +334,7 @@ sealed partial class Session
 
     (List<Col> cols, List<object[]> rows, int affected) Query(string sql, List<NpgsqlParameter> ps, TSqlStatement st = null, Frame f = null)
     {
+        EnsurePg();
         bool sp = inTx;
         if (sp) Exec("SAVEPOINT __s");
         try
@@ -610,7 +620,7 @@ sealed partial class Session
         var pdb = parts.Length >= 3 && parts[0].Length > 0 ? parts[0].ToLowerInvariant() : db;
         var src = Scalar("SELECT src FROM public._procs WHERE db = $1 AND name = $2", pdb, pname) as string;
         if (src == null) throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
-        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns));
+        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns, InsertColumns));
         var body = s.Root.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
         pf.S = s;
         for (int i = 0; i < body.Parameters.Count; i++)

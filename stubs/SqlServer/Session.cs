@@ -158,7 +158,17 @@ sealed partial class Session
     }
 
     // ---------------- PostgreSQL helpers ----------------
-    void Exec(string sql) { if (Program.Trace) Console.Error.WriteLine("PG> " + sql); using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
+    /// <summary>A broken PostgreSQL connection is opened again in the same database (the transaction and temp tables are lost).</summary>
+    void EnsurePg()
+    {
+        if (pg.FullState == System.Data.ConnectionState.Open) return;
+        try { pg.Dispose(); } catch (Exception) { }
+        pg = new NpgsqlConnection(Program.PgConn); pg.Open(); inTx = false;
+        using (var c = new NpgsqlCommand("SET DateStyle = 'ISO, DMY'", pg)) c.ExecuteNonQuery();
+        SetDb(db);
+    }
+
+    void Exec(string sql) { EnsurePg(); if (Program.Trace) Console.Error.WriteLine("PG> " + sql); using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
     object Scalar(string sql, params object[] args)
     {
         using var c = new NpgsqlCommand(sql, pg);

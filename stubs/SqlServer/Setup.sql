@@ -62,6 +62,7 @@ CREATE OR REPLACE FUNCTION public.right(citext, integer) RETURNS citext LANGUAGE
 CREATE OR REPLACE FUNCTION public.substring(citext, integer, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT substring($1::text, $2, $3)::citext';
 CREATE OR REPLACE FUNCTION public.ltrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT ltrim($1::text)::citext';
 CREATE OR REPLACE FUNCTION public.rtrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT rtrim($1::text)::citext';
+CREATE OR REPLACE FUNCTION public.replace(numeric, text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT replace($1::text, $2, $3)';
 CREATE OR REPLACE FUNCTION public.tsql_catci(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE STRICT AS 'SELECT ($1::text || $2::text)::citext';
 
 -- DATEPART / DATEADD / DATEDIFF / DATENAME with the part as text (the translator quotes it)

@@ -40,13 +40,13 @@ sealed class Script
         (E(at).Moves ??= new()).Add((a, b, before, after));
     }
 
-    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null)
+    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null, Func<string, IList<string>> insertColumns = null)
     {
         var p = new TSql160Parser(false);
         var root = (TSqlScript)p.Parse(new StringReader(sql), out errors);
         if (errors.Count > 0) return null;
         var s = new Script { Root = root, T = root.ScriptTokenStream };
-        root.Accept(new EditVisitor(s) { Columns = columns });
+        root.Accept(new EditVisitor(s) { Columns = columns, InsertColumns = insertColumns });
         return s;
     }
 
@@ -96,6 +96,7 @@ sealed class Script
             case TSqlTokenType.MultilineComment: return " ";
             case TSqlTokenType.EndOfFile: return "";
             case TSqlTokenType.AsciiStringOrQuotedIdentifier: return Q(Unquote(t.Text));
+            case TSqlTokenType.Money: return t.Text.TrimStart('$', '£', '€', '¥');
             case TSqlTokenType.HexLiteral: return t.Text.Length <= 2 ? "''::bytea" : "'\\x" + t.Text.Substring(2) + "'::bytea";
             default:
                 if (t.Text.StartsWith("@@")) return var(t.Text);
@@ -164,6 +165,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
 {
     readonly Script s;
     public Func<string, ICollection<string>> Columns; // a table's column names (lower case), from the catalog
+    public Func<string, IList<string>> InsertColumns; // a table's columns without identity, when it has one
     public EditVisitor(Script s) { this.s = s; }
     IList<TSqlParserToken> T => s.T;
 
@@ -250,6 +252,19 @@ sealed class EditVisitor : TSqlFragmentVisitor
 
     public override void Visit(QuerySpecification q)
     {
+        if (q.ForClause is XmlForClause && q.SelectElements.Count == 1 && q.SelectElements[0] is SelectScalarExpression se)
+        {
+            // (SELECT ',' + x FROM ... FOR XML PATH('')): the rows' texts joined
+            int forTok = q.ForClause.FirstTokenIndex; while (forTok > 0 && T[forTok].TokenType != TSqlTokenType.For) forTok--;
+            s.Del(forTok, q.ForClause.LastTokenIndex);
+            bool distinct = q.UniqueRowFilter == UniqueRowFilter.Distinct;
+            if (distinct) for (int i = q.FirstTokenIndex; i < se.FirstTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.Distinct) s.E(i).Delete = true;
+            if (se.ColumnName != null) s.Del(se.Expression.LastTokenIndex + 1, se.LastTokenIndex);
+            s.Pre(se.Expression.FirstTokenIndex, "string_agg(" + (distinct ? "DISTINCT " : "") + "CAST((");
+            var ob = q.OrderByClause;
+            if (ob != null && !distinct) { s.Move(se.Expression.LastTokenIndex, ob.FirstTokenIndex, ob.LastTokenIndex, ") AS text), '' ", ")"); }
+            else { s.Suf(se.Expression.LastTokenIndex, ") AS text), '')"); if (ob != null) s.Del(ob.FirstTokenIndex, ob.LastTokenIndex); }
+        }
         if (q.TopRowFilter == null) return;
         var t = q.TopRowFilter;
         if (t.Percent) { s.Del(t.FirstTokenIndex, t.LastTokenIndex); return; }
@@ -283,6 +298,10 @@ sealed class EditVisitor : TSqlFragmentVisitor
         if (ins.Target is VariableTableReference vt) s.TableVars[vt.Variable.FirstTokenIndex] = Script.Q(vt.Variable.Name);
         int before = Prev(ins.Target.FirstTokenIndex);
         if (!Is(before, "INTO")) s.Pre(ins.Target.FirstTokenIndex, "INTO ");
+        // INSERT t VALUES (...) leaves out an identity column in T-SQL
+        if (ins.Columns.Count == 0 && ins.Target is NamedTableReference tt && ins.InsertSource is ValuesInsertSource or SelectInsertSource
+            && InsertColumns?.Invoke(ObjName(tt.SchemaObject)) is { Count: > 0 } cols)
+            s.Suf(ins.Target.LastTokenIndex, " (" + string.Join(", ", cols.Select(Script.Q)) + ")");
         Output(ins, ins.OutputClause, ins.OutputIntoClause);
     }
 

@@ -21,6 +21,7 @@ CREATE OR REPLACE FUNCTION public.isnull(timestamp, timestamp) RETURNS timestamp
 CREATE OR REPLACE FUNCTION public.isnull(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE OR REPLACE FUNCTION public.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE OR REPLACE FUNCTION public.isnull(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2::text)';
+CREATE OR REPLACE FUNCTION public.isnull(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, timestamp ''1900-01-01'' + $2 * interval ''1 day'')';
 CREATE OR REPLACE FUNCTION public.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2 <> 0)';
 DROP FUNCTION IF EXISTS public.isnull(text, numeric); DROP FUNCTION IF EXISTS public.isnull(numeric, text); DROP FUNCTION IF EXISTS public.isnull(timestamp, text);
 CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp(3)';
@@ -157,6 +158,28 @@ BEGIN
       END LOOP;
     END LOOP;
   END IF;
+END $$;
+
+-- datetime LIKE 'pattern' compares the date's text
+CREATE OR REPLACE FUNCTION public.tsql_datelike(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text ILIKE $2';
+CREATE OR REPLACE FUNCTION public.tsql_datenotlike(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text NOT ILIKE $2';
+CREATE OR REPLACE FUNCTION public.tsql_datelike2(timestamp, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text ILIKE $2::text';
+-- text assigned to a number, date or bit column converts, as T-SQL does
+DO $$
+DECLARE src text; dst text;
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '~~*' AND oprleft = 'timestamp'::regtype) THEN
+    CREATE OPERATOR public.~~* (LEFTARG = timestamp, RIGHTARG = text, FUNCTION = public.tsql_datelike);
+    CREATE OPERATOR public.!~~* (LEFTARG = timestamp, RIGHTARG = text, FUNCTION = public.tsql_datenotlike);
+    CREATE OPERATOR public.~~* (LEFTARG = timestamp, RIGHTARG = timestamp, FUNCTION = public.tsql_datelike2);
+  END IF;
+  FOREACH src IN ARRAY ARRAY['text', 'citext'] LOOP
+    FOREACH dst IN ARRAY ARRAY['numeric', 'integer', 'bigint', 'smallint', 'timestamp without time zone', 'date', 'boolean', 'double precision'] LOOP
+      IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = src::regtype AND casttarget = dst::regtype) THEN
+        EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', src, dst);
+      END IF;
+    END LOOP;
+  END LOOP;
 END $$;
 
 DO $$ BEGIN

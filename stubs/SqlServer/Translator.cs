@@ -272,6 +272,16 @@ sealed class EditVisitor : TSqlFragmentVisitor
         s.Move(q.LastTokenIndex, t.Expression.FirstTokenIndex, t.Expression.LastTokenIndex, " LIMIT (", ")");
     }
 
+    /// <summary>Column aliases: alias = expr and 'alias' become expr AS "alias".</summary>
+    public override void Visit(SelectScalarExpression se)
+    {
+        var cn = se.ColumnName; if (cn == null || cn.FirstTokenIndex < 0 || se.Expression == null) return;
+        var alias = " AS " + Script.Q(cn.Value ?? "");
+        if (cn.FirstTokenIndex < se.Expression.FirstTokenIndex) { s.Del(cn.FirstTokenIndex, se.Expression.FirstTokenIndex - 1); s.Suf(se.Expression.LastTokenIndex, alias); }
+        else if (cn.ValueExpression is StringLiteral || T[cn.FirstTokenIndex].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral)
+            s.Rep(se.Expression.LastTokenIndex + 1, se.LastTokenIndex, alias);
+    }
+
     public override void Visit(SelectSetVariable v) => s.Del(v.FirstTokenIndex, v.Expression.FirstTokenIndex - 1);
 
     public override void Visit(SelectStatement st)
@@ -491,6 +501,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
             // a Turkish_CI_AS database compares without case
             for (int i = l.FirstExpression.LastTokenIndex + 1; i < l.SecondExpression.FirstTokenIndex; i++)
                 if (T[i].TokenType == TSqlTokenType.Like) s.E(i).Replace = "ILIKE";
+            if (l.SecondExpression is VariableReference) { s.Pre(l.SecondExpression.FirstTokenIndex, "CAST("); s.Suf(l.SecondExpression.LastTokenIndex, " AS text)"); }
             return;
         }
         var rx = new StringBuilder("^"); var v = sl.Value;

@@ -132,6 +132,14 @@ SELECT CASE WHEN $2 IN (101, 1) THEN to_timestamp($1, 'MM/DD/YYYY')::timestamp
   ELSE $1::timestamp END $$;
 CREATE OR REPLACE FUNCTION public.tsql_todate(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 
+-- creates an operator unless it is there (each start-up runs this file again)
+CREATE OR REPLACE FUNCTION public.tsql_op(op text, l text, r text, fn text) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op AND oprleft = l::regtype AND oprright = r::regtype AND oprnamespace = 'public'::regnamespace) THEN
+    EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = %s, RIGHTARG = %s, FUNCTION = public.%s)', op, l, r, fn);
+  END IF;
+END $$;
+
 -- string + string, and the silent conversions T-SQL makes between text and numbers/dates
 CREATE OR REPLACE FUNCTION public.tsql_cat(text, text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 || $2';
 CREATE OR REPLACE FUNCTION public.tsql_addnum(text, numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT trim($1)::numeric + $2';
@@ -141,23 +149,18 @@ CREATE OR REPLACE FUNCTION public.tsql_daysub(timestamp, numeric) RETURNS timest
 DO $$
 DECLARE t text; op text; fn text;
 BEGIN
-  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
-    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_cat);
-    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = numeric, FUNCTION = public.tsql_addnum);
-    CREATE OPERATOR public.+ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = public.tsql_numadd);
-    CREATE OPERATOR public.+ (LEFTARG = timestamp, RIGHTARG = numeric, FUNCTION = public.tsql_dayadd);
-    CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = numeric, FUNCTION = public.tsql_daysub);
-    -- text compared with a number compares numbers (T-SQL converts the text)
-    FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'numeric'] LOOP
-      FOREACH op IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP
-        fn := 'tsql_cmp_' || replace(t, ' ', '') || '_' || (CASE op WHEN '=' THEN 'eq' WHEN '<>' THEN 'ne' WHEN '<' THEN 'lt' WHEN '>' THEN 'gt' WHEN '<=' THEN 'le' ELSE 'ge' END);
-        EXECUTE format('CREATE FUNCTION public.%s(citext, %s) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT trim($1)::numeric %s $2''', fn, t, op);
-        EXECUTE format('CREATE FUNCTION public.%s_r(%s, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT $1 %s trim($2)::numeric''', fn, t, op);
-        EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = citext, RIGHTARG = %s, FUNCTION = public.%s)', op, t, fn);
-        EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = %s, RIGHTARG = citext, FUNCTION = public.%s_r)', op, t, fn);
-      END LOOP;
+  PERFORM tsql_op('+', 'text', 'text', 'tsql_cat'); PERFORM tsql_op('+', 'text', 'numeric', 'tsql_addnum');
+  PERFORM tsql_op('+', 'numeric', 'text', 'tsql_numadd'); PERFORM tsql_op('+', 'timestamp', 'numeric', 'tsql_dayadd');
+  PERFORM tsql_op('-', 'timestamp', 'numeric', 'tsql_daysub');
+  -- text compared with a number compares numbers (T-SQL converts the text; '' is 0)
+  FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'numeric'] LOOP
+    FOREACH op IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP
+      fn := 'tsql_cmp_' || t || '_' || (CASE op WHEN '=' THEN 'eq' WHEN '<>' THEN 'ne' WHEN '<' THEN 'lt' WHEN '>' THEN 'gt' WHEN '<=' THEN 'le' ELSE 'ge' END);
+      EXECUTE format('CREATE OR REPLACE FUNCTION public.%s(citext, %s) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT COALESCE(NULLIF(trim($1), ''''''''), ''''0'''')::numeric %s $2''', fn, t, op);
+      EXECUTE format('CREATE OR REPLACE FUNCTION public.%s_r(%s, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT $1 %s COALESCE(NULLIF(trim($2), ''''''''), ''''0'''')::numeric''', fn, t, op);
+      PERFORM tsql_op(op, 'citext', t, fn); PERFORM tsql_op(op, t, 'citext', fn || '_r');
     END LOOP;
-  END IF;
+  END LOOP;
 END $$;
 
 -- datetime LIKE 'pattern' compares the date's text
@@ -168,11 +171,8 @@ CREATE OR REPLACE FUNCTION public.tsql_datelike2(timestamp, timestamp) RETURNS b
 DO $$
 DECLARE src text; dst text;
 BEGIN
-  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '~~*' AND oprleft = 'timestamp'::regtype) THEN
-    CREATE OPERATOR public.~~* (LEFTARG = timestamp, RIGHTARG = text, FUNCTION = public.tsql_datelike);
-    CREATE OPERATOR public.!~~* (LEFTARG = timestamp, RIGHTARG = text, FUNCTION = public.tsql_datenotlike);
-    CREATE OPERATOR public.~~* (LEFTARG = timestamp, RIGHTARG = timestamp, FUNCTION = public.tsql_datelike2);
-  END IF;
+  PERFORM tsql_op('~~*', 'timestamp', 'text', 'tsql_datelike'); PERFORM tsql_op('!~~*', 'timestamp', 'text', 'tsql_datenotlike');
+  PERFORM tsql_op('~~*', 'timestamp', 'timestamp', 'tsql_datelike2');
   FOREACH src IN ARRAY ARRAY['text', 'citext'] LOOP
     FOREACH dst IN ARRAY ARRAY['numeric', 'integer', 'bigint', 'smallint', 'timestamp without time zone', 'date', 'boolean', 'double precision'] LOOP
       IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = src::regtype AND casttarget = dst::regtype) THEN
@@ -182,11 +182,7 @@ BEGIN
   END LOOP;
 END $$;
 
-DO $$ BEGIN
-  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'citext'::regtype AND oprright = 'citext'::regtype) THEN
-    CREATE OPERATOR public.+ (LEFTARG = citext, RIGHTARG = citext, FUNCTION = public.tsql_catci);
-  END IF;
-END $$;
+SELECT tsql_op('+', 'citext', 'citext', 'tsql_catci');
 
 -- catalog: databases are schemas; objects of the current database are those of its schema
 CREATE OR REPLACE FUNCTION public.tsql_dbid(text) RETURNS integer LANGUAGE sql STABLE AS $$

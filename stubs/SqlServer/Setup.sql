@@ -202,12 +202,12 @@ CREATE OR REPLACE VIEW sys.sysfiles AS
 CREATE OR REPLACE VIEW sys.database_files AS
   SELECT file_id, type, name, physical_name FROM sys.master_files WHERE database_id = tsql_dbid(current_schema());
 CREATE OR REPLACE VIEW sys.objects AS
-  SELECT c.relname::citext AS name, c.oid::int AS object_id, (CASE c.relkind WHEN 'v' THEN 'V ' ELSE 'U ' END)::citext AS type,
+  SELECT c.relname::citext AS name, c.oid::int AS object_id, (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::citext AS type,
          (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::citext AS type_desc, 1 AS schema_id, 0 AS parent_object_id,
          now()::timestamp(3) AS create_date, now()::timestamp(3) AS modify_date
   FROM pg_class c WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v', 'p')
   UNION ALL
-  SELECT p.name::citext, abs(hashtext(p.db || '.' || p.name)), 'P '::citext, 'SQL_STORED_PROCEDURE'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
+  SELECT p.name::citext, abs(hashtext(p.db || '.' || p.name)), 'P'::citext, 'SQL_STORED_PROCEDURE'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
   FROM public._procs p WHERE p.db = current_schema()
   UNION ALL
   SELECT f.proname::citext, f.oid::int, 'FN'::citext, 'SQL_SCALAR_FUNCTION'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
@@ -227,6 +227,19 @@ CREATE OR REPLACE VIEW sys.columns AS
   FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
   WHERE c.relnamespace = current_schema()::regnamespace AND a.attnum > 0 AND NOT a.attisdropped;
 CREATE OR REPLACE VIEW sys.syscolumns AS SELECT name, object_id AS id, column_id::smallint AS colid FROM sys.columns;
+CREATE OR REPLACE VIEW sys.is_tables AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, c.relname::citext AS table_name,
+         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::citext AS table_type
+  FROM pg_class c WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v', 'p');
+CREATE OR REPLACE VIEW sys.is_columns AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, c.relname::citext AS table_name, a.attname::citext AS column_name,
+         a.attnum::int AS ordinal_position, (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::citext AS is_nullable,
+         format_type(a.atttypid, a.atttypmod)::citext AS data_type, NULLIF(a.atttypmod - 4, -5) AS character_maximum_length
+  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
+  WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v') AND a.attnum > 0 AND NOT a.attisdropped;
+CREATE OR REPLACE VIEW sys.is_routines AS
+  SELECT name AS routine_name, (CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END)::citext AS routine_type, 'dbo'::citext AS routine_schema
+  FROM sys.objects WHERE type IN ('P', 'FN');
 CREATE OR REPLACE VIEW sys.schemas AS SELECT 'dbo'::citext AS name, 1 AS schema_id;
 
 CREATE OR REPLACE FUNCTION public.object_id(text, text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql STABLE AS $$

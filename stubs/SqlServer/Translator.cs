@@ -180,7 +180,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         var name = n.BaseIdentifier?.Value ?? "";
         var schema = n.SchemaIdentifier?.Value?.ToLowerInvariant();
         var db = n.DatabaseIdentifier?.Value;
-        if (schema is "sys" or "information_schema") return schema + "." + Script.Q(name);
+        if (schema == "sys") return "sys." + Script.Q(name);
+        if (schema == "information_schema") return "sys." + Script.Q("is_" + name);
         if (name.ToLowerInvariant() is "sysobjects" or "sysdatabases" or "syscolumns" or "sysfiles") return "sys." + Script.Q(name);
         if (name.StartsWith("#")) return Script.Q(name);
         if (db != null && !db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return Script.Q(db) + "." + Script.Q(name);
@@ -516,6 +517,25 @@ sealed class EditVisitor : TSqlFragmentVisitor
         }
         s.Rep(l.FirstExpression.LastTokenIndex + 1, l.SecondExpression.FirstTokenIndex - 1, l.NotDefined ? " !~* " : " ~* ");
         s.Rep(sl.FirstTokenIndex, sl.LastTokenIndex, Script.Lit(rx.Append('$').ToString()));
+    }
+
+    /// <summary>A CTE that reads itself needs WITH RECURSIVE in PostgreSQL.</summary>
+    public override void Visit(WithCtesAndXmlNamespaces w)
+    {
+        foreach (var cte in w.CommonTableExpressions)
+        {
+            var refs = new TableRefs(); cte.QueryExpression.Accept(refs);
+            if (refs.Found.Any(t => t.SchemaObject.SchemaIdentifier == null && t.SchemaObject.BaseIdentifier.Value.Equals(cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))
+            {
+                for (int i = w.FirstTokenIndex; i <= w.LastTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.With) { s.E(i).Replace = "WITH RECURSIVE"; break; }
+                return;
+            }
+        }
+    }
+    sealed class TableRefs : TSqlFragmentVisitor
+    {
+        public readonly List<NamedTableReference> Found = new();
+        public override void Visit(NamedTableReference t) => Found.Add(t);
     }
 
     public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");

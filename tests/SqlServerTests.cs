@@ -70,6 +70,34 @@ namespace Tests
             }
         }
 
+        // Program.cs:400-424: the start path finds its settings table in the catalog and makes
+        // frVersiyon on the first run only.
+        [Fact]
+        public void StartPathVersionBatchFindsTheCatalogAndMakesItsTableOnce()
+        {
+            const string versiyon = @"DECLARE @VER INT
+                IF NOT EXISTS (SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frVersiyon]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1)
+                    BEGIN
+                        CREATE TABLE [dbo].[frVersiyon]([vtver] [int] NULL CONSTRAINT [DF_frVersiyon_vtver] DEFAULT ((0)))
+                    END
+                SELECT @VER = vtver FROM frVersiyon
+                IF @VER IS NULL
+                    BEGIN
+                        INSERT INTO frVersiyon(vtver) VALUES(1)
+                        SET @VER = 1
+                    END
+                SELECT @VER";
+            using (var c = Open())
+            {
+                var dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frSabitler]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1", c).Fill(dt);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(1, Scalar(c, versiyon));
+                new SqlCommand("UPDATE frVersiyon SET vtver = 2", c).ExecuteNonQuery();
+                Assert.Equal(2, Scalar(c, versiyon));
+            }
+        }
+
         [Fact]
         public void ErrorsComeBackAsSqlServerErrorsAndTransactionsSurviveThem()
         {

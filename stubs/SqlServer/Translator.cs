@@ -40,13 +40,13 @@ sealed class Script
         (E(at).Moves ??= new()).Add((a, b, before, after));
     }
 
-    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null)
+    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null, Func<string, IList<string>> insertColumns = null)
     {
         var p = new TSql160Parser(false);
         var root = (TSqlScript)p.Parse(new StringReader(sql), out errors);
         if (errors.Count > 0) return null;
         var s = new Script { Root = root, T = root.ScriptTokenStream };
-        root.Accept(new EditVisitor(s) { Columns = columns });
+        root.Accept(new EditVisitor(s) { Columns = columns, InsertColumns = insertColumns });
         return s;
     }
 
@@ -96,6 +96,7 @@ sealed class Script
             case TSqlTokenType.MultilineComment: return " ";
             case TSqlTokenType.EndOfFile: return "";
             case TSqlTokenType.AsciiStringOrQuotedIdentifier: return Q(Unquote(t.Text));
+            case TSqlTokenType.Money: return t.Text.TrimStart('$', '£', '€', '¥');
             case TSqlTokenType.HexLiteral: return t.Text.Length <= 2 ? "''::bytea" : "'\\x" + t.Text.Substring(2) + "'::bytea";
             default:
                 if (t.Text.StartsWith("@@")) return var(t.Text);
@@ -164,6 +165,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
 {
     readonly Script s;
     public Func<string, ICollection<string>> Columns; // a table's column names (lower case), from the catalog
+    public Func<string, IList<string>> InsertColumns; // a table's columns without identity, when it has one
     public EditVisitor(Script s) { this.s = s; }
     IList<TSqlParserToken> T => s.T;
 
@@ -178,7 +180,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         var name = n.BaseIdentifier?.Value ?? "";
         var schema = n.SchemaIdentifier?.Value?.ToLowerInvariant();
         var db = n.DatabaseIdentifier?.Value;
-        if (schema is "sys" or "information_schema") return schema + "." + Script.Q(name);
+        if (schema == "sys") return "sys." + Script.Q(name);
+        if (schema == "information_schema") return "sys." + Script.Q("is_" + name);
         if (name.ToLowerInvariant() is "sysobjects" or "sysdatabases" or "syscolumns" or "sysfiles") return "sys." + Script.Q(name);
         if (name.StartsWith("#")) return Script.Q(name);
         if (db != null && !db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return Script.Q(db) + "." + Script.Q(name);
@@ -250,11 +253,34 @@ sealed class EditVisitor : TSqlFragmentVisitor
 
     public override void Visit(QuerySpecification q)
     {
+        if (q.ForClause is XmlForClause && q.SelectElements.Count == 1 && q.SelectElements[0] is SelectScalarExpression se)
+        {
+            // (SELECT ',' + x FROM ... FOR XML PATH('')): the rows' texts joined
+            int forTok = q.ForClause.FirstTokenIndex; while (forTok > 0 && T[forTok].TokenType != TSqlTokenType.For) forTok--;
+            s.Del(forTok, q.ForClause.LastTokenIndex);
+            bool distinct = q.UniqueRowFilter == UniqueRowFilter.Distinct;
+            if (distinct) for (int i = q.FirstTokenIndex; i < se.FirstTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.Distinct) s.E(i).Delete = true;
+            if (se.ColumnName != null) s.Del(se.Expression.LastTokenIndex + 1, se.LastTokenIndex);
+            s.Pre(se.Expression.FirstTokenIndex, "string_agg(" + (distinct ? "DISTINCT " : "") + "CAST((");
+            var ob = q.OrderByClause;
+            if (ob != null && !distinct) { s.Move(se.Expression.LastTokenIndex, ob.FirstTokenIndex, ob.LastTokenIndex, ") AS text), '' ", ")"); }
+            else { s.Suf(se.Expression.LastTokenIndex, ") AS text), '')"); if (ob != null) s.Del(ob.FirstTokenIndex, ob.LastTokenIndex); }
+        }
         if (q.TopRowFilter == null) return;
         var t = q.TopRowFilter;
         if (t.Percent) { s.Del(t.FirstTokenIndex, t.LastTokenIndex); return; }
         s.Del(t.FirstTokenIndex, t.Expression.FirstTokenIndex - 1); s.Del(t.Expression.LastTokenIndex + 1, t.LastTokenIndex);
         s.Move(q.LastTokenIndex, t.Expression.FirstTokenIndex, t.Expression.LastTokenIndex, " LIMIT (", ")");
+    }
+
+    /// <summary>Column aliases: alias = expr and 'alias' become expr AS "alias".</summary>
+    public override void Visit(SelectScalarExpression se)
+    {
+        var cn = se.ColumnName; if (cn == null || cn.FirstTokenIndex < 0 || se.Expression == null) return;
+        var alias = " AS " + Script.Q(cn.Value ?? "");
+        if (cn.FirstTokenIndex < se.Expression.FirstTokenIndex) { s.Del(cn.FirstTokenIndex, se.Expression.FirstTokenIndex - 1); s.Suf(se.Expression.LastTokenIndex, alias); }
+        else if (cn.ValueExpression is StringLiteral || T[cn.FirstTokenIndex].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral)
+            s.Rep(se.Expression.LastTokenIndex + 1, se.LastTokenIndex, alias);
     }
 
     public override void Visit(SelectSetVariable v) => s.Del(v.FirstTokenIndex, v.Expression.FirstTokenIndex - 1);
@@ -283,6 +309,10 @@ sealed class EditVisitor : TSqlFragmentVisitor
         if (ins.Target is VariableTableReference vt) s.TableVars[vt.Variable.FirstTokenIndex] = Script.Q(vt.Variable.Name);
         int before = Prev(ins.Target.FirstTokenIndex);
         if (!Is(before, "INTO")) s.Pre(ins.Target.FirstTokenIndex, "INTO ");
+        // INSERT t VALUES (...) leaves out an identity column in T-SQL
+        if (ins.Columns.Count == 0 && ins.Target is NamedTableReference tt && ins.InsertSource is ValuesInsertSource or SelectInsertSource
+            && InsertColumns?.Invoke(ObjName(tt.SchemaObject)) is { Count: > 0 } cols)
+            s.Suf(ins.Target.LastTokenIndex, " (" + string.Join(", ", cols.Select(Script.Q)) + ")");
         Output(ins, ins.OutputClause, ins.OutputIntoClause);
     }
 
@@ -467,7 +497,14 @@ sealed class EditVisitor : TSqlFragmentVisitor
     /// <summary>LIKE with a [set] in a literal pattern becomes a case-insensitive regular expression.</summary>
     public override void Visit(LikePredicate l)
     {
-        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null) return;
+        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null)
+        {
+            // a Turkish_CI_AS database compares without case
+            for (int i = l.FirstExpression.LastTokenIndex + 1; i < l.SecondExpression.FirstTokenIndex; i++)
+                if (T[i].TokenType == TSqlTokenType.Like) s.E(i).Replace = "ILIKE";
+            if (l.SecondExpression is VariableReference) { s.Pre(l.SecondExpression.FirstTokenIndex, "CAST("); s.Suf(l.SecondExpression.LastTokenIndex, " AS text)"); }
+            return;
+        }
         var rx = new StringBuilder("^"); var v = sl.Value;
         for (int i = 0; i < v.Length; i++)
         {
@@ -480,6 +517,25 @@ sealed class EditVisitor : TSqlFragmentVisitor
         }
         s.Rep(l.FirstExpression.LastTokenIndex + 1, l.SecondExpression.FirstTokenIndex - 1, l.NotDefined ? " !~* " : " ~* ");
         s.Rep(sl.FirstTokenIndex, sl.LastTokenIndex, Script.Lit(rx.Append('$').ToString()));
+    }
+
+    /// <summary>A CTE that reads itself needs WITH RECURSIVE in PostgreSQL.</summary>
+    public override void Visit(WithCtesAndXmlNamespaces w)
+    {
+        foreach (var cte in w.CommonTableExpressions)
+        {
+            var refs = new TableRefs(); cte.QueryExpression.Accept(refs);
+            if (refs.Found.Any(t => t.SchemaObject.SchemaIdentifier == null && t.SchemaObject.BaseIdentifier.Value.Equals(cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))
+            {
+                for (int i = w.FirstTokenIndex; i <= w.LastTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.With) { s.E(i).Replace = "WITH RECURSIVE"; break; }
+                return;
+            }
+        }
+    }
+    sealed class TableRefs : TSqlFragmentVisitor
+    {
+        public readonly List<NamedTableReference> Found = new();
+        public override void Visit(NamedTableReference t) => Found.Add(t);
     }
 
     public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");

@@ -211,6 +211,7 @@ namespace Tests
                 k.Bekle(() => Alan<Label>(frm, "label1").Text == "Bitti...");
                 Assert.Equal(2, k.Mesajlar.Count);
             }
+            File.Delete(dosya);
 
             DataTable bayi = Oku("SELECT ID, firinBayi, unvan, vergiDairesi, dagitimBirimi, servisSira, subeKodu FROM frBayiFirinFabrika ORDER BY servisSira");
             Assert.Equal(new[] { "B001", "B002" }, bayi.Rows.Cast<DataRow>().Select(r => r["firinBayi"].ToString()));
@@ -254,6 +255,7 @@ namespace Tests
                 k.Bekle(() => Alan<Label>(frm, "label1").Text == "Bitti...");
                 Assert.Equal(2, k.Mesajlar.Count);
             }
+            File.Delete(dosya);
 
             // Rows before the first category are skipped; HM/YD codes are materials.
             DataTable urun = Oku("SELECT u.urunID, u.urunAdi, u.urunMalzeme, u.kategoriKodu, e.deger FROM frUrun u JOIN frEkBilgi e ON e.ID = u.urunID AND e.tabloAdi = 'frUrun' AND e.alan = 'NETSIS AKTARIM' ORDER BY u.urunAdi");
@@ -298,6 +300,7 @@ namespace Tests
                 k.Bekle(() => Alan<Label>(frm, "label2").Text == "2/2" && Alan<Button>(frm, "button2").Enabled);
                 Assert.Empty(k.Mesajlar);
             }
+            File.Delete(dosya);
 
             DataTable fatura = Oku("SELECT ID, firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi FROM frGelenFaturaHeader ORDER BY faturaNo");
             Assert.Equal(new[] { tedarikci + "|UNCU|J|123", tedarikci + "|UNCU|J|124" },

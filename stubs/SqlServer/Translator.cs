@@ -180,7 +180,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         var name = n.BaseIdentifier?.Value ?? "";
         var schema = n.SchemaIdentifier?.Value?.ToLowerInvariant();
         var db = n.DatabaseIdentifier?.Value;
-        if (schema is "sys" or "information_schema") return schema + "." + Script.Q(name);
+        if (schema == "sys") return "sys." + Script.Q(name);
+        if (schema == "information_schema") return "sys." + Script.Q("is_" + name);
         if (name.ToLowerInvariant() is "sysobjects" or "sysdatabases" or "syscolumns" or "sysfiles") return "sys." + Script.Q(name);
         if (name.StartsWith("#")) return Script.Q(name);
         if (db != null && !db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return Script.Q(db) + "." + Script.Q(name);
@@ -270,6 +271,16 @@ sealed class EditVisitor : TSqlFragmentVisitor
         if (t.Percent) { s.Del(t.FirstTokenIndex, t.LastTokenIndex); return; }
         s.Del(t.FirstTokenIndex, t.Expression.FirstTokenIndex - 1); s.Del(t.Expression.LastTokenIndex + 1, t.LastTokenIndex);
         s.Move(q.LastTokenIndex, t.Expression.FirstTokenIndex, t.Expression.LastTokenIndex, " LIMIT (", ")");
+    }
+
+    /// <summary>Column aliases: alias = expr and 'alias' become expr AS "alias".</summary>
+    public override void Visit(SelectScalarExpression se)
+    {
+        var cn = se.ColumnName; if (cn == null || cn.FirstTokenIndex < 0 || se.Expression == null) return;
+        var alias = " AS " + Script.Q(cn.Value ?? "");
+        if (cn.FirstTokenIndex < se.Expression.FirstTokenIndex) { s.Del(cn.FirstTokenIndex, se.Expression.FirstTokenIndex - 1); s.Suf(se.Expression.LastTokenIndex, alias); }
+        else if (cn.ValueExpression is StringLiteral || T[cn.FirstTokenIndex].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral)
+            s.Rep(se.Expression.LastTokenIndex + 1, se.LastTokenIndex, alias);
     }
 
     public override void Visit(SelectSetVariable v) => s.Del(v.FirstTokenIndex, v.Expression.FirstTokenIndex - 1);
@@ -491,6 +502,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
             // a Turkish_CI_AS database compares without case
             for (int i = l.FirstExpression.LastTokenIndex + 1; i < l.SecondExpression.FirstTokenIndex; i++)
                 if (T[i].TokenType == TSqlTokenType.Like) s.E(i).Replace = "ILIKE";
+            if (l.SecondExpression is VariableReference) { s.Pre(l.SecondExpression.FirstTokenIndex, "CAST("); s.Suf(l.SecondExpression.LastTokenIndex, " AS text)"); }
             return;
         }
         var rx = new StringBuilder("^"); var v = sl.Value;
@@ -505,6 +517,25 @@ sealed class EditVisitor : TSqlFragmentVisitor
         }
         s.Rep(l.FirstExpression.LastTokenIndex + 1, l.SecondExpression.FirstTokenIndex - 1, l.NotDefined ? " !~* " : " ~* ");
         s.Rep(sl.FirstTokenIndex, sl.LastTokenIndex, Script.Lit(rx.Append('$').ToString()));
+    }
+
+    /// <summary>A CTE that reads itself needs WITH RECURSIVE in PostgreSQL.</summary>
+    public override void Visit(WithCtesAndXmlNamespaces w)
+    {
+        foreach (var cte in w.CommonTableExpressions)
+        {
+            var refs = new TableRefs(); cte.QueryExpression.Accept(refs);
+            if (refs.Found.Any(t => t.SchemaObject.SchemaIdentifier == null && t.SchemaObject.BaseIdentifier.Value.Equals(cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))
+            {
+                for (int i = w.FirstTokenIndex; i <= w.LastTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.With) { s.E(i).Replace = "WITH RECURSIVE"; break; }
+                return;
+            }
+        }
+    }
+    sealed class TableRefs : TSqlFragmentVisitor
+    {
+        public readonly List<NamedTableReference> Found = new();
+        public override void Visit(NamedTableReference t) => Found.Add(t);
     }
 
     public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");

@@ -32,7 +32,7 @@ namespace Tests
             "DorneNo.SatisSevkiyatTransfer.frmSevkiyatRaporlariVGrid", "DorneNo.SatisSevkiyatTransfer.frmTarihBazliUrunToplamliRaporu",
             "DorneNo.SatisSevkiyatTransfer.frmTempRapor", "DorneNo.frmTezgahSatis", "DorneNo.LORSANORRaporlar.frmUretimRaporu",
             "DorneNo.FKMRapor.frmUretimTarihAralikli", "DorneNo.SatisSevkiyatTransfer.frmUrunOrtalamaFiyat",
-            "DorneNo.lstFatura", "DorneNo.lstSevkiyatIrsaliye",
+            "DorneNo.lstFatura", "DorneNo.lstSevkiyatIrsaliye", "DorneNo.FKMRaporlar.frmXMLExport",
         };
 
         static int KontrolSayisi(Control c)

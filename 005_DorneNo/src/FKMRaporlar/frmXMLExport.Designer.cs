@@ -879,7 +879,6 @@ namespace DorneNo.FKMRaporlar
             this.barButtonItem24.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem24.Glyph")));
             this.barButtonItem24.Id = 343;
             this.barButtonItem24.Name = "barButtonItem24";
-            this.barButtonItem24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick);
             // 
             // barButtonItem149
             // 
@@ -908,7 +907,6 @@ namespace DorneNo.FKMRaporlar
             this.barButtonItem147.Glyph = global::DorneNo.Properties.Resources.xml;
             this.barButtonItem147.Id = 497;
             this.barButtonItem147.Name = "barButtonItem147";
-            this.barButtonItem147.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem147_ItemClick);
             // 
             // barButtonItem148
             // 
@@ -916,7 +914,6 @@ namespace DorneNo.FKMRaporlar
             this.barButtonItem148.Glyph = global::DorneNo.Properties.Resources.Adobe_PDF_Document_icon;
             this.barButtonItem148.Id = 498;
             this.barButtonItem148.Name = "barButtonItem148";
-            this.barButtonItem148.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem148_ItemClick);
             // 
             // barButtonItem153
             // 
@@ -924,7 +921,6 @@ namespace DorneNo.FKMRaporlar
             this.barButtonItem153.Glyph = global::DorneNo.Properties.Resources.Excel_icon;
             this.barButtonItem153.Id = 499;
             this.barButtonItem153.Name = "barButtonItem153";
-            this.barButtonItem153.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem153_ItemClick);
             // 
             // barDockControlTop
             // 

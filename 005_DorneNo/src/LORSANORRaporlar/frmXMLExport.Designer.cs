@@ -6,7 +6,7 @@ using DevExpress.XtraScheduler.XtraSchedulerDebug;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-namespace DorneNo.LORSANORRaporlar
+namespace DorneNo.FKMRaporlar
 {
     partial class frmXMLExport
         {
@@ -299,7 +299,6 @@ namespace DorneNo.LORSANORRaporlar
                 Controls.Add(barDockControlTop);
                 Name = "frmXMLExport";
                 Text = "XML Export";
-                Load += new System.EventHandler(frmXMLExport_Load);
                 ((System.ComponentModel.ISupportInitialize)barManager1).EndInit();
                 ((System.ComponentModel.ISupportInitialize)SubeSecimiComboBox).EndInit();
                 ((System.ComponentModel.ISupportInitialize)depoSecimiComboBox).EndInit();

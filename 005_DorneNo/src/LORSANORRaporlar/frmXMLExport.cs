@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DorneNo.LORSANORRaporlar 
+namespace DorneNo.FKMRaporlar
 {
     public partial class frmXMLExport : DevExpress.XtraEditors.XtraForm
     {

@@ -11,7 +11,7 @@ namespace DorneNo
         {
             return value == null ? null : value.Replace("'", "''");
         }
-        public static void SendeIrsaliye(string[,] IrsalieList,bool anaBayi)
+        public static void SendeIrsaliye(string[,] IrsalieList,bool anaBayi = false)
         {
             if (IrsalieList == null)
                 return;

@@ -7,6 +7,7 @@ namespace DorneNo
     partial class frmBayiAdresNew
     {
         private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DorneNo.FKMDataset.FKMBayiIletisim lorsaNorBayiIletisim;
         private DorneNo.FKMDataset.FKMBayiAdres lorsaNorBayiAdres;
         private DorneNo.FKMDataset.FKMBayiAlisDS lorsaNorBayiAlisDS;
@@ -162,6 +163,7 @@ namespace DorneNo
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
             this.cbKamu = new System.Windows.Forms.CheckBox();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.lorsaNorBayiIletisim = this.fKMBayiIletisim;
             this.lorsaNorBayiAdres = this.fKMBayiAdres;
             this.lorsaNorBayiAlisDS = this.fKMBayiAlisDS;
@@ -197,11 +199,13 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.printableComponentLink1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
             this.gridControl1.MainView = this.gridAdres;
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridAdres });
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridAdres, this.gridView1 });
             this.gridAdres.GridControl = this.gridControl1;
+            this.gridView1.GridControl = this.gridControl1;
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.Size = new System.Drawing.Size(600, 300);
             this.gridControl2.MainView = this.gridIletisimView;
@@ -606,6 +610,8 @@ namespace DorneNo
             this.btnDagiTimBirimiAta.Click += new System.EventHandler(this.btnDagiTimBirimiAta_Click);
             this.gridIletisimView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridIletisimView_RowUpdated);
             this.rpsLookUpIletisimTip.EditValueChanged += new System.EventHandler(this.rpsLookUpIletisimTip_EditValueChanged);
+            this.gridView1.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridUrunAlis.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUrunAlis_RowUpdated);
             this.cboBanka.SelectedIndexChanged += new System.EventHandler(this.cboBanka_SelectedIndexChanged);
             this.gridControl3.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl3_ProcessGridKey);
@@ -631,6 +637,7 @@ namespace DorneNo
             this.Controls.Add(this.yerlesimPaneli);
             this.Name = "frmBayiAdresNew";
             this.Text = "frmBayiAdresNew";
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printableComponentLink1)).EndInit();

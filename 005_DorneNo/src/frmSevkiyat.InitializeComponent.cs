@@ -7,6 +7,9 @@ namespace DorneNo
     partial class frmSevkiyat
     {
         private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DevExpress.XtraEditors.SimpleButton btnDagitim;
+        private DevExpress.XtraEditors.SimpleButton btnScliTrhKopyala;
+        private DevExpress.XtraEditors.SimpleButton btnSipKopyala;
 
         private void InitializeComponent()
         {
@@ -129,6 +132,9 @@ namespace DorneNo
             this.pivotGridField13 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.printingSystem1 = new DevExpress.XtraPrinting.PrintingSystem();
             this.prnComponent = new DevExpress.XtraPrinting.PrintableComponentLink();
+            this.btnDagitim = new DevExpress.XtraEditors.SimpleButton();
+            this.btnScliTrhKopyala = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSipKopyala = new DevExpress.XtraEditors.SimpleButton();
             this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.frSevkiyatBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMSevkiyat)).BeginInit();
@@ -480,6 +486,15 @@ namespace DorneNo
             this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
             this.panel1.Name = "panel1";
             this.yerlesimPaneli.Controls.Add(this.panel1);
+            this.btnDagitim.Name = "btnDagitim";
+            this.btnDagitim.Text = "btnDagitim";
+            this.yerlesimPaneli.Controls.Add(this.btnDagitim);
+            this.btnScliTrhKopyala.Name = "btnScliTrhKopyala";
+            this.btnScliTrhKopyala.Text = "btnScliTrhKopyala";
+            this.yerlesimPaneli.Controls.Add(this.btnScliTrhKopyala);
+            this.btnSipKopyala.Name = "btnSipKopyala";
+            this.btnSipKopyala.Text = "btnSipKopyala";
+            this.yerlesimPaneli.Controls.Add(this.btnSipKopyala);
             this.pivotGridControl1.Name = "pivotGridControl1";
             this.yerlesimPaneli.Controls.Add(this.pivotGridControl1);
             this.yerlesimPaneli.AutoScroll = true;
@@ -488,9 +503,12 @@ namespace DorneNo
             this.pivotGridControl1.CellDoubleClick += new DevExpress.XtraPivotGrid.PivotCellEventHandler(this.pivotGridControl1_CellDoubleClick);
             this.pivotGridControl1.CustomUnboundFieldData += new DevExpress.XtraPivotGrid.CustomFieldDataEventHandler(this.pivotGridControl1_CustomUnboundFieldData);
             this.pivotGridControl1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pivotGridControl1_KeyPress);
+            this.btnDagitim.Click += new System.EventHandler(this.btnDagitim_Click);
+            this.btnScliTrhKopyala.Click += new System.EventHandler(this.btnScliTrhKopyala_Click);
             this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
             this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
             this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1);
+            this.btnSipKopyala.Click += new System.EventHandler(this.btnSipKopyala_Click);
             this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
             this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
             this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);

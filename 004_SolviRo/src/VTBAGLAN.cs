@@ -115,12 +115,15 @@ namespace SolviRo
             ClassSqlSrvBaglan b = Bagla("master");
             if (olustur)
                 b.Kaydet("IF DB_ID(@vt) IS NULL EXEC('CREATE DATABASE [' + @vt + ']')", b.SetParameter("@vt", SqlDbType.NVarChar, vtAdi));
-            b.MasterVeriTabani = vtAdi;
+            b.Close();
+            // The batches run on a connection to the new database itself: a CREATE FUNCTION,
+            // PROCEDURE, TRIGGER or VIEW must open its batch, so no USE may precede it.
+            ClassSqlSrvBaglan v = Bagla(vtAdi);
             string script = File.ReadAllText(scriptDosyasi, Encoding.UTF8);
             foreach (string parca in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 if (parca.Trim() != "")
-                    b.Kaydet(BaglantiTipi.Master, parca);
-            b.Close();
+                    v.Kaydet(parca);
+            v.Close();
             if (ayarYaz)
             {
                 AyarlariKaydet.AyarYaz("VeriTabani", vtAdi);

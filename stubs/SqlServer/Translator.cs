@@ -66,15 +66,24 @@ sealed class Script
             if (!moving && Moved.Contains(i)) { if (e?.Moves != null) EmitMoves(sb, e, var); continue; }
             if (e != null)
             {
-                sb.Append(e.Prefix);
-                if (e.Replace != null) sb.Append(e.Replace);
-                else if (!e.Delete) sb.Append(Tok(i, var));
+                Put(sb, e.Prefix);
+                if (e.Replace != null) Put(sb, e.Replace);
+                else if (!e.Delete) Put(sb, Tok(i, var));
                 if (e.Moves != null) EmitMoves(sb, e, var);
                 sb.Append(e.Suffix);
             }
-            else sb.Append(Tok(i, var));
+            else Put(sb, Tok(i, var));
         }
     }
+
+    // "!=" followed by "-1" must not become PostgreSQL's operator "!=-"
+    static void Put(StringBuilder sb, string t)
+    {
+        if (string.IsNullOrEmpty(t)) return;
+        if (sb.Length > 0 && IsOp(sb[^1]) && t[0] is '-' or '+') sb.Append(' ');
+        sb.Append(t);
+    }
+    static bool IsOp(char c) => "+-*/<>=~!@#%^&|`?".IndexOf(c) >= 0;
     void EmitMoves(StringBuilder sb, Edit e, Func<string, string> var)
     {
         foreach (var m in e.Moves) { sb.Append(m.before); EmitTo(sb, m.a, m.b, var, true); sb.Append(m.after); }

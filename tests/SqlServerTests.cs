@@ -65,7 +65,36 @@ namespace Tests
                 var first = Scalar(c, upsert, "@ad", "Pasta");
                 Assert.Equal(first, Scalar(c, upsert, "@ad", "PASTA"));
                 Assert.Equal(1, Scalar(c, "if exists(select * from sys.databases where name = @n) select 1 else select 0", "@n", "sqlservertests"));
+                Assert.Equal(1, Scalar(c, "SELECT CASE WHEN '12A' LIKE '%[^0-9]%' AND 'ab' LIKE 'A_' THEN 1 ELSE 0 END"));
                 Assert.Equal("20240102 03:04:05", Scalar(c, "DECLARE @d DATETIME SET @d = '2024-01-02T03:04:05' SELECT CONVERT(nvarchar(20), @d, 112) + ' ' + CONVERT(nvarchar(20), @d, 108)"));
+            }
+        }
+
+        // Program.cs:400-424: the start path finds its settings table in the catalog and makes
+        // frVersiyon on the first run only.
+        [Fact]
+        public void StartPathVersionBatchFindsTheCatalogAndMakesItsTableOnce()
+        {
+            const string versiyon = @"DECLARE @VER INT
+                IF NOT EXISTS (SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frVersiyon]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1)
+                    BEGIN
+                        CREATE TABLE [dbo].[frVersiyon]([vtver] [int] NULL CONSTRAINT [DF_frVersiyon_vtver] DEFAULT ((0)))
+                    END
+                SELECT @VER = vtver FROM frVersiyon
+                IF @VER IS NULL
+                    BEGIN
+                        INSERT INTO frVersiyon(vtver) VALUES(1)
+                        SET @VER = 1
+                    END
+                SELECT @VER";
+            using (var c = Open())
+            {
+                var dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frSabitler]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1", c).Fill(dt);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(1, Scalar(c, versiyon));
+                new SqlCommand("UPDATE frVersiyon SET vtver = 2", c).ExecuteNonQuery();
+                Assert.Equal(2, Scalar(c, versiyon));
             }
         }
 
@@ -83,6 +112,52 @@ namespace Tests
                 Assert.Equal(2, new SqlCommand("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tx'", c, tx).ExecuteScalar());
                 tx.Rollback();
                 Assert.Equal(0, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tx'"));
+            }
+        }
+
+        [Fact]
+        public void StoredProcedureFunctionAndTriggerRunInsideTheDatabase()
+        {
+            using (var c = Open())
+            {
+                new SqlCommand(@"CREATE TABLE frHareket(ID int IDENTITY(1,1) NOT NULL, sabitID bigint, miktar decimal(18,2), islemTarihi varchar(14))", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE FUNCTION [dbo].[TARIHDONUSTUR](@t varchar(14)) RETURNS datetime AS BEGIN
+                    IF LEN(@t) < 8 RETURN NULL
+                    RETURN CONVERT(datetime, SUBSTRING(@t, 1, 4) + '-' + SUBSTRING(@t, 5, 2) + '-' + SUBSTRING(@t, 7, 2)) END", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE TRIGGER [dbo].[HAREKET_TUTAR] ON [dbo].[frHareket] AFTER INSERT, DELETE AS BEGIN SET NOCOUNT ON
+                    UPDATE s SET tutar = ISNULL(s.tutar, 0) + i.miktar FROM frSabitler s INNER JOIN inserted i ON i.sabitID = s.sabitID
+                    UPDATE frSabitler SET tutar = tutar - d.miktar FROM frSabitler INNER JOIN deleted d ON d.sabitID = frSabitler.sabitID END", c).ExecuteNonQuery();
+                new SqlCommand(@"CREATE PROCEDURE dbo.spTutar @sabitID bigint, @tutar decimal(18,2) OUTPUT AS BEGIN
+                    SELECT @tutar = tutar FROM frSabitler WHERE sabitID = @sabitID RETURN 3 END", c).ExecuteNonQuery();
+                var id = Convert.ToInt64(Scalar(c, "INSERT INTO frSabitler(SabitTipi) VALUES('stok') SELECT SCOPE_IDENTITY()"));
+                new SqlCommand($"INSERT INTO frHareket(sabitID, miktar, islemTarihi) VALUES({id}, 5, '20240115103000'); INSERT INTO frHareket(sabitID, miktar) VALUES({id}, 2.5)", c).ExecuteNonQuery();
+                new SqlCommand($"DISABLE TRIGGER HAREKET_TUTAR ON frHareket DELETE FROM frHareket WHERE miktar = 2.5 ENABLE TRIGGER HAREKET_TUTAR ON frHareket", c).ExecuteNonQuery();
+                var cmd = new SqlCommand("dbo.spTutar", c) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.AddWithValue("@sabitID", id);
+                var tutar = cmd.Parameters.Add(new SqlParameter("@tutar", SqlDbType.Decimal) { Precision = 18, Scale = 2, Direction = ParameterDirection.Output });
+                var ret = cmd.Parameters.Add(new SqlParameter("@ret", SqlDbType.Int) { Direction = ParameterDirection.ReturnValue });
+                cmd.ExecuteNonQuery();
+                Assert.Equal(7.5m, tutar.Value);
+                Assert.Equal(3, ret.Value);
+                Assert.Equal(new DateTime(2024, 1, 15), Scalar(c, "SELECT dbo.TARIHDONUSTUR(islemTarihi) FROM frHareket WHERE dbo.TARIHDONUSTUR(islemTarihi) BETWEEN @a AND @b",
+                    "@a", new DateTime(2024, 1, 1), "@b", new DateTime(2024, 2, 1)));
+                Assert.Equal(5L, Scalar(c, "DECLARE @RETID TABLE (ID BIGINT) INSERT INTO frHareket(sabitID, miktar) OUTPUT INSERTED.ID INTO @RETID VALUES(0, 1) " +
+                    "CREATE TABLE #t(ID bigint) INSERT INTO #t SELECT ID FROM @RETID SELECT ID + 2 FROM #t DROP TABLE #t"));
+            }
+        }
+
+        [Fact]
+        public void MultipleActiveResultSetsOnOneConnection()
+        {
+            using (var c = new SqlConnection(Cs + ";MultipleActiveResultSets=true"))
+            {
+                c.Open();
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('mars', 'a'); INSERT INTO frSabitler(SabitTipi, deger1) VALUES('mars', 'b')", c).ExecuteNonQuery();
+                var seen = "";
+                using (var r = new SqlCommand("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'mars' ORDER BY sabitID", c).ExecuteReader())
+                    while (r.Read())
+                        seen += new SqlCommand("SELECT deger1 FROM frSabitler WHERE sabitID = " + r.GetInt64(0), c).ExecuteScalar();
+                Assert.Equal("ab", seen);
             }
         }
 

@@ -16,7 +16,10 @@ sealed partial class Session
 
     void RunText(Frame f, string sql)
     {
-        var s = Script.Parse(sql ?? "", out var errs);
+        var s = Script.Parse(sql ?? "", out var errs, TableColumns, InsertColumns);
+        // "USE [db] CREATE FUNCTION ...": the object definition is run as the batch after the USE
+        var m = s == null ? System.Text.RegularExpressions.Regex.Match(sql, @"^\s*USE\s+(\[[^\]]*\]|\S+)\s*;?\s*(?=(CREATE|ALTER)\s+(FUNCTION|PROC|PROCEDURE|TRIGGER|VIEW)\b)", System.Text.RegularExpressions.RegexOptions.IgnoreCase) : null;
+        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns, InsertColumns);
         if (s == null)
         {
             var e = errs[0];
@@ -30,6 +33,7 @@ sealed partial class Session
 
     Flow ExecOne(Frame f, TSqlStatement st)
     {
+        if (attention) throw new OperationCanceledException();
         if (Program.Trace) Console.Error.WriteLine("ST " + st.GetType().Name + (st is PredicateSetStatement pss ? " " + pss.Options : ""));
         try { return Exec(f, st); }
         catch (PostgresException e) { var (n, m) = MapError(e); SendError(n, m); }
@@ -41,6 +45,7 @@ sealed partial class Session
     void SendError(int n, string m, byte cls = 16)
     {
         lastError = n;
+        if (Program.Trace) Console.Error.WriteLine($"ERR {n}: {m}");
         w.Error(n, cls, m);
         w.Done(inProc ? (byte)0xFF : (byte)0xFD, 0x03, 0, 0);
     }
@@ -229,14 +234,26 @@ sealed partial class Session
                 {
                     var table = EditVisitor.ObjName(et.TriggerObject.Name);
                     var act = et.TriggerEnforcement == TriggerEnforcement.Enable ? "ENABLE" : "DISABLE";
-                    if (et.All) Exec($"ALTER TABLE {table} {act} TRIGGER USER");
-                    else foreach (var n in et.TriggerNames) Exec($"ALTER TABLE {table} {act} TRIGGER {Script.Q(n.BaseIdentifier.Value)}");
+                    Triggers(table, act, et.All, et.TriggerNames.Select(n => n.BaseIdentifier.Value));
                     return Flow.Next;
                 }
+            case AlterTableTriggerModificationStatement at:
+                Triggers(EditVisitor.ObjName(at.SchemaObjectName), at.TriggerEnforcement == TriggerEnforcement.Enable ? "ENABLE" : "DISABLE", at.All, at.TriggerNames.Select(n => n.Value));
+                return Flow.Next;
             case AlterTableAlterColumnStatement ac:
                 {
                     var table = EditVisitor.ObjName(ac.SchemaObjectName); var col = Script.Q(ac.ColumnIdentifier.Value);
-                    if (ac.DataType != null) Exec($"ALTER TABLE {table} ALTER COLUMN {col} TYPE {Script.PgType(ac.DataType)}");
+                    if (ac.DataType != null)
+                    {
+                        // views reading the table are dropped and made again around the change, as PostgreSQL asks
+                        var views = Query(@"WITH RECURSIVE d(oid) AS (SELECT $1::regclass::oid UNION SELECT r.ev_class FROM d JOIN pg_depend p ON p.refobjid = d.oid
+                              JOIN pg_rewrite r ON r.oid = p.objid WHERE r.ev_class <> d.oid)
+                            SELECT c.oid::regclass::text, pg_get_viewdef(c.oid) FROM pg_class c WHERE c.oid IN (SELECT oid FROM d) AND c.relkind = 'v' ORDER BY c.oid",
+                            new List<NpgsqlParameter> { new() { Value = table } }).rows;
+                        for (int k = views.Count - 1; k >= 0; k--) Exec($"DROP VIEW IF EXISTS {views[k][0]}");
+                        Exec($"ALTER TABLE {table} ALTER COLUMN {col} TYPE {Script.PgType(ac.DataType)}");
+                        foreach (var v in views) Exec($"CREATE VIEW {v[0]} AS {v[1]}");
+                    }
                     if (ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.NoOptionDefined || ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.Null || ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.NotNull)
                     {
                         var notNull = f.S.T.Skip(ac.FirstTokenIndex).Take(ac.LastTokenIndex - ac.FirstTokenIndex + 1).Any(t => t.TokenType == TSqlTokenType.Not);
@@ -251,6 +268,39 @@ sealed partial class Session
             default:
                 Generic(f, st); return Flow.Next;
         }
+    }
+
+    /// <summary>ENABLE/DISABLE TRIGGER: a T-SQL trigger is one PostgreSQL trigger per event (name, name__2, name__3).</summary>
+    void Triggers(string table, string act, bool all, IEnumerable<string> names)
+    {
+        if (all) { Exec($"ALTER TABLE {table} {act} TRIGGER USER"); return; }
+        foreach (var n in names)
+        {
+            var l = n.ToLowerInvariant(); bool any = false;
+            foreach (var suffix in new[] { "", "__2", "__3" })
+                if (Scalar("SELECT 1 FROM pg_trigger WHERE tgrelid = $1::regclass AND tgname = $2", table, l + suffix) != null)
+                { Exec($"ALTER TABLE {table} {act} TRIGGER {Script.Q(l + suffix)}"); any = true; }
+            if (!any) throw new TsqlError(3701, $"Cannot {act.ToLowerInvariant()} the trigger '{n}', because it does not exist or you do not have permission.");
+        }
+        Done(0, null);
+    }
+
+    ICollection<string> TableColumns(string table)
+    {
+        using var c = new NpgsqlCommand("SELECT attname FROM pg_attribute WHERE attrelid = to_regclass($1) AND attnum > 0 AND NOT attisdropped", pg);
+        c.Parameters.Add(new NpgsqlParameter { Value = table });
+        var set = new HashSet<string>();
+        using (var r = c.ExecuteReader()) while (r.Read()) set.Add(r.GetString(0));
+        return set;
+    }
+
+    IList<string> InsertColumns(string table)
+    {
+        using var c = new NpgsqlCommand("SELECT attname, attidentity <> '' OR attgenerated <> '' FROM pg_attribute WHERE attrelid = to_regclass($1) AND attnum > 0 AND NOT attisdropped ORDER BY attnum", pg);
+        c.Parameters.Add(new NpgsqlParameter { Value = table });
+        var cols = new List<string>(); bool skip = false;
+        using (var r = c.ExecuteReader()) while (r.Read()) { if (r.GetBoolean(1)) skip = true; else cols.Add(r.GetString(0)); }
+        return skip ? cols : null;
     }
 
     Cursor Cur(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new TsqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
@@ -284,6 +334,7 @@ sealed partial class Session
 
     (List<Col> cols, List<object[]> rows, int affected) Query(string sql, List<NpgsqlParameter> ps, TSqlStatement st = null, Frame f = null)
     {
+        EnsurePg();
         bool sp = inTx;
         if (sp) Exec("SAVEPOINT __s");
         try
@@ -292,7 +343,7 @@ sealed partial class Session
             if (sp) Exec("RELEASE SAVEPOINT __s");
             return r;
         }
-        catch (PostgresException e) when (e.SqlState == "42P18" && ps.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown))
+        catch (PostgresException e) when (e.SqlState is "42P18" or "42725" && ps.Any(p => p.NpgsqlDbType == NpgsqlDbType.Unknown))
         {
             if (sp) Exec("ROLLBACK TO SAVEPOINT __s");
             foreach (var p in ps) if (p.NpgsqlDbType == NpgsqlDbType.Unknown) p.NpgsqlDbType = NpgsqlDbType.Text;
@@ -306,21 +357,24 @@ sealed partial class Session
         if (Program.Trace) Console.Error.WriteLine("PG> " + sql);
         using var cmd = new NpgsqlCommand(sql, pg);
         foreach (var p in ps) cmd.Parameters.Add(p.Clone());
+        running = cmd;
+        if (attention) throw new OperationCanceledException();
         using var r = cmd.ExecuteReader(browse ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default);
         List<Col> cols = null; List<object[]> rows = null;
         if (r.FieldCount > 0)
         {
             cols = new List<Col>(); rows = new List<object[]>();
             var names = st is SelectStatement ss ? TopNames(ss.QueryExpression) : null;
+            var table = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause.TableReferences: [NamedTableReference nt] } ? nt.SchemaObject.BaseIdentifier.Value.ToLowerInvariant() : null;
             if (names != null && names.Count != r.FieldCount) names = null;
             var schema = browse ? r.GetColumnSchema() : null;
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var t = r.GetFieldType(i); var dn = r.GetDataTypeName(i);
-                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f) };
+                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, table) };
                 c.Kind = t == typeof(int) ? K.Int4 : t == typeof(long) ? K.Int8 : t == typeof(short) ? K.Int2 : t == typeof(bool) ? K.Bit
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
-                    : t == typeof(byte[]) ? K.Bin : t == typeof(TimeSpan) && dn.StartsWith("time") ? K.Time
+                    : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
                     : t == typeof(DateTime) || t == typeof(DateTimeOffset) ? (dn == "date" ? K.Date : K.DateTime) : t == typeof(uint) ? K.Int8 : K.NStr;
                 if (schema != null)
                 {
@@ -346,6 +400,7 @@ sealed partial class Session
                 rows.Add(row);
             }
         }
+        running = null;
         return (cols, rows, r.RecordsAffected);
     }
 
@@ -364,9 +419,10 @@ sealed partial class Session
         return names;
     }
 
-    string CaseName(string pgName, Frame f)
+    string CaseName(string pgName, Frame f, string table = null)
     {
         if (pgName == "?column?") return "";
+        if (table != null && Program.Names.TryGetValue(table + "." + pgName, out var tn)) return tn;
         if (f?.S != null)
         {
             f.S.Names ??= f.S.T.Where(t => t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier)
@@ -396,7 +452,15 @@ sealed partial class Session
             case InsertStatement: Done(0xC3, n); break;
             case UpdateStatement: Done(0xC5, n); break;
             case DeleteStatement: Done(0xC4, n); break;
-            case CreateTableStatement ct: Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName); Done(0, null); break;
+            case CreateTableStatement ct:
+                Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName);
+                foreach (var cc in ct.Definition?.ColumnDefinitions.Where(d => f.S.Computed.Contains(d)) ?? Enumerable.Empty<ColumnDefinition>())
+                {
+                    var table = EditVisitor.ObjName(ct.SchemaObjectName); var expr = f.S.EmitMoved(cc.ComputedColumnExpression, v => v);
+                    var type = Scalar($"SELECT format_type(pg_typeof(({expr}))::oid, NULL) FROM (SELECT NULL) x LEFT JOIN {table} ON false") as string;
+                    Exec($"ALTER TABLE {table} ADD COLUMN {Script.Q(cc.ColumnIdentifier.Value)} {type} GENERATED ALWAYS AS (({expr})) STORED");
+                }
+                Done(0, null); break;
             case AlterTableAddTableElementStatement at: Remember(at.Definition?.ColumnDefinitions, at.SchemaObjectName); Done(0, null); break;
             default: Done(0, null); break;
         }
@@ -404,10 +468,12 @@ sealed partial class Session
 
     void Remember(IList<ColumnDefinition> cols, SchemaObjectName table)
     {
-        var names = (cols ?? new List<ColumnDefinition>()).Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value);
-        foreach (var n in names)
-            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n))
-                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", n.ToLowerInvariant(), n);
+        var t = table.BaseIdentifier.Value.ToLowerInvariant();
+        var names = (cols ?? new List<ColumnDefinition>()).Select(c => (t + ".", c.ColumnIdentifier.Value))
+            .Concat((cols ?? new List<ColumnDefinition>()).Select(c => ("", c.ColumnIdentifier.Value))).Append(("", table.BaseIdentifier.Value));
+        foreach (var (pre, n) in names)
+            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(pre + n.ToLowerInvariant(), n))
+                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", pre + n.ToLowerInvariant(), n);
     }
 
     void Select(Frame f, SelectStatement sel)
@@ -554,7 +620,7 @@ sealed partial class Session
         var pdb = parts.Length >= 3 && parts[0].Length > 0 ? parts[0].ToLowerInvariant() : db;
         var src = Scalar("SELECT src FROM public._procs WHERE db = $1 AND name = $2", pdb, pname) as string;
         if (src == null) throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
-        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _));
+        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns, InsertColumns));
         var body = s.Root.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
         pf.S = s;
         for (int i = 0; i < body.Parameters.Count; i++)

@@ -31,7 +31,7 @@ sealed class Cursor { public string Sql; public Func<Frame, (List<Col>, List<obj
 
 sealed partial class Session
 {
-    readonly TcpClient client; readonly Stream st; readonly TdsReader rd; readonly TdsWriter w;
+    readonly TcpClient client; readonly Stream st; readonly TdsReader rd; TdsWriter w;
     NpgsqlConnection pg;
     string db = "master", loginDb = "master";
     bool nocount, fmtonly, browse, inTx, inProc;
@@ -43,42 +43,79 @@ sealed partial class Session
 
     public void Run()
     {
-        try
-        {
-            while (true)
-            {
-                int type = rd.ReadMessage(out var p);
-                if (type < 0) break;
-                if ((rd.Status & 0x18) != 0 && pg != null) Reset();
-                switch (type)
-                {
-                    case 0x12: PreLogin(); break;
-                    case 0x10: if (!Login(p)) return; break;
-                    case 0x01: Request(() => Batch(p)); break;
-                    case 0x03: Request(() => Rpc(p)); break;
-                    case 0x0E: Request(() => Tm(p)); break;
-                    case 0x06: w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
-                    default: Console.Error.WriteLine($"unknown TDS message type {type}"); return;
-                }
-            }
-        }
+        try { if (Loop(rd, w)) new Mux(this, st).Run(); }
         catch (IOException) { }
         catch (Exception e) { Console.Error.WriteLine(e); }
         finally { try { pg?.Dispose(); } catch { } client.Dispose(); }
     }
 
+    int packetSize = 4096; bool mars;
+
+    /// <summary>Serves one TDS stream; returns true after the login when PRELOGIN agreed on MARS (SMP follows).</summary>
+    public bool Loop(TdsReader r, TdsWriter wr)
+    {
+        // a reader thread takes the messages off the wire, so that an attention (command timeout,
+        // Cancel) reaches the running statement; the messages are served in order here
+        var q = new System.Collections.Concurrent.BlockingCollection<(int type, byte[] p, byte status)>();
+        new Thread(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    int t = r.ReadMessage(out var m);
+                    if (t == 6) Attention();
+                    q.Add((t, m, r.Status));
+                    if (t < 0 || t == 0x10 && mars) break;
+                }
+            }
+            catch (Exception) { q.Add((-1, null, 0)); }
+        }) { IsBackground = true }.Start();
+        while (true)
+        {
+            var (type, p, status) = q.Take();
+            if (type < 0) return false;
+            if (Program.Trace) Console.Error.WriteLine($"MSG type={type} len={p.Length} mars={mars}");
+            lock (this)
+            {
+                w = wr; w.PacketSize = packetSize;
+                if ((status & 0x18) != 0 && pg != null) Reset();
+                switch (type)
+                {
+                    case 0x12: PreLogin(p); break;
+                    case 0x10: if (!Login(p)) return false; packetSize = w.PacketSize; if (mars) return true; break;
+                    case 0x01: Request(() => Batch(p)); break;
+                    case 0x03: Request(() => Rpc(p)); break;
+                    case 0x0E: Request(() => Tm(p)); break;
+                    case 0x06: attention = false; w.Done(0xFD, 0x20, 0, 0); w.Flush(); break;
+                    default: Console.Error.WriteLine($"unknown TDS message type {type}"); return false;
+                }
+            }
+        }
+    }
+
+    volatile bool attention; volatile Npgsql.NpgsqlCommand running;
+    public void Attention()
+    {
+        attention = true;
+        try { running?.Cancel(); } catch (Exception) { }
+    }
+
     void Request(Action a)
     {
         try { a(); }
+        catch (OperationCanceledException) { }
         catch (TsqlError e) { w.Error(e.Number, e.Class, e.Message); w.Done(0xFD, 0x02, 0, 0); }
         catch (Exception e) { Console.Error.WriteLine(e); w.Error(50000, 16, e.Message); w.Done(0xFD, 0x02, 0, 0); }
         w.Flush();
     }
 
-    void PreLogin()
+    void PreLogin(byte[] p)
     {
+        for (int i = 0; i + 4 < p.Length && p[i] != 0xFF; i += 5)
+            if (p[i] == 4 && ((p[i + 1] << 8) | p[i + 2]) < p.Length) mars = p[(p[i + 1] << 8) | p[i + 2]] == 1;
         // VERSION, ENCRYPTION (2 = not supported), INSTOPT, THREADID, MARS
-        var opts = new (byte tok, byte[] data)[] { (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[4]), (4, new byte[] { 0 }) };
+        var opts = new (byte tok, byte[] data)[] { (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }), (1, new byte[] { 2 }), (2, new byte[] { 0 }), (3, new byte[4]), (4, new byte[] { (byte)(mars ? 1 : 0) }) };
         int off = opts.Length * 5 + 1; var hdr = new MemoryStream(); var body = new MemoryStream();
         foreach (var (tok, data) in opts) { hdr.WriteByte(tok); hdr.WriteByte((byte)(off >> 8)); hdr.WriteByte((byte)off); hdr.WriteByte(0); hdr.WriteByte((byte)data.Length); body.Write(data); off += data.Length; }
         hdr.WriteByte(0xFF); w.Bytes(hdr.ToArray()); w.Bytes(body.ToArray()); w.Flush();
@@ -121,7 +158,17 @@ sealed partial class Session
     }
 
     // ---------------- PostgreSQL helpers ----------------
-    void Exec(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
+    /// <summary>A broken PostgreSQL connection is opened again in the same database (the transaction and temp tables are lost).</summary>
+    void EnsurePg()
+    {
+        if (pg.FullState == System.Data.ConnectionState.Open) return;
+        try { pg.Dispose(); } catch (Exception) { }
+        pg = new NpgsqlConnection(Program.PgConn); pg.Open(); inTx = false;
+        using (var c = new NpgsqlCommand("SET DateStyle = 'ISO, DMY'", pg)) c.ExecuteNonQuery();
+        SetDb(db);
+    }
+
+    void Exec(string sql) { EnsurePg(); if (Program.Trace) Console.Error.WriteLine("PG> " + sql); using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
     object Scalar(string sql, params object[] args)
     {
         using var c = new NpgsqlCommand(sql, pg);

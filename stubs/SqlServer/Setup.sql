@@ -13,6 +13,15 @@ CREATE TABLE IF NOT EXISTS public._backups(path citext PRIMARY KEY, db text);
 UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext <> 'i';
 
 CREATE OR REPLACE FUNCTION public.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(integer, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(bigint, bigint) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(numeric, numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(double precision, double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(timestamp, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+CREATE OR REPLACE FUNCTION public.isnull(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2::text)';
+CREATE OR REPLACE FUNCTION public.isnull(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, timestamp ''1900-01-01'' + $2 * interval ''1 day'')';
 CREATE OR REPLACE FUNCTION public.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2 <> 0)';
 DROP FUNCTION IF EXISTS public.isnull(text, numeric); DROP FUNCTION IF EXISTS public.isnull(numeric, text); DROP FUNCTION IF EXISTS public.isnull(timestamp, text);
 CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp(3)';
@@ -47,6 +56,15 @@ BEGIN
   EXECUTE 'SELECT last_value FROM ' || seq INTO v;
   RETURN v;
 END $$;
+
+-- text functions keep citext, so that their results still compare without case
+CREATE OR REPLACE FUNCTION public.left(citext, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT left($1::text, $2)::citext';
+CREATE OR REPLACE FUNCTION public.right(citext, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT right($1::text, $2)::citext';
+CREATE OR REPLACE FUNCTION public.substring(citext, integer, integer) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT substring($1::text, $2, $3)::citext';
+CREATE OR REPLACE FUNCTION public.ltrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT ltrim($1::text)::citext';
+CREATE OR REPLACE FUNCTION public.rtrim(citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT rtrim($1::text)::citext';
+CREATE OR REPLACE FUNCTION public.replace(numeric, text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT replace($1::text, $2, $3)';
+CREATE OR REPLACE FUNCTION public.tsql_catci(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE STRICT AS 'SELECT ($1::text || $2::text)::citext';
 
 -- DATEPART / DATEADD / DATEDIFF / DATENAME with the part as text (the translator quotes it)
 CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
@@ -114,6 +132,14 @@ SELECT CASE WHEN $2 IN (101, 1) THEN to_timestamp($1, 'MM/DD/YYYY')::timestamp
   ELSE $1::timestamp END $$;
 CREATE OR REPLACE FUNCTION public.tsql_todate(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT $1';
 
+-- creates an operator unless it is there (each start-up runs this file again)
+CREATE OR REPLACE FUNCTION public.tsql_op(op text, l text, r text, fn text) RETURNS void LANGUAGE plpgsql AS $$
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = op AND oprleft = l::regtype AND oprright = r::regtype AND oprnamespace = 'public'::regnamespace) THEN
+    EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = %s, RIGHTARG = %s, FUNCTION = public.%s)', op, l, r, fn);
+  END IF;
+END $$;
+
 -- string + string, and the silent conversions T-SQL makes between text and numbers/dates
 CREATE OR REPLACE FUNCTION public.tsql_cat(text, text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 || $2';
 CREATE OR REPLACE FUNCTION public.tsql_addnum(text, numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT trim($1)::numeric + $2';
@@ -123,24 +149,40 @@ CREATE OR REPLACE FUNCTION public.tsql_daysub(timestamp, numeric) RETURNS timest
 DO $$
 DECLARE t text; op text; fn text;
 BEGIN
-  IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'text'::regtype AND oprright = 'text'::regtype) THEN
-    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_cat);
-    CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = numeric, FUNCTION = public.tsql_addnum);
-    CREATE OPERATOR public.+ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = public.tsql_numadd);
-    CREATE OPERATOR public.+ (LEFTARG = timestamp, RIGHTARG = numeric, FUNCTION = public.tsql_dayadd);
-    CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = numeric, FUNCTION = public.tsql_daysub);
-    -- text compared with a number compares numbers (T-SQL converts the text)
-    FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'numeric'] LOOP
-      FOREACH op IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP
-        fn := 'tsql_cmp_' || replace(t, ' ', '') || '_' || (CASE op WHEN '=' THEN 'eq' WHEN '<>' THEN 'ne' WHEN '<' THEN 'lt' WHEN '>' THEN 'gt' WHEN '<=' THEN 'le' ELSE 'ge' END);
-        EXECUTE format('CREATE FUNCTION public.%s(citext, %s) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT trim($1)::numeric %s $2''', fn, t, op);
-        EXECUTE format('CREATE FUNCTION public.%s_r(%s, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT $1 %s trim($2)::numeric''', fn, t, op);
-        EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = citext, RIGHTARG = %s, FUNCTION = public.%s)', op, t, fn);
-        EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = %s, RIGHTARG = citext, FUNCTION = public.%s_r)', op, t, fn);
-      END LOOP;
+  PERFORM tsql_op('+', 'text', 'text', 'tsql_cat'); PERFORM tsql_op('+', 'text', 'numeric', 'tsql_addnum');
+  PERFORM tsql_op('+', 'numeric', 'text', 'tsql_numadd'); PERFORM tsql_op('+', 'timestamp', 'numeric', 'tsql_dayadd');
+  PERFORM tsql_op('-', 'timestamp', 'numeric', 'tsql_daysub');
+  -- text compared with a number compares numbers (T-SQL converts the text; '' is 0)
+  FOREACH t IN ARRAY ARRAY['integer', 'bigint', 'numeric'] LOOP
+    FOREACH op IN ARRAY ARRAY['=', '<>', '<', '>', '<=', '>='] LOOP
+      fn := 'tsql_cmp_' || t || '_' || (CASE op WHEN '=' THEN 'eq' WHEN '<>' THEN 'ne' WHEN '<' THEN 'lt' WHEN '>' THEN 'gt' WHEN '<=' THEN 'le' ELSE 'ge' END);
+      EXECUTE format('CREATE OR REPLACE FUNCTION public.%s(citext, %s) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT COALESCE(NULLIF(trim($1), ''''''''), ''''0'''')::numeric %s $2''', fn, t, op);
+      EXECUTE format('CREATE OR REPLACE FUNCTION public.%s_r(%s, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS ''SELECT $1 %s COALESCE(NULLIF(trim($2), ''''''''), ''''0'''')::numeric''', fn, t, op);
+      PERFORM tsql_op(op, 'citext', t, fn); PERFORM tsql_op(op, t, 'citext', fn || '_r');
     END LOOP;
-  END IF;
+  END LOOP;
 END $$;
+
+-- datetime LIKE 'pattern' compares the date's text
+CREATE OR REPLACE FUNCTION public.tsql_datelike(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text ILIKE $2';
+CREATE OR REPLACE FUNCTION public.tsql_datenotlike(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text NOT ILIKE $2';
+CREATE OR REPLACE FUNCTION public.tsql_datelike2(timestamp, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::text ILIKE $2::text';
+-- text assigned to a number, date or bit column converts, as T-SQL does
+DO $$
+DECLARE src text; dst text;
+BEGIN
+  PERFORM tsql_op('~~*', 'timestamp', 'text', 'tsql_datelike'); PERFORM tsql_op('!~~*', 'timestamp', 'text', 'tsql_datenotlike');
+  PERFORM tsql_op('~~*', 'timestamp', 'timestamp', 'tsql_datelike2');
+  FOREACH src IN ARRAY ARRAY['text', 'citext'] LOOP
+    FOREACH dst IN ARRAY ARRAY['numeric', 'integer', 'bigint', 'smallint', 'timestamp without time zone', 'date', 'boolean', 'double precision'] LOOP
+      IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = src::regtype AND casttarget = dst::regtype) THEN
+        EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', src, dst);
+      END IF;
+    END LOOP;
+  END LOOP;
+END $$;
+
+SELECT tsql_op('+', 'citext', 'citext', 'tsql_catci');
 
 -- catalog: databases are schemas; objects of the current database are those of its schema
 CREATE OR REPLACE FUNCTION public.tsql_dbid(text) RETURNS integer LANGUAGE sql STABLE AS $$
@@ -149,7 +191,7 @@ SELECT CASE lower($1) WHEN 'master' THEN 1 WHEN 'tempdb' THEN 2 WHEN 'model' THE
 CREATE OR REPLACE VIEW sys.databases AS
   SELECT n.nspname::citext AS name, tsql_dbid(n.nspname) AS database_id, now()::timestamp(3) AS create_date,
          0::smallint AS state, 'ONLINE'::citext AS state_desc, 150::smallint AS compatibility_level, 0::smallint AS user_access
-  FROM pg_namespace n WHERE n.nspname NOT LIKE 'pg\_%' AND n.nspname NOT IN ('information_schema', 'public', 'sys');
+  FROM pg_namespace n WHERE n.nspname NOT LIKE 'pg\_%' AND n.nspname NOT LIKE 'bak:%' AND n.nspname NOT IN ('information_schema', 'public', 'sys');
 CREATE OR REPLACE VIEW sys.sysdatabases AS SELECT name, database_id::smallint AS dbid, create_date AS crdate, name AS filename FROM sys.databases;
 CREATE OR REPLACE VIEW sys.master_files AS
   SELECT database_id, 1 AS file_id, 0::smallint AS type, name AS name, ('C:\Program Files\Microsoft SQL Server\MSSQL15.SQLEXPRESS\MSSQL\DATA\' || name || '.mdf')::citext AS physical_name FROM sys.databases
@@ -160,12 +202,12 @@ CREATE OR REPLACE VIEW sys.sysfiles AS
 CREATE OR REPLACE VIEW sys.database_files AS
   SELECT file_id, type, name, physical_name FROM sys.master_files WHERE database_id = tsql_dbid(current_schema());
 CREATE OR REPLACE VIEW sys.objects AS
-  SELECT c.relname::citext AS name, c.oid::int AS object_id, (CASE c.relkind WHEN 'v' THEN 'V ' ELSE 'U ' END)::citext AS type,
+  SELECT c.relname::citext AS name, c.oid::int AS object_id, (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::citext AS type,
          (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'USER_TABLE' END)::citext AS type_desc, 1 AS schema_id, 0 AS parent_object_id,
          now()::timestamp(3) AS create_date, now()::timestamp(3) AS modify_date
   FROM pg_class c WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v', 'p')
   UNION ALL
-  SELECT p.name::citext, abs(hashtext(p.db || '.' || p.name)), 'P '::citext, 'SQL_STORED_PROCEDURE'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
+  SELECT p.name::citext, abs(hashtext(p.db || '.' || p.name)), 'P'::citext, 'SQL_STORED_PROCEDURE'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
   FROM public._procs p WHERE p.db = current_schema()
   UNION ALL
   SELECT f.proname::citext, f.oid::int, 'FN'::citext, 'SQL_SCALAR_FUNCTION'::citext, 1, 0, now()::timestamp(3), now()::timestamp(3)
@@ -185,6 +227,19 @@ CREATE OR REPLACE VIEW sys.columns AS
   FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
   WHERE c.relnamespace = current_schema()::regnamespace AND a.attnum > 0 AND NOT a.attisdropped;
 CREATE OR REPLACE VIEW sys.syscolumns AS SELECT name, object_id AS id, column_id::smallint AS colid FROM sys.columns;
+CREATE OR REPLACE VIEW sys.is_tables AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, c.relname::citext AS table_name,
+         (CASE c.relkind WHEN 'v' THEN 'VIEW' ELSE 'BASE TABLE' END)::citext AS table_type
+  FROM pg_class c WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v', 'p');
+CREATE OR REPLACE VIEW sys.is_columns AS
+  SELECT current_schema()::citext AS table_catalog, 'dbo'::citext AS table_schema, c.relname::citext AS table_name, a.attname::citext AS column_name,
+         a.attnum::int AS ordinal_position, (CASE WHEN a.attnotnull THEN 'NO' ELSE 'YES' END)::citext AS is_nullable,
+         format_type(a.atttypid, a.atttypmod)::citext AS data_type, NULLIF(a.atttypmod - 4, -5) AS character_maximum_length
+  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid
+  WHERE c.relnamespace = current_schema()::regnamespace AND c.relkind IN ('r', 'v') AND a.attnum > 0 AND NOT a.attisdropped;
+CREATE OR REPLACE VIEW sys.is_routines AS
+  SELECT name AS routine_name, (CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END)::citext AS routine_type, 'dbo'::citext AS routine_schema
+  FROM sys.objects WHERE type IN ('P', 'FN');
 CREATE OR REPLACE VIEW sys.schemas AS SELECT 'dbo'::citext AS name, 1 AS schema_id;
 
 CREATE OR REPLACE FUNCTION public.object_id(text, text DEFAULT NULL) RETURNS integer LANGUAGE plpgsql STABLE AS $$

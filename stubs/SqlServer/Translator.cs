@@ -22,6 +22,7 @@ sealed class Script
     public readonly HashSet<int> Moved = new();
     public readonly Dictionary<int, string> TableVars = new(); // token index of @t used as a table
     public Dictionary<string, string> Names; // identifiers as the batch spells them, by lower case
+    public readonly List<ColumnDefinition> Computed = new(); // computed columns left out of CREATE TABLE
 
     public Edit E(int i) { if (!Edits.TryGetValue(i, out var e)) Edits[i] = e = new Edit(); return e; }
     public void Del(int a, int b) { for (int i = a; i <= b; i++) E(i).Delete = true; }
@@ -33,14 +34,19 @@ sealed class Script
         for (int i = a; i <= b; i++) Moved.Add(i);
         (E(at).Moves ??= new()).Insert(0, (a, b, before, after));
     }
+    public void MoveAppend(int at, int a, int b, string before, string after)
+    {
+        for (int i = a; i <= b; i++) Moved.Add(i);
+        (E(at).Moves ??= new()).Add((a, b, before, after));
+    }
 
-    public static Script Parse(string sql, out IList<ParseError> errors)
+    public static Script Parse(string sql, out IList<ParseError> errors, Func<string, ICollection<string>> columns = null, Func<string, IList<string>> insertColumns = null)
     {
         var p = new TSql160Parser(false);
         var root = (TSqlScript)p.Parse(new StringReader(sql), out errors);
         if (errors.Count > 0) return null;
         var s = new Script { Root = root, T = root.ScriptTokenStream };
-        root.Accept(new EditVisitor(s));
+        root.Accept(new EditVisitor(s) { Columns = columns, InsertColumns = insertColumns });
         return s;
     }
 
@@ -50,6 +56,7 @@ sealed class Script
         var sb = new StringBuilder(); EmitTo(sb, a, b, var, false); return sb.ToString().Trim();
     }
     public string Emit(TSqlFragment f, Func<string, string> var) => Emit(f.FirstTokenIndex, f.LastTokenIndex, var);
+    public string EmitMoved(TSqlFragment f, Func<string, string> var) { var sb = new StringBuilder(); EmitTo(sb, f.FirstTokenIndex, f.LastTokenIndex, var, true); return sb.ToString().Trim(); }
 
     void EmitTo(StringBuilder sb, int a, int b, Func<string, string> var, bool moving)
     {
@@ -59,15 +66,24 @@ sealed class Script
             if (!moving && Moved.Contains(i)) { if (e?.Moves != null) EmitMoves(sb, e, var); continue; }
             if (e != null)
             {
-                sb.Append(e.Prefix);
-                if (e.Replace != null) sb.Append(e.Replace);
-                else if (!e.Delete) sb.Append(Tok(i, var));
-                sb.Append(e.Suffix);
+                Put(sb, e.Prefix);
+                if (e.Replace != null) Put(sb, e.Replace);
+                else if (!e.Delete) Put(sb, Tok(i, var));
                 if (e.Moves != null) EmitMoves(sb, e, var);
+                sb.Append(e.Suffix);
             }
-            else sb.Append(Tok(i, var));
+            else Put(sb, Tok(i, var));
         }
     }
+
+    // "!=" followed by "-1" must not become PostgreSQL's operator "!=-"
+    static void Put(StringBuilder sb, string t)
+    {
+        if (string.IsNullOrEmpty(t)) return;
+        if (sb.Length > 0 && IsOp(sb[^1]) && t[0] is '-' or '+') sb.Append(' ');
+        sb.Append(t);
+    }
+    static bool IsOp(char c) => "+-*/<>=~!@#%^&|`?".IndexOf(c) >= 0;
     void EmitMoves(StringBuilder sb, Edit e, Func<string, string> var)
     {
         foreach (var m in e.Moves) { sb.Append(m.before); EmitTo(sb, m.a, m.b, var, true); sb.Append(m.after); }
@@ -89,6 +105,7 @@ sealed class Script
             case TSqlTokenType.MultilineComment: return " ";
             case TSqlTokenType.EndOfFile: return "";
             case TSqlTokenType.AsciiStringOrQuotedIdentifier: return Q(Unquote(t.Text));
+            case TSqlTokenType.Money: return t.Text.TrimStart('$', '£', '€', '¥');
             case TSqlTokenType.HexLiteral: return t.Text.Length <= 2 ? "''::bytea" : "'\\x" + t.Text.Substring(2) + "'::bytea";
             default:
                 if (t.Text.StartsWith("@@")) return var(t.Text);
@@ -156,6 +173,8 @@ sealed class Script
 sealed class EditVisitor : TSqlFragmentVisitor
 {
     readonly Script s;
+    public Func<string, ICollection<string>> Columns; // a table's column names (lower case), from the catalog
+    public Func<string, IList<string>> InsertColumns; // a table's columns without identity, when it has one
     public EditVisitor(Script s) { this.s = s; }
     IList<TSqlParserToken> T => s.T;
 
@@ -170,7 +189,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         var name = n.BaseIdentifier?.Value ?? "";
         var schema = n.SchemaIdentifier?.Value?.ToLowerInvariant();
         var db = n.DatabaseIdentifier?.Value;
-        if (schema is "sys" or "information_schema") return schema + "." + Script.Q(name);
+        if (schema == "sys") return "sys." + Script.Q(name);
+        if (schema == "information_schema") return "sys." + Script.Q("is_" + name);
         if (name.ToLowerInvariant() is "sysobjects" or "sysdatabases" or "syscolumns" or "sysfiles") return "sys." + Script.Q(name);
         if (name.StartsWith("#")) return Script.Q(name);
         if (db != null && !db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) return Script.Q(db) + "." + Script.Q(name);
@@ -179,7 +199,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
 
     public override void Visit(SchemaObjectName n)
     {
-        if (n.BaseIdentifier == null || n.FirstTokenIndex < 0 || s.Edits.ContainsKey(n.FirstTokenIndex)) return;
+        if (n.BaseIdentifier == null || n.FirstTokenIndex < 0 || s.Edits.TryGetValue(n.FirstTokenIndex, out var e0) && (e0.Replace != null || e0.Delete)) return;
         s.Rep(n.FirstTokenIndex, n.LastTokenIndex, ObjName(n));
     }
 
@@ -206,13 +226,18 @@ sealed class EditVisitor : TSqlFragmentVisitor
         };
         s.E(f.FunctionName.FirstTokenIndex).Replace = rename;
         if (name == "count") { s.Pre(f.FirstTokenIndex, "CAST("); s.Suf(f.LastTokenIndex, " AS integer)"); }
-        if (name is "datepart" or "dateadd" or "datediff" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is ColumnReferenceExpression cr)
-            s.Rep(cr.FirstTokenIndex, cr.LastTokenIndex, Script.Lit(cr.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()));
+        if ((name is "datepart" or "dateadd" or "datediff" or "datename") && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
+        {
+            var p0 = f.Parameters[0];
+            s.Rep(p0.FirstTokenIndex, p0.LastTokenIndex, Script.Lit(Script.Unquote(T[p0.FirstTokenIndex].Text).ToLowerInvariant()));
+        }
     }
 
     public override void Visit(IdentityFunctionCall f) { }
 
-    public override void Visit(CastCall c) => s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType));
+    public override void Visit(CoalesceExpression c) => s.E(c.FirstTokenIndex).Replace = "COALESCE";
+    public override void Visit(NullIfExpression c) => s.E(c.FirstTokenIndex).Replace = "NULLIF";
+    public override void Visit(CastCall c) { s.E(c.FirstTokenIndex).Replace = "CAST"; s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType)); }
     public override void Visit(TryCastCall c) { s.Rep(c.FirstTokenIndex, c.FirstTokenIndex, "CAST"); s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.CastType(c.DataType)); }
 
     public override void Visit(ConvertCall c)
@@ -237,11 +262,34 @@ sealed class EditVisitor : TSqlFragmentVisitor
 
     public override void Visit(QuerySpecification q)
     {
+        if (q.ForClause is XmlForClause && q.SelectElements.Count == 1 && q.SelectElements[0] is SelectScalarExpression se)
+        {
+            // (SELECT ',' + x FROM ... FOR XML PATH('')): the rows' texts joined
+            int forTok = q.ForClause.FirstTokenIndex; while (forTok > 0 && T[forTok].TokenType != TSqlTokenType.For) forTok--;
+            s.Del(forTok, q.ForClause.LastTokenIndex);
+            bool distinct = q.UniqueRowFilter == UniqueRowFilter.Distinct;
+            if (distinct) for (int i = q.FirstTokenIndex; i < se.FirstTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.Distinct) s.E(i).Delete = true;
+            if (se.ColumnName != null) s.Del(se.Expression.LastTokenIndex + 1, se.LastTokenIndex);
+            s.Pre(se.Expression.FirstTokenIndex, "string_agg(" + (distinct ? "DISTINCT " : "") + "CAST((");
+            var ob = q.OrderByClause;
+            if (ob != null && !distinct) { s.Move(se.Expression.LastTokenIndex, ob.FirstTokenIndex, ob.LastTokenIndex, ") AS text), '' ", ")"); }
+            else { s.Suf(se.Expression.LastTokenIndex, ") AS text), '')"); if (ob != null) s.Del(ob.FirstTokenIndex, ob.LastTokenIndex); }
+        }
         if (q.TopRowFilter == null) return;
         var t = q.TopRowFilter;
         if (t.Percent) { s.Del(t.FirstTokenIndex, t.LastTokenIndex); return; }
         s.Del(t.FirstTokenIndex, t.Expression.FirstTokenIndex - 1); s.Del(t.Expression.LastTokenIndex + 1, t.LastTokenIndex);
         s.Move(q.LastTokenIndex, t.Expression.FirstTokenIndex, t.Expression.LastTokenIndex, " LIMIT (", ")");
+    }
+
+    /// <summary>Column aliases: alias = expr and 'alias' become expr AS "alias".</summary>
+    public override void Visit(SelectScalarExpression se)
+    {
+        var cn = se.ColumnName; if (cn == null || cn.FirstTokenIndex < 0 || se.Expression == null) return;
+        var alias = " AS " + Script.Q(cn.Value ?? "");
+        if (cn.FirstTokenIndex < se.Expression.FirstTokenIndex) { s.Del(cn.FirstTokenIndex, se.Expression.FirstTokenIndex - 1); s.Suf(se.Expression.LastTokenIndex, alias); }
+        else if (cn.ValueExpression is StringLiteral || T[cn.FirstTokenIndex].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral)
+            s.Rep(se.Expression.LastTokenIndex + 1, se.LastTokenIndex, alias);
     }
 
     public override void Visit(SelectSetVariable v) => s.Del(v.FirstTokenIndex, v.Expression.FirstTokenIndex - 1);
@@ -270,6 +318,10 @@ sealed class EditVisitor : TSqlFragmentVisitor
         if (ins.Target is VariableTableReference vt) s.TableVars[vt.Variable.FirstTokenIndex] = Script.Q(vt.Variable.Name);
         int before = Prev(ins.Target.FirstTokenIndex);
         if (!Is(before, "INTO")) s.Pre(ins.Target.FirstTokenIndex, "INTO ");
+        // INSERT t VALUES (...) leaves out an identity column in T-SQL
+        if (ins.Columns.Count == 0 && ins.Target is NamedTableReference tt && ins.InsertSource is ValuesInsertSource or SelectInsertSource
+            && InsertColumns?.Invoke(ObjName(tt.SchemaObject)) is { Count: > 0 } cols)
+            s.Suf(ins.Target.LastTokenIndex, " (" + string.Join(", ", cols.Select(Script.Q)) + ")");
         Output(ins, ins.OutputClause, ins.OutputIntoClause);
     }
 
@@ -318,17 +370,78 @@ sealed class EditVisitor : TSqlFragmentVisitor
     void FromJoin(DataModificationSpecification spec, TableReference target, FromClause from, WhereClause where, bool delete)
     {
         if (target is not NamedTableReference nt) return;
+        if (Flatten(nt, from, where, delete)) return;
         var alias = nt.SchemaObject.BaseIdentifier.Value;
         string table = null;
         foreach (var tr in Tables(from.TableReferences))
             if (tr.Alias != null && tr.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) || tr.Alias == null && tr.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
             { table = EditVisitor.ObjName(tr.SchemaObject); break; }
-        if (table == null) return;
+        if (table == null) { if (!delete) QualifyTargetColumns((UpdateSpecification)spec, nt); return; }
         s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, table + " AS __t");
         if (delete) s.E(from.FirstTokenIndex).Replace = "USING";
         var cond = Script.Q(alias) + ".ctid = __t.ctid";
         if (where?.SearchCondition != null) { s.Rep(where.FirstTokenIndex, where.SearchCondition.FirstTokenIndex - 1, "WHERE " + cond + " AND ("); s.Suf(where.LastTokenIndex, ")"); }
         else s.Suf(from.LastTokenIndex, " WHERE " + cond);
+    }
+
+    /// <summary>Inner joins only: the target leaves the FROM list, the other tables stay comma-separated
+    /// and the ON conditions join the WHERE clause (PostgreSQL's UPDATE ... FROM / DELETE ... USING).</summary>
+    bool Flatten(NamedTableReference nt, FromClause from, WhereClause where, bool delete)
+    {
+        var leaves = new List<TableReference>(); var conds = new List<BooleanExpression>();
+        bool Walk(TableReference r)
+        {
+            switch (r)
+            {
+                case QualifiedJoin q when q.QualifiedJoinType == QualifiedJoinType.Inner: conds.Add(q.SearchCondition); return Walk(q.FirstTableReference) && Walk(q.SecondTableReference);
+                case UnqualifiedJoin u when u.UnqualifiedJoinType == UnqualifiedJoinType.CrossJoin: return Walk(u.FirstTableReference) && Walk(u.SecondTableReference);
+                case JoinParenthesisTableReference p: return Walk(p.Join);
+                case JoinTableReference: return false;
+                default: leaves.Add(r); return true;
+            }
+        }
+        foreach (var r in from.TableReferences) if (!Walk(r)) return false;
+        var alias = nt.SchemaObject.BaseIdentifier.Value;
+        var tgt = leaves.OfType<NamedTableReference>().FirstOrDefault(t => t.Alias != null ? t.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase)
+            : t.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) && nt.SchemaObject.SchemaIdentifier == null || t.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase));
+        if (tgt == null) return false;
+        s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, EditVisitor.ObjName(tgt.SchemaObject) + (tgt.Alias != null ? " AS " + Script.Q(tgt.Alias.Value) : ""));
+        leaves.Remove(tgt);
+        var keep = new HashSet<int>(leaves.Concat<TSqlFragment>(conds).SelectMany(x => Enumerable.Range(x.FirstTokenIndex, x.LastTokenIndex - x.FirstTokenIndex + 1)));
+        for (int i = from.FirstTokenIndex; i <= from.LastTokenIndex; i++) if (!keep.Contains(i)) s.E(i).Delete = true;
+        int at = from.FirstTokenIndex; bool first = true;
+        foreach (var l in leaves) { s.MoveAppend(at, l.FirstTokenIndex, l.LastTokenIndex, first ? (delete ? " USING " : " FROM ") : ", ", ""); first = false; }
+        if (where?.SearchCondition != null)
+        {
+            s.E(where.FirstTokenIndex).Replace = "WHERE ";
+            foreach (var c in conds) s.MoveAppend(where.FirstTokenIndex, c.FirstTokenIndex, c.LastTokenIndex, "(", ") AND ");
+            s.Pre(where.SearchCondition.FirstTokenIndex, "("); s.Suf(where.SearchCondition.LastTokenIndex, ")");
+        }
+        else
+        {
+            first = true;
+            foreach (var c in conds) { s.MoveAppend(at, c.FirstTokenIndex, c.LastTokenIndex, first ? " WHERE (" : " AND (", ")"); first = false; }
+        }
+        return true;
+    }
+
+    /// <summary>UPDATE t SET c = c + d.c FROM (...) d: a bare column of the SET values that t has is t's.</summary>
+    void QualifyTargetColumns(UpdateSpecification u, NamedTableReference nt)
+    {
+        var cols = Columns?.Invoke(EditVisitor.ObjName(nt.SchemaObject));
+        if (cols == null || cols.Count == 0) return;
+        var refs = new ColumnRefs();
+        foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        foreach (var c in refs.Found)
+            if (c.MultiPartIdentifier?.Identifiers.Count == 1 && cols.Contains(c.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()))
+                s.Pre(c.FirstTokenIndex, Script.Q(nt.SchemaObject.BaseIdentifier.Value) + ".");
+    }
+    sealed class ColumnRefs : TSqlFragmentVisitor
+    {
+        public readonly List<ColumnReferenceExpression> Found = new();
+        public override void Visit(ColumnReferenceExpression c) => Found.Add(c);
+        public override void Visit(ScalarSubquery q) { } // its own scope
+        public override void ExplicitVisit(ScalarSubquery q) { }
     }
 
     static IEnumerable<NamedTableReference> Tables(IEnumerable<TableReference> refs)
@@ -357,6 +470,14 @@ sealed class EditVisitor : TSqlFragmentVisitor
     public override void Visit(CreateIndexStatement c) => CleanDdl(c.FirstTokenIndex, c.LastTokenIndex, false);
     public override void Visit(ColumnDefinition c)
     {
+        if (c.ComputedColumnExpression != null)
+        {
+            // added after the table as a generated column, once its type is known (Engine)
+            int a = c.FirstTokenIndex, b = c.LastTokenIndex, p = Prev(a), n = Next(b);
+            if (T[p].TokenType == TSqlTokenType.Comma) a = p; else if (T[n].TokenType == TSqlTokenType.Comma) b = n;
+            for (int i = a; i <= b; i++) s.Moved.Add(i);
+            s.Computed.Add(c); return;
+        }
         if (c.DataType != null) s.Rep(c.DataType.FirstTokenIndex, c.DataType.LastTokenIndex, Script.PgType(c.DataType));
         if (c.IdentityOptions != null)
         {
@@ -381,6 +502,52 @@ sealed class EditVisitor : TSqlFragmentVisitor
             else if (tx == "NOT" && Is(Next(i), "FOR") && Is(Next(Next(i)), "REPLICATION")) { s.Del(i, Next(Next(i))); i = Next(Next(i)); }
         }
     }
+
+    /// <summary>LIKE with a [set] in a literal pattern becomes a case-insensitive regular expression.</summary>
+    public override void Visit(LikePredicate l)
+    {
+        if (l.SecondExpression is not StringLiteral sl || !sl.Value.Contains('[') || l.EscapeExpression != null)
+        {
+            // a Turkish_CI_AS database compares without case
+            for (int i = l.FirstExpression.LastTokenIndex + 1; i < l.SecondExpression.FirstTokenIndex; i++)
+                if (T[i].TokenType == TSqlTokenType.Like) s.E(i).Replace = "ILIKE";
+            if (l.SecondExpression is VariableReference) { s.Pre(l.SecondExpression.FirstTokenIndex, "CAST("); s.Suf(l.SecondExpression.LastTokenIndex, " AS text)"); }
+            return;
+        }
+        var rx = new StringBuilder("^"); var v = sl.Value;
+        for (int i = 0; i < v.Length; i++)
+        {
+            char ch = v[i];
+            if (ch == '%') rx.Append(".*");
+            else if (ch == '_') rx.Append('.');
+            else if (ch == '[') { int j = v.IndexOf(']', i + 1); if (j < 0) j = v.Length - 1; rx.Append(v, i, j - i + 1); i = j; }
+            else if ("\\.^$|?*+(){}".IndexOf(ch) >= 0) rx.Append('\\').Append(ch);
+            else rx.Append(ch);
+        }
+        s.Rep(l.FirstExpression.LastTokenIndex + 1, l.SecondExpression.FirstTokenIndex - 1, l.NotDefined ? " !~* " : " ~* ");
+        s.Rep(sl.FirstTokenIndex, sl.LastTokenIndex, Script.Lit(rx.Append('$').ToString()));
+    }
+
+    /// <summary>A CTE that reads itself needs WITH RECURSIVE in PostgreSQL.</summary>
+    public override void Visit(WithCtesAndXmlNamespaces w)
+    {
+        foreach (var cte in w.CommonTableExpressions)
+        {
+            var refs = new TableRefs(); cte.QueryExpression.Accept(refs);
+            if (refs.Found.Any(t => t.SchemaObject.SchemaIdentifier == null && t.SchemaObject.BaseIdentifier.Value.Equals(cte.ExpressionName.Value, StringComparison.OrdinalIgnoreCase)))
+            {
+                for (int i = w.FirstTokenIndex; i <= w.LastTokenIndex; i++) if (T[i].TokenType == TSqlTokenType.With) { s.E(i).Replace = "WITH RECURSIVE"; break; }
+                return;
+            }
+        }
+    }
+    sealed class TableRefs : TSqlFragmentVisitor
+    {
+        public readonly List<NamedTableReference> Found = new();
+        public override void Visit(NamedTableReference t) => Found.Add(t);
+    }
+
+    public override void Visit(UpdateCall u) => s.Rep(u.FirstTokenIndex, u.LastTokenIndex, "true");
 
     public override void Visit(TruncateTableStatement t) => s.Suf(t.LastTokenIndex, " RESTART IDENTITY");
 

@@ -70,7 +70,7 @@ namespace Tests
             return Convert.ToDecimal(Deger(c, "SELECT ISNULL(" + sutun + ", 0) FROM frGunlukUretim WHERE uretimID = " + uretimID));
         }
 
-        [SchemaFact]
+        [SchemaFact("ALTER COLUMN on a column a view reads")]
         public void TheMainWindowsSchemaUpdatesRunOnTheCompanyDatabase()
         {
             var c = Ac();
@@ -94,7 +94,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void CashMovementsAreFoundByTheDayOfTheirTextDate()
         {
             var c = Ac();
@@ -112,7 +112,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void ACustomersBalanceIsSalesLessDiscountsAndMoneyReceived()
         {
             var c = Ac();
@@ -132,29 +132,34 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "ISNULL(text, number)")]
+        public void AProductLinesSecondUnitIsFoundByName()
+        {
+            var c = Ac();
+            long ekmek = Urun(c, "Ekmek", "ADET", "KOLI", 12);
+            // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:50-57 (the unit ids of a product line)
+            DataTable dt = Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
+                "ISNULL(dbo.BIRIMID(@birimAdi), 0) AS birim2, ISNULL(dbo.BIRIMADI(birim2), 0) AS urunbirim2Adi FROM frUrun LEFT JOIN frSabitler ON frUrun.kdvOranID = frSabitler.sabitID WHERE frUrun.urunID = " + ekmek,
+                CommandType.Text, P("@birimAdi", SqlDbType.VarChar, "KOLI"));
+            Assert.Equal(Birim(c, "KOLI"), Convert.ToInt64(dt.Rows[0]["birim2"]));
+            Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
+        }
+
+        [SchemaFact("CREATE FUNCTION")]
         public void OrderQuantitiesConvertBetweenAProductsUnits()
         {
             var c = Ac();
-            {
-                long ekmek = Urun(c, "Ekmek", "ADET", "KOLI", 12);
-                long un = Urun(c, "Un", "KG");
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:50-57 (the unit ids of a product line)
-                DataTable dt = Tablo(c, "SELECT frUrun.urunAdi, frUrun.perakendeFiyati, CONVERT(DECIMAL(28, 8), ISNULL(frSabitler.deger1, 0)) AS kdvOrani, ISNULL(fire, 0) AS fire, birim, " +
-                    "ISNULL(dbo.BIRIMID(@birimAdi), 0) AS birim2, ISNULL(dbo.BIRIMADI(birim2), 0) AS urunbirim2Adi FROM frUrun LEFT JOIN frSabitler ON frUrun.kdvOranID = frSabitler.sabitID WHERE frUrun.urunID = " + ekmek,
-                    CommandType.Text, P("@birimAdi", SqlDbType.VarChar, "KOLI"));
-                Assert.Equal(Birim(c, "KOLI"), Convert.ToInt64(dt.Rows[0]["birim2"]));
-                Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:118: 3 boxes of 12 are 36 pieces, and back
-                Assert.Equal(36m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
-                    P("@urunID", SqlDbType.BigInt, ekmek), P("@birim", SqlDbType.BigInt, Birim(c, "ADET")), P("@birim2", SqlDbType.BigInt, Birim(c, "KOLI")), P("@miktar", SqlDbType.Decimal, 3m))));
-                Assert.Equal(2m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
-                // frmMalzemeler.cs:288: 500 g of a material kept in kg
-                Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
-            }
+            long ekmek = Urun(c, "Ekmek2", "ADET", "KOLI", 12);
+            long un = Urun(c, "Un", "KG");
+            // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.cs:118: 3 boxes of 12 are 36 pieces, and back
+            Assert.Equal(36m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(dbo.BIRIMDONUSTUR(@urunID, @birim2, @birim, @miktar), 0) ",
+                P("@urunID", SqlDbType.BigInt, ekmek), P("@birim", SqlDbType.BigInt, Birim(c, "ADET")), P("@birim2", SqlDbType.BigInt, Birim(c, "KOLI")), P("@miktar", SqlDbType.Decimal, 3m))));
+            Assert.Equal(2m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + ekmek + ", 0, " + Birim(c, "KOLI") + ", @miktar)", P("@miktar", SqlDbType.Decimal, 24m))));
+            // frmMalzemeler.cs:288: 500 g of a material kept in kg
+            Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void AProductsBalanceIsTheLastDaysRemainderLessCounterSalesInTheAskedUnit()
         {
             var c = Ac();
@@ -168,7 +173,7 @@ namespace Tests
             Assert.Equal(2m, DevirFonksiyonlari.UrunMalzemeBakiye(c, pide, "U", "BB", "D1", Birim(c, "KOLI"), new DateTime(2026, 1, 5)));
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "LIKE with a [^0-9] class")]
         public void StartClearsSerialNumbersThatAreNotNumbers()
         {
             var c = Ac();
@@ -183,7 +188,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void ShipmentsMoveTheDaysProductionSheetUnlessTheTriggerIsOff()
         {
             var c = Ac();
@@ -216,7 +221,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void ATransferLeavesTheSourceDepotAndReachesTheTargetWhenAccepted()
         {
             var c = Ac();
@@ -241,7 +246,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER")]
         public void GoodsReceivedOnANoteOrAnInvoiceComeIntoTheDepot()
         {
             var c = Ac();
@@ -273,7 +278,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE TRIGGER")]
         public void TheDriversControlSheetMovesTheVehicleColumns()
         {
             var c = Ac();
@@ -295,7 +300,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER", "SELECT @v = expression + n")]
         public void ACounterSaleLineKeepsTheDailyTotalsTheSheetAndTheTable()
         {
             var c = Ac();
@@ -346,30 +351,36 @@ namespace Tests
         }
 
         [SchemaFact]
-        public void ADailyCounterSaleGoesToTheDayTableAndItsRestIsPaidInCash()
+        public void ADailyCounterSaleLineGoesToTheDayTableWithoutTheTotals()
         {
             var c = Ac();
-            {
-                long urun = Urun(c, "Kek", "ADET");
-                // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
-                DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
-                    P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
-                    P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
-                    P("@ISKORANI", SqlDbType.Decimal, 0m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 6, 9, 0, 0)), P("@FISID", SqlDbType.BigInt, 880L),
-                    P("@MASAID", SqlDbType.BigInt, 0L), P("@SANDALYE", SqlDbType.Int, 0), P("@KASIYERID", SqlDbType.BigInt, 1L), P("@GARSONID", SqlDbType.BigInt, 0L),
-                    P("@POSKASA", SqlDbType.VarChar, "K1"), P("@SUBEKODU", SqlDbType.VarChar, "GS"), P("@DEPO", SqlDbType.VarChar, "D1"), P("@YENI", SqlDbType.Bit, true),
-                    P("@BAGLANTI", SqlDbType.Bit, false), P("@ILAVE", SqlDbType.Decimal, 0m));
-                Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
-                Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
-                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
-                // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
-                Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(880, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
-                // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
-                Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 880));
-                Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
-                    P("@fisID", SqlDbType.BigInt, 880L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
-                Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 880 AND aciklama = 'Nakit'")));
-            }
+            long urun = Urun(c, "Kek", "ADET");
+            // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
+            DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
+                P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
+                P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
+                P("@ISKORANI", SqlDbType.Decimal, 0m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 6, 9, 0, 0)), P("@FISID", SqlDbType.BigInt, 880L),
+                P("@MASAID", SqlDbType.BigInt, 0L), P("@SANDALYE", SqlDbType.Int, 0), P("@KASIYERID", SqlDbType.BigInt, 1L), P("@GARSONID", SqlDbType.BigInt, 0L),
+                P("@POSKASA", SqlDbType.VarChar, "K1"), P("@SUBEKODU", SqlDbType.VarChar, "GS"), P("@DEPO", SqlDbType.VarChar, "D1"), P("@YENI", SqlDbType.Bit, true),
+                P("@BAGLANTI", SqlDbType.Bit, false), P("@ILAVE", SqlDbType.Decimal, 0m));
+            Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
+            Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0][1]));
+            Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
+        }
+
+        [SchemaFact("SELECT @v = expression + n")]
+        public void TheUnpaidRestOfAReceiptIsBookedAsCash()
+        {
+            var c = Ac();
+            Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
+            // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
+            Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
+            // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
+            Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 881));
+            Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
+                P("@fisID", SqlDbType.BigInt, 881L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
+            Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 881 AND aciklama = 'Nakit'")));
         }
 
         [SchemaFact]
@@ -392,7 +403,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("a computed column")]
         public void AnAttendanceRowIsPaidForItsNormalHoursAndOvertime()
         {
             var c = Ac();
@@ -417,7 +428,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
             var c = Ac();
@@ -452,7 +463,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact]
+        [SchemaFact("CREATE FUNCTION")]
         public void DispatchNotesAwaitAnInvoiceAndThenShowInTheInvoiceSummary()
         {
             var c = Ac();

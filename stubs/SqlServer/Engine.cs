@@ -143,7 +143,7 @@ sealed partial class Session
                 {
                     var name = u.DatabaseName.Value;
                     if (!SchemaExists(name)) throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
-                    var old = db; SetDb(name); w.EnvChange(1, db, old);
+                    var old = db; SetDb(name); w.EnvChange(1, DbName(name), old);
                     return Flow.Next;
                 }
             case CreateDatabaseStatement cd:
@@ -151,6 +151,7 @@ sealed partial class Session
                     var name = cd.DatabaseName.Value;
                     if (SchemaExists(name)) throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
                     Exec("CREATE SCHEMA " + Script.Q(name));
+                    Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
                     return Flow.Next;
                 }
             case DropDatabaseStatement dd:
@@ -159,6 +160,7 @@ sealed partial class Session
                     if (!SchemaExists(d.Value)) { if (dd.IsIfExists) continue; throw new TsqlError(3701, $"Cannot drop the database '{d.Value}', because it does not exist or you do not have permission."); }
                     Exec("DROP SCHEMA " + Script.Q(d.Value) + " CASCADE");
                     Scalar("DELETE FROM public._procs WHERE db = $1", d.Value.ToLowerInvariant());
+                    Scalar("DELETE FROM public._databases WHERE schema = $1", d.Value.ToLowerInvariant());
                 }
                 return Flow.Next;
             case PredicateSetStatement ps:

@@ -151,6 +151,7 @@ sealed partial class Session
             Exec("DROP SCHEMA " + Script.Q(name) + " CASCADE");
         }
         CloneSchema(bak, name.ToLowerInvariant());
+        Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
     }
 
     /// <summary>Copies schema a to b: tables with data and identities, views, functions, triggers, procedures.</summary>

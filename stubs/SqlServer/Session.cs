@@ -139,7 +139,7 @@ sealed partial class Session
             w.Done(0xFD, 2, 0, 0); w.Flush(); return false;
         }
         SetDb(dbName); loginDb = db;
-        w.EnvChange(1, db, "master");
+        w.EnvChange(1, DbName(dbName), "master");
         w.EnvChangeBin(7, TdsConst.Collation, Array.Empty<byte>());
         w.EnvChange(2, "us_english", "");
         w.LoginAck();
@@ -176,6 +176,9 @@ sealed partial class Session
         var r = c.ExecuteScalar(); return r is DBNull ? null : r;
     }
     bool SchemaExists(string name) => Scalar("SELECT 1 FROM pg_namespace WHERE nspname = $1", name.ToLowerInvariant()) != null;
+    /// <summary>A database's name as it was created (schemas are lower case).</summary>
+    string DbName(string name) => Scalar("SELECT name FROM public._databases WHERE schema = $1", name.ToLowerInvariant()) as string ?? name;
+
     void SetDb(string name)
     {
         db = name.ToLowerInvariant();

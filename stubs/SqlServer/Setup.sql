@@ -9,6 +9,7 @@ CREATE SCHEMA IF NOT EXISTS sys;
 CREATE TABLE IF NOT EXISTS public._procs(db text, name text, src text, PRIMARY KEY (db, name));
 CREATE TABLE IF NOT EXISTS public._names(lname text PRIMARY KEY, name text);
 CREATE TABLE IF NOT EXISTS public._backups(path citext PRIMARY KEY, db text);
+CREATE TABLE IF NOT EXISTS public._databases(schema text PRIMARY KEY, name text); -- names as created
 -- bit columns are boolean; T-SQL compares and assigns them with 0/1
 UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext <> 'i';
 
@@ -41,7 +42,7 @@ CREATE OR REPLACE FUNCTION public.isnumeric(text) RETURNS integer LANGUAGE sql I
 CREATE OR REPLACE FUNCTION public.round(double precision, integer) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT round($1::numeric, $2)::float8';
 CREATE OR REPLACE FUNCTION public.round(numeric, integer, integer) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $3 = 0 THEN round($1, $2) ELSE trunc($1, $2) END';
 CREATE OR REPLACE FUNCTION public.square(double precision) RETURNS double precision LANGUAGE sql IMMUTABLE AS 'SELECT $1 * $1';
-CREATE OR REPLACE FUNCTION public.db_name() RETURNS citext LANGUAGE sql STABLE AS 'SELECT current_schema()::citext';
+CREATE OR REPLACE FUNCTION public.db_name() RETURNS citext LANGUAGE sql STABLE AS 'SELECT COALESCE((SELECT name FROM public._databases WHERE schema = current_schema()), current_schema())::citext';
 CREATE OR REPLACE FUNCTION public.user_name() RETURNS citext LANGUAGE sql STABLE AS 'SELECT ''dbo''::citext';
 CREATE OR REPLACE FUNCTION public.suser_sname() RETURNS citext LANGUAGE sql STABLE AS 'SELECT ''sa''::citext';
 CREATE OR REPLACE FUNCTION public.host_name() RETURNS citext LANGUAGE sql STABLE AS 'SELECT ''localhost''::citext';
@@ -189,7 +190,7 @@ CREATE OR REPLACE FUNCTION public.tsql_dbid(text) RETURNS integer LANGUAGE sql S
 SELECT CASE lower($1) WHEN 'master' THEN 1 WHEN 'tempdb' THEN 2 WHEN 'model' THEN 3 WHEN 'msdb' THEN 4
   ELSE (SELECT oid::int FROM pg_namespace WHERE nspname = lower($1)) END $$;
 CREATE OR REPLACE VIEW sys.databases AS
-  SELECT n.nspname::citext AS name, tsql_dbid(n.nspname) AS database_id, now()::timestamp(3) AS create_date,
+  SELECT COALESCE((SELECT d.name FROM public._databases d WHERE d.schema = n.nspname), n.nspname)::citext AS name, tsql_dbid(n.nspname) AS database_id, now()::timestamp(3) AS create_date,
          0::smallint AS state, 'ONLINE'::citext AS state_desc, 150::smallint AS compatibility_level, 0::smallint AS user_access
   FROM pg_namespace n WHERE n.nspname NOT LIKE 'pg\_%' AND n.nspname NOT LIKE 'bak:%' AND n.nspname NOT IN ('information_schema', 'public', 'sys');
 CREATE OR REPLACE VIEW sys.sysdatabases AS SELECT name, database_id::smallint AS dbid, create_date AS crdate, name AS filename FROM sys.databases;

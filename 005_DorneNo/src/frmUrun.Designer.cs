@@ -6,7 +6,7 @@ namespace DorneNo {
             groupBox1 = new System.Windows.Forms.GroupBox();
             gridControl4 = new DevExpress.XtraGrid.GridControl();
             frSubeUrunleri2BindingSource = new System.Windows.Forms.BindingSource(components);
-            lorsaNorUretim = new DorneNo.LORSANORDataset.LORSANORUretim();
+            lorsaNorUretim = fKMUretim = new DorneNo.FKMDataset.FKMUretim();
             gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
             colsec = new DevExpress.XtraGrid.Columns.GridColumn();
             coluretim = new DevExpress.XtraGrid.Columns.GridColumn();

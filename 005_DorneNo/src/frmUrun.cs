@@ -68,7 +68,7 @@ namespace DorneNo
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
         private DorneNo.Controls.EkBilgiListesi ekBilgiListesi1;
-        private DorneNo.LORSANORDataset.LORSANORUretim lorsaNorUretim;
+        private DorneNo.FKMDataset.FKMUretim lorsaNorUretim;
         private System.Windows.Forms.ComboBox cboImalatYeri;
         private System.Windows.Forms.Label label10;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage3;

@@ -251,15 +251,15 @@ sealed partial class Session
         switch (type)
         {
             case 5: r.U8(); Begin(); break;
-            case 7: { var n = r.Ucs(r.U8()); int fl = r.U8(); Commit(); if ((fl & 1) != 0) Begin(); break; }
+            case 7: { var n = r.Ucs(r.U8() / 2); int fl = r.U8(); Commit(); if ((fl & 1) != 0) Begin(); break; }
             case 8:
                 {
-                    var n = r.Ucs(r.U8()); int fl = r.More ? r.U8() : 0;
+                    var n = r.Ucs(r.U8() / 2); int fl = r.More ? r.U8() : 0; // transaction names: length in bytes
                     if (n.Length > 0) Exec("ROLLBACK TO SAVEPOINT " + Script.Q(n));
                     else { Rollback(); if ((fl & 1) != 0) Begin(); }
                     break;
                 }
-            case 9: { var n = r.Ucs(r.U8()); Exec("SAVEPOINT " + Script.Q(n)); break; }
+            case 9: { var n = r.Ucs(r.U8() / 2); Exec("SAVEPOINT " + Script.Q(n)); break; }
             default: throw new TsqlError(50000, "transaction request " + type + " is not supported");
         }
         w.Done(0xFD, 0, 0, 0);

@@ -13,6 +13,7 @@ namespace SqlServer;
 sealed partial class Session
 {
     static readonly ConcurrentDictionary<string, Script> procCache = new();
+    int tryDepth; string errorMessage; // BEGIN TRY ... BEGIN CATCH
 
     void RunText(Frame f, string sql)
     {
@@ -36,8 +37,8 @@ sealed partial class Session
         if (attention) throw new OperationCanceledException();
         if (Program.Trace) Console.Error.WriteLine("ST " + st.GetType().Name + (st is PredicateSetStatement pss ? " " + pss.Options : ""));
         try { return Exec(f, st); }
-        catch (PostgresException e) { var (n, m) = MapError(e); SendError(n, m); }
-        catch (TsqlError e) { SendError(e.Number, e.Message, e.Class); }
+        catch (PostgresException e) { var (n, m) = MapError(e); if (tryDepth > 0) throw new TsqlError(n, m); SendError(n, m); }
+        catch (TsqlError e) { if (tryDepth > 0) throw; SendError(e.Number, e.Message, e.Class); }
         catch (NpgsqlException e) { Console.Error.WriteLine(e); SendError(50000, e.Message); }
         return Flow.Next;
     }
@@ -94,6 +95,21 @@ sealed partial class Session
                     if (fl == Flow.Return) return fl;
                 }
                 return Flow.Next;
+            case TryCatchStatement tc:
+                {
+                    TsqlError caught = null;
+                    tryDepth++;
+                    try
+                    {
+                        foreach (var s in tc.TryStatements.Statements) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    }
+                    catch (TsqlError e) { caught = e; }
+                    finally { tryDepth--; }
+                    if (caught == null) return Flow.Next;
+                    lastError = caught.Number; errorMessage = caught.Message;
+                    foreach (var s in tc.CatchStatements?.Statements ?? (IList<TSqlStatement>)Array.Empty<TSqlStatement>()) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    return Flow.Next;
+                }
             case BreakStatement: return Flow.Break;
             case ContinueStatement: return Flow.Continue;
             case ReturnStatement r: f.Return = r.Expression != null ? Eval(f, r.Expression) : null; return Flow.Return;
@@ -326,7 +342,8 @@ sealed partial class Session
                     "@@rowcount" => rowcount.ToString(), "@@identity" => "scope_identity()", "@@fetch_status" => fetchStatus.ToString(),
                     "@@error" => lastError.ToString(), "@@trancount" => inTx ? "1" : "0", "@@spid" => pg.ProcessID.ToString(),
                     "@@version" => "'Microsoft SQL Server 2019 (RTM) - 15.0.2000.5 (PostgreSQL replacement)'", "@@servername" => "'SQLSERVER'",
-                    "@@language" => "'us_english'", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
+                    "@@language" => "'us_english'", "@@error_message" => Script.Lit(errorMessage), "@@error_number" => lastError.ToString(),
+                    "@@error_severity" => "16", "@@error_state" => "1", "@@error_line" => "1", "@@error_procedure" => "NULL", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
                 };
             if (map.TryGetValue(name, out var r)) return r;
             if (!f.Vars.TryGetValue(name, out var v)) throw new TsqlError(137, $"Must declare the scalar variable \"{name}\".", 15);

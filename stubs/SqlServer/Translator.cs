@@ -67,7 +67,7 @@ sealed class Script
             if (e != null)
             {
                 Put(sb, e.Prefix);
-                if (e.Replace != null) Put(sb, e.Replace);
+                if (e.Replace != null) Put(sb, e.Replace.Length > 0 && e.Replace[0] == '\u0001' ? var(e.Replace.Substring(1)) : e.Replace);
                 else if (!e.Delete) Put(sb, Tok(i, var));
                 if (e.Moves != null) EmitMoves(sb, e, var);
                 sb.Append(e.Suffix);
@@ -225,6 +225,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
             "datalength" => "octet_length", "ceiling" => "ceil", "@@identity" => "scope_identity", _ => name
         };
         s.E(f.FunctionName.FirstTokenIndex).Replace = rename;
+        if (name is "error_message" or "error_number" or "error_severity" or "error_state" or "error_line" or "error_procedure")
+        { s.Rep(f.FirstTokenIndex, f.LastTokenIndex, "\u0001@@" + name); return; } // values of the CATCH block, from the session
         if (name == "count") { s.Pre(f.FirstTokenIndex, "CAST("); s.Suf(f.LastTokenIndex, " AS integer)"); }
         if ((name is "datepart" or "dateadd" or "datediff" or "datename") && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
         {

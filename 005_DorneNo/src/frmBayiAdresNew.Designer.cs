@@ -607,6 +607,7 @@ namespace DorneNo
             this.yerlesimPaneli.AutoScroll = true;
             this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yerlesimPaneli.Name = "yerlesimPaneli";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.btnDagiTimBirimiAta.Click += new System.EventHandler(this.btnDagiTimBirimiAta_Click);
             this.gridIletisimView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridIletisimView_RowUpdated);
             this.rpsLookUpIletisimTip.EditValueChanged += new System.EventHandler(this.rpsLookUpIletisimTip_EditValueChanged);

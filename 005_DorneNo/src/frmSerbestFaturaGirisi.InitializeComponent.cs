@@ -665,6 +665,7 @@ namespace DorneNo
             this.yerlesimPaneli.AutoScroll = true;
             this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yerlesimPaneli.Name = "yerlesimPaneli";
+            this.Load += new System.EventHandler(this.frmGelenFaturaGirisi_Load);
             this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
             this.txtFaturaNo.Enter += new System.EventHandler(this.txtFaturaNo_Enter);
             this.openToolStripButton.Click += new System.EventHandler(this.openToolStripButton_Click);

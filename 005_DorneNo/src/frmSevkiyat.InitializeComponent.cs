@@ -500,6 +500,7 @@ namespace DorneNo
             this.yerlesimPaneli.AutoScroll = true;
             this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yerlesimPaneli.Name = "yerlesimPaneli";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.pivotGridControl1.CellDoubleClick += new DevExpress.XtraPivotGrid.PivotCellEventHandler(this.pivotGridControl1_CellDoubleClick);
             this.pivotGridControl1.CustomUnboundFieldData += new DevExpress.XtraPivotGrid.CustomFieldDataEventHandler(this.pivotGridControl1_CustomUnboundFieldData);
             this.pivotGridControl1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pivotGridControl1_KeyPress);

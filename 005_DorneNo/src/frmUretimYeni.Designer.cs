@@ -485,6 +485,7 @@ namespace DorneNo
             this.yerlesimPaneli.AutoScroll = true;
             this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yerlesimPaneli.Name = "yerlesimPaneli";
+            this.Load += new System.EventHandler(this.frmUretim_Load);
             this.gridUretim.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUretim_RowUpdated);
             this.gridUretim.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanging);
             this.prnComponent.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportHeaderArea);
@@ -494,6 +495,7 @@ namespace DorneNo
             this.barYazici.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick);
             this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmUretim_FormClosed);
             this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
             this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
             this.pDFeAktarToolStripMenuItem.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);

@@ -434,6 +434,8 @@ namespace DorneNo.UretimIslemleri
             this.yerlesimPaneli.AutoScroll = true;
             this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
             this.yerlesimPaneli.Name = "yerlesimPaneli";
+            this.Load += new System.EventHandler(this.frmUretimEmriNew_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmUretimEmriNew_FormClosed);
             this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             this.gridEmir.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridEmir_FocusedRowChanged);
             this.gridEmir.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridEmir_RowUpdated);

@@ -9,10 +9,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using System.Drawing.Printing;
-using DorneNo.Siparis;
 using System.IO.Ports;
 using DevExpress.XtraCharts;
-using DorneNo.Stajyer;
 
 namespace DorneNo.Kiosk
 {

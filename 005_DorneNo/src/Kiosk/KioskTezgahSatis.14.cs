@@ -8,12 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using FKM_PLUS;
 using SolviRo;
-using FkmPidion;
-using DorneNo.AD_Classlar;
-using DorneNo.AD_Forms;
-using DorneNo.Dialogs;
 using DorneNo.Properties;
 using DorneNo.Reports;
 using System;
@@ -23,7 +18,6 @@ using System.Linq;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using TeraziInterfaces;
 namespace DorneNo.Kiosk
 {
     public partial class KioskTezgahSatis : XtraForm

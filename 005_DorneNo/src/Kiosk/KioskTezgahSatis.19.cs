@@ -16,11 +16,8 @@ using System.Data.OleDb;
 using IxriRio.Siniflar;
 using SolviRo.Util;
 using SysaVo;
-using DorneNo.IsEmri;
 using SolviRo.Nesne;
-using DorneNo.Kasiyerler;
 using SolviRo.Tablo;
-using DorneNo.Ket;
 
 namespace DorneNo.Kiosk
 {

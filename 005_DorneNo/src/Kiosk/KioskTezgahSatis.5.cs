@@ -1,4 +1,3 @@
-using AD.Data;
 using DevExpress.XtraEditors;
 using SolviRo;
 using DorneNo.Controls;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraScheduler.Drawing;
 using SolviRo;
-using LORSANOREntity;
-using DorneNo.Odeme.POSNedir;
 using System.Xml.Serialization;
 
 namespace DorneNo.Kiosk
@@ -440,7 +438,7 @@ namespace DorneNo.Kiosk
         /// <summary>
         /// Same as the full overload with 0 passed in the position between miktar and fiyat.
         /// </summary>
-        public long urunGetir(long id, long urunID, string urunAdi, string birim, decimal miktar, decimal fiyat, decimal isk_orani, bool yeni, decimal biriilave)
+        public long urunGetir(long id, long urunID, string urunAdi, string birim, decimal miktar, decimal fiyat, decimal isk_orani = 0, bool yeni = false, decimal biriilave = 0)
         {
             return urunGetir(id, urunID, urunAdi, birim, miktar, 0, fiyat, isk_orani, yeni, biriilave);
         }

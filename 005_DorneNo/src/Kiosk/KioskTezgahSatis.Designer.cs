@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 
-using DigerCihazlarModelSinif;
 
 namespace DorneNo.Kiosk
 {

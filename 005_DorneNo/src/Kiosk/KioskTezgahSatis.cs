@@ -6,10 +6,8 @@ using DevExpress.XtraEditors;
 using SolviRo;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
-using DorneNo.Classes;
 using System.IO.Ports;
 using DorneNo.Controls;
-using DorneNo.Entegrasyonlar;
 using IxriRio;
 using System.Web;
 

@@ -1,0 +1,59 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using SolviRo;
+
+namespace DorneNo.Kiosk
+{
+    /// <summary>
+    /// The customer-facing second screen: a message (greeting, last item and total, customer and
+    /// balance) over a copy of the receipt's lines.
+    /// </summary>
+    public class KioskMusteriEkrani : XtraForm
+    {
+        private readonly Label lblMesaj = new Label();
+        private readonly GridControl gridControl1 = new GridControl();
+        private readonly GridView gridView1 = new GridView();
+        public KioskTezgahSatisDataSet kioskTezgahSatisDataSet1 = new KioskTezgahSatisDataSet();
+
+        public bool Aktif { get; set; }
+
+        public KioskMusteriEkrani()
+        {
+            Text = Genel.Dil == "TR" ? "Müşteri Ekranı" : "Customer Screen";
+            ShowInTaskbar = false;
+            lblMesaj.Dock = DockStyle.Top;
+            lblMesaj.Height = 160;
+            lblMesaj.TextAlign = ContentAlignment.MiddleCenter;
+            gridControl1.Dock = DockStyle.Fill;
+            gridControl1.MainView = gridView1;
+            gridControl1.DataSource = kioskTezgahSatisDataSet1;
+            gridControl1.DataMember = "frTezgahSatis";
+            gridView1.OptionsBehavior.Editable = false;
+            gridView1.OptionsView.ShowGroupPanel = false;
+            Controls.Add(gridControl1);
+            Controls.Add(lblMesaj);
+            FormClosing += delegate (object sender, FormClosingEventArgs e)
+            {
+                if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; Hide(); }
+            };
+        }
+
+        /// <summary>Back to the greeting with no lines.</summary>
+        public void Sifirla()
+        {
+            kioskTezgahSatisDataSet1.frTezgahSatis.Rows.Clear();
+            Mesaj(Genel.Dil == "TR" ? "HOŞ GELDİNİZ" : "WELCOME", Color.Black, 36);
+        }
+
+        public void Mesaj(string yazi, Color renk, int puntosu)
+        {
+            lblMesaj.Text = yazi;
+            lblMesaj.ForeColor = renk;
+            lblMesaj.Font = new Font("Tahoma", puntosu, FontStyle.Bold);
+        }
+
+    }
+}

@@ -41,6 +41,20 @@ namespace DorneNo.Kiosk
             };
         }
 
+        /// <summary>
+        /// The sales screen copies its loaded lines here after each message, with the columns its
+        /// query brings beyond the typed ones: the copy takes on those columns first.
+        /// </summary>
+        private void KolonlariEsitle()
+        {
+            KioskTezgahSatis satis = KioskTezgahSatis._self;
+            if (satis == null || satis.kioskTezgahSatisDataSet1 == null) return;
+            System.Data.DataTable kaynak = satis.kioskTezgahSatisDataSet1.frTezgahSatis;
+            System.Data.DataTable hedef = kioskTezgahSatisDataSet1.frTezgahSatis;
+            for (int i = hedef.Columns.Count; i < kaynak.Columns.Count; i++)
+                hedef.Columns.Add(kaynak.Columns[i].ColumnName, kaynak.Columns[i].DataType);
+        }
+
         /// <summary>Back to the greeting with no lines.</summary>
         public void Sifirla()
         {
@@ -50,6 +64,7 @@ namespace DorneNo.Kiosk
 
         public void Mesaj(string yazi, Color renk, int puntosu)
         {
+            KolonlariEsitle();
             lblMesaj.Text = yazi;
             lblMesaj.ForeColor = renk;
             lblMesaj.Font = new Font("Tahoma", puntosu, FontStyle.Bold);

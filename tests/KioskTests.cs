@@ -83,8 +83,9 @@ namespace Tests
             return satis;
         }
 
-        // Runs the step; a message box it opens is closed and its text becomes the failure.
-        static T Calistir<T>(Func<T> adim)
+        // Runs the step; a message box it opens is closed and its text becomes the failure, unless
+        // the step expects a question (cevap): then the box is answered so.
+        static T Calistir<T>(Func<T> adim, DialogResult cevap = DialogResult.None)
         {
             string mesaj = null;
             using (var bekci = new Timer { Interval = 200 })
@@ -94,6 +95,8 @@ namespace Tests
                     foreach (Form f in Application.OpenForms)
                         if (f is MesajKutusu)
                         {
+                            Button b = f.Controls.OfType<Control>().SelectMany(x => new[] { x }.Concat(x.Controls.OfType<Control>())).OfType<Button>().FirstOrDefault(x => x.DialogResult == cevap);
+                            if (cevap != DialogResult.None && b != null) { b.PerformClick(); return; }
                             mesaj = string.Join(" ", f.Controls.OfType<Control>().SelectMany(x => new[] { x }.Concat(x.Controls.OfType<Control>())).OfType<Label>().Select(l => l.Text));
                             f.Close();
                             return;
@@ -108,9 +111,14 @@ namespace Tests
 
         void Cagir(string ad, params object[] args)
         {
+            Cevapla(DialogResult.None, ad, args);
+        }
+
+        void Cevapla(DialogResult cevap, string ad, params object[] args)
+        {
             MethodInfo m = typeof(KioskTezgahSatis).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
                 .First(x => x.Name == ad && x.GetParameters().Length == args.Length);
-            Calistir<object>(() => m.Invoke(satis, args));
+            Calistir<object>(() => m.Invoke(satis, args), cevap);
         }
 
         T Alan<T>(string ad)
@@ -205,6 +213,98 @@ namespace Tests
             Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.Equal(musteriID, Convert.ToInt64(r["musteriID"])));
             Assert.Equal(KapiDurumu.KartBulunamadi, Calistir(() => okuyucu.Oku("FFFF0000")));
             Assert.Equal(-1, satis.musteriID);
+        }
+    
+        [Fact]
+        public void ADeletedLineLeavesTheReceiptAfterTheQuestionIsConfirmed()
+        {
+            long simit = Urun("Simit", 10m), cay = Urun("Çay", 5m);
+            Ac();
+            UrunDugmesi(simit, "Simit", 10m);
+            UrunDugmesi(cay, "Çay", 5m);
+            long fisID = Alan<long>("fisID");
+            BindingSource kaynak = Alan<BindingSource>("bindingSourceTezgahSatis");
+            kaynak.Position = kaynak.Find("urunID", cay);
+
+            Cevapla(DialogResult.Yes, "button4_Click", null, EventArgs.Empty);
+
+            DataTable satir = Satirlar(fisID);
+            Assert.Equal(simit, Convert.ToInt64(satir.Rows.Cast<DataRow>().Single()["urunID"]));
+            Assert.Equal(10m, satis.geneltoplam);
+        }
+
+        [Fact]
+        public void ADiscountRateIsGivenOnEveryOpenLine()
+        {
+            long urunID = Urun("Kek", 40m);
+            Ac();
+            UrunDugmesi(urunID, "Kek", 40m);
+            UrunDugmesi(urunID, "Kek", 40m);
+            long fisID = Alan<long>("fisID");
+
+            Cagir("iskonto", 10m);
+
+            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.Equal(10m, Convert.ToDecimal(r["iskontoOrani"])));
+            Assert.Equal(72m, satis.geneltoplam);
+        }
+
+        [Fact]
+        public void TheLastPaymentIsTakenBackAndTheReceiptReopens()
+        {
+            long urunID = Urun("Börek", 20m);
+            Ac();
+            UrunDugmesi(urunID, "Börek", 20m);
+            long fisID = Alan<long>("fisID");
+            Cagir("button10_Click", new Button { Tag = "5" }, EventArgs.Empty);
+            Cagir("button10_Click", new Button { Tag = "10" }, EventArgs.Empty);
+            Assert.Equal(15m, satis.alinan);
+
+            Cagir("button18_Click", null, EventArgs.Empty);
+
+            Assert.Equal(5m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frTezgahPara WHERE fisID = " + fisID)));
+            Assert.Equal(5m, Convert.ToDecimal(c.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE tezgahSatisFisID = " + fisID)));
+            Assert.Equal(5m, satis.alinan);
+        }
+
+        [Fact]
+        public void TheBillIsPrintedOnTheDigiScalesPrinter()
+        {
+            GlobalDegiskenler.POSTeraziTipi = TeraziTipi.DIGI;
+            long urunID = Urun("Tereyağlı Simit", 7.5m);
+            Ac();
+            UrunDugmesi(urunID, "Tereyağlı Simit", 7.5m);
+            UrunDugmesi(urunID, "Tereyağlı Simit", 7.5m);
+            int once = Devices.Kiosk.DigiTerazi.Basilanlar.Count, kesim = Devices.Kiosk.DigiTerazi.Kesim;
+
+            Cagir("button22_Click", null, EventArgs.Empty);
+
+            var basilan = Devices.Kiosk.DigiTerazi.Basilanlar.Skip(once).ToList();
+            // sent in code page 1252, which has no Ğ, Ş or ı
+            Assert.Equal("     ÖRNEK MA?AZA          ", basilan[0]);
+            string satir = "  Tereya?l? Sim " + Fonksiyonlar.Yuvarla(1m, 3).PadLeft(5) + " " + Fonksiyonlar.Yuvarla(7.5m, 2).PadLeft(6);
+            Assert.Equal(2, basilan.Count(l => l == satir));
+            Assert.Contains("    **** TE?EKKÜRLER ****  ", basilan);
+            Assert.Equal(kesim + 1, Devices.Kiosk.DigiTerazi.Kesim);
+        }
+
+        [Fact]
+        public void TheCashDrawerOpensWhenAReceiptIsClosed()
+        {
+            GlobalDegiskenler.ParaKasasiKullan2 = true;
+            GlobalDegiskenler.IBMKasa = GlobalDegiskenler.EcoBravo = GlobalDegiskenler.KasaExe = false;
+            try
+            {
+                long urunID = Urun("Su", 2m);
+                Ac();
+                UrunDugmesi(urunID, "Su", 2m);
+                int once = CashDrawer.Acilis;
+                Cagir("button21_Click", null, EventArgs.Empty);
+                Assert.Equal(once + 1, CashDrawer.Acilis);
+            }
+            finally
+            {
+                GlobalDegiskenler.ParaKasasiKullan2 = false;
+            }
         }
     }
 }

@@ -306,5 +306,35 @@ namespace Tests
                 GlobalDegiskenler.ParaKasasiKullan2 = false;
             }
         }
+    
+        [Fact]
+        public void AWeighedLabelsBarcodeAddsItsProductWithTheWeightAndThePriceListsPrice()
+        {
+            long urunID = Urun("Kaşar", 200m);
+            // the price list cache, as Kiosk.YukleForm (frmAnaMenu's POS loader) fills it
+            DataTable fiyatlar = KioskTezgahSatis.fiyatdt;
+            KioskTezgahSatis.fiyatdt = new DataTable();
+            foreach (string k in new[] { "urunID", "urunAdi", "birim", "fiyat1", "fiyat2", "fiyat3", "fiyat4", "fiyat5" })
+                KioskTezgahSatis.fiyatdt.Columns.Add(k, k == "urunID" ? typeof(long) : k.StartsWith("fiyat") ? typeof(decimal) : typeof(string));
+            KioskTezgahSatis.fiyatdt.Rows.Add(urunID, "Kaşar", "KG", 200m, 190m, 180m, 170m, 160m);
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // the counter runs in Turkish (the weight "01.250" reads 1250 grams there)
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                Ac();
+                Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "01250" + "5";
+                Cagir("barkod_oku");
+                DataRow satir = Satirlar(Alan<long>("fisID")).Rows.Cast<DataRow>().Single();
+                Assert.Equal(urunID, Convert.ToInt64(satir["urunID"]));
+                Assert.Equal(1.25m, Convert.ToDecimal(satir["miktar"]));
+                Assert.Equal(250m, Convert.ToDecimal(satir["tutar"]));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+                KioskTezgahSatis.fiyatdt = fiyatlar;
+            }
+        }
     }
 }

@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // First-commit forms that bind a grid, driven under xvfb through the DevExpress replacement
+    // (stubs/DevExpress) as a user would (grid editor, bar editors, menu items), on a company database
+    // made from SQL\FIRMA.sql, behind the licence check with the globals Program.Main sets after it.
+    public class DevExpressFormsTests : IDisposable
+    {
+        const string VT = "DevExpressFormsTest";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT, "FIRMA.sql"); return true; });
+        readonly ClassSqlSrvBaglan onceki = Genel.baglanti;
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly int baslangicYili = Genel.BaslangicYili;
+
+        public DevExpressFormsTests()
+        {
+            bool h = hazir.Value;
+            Genel.baglanti = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT };
+            Genel.FirmaKodu = "F1";
+            Genel.SubeKodu = "S1";
+            Genel.DepoKodu = "D1";
+            AyarlariKaydet.ProgramAdi = "DevExpressFormsTest";
+            GlobalDegiskenler.FaturaSirket = "F1";
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = new DateTime(2026, 1, 7) };
+        }
+
+        public void Dispose()
+        {
+            if (Genel.baglanti != onceki) Genel.baglanti.Close();
+            Genel.baglanti = onceki;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            Genel.BaslangicYili = baslangicYili;
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = "";
+        }
+
+        static T Alan<T>(object form, string ad)
+        {
+            return (T)form.GetType().GetField(ad, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static object Deger(string sql) { return Genel.baglanti.TekDeger(sql); }
+
+        // A message box the code shows is closed and kept, so a failing job ends the test instead of waiting.
+        static List<string> Mesajlar(Action is_)
+        {
+            var mesajlar = new List<string>();
+            using (var t = new Timer { Interval = 100 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f is MesajKutusu) { mesajlar.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))); f.Close(); }
+                };
+                t.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
+        // The menu entry a user clicks: the bar item's link on the form's bars.
+        static void MenudenTikla(Control form, BarItem item)
+        {
+            ToolStripItem t = form.Controls.Cast<Control>().SelectMany(Alti).OfType<ToolStrip>()
+                .SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == item.Caption);
+            t.PerformClick();
+        }
+
+        static IEnumerable<Control> Alti(Control c)
+        {
+            yield return c;
+            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
+        }
+
+        // Opening balances (frmAcilisBakiyesiOlustur, for dealers): the year's list gets a row for
+        // each of the branch's dealers, titled with the dealer's name; an opening debit typed into the
+        // grid moves the stored balance by the difference (CellValueChanging keeps the old amount,
+        // CellValueChanged writes the change) and leaving the row saves it (RowUpdated).
+        [SchemaFact]
+        public void AnOpeningDebitTypedIntoTheYearsDealerListIsStored()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frBayiFirinFabrika; DELETE FROM frBakiye");
+            Genel.baglanti.Kaydet("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES" +
+                "('B1', 'Ak Market', 1, 1, 'S1'), ('B2', 'Bal Market', 1, 1, 'S1'), ('F1', 'Un Firması', 2, 1, 'S1'), ('B3', 'Öte Market', 1, 1, 'S2')");
+            long ak = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE unvan = 'Ak Market'"));
+            Genel.BaslangicYili = 2026;
+
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new DorneNo.frmAcilisBakiyesiOlustur("Bayi"))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    GridView v = Alan<GridView>(f, "gridBakiye");
+                    Assert.Equal(new[] { "Ak Market", "Bal Market" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "gridUnvan"))).OrderBy(x => x));
+                    Assert.Equal(2, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frBakiye WHERE bTip = 'Bayi' AND bIslemYili = 2026")));
+
+                    int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ak);
+                    foreach (decimal tutar in new[] { 250m, 100m })
+                    {
+                        v.FocusedRowHandle = satir;
+                        v.FocusedColumn = v.Columns["bAcilisBorc"];
+                        v.ShowEditor();
+                        v.ActiveEditor.EditValue = tutar;
+                        v.CloseEditor();
+                        Assert.Equal(tutar, Convert.ToDecimal(Deger("SELECT bAcilisBorc FROM frBakiye WHERE bTipId = " + ak)));
+                        v.FocusedRowHandle = 1 - satir;
+                        satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ak);
+                    }
+                    Assert.Equal(100m, Convert.ToDecimal(v.GetRowCellValue(satir, "bAcilisBorc")));
+                    Assert.False(Alan<DataSet>(f, "fKMBakiyeDS").HasChanges());
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(100m, Convert.ToDecimal(Deger("SELECT bAcilisBorc FROM frBakiye WHERE bTipId = " + ak)));
+        }
+
+        // The production report (frmUretimRaporu): choosing the first and last day in the bar's
+        // date editors lists the branch depot's production of those days; the menu's "PDF'e Aktar"
+        // writes the list to UretimRaporu.pdf and "Yerleşimi Sıfırla" brings back the designer's columns.
+        [SchemaFact]
+        public void TheProductionReportListsTheChosenDaysAndItsMenuExportsAndResets()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frGunlukUretim");
+            Genel.baglanti.Kaydet("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimMiktari) VALUES" +
+                "('20260105060000', 1, 'Ekmek', 'D1', 'S1', 100), ('20260106060000', 1, 'Ekmek', 'D1', 'S1', 120), ('20260107060000', 1, 'Ekmek', 'D1', 'S1', 90), " +
+                "('20260106060000', 2, 'Simit', 'D2', 'S1', 40), ('20260106060000', 2, 'Simit', 'D1', 'S2', 30)");
+            string pdf = System.IO.Path.GetFullPath("UretimRaporu.pdf");
+            System.IO.File.Delete(pdf);
+
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new DorneNo.LORSANORRaporlar.frmUretimRaporu(false))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    GridView v = Alan<GridView>(f, "gridView1");
+                    Assert.Equal(0, v.RowCount);
+                    Alan<BarEditItem>(f, "barEditItem2").EditValue = new DateTime(2026, 1, 5);
+                    Alan<BarEditItem>(f, "barEditItem3").EditValue = new DateTime(2026, 1, 6);
+                    Assert.Equal(new[] { 100m, 120m }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, "uretimMiktari"))));
+
+                    MenudenTikla(f, Alan<BarItem>(f, "barButtonItem1"));
+                    Assert.True(new System.IO.FileInfo(pdf).Length > 0);
+
+                    GridColumn miktar = v.Columns["uretimMiktari"];
+                    miktar.Visible = false;
+                    MenudenTikla(f, Alan<BarItem>(f, "barButtonItem4"));
+                    Assert.True(miktar.Visible);
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            System.IO.File.Delete(pdf);
+        }
+    }
+}

@@ -177,3 +177,6 @@ namespace DevExpress.Utils.Paint
 
 namespace DevExpress.Utils.Drawing { internal static class NamespaceOfDxCore { } }
 namespace DevExpress.Utils.Menu { internal static class NamespaceOfDxCore { } }
+// Imported with no type used (frmAnaMenu.3/.4, eEDMeFatura).
+namespace DevExpress.XtraSplashScreen { internal static class NamespaceOfDxCore { } }
+namespace DevExpress.XtraRichEdit.Model { internal static class NamespaceOfDxCore { } }

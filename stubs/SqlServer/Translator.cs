@@ -378,7 +378,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         foreach (var tr in Tables(from.TableReferences))
             if (tr.Alias != null && tr.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) || tr.Alias == null && tr.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
             { table = EditVisitor.ObjName(tr.SchemaObject); break; }
-        if (table == null) { if (!delete) QualifyTargetColumns((UpdateSpecification)spec, nt); return; }
+        if (table == null) { if (!delete) QualifyTargetColumns(spec, EditVisitor.ObjName(nt.SchemaObject), alias, null); return; }
+        QualifyTargetColumns(spec, table, alias, where); // the target is in FROM twice now: a bare column of it is FROM's
         s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, table + " AS __t");
         if (delete) s.E(from.FirstTokenIndex).Replace = "USING";
         var cond = Script.Q(alias) + ".ctid = __t.ctid";
@@ -428,15 +429,16 @@ sealed class EditVisitor : TSqlFragmentVisitor
     }
 
     /// <summary>UPDATE t SET c = c + d.c FROM (...) d: a bare column of the SET values that t has is t's.</summary>
-    void QualifyTargetColumns(UpdateSpecification u, NamedTableReference nt)
+    void QualifyTargetColumns(DataModificationSpecification spec, string table, string qualifier, WhereClause where)
     {
-        var cols = Columns?.Invoke(EditVisitor.ObjName(nt.SchemaObject));
+        var cols = Columns?.Invoke(table);
         if (cols == null || cols.Count == 0) return;
         var refs = new ColumnRefs();
-        foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        if (spec is UpdateSpecification u) foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        where?.SearchCondition?.Accept(refs);
         foreach (var c in refs.Found)
             if (c.MultiPartIdentifier?.Identifiers.Count == 1 && cols.Contains(c.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()))
-                s.Pre(c.FirstTokenIndex, Script.Q(nt.SchemaObject.BaseIdentifier.Value) + ".");
+                s.Pre(c.FirstTokenIndex, Script.Q(qualifier) + ".");
     }
     sealed class ColumnRefs : TSqlFragmentVisitor
     {

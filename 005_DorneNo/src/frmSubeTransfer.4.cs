@@ -139,7 +139,7 @@ namespace DorneNo
                                     transferTarihi = transferTarihi.AddMinutes(DateTime.Now.Minute);
                                     transferTarihi = transferTarihi.AddSeconds(DateTime.Now.Second);
                                     long hareketID = SeriNoTakip.HareketEkle(seriNo, SeriNoTakip.İşlemTipi.Transfer, urunAlimID,
-                                   SeriNoTakip.İşlemTürü.Çıkış, transferTarihi, _hedefSube, "", transferTarihi, _kaynakSube, Genel.DepoKodu);
+                                   SeriNoTakip.İşlemTürü.Çıkış, transferTarihi, _hedefSube, "", transferTarihi, _kaynakSube, Genel.DepoKodu, 0);
                                 }
                                 yenile();
                             }

@@ -336,5 +336,25 @@ namespace Tests
                 KioskTezgahSatis.fiyatdt = fiyatlar;
             }
         }
+    
+        [Fact]
+        public void TheDaysReportsCountTheClosedSale()
+        {
+            long urunID = Urun("Açma", 12.5m);
+            Genel.SubeKodu = "R1";  // a branch of its own: the other tests sell today too
+            Ac();
+            UrunDugmesi(urunID, "Açma", 12.5m);
+            UrunDugmesi(urunID, "Açma", 12.5m);
+            Cagir("button21_Click", null, EventArgs.Empty);
+
+            // the daily report (barButtonItem25_ItemClick) and the till report (barButtonItem1_ItemClick)
+            var gunluk = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), "R1", "Gunluk"));
+            var etiket = typeof(GunlukRapor).GetField("lblTopTut", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal(Fonksiyonlar.Yuvarla(25m, 2), ((DevExpress.XtraReports.UI.XRLabel)etiket.GetValue(gunluk)).Text);
+
+            var kasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "", 0, "", new DataTable(), false));
+            var satisEtiketi = typeof(POSRaporu).GetField("xrLblToplamSatis", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal(Fonksiyonlar.Yuvarla(25m), ((DevExpress.XtraReports.UI.XRLabel)satisEtiketi.GetValue(kasa)).Text);
+        }
     }
 }

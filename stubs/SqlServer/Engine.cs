@@ -13,13 +13,14 @@ namespace SqlServer;
 sealed partial class Session
 {
     static readonly ConcurrentDictionary<string, Script> procCache = new();
+    int tryDepth; string errorMessage; // BEGIN TRY ... BEGIN CATCH
 
     void RunText(Frame f, string sql)
     {
-        var s = Script.Parse(sql ?? "", out var errs, TableColumns);
+        var s = Script.Parse(sql ?? "", out var errs, TableColumns, InsertColumns);
         // "USE [db] CREATE FUNCTION ...": the object definition is run as the batch after the USE
         var m = s == null ? System.Text.RegularExpressions.Regex.Match(sql, @"^\s*USE\s+(\[[^\]]*\]|\S+)\s*;?\s*(?=(CREATE|ALTER)\s+(FUNCTION|PROC|PROCEDURE|TRIGGER|VIEW)\b)", System.Text.RegularExpressions.RegexOptions.IgnoreCase) : null;
-        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns);
+        if (m != null && m.Success) s = Script.Parse(m.Value + "\nGO\n" + sql.Substring(m.Length), out errs, TableColumns, InsertColumns);
         if (s == null)
         {
             var e = errs[0];
@@ -33,10 +34,11 @@ sealed partial class Session
 
     Flow ExecOne(Frame f, TSqlStatement st)
     {
+        if (attention) throw new OperationCanceledException();
         if (Program.Trace) Console.Error.WriteLine("ST " + st.GetType().Name + (st is PredicateSetStatement pss ? " " + pss.Options : ""));
         try { return Exec(f, st); }
-        catch (PostgresException e) { var (n, m) = MapError(e); SendError(n, m); }
-        catch (TsqlError e) { SendError(e.Number, e.Message, e.Class); }
+        catch (PostgresException e) { var (n, m) = MapError(e); if (tryDepth > 0) throw new TsqlError(n, m); SendError(n, m); }
+        catch (TsqlError e) { if (tryDepth > 0) throw; SendError(e.Number, e.Message, e.Class); }
         catch (NpgsqlException e) { Console.Error.WriteLine(e); SendError(50000, e.Message); }
         return Flow.Next;
     }
@@ -93,6 +95,21 @@ sealed partial class Session
                     if (fl == Flow.Return) return fl;
                 }
                 return Flow.Next;
+            case TryCatchStatement tc:
+                {
+                    TsqlError caught = null;
+                    tryDepth++;
+                    try
+                    {
+                        foreach (var s in tc.TryStatements.Statements) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    }
+                    catch (TsqlError e) { caught = e; }
+                    finally { tryDepth--; }
+                    if (caught == null) return Flow.Next;
+                    lastError = caught.Number; errorMessage = caught.Message;
+                    foreach (var s in tc.CatchStatements?.Statements ?? (IList<TSqlStatement>)Array.Empty<TSqlStatement>()) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    return Flow.Next;
+                }
             case BreakStatement: return Flow.Break;
             case ContinueStatement: return Flow.Continue;
             case ReturnStatement r: f.Return = r.Expression != null ? Eval(f, r.Expression) : null; return Flow.Return;
@@ -142,7 +159,7 @@ sealed partial class Session
                 {
                     var name = u.DatabaseName.Value;
                     if (!SchemaExists(name)) throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
-                    var old = db; SetDb(name); w.EnvChange(1, db, old);
+                    var old = db; SetDb(name); w.EnvChange(1, DbName(name), old);
                     return Flow.Next;
                 }
             case CreateDatabaseStatement cd:
@@ -150,6 +167,7 @@ sealed partial class Session
                     var name = cd.DatabaseName.Value;
                     if (SchemaExists(name)) throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
                     Exec("CREATE SCHEMA " + Script.Q(name));
+                    Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
                     return Flow.Next;
                 }
             case DropDatabaseStatement dd:
@@ -158,6 +176,7 @@ sealed partial class Session
                     if (!SchemaExists(d.Value)) { if (dd.IsIfExists) continue; throw new TsqlError(3701, $"Cannot drop the database '{d.Value}', because it does not exist or you do not have permission."); }
                     Exec("DROP SCHEMA " + Script.Q(d.Value) + " CASCADE");
                     Scalar("DELETE FROM public._procs WHERE db = $1", d.Value.ToLowerInvariant());
+                    Scalar("DELETE FROM public._databases WHERE schema = $1", d.Value.ToLowerInvariant());
                 }
                 return Flow.Next;
             case PredicateSetStatement ps:
@@ -293,6 +312,15 @@ sealed partial class Session
         return set;
     }
 
+    IList<string> InsertColumns(string table)
+    {
+        using var c = new NpgsqlCommand("SELECT attname, attidentity <> '' OR attgenerated <> '' FROM pg_attribute WHERE attrelid = to_regclass($1) AND attnum > 0 AND NOT attisdropped ORDER BY attnum", pg);
+        c.Parameters.Add(new NpgsqlParameter { Value = table });
+        var cols = new List<string>(); bool skip = false;
+        using (var r = c.ExecuteReader()) while (r.Read()) { if (r.GetBoolean(1)) skip = true; else cols.Add(r.GetString(0)); }
+        return skip ? cols : null;
+    }
+
     Cursor Cur(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new TsqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
 
     void Assign(Frame f, string name, object val)
@@ -314,7 +342,8 @@ sealed partial class Session
                     "@@rowcount" => rowcount.ToString(), "@@identity" => "scope_identity()", "@@fetch_status" => fetchStatus.ToString(),
                     "@@error" => lastError.ToString(), "@@trancount" => inTx ? "1" : "0", "@@spid" => pg.ProcessID.ToString(),
                     "@@version" => "'Microsoft SQL Server 2019 (RTM) - 15.0.2000.5 (PostgreSQL replacement)'", "@@servername" => "'SQLSERVER'",
-                    "@@language" => "'us_english'", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
+                    "@@language" => "'us_english'", "@@error_message" => Script.Lit(errorMessage), "@@error_number" => lastError.ToString(),
+                    "@@error_severity" => "16", "@@error_state" => "1", "@@error_line" => "1", "@@error_procedure" => "NULL", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
                 };
             if (map.TryGetValue(name, out var r)) return r;
             if (!f.Vars.TryGetValue(name, out var v)) throw new TsqlError(137, $"Must declare the scalar variable \"{name}\".", 15);
@@ -324,6 +353,7 @@ sealed partial class Session
 
     (List<Col> cols, List<object[]> rows, int affected) Query(string sql, List<NpgsqlParameter> ps, TSqlStatement st = null, Frame f = null)
     {
+        EnsurePg();
         bool sp = inTx;
         if (sp) Exec("SAVEPOINT __s");
         try
@@ -346,6 +376,8 @@ sealed partial class Session
         if (Program.Trace) Console.Error.WriteLine("PG> " + sql);
         using var cmd = new NpgsqlCommand(sql, pg);
         foreach (var p in ps) cmd.Parameters.Add(p.Clone());
+        running = cmd;
+        if (attention) throw new OperationCanceledException();
         using var r = cmd.ExecuteReader(browse ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default);
         List<Col> cols = null; List<object[]> rows = null;
         if (r.FieldCount > 0)
@@ -387,6 +419,7 @@ sealed partial class Session
                 rows.Add(row);
             }
         }
+        running = null;
         return (cols, rows, r.RecordsAffected);
     }
 
@@ -606,7 +639,7 @@ sealed partial class Session
         var pdb = parts.Length >= 3 && parts[0].Length > 0 ? parts[0].ToLowerInvariant() : db;
         var src = Scalar("SELECT src FROM public._procs WHERE db = $1 AND name = $2", pdb, pname) as string;
         if (src == null) throw new TsqlError(2812, $"Could not find stored procedure '{name}'.");
-        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns));
+        var s = procCache.GetOrAdd(src, x => Script.Parse(x, out _, TableColumns, InsertColumns));
         var body = s.Root.Batches.SelectMany(b => b.Statements).OfType<ProcedureStatementBody>().First();
         pf.S = s;
         for (int i = 0; i < body.Parameters.Count; i++)

@@ -33,6 +33,7 @@ namespace Tests
         });
 
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
         readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
         readonly ClassSqlSrvBaglan c;
         KioskTezgahSatis satis;
@@ -65,6 +66,11 @@ namespace Tests
         {
             if (satis != null && !satis.IsDisposed) satis.Dispose();
             AyarlariKaydet.ProgramAdi = programAdi;
+            AD_Global.Lang = lang;
+            Genel.Dil = dil;
+            DorneNo.Properties.Settings.Default["enderConn"] = enderConn;
+            Yetkilendirme.YetkiListesiOlustur();
+            LCD2X20.POSLCDSatir1 = LCD2X20.POSLCDSatir2 = "";
             Genel.baglanti = baglantilar[0];
             Genel.baglantiPOS = baglantilar[1];
             Genel.baglantiServer = baglantilar[2];
@@ -85,7 +91,7 @@ namespace Tests
 
         // Runs the step; a message box it opens is closed and its text becomes the failure, unless
         // the step expects a question (cevap): then the box is answered so.
-        static T Calistir<T>(Func<T> adim, DialogResult cevap = DialogResult.None)
+        static T Calistir<T>(Func<T> adim, DialogResult cevap = DialogResult.None, Action<Form> pencere = null)
         {
             string mesaj = null;
             using (var bekci = new Timer { Interval = 200 })
@@ -93,7 +99,12 @@ namespace Tests
                 bekci.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms)
-                        if (f is MesajKutusu)
+                        if (pencere != null && f.Modal && !(f is MesajKutusu))
+                        {
+                            pencere(f);
+                            return;
+                        }
+                        else if (f is MesajKutusu)
                         {
                             Button b = f.Controls.OfType<Control>().SelectMany(x => new[] { x }.Concat(x.Controls.OfType<Control>())).OfType<Button>().FirstOrDefault(x => x.DialogResult == cevap);
                             if (cevap != DialogResult.None && b != null) { b.PerformClick(); return; }
@@ -355,6 +366,79 @@ namespace Tests
             var kasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "", 0, "", new DataTable(), false));
             var satisEtiketi = typeof(POSRaporu).GetField("xrLblToplamSatis", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal(Fonksiyonlar.Yuvarla(25m), ((DevExpress.XtraReports.UI.XRLabel)satisEtiketi.GetValue(kasa)).Text);
+        }
+    
+        static System.Collections.Generic.IEnumerable<Control> Hepsi(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Hepsi(x)) yield return y;
+            }
+        }
+
+        [Fact]
+        public void ThePaymentWindowTakesACardPaymentAndClosesThePaidReceipt()
+        {
+            c.Kaydet("INSERT INTO frOdemeTipleri(kodu, aciklama, tipi, subeKodu) VALUES('B7', 'Visa', 1, 'S7')");
+            Genel.SubeKodu = "S7";
+            long urunID = Urun("Pasta", 60m);
+            Ac();
+            UrunDugmesi(urunID, "Pasta", 60m);
+            long fisID = Alan<long>("fisID");
+
+            // the window: no cash, the whole amount by card, OK
+            MethodInfo tikla = typeof(KioskTezgahSatis).GetMethod("button19_Click", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            Calistir<object>(() => tikla.Invoke(satis, new object[] { null, EventArgs.Empty }), DialogResult.None, f =>
+            {
+                Assert.IsType<kioskTahsilat>(f);
+                var tutarlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                tutarlar[0].Text = "";
+                tutarlar[1].Text = "60";
+                Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TAMAM").PerformClick();
+            });
+
+            Assert.Equal(60m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frTezgahPara WHERE fisID = " + fisID + " AND tipi = 3")));
+            DataTable kh = c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE tezgahSatisFisID = " + fisID, null, false);
+            DataRow kart = kh.Rows.Cast<DataRow>().Single();
+            Assert.Equal("B7", kart["khKasa"].ToString());
+            Assert.Equal("Banka", kart["khKasaTipi"].ToString());
+            Assert.Equal("Kredi Kartı", kart["khIslemTipi"].ToString());
+            Assert.Equal(60m, Convert.ToDecimal(kart["khIslemTutari"]));
+            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.True(Convert.ToBoolean(r["kapali"])));
+        }
+
+        [Fact]
+        public void AReturnByBarcodeIsBookedAsAReturnedDeliveryAndPaidFromTheTill()
+        {
+            long urunID = Urun("Lor", 80m);
+            DataTable fiyatlar = KioskTezgahSatis.fiyatdt;
+            KioskTezgahSatis.fiyatdt = new DataTable();
+            foreach (string k in new[] { "urunID", "urunAdi", "birim", "fiyat1" })
+                KioskTezgahSatis.fiyatdt.Columns.Add(k, k == "urunID" ? typeof(long) : k == "fiyat1" ? typeof(decimal) : typeof(string));
+            KioskTezgahSatis.fiyatdt.Rows.Add(urunID, "Lor", "KG", 80m);
+            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                Ac();
+                Alan<CheckBox>("cbIade").Checked = true;
+                Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "00500" + "5";
+                Cevapla(DialogResult.Yes, "barkod_oku");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+                KioskTezgahSatis.fiyatdt = fiyatlar;
+            }
+
+            DataRow iade = c.dtVeriGoster("SELECT * FROM frSevkiyat WHERE urunNO = " + urunID, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(99, Convert.ToInt32(iade["servisNo"]));
+            Assert.Equal(0.5m, Convert.ToDecimal(iade["iadeMiktari"]));
+            Assert.Equal(40m, Convert.ToDecimal(iade["toplamIadeTutari"]));
+            Assert.Equal(40m, Convert.ToDecimal(c.TekDeger("SELECT khIslemTutari FROM frKasaHareketleri WHERE khAciklama LIKE 'Lor %iadesi'")));
+            Assert.False(Alan<CheckBox>("cbIade").Checked);
+            Assert.Equal(0, Satirlar(Alan<long>("fisID")).Rows.Count);
         }
     }
 }

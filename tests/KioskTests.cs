@@ -440,5 +440,72 @@ namespace Tests
             Assert.False(Alan<CheckBox>("cbIade").Checked);
             Assert.Equal(0, Satirlar(Alan<long>("fisID")).Rows.Count);
         }
+    
+        // runs the screen's handler while the dialog it opens is worked by hand (islem)
+        void Pencerede(string handler, Action<Form> islem)
+        {
+            MethodInfo m = typeof(KioskTezgahSatis).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(x => x.Name == handler && x.GetParameters().Length == 2);
+            object e = m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : (object)null;
+            Calistir<object>(() => m.Invoke(satis, new[] { null, e }), DialogResult.None, islem);
+        }
+
+        static void Tamam(Form f)
+        {
+            Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TAMAM").PerformClick();
+        }
+
+        [Fact]
+        public void ACustomerPickedForTheReceiptOwnsItsOpenLines()
+        {
+            long urunID = Urun("Tost", 35m);
+            long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Seçilen Müşteri', 1, 0, 'S1') SELECT MAX(ID) FROM frBayiFirinFabrika"));
+            Ac();
+            UrunDugmesi(urunID, "Tost", 35m);
+            long fisID = Alan<long>("fisID");
+
+            Pencerede("simpleButton3_Click", f =>
+            {
+                var ara = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First();
+                ara.Text = "Seçilen";
+                Tamam(f);
+            });
+
+            Assert.Equal(musteriID, satis.musteriID);
+            Assert.Equal("Seçilen Müşteri", Alan<Label>("lblUnvan").Text);
+            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.Equal(musteriID, Convert.ToInt64(r["musteriID"])));
+        }
+
+        [Fact]
+        public void TheReceiptsNoteIsKept()
+        {
+            Ac();
+            Pencerede("barButtonItem12_ItemClick_1", f =>
+            {
+                Hepsi(f).OfType<DevExpress.XtraEditors.MemoEdit>().First().Text = "Az pişmiş";
+                Tamam(f);
+            });
+            long fisID = Alan<long>("fisID");
+            Assert.True(fisID > 0);
+            Assert.Equal("Az pişmiş", c.TekDeger("SELECT [not] FROM frNot WHERE fisID = " + fisID));
+        }
+
+        [Fact]
+        public void APayOutIsAnExpenseOfThePOSTill()
+        {
+            Genel.SubeKodu = "S5";
+            Ac();
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "15";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            DataRow gider = c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE khSubeKodu = 'S5' AND khIslemTuru = 'Gider'", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal("K1", gider["khKasa"].ToString());
+            Assert.Equal("POS Kasası", gider["khKasaTipi"].ToString());
+            Assert.Equal(15m, Convert.ToDecimal(gider["khIslemTutari"]));
+            Assert.Equal("Gazete", gider["khAciklama"].ToString());
+        }
     }
 }

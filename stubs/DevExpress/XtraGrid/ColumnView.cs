@@ -60,6 +60,8 @@ namespace DevExpress.XtraGrid.Views.Base
         PropertyDescriptorCollection props;
         GridDataView grid;
         bool bound, settingValue, userEditing, posting, summaryDirty = true;
+        readonly HashSet<TextBox> hookedText = new HashSet<TextBox>();
+        object editStartValue;
         int order, lastFocusedRow = GridControl.InvalidRowHandle, focusedRow = GridControl.InvalidRowHandle;
         GridColumn lastFocusedColumn;
         readonly HashSet<object> dirtyItems = new HashSet<object>();
@@ -758,7 +760,14 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += (s, e) => { if (Active && !posting) SyncFocus(); };
             g.DefaultValuesNeeded += (s, e) => { if (!Active) return; if (InRange(e.Row.Index)) dirtyItems.Add(list[e.Row.Index]); InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index)); };
             g.DataError += (s, e) => { e.ThrowException = false; };
-            g.EditingControlShowing += (s, e) => { if (Active) RaiseShownEditor(); };
+            g.EditingControlShowing += (s, e) =>
+            {
+                if (!Active) return;
+                // Mono's text cell editor does not mark the cell dirty as the user types: each change raises CellValueChanging here.
+                if (e.Control is TextBox tb && hookedText.Add(tb))
+                    tb.TextChanged += (s2, e2) => { if (Active && userEditing && grid.EditingControl == tb && grid.CurrentCell != null) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, ColumnOf(grid.CurrentCell.ColumnIndex), tb.Text)); };
+                RaiseShownEditor();
+            };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (Active) RaiseKeyDown(e); };
@@ -791,12 +800,13 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             // The edited row holds its values until it is left (ValidateRow, RowUpdated), so a sorted view does not move it mid-edit.
             if (InRange(e.RowIndex)) (list[e.RowIndex] as IEditableObject)?.BeginEdit();
+            editStartValue = grid[e.ColumnIndex, e.RowIndex].Value;
             userEditing = true;
         }
 
         void OnDirtyStateChanged(object sender, EventArgs e)
         {
-            if (!Active || !grid.IsCurrentCellDirty || grid.CurrentCell == null) return;
+            if (!Active || !grid.IsCurrentCellDirty || grid.CurrentCell == null || grid.EditingControl is TextBox) return;
             var c = ColumnOf(grid.CurrentCell.ColumnIndex);
             object v = grid.CurrentCell is DataGridViewCheckBoxCell ? grid.CurrentCell.EditedFormattedValue : EditingValue;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, c, v));
@@ -816,6 +826,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!Active || settingValue || !InRange(e.RowIndex)) return;
             var c = ColumnOf(e.ColumnIndex);
             if (c == null || c.IsUnbound) return;
+            // Mono commits an editor left unchanged too: that is no change of the value.
+            if (userEditing && Equals(grid[e.ColumnIndex, e.RowIndex].Value, editStartValue)) return;
             dirtyItems.Add(list[e.RowIndex]);
             summaryDirty = true;
             GridControl.Footer.Invalidate();

@@ -4,7 +4,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Data;
 using System.ServiceModel;
-using DorneNo.PostBoxService;
+using eEvrak.PostBoxService;
+using PostBoxService = eEvrak.PostBoxService;
 using System.Net;
 using System.ServiceModel.Description;
 
@@ -62,12 +63,12 @@ namespace DorneNo
             // application.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-            DorneNo.PostBoxService.PostBoxServiceClient client = new DorneNo.PostBoxService.PostBoxServiceClient();
+            PostBoxService.PostBoxServiceClient client = new PostBoxService.PostBoxServiceClient();
             // For these two user codes, the client is rebuilt against the address given here
             // instead of the endpoint from the configuration file.
             if (GlobalDegiskenler.EFaturaKullanici == "4780088100" || GlobalDegiskenler.EFaturaKullanici == "9706887074")
             {
-                    client = new DorneNo.PostBoxService.PostBoxServiceClient("PostBoxServiceEndpoint" , "https://pb-demo.elogo.com.tr/PostBoxService.svc");
+                    client = new PostBoxService.PostBoxServiceClient("PostBoxServiceEndpoint" , Global.Islem.Adres("https://pb-demo.elogo.com.tr/PostBoxService.svc"));
             }
                 LoginType login = new LoginType();
                 login.userName = GlobalDegiskenler.EFaturaKullanici;

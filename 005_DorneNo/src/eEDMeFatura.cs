@@ -88,7 +88,7 @@ namespace DorneNo
 
             // The configured sending mode decides whether the invoice is only uploaded as a draft
             // or sent through SendInvoiceMultiple.
-            if (GlobalDegiskenler.EFaturaGonderimTipi == Global.eFisGonderimTipi.TaslagaKaydet)
+            if (GlobalDegiskenler.EFaturaGonderimTipi == CreateXML.Enums.FaturaGonderimTipi.Taslak)
                 Win_LoadInvoice(invoiceFileName, 1, true, null, _alici.EmailAdres, emailAdres, _alici.VKN, _satici.VKN, _alici.TelefonNo);
             else
                 Win_SendInvoice(invoiceFileName, 1, true, null, _alici.EmailAdres, emailAdres, _alici.VKN, _satici.VKN, true, _alici.TelefonNo);

@@ -1,4 +1,5 @@
 using static SolviRo.Genel;
+using SolviRo;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -9,7 +10,7 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
 using System.Xml;
-using CreateXML.Interface;
+using PostBoxService = eEvrak.PostBoxService;
 
 namespace DorneNo
 {
@@ -54,7 +55,7 @@ namespace DorneNo
             // the default client configuration.
             if (GlobalDegiskenler.EFaturaKullanici == "0000000001" || GlobalDegiskenler.EFaturaKullanici == "0000000002")
             {
-                client = new PostBoxService.PostBoxServiceClient("PostBoxServiceEndpoint", "https://pb-demo.elogo.com.tr/PostBoxService.svc");
+                client = new PostBoxService.PostBoxServiceClient("PostBoxServiceEndpoint", Global.Islem.Adres("https://pb-demo.elogo.com.tr/PostBoxService.svc"));
             }
 
             PostBoxService.LoginType loginType = new PostBoxService.LoginType();
@@ -77,7 +78,7 @@ namespace DorneNo
                     "XSLTUUID=" + xsltUUID,
                     "SIGNED=0",
                     "2FACODE=" + get2FACode.resultMsg,
-                    GlobalDegiskenler.EFaturaGonderimTipi == CreateXML.Enums.FaturaGonderimTipi.TASLAK ? "DRAFT=1" : null
+                    GlobalDegiskenler.EFaturaGonderimTipi == CreateXML.Enums.FaturaGonderimTipi.Taslak ? "DRAFT=1" : null
                 };
 
                 PostBoxService.DocumentType document = new PostBoxService.DocumentType();
@@ -124,15 +125,6 @@ namespace DorneNo
                 AD_Global.Savelog("Login Failed");
                 return false;
             }
-        }
-
-        /// <summary>
-        /// Doubles single quotes so values can sit inside quoted SQL literals; null becomes an
-        /// empty string.
-        /// </summary>
-        private static string SqlMetni(object deger)
-        {
-            return deger == null ? "" : deger.ToString().Replace("'", "''");
         }
     }
 }

@@ -1,4 +1,4 @@
-using CreateXML;
+using CreateXML.Enums;
 using SolviRo;
 using SolviRo.Properties;
 using System;
@@ -12,15 +12,12 @@ using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
-using static Global;
 using System.Net.NetworkInformation;
 using System.Net;
 using System.IO;
 using System.IO.Compression;
 using IxriRio.Properties;
-using DorneNo.PostBoxService;
-using CreateXML.Entegrator;
-using CreateXML.UBL21;
+using eEvrak.PostBoxService;
 using System.Runtime.Serialization.Json;
 using DevExpress.XtraReports.Native;
 
@@ -73,7 +70,7 @@ namespace DorneNo
             // keeps the svc instance already set on the class.
             if (GlobalDegiskenler.EFaturaKullanici == "4780088100")
             {
-                svc = new PostBoxServiceClient("PostBoxServiceEndpoint", "https://pb-demo.elogo.com.tr/PostBoxService.svc");
+                svc = new PostBoxServiceClient("PostBoxServiceEndpoint", Global.Islem.Adres("https://pb-demo.elogo.com.tr/PostBoxService.svc"));
             }
             String uuid;
             uuid = "";
@@ -102,7 +99,7 @@ namespace DorneNo
                 if (uuid != "") args[3] = "XsltUUID=" + uuid;
                 // A draft is requested only when the configured send type is Taslak; otherwise
                 // args[4] stays null.
-                if (GlobalDegiskenler.EFaturaGonderimTipi == Enums.FaturaGonderimTipi.Taslak) args[4] = "DRAFT=1";
+                if (GlobalDegiskenler.EFaturaGonderimTipi == FaturaGonderimTipi.Taslak) args[4] = "DRAFT=1";
 
                 DocumentType fatura = new DocumentType();
                 fatura.binaryData = new base64BinaryData();
@@ -167,7 +164,7 @@ namespace DorneNo
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             if (GlobalDegiskenler.EFaturaKullanici == "4780088100")
             {
-                svc = new PostBoxServiceClient("PostBoxServiceEndpoint", "https://pb-demo.elogo.com.tr/PostBoxService.svc");
+                svc = new PostBoxServiceClient("PostBoxServiceEndpoint", Global.Islem.Adres("https://pb-demo.elogo.com.tr/PostBoxService.svc"));
             }
             LoginType login = new LoginType();
             login.userName = GlobalDegiskenler.EFaturaKullanici;
@@ -190,7 +187,7 @@ namespace DorneNo
                     args[3] = "ALIAS=" + XMLdata[0];
                 }
                 args[4] = "SIGNED=0";
-                if (GlobalDegiskenler.EFaturaGonderimTipi == Enums.FaturaGonderimTipi.Taslak)
+                if (GlobalDegiskenler.EFaturaGonderimTipi == FaturaGonderimTipi.Taslak)
                 {
                     args[5] = "DRAFT=1";
                     

@@ -19,7 +19,7 @@ namespace Global
         public string TicariSicilNo;
         public ParaBirimi ParaBirimi;
         public string Lines;
-        public double tutar1, tutar2, KDVtutar1, KDVtutar8, KDVtutar18;
+        public double tutar1, tutar2, KDVtutar1, KDVtutar8, KDVtutar18, KDVtutar10, KDVtutar20;
         public int id;
 
         public static FisBilgiler OkuFisBilgiler(bool anaBayi, string FisSeri, string FisSira, string anabayiadi,eFisTip _eFisTip)

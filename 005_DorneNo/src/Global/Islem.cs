@@ -447,8 +447,8 @@ WHERE
                                               .ToString("0.######").Replace(',', '.') + @"</cbc:PriceAmount>
 		                        </cac:Price>
 	                        </cac:InvoiceLine>";
-                    // The per-rate VAT totals only grow when the rate's text is exactly "1", "8"
-                    // or "18". Any other rate, or the same rate with a different text form, adds
+                    // The per-rate VAT totals only grow when the rate's text is exactly "1", "8",
+                    // "10", "18" or "20" (the last two for the EDM invoice). Any other rate, or the same rate with a different text form, adds
                     // nothing here but is still included in tutar1.
                     switch (row["kdvOrani"].ToString())
                     {
@@ -466,6 +466,12 @@ WHERE
                             _FisBilgi.KDVtutar18 = _FisBilgi.KDVtutar18 +
                                                    Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100;
 
+                            break;
+                        case "10":
+                            _FisBilgi.KDVtutar10 = _FisBilgi.KDVtutar10 + 10 * nettotal / 100;
+                            break;
+                        case "20":
+                            _FisBilgi.KDVtutar20 = _FisBilgi.KDVtutar20 + 20 * nettotal / 100;
                             break;
                     }
                     // tutar1 sums the net line amounts. tutar2 sums quantity times the stored
@@ -911,6 +917,19 @@ WHERE
                     break;
             }
             return result;
+        }
+
+        /// <summary>
+        /// The integrators' addresses are fixed in the code; the setting EntegratorAdresi
+        /// (App.config, e.g. http://127.0.0.1:%SERVICES_PORT%) sends their paths to another host
+        /// instead, as the e-document service does. Without the setting the address is returned as it is.
+        /// </summary>
+        public static string Adres(string url)
+        {
+            string host = System.Configuration.ConfigurationManager.AppSettings["EntegratorAdresi"];
+            if (string.IsNullOrEmpty(host))
+                return url;
+            return Environment.ExpandEnvironmentVariables(host).TrimEnd('/') + new Uri(url).AbsolutePath;
         }
     }
 }

@@ -1,11 +1,10 @@
 using System.ServiceModel;
-using DorneNo.DespatchConnect;
+using eEvrak.DespatchConnect;
 using DorneNo;
 using SolviRo;
 using DevExpress.XtraEditors;
 using System.Xml.Serialization;
 using DevExpress.XtraLayout.Utils;
-using GMP.Class;
 using System.Data.SqlClient;
 using SolviRo.Model;
 using SolviRo.DAL;
@@ -28,7 +27,7 @@ namespace DorneNo.Modules
             DespatchIntegrationClient client = new DespatchIntegrationClient();
             // Replaces the configured endpoint address, so the client calls the caller-supplied
             // URI. An invalid URI throws here.
-            client.Endpoint.Address = new EndpointAddress(serviceuri);
+            client.Endpoint.Address = new EndpointAddress(Global.Islem.Adres(serviceuri));
             // User name credentials only take effect if the binding's security mode requests them.
             client.ClientCredentials.UserName.UserName = username;
             client.ClientCredentials.UserName.Password = password;

@@ -1,9 +1,10 @@
 using CreateXML.Enums;
-using FKM.Config;
 using SolviRo;
 using static SolviRo.Genel;
-using DorneNo.DespatchConnect;
-using DorneNo.GarteviaeArsivMukellefleri;
+using eEvrak.DespatchConnect;
+using eEvrak.GarteviaeArsivMukellefleri;
+using Gartevia = eEvrak.Gartevia;
+using DespatchConnect = eEvrak.DespatchConnect;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -80,7 +81,7 @@ namespace DorneNo.Modules
         private static void UseHttpsTransport(ServiceEndpoint endpoint)
         {
             BasicHttpBinding basic = endpoint.Binding as BasicHttpBinding;
-            if (basic == null)
+            if (basic == null || endpoint.Address.Uri.Scheme != Uri.UriSchemeHttps)
                 return;
             if (basic.Security.Mode == BasicHttpSecurityMode.None || basic.Security.Mode == BasicHttpSecurityMode.TransportCredentialOnly)
                 basic.Security.Mode = BasicHttpSecurityMode.Transport;
@@ -318,7 +319,7 @@ namespace DorneNo.Modules
             AD_Global.Savelog("IntegrationClient");
             Gartevia.IntegrationClient client = new Gartevia.IntegrationClient();
             AD_Global.Savelog("client.Endpoint.Address");
-            client.Endpoint.Address = new EndpointAddress(serviceuri);
+            client.Endpoint.Address = new EndpointAddress(Global.Islem.Adres(serviceuri));
             client.Endpoint.Behaviors.Add(new MyEndpointBehavior());
             AD_Global.Savelog("Kullanıcı Şifre");
             client.ClientCredentials.UserName.UserName = username;
@@ -351,7 +352,7 @@ namespace DorneNo.Modules
                 }
                 else
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "HİÇ KAYIT YOK!  " + FaturaSeri + FaturaNo + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "HİÇ KAYIT YOK!  " + FaturaSeri + FaturaNo + Environment.NewLine;
                     return null;
                 }
 	        }
@@ -364,7 +365,7 @@ namespace DorneNo.Modules
                 }
                 else
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Fatura Bulamadı!" + FaturaSeri + FaturaNo + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Fatura Bulamadı!" + FaturaSeri + FaturaNo + Environment.NewLine;
                     return null;
                 }
                 // Reads the date from the first row only. The static efaturaDate is then kept for
@@ -386,7 +387,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani+Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani+Environment.NewLine;
                 return null;
             }
 
@@ -471,7 +472,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
                 return null;
             }
 
@@ -759,7 +760,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "HİÇ KAYIT YOK!  : " + Irsaliye_seri + Irsaliye_No + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "HİÇ KAYIT YOK!  : " + Irsaliye_seri + Irsaliye_No + Environment.NewLine;
                 return null;
             }
 
@@ -769,7 +770,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani + Environment.NewLine;
                 return null;
             }
 
@@ -812,7 +813,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
                 return null;
             }
 
@@ -1066,7 +1067,7 @@ namespace DorneNo.Modules
                             // every shipment row of this despatch note.
                             AD_Global.LoadData("update frSevkiyat set eIrsaliyeNo='" + SqlText(response.Value[0].Number.ToString()+"#"+response.Value[0].Id.ToString()) + "',Hata='' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                             AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + Environment.NewLine;
 
                             // The PDF is fetched by id and saved under the document number. A
                             // failed download does not change the true result.
@@ -1076,7 +1077,7 @@ namespace DorneNo.Modules
                         else
                         {
 
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
                             AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                             // The whole accumulated message text is stored as the error on the
                             // shipment rows.
@@ -1096,14 +1097,14 @@ namespace DorneNo.Modules
                           
                             AD_Global.LoadData("update frSevkiyat set eIrsaliyeNo='" + SqlText(response.Value[0].Number.ToString()+"#"+response.Value[0].Id.ToString()) + "',Hata='' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                             AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + "-" + string.Format("İrsaliye No: {0} İrsaliye UUID: {1} ", response.Value[0].Number, response.Value[0].Id) + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + "-" + string.Format("İrsaliye No: {0} İrsaliye UUID: {1} ", response.Value[0].Number, response.Value[0].Id) + Environment.NewLine;
 
                             bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
                             return true;
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Hata!!! : " + response.Message + Environment.NewLine;
                             AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                             AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                             AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1114,7 +1115,7 @@ namespace DorneNo.Modules
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message.ToString() + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message.ToString() + Environment.NewLine;
                     AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                     AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where irsaliyeSeriNo = '" + SqlText(SlipSeri) + "' and irsaliyeSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                     AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1136,7 +1137,7 @@ namespace DorneNo.Modules
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message.ToString() + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message.ToString() + Environment.NewLine;
                 }
 
 
@@ -1170,7 +1171,7 @@ namespace DorneNo.Modules
 
                     if(invoiceInfo==null)
                     {
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Fataura bulanmadı !!!  " + Environment.NewLine;
+                        AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-Fataura bulanmadı !!!  " + Environment.NewLine;
                             AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                             AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                             AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1193,7 +1194,7 @@ namespace DorneNo.Modules
 
                                 AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                                AD_Global.Message = AD_Global.Message + AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
+                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
 
                                 // Operation + "Pdf" gives "eFaturaPdf" or "eArsivPdf", and GetData
                                 // has a branch only for "eFaturaPdf" and "eIrsaliyePdf".
@@ -1204,7 +1205,7 @@ namespace DorneNo.Modules
                             }
                             else
                             {
-                                AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
+                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1221,14 +1222,14 @@ namespace DorneNo.Modules
                                 
                                 AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                                AD_Global.Message = AD_Global.Message + AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
+                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
                                 
                               bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
                                 return true;
                             }
                             else
                             {
-                                AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
+                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1244,8 +1245,8 @@ namespace DorneNo.Modules
                 catch (Exception ex)
                 {
                     if (ex.InnerException != null)
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.InnerException.Message.ToString() + Environment.NewLine;
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.InnerException.Message.ToString() + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + ex.Message + Environment.NewLine;
                     AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                     AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                     AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1359,9 +1360,9 @@ namespace DorneNo.Modules
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                     if (ex.InnerException != null)
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                     return false;
                 }
 
@@ -1387,15 +1388,15 @@ namespace DorneNo.Modules
                             liste[1] = userbox.Value.Definition.Type;
                             liste[2] = userbox.Value.Definition.SystemCreateDate;
                             liste[3] = userbox.Value.Definition.Identifier;
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + liste[0] + Environment.NewLine;
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + liste[1] + Environment.NewLine;
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + liste[2] + Environment.NewLine;
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + liste[3] + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + liste[0] + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + liste[1] + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + liste[2] + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + liste[3] + Environment.NewLine;
 
                             for (int i = 0; i < alias.Length; i++)
                             {
                                 liste[i + 4] = alias[i].Alias.ToString();
-                                AD_Global.Message = AD_Global.Message + AD_Global.Message + liste[i + 4] + Environment.NewLine;
+                                AD_Global.Message = AD_Global.Message + liste[i + 4] + Environment.NewLine;
                             }
 
 
@@ -1404,24 +1405,24 @@ namespace DorneNo.Modules
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı : " + userbox.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı : " + userbox.Message + Environment.NewLine;
                             return false;
                         }
 
                     }
                     catch (Exception ex)
                     {
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                         if (ex.InnerException != null)
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                            AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                         return false;
                     }
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                     if (ex.InnerException != null)
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                     return false;
                 }
             }
@@ -1446,7 +1447,7 @@ namespace DorneNo.Modules
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
                             return false;
                         }
                    
@@ -1455,17 +1456,17 @@ namespace DorneNo.Modules
                     }
                     catch (Exception ex)
                     {
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                         if (ex.InnerException != null)
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                            AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                         return false;
                     }
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                     if (ex.InnerException != null)
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                     return false;
                 }
             }
@@ -1487,7 +1488,7 @@ namespace DorneNo.Modules
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
                             return false;
                         }
 
@@ -1496,17 +1497,17 @@ namespace DorneNo.Modules
                     }
                     catch (Exception ex)
                     {
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                         if (ex.InnerException != null)
-                            AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                            AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                         return false;
                     }
                 }
                 catch (Exception ex)
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Hata : " + ex.Message + Environment.NewLine;
                     if (ex.InnerException != null)
-                        AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
+                        AD_Global.Message = AD_Global.Message + "Hata : " + ex.InnerException.Message.ToString();
                     return false;
                 }
             }
@@ -1549,7 +1550,7 @@ namespace DorneNo.Modules
                 }
                 else
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "HİÇ KAYIT YOK!  " + FaturaSeri + FaturaNo + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "HİÇ KAYIT YOK!  " + FaturaSeri + FaturaNo + Environment.NewLine;
                     return null;
                 }
             }
@@ -1562,7 +1563,7 @@ namespace DorneNo.Modules
                 }
                 else
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Fatura Bulamadı!" + FaturaSeri + FaturaNo + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Fatura Bulamadı!" + FaturaSeri + FaturaNo + Environment.NewLine;
                     return null;
                 }
                 efaturaDate = SLIP.Rows[0]["faturaTarihi"].ToString();
@@ -1577,7 +1578,7 @@ namespace DorneNo.Modules
             }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "FİRMA KAYDI YOK!" + baglanti.AktifVeriTabani + Environment.NewLine;
                 return null;
             }
 
@@ -1617,7 +1618,7 @@ namespace DorneNo.Modules
            }
             else
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
+                AD_Global.Message = AD_Global.Message + "ALICI FİRMA BİLGİLERİ BULUNAMADI! " + SLIP.Rows[0]["frBayiNo"].ToString() + Environment.NewLine;
                 return null;
             }
 
@@ -1790,7 +1791,7 @@ namespace DorneNo.Modules
             BasicGibArchiveInvoiceIntegrationClient client = new BasicGibArchiveInvoiceIntegrationClient();
             client.ClientCredentials.UserName.UserName = GlobalDegiskenler.EFaturaKullanici;
             client.ClientCredentials.UserName.Password = GlobalDegiskenler.EFaturaPassword;
-            client.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration");
+            client.Endpoint.Address = new System.ServiceModel.EndpointAddress(Global.Islem.Adres("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration"));
             // Switches the endpoint's basic binding to transport security so the https address is
             // accepted.
             UseHttpsTransport(client.Endpoint);
@@ -1827,7 +1828,7 @@ namespace DorneNo.Modules
             BasicGibArchiveInvoiceIntegrationClient client = new BasicGibArchiveInvoiceIntegrationClient();
             client.ClientCredentials.UserName.UserName = GlobalDegiskenler.EFaturaKullanici;
             client.ClientCredentials.UserName.Password = GlobalDegiskenler.EFaturaPassword;
-            client.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration");
+            client.Endpoint.Address = new System.ServiceModel.EndpointAddress(Global.Islem.Adres("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration"));
             UseHttpsTransport(client.Endpoint);
             UserInformation userInformation = new UserInformation();
             userInformation.Username = GlobalDegiskenler.eArsivMukellefiKullanici;
@@ -1864,7 +1865,7 @@ namespace DorneNo.Modules
             BasicGibArchiveInvoiceIntegrationClient client = new BasicGibArchiveInvoiceIntegrationClient();
             client.ClientCredentials.UserName.UserName = GlobalDegiskenler.EFaturaKullanici;
             client.ClientCredentials.UserName.Password = GlobalDegiskenler.EFaturaPassword;
-            client.Endpoint.Address = new System.ServiceModel.EndpointAddress("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration");
+            client.Endpoint.Address = new System.ServiceModel.EndpointAddress(Global.Islem.Adres("https://efatura.gartevia.com.tr/Services/BasicGibArchiveInvoiceIntegration"));
             UseHttpsTransport(client.Endpoint);
            
             UserInformation userInformation = new UserInformation();
@@ -1882,16 +1883,16 @@ namespace DorneNo.Modules
                 // the message.
                 if (AD_Global.NullToString(response.messages).ToString() == "")
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + Environment.NewLine + response.data + Environment.NewLine;
+                    AD_Global.Message = AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + Environment.NewLine + response.data + Environment.NewLine;
                 }
                 else
                 {
-                    AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + response.messages.ToString();
+                    AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + response.messages.ToString();
                 }
             }
             catch (Exception ex)
             {
-                AD_Global.Message = AD_Global.Message + AD_Global.Message + "Hatal : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + ex.Message;
+                AD_Global.Message = AD_Global.Message + "Hatal : " + SlipSeri + SlipNo + "-" + FaturaIsmi(SlipSeri, Convert.ToDateTime(efaturaDate).Year, SlipNo) + ex.Message;
             }
         }
 
@@ -1931,7 +1932,7 @@ namespace DorneNo.Modules
 
             public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
             {
-                clientRuntime.ClientMessageInspectors.Add(new MyMessageInspector());
+                clientRuntime.MessageInspectors.Add(new MyMessageInspector());
             }
 
             public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

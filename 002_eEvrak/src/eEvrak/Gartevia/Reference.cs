@@ -25,6 +25,10 @@ namespace eEvrak.Gartevia
         [OperationContract(Action = "http://tempuri.org/IIntegration/GetOutboxInvoicePdf", ReplyAction = "*")]
         [XmlSerializerFormat]
         InvoiceDataResponse GetOutboxInvoicePdf(string invoiceId);
+
+        [OperationContract(Action = "http://tempuri.org/IIntegration/GetEInvoiceUsers", ReplyAction = "*")]
+        [XmlSerializerFormat]
+        SystemUsersResponse GetEInvoiceUsers(PagedQueryContext context);
     }
 
     public class IntegrationClient : ClientBase<IIntegration>, IIntegration
@@ -35,6 +39,7 @@ namespace eEvrak.Gartevia
         public InvoiceIdentitiesResponse SendInvoice(InvoiceInfo[] invoices) { return Channel.SendInvoice(invoices); }
         public InvoiceIdentitiesResponse SaveAsDraft(InvoiceInfo[] invoices) { return Channel.SaveAsDraft(invoices); }
         public InvoiceDataResponse GetOutboxInvoicePdf(string invoiceId) { return Channel.GetOutboxInvoicePdf(invoiceId); }
+        public SystemUsersResponse GetEInvoiceUsers(PagedQueryContext context) { return Channel.GetEInvoiceUsers(context); }
     }
 
     /// <summary>
@@ -134,7 +139,12 @@ namespace eEvrak.Gartevia
     [XmlType(Namespace = "http://tempuri.org/")] public class EArchiveInvoiceInformation { [XmlAttribute] public InvoiceDeliveryType DeliveryType { get; set; } public InternetSalesInformation InternetSalesInfo { get; set; } }
     [XmlType(Namespace = "http://tempuri.org/")] public class InvoiceInfo { [XmlAttribute] public string LocalDocumentId { get; set; } [XmlAttribute] public InvoiceScenarioChoosen Scenario { get; set; } [XmlAttribute] public string ExtraInformation { get; set; } public CustomerInfo TargetCustomer { get; set; } public EArchiveInvoiceInformation EArchiveInvoiceInfo { get; set; } public InvoiceType Invoice { get; set; } }
     [XmlType(Namespace = "http://tempuri.org/")] public class SystemUserAlias { [XmlAttribute] public string Alias { get; set; } }
-    [XmlType(Namespace = "http://tempuri.org/")] public class UserAliasses { [XmlElement("ReceiverboxAliases")] public SystemUserAlias[] ReceiverboxAliases { get; set; } }
+    [XmlType(Namespace = "http://tempuri.org/")] public class UserAliasses { [XmlElement("ReceiverboxAliases")] public SystemUserAlias[] ReceiverboxAliases { get; set; } public SystemUser Definition { get; set; } }
+    // The main program's taxpayer list (eGartevia "GetList", "GetCustomerInfo") reads these; the service does not.
+    [XmlType(Namespace = "http://tempuri.org/")] public class SystemUser { [XmlAttribute] public string Identifier { get; set; } [XmlAttribute] public string Title { get; set; } [XmlAttribute] public string Type { get; set; } [XmlAttribute] public string SystemCreateDate { get; set; } [XmlAttribute] public string PostboxAlias { get; set; } }
+    [XmlType(Namespace = "http://tempuri.org/")] public class PagedQueryContext { [XmlAttribute] public int PageIndex { get; set; } [XmlAttribute] public int PageSize { get; set; } }
+    [XmlType(Namespace = "http://tempuri.org/")] public class SystemUsers { [XmlAttribute] public int TotalPages { get; set; } [XmlElement("Items")] public SystemUser[] Items { get; set; } }
+    [XmlType(Namespace = "http://tempuri.org/")] public class SystemUsersResponse : Response { public SystemUsers Value { get; set; } }
     [XmlType(Namespace = "http://tempuri.org/")] public class UserAliassesResponse : Response { public UserAliasses Value { get; set; } }
     [XmlType(Namespace = "http://tempuri.org/")] public class InvoiceIdentity { [XmlAttribute] public string Id { get; set; } [XmlAttribute] public string Number { get; set; } [XmlAttribute] public InvoiceScenarioChoosen InvoiceScenario { get; set; } }
     [XmlType(Namespace = "http://tempuri.org/")] public class InvoiceIdentitiesResponse : Response { [XmlElement("Value")] public InvoiceIdentity[] Value { get; set; } }

@@ -1,5 +1,5 @@
 // Client of the eLogo PostBoxService, written from what eLogo calls (Login, GetValidateGIBUser,
-// SendDocument) and the members it sets or reads. Plain XmlSerializer SOAP (namespace http://tempuri.org/).
+// SendDocument; Get2FACode for the main program's e-archive of type 2) and the members it sets or reads. Plain XmlSerializer SOAP (namespace http://tempuri.org/).
 namespace eEvrak.PostBoxService
 {
     using System.ServiceModel;
@@ -19,6 +19,10 @@ namespace eEvrak.PostBoxService
         [OperationContract(Action = "http://tempuri.org/IPostBoxService/SendDocument", ReplyAction = "*")]
         [XmlSerializerFormat]
         eFaturaWebServiceResultType SendDocument(string sessionID, string[] paramList, DocumentType document, out long jobId);
+
+        [OperationContract(Action = "http://tempuri.org/IPostBoxService/Get2FACode", ReplyAction = "*")]
+        [XmlSerializerFormat]
+        eFaturaWebServiceResultType Get2FACode(string sessionID, string phoneNumber);
     }
 
     public class PostBoxServiceClient : ClientBase<IPostBoxService>, IPostBoxService
@@ -28,6 +32,7 @@ namespace eEvrak.PostBoxService
         public bool Login(LoginType login, out string sessionID) { return Channel.Login(login, out sessionID); }
         public eFaturaWebServiceResultType GetValidateGIBUser(string sessionID, string[] paramList) { return Channel.GetValidateGIBUser(sessionID, paramList); }
         public eFaturaWebServiceResultType SendDocument(string sessionID, string[] paramList, DocumentType document, out long jobId) { return Channel.SendDocument(sessionID, paramList, document, out jobId); }
+        public eFaturaWebServiceResultType Get2FACode(string sessionID, string phoneNumber) { return Channel.Get2FACode(sessionID, phoneNumber); }
     }
 
     [XmlType(Namespace = "http://tempuri.org/")] public class LoginType { public string userName { get; set; } public string passWord { get; set; } }

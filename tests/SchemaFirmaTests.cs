@@ -403,7 +403,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("a computed column")]
+        [SchemaFact]
         public void AnAttendanceRowIsPaidForItsNormalHoursAndOvertime()
         {
             var c = Ac();
@@ -423,8 +423,8 @@ namespace Tests
                 Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["FM"]));
                 Assert.Equal(800m, Convert.ToDecimal(dt.Rows[0]["NCT"]));
                 Assert.Equal(300m, Convert.ToDecimal(dt.Rows[0]["FMT"]));
-                // 004_SolviRo/src/DevirFonksiyonlari.cs:224 sums them for the pay sheet; the staff list joins on frPersonel.personelID (FrGarson.cs:223)
-                Assert.Equal(1100m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj INNER JOIN frPersonel ON frPuantaj.personelID = frPersonel.personelID WHERE personel_ID = " + personel)));
+                // 004_SolviRo/src/DevirFonksiyonlari.cs:224 sums them for the pay sheet
+                Assert.Equal(1100m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj WHERE personelID = " + personel)));
             }
         }
 

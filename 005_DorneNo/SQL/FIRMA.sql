@@ -734,7 +734,6 @@ GO
 
 CREATE TABLE [dbo].[frPersonel] (
     [personel_ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [personelID] AS ([personel_ID]),
     [adi] VARCHAR(255) NULL,
     [soyadi] VARCHAR(255) NULL,
     [tcKimlikNo] VARCHAR(255) NULL,

@@ -65,7 +65,36 @@ namespace Tests
                 var first = Scalar(c, upsert, "@ad", "Pasta");
                 Assert.Equal(first, Scalar(c, upsert, "@ad", "PASTA"));
                 Assert.Equal(1, Scalar(c, "if exists(select * from sys.databases where name = @n) select 1 else select 0", "@n", "sqlservertests"));
+                Assert.Equal(1, Scalar(c, "SELECT CASE WHEN '12A' LIKE '%[^0-9]%' AND 'ab' LIKE 'A_' THEN 1 ELSE 0 END"));
                 Assert.Equal("20240102 03:04:05", Scalar(c, "DECLARE @d DATETIME SET @d = '2024-01-02T03:04:05' SELECT CONVERT(nvarchar(20), @d, 112) + ' ' + CONVERT(nvarchar(20), @d, 108)"));
+            }
+        }
+
+        // Program.cs:400-424: the start path finds its settings table in the catalog and makes
+        // frVersiyon on the first run only.
+        [Fact]
+        public void StartPathVersionBatchFindsTheCatalogAndMakesItsTableOnce()
+        {
+            const string versiyon = @"DECLARE @VER INT
+                IF NOT EXISTS (SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frVersiyon]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1)
+                    BEGIN
+                        CREATE TABLE [dbo].[frVersiyon]([vtver] [int] NULL CONSTRAINT [DF_frVersiyon_vtver] DEFAULT ((0)))
+                    END
+                SELECT @VER = vtver FROM frVersiyon
+                IF @VER IS NULL
+                    BEGIN
+                        INSERT INTO frVersiyon(vtver) VALUES(1)
+                        SET @VER = 1
+                    END
+                SELECT @VER";
+            using (var c = Open())
+            {
+                var dt = new DataTable();
+                new SqlDataAdapter("SELECT * FROM dbo.sysobjects WHERE id = OBJECT_ID(N'[dbo].[frSabitler]') AND OBJECTPROPERTY(id, N'IsUserTable') = 1", c).Fill(dt);
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(1, Scalar(c, versiyon));
+                new SqlCommand("UPDATE frVersiyon SET vtver = 2", c).ExecuteNonQuery();
+                Assert.Equal(2, Scalar(c, versiyon));
             }
         }
 

@@ -150,6 +150,7 @@ namespace Tests
         {
             { "CREATE FUNCTION", new[] { @"CREATE FUNCTION|dbo\.[A-Z]+\(", "CREATE FUNCTION dbo.yoklama() RETURNS INT AS BEGIN RETURN 1 END" } },
             { "CREATE TRIGGER", new[] { "CREATE TRIGGER", "CREATE TRIGGER yoklamaTr ON yoklama AFTER INSERT AS BEGIN SET NOCOUNT ON END" } },
+            { "a computed column", new[] { @"\] AS \(\[", "CREATE TABLE yoklamaHesap (a INT, b AS (a))" } },
             { "SELECT @v = expression + n", new[] { "^$", "DECLARE @v INT SELECT @v = ISNULL(MAX(a), 0) + 1 FROM yoklama" } },
             { "LIKE with a [^0-9] class", new[] { "^$", "SELECT CASE WHEN '1A' LIKE '%[^0-9]%' THEN 1 ELSE 0 END" } },
             { "ISNULL(text, number)", new[] { "^$", "SELECT ISNULL(MAX(CONVERT(VARCHAR(10), a)), 0) FROM yoklama" } },

@@ -376,10 +376,12 @@ namespace Tests
             Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
             // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
             Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
-            // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
-            Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 881));
-            Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
-                P("@fisID", SqlDbType.BigInt, 881L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
+            // the depot screen's own data class on the "ender" connection: SaveTezgah runs sp_tezgahParaAdd, TezgahPara counts the cash rows
+            DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);
+            Genel.SubeKodu = "GS";
+            var db = new DorneNo.lorsanorDepoDb();
+            db.SaveTezgah(new DorneNo.lorsanorDepoInf { khSubeKodu = "GS", tezgahSatisFisID = 881 });
+            Assert.Equal(1, db.TezgahPara(881));
             Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 881 AND aciklama = 'Nakit'")));
         }
 
@@ -432,35 +434,33 @@ namespace Tests
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
             var c = Ac();
-            {
-                long urun = Urun(c, "Sayim urunu", "ADET");
-                long satir = Cizelge(c, urun, "SC", "DS", "20260107080000");
-                Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
-                var gun = new DateTime(2026, 1, 7);
-                // lorsanorDepoDb.cs:29 (GetDoldur, the product list of the depot)
-                DataTable liste = Tablo(c, "sp_DepoUrunListe", CommandType.StoredProcedure, P("@Dm", SqlDbType.VarChar, "U"),
-                    P("@sayimKullanici", SqlDbType.VarChar, "ali"), P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@sayimTarihi", SqlDbType.DateTime, gun), P("@subeKodu", SqlDbType.VarChar, "SC"));
-                DataRow[] r = liste.Select("urunMalzemeID = " + urun);
-                Assert.Single(r);
-                Assert.Equal(40m, Convert.ToDecimal(r[0]["stok"]));
-                long stokID = Convert.ToInt64(r[0]["ID"]);
-                // lorsanorDepoDb.cs:304 (Update: 37 counted), read back by BindDoldur (lorsanorDepoDb.cs:88)
-                Tablo(c, "sp_DepoSayimUpdate", CommandType.StoredProcedure, P("@ID", SqlDbType.BigInt, stokID), P("@sayimTarihi", SqlDbType.DateTime, gun),
-                    P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@malzeme", SqlDbType.VarChar, "U"), P("@sayimFarki", SqlDbType.Decimal, 3m),
-                    P("@sayimMiktar", SqlDbType.Decimal, 37m), P("@sayimKullanici", SqlDbType.VarChar, "ali"));
-                string bind = "Select frDepoStokTakip.ID, frDepoStokTakip.stok AS Stok, ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Sayım,  frDepoStokTakip.stok - ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Fark From frDepoStokTakip Inner Join frUrun On frDepoStokTakip.urunMalzemeID=frUrun.urunID Where frDepoStokTakip.urunMalzeme=@Dm and sayimDepo=@SM";
-                Func<DataRow> oku = () => Tablo(c, bind, CommandType.Text, P("@Dm", SqlDbType.VarChar, "U"), P("@Dt", SqlDbType.DateTime, gun), P("@SM", SqlDbType.VarChar, "DS")).Select("ID = " + stokID)[0];
-                Assert.Equal(37m, Convert.ToDecimal(oku()["Sayım"]));
-                Assert.Equal(3m, Convert.ToDecimal(oku()["Fark"]));
-                // lorsanorDepoDb.cs:410 (the counts of the depot's products are removed)
-                Tablo(c, "sp_SayimSil", CommandType.StoredProcedure, P("@urunMalzeme", SqlDbType.VarChar, "U"), P("@sayimDepo", SqlDbType.VarChar, "DS"));
-                Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
-                // lorsanorDepoDb.cs:294 (the material list is another list) and :422 (every count removed)
-                Assert.Empty(Tablo(c, "sp_DepoMalzemeListe", CommandType.StoredProcedure, P("@sayimTarihi", SqlDbType.DateTime, gun),
-                    P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@subeKodu", SqlDbType.VarChar, "SC")).Select("urunMalzemeID = " + urun));
-                Tablo(c, "sp_SayimDepoSil", CommandType.StoredProcedure);
-                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
-            }
+            long urun = Urun(c, "Sayim urunu", "ADET");
+            long satir = Cizelge(c, urun, "SC", "DS", "20260107080000");
+            Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
+            var gun = new DateTime(2026, 1, 7);
+            // the depot screen's own data class (lorsanorDepoDb.cs) on the "ender" connection
+            DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);
+            var db = new DorneNo.lorsanorDepoDb();
+            // GetDoldur: sp_DepoUrunListe, the depot's product list up to the count day
+            DataRow[] r = db.GetDoldur("DS", gun, "ali", "SC", "U").Select("urunMalzemeID = " + urun);
+            Assert.Single(r);
+            Assert.Equal(40m, Convert.ToDecimal(r[0]["stok"]));
+            int stokID = Convert.ToInt32(r[0]["ID"]);
+            // Update: sp_DepoSayimUpdate with 37 counted, read back by BindDoldur
+            db.Update(new DorneNo.lorsanorDepoInf { ID = stokID, sayimTarihi = gun, sayimDepo = "DS", urunMalzeme = "U", sayimFarki = 3, sayimMiktar = 37, sayimKullanici = "ali" });
+            Func<DataRow> oku = () => db.BindDoldur("U", "DS", gun).Select("ID = " + stokID)[0];
+            Assert.Equal(37m, Convert.ToDecimal(oku()["Sayım"]));
+            Assert.Equal(3m, Convert.ToDecimal(oku()["Fark"]));
+            // SayimSil: sp_SayimSil removes the depot's product counts
+            db.SayimSil(new DorneNo.lorsanorDepoInf { urunMalzeme = "U", sayimDepo = "DS" });
+            Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
+            // Savex: sp_DepoMalzemeListe keeps the materials' list apart; SayimDepoSil: sp_SayimDepoSil removes every count
+            db.Savex(new DorneNo.lorsanorDepoInf { sayimTarihi = gun, sayimDepo = "DS", subeKodu = "SC" });
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoStokTakip WHERE urunMalzeme = 'M' AND urunMalzemeID = " + urun)));
+            db.Update(new DorneNo.lorsanorDepoInf { ID = stokID, sayimTarihi = gun, sayimDepo = "DS", urunMalzeme = "U", sayimFarki = 1, sayimMiktar = 39, sayimKullanici = "ali" });
+            db.SayimDepoSil(new DorneNo.lorsanorDepoInf());
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
+            Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
         }
 
         [SchemaFact("CREATE FUNCTION")]

@@ -100,7 +100,43 @@ namespace Tests
                 Assert.True(Convert.ToBoolean(Deger(c, "SELECT sbTumlesik FROM frSubeler WHERE firmaKodu = 'F2'")));
             }
         }
+
+        // Global.FKM, SaticiBilgiler and Islem stand in both DorneNo and eEvrak: the main program's are taken.
+        static Type Ana(string ad) { return typeof(DorneNo.FrUretim).Assembly.GetType(ad); }
+
+        [SchemaFact]
+        public void TheSellerOfAnEInvoiceIsReadFromTheCompanyRow()
+        {
+            var c = baglanti.Value;
+            Calistir(c, "INSERT INTO frFirmalar(firmaKodu, firmaUnvani, vergiNumarasi, vergiDairesi, il, Iban, TicaretSicilNo, MersisNo) " +
+                "VALUES('SATICI', 'Satıcı Fırın', '1234567890', 'Kadıköy', 'İstanbul', 'TR00 0001', 'TS-9', 'M-7')");
+            // Global/FKMGlobal.cs:67 over FKM.MasterCon
+            Ana("Global.FKM").GetField("MasterCon").SetValue(null, new SqlConnection(SchemaDb.Baglanti(VT)));
+            Ana("Global.FKM").GetField("FirmaKodu").SetValue(null, "SATICI");
+            object satici = Ana("Global.SaticiBilgiler").GetMethod("OkuSaticiBilgileri").Invoke(null, null);
+            Func<string, object> alan = ad => satici.GetType().GetField(ad).GetValue(satici);
+            Assert.Equal("1234567890", alan("VKN"));
+            Assert.Equal("TR00 0001", alan("Iban"));
+            Assert.Equal("M-7", alan("MersisNO"));
+            Assert.Equal("Satıcı Fırın", alan("FirmaIsmi"));
+        }
+
+        [SchemaFact]
+        public void ALoginIsLoggedInTheMasterDatabase()
+        {
+            var c = baglanti.Value;
+            // Global/Islem.cs:491 inserts its nine values without a column list
+            Ana("Global.FKM").GetField("MasterCon").SetValue(null, new SqlConnection(SchemaDb.Baglanti(VT)));
+            Ana("Global.Islem").GetMethod("UserLog").Invoke(null, new object[] { "Giriş", "veli", "gizli", "S1", "ilk giriş" });
+            DataTable dt = Tablo(c, "SELECT islem, kullanici, parola, aciklama, subeKodu FROM KullaniciLog WHERE kullanici = 'veli'", CommandType.Text);
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("Giriş", dt.Rows[0]["islem"]);
+            Assert.Equal("", dt.Rows[0]["parola"]);
+            Assert.Equal("ilk giriş", dt.Rows[0]["aciklama"]);
+            Assert.Equal("S1", dt.Rows[0]["subeKodu"]);
+        }
     }
+
     // Creates a database on the SQL Server replacement (127.0.0.1,$SQLSERVER_PORT) from a script
     // of 005_DorneNo/SQL (copied beside the test assembly as SQL\*.sql), batch by batch at each GO.
     public static class SchemaDb

@@ -71,7 +71,7 @@ namespace Tests
             return Convert.ToDecimal(Deger(c, "SELECT ISNULL(" + sutun + ", 0) FROM frGunlukUretim WHERE uretimID = " + uretimID));
         }
 
-        [SchemaFact("ALTER COLUMN on a column a view reads")]
+        [SchemaFact]
         public void TheMainWindowsSchemaUpdatesRunOnTheCompanyDatabase()
         {
             var c = Ac();
@@ -95,7 +95,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void CashMovementsAreFoundByTheDayOfTheirTextDate()
         {
             var c = Ac();
@@ -113,7 +113,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void ACustomersBalanceIsSalesLessDiscountsAndMoneyReceived()
         {
             var c = Ac();
@@ -146,7 +146,7 @@ namespace Tests
             Assert.Equal("KOLI", dt.Rows[0]["urunbirim2Adi"]);
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void OrderQuantitiesConvertBetweenAProductsUnits()
         {
             var c = Ac();
@@ -160,7 +160,7 @@ namespace Tests
             Assert.Equal(0.5m, Convert.ToDecimal(Deger(c, "SELECT dbo.BIRIMDONUSTUR(" + un + ", " + Birim(c, "GR") + ", 0, @miktar)", P("@miktar", SqlDbType.Decimal, 500m))));
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void AProductsBalanceIsTheLastDaysRemainderLessCounterSalesInTheAskedUnit()
         {
             var c = Ac();
@@ -174,7 +174,7 @@ namespace Tests
             Assert.Equal(2m, DevirFonksiyonlari.UrunMalzemeBakiye(c, pide, "U", "BB", "D1", Birim(c, "KOLI"), new DateTime(2026, 1, 5)));
         }
 
-        [SchemaFact("CREATE FUNCTION", "LIKE with a [^0-9] class")]
+        [SchemaFact]
         public void StartClearsSerialNumbersThatAreNotNumbers()
         {
             var c = Ac();
@@ -189,7 +189,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE TRIGGER")]
+        [SchemaFact]
         public void ShipmentsMoveTheDaysProductionSheetUnlessTheTriggerIsOff()
         {
             var c = Ac();
@@ -222,7 +222,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER")]
+        [SchemaFact]
         public void TheTriggersKeepTheProductionSheetAsFrUretimRecountsIt()
         {
             var c = Ac();
@@ -269,7 +269,7 @@ namespace Tests
                 Assert.True(tetik[s] == Sutun(c, satir, s), s + ": " + tetik[s] + " by the triggers, " + Sutun(c, satir, s) + " by FrUretim");
         }
 
-        [SchemaFact("CREATE TRIGGER")]
+        [SchemaFact]
         public void ATransferLeavesTheSourceDepotAndReachesTheTargetWhenAccepted()
         {
             var c = Ac();
@@ -294,7 +294,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER")]
+        [SchemaFact]
         public void GoodsReceivedOnANoteOrAnInvoiceComeIntoTheDepot()
         {
             var c = Ac();
@@ -326,7 +326,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE TRIGGER")]
+        [SchemaFact]
         public void TheDriversControlSheetMovesTheVehicleColumns()
         {
             var c = Ac();
@@ -348,7 +348,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER", "SELECT @v = expression + n")]
+        [SchemaFact]
         public void ACounterSaleLineKeepsTheDailyTotalsTheSheetAndTheTable()
         {
             var c = Ac();
@@ -417,7 +417,7 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
         }
 
-        [SchemaFact("SELECT @v = expression + n")]
+        [SchemaFact]
         public void TheUnpaidRestOfAReceiptIsBookedAsCash()
         {
             var c = Ac();
@@ -478,7 +478,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
             var c = Ac();
@@ -511,7 +511,7 @@ namespace Tests
             Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
         }
 
-        [SchemaFact("CREATE FUNCTION")]
+        [SchemaFact]
         public void DispatchNotesAwaitAnInvoiceAndThenShowInTheInvoiceSummary()
         {
             var c = Ac();

@@ -44,8 +44,9 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
             }
         }
 
-        public virtual int FillForKonsolideYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, string uretimTarihi, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(0, dataTable, uretimTarihi, eldeKalanOtomatik); }
+        // frmUretimYeni passes the day as a date; the production rows keep it as "yyyyMMdd..." text.
+        public virtual int FillForKonsolideYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, global::System.DateTime uretimTarihi, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(0, dataTable, uretimTarihi.ToString("yyyyMMdd", global::System.Globalization.CultureInfo.InvariantCulture), eldeKalanOtomatik); }
 
-        public virtual int FillYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, string subeKodu, string uretimTarihi, string uretimDepo, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(1, dataTable, subeKodu, uretimTarihi, uretimDepo, eldeKalanOtomatik); }
+        public virtual int FillYeni(LORSANORUretim.frGunlukUretimDataTable dataTable, string subeKodu, global::System.DateTime uretimTarihi, string uretimDepo, global::System.Nullable<bool> eldeKalanOtomatik) { return Doldur(1, dataTable, subeKodu, uretimTarihi.ToString("yyyyMMdd", global::System.Globalization.CultureInfo.InvariantCulture), uretimDepo, eldeKalanOtomatik); }
     }
 }

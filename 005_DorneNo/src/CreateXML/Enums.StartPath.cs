@@ -20,4 +20,22 @@ namespace CreateXML.Enums
         Kuyruk,
         Taslak
     }
+
+    /// <summary>Profile (scenario) of the invoice, written as its ProfileID.</summary>
+    public enum FaturaSenaryo
+    {
+        TICARIFATURA
+    }
+
+    /// <summary>Invoice type code.</summary>
+    public enum FaturaTipi
+    {
+        SATIS
+    }
+
+    /// <summary>Currency of the amounts (currencyID).</summary>
+    public enum ParaBirimi
+    {
+        TRY
+    }
 }

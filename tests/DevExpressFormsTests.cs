@@ -20,15 +20,17 @@ namespace Tests
     public class DevExpressFormsTests : IDisposable
     {
         const string VT = "DevExpressFormsTest";
-        static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT, "FIRMA.sql"); return true; });
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() => { SchemaDb.Olustur(VT + "Master", "SCRIPT.sql"); SchemaDb.Olustur(VT, "FIRMA.sql"); return true; });
         readonly ClassSqlSrvBaglan onceki = Genel.baglanti;
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly int baslangicYili = Genel.BaslangicYili;
+        readonly string masterCumlesi = DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString;
 
         public DevExpressFormsTests()
         {
             bool h = hazir.Value;
-            Genel.baglanti = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT };
+            Genel.baglanti = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT + "Master" };
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = SchemaDb.Baglanti(VT + "Master");
             Genel.FirmaKodu = "F1";
             Genel.SubeKodu = "S1";
             Genel.DepoKodu = "D1";
@@ -43,6 +45,7 @@ namespace Tests
             Genel.baglanti = onceki;
             AyarlariKaydet.ProgramAdi = programAdi;
             Genel.BaslangicYili = baslangicYili;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = masterCumlesi;
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = "";
         }
 
@@ -126,6 +129,45 @@ namespace Tests
             });
             Assert.Empty(mesajlar);
             Assert.Equal(100m, Convert.ToDecimal(Deger("SELECT bAcilisBorc FROM frBakiye WHERE bTipId = " + ak)));
+        }
+
+        // Scale PLU numbers (frmTrzFiyatAktar, whose grid has a fixed tick column): opening it gives each
+        // product without a PLU row for the branch one with the product's scale fields and lists them;
+        // the focused product's picture path is shown (FocusedRowChanged); a PLU number typed into the
+        // grid is saved when the row is left (CellValueChanged, RowUpdated).
+        [SchemaFact]
+        public void ThePluScreenListsTheBranchsProductsAndSavesATypedPluNumber()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frPLU; DELETE FROM frUrun; DELETE FROM frEkBilgi");
+            Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, pluNo, aktifPasif) VALUES('Kaşar', 'U', 11, 1), ('Simit', 'U', 0, 1)");
+            long kasar = Convert.ToInt64(Deger("SELECT urunID FROM frUrun WHERE urunAdi = 'Kaşar'"));
+            long simit = Convert.ToInt64(Deger("SELECT urunID FROM frUrun WHERE urunAdi = 'Simit'"));
+            Genel.baglanti.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger) VALUES('frUrun', 'Büyük Resim', " + kasar + ", 'kasar.jpg')");
+
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new DorneNo.frmTrzFiyatAktar())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    GridView v = Alan<GridView>(f, "gridPluEslestir");
+                    Assert.Equal(2, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frPLU WHERE subeKodu = 'S1'")));
+                    Assert.Equal(new[] { "Simit", "Kaşar" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "urunAdi"))));
+
+                    v.FocusedRowHandle = 1;
+                    Assert.Equal("kasar.jpg", Alan<DevExpress.XtraEditors.TextEdit>(f, "textEdit1").Text);
+
+                    v.FocusedRowHandle = 0;
+                    v.FocusedColumn = v.Columns["pluNo"];
+                    v.ShowEditor();
+                    v.EditingValue = "42";
+                    v.CloseEditor();
+                    v.FocusedRowHandle = 1;
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal("42", Convert.ToString(Deger("SELECT pluNo FROM frPLU WHERE urunID = " + simit)));
         }
 
         // The production report (frmUretimRaporu): choosing the first and last day in the bar's

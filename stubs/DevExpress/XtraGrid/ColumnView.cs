@@ -148,6 +148,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // A column added to the table (a fill that brings more columns) is bound like the others.
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded && IsAttached) { Attach(); return; }
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
         }
@@ -235,7 +237,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ui.Width = Math.Max(c.Width, 5);
             ui.ReadOnly = c.IsUnbound || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
             ui.SortMode = ui.DataPropertyName == "" ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
-            if (c.Fixed == FixedStyle.Left) ui.Frozen = true;
+            // A frozen column cannot fill the width (DataGridView refuses it): it keeps its own.
+            if (c.Fixed == FixedStyle.Left) { ui.AutoSizeMode = DataGridViewAutoSizeColumnMode.None; ui.Frozen = true; }
         }
 
         void ApplyColumnOrder()

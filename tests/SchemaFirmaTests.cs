@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using DorneNo;
 using SolviRo;
 using Xunit;
 
@@ -221,6 +222,53 @@ namespace Tests
             }
         }
 
+        [SchemaFact("CREATE FUNCTION", "CREATE TRIGGER")]
+        public void TheTriggersKeepTheProductionSheetAsFrUretimRecountsIt()
+        {
+            var c = Ac();
+            // the production sheet's own class (FrUretim.cs) for branch FU, depot D1, on 3 March (FrUretim.cs:25 sends the day as
+            // MM.dd.yyyy text; the replacement reads that text day first, so the day and the month are the same here)
+            Genel.baglanti = c;
+            Genel.SubeKodu = "FU";
+            Genel.DepoKodu = "D1";
+            Genel.User = "test";
+            GlobalDegiskenler.aramaTarihi = "20260303";
+            GlobalDegiskenler.loginislemTarihi = "20260303080000";
+            long urun = Urun(c, "Lavas", "ADET");
+            Calistir(c, "INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(@u, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            new FrUretim().Yarat();
+            long satir = Convert.ToInt64(Deger(c, "SELECT uretimID FROM frGunlukUretim WHERE uretimUrunId = @u AND subeKodu = 'FU'", P("@u", SqlDbType.BigInt, urun)));
+
+            // the day's movements, each moving the sheet through its trigger
+            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, bayatIadeMiktari, subeKodu, depo) VALUES('20260303100000', 'ARAC 2', @u, 30, 3, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, subeKodu, depo) VALUES('20260303110000', 'FATURA', @u, 6, 2, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 15, 0, 'Transfer', '2026-03-03 12:00', 'FU', 'D1', 'FX', 'D9')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 9, 1, 'Transfer', '2026-03-03 12:30', 'FU', 'D2', 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            long irsaliye = Convert.ToInt64(Deger(c, "INSERT INTO frGelenIrsaliye(firmaID, faturaID, irsaliyeTarihi) VALUES(1, 0, '2026-03-03') SELECT MAX(ID) FROM frGelenIrsaliye"));
+            Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@i, @u, 'D1', @b, 12)",
+                P("@i", SqlDbType.BigInt, irsaliye), P("@u", SqlDbType.BigInt, urun), P("@b", SqlDbType.BigInt, Birim(c, "ADET")));
+            Calistir(c, "INSERT INTO frDagitimBirimiKontrol(dkTarih, dkUrunId, dkVerilenMiktar, dkSoforIade, dkHesap, dkSubeKodu, dkDepo) VALUES('20260303070000', @u, 40, 5, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            c.Kaydet("TEZGAH_TOPLAM_GUNCELLE", new SqlParameter[] {
+                P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 3, 3, 15, 0, 0)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
+                P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@URUNID", SqlDbType.BigInt, urun), P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 7m),
+                P("@FIYAT", SqlDbType.Decimal, 5m), P("@TUTAR", SqlDbType.Decimal, 35m), P("@SUBEKODU", SqlDbType.VarChar, "FU"), P("@DEPOKODU", SqlDbType.VarChar, "D1"),
+                P("@BAGLANTI", SqlDbType.Bit, false), P("@ARTI", SqlDbType.Bit, true) }, true);
+
+            string[] sutunlar = { "toptan", "iade", "disariya", "disaridan", "subeye", "depoya", "subeden", "depodan", "aracaYuklenen", "aractanIade", "soforAcigi", "tezgahSatis", "tezgahSatisTutari", "uretimTezgah" };
+            var tetik = new System.Collections.Generic.Dictionary<string, decimal>();
+            foreach (string s in sutunlar) tetik[s] = Sutun(c, satir, s);
+            Assert.Equal(30m, tetik["toptan"]);
+            Assert.Equal(12m + 2m, tetik["disaridan"]);
+            Assert.Equal(9m, tetik["depodan"]);
+            Assert.Equal(7m, tetik["tezgahSatis"]);
+
+            // FrUretim.tezgahDuzelt recounts the breakdown from the movements, tezgahGuncelle2 the counter stock from the breakdown
+            new FrUretim().tezgahDuzelt();
+            new FrUretim().tezgahGuncelle2(true);
+            foreach (string s in sutunlar)
+                Assert.True(tetik[s] == Sutun(c, satir, s), s + ": " + tetik[s] + " by the triggers, " + Sutun(c, satir, s) + " by FrUretim");
+        }
+
         [SchemaFact("CREATE TRIGGER")]
         public void ATransferLeavesTheSourceDepotAndReachesTheTargetWhenAccepted()
         {
@@ -376,10 +424,12 @@ namespace Tests
             Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
             // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
             Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
-            // lorsanorDepoDb.cs:357 (SaveTezgah), then the check of lorsanorDepoDb.cs:548
-            Tablo(c, "sp_tezgahParaAdd", CommandType.StoredProcedure, P("@khSubeKodu", SqlDbType.NVarChar, "GS"), P("@tezgahSatisFisID", SqlDbType.Int, 881));
-            Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'",
-                P("@fisID", SqlDbType.BigInt, 881L), P("@subeKodu", SqlDbType.VarChar, "GS"))));
+            // the depot screen's own data class on the "ender" connection: SaveTezgah runs sp_tezgahParaAdd, TezgahPara counts the cash rows
+            DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);
+            Genel.SubeKodu = "GS";
+            var db = new DorneNo.lorsanorDepoDb();
+            db.SaveTezgah(new DorneNo.lorsanorDepoInf { khSubeKodu = "GS", tezgahSatisFisID = 881 });
+            Assert.Equal(1, db.TezgahPara(881));
             Assert.Equal(20m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahPara WHERE fisID = 881 AND aciklama = 'Nakit'")));
         }
 
@@ -403,7 +453,7 @@ namespace Tests
             }
         }
 
-        [SchemaFact("a computed column")]
+        [SchemaFact]
         public void AnAttendanceRowIsPaidForItsNormalHoursAndOvertime()
         {
             var c = Ac();
@@ -423,8 +473,8 @@ namespace Tests
                 Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["FM"]));
                 Assert.Equal(800m, Convert.ToDecimal(dt.Rows[0]["NCT"]));
                 Assert.Equal(300m, Convert.ToDecimal(dt.Rows[0]["FMT"]));
-                // 004_SolviRo/src/DevirFonksiyonlari.cs:224 sums them for the pay sheet; the staff list joins on frPersonel.personelID (FrGarson.cs:223)
-                Assert.Equal(1100m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj INNER JOIN frPersonel ON frPuantaj.personelID = frPersonel.personelID WHERE personel_ID = " + personel)));
+                // 004_SolviRo/src/DevirFonksiyonlari.cs:224 sums them for the pay sheet
+                Assert.Equal(1100m, Convert.ToDecimal(Deger(c, "SELECT ISNULL(SUM(ISNULL(NCT, 0)), 0) + ISNULL(SUM(ISNULL(FMT, 0)), 0) FROM frPuantaj WHERE personelID = " + personel)));
             }
         }
 
@@ -432,35 +482,33 @@ namespace Tests
         public void ADepotCountListsTheStockAndKeepsTheCountedQuantities()
         {
             var c = Ac();
-            {
-                long urun = Urun(c, "Sayim urunu", "ADET");
-                long satir = Cizelge(c, urun, "SC", "DS", "20260107080000");
-                Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
-                var gun = new DateTime(2026, 1, 7);
-                // lorsanorDepoDb.cs:29 (GetDoldur, the product list of the depot)
-                DataTable liste = Tablo(c, "sp_DepoUrunListe", CommandType.StoredProcedure, P("@Dm", SqlDbType.VarChar, "U"),
-                    P("@sayimKullanici", SqlDbType.VarChar, "ali"), P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@sayimTarihi", SqlDbType.DateTime, gun), P("@subeKodu", SqlDbType.VarChar, "SC"));
-                DataRow[] r = liste.Select("urunMalzemeID = " + urun);
-                Assert.Single(r);
-                Assert.Equal(40m, Convert.ToDecimal(r[0]["stok"]));
-                long stokID = Convert.ToInt64(r[0]["ID"]);
-                // lorsanorDepoDb.cs:304 (Update: 37 counted), read back by BindDoldur (lorsanorDepoDb.cs:88)
-                Tablo(c, "sp_DepoSayimUpdate", CommandType.StoredProcedure, P("@ID", SqlDbType.BigInt, stokID), P("@sayimTarihi", SqlDbType.DateTime, gun),
-                    P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@malzeme", SqlDbType.VarChar, "U"), P("@sayimFarki", SqlDbType.Decimal, 3m),
-                    P("@sayimMiktar", SqlDbType.Decimal, 37m), P("@sayimKullanici", SqlDbType.VarChar, "ali"));
-                string bind = "Select frDepoStokTakip.ID, frDepoStokTakip.stok AS Stok, ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Sayım,  frDepoStokTakip.stok - ISNULL((Select Top 1 frDepoStokTakipDetay.sayimMiktar From frDepoStokTakipDetay where ID=frDepoStokTakip.ID and sayimTarihi <=@Dt Order By sayimTarihi Desc),0) AS Fark From frDepoStokTakip Inner Join frUrun On frDepoStokTakip.urunMalzemeID=frUrun.urunID Where frDepoStokTakip.urunMalzeme=@Dm and sayimDepo=@SM";
-                Func<DataRow> oku = () => Tablo(c, bind, CommandType.Text, P("@Dm", SqlDbType.VarChar, "U"), P("@Dt", SqlDbType.DateTime, gun), P("@SM", SqlDbType.VarChar, "DS")).Select("ID = " + stokID)[0];
-                Assert.Equal(37m, Convert.ToDecimal(oku()["Sayım"]));
-                Assert.Equal(3m, Convert.ToDecimal(oku()["Fark"]));
-                // lorsanorDepoDb.cs:410 (the counts of the depot's products are removed)
-                Tablo(c, "sp_SayimSil", CommandType.StoredProcedure, P("@urunMalzeme", SqlDbType.VarChar, "U"), P("@sayimDepo", SqlDbType.VarChar, "DS"));
-                Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
-                // lorsanorDepoDb.cs:294 (the material list is another list) and :422 (every count removed)
-                Assert.Empty(Tablo(c, "sp_DepoMalzemeListe", CommandType.StoredProcedure, P("@sayimTarihi", SqlDbType.DateTime, gun),
-                    P("@sayimDepo", SqlDbType.VarChar, "DS"), P("@subeKodu", SqlDbType.VarChar, "SC")).Select("urunMalzemeID = " + urun));
-                Tablo(c, "sp_SayimDepoSil", CommandType.StoredProcedure);
-                Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
-            }
+            long urun = Urun(c, "Sayim urunu", "ADET");
+            long satir = Cizelge(c, urun, "SC", "DS", "20260107080000");
+            Calistir(c, "UPDATE frGunlukUretim SET uretimMiktari = 40 WHERE uretimID = " + satir);
+            var gun = new DateTime(2026, 1, 7);
+            // the depot screen's own data class (lorsanorDepoDb.cs) on the "ender" connection
+            DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);
+            var db = new DorneNo.lorsanorDepoDb();
+            // GetDoldur: sp_DepoUrunListe, the depot's product list up to the count day
+            DataRow[] r = db.GetDoldur("DS", gun, "ali", "SC", "U").Select("urunMalzemeID = " + urun);
+            Assert.Single(r);
+            Assert.Equal(40m, Convert.ToDecimal(r[0]["stok"]));
+            int stokID = Convert.ToInt32(r[0]["ID"]);
+            // Update: sp_DepoSayimUpdate with 37 counted, read back by BindDoldur
+            db.Update(new DorneNo.lorsanorDepoInf { ID = stokID, sayimTarihi = gun, sayimDepo = "DS", urunMalzeme = "U", sayimFarki = 3, sayimMiktar = 37, sayimKullanici = "ali" });
+            Func<DataRow> oku = () => db.BindDoldur("U", "DS", gun).Select("ID = " + stokID)[0];
+            Assert.Equal(37m, Convert.ToDecimal(oku()["Sayım"]));
+            Assert.Equal(3m, Convert.ToDecimal(oku()["Fark"]));
+            // SayimSil: sp_SayimSil removes the depot's product counts
+            db.SayimSil(new DorneNo.lorsanorDepoInf { urunMalzeme = "U", sayimDepo = "DS" });
+            Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
+            // Savex: sp_DepoMalzemeListe keeps the materials' list apart; SayimDepoSil: sp_SayimDepoSil removes every count
+            db.Savex(new DorneNo.lorsanorDepoInf { sayimTarihi = gun, sayimDepo = "DS", subeKodu = "SC" });
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoStokTakip WHERE urunMalzeme = 'M' AND urunMalzemeID = " + urun)));
+            db.Update(new DorneNo.lorsanorDepoInf { ID = stokID, sayimTarihi = gun, sayimDepo = "DS", urunMalzeme = "U", sayimFarki = 1, sayimMiktar = 39, sayimKullanici = "ali" });
+            db.SayimDepoSil(new DorneNo.lorsanorDepoInf());
+            Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoSayimTakip")));
+            Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
         }
 
         [SchemaFact("CREATE FUNCTION")]

@@ -13,6 +13,7 @@ namespace SqlServer;
 sealed partial class Session
 {
     static readonly ConcurrentDictionary<string, Script> procCache = new();
+    int tryDepth; string errorMessage; // BEGIN TRY ... BEGIN CATCH
 
     void RunText(Frame f, string sql)
     {
@@ -36,8 +37,8 @@ sealed partial class Session
         if (attention) throw new OperationCanceledException();
         if (Program.Trace) Console.Error.WriteLine("ST " + st.GetType().Name + (st is PredicateSetStatement pss ? " " + pss.Options : ""));
         try { return Exec(f, st); }
-        catch (PostgresException e) { var (n, m) = MapError(e); SendError(n, m); }
-        catch (TsqlError e) { SendError(e.Number, e.Message, e.Class); }
+        catch (PostgresException e) { var (n, m) = MapError(e); if (tryDepth > 0) throw new TsqlError(n, m); SendError(n, m); }
+        catch (TsqlError e) { if (tryDepth > 0) throw; SendError(e.Number, e.Message, e.Class); }
         catch (NpgsqlException e) { Console.Error.WriteLine(e); SendError(50000, e.Message); }
         return Flow.Next;
     }
@@ -94,6 +95,21 @@ sealed partial class Session
                     if (fl == Flow.Return) return fl;
                 }
                 return Flow.Next;
+            case TryCatchStatement tc:
+                {
+                    TsqlError caught = null;
+                    tryDepth++;
+                    try
+                    {
+                        foreach (var s in tc.TryStatements.Statements) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    }
+                    catch (TsqlError e) { caught = e; }
+                    finally { tryDepth--; }
+                    if (caught == null) return Flow.Next;
+                    lastError = caught.Number; errorMessage = caught.Message;
+                    foreach (var s in tc.CatchStatements?.Statements ?? (IList<TSqlStatement>)Array.Empty<TSqlStatement>()) { var fl = ExecOne(f, s); if (fl != Flow.Next) return fl; }
+                    return Flow.Next;
+                }
             case BreakStatement: return Flow.Break;
             case ContinueStatement: return Flow.Continue;
             case ReturnStatement r: f.Return = r.Expression != null ? Eval(f, r.Expression) : null; return Flow.Return;
@@ -143,7 +159,7 @@ sealed partial class Session
                 {
                     var name = u.DatabaseName.Value;
                     if (!SchemaExists(name)) throw new TsqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
-                    var old = db; SetDb(name); w.EnvChange(1, db, old);
+                    var old = db; SetDb(name); w.EnvChange(1, DbName(name), old);
                     return Flow.Next;
                 }
             case CreateDatabaseStatement cd:
@@ -151,6 +167,7 @@ sealed partial class Session
                     var name = cd.DatabaseName.Value;
                     if (SchemaExists(name)) throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
                     Exec("CREATE SCHEMA " + Script.Q(name));
+                    Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
                     return Flow.Next;
                 }
             case DropDatabaseStatement dd:
@@ -159,6 +176,7 @@ sealed partial class Session
                     if (!SchemaExists(d.Value)) { if (dd.IsIfExists) continue; throw new TsqlError(3701, $"Cannot drop the database '{d.Value}', because it does not exist or you do not have permission."); }
                     Exec("DROP SCHEMA " + Script.Q(d.Value) + " CASCADE");
                     Scalar("DELETE FROM public._procs WHERE db = $1", d.Value.ToLowerInvariant());
+                    Scalar("DELETE FROM public._databases WHERE schema = $1", d.Value.ToLowerInvariant());
                 }
                 return Flow.Next;
             case PredicateSetStatement ps:
@@ -324,7 +342,8 @@ sealed partial class Session
                     "@@rowcount" => rowcount.ToString(), "@@identity" => "scope_identity()", "@@fetch_status" => fetchStatus.ToString(),
                     "@@error" => lastError.ToString(), "@@trancount" => inTx ? "1" : "0", "@@spid" => pg.ProcessID.ToString(),
                     "@@version" => "'Microsoft SQL Server 2019 (RTM) - 15.0.2000.5 (PostgreSQL replacement)'", "@@servername" => "'SQLSERVER'",
-                    "@@language" => "'us_english'", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
+                    "@@language" => "'us_english'", "@@error_message" => Script.Lit(errorMessage), "@@error_number" => lastError.ToString(),
+                    "@@error_severity" => "16", "@@error_state" => "1", "@@error_line" => "1", "@@error_procedure" => "NULL", "@@datefirst" => "7", "@@procid" => "0", "@@max_precision" => "38", _ => "0"
                 };
             if (map.TryGetValue(name, out var r)) return r;
             if (!f.Vars.TryGetValue(name, out var v)) throw new TsqlError(137, $"Must declare the scalar variable \"{name}\".", 15);

@@ -139,7 +139,7 @@ sealed partial class Session
             w.Done(0xFD, 2, 0, 0); w.Flush(); return false;
         }
         SetDb(dbName); loginDb = db;
-        w.EnvChange(1, db, "master");
+        w.EnvChange(1, DbName(dbName), "master");
         w.EnvChangeBin(7, TdsConst.Collation, Array.Empty<byte>());
         w.EnvChange(2, "us_english", "");
         w.LoginAck();
@@ -176,6 +176,9 @@ sealed partial class Session
         var r = c.ExecuteScalar(); return r is DBNull ? null : r;
     }
     bool SchemaExists(string name) => Scalar("SELECT 1 FROM pg_namespace WHERE nspname = $1", name.ToLowerInvariant()) != null;
+    /// <summary>A database's name as it was created (schemas are lower case).</summary>
+    string DbName(string name) => Scalar("SELECT name FROM public._databases WHERE schema = $1", name.ToLowerInvariant()) as string ?? name;
+
     void SetDb(string name)
     {
         db = name.ToLowerInvariant();
@@ -248,15 +251,15 @@ sealed partial class Session
         switch (type)
         {
             case 5: r.U8(); Begin(); break;
-            case 7: { var n = r.Ucs(r.U8()); int fl = r.U8(); Commit(); if ((fl & 1) != 0) Begin(); break; }
+            case 7: { var n = r.Ucs(r.U8() / 2); int fl = r.U8(); Commit(); if ((fl & 1) != 0) Begin(); break; }
             case 8:
                 {
-                    var n = r.Ucs(r.U8()); int fl = r.More ? r.U8() : 0;
+                    var n = r.Ucs(r.U8() / 2); int fl = r.More ? r.U8() : 0; // transaction names: length in bytes
                     if (n.Length > 0) Exec("ROLLBACK TO SAVEPOINT " + Script.Q(n));
                     else { Rollback(); if ((fl & 1) != 0) Begin(); }
                     break;
                 }
-            case 9: { var n = r.Ucs(r.U8()); Exec("SAVEPOINT " + Script.Q(n)); break; }
+            case 9: { var n = r.Ucs(r.U8() / 2); Exec("SAVEPOINT " + Script.Q(n)); break; }
             default: throw new TsqlError(50000, "transaction request " + type + " is not supported");
         }
         w.Done(0xFD, 0, 0, 0);

@@ -66,15 +66,24 @@ sealed class Script
             if (!moving && Moved.Contains(i)) { if (e?.Moves != null) EmitMoves(sb, e, var); continue; }
             if (e != null)
             {
-                sb.Append(e.Prefix);
-                if (e.Replace != null) sb.Append(e.Replace);
-                else if (!e.Delete) sb.Append(Tok(i, var));
+                Put(sb, e.Prefix);
+                if (e.Replace != null) Put(sb, e.Replace.Length > 0 && e.Replace[0] == '\u0001' ? var(e.Replace.Substring(1)) : e.Replace);
+                else if (!e.Delete) Put(sb, Tok(i, var));
                 if (e.Moves != null) EmitMoves(sb, e, var);
                 sb.Append(e.Suffix);
             }
-            else sb.Append(Tok(i, var));
+            else Put(sb, Tok(i, var));
         }
     }
+
+    // "!=" followed by "-1" must not become PostgreSQL's operator "!=-"
+    static void Put(StringBuilder sb, string t)
+    {
+        if (string.IsNullOrEmpty(t)) return;
+        if (sb.Length > 0 && IsOp(sb[^1]) && t[0] is '-' or '+') sb.Append(' ');
+        sb.Append(t);
+    }
+    static bool IsOp(char c) => "+-*/<>=~!@#%^&|`?".IndexOf(c) >= 0;
     void EmitMoves(StringBuilder sb, Edit e, Func<string, string> var)
     {
         foreach (var m in e.Moves) { sb.Append(m.before); EmitTo(sb, m.a, m.b, var, true); sb.Append(m.after); }
@@ -216,6 +225,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
             "datalength" => "octet_length", "ceiling" => "ceil", "@@identity" => "scope_identity", _ => name
         };
         s.E(f.FunctionName.FirstTokenIndex).Replace = rename;
+        if (name is "error_message" or "error_number" or "error_severity" or "error_state" or "error_line" or "error_procedure")
+        { s.Rep(f.FirstTokenIndex, f.LastTokenIndex, "\u0001@@" + name); return; } // values of the CATCH block, from the session
         if (name == "count") { s.Pre(f.FirstTokenIndex, "CAST("); s.Suf(f.LastTokenIndex, " AS integer)"); }
         if ((name is "datepart" or "dateadd" or "datediff" or "datename") && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
         {
@@ -367,7 +378,8 @@ sealed class EditVisitor : TSqlFragmentVisitor
         foreach (var tr in Tables(from.TableReferences))
             if (tr.Alias != null && tr.Alias.Value.Equals(alias, StringComparison.OrdinalIgnoreCase) || tr.Alias == null && tr.SchemaObject.BaseIdentifier.Value.Equals(alias, StringComparison.OrdinalIgnoreCase))
             { table = EditVisitor.ObjName(tr.SchemaObject); break; }
-        if (table == null) { if (!delete) QualifyTargetColumns((UpdateSpecification)spec, nt); return; }
+        if (table == null) { if (!delete) QualifyTargetColumns(spec, EditVisitor.ObjName(nt.SchemaObject), alias, null); return; }
+        QualifyTargetColumns(spec, table, alias, where); // the target is in FROM twice now: a bare column of it is FROM's
         s.Rep(nt.FirstTokenIndex, nt.LastTokenIndex, table + " AS __t");
         if (delete) s.E(from.FirstTokenIndex).Replace = "USING";
         var cond = Script.Q(alias) + ".ctid = __t.ctid";
@@ -417,15 +429,16 @@ sealed class EditVisitor : TSqlFragmentVisitor
     }
 
     /// <summary>UPDATE t SET c = c + d.c FROM (...) d: a bare column of the SET values that t has is t's.</summary>
-    void QualifyTargetColumns(UpdateSpecification u, NamedTableReference nt)
+    void QualifyTargetColumns(DataModificationSpecification spec, string table, string qualifier, WhereClause where)
     {
-        var cols = Columns?.Invoke(EditVisitor.ObjName(nt.SchemaObject));
+        var cols = Columns?.Invoke(table);
         if (cols == null || cols.Count == 0) return;
         var refs = new ColumnRefs();
-        foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        if (spec is UpdateSpecification u) foreach (var sc in u.SetClauses) if (sc is AssignmentSetClause a && a.NewValue != null) a.NewValue.Accept(refs);
+        where?.SearchCondition?.Accept(refs);
         foreach (var c in refs.Found)
             if (c.MultiPartIdentifier?.Identifiers.Count == 1 && cols.Contains(c.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant()))
-                s.Pre(c.FirstTokenIndex, Script.Q(nt.SchemaObject.BaseIdentifier.Value) + ".");
+                s.Pre(c.FirstTokenIndex, Script.Q(qualifier) + ".");
     }
     sealed class ColumnRefs : TSqlFragmentVisitor
     {

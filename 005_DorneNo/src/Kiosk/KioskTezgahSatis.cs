@@ -562,7 +562,7 @@ namespace DorneNo.Kiosk
             {
                 mUSB = new MifareUSB(GlobalDegiskenler.KartPortu);
                 mUSB.OnCardSelected += new MifareUSB.CardSelected(mUSB_OnCardSelected);
-                if (!mUSB.Start())
+                if (mUSB.Start())
                 {
                     lblKartOkuyucu.Text = "Aktif";
                     lblKartOkuyucu.ForeColor = Color.Green;

@@ -507,5 +507,28 @@ namespace Tests
             Assert.Equal(15m, Convert.ToDecimal(gider["khIslemTutari"]));
             Assert.Equal("Gazete", gider["khAciklama"].ToString());
         }
+    
+        [Fact]
+        public void AnAddOnChosenForTheFocusedLineIsKeptWithIt()
+        {
+            long urunID = Urun("Menemen", 90m);
+            long sucuk = Convert.ToInt64(c.TekDeger("INSERT INTO frUrunIlave(urunID, aciklama, arti, eksi, ucret) VALUES(" + urunID + ", 'Sucuk', 1, 1, 20) SELECT MAX(ID) FROM frUrunIlave"));
+            Ac();
+            UrunDugmesi(urunID, "Menemen", 90m);
+            long fisID = Alan<long>("fisID");
+            long kalemID = Convert.ToInt64(Satirlar(fisID).Rows[0]["ID"]);
+
+            Pencerede("button25_Click", f =>
+            {
+                Hepsi(f).OfType<DevExpress.XtraEditors.CheckEdit>().First(x => x.Text == "+ Sucuk").Checked = true;
+                Tamam(f);
+            });
+
+            DataRow ilave = c.dtVeriGoster("SELECT * FROM frIlaveler WHERE kalemID = " + kalemID, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(fisID, Convert.ToInt64(ilave["fisID"]));
+            Assert.Equal(sucuk, Convert.ToInt64(ilave["ilaveID"]));
+            Assert.True(Convert.ToBoolean(ilave["arti"]));
+            Assert.False(Convert.ToBoolean(ilave["eksi"]));
+        }
     }
 }

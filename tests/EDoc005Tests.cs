@@ -20,8 +20,6 @@ namespace Tests
             SchemaDb.Olustur(Master, "SCRIPT.sql");
             SchemaDb.Olustur(VT, "FIRMA.sql");
             var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
-            // GarteVia's number#id (16 + 1 + 36 characters) is longer than SQL\FIRMA.sql's VARCHAR(50)
-            c.Kaydet("ALTER TABLE frSevkiyat ALTER COLUMN eFaturaeArsivNo VARCHAR(100) NULL");
             c.Kaydet("INSERT INTO [" + Master + "].dbo.frFirmalar (firmaKodu, firmaUnvani, adres, binaNo, daireNo, il, ilce, telefon, vergiDairesi, vergiNumarasi, ePosta, webAdresi) " +
                      "VALUES ('" + VT + "', 'Beldeno Fırın Ltd', 'Bağdat Cad. 1', '5', '2', 'İstanbul', 'Kadıköy', '2160000000', 'Kadıköy', '9876543210', 'info@beldeno.test', 'beldeno.test')");
             // dealer 'Anadolu' has a tax number, 'Adsız' has none (the integrator refuses it)

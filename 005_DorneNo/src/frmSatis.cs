@@ -248,7 +248,7 @@ namespace DorneNo
 
         private void Form3_Load(object sender, EventArgs e)
         {
-            if (GlobalDegiskenler.EFaturaTipi == FaturaFirma.Gartevia)
+            if (GlobalDegiskenler.EFaturaTipi == FaturaFirma.GARTEVIA)
             {
                 Genel.eSoftware = "Gartevia";
             }

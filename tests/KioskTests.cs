@@ -42,7 +42,8 @@ namespace Tests
         {
             bool h = hazir.Value;
             AyarlariKaydet.ProgramAdi = "KioskTests";
-            c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
+            // the program's connection string (MARS on: the table floor reads with a reader open)
+            c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
             // Program.Main, POS path (POS_? = 1), after the licence check
             Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;

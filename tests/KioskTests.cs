@@ -26,9 +26,6 @@ namespace Tests
             // the cashier as the master database knows the user (frUser of SQL\SCRIPT.sql)
             c.Kaydet("CREATE TABLE frUser (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), kullaniciKodu VARCHAR(255)) " +
                      "INSERT INTO frUser(firmaKodu, kullaniciKodu) VALUES('01', 'kasa1')");
-            // columns the screen reads (yenile, KioskTezgahSatis.3.cs:398) that SQL\FIRMA.sql does not have yet
-            foreach (string t in new[] { "frGunlukTezgahSatis", "frTezgahSatis" })
-                c.Kaydet("ALTER TABLE " + t + " ADD kdvOrani DECIMAL(28, 8) NULL DEFAULT 0, kdvDurumu BIT NULL DEFAULT 0, kdvTutari DECIMAL(28, 8) NULL DEFAULT 0, servis BIT NULL DEFAULT 0, uretildi BIT NULL DEFAULT 0");
             return true;
         });
 
@@ -367,6 +364,9 @@ namespace Tests
             var kasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "", 0, "", new DataTable(), false));
             var satisEtiketi = typeof(POSRaporu).GetField("xrLblToplamSatis", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal(Fonksiyonlar.Yuvarla(25m), ((DevExpress.XtraReports.UI.XRLabel)satisEtiketi.GetValue(kasa)).Text);
+            // the same report for the one till the sale was made on
+            var tekKasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "K1", 0, "", new DataTable(), false));
+            Assert.Equal(Fonksiyonlar.Yuvarla(25m), ((DevExpress.XtraReports.UI.XRLabel)satisEtiketi.GetValue(tekKasa)).Text);
         }
     
         static System.Collections.Generic.IEnumerable<Control> Hepsi(Control c)

@@ -414,6 +414,8 @@ namespace Tests
             Assert.Equal(880L, Convert.ToInt64(dt.Rows[0][2]));
             Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0][1]));
             Assert.Equal(30m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0]))));
+            // the till reports filter kasa with the till code
+            Assert.Equal("K1", Deger(c, "SELECT kasa FROM frGunlukTezgahSatis WHERE ID = " + Convert.ToInt64(dt.Rows[0][0])).ToString());
             Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatisToplam WHERE urunID = " + urun)));
         }
 

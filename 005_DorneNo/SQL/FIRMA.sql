@@ -1135,7 +1135,12 @@ CREATE TABLE [dbo].[frTezgahSatis] (
     [geldi] BIT NULL DEFAULT 0,
     [baglanti] BIT NULL DEFAULT 0,
     [not] VARCHAR(1000) NULL,
-    [transferID] BIGINT NULL DEFAULT 0
+    [transferID] BIGINT NULL DEFAULT 0,
+    [kdvOrani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [kdvDurumu] BIT NULL DEFAULT 0,
+    [kdvTutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [servis] BIT NULL DEFAULT 0,
+    [uretildi] BIT NULL DEFAULT 0
 )
 GO
 
@@ -1175,7 +1180,12 @@ CREATE TABLE [dbo].[frGunlukTezgahSatis] (
     [geldi] BIT NULL DEFAULT 0,
     [baglanti] BIT NULL DEFAULT 0,
     [not] VARCHAR(1000) NULL,
-    [transferID] BIGINT NULL DEFAULT 0
+    [transferID] BIGINT NULL DEFAULT 0,
+    [kdvOrani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [kdvDurumu] BIT NULL DEFAULT 0,
+    [kdvTutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [servis] BIT NULL DEFAULT 0,
+    [uretildi] BIT NULL DEFAULT 0
 )
 GO
 
@@ -1187,6 +1197,8 @@ CREATE TABLE [dbo].[frTezgahSatisToplam] (
     [depoKodu] NVARCHAR(255) NULL,
     [kasa] VARCHAR(255) NULL,
     [posKasa] VARCHAR(255) NULL,
+    [tipi] VARCHAR(255) NULL,
+    [kasiyerID] BIGINT NULL DEFAULT 0,
     [urunID] BIGINT NULL,
     [birim] VARCHAR(255) NULL,
     [miktar] DECIMAL(28, 8) NULL DEFAULT 0,
@@ -1198,7 +1210,11 @@ CREATE TABLE [dbo].[frTezgahSiparis] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [fisID] BIGINT NULL,
     [urunID] BIGINT NULL,
+    [urunAdi] VARCHAR(255) NULL,
+    [birim] VARCHAR(255) NULL,
     [miktar] DECIMAL(28, 8) NULL DEFAULT 0,
+    [birimFiyat] DECIMAL(28, 8) NULL DEFAULT 0,
+    [musteriID] BIGINT NULL DEFAULT 0,
     [teslimTarihi] DATETIME NULL,
     [kapali] BIT NULL DEFAULT 0
 )
@@ -1916,8 +1932,10 @@ GO
 -- Stored procedures
 ------------------------------------------------------------------------------------------------
 
--- Daily counter sales totals per day, till, branch, depot, product and unit; @ARTI 1 adds a sale
--- line, 0 takes it back (KioskTezgahSatis.10.cs:516, .11.cs:181; URUN_EKLE adds).
+-- Daily counter sales totals per day, till, cashier, sale type, branch, depot, product and unit;
+-- @ARTI 1 adds a sale line, 0 takes it back (KioskTezgahSatis.10.cs:516, .11.cs:181; URUN_EKLE
+-- adds). kasa holds the till code as posKasa does: the till report (.7.cs) filters kasa, tipi
+-- and kasiyerID.
 CREATE PROCEDURE [dbo].[TEZGAH_TOPLAM_GUNCELLE]
     @TARIH DATETIME,
     @POSKASA VARCHAR(255),
@@ -1941,15 +1959,17 @@ BEGIN
     SET @ISARET = CASE WHEN @ARTI = 1 THEN 1 ELSE -1 END
 
     IF EXISTS (SELECT * FROM frTezgahSatisToplam WHERE tarih = @GUN AND ISNULL(posKasa, '') = ISNULL(@POSKASA, '')
+               AND ISNULL(kasiyerID, 0) = ISNULL(@KASIYERID, 0) AND ISNULL(tipi, '') = ISNULL(@TIPI, '')
                AND subeKodu = @SUBEKODU AND depoKodu = @DEPOKODU AND urunID = @URUNID AND ISNULL(birim, '') = ISNULL(@BIRIM, ''))
         UPDATE frTezgahSatisToplam SET
             miktar = ISNULL(miktar, 0) + @ISARET * ISNULL(@MIKTAR, 0),
             tutar = ISNULL(tutar, 0) + @ISARET * ISNULL(@TUTAR, 0)
         WHERE tarih = @GUN AND ISNULL(posKasa, '') = ISNULL(@POSKASA, '')
+            AND ISNULL(kasiyerID, 0) = ISNULL(@KASIYERID, 0) AND ISNULL(tipi, '') = ISNULL(@TIPI, '')
             AND subeKodu = @SUBEKODU AND depoKodu = @DEPOKODU AND urunID = @URUNID AND ISNULL(birim, '') = ISNULL(@BIRIM, '')
     ELSE
-        INSERT INTO frTezgahSatisToplam (tarih, subeKodu, depoKodu, posKasa, urunID, birim, miktar, tutar)
-        VALUES (@GUN, @SUBEKODU, @DEPOKODU, @POSKASA, @URUNID, @BIRIM, @ISARET * ISNULL(@MIKTAR, 0), @ISARET * ISNULL(@TUTAR, 0))
+        INSERT INTO frTezgahSatisToplam (tarih, subeKodu, depoKodu, kasa, posKasa, tipi, kasiyerID, urunID, birim, miktar, tutar)
+        VALUES (@GUN, @SUBEKODU, @DEPOKODU, @POSKASA, @POSKASA, @TIPI, ISNULL(@KASIYERID, 0), @URUNID, @BIRIM, @ISARET * ISNULL(@MIKTAR, 0), @ISARET * ISNULL(@TUTAR, 0))
 END
 GO
 
@@ -2000,7 +2020,9 @@ GO
 
 -- Adds a counter sale line (@YENI 1 or no line @ID) or rewrites line @ID with the new quantity,
 -- price and discount rate; keeps the daily counter totals; returns ID, miktar, fisID of the line.
--- A receipt number <= 0 takes the next one (KioskTezgahSatis.YeniFisID does the same).
+-- A receipt number <= 0 takes the next one (KioskTezgahSatis.YeniFisID does the same). kasa and
+-- posKasa both hold the till code (@POSKASA, GlobalDegiskenler.POSKasa): the till reports
+-- (KioskTezgahSatis.7.cs/.8.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
 CREATE PROCEDURE [dbo].[URUN_EKLE]
     @TIPI VARCHAR(255),
     @ID BIGINT,
@@ -2033,6 +2055,7 @@ BEGIN
     DECLARE @ESKITUTAR DECIMAL(28, 8)
     DECLARE @ESKIBIRIM VARCHAR(255)
     DECLARE @ESKITARIH DATETIME
+    DECLARE @ESKIKASIYERID BIGINT
 
     IF ISNULL(@FISID, 0) <= 0
         SELECT @FISID = ISNULL(MAX(fisID), 0) + 1 FROM (
@@ -2044,25 +2067,26 @@ BEGIN
 
     IF @YENI = 0 AND EXISTS (SELECT * FROM frTezgahSatis WHERE ID = @ID)
     BEGIN
-        SELECT @ESKIMIKTAR = miktar, @ESKITUTAR = tutar, @ESKIBIRIM = birim, @ESKITARIH = islemTarihi FROM frTezgahSatis WHERE ID = @ID
+        SELECT @ESKIMIKTAR = miktar, @ESKITUTAR = tutar, @ESKIBIRIM = birim, @ESKITARIH = islemTarihi, @ESKIKASIYERID = kasiyerID
+        FROM frTezgahSatis WHERE ID = @ID
         UPDATE frTezgahSatis SET
             miktar = @MIKTAR, dara = @DARA, birimFiyat = @FIYAT, iskontoOrani = @ISKORANI, iskontoTutari = @ISKONTOTUTARI,
             ilaveTutari = @ILAVETUTARI, tutar = @TUTAR, garsonID = @GARSONID, kasiyerID = @KASIYERID
         WHERE ID = @ID
-        EXEC TEZGAH_TOPLAM_GUNCELLE @TARIH = @ESKITARIH, @POSKASA = @POSKASA, @URUNID = @URUNID, @BIRIM = @ESKIBIRIM,
+        EXEC TEZGAH_TOPLAM_GUNCELLE @TARIH = @ESKITARIH, @POSKASA = @POSKASA, @KASIYERID = @ESKIKASIYERID, @TIPI = @TIPI, @URUNID = @URUNID, @BIRIM = @ESKIBIRIM,
             @MIKTAR = @ESKIMIKTAR, @TUTAR = @ESKITUTAR, @SUBEKODU = @SUBEKODU, @DEPOKODU = @DEPO, @ARTI = 0
     END
     ELSE
     BEGIN
-        INSERT INTO frTezgahSatis (fisID, islemTarihi, subeKodu, depo, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
+        INSERT INTO frTezgahSatis (fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
             birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti)
-        VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
+        VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
             @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI)
         SELECT @ID = MAX(ID) FROM frTezgahSatis WHERE fisID = @FISID
         SET @ESKITARIH = @FISTARIHI
     END
 
-    EXEC TEZGAH_TOPLAM_GUNCELLE @TARIH = @ESKITARIH, @POSKASA = @POSKASA, @URUNID = @URUNID, @BIRIM = @BIRIM,
+    EXEC TEZGAH_TOPLAM_GUNCELLE @TARIH = @ESKITARIH, @POSKASA = @POSKASA, @KASIYERID = @KASIYERID, @TIPI = @TIPI, @URUNID = @URUNID, @BIRIM = @BIRIM,
         @MIKTAR = @MIKTAR, @TUTAR = @TUTAR, @SUBEKODU = @SUBEKODU, @DEPOKODU = @DEPO, @ARTI = 1
 
     SELECT ID, miktar, fisID FROM frTezgahSatis WHERE ID = @ID
@@ -2114,9 +2138,9 @@ BEGIN
         WHERE ID = @ID
     ELSE
     BEGIN
-        INSERT INTO frGunlukTezgahSatis (fisID, islemTarihi, subeKodu, depo, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
+        INSERT INTO frGunlukTezgahSatis (fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
             birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti)
-        VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
+        VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
             @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI)
         SELECT @ID = MAX(ID) FROM frGunlukTezgahSatis WHERE fisID = @FISID
     END

@@ -979,6 +979,8 @@ GO
 CREATE TABLE [dbo].[frSevkiyatMobil] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [tarihi] DATETIME NULL,
+    [subeKodu] VARCHAR(255) NULL,
+    [servisNo] INT NULL,
     [dagitimBirimi] VARCHAR(255) NULL,
     [urunID] BIGINT NULL,
     [siparisMiktari] DECIMAL(28, 8) NULL DEFAULT 0,

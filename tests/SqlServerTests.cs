@@ -55,6 +55,47 @@ namespace Tests
             }
         }
 
+        // Turkish_CI_AS: I/ı and İ/i are the case pairs, so NETSIS and NETSİS differ.
+        [Fact]
+        public void TextComparesAsTurkishCaseInsensitive()
+        {
+            using (var c = Open())
+            {
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('tr', N'NETSİS'), ('tr', N'KASIM')", c).ExecuteNonQuery();
+                Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tr' AND deger1 = 'netsis'"));
+                Assert.Equal(0, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tr' AND deger1 = @d", "@d", "NETSIS"));
+                Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tr' AND deger1 LIKE N'kasım%'"));
+                Assert.Equal(0, Scalar(c, "SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'tr' AND deger1 LIKE @d", "@d", "%kasim%"));
+            }
+        }
+
+        // SQL Server (us_english) reads text dates as mdy: FrUretim sends its day as MM.dd.yyyy text.
+        [Fact]
+        public void TextDatesReadAsMonthDayYear()
+        {
+            using (var c = Open())
+            {
+                new SqlCommand("INSERT INTO frSabitler(SabitTipi, tarih) VALUES('gun', '01.05.2026 00:00:00')", c).ExecuteNonQuery();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM frSabitler WHERE tarih = @pTarih AND tarih = '20260105' AND tarih = '2026-01-05' AND tarih = '01/05/2026'", c);
+                cmd.Parameters.Add(new SqlParameter("@pTarih", SqlDbType.VarChar) { Value = "01.05.2026 00:00:00" });
+                Assert.Equal(1, cmd.ExecuteScalar());
+                Assert.Equal(new DateTime(2026, 1, 5), Scalar(c, "DECLARE @d DATETIME SET @d = '01.05.2026' SELECT @d"));
+            }
+        }
+
+        // frmUrun inserts '' into the bigint ilaveUrunID: SQL Server stores 0. Numbers convert to integers by truncation.
+        [Fact]
+        public void SilentConversionsToIntegersFollowSqlServer()
+        {
+            using (var c = Open())
+            {
+                new SqlCommand("CREATE TABLE frUrunIlave([ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY, [urunID] BIGINT NULL, [ilaveUrunID] BIGINT NULL, [aciklama] VARCHAR(255) NULL)", c).ExecuteNonQuery();
+                Assert.Equal(1, new SqlCommand("INSERT INTO frUrunIlave ([urunID], [aciklama], [ilaveUrunID]) VALUES (7, '', '')", c).ExecuteNonQuery());
+                Assert.Equal(0L, Scalar(c, "SELECT ilaveUrunID FROM frUrunIlave WHERE urunID = 7 AND aciklama = ''"));
+                Assert.Equal("12 12 -12", Scalar(c, "SELECT CAST(CAST(12.7 AS int) AS varchar(5)) + ' ' + CAST(CONVERT(int, 12.7) AS varchar(5)) + ' ' + CAST(CAST(-12.7 AS bigint) AS varchar(5))"));
+            }
+        }
+
         [Fact]
         public void ProceduralBatchKeepsVariablesAndControlFlow()
         {

@@ -2,7 +2,8 @@
 // talks to unchanged, running the work in PostgreSQL 15. Ports from the environment: SQLSERVER_PORT
 // (TCP, 1433), SSRP_PORT (UDP, 1434: answers instance look-ups such as HOST\SQLEXPRESS), PG_PORT
 // (55440; PostgreSQL on 127.0.0.1, user postgres). One SQL Server database is one schema of the
-// PostgreSQL database `postgres`. This file: start-up, the catalog objects and T-SQL functions in
+// PostgreSQL database `sqlserver`, made with the ICU locale tr-TR so that citext compares as
+// Turkish_CI_AS (I/ı and İ/i are the case pairs). This file: start-up, the catalog objects and T-SQL functions in
 // PostgreSQL (Setup.sql), the SSRP responder. Tds.cs: wire format. Translator.cs: T-SQL -> SQL.
 // Session.cs/Engine.cs: connections and the interpreter. Plpgsql.cs: functions and triggers.
 using System.Collections.Concurrent;
@@ -24,7 +25,7 @@ static class Program
     static void Main()
     {
         int port = Port("SQLSERVER_PORT", 1433), ssrp = Port("SSRP_PORT", 1434), pgPort = Port("PG_PORT", 55440);
-        PgConn = $"Host=127.0.0.1;Port={pgPort};Username=postgres;Database=postgres;Pooling=false;Include Error Detail=true";
+        PgConn = $"Host=127.0.0.1;Port={pgPort};Username=postgres;Database=sqlserver;Pooling=false;Include Error Detail=true";
         Setup();
         var l = new TcpListener(IPAddress.Loopback, port); l.Start();
         new Thread(() => Ssrp(ssrp, port)) { IsBackground = true }.Start();
@@ -39,7 +40,14 @@ static class Program
     static void Setup()
     {
         using var c = new NpgsqlConnection(PgConn + ";Application Name=setup"); // own type cache: citext is created here
-        for (int i = 0; ; i++) { try { c.Open(); break; } catch (Exception) when (i < 50) { Thread.Sleep(200); } }
+        using (var pc = new NpgsqlConnection(PgConn.Replace("Database=sqlserver", "Database=postgres")))
+        {
+            for (int i = 0; ; i++) { try { pc.Open(); break; } catch (Exception) when (i < 50) { Thread.Sleep(200); } }
+            using var q = new NpgsqlCommand("SELECT count(*) FROM pg_database WHERE datname = 'sqlserver'", pc);
+            if ((long)q.ExecuteScalar() == 0)
+                using (var cd = new NpgsqlCommand("CREATE DATABASE sqlserver TEMPLATE template0 LOCALE_PROVIDER icu ICU_LOCALE 'tr-TR'", pc)) cd.ExecuteNonQuery();
+        }
+        c.Open();
         using var s = typeof(Program).Assembly.GetManifestResourceStream("SqlServer.Setup.sql");
         var sql = new StreamReader(s).ReadToEnd();
         using (var lk = new NpgsqlCommand("SELECT pg_advisory_lock(1433)", c)) lk.ExecuteNonQuery();

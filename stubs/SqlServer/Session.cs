@@ -130,7 +130,7 @@ sealed partial class Session
         w.PacketSize = Math.Clamp(packet, 512, 32767);
         if (sspi) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return false; }
         pg = new NpgsqlConnection(Program.PgConn); pg.Open();
-        Exec("SET DateStyle = 'ISO, DMY'");
+        Exec("SET DateStyle = 'ISO, MDY'");
         if (string.IsNullOrEmpty(dbName)) dbName = "master";
         if (!SchemaExists(dbName))
         {
@@ -164,7 +164,7 @@ sealed partial class Session
         if (pg.FullState == System.Data.ConnectionState.Open) return;
         try { pg.Dispose(); } catch (Exception) { }
         pg = new NpgsqlConnection(Program.PgConn); pg.Open(); inTx = false;
-        using (var c = new NpgsqlCommand("SET DateStyle = 'ISO, DMY'", pg)) c.ExecuteNonQuery();
+        using (var c = new NpgsqlCommand("SET DateStyle = 'ISO, MDY'", pg)) c.ExecuteNonQuery();
         SetDb(db);
     }
 
@@ -328,7 +328,7 @@ sealed partial class Session
                     { var d = o is string ds ? decimal.Parse(ds, System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDecimal(o, System.Globalization.CultureInfo.InvariantCulture); return v.Type.Contains("money") ? Math.Round(d, 4) : Math.Round(d, v.Scale); }
                 case "float": case "real": return Convert.ToDouble(o, System.Globalization.CultureInfo.InvariantCulture);
                 case "datetime": case "smalldatetime": case "datetime2": case "date":
-                    return o is DateTime dt ? dt : o is DateTimeOffset dto ? dto.DateTime : DateTime.Parse(o.ToString(), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
+                    return o is DateTime dt ? dt : o is DateTimeOffset dto ? dto.DateTime : DateTime.Parse(o.ToString(), System.Globalization.CultureInfo.GetCultureInfo("en-US"));
                 case "time": return o is TimeSpan ts ? ts : o is DateTime t2 ? t2.TimeOfDay : TimeSpan.Parse(o.ToString());
                 case "uniqueidentifier": return o is Guid g ? g : Guid.Parse(o.ToString());
                 case "varbinary": case "binary": case "image": return o as byte[] ?? Encoding.UTF8.GetBytes(o.ToString());

@@ -2,6 +2,7 @@
 -- (idempotent): case-insensitive text, bit as boolean compared with 0/1, the T-SQL functions and
 -- operators the translated SQL calls, and the sys.* catalog views. Functions live in `public`,
 -- which follows each database's schema in the search path.
+-- The database lowers text as tr-TR (Turkish_CI_AS): names and keywords are lowered with "und-x-icu".
 CREATE EXTENSION IF NOT EXISTS citext SCHEMA public;
 CREATE SCHEMA IF NOT EXISTS master;
 CREATE SCHEMA IF NOT EXISTS tempdb;
@@ -51,9 +52,9 @@ CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric LANGUAGE plpg
 CREATE OR REPLACE FUNCTION public.ident_current(text) RETURNS numeric LANGUAGE plpgsql VOLATILE AS $$
 DECLARE seq text; col text; v numeric;
 BEGIN
-  SELECT a.attname INTO col FROM pg_attribute a WHERE a.attrelid = to_regclass(lower(replace(replace(replace($1,'[',''),']',''),'dbo.',''))) AND a.attidentity <> '';
+  SELECT a.attname INTO col FROM pg_attribute a WHERE a.attrelid = to_regclass(lower(replace(replace(replace($1,'[',''),']',''),'dbo.','') COLLATE "und-x-icu")) AND a.attidentity <> '';
   IF col IS NULL THEN RETURN NULL; END IF;
-  seq := pg_get_serial_sequence(lower(replace(replace(replace($1,'[',''),']',''),'dbo.','')), col);
+  seq := pg_get_serial_sequence(lower(replace(replace(replace($1,'[',''),']',''),'dbo.','') COLLATE "und-x-icu"), col);
   EXECUTE 'SELECT last_value FROM ' || seq INTO v;
   RETURN v;
 END $$;
@@ -69,7 +70,7 @@ CREATE OR REPLACE FUNCTION public.tsql_catci(citext, citext) RETURNS citext LANG
 
 -- DATEPART / DATEADD / DATEDIFF / DATENAME with the part as text (the translator quotes it)
 CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS $$
-SELECT CASE lower($1)
+SELECT CASE lower($1 COLLATE "und-x-icu")
   WHEN 'year' THEN extract(year FROM $2) WHEN 'yy' THEN extract(year FROM $2) WHEN 'yyyy' THEN extract(year FROM $2)
   WHEN 'quarter' THEN extract(quarter FROM $2) WHEN 'qq' THEN extract(quarter FROM $2) WHEN 'q' THEN extract(quarter FROM $2)
   WHEN 'month' THEN extract(month FROM $2) WHEN 'mm' THEN extract(month FROM $2) WHEN 'm' THEN extract(month FROM $2)
@@ -86,11 +87,11 @@ SELECT CASE lower($1)
   WHEN 'iso_week' THEN extract(week FROM $2) WHEN 'isowk' THEN extract(week FROM $2)
 END::int $$;
 CREATE OR REPLACE FUNCTION public.tsql_unit(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
-SELECT CASE lower($1) WHEN 'yy' THEN 'year' WHEN 'yyyy' THEN 'year' WHEN 'qq' THEN 'quarter' WHEN 'q' THEN 'quarter'
+SELECT CASE lower($1 COLLATE "und-x-icu") WHEN 'yy' THEN 'year' WHEN 'yyyy' THEN 'year' WHEN 'qq' THEN 'quarter' WHEN 'q' THEN 'quarter'
   WHEN 'mm' THEN 'month' WHEN 'm' THEN 'month' WHEN 'dd' THEN 'day' WHEN 'd' THEN 'day' WHEN 'dy' THEN 'day' WHEN 'y' THEN 'day'
   WHEN 'dayofyear' THEN 'day' WHEN 'weekday' THEN 'day' WHEN 'dw' THEN 'day' WHEN 'wk' THEN 'week' WHEN 'ww' THEN 'week'
   WHEN 'hh' THEN 'hour' WHEN 'mi' THEN 'minute' WHEN 'n' THEN 'minute' WHEN 'ss' THEN 'second' WHEN 's' THEN 'second'
-  WHEN 'ms' THEN 'millisecond' ELSE lower($1) END $$;
+  WHEN 'ms' THEN 'millisecond' ELSE lower($1 COLLATE "und-x-icu") END $$;
 CREATE OR REPLACE FUNCTION public.dateadd(text, numeric, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE tsql_unit($1)
   WHEN 'quarter' THEN $3 + make_interval(months => 3 * trunc($2)::int)
@@ -110,7 +111,7 @@ SELECT CASE tsql_unit($1)
 END::int $$;
 CREATE OR REPLACE FUNCTION public.datename(text, timestamp) RETURNS text LANGUAGE sql IMMUTABLE AS $$
 SELECT CASE tsql_unit($1) WHEN 'month' THEN trim(to_char($2, 'FMMonth')) WHEN 'day' THEN
-  CASE WHEN lower($1) IN ('weekday', 'dw') THEN trim(to_char($2, 'FMDay')) ELSE datepart($1, $2)::text END
+  CASE WHEN lower($1 COLLATE "und-x-icu") IN ('weekday', 'dw') THEN trim(to_char($2, 'FMDay')) ELSE datepart($1, $2)::text END
   ELSE datepart($1, $2)::text END $$;
 
 -- CONVERT(type, value, style)
@@ -177,18 +178,32 @@ BEGIN
   FOREACH src IN ARRAY ARRAY['text', 'citext'] LOOP
     FOREACH dst IN ARRAY ARRAY['numeric', 'integer', 'bigint', 'smallint', 'timestamp without time zone', 'date', 'boolean', 'double precision'] LOOP
       IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = src::regtype AND casttarget = dst::regtype) THEN
-        EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', src, dst);
+        IF dst IN ('integer', 'bigint', 'smallint') THEN -- '' converts to 0 for an integer column
+          EXECUTE format('CREATE OR REPLACE FUNCTION public.tsql_to%s(text) RETURNS %1$s LANGUAGE sql IMMUTABLE STRICT AS $f$SELECT COALESCE(NULLIF(trim($1), ''''), ''0'')::varchar::%1$s$f$', dst);
+          EXECUTE format('CREATE CAST (%s AS %s) WITH FUNCTION public.tsql_to%2$s(text) AS ASSIGNMENT', src, dst);
+        ELSE EXECUTE format('CREATE CAST (%s AS %s) WITH INOUT AS ASSIGNMENT', src, dst); END IF;
       END IF;
     END LOOP;
   END LOOP;
 END $$;
 
 SELECT tsql_op('+', 'citext', 'citext', 'tsql_catci');
+-- numbers convert to integers by truncation, as in T-SQL (PostgreSQL rounds)
+DO $$
+DECLARE src text; dst text;
+BEGIN
+  FOREACH src IN ARRAY ARRAY['numeric', 'float8', 'float4'] LOOP
+    FOREACH dst IN ARRAY ARRAY['int2', 'int4', 'int8'] LOOP
+      EXECUTE format('CREATE OR REPLACE FUNCTION public.tsql_%s(%s) RETURNS %1$s LANGUAGE sql IMMUTABLE STRICT AS ''SELECT pg_catalog.%1$s(trunc($1))''', dst, src);
+      UPDATE pg_cast SET castfunc = format('public.tsql_%s(%s)', dst, src)::regprocedure WHERE castsource = src::regtype AND casttarget = dst::regtype;
+    END LOOP;
+  END LOOP;
+END $$;
 
 -- catalog: databases are schemas; objects of the current database are those of its schema
 CREATE OR REPLACE FUNCTION public.tsql_dbid(text) RETURNS integer LANGUAGE sql STABLE AS $$
-SELECT CASE lower($1) WHEN 'master' THEN 1 WHEN 'tempdb' THEN 2 WHEN 'model' THEN 3 WHEN 'msdb' THEN 4
-  ELSE (SELECT oid::int FROM pg_namespace WHERE nspname = lower($1)) END $$;
+SELECT CASE lower($1 COLLATE "und-x-icu") WHEN 'master' THEN 1 WHEN 'tempdb' THEN 2 WHEN 'model' THEN 3 WHEN 'msdb' THEN 4
+  ELSE (SELECT oid::int FROM pg_namespace WHERE nspname = lower($1 COLLATE "und-x-icu")) END $$;
 CREATE OR REPLACE VIEW sys.databases AS
   SELECT COALESCE((SELECT d.name FROM public._databases d WHERE d.schema = n.nspname), n.nspname)::citext AS name, tsql_dbid(n.nspname) AS database_id, now()::timestamp(3) AS create_date,
          0::smallint AS state, 'ONLINE'::citext AS state_desc, 150::smallint AS compatibility_level, 0::smallint AS user_access
@@ -247,8 +262,8 @@ CREATE OR REPLACE FUNCTION public.object_id(text, text DEFAULT NULL) RETURNS int
 DECLARE parts text[]; nm text; dbn text; r integer;
 BEGIN
   parts := string_to_array(replace(replace($1, '[', ''), ']', ''), '.');
-  nm := lower(parts[array_length(parts, 1)]);
-  dbn := CASE WHEN array_length(parts, 1) >= 3 AND parts[1] <> '' THEN lower(parts[1]) ELSE current_schema() END;
+  nm := lower(parts[array_length(parts, 1)] COLLATE "und-x-icu");
+  dbn := CASE WHEN array_length(parts, 1) >= 3 AND parts[1] <> '' THEN lower(parts[1] COLLATE "und-x-icu") ELSE current_schema() END;
   IF left(nm, 1) = '#' THEN RETURN (SELECT c.oid::int FROM pg_class c WHERE c.relname = nm AND c.relnamespace = pg_my_temp_schema()); END IF;
   SELECT c.oid::int INTO r FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
     WHERE n.nspname = dbn AND c.relname = nm AND c.relkind IN ('r', 'v', 'p') AND ($2 IS NULL OR upper(trim($2)) IN ('U', 'V'));
@@ -261,7 +276,7 @@ BEGIN
   RETURN r;
 END $$;
 CREATE OR REPLACE FUNCTION public.objectproperty(integer, text) RETURNS integer LANGUAGE sql STABLE AS $$
-SELECT CASE lower($2)
+SELECT CASE lower($2 COLLATE "und-x-icu")
   WHEN 'isusertable' THEN (SELECT count(*)::int FROM pg_class WHERE oid = $1::oid AND relkind IN ('r', 'p'))
   WHEN 'istable' THEN (SELECT count(*)::int FROM pg_class WHERE oid = $1::oid AND relkind IN ('r', 'p'))
   WHEN 'isview' THEN (SELECT count(*)::int FROM pg_class WHERE oid = $1::oid AND relkind = 'v')
@@ -272,4 +287,4 @@ SELECT CASE lower($2)
 CREATE OR REPLACE FUNCTION public.db_id(text DEFAULT NULL) RETURNS integer LANGUAGE sql STABLE AS 'SELECT tsql_dbid(coalesce($1, current_schema()))';
 CREATE OR REPLACE FUNCTION public.col_length(text, text) RETURNS integer LANGUAGE sql STABLE AS $$
 SELECT CASE WHEN a.attlen > 0 THEN a.attlen::int ELSE 8000 END FROM pg_attribute a
- WHERE a.attrelid = public.object_id($1)::oid AND a.attname = lower($2) AND NOT a.attisdropped $$;
+ WHERE a.attrelid = public.object_id($1)::oid AND a.attname = lower($2 COLLATE "und-x-icu") AND NOT a.attisdropped $$;

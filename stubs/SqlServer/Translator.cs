@@ -324,6 +324,9 @@ sealed class EditVisitor : TSqlFragmentVisitor
         if (ins.Columns.Count == 0 && ins.Target is NamedTableReference tt && ins.InsertSource is ValuesInsertSource or SelectInsertSource
             && InsertColumns?.Invoke(ObjName(tt.SchemaObject)) is { Count: > 0 } cols)
             s.Suf(ins.Target.LastTokenIndex, " (" + string.Join(", ", cols.Select(Script.Q)) + ")");
+        // '' as text: into an integer column it is 0, as in T-SQL (Setup.sql's casts)
+        if (ins.InsertSource is ValuesInsertSource vs)
+            foreach (var sl in vs.RowValues.SelectMany(r => r.ColumnValues).OfType<StringLiteral>().Where(l => l.Value == "")) s.Suf(sl.LastTokenIndex, "::text");
         Output(ins, ins.OutputClause, ins.OutputIntoClause);
     }
 

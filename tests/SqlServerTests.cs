@@ -79,7 +79,7 @@ namespace Tests
                 var cmd = new SqlCommand("SELECT COUNT(*) FROM frSabitler WHERE tarih = @pTarih AND tarih = '20260105' AND tarih = '2026-01-05' AND tarih = '01/05/2026'", c);
                 cmd.Parameters.Add(new SqlParameter("@pTarih", SqlDbType.VarChar) { Value = "01.05.2026 00:00:00" });
                 Assert.Equal(1, cmd.ExecuteScalar());
-                Assert.Equal(new DateTime(2026, 1, 5), Scalar(c, "DECLARE @d DATETIME SET @d = '01.05.2026' SELECT @d"));
+                Assert.Equal(new DateTime(2026, 1, 5), Scalar(c, "DECLARE @d DATETIME SET @d = '01.05.2026' DECLARE @e DATETIME SET @e = '20260105' SELECT CASE WHEN @d = @e THEN @d END"));
             }
         }
 

@@ -215,9 +215,11 @@ namespace Tests
 
             // POS mode (step 12): the till hand-over opens the POS day once
             GlobalDegiskenler.POSKasa = "K1";
+            AD_Global.Lang = null;
             Assert.False(POSDevir.Kontrol());
             using (var frm = Ac(new POSDevir()))
             {
+                Assert.Equal(Genel.Dil, AD_Global.Lang);   // the POS screen reads it; no login ran
                 Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
                 Tikla(frm, "btnTamam_Click");
                 Assert.Equal(DialogResult.OK, frm.DialogResult);

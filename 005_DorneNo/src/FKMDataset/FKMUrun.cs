@@ -18,7 +18,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPLUDataTable : TipliTablo<frPLURow>
         {
-            public frPLUDataTable() : base("frPLU", "ID:long*, urunID:long, subeKodu:string, pluNo:string, pluTipi:int, barkodNo:string, departmanKodu:int, grupKodu:int, dara:decimal, rafOmru:int, transferID:long") { }
+            public frPLUDataTable() : base("frPLU", "ID:long*, urunID:long, subeKodu:string, pluNo:string, pluTipi:int, barkodNo:string, departmanKodu:int, grupKodu:int, dara:decimal, rafOmru:int, transferID:long, urunAdi:string, perakendeFiyati:decimal, birim:long, kategoriKodu:string, SatiskategoriKodu:string, SEC:bool=false") { }
         }
 
         public partial class frPLURow : DataRow
@@ -62,7 +62,7 @@ namespace DorneNo.FKMDataset.FKMUrunTableAdapters
             {
                 return new[]
                 {
-                    "SELECT p.*, u.urunAdi, u.perakendeFiyati FROM frPLU AS p LEFT OUTER JOIN frUrun AS u ON u.urunID = p.urunID WHERE (p.subeKodu = @subeKodu) ORDER BY p.pluNo"
+                    "SELECT p.*, u.urunAdi, u.perakendeFiyati, u.birim, u.kategoriKodu, u.satisKategoriKodu AS SatiskategoriKodu FROM frPLU AS p LEFT OUTER JOIN frUrun AS u ON u.urunID = p.urunID WHERE (p.subeKodu = @subeKodu) ORDER BY p.pluNo"
                 };
             }
         }

@@ -32,7 +32,8 @@ namespace DorneNo
 
     /// <summary>
     /// A typed table: its columns are given as "name:type" ("urunID:long*" marks an identity
-    /// column, numbered -1, -2... until the database gives the real value).
+    /// column, numbered -1, -2... until the database gives the real value; "SEC:bool=false"
+    /// gives a column's default value).
     /// </summary>
     public abstract class TipliTablo<TRow> : TypedTableBase<TRow> where TRow : DataRow
     {
@@ -44,8 +45,11 @@ namespace DorneNo
             {
                 string[] p = k.Trim().Split(':');
                 string tip = p.Length > 1 ? p[1] : "string";
+                string[] v = tip.Split('=');
+                tip = v[0];
                 bool kimlik = tip.EndsWith("*");
                 DataColumn c = new DataColumn(p[0], Tip(tip.TrimEnd('*')));
+                if (v.Length > 1) c.DefaultValue = Convert.ChangeType(v[1], c.DataType);
                 if (kimlik)
                 {
                     c.AutoIncrement = true;

@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORRaporlar
 
         public partial class frBayiFirinFabrikaDataTable : TipliTablo<frBayiFirinFabrikaRow>
         {
-            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "ID:long*, firinBayi:string, unvan:string, bayiCinsiID:long, anaBayiID:long, aktifPasif:bool, dagitimBirimi:string, subeKodu:string, subeAdi:string, servisSira:int, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, kritikSeviye:decimal, optimalSeviye:decimal, muafiyetGun:int, kamu:bool, transferID:long") { }
+            public frBayiFirinFabrikaDataTable() : base("frBayiFirinFabrika", "ID:long*, firinBayi:string, unvan:string, bayiCinsiID:long, anaBayiID:long, aktifPasif:bool, dagitimBirimi:string, subeKodu:string, subeAdi:string, servisSira:int, vergiDairesi:string, vergiNumarasi:string, tcKimlikNumarasi:string, kritikSeviye:decimal, optimalSeviye:decimal, muafiyetGun:int, kamu:bool, transferID:long, SEC:bool=false, CEP:string, gunlukMiktar:decimal, haftalikMiktar:decimal, aylikMiktar:decimal, gunlukTutar:decimal, haftalikTutar:decimal, aylikTutar:decimal, gunlukTahsilat:decimal, haftalikTahsilat:decimal, aylikTahsilat:decimal, bakiye:decimal") { }
         }
 
         public partial class frBayiFirinFabrikaRow : DataRow
@@ -38,7 +38,7 @@ namespace DorneNo.LORSANORRaporlar.BayiUrunSatisDataSetTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frBayiFirinFabrika WHERE (aktifPasif = @aktifPasif) AND (subeKodu = @subeKodu) ORDER BY unvan"
+                    "SELECT f.*, (SELECT TOP 1 i.iletisim FROM frBayiIletisim AS i INNER JOIN frSabitler AS s ON s.sabitID = i.sabitIDFK WHERE (i.bayiFirinID = f.ID) AND (s.SabitTipi = 'iletisimTipi') AND (s.deger1 = 'Cep')) AS CEP FROM frBayiFirinFabrika AS f WHERE (f.aktifPasif = @aktifPasif) AND (f.subeKodu = @subeKodu) ORDER BY f.unvan"
                 };
             }
         }

@@ -26,7 +26,7 @@ namespace DorneNo.Tanimlamalar
 
         public partial class UrunListesiDataTable : TipliTablo<UrunListesiRow>
         {
-            public UrunListesiDataTable() : base("UrunListesi", "") { }
+            public UrunListesiDataTable() : base("UrunListesi", "urunID:long, urunAdi:string") { }
         }
 
         public partial class UrunListesiRow : DataRow

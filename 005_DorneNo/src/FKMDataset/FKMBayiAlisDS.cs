@@ -16,7 +16,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frBayiAlisDataTable : TipliTablo<frBayiAlisRow>
         {
-            public frBayiAlisDataTable() : base("frBayiAlis", "ID:long*, bayiID:long, urunIDFK:long, alisFiyati:decimal, urunPerakendeFiyat:decimal, ondalik:decimal, kdvDahil:bool, aktif:bool, siparis:bool, gecerlilikBaslangic:DateTime, gecerlilikBitis:DateTime, transferID:long") { }
+            public frBayiAlisDataTable() : base("frBayiAlis", "ID:long*, bayiID:long, urunIDFK:long, alisFiyati:decimal, urunPerakendeFiyat:decimal, ondalik:decimal, kdvDahil:bool, aktif:bool, siparis:bool, gecerlilikBaslangic:DateTime, gecerlilikBitis:DateTime, transferID:long, SEC:bool, SIP:bool, urunAdi:string, kategori:string") { }
         }
 
         public partial class frBayiAlisRow : DataRow

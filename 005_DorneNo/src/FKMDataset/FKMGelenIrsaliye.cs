@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenIrsaliyeDataTable : TipliTablo<frGelenIrsaliyeRow>
         {
-            public frGelenIrsaliyeDataTable() : base("frGelenIrsaliye", "ID:long*, faturaID:long, firmaID:long, irsaliyeSeriNo:string, irsaliyeNo:string, irsaliyeTarihi:DateTime, aciklama:string, transferID:long") { }
+            public frGelenIrsaliyeDataTable() : base("frGelenIrsaliye", "ID:long*, faturaID:long, firmaID:long, irsaliyeSeriNo:string, irsaliyeNo:string, irsaliyeTarihi:DateTime, aciklama:string, transferID:long, SEC:bool=false") { }
         }
 
         public partial class frGelenIrsaliyeRow : DataRow

@@ -28,7 +28,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSubeUrunleri2DataTable : TipliTablo<frSubeUrunleri2Row>
         {
-            public frSubeUrunleri2DataTable() : base("frSubeUrunleri2", "ID:long*, urunID:long, subeKodu:string, depoKodu:string, uretim:bool") { }
+            public frSubeUrunleri2DataTable() : base("frSubeUrunleri2", "ID:long*, urunID:long, subeKodu:string, depoKodu:string, uretim:bool, sec:bool") { }
         }
 
         public partial class frSubeUrunleri2Row : DataRow

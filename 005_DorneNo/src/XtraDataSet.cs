@@ -14,7 +14,7 @@ namespace DorneNo
 
         public partial class XtraGridColumnsDataTable : TipliTablo<XtraGridColumnsRow>
         {
-            public XtraGridColumnsDataTable() : base("XtraGridColumns", "") { }
+            public XtraGridColumnsDataTable() : base("XtraGridColumns", "columnName:string, caption:string, tipi:string, format:string, fontName:string, fontBold:bool, fontItalic:bool, fontSize:decimal, backcolor:int, forecolor:int") { }
         }
 
         public partial class XtraGridColumnsRow : DataRow

@@ -38,7 +38,7 @@ namespace DorneNo.FKMDataset
 
         public partial class urunMalzemeDataTable : TipliTablo<urunMalzemeRow>
         {
-            public urunMalzemeDataTable() : base("urunMalzeme", "") { }
+            public urunMalzemeDataTable() : base("urunMalzeme", "tip:string, aciklama:string") { }
         }
 
         public partial class urunMalzemeRow : DataRow

@@ -60,7 +60,7 @@ namespace DorneNo.Kiosk
 
         public partial class fiyatlarDataTable : TipliTablo<fiyatlarRow>
         {
-            public fiyatlarDataTable() : base("fiyatlar", "") { }
+            public fiyatlarDataTable() : base("fiyatlar", "no:int, tipi:string, fiyat:decimal") { }
         }
 
         public partial class fiyatlarRow : DataRow
@@ -170,7 +170,7 @@ namespace DorneNo.Kiosk
 
         public partial class frTeslimDataTable : TipliTablo<frTeslimRow>
         {
-            public frTeslimDataTable() : base("frTeslim", "") { }
+            public frTeslimDataTable() : base("frTeslim", "odemeTipi:int, tipi:string, resim:byte[], aciklama:string, kodu:string, tutar:decimal, hesaplanan:decimal, fark:decimal") { }
         }
 
         public partial class frTeslimRow : DataRow

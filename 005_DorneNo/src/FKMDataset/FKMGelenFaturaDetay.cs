@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frGelenFaturaDetayDataTable : TipliTablo<frGelenFaturaDetayRow>
         {
-            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk1Tutari:decimal, isk1liTutar:decimal, isk2Orani:decimal, isk2Tutari:decimal, isk2liTutar:decimal, isk3Orani:decimal, isk3Tutari:decimal, isk3liTutar:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long") { }
+            public frGelenFaturaDetayDataTable() : base("frGelenFaturaDetay", "ID:long*, gelenFaturaID:long, malzemeID:long, urunID:long, depo:string, birim:long, adet:decimal, adet2birim:decimal, birimFiyat:decimal, tutar:decimal, iskOrani:decimal, isk1Orani:decimal, isk1Tutari:decimal, isk1liTutar:decimal, isk2Orani:decimal, isk2Tutari:decimal, isk2liTutar:decimal, isk3Orani:decimal, isk3Tutari:decimal, isk3liTutar:decimal, iskTutari:decimal, iskliTutar:decimal, kdvOrani:decimal, kdvTutari:decimal, kdvDahil:bool, kdvliTutar:decimal, iade:bool, icerik:string, transferID:long, Sertifika:string") { }
         }
 
         public partial class frGelenFaturaDetayRow : DataRow

@@ -14,7 +14,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frTeraziDataTable : TipliTablo<frTeraziRow>
         {
-            public frTeraziDataTable() : base("frTerazi", "ID:long*") { }
+            public frTeraziDataTable() : base("frTerazi", "ID:long*, barkodsuzAktar:bool=false") { }
         }
 
         public partial class frTeraziRow : DataRow

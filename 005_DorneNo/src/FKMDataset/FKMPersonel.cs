@@ -30,7 +30,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPersonelDataTable : TipliTablo<frPersonelRow>
         {
-            public frPersonelDataTable() : base("frPersonel", "personel_ID:long*, adi:string, soyadi:string, tcKimlikNo:string, gorevi:string, statu:string, adresi:string, telefon1:string, telefon2:string, subeKodu:string, kullaniciKodu:string, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, maas:decimal, maasTipiID:long, agi:decimal, bankayaYatacakMiktar:decimal, fazlaMesaiOrani:decimal, vardiya:int, ilkServis:int, sonServis:int, resim:byte[], createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
+            public frPersonelDataTable() : base("frPersonel", "personel_ID:long*, adi:string, soyadi:string, tcKimlikNo:string, gorevi:string, statu:string, adresi:string, telefon1:string, telefon2:string, subeKodu:string, kullaniciKodu:string, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, maas:decimal, maasTipiID:long, agi:decimal, bankayaYatacakMiktar:decimal, fazlaMesaiOrani:decimal, vardiya:int, ilkServis:int, sonServis:int, resim:byte[], createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long, odeme:decimal") { }
         }
 
         public partial class frPersonelRow : DataRow

@@ -226,30 +226,30 @@ namespace Tests
         public void TheTriggersKeepTheProductionSheetAsFrUretimRecountsIt()
         {
             var c = Ac();
-            // the production sheet's own class (FrUretim.cs) for branch FU, depot D1, on 3 March (FrUretim.cs:25 sends the day as
-            // MM.dd.yyyy text; the replacement reads that text day first, so the day and the month are the same here)
+            // the production sheet's own class (FrUretim.cs) for branch FU, depot D1, on 5 January (FrUretim.cs:25 sends the day as
+            // MM.dd.yyyy text, which SQL Server reads month first: a day first reading would look at 1 May)
             Genel.baglanti = c;
             Genel.SubeKodu = "FU";
             Genel.DepoKodu = "D1";
             Genel.User = "test";
-            GlobalDegiskenler.aramaTarihi = "20260303";
-            GlobalDegiskenler.loginislemTarihi = "20260303080000";
+            GlobalDegiskenler.aramaTarihi = "20260105";
+            GlobalDegiskenler.loginislemTarihi = "20260105080000";
             long urun = Urun(c, "Lavas", "ADET");
             Calistir(c, "INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(@u, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
             new FrUretim().Yarat();
             long satir = Convert.ToInt64(Deger(c, "SELECT uretimID FROM frGunlukUretim WHERE uretimUrunId = @u AND subeKodu = 'FU'", P("@u", SqlDbType.BigInt, urun)));
 
             // the day's movements, each moving the sheet through its trigger
-            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, bayatIadeMiktari, subeKodu, depo) VALUES('20260303100000', 'ARAC 2', @u, 30, 3, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
-            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, subeKodu, depo) VALUES('20260303110000', 'FATURA', @u, 6, 2, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
-            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 15, 0, 'Transfer', '2026-03-03 12:00', 'FU', 'D1', 'FX', 'D9')", P("@u", SqlDbType.BigInt, urun));
-            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 9, 1, 'Transfer', '2026-03-03 12:30', 'FU', 'D2', 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
-            long irsaliye = Convert.ToInt64(Deger(c, "INSERT INTO frGelenIrsaliye(firmaID, faturaID, irsaliyeTarihi) VALUES(1, 0, '2026-03-03') SELECT MAX(ID) FROM frGelenIrsaliye"));
+            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, bayatIadeMiktari, subeKodu, depo) VALUES('20260105100000', 'ARAC 2', @u, 30, 3, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, DagitimBirimiAdi, urunNO, satisMiktari, iadeMiktari, subeKodu, depo) VALUES('20260105110000', 'FATURA', @u, 6, 2, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 15, 0, 'Transfer', '2026-01-05 12:00', 'FU', 'D1', 'FX', 'D9')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo) VALUES('U', @u, 9, 1, 'Transfer', '2026-01-05 12:30', 'FU', 'D2', 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            long irsaliye = Convert.ToInt64(Deger(c, "INSERT INTO frGelenIrsaliye(firmaID, faturaID, irsaliyeTarihi) VALUES(1, 0, '2026-01-05') SELECT MAX(ID) FROM frGelenIrsaliye"));
             Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@i, @u, 'D1', @b, 12)",
                 P("@i", SqlDbType.BigInt, irsaliye), P("@u", SqlDbType.BigInt, urun), P("@b", SqlDbType.BigInt, Birim(c, "ADET")));
-            Calistir(c, "INSERT INTO frDagitimBirimiKontrol(dkTarih, dkUrunId, dkVerilenMiktar, dkSoforIade, dkHesap, dkSubeKodu, dkDepo) VALUES('20260303070000', @u, 40, 5, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
+            Calistir(c, "INSERT INTO frDagitimBirimiKontrol(dkTarih, dkUrunId, dkVerilenMiktar, dkSoforIade, dkHesap, dkSubeKodu, dkDepo) VALUES('20260105070000', @u, 40, 5, 1, 'FU', 'D1')", P("@u", SqlDbType.BigInt, urun));
             c.Kaydet("TEZGAH_TOPLAM_GUNCELLE", new SqlParameter[] {
-                P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 3, 3, 15, 0, 0)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
+                P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 1, 5, 15, 0, 0)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
                 P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@URUNID", SqlDbType.BigInt, urun), P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 7m),
                 P("@FIYAT", SqlDbType.Decimal, 5m), P("@TUTAR", SqlDbType.Decimal, 35m), P("@SUBEKODU", SqlDbType.VarChar, "FU"), P("@DEPOKODU", SqlDbType.VarChar, "D1"),
                 P("@BAGLANTI", SqlDbType.Bit, false), P("@ARTI", SqlDbType.Bit, true) }, true);
@@ -263,6 +263,8 @@ namespace Tests
             Assert.Equal(7m, tetik["tezgahSatis"]);
 
             // FrUretim.tezgahDuzelt recounts the breakdown from the movements, tezgahGuncelle2 the counter stock from the breakdown
+            // (cleared first, so that the day's row and movements must be found again by FrUretim's own day)
+            Calistir(c, "UPDATE frGunlukUretim SET " + string.Join(" = 0, ", sutunlar) + " = 0" + " WHERE uretimID = @s", P("@s", SqlDbType.BigInt, satir));
             new FrUretim().tezgahDuzelt();
             new FrUretim().tezgahGuncelle2(true);
             foreach (string s in sutunlar)

@@ -19,7 +19,7 @@ namespace Tests
         // The tables of FIRMA.sql that these adapters read and write (the script's functions,
         // views and triggers are not needed here).
         static readonly string[] TABLOLAR = { "frUrun", "frSubeUrunleri", "frBayiFirinFabrika", "frSevkiyat", "frKasaHareketleri", "frCek",
-            "frBayiIletisim", "frSabitler", "frUretimEmri", "frUretimEmriTuketim", "frEkBilgi" };
+            "frBayiIletisim", "frSabitler", "frUretimEmri", "frUretimEmriTuketim", "frEkBilgi", "frUrunIlave", "frMalzemeHareket" };
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
             using (var c = new SqlConnection(SchemaDb.Baglanti("master")))
@@ -85,6 +85,18 @@ namespace Tests
                 ds.frUrun[0]["perakendeFiyati"] = 12.5m;
                 Assert.Equal(1, adapter.Update(ds.frUrun));
                 Assert.Equal(12.5m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT perakendeFiyati FROM frUrun WHERE urunID = " + id)));
+
+                // frmUrun.cs:455-461 (out of the build) saves the card's extras, each new one with '' as its bigint ilaveUrunID (0)
+                string vt = SolviRo.Genel.baglanti.AktifVeriTabani;
+                new SolviRo.ClassSqlSrvBaglan(SolviRo.Genel.baglanti.con.ConnectionString).TekDeger(@"DECLARE @PSAY INT 
+                                       SELECT @PSAY = COUNT(*) FROM [" + vt + "].[dbo].[frUrunIlave] where urunID=" + id + " and aciklama=@aciklama " +
+                                       @"IF @PSAY <= 0 
+                                       BEGIN 
+                                          INSERT INTO  [" + vt + "].[dbo].[frUrunIlave] ([urunID], [aciklama], [sabit], [ucret], [arti], [eksi], [ilaveUrunID]) VALUES (" + id + ", @aciklama,@sabit,@ucret,@arti,@eksi, '')" + @"
+                                       END ELSE
+                                          UPDATE [" + vt + "].[dbo].[frUrunIlave] set  [sabit]=@sabit, [ucret]=@ucret, [arti]=@arti, [eksi] =@eksi where  urunID=" + id + " and aciklama=@aciklama ",
+                    new[] { new SqlParameter("@aciklama", "Susam"), new SqlParameter("@sabit", "False"), new SqlParameter("@ucret", "2.50"), new SqlParameter("@arti", "True"), new SqlParameter("@eksi", "False") }, false);
+                Assert.Equal(0L, SchemaDb.Deger(c, "SELECT ilaveUrunID FROM frUrunIlave WHERE urunID = " + id + " AND aciklama = 'Susam'"));
             }
         }
 
@@ -259,6 +271,14 @@ namespace Tests
 
                 tuketim.Fill(ds.frUretimEmriTuketim, emirID);
                 Assert.Equal(2.5m, Convert.ToDecimal(ds.frUretimEmriTuketim.Single()["malzemeMiktari"]));
+
+                // FrUretim books the order's materials out on its day (M.d.yyyy text) and takes them back, each while it reads the
+                // consumption rows on the same connection (MultipleActiveResultSets)
+                SolviRo.Genel.baglanti = new SolviRo.ClassSqlSrvBaglan(SolviRo.ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
+                new FrUretim().malzemeEksiltIsEmrinden(emirID, 50m, new DateTime(2026, 1, 5), "Üretim", "Ekmek");
+                Assert.Equal(new DateTime(2026, 1, 5), SchemaDb.Deger(c, "SELECT islemTarihi FROM frMalzemeHareket WHERE kaynakID = " + emirID + " AND miktar = 2.5"));
+                new FrUretim().malzemeSilIsEmrinden(emirID);
+                Assert.Equal(0, SchemaDb.Deger(c, "SELECT COUNT(*) FROM frMalzemeHareket"));
             }
         }
 

@@ -2,8 +2,8 @@ using System.Windows.Forms;
 
 namespace DorneNo
 {
-    // The scale reader window (GlobalDegiskenler.beldenoTerazi); its members belong to the kiosk
-    // work. Declared here so that GlobalDegiskenler, which the start path needs, compiles.
+    // The scale reader window (GlobalDegiskenler.beldenoTerazi); its members are in
+    // BeldenoTerazi.Sevkiyat.cs (the delivery scale) and Kiosk/BeldenoTerazi.Kiosk.cs (the POS scale).
     public partial class BeldenoTerazi : Form
     {
     }

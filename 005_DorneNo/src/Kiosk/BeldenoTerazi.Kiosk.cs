@@ -11,7 +11,7 @@ namespace DorneNo
         private static Timer posTimer;
         private static TextEdit posHedef;
 
-        public static void POSBaslat(Kiosk.KioskTezgahSatis satis, TextEdit hedef)
+        public static void POSBaslat(Form satis, TextEdit hedef)
         {
             POSDurdur();
             Devices.Kiosk.SeriTerazi.Port = GlobalDegiskenler.POSTeraziPortu;

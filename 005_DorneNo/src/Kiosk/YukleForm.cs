@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using SolviRo;
+
+namespace DorneNo.Kiosk
+{
+    // The POS loader the main menu shows (ShowDialog) before it opens the counter sale screen: it
+    // fills the screen's shared caches for this branch and closes itself. fiyatdt: the five price
+    // tiers of each product (the branch's frFiyat, else frUrun's); barkoddt: the products' extra
+    // barcodes (frEkBilgi BARKOD…, deger2 the quantity); pludt: the scale PLU numbers (the branch's
+    // frPLU, else frUrun's); posresimdt: the branch's buttons (frResim).
+    public class YukleForm : XtraForm
+    {
+        public YukleForm()
+        {
+            this.Text = "Yükleniyor...";
+            this.ClientSize = new Size(300, 60);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.ControlBox = false;
+            this.Controls.Add(new LabelControl { Text = "Ürün bilgileri yükleniyor...", Location = new Point(12, 20), AutoSize = true });
+            this.Shown += new EventHandler(YukleForm_Shown);
+        }
+
+        private void YukleForm_Shown(object sender, EventArgs e)
+        {
+            Application.DoEvents();
+            Yukle();
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private static SqlParameter[] Sube()
+        {
+            return new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) };
+        }
+
+        private void Yukle()
+        {
+            KioskTezgahSatis.fiyatdt.Rows.Clear();
+            Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.fiyatdt,
+                "SELECT frUrun.urunID, frUrun.urunAdi, dbo.BIRIMADI(frUrun.birim) AS birim, " +
+                "ISNULL(frFiyat.fiyat1, ISNULL(frUrun.perakendeFiyati, 0)) AS fiyat1, ISNULL(frFiyat.fiyat2, ISNULL(frUrun.fiyat2, 0)) AS fiyat2, " +
+                "ISNULL(frFiyat.fiyat3, ISNULL(frUrun.fiyat3, 0)) AS fiyat3, ISNULL(frFiyat.fiyat4, ISNULL(frUrun.fiyat4, 0)) AS fiyat4, " +
+                "ISNULL(frFiyat.fiyat5, ISNULL(frUrun.fiyat5, 0)) AS fiyat5 " +
+                "FROM frUrun LEFT JOIN frFiyat ON frFiyat.urunID = frUrun.urunID AND frFiyat.subeKodu = @subeKodu " +
+                "WHERE frUrun.urunMalzeme = 'U'", Sube());
+
+            KioskTezgahSatis.barkoddt.Rows.Clear();
+            Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.barkoddt,
+                "SELECT deger, deger2, ID FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan LIKE 'BARKOD%'");
+
+            KioskTezgahSatis.pludt.Rows.Clear();
+            Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.pludt,
+                "SELECT pluNo, urunID, ISNULL(pluTipi, 0) AS pluTipi FROM frPLU WHERE subeKodu = @subeKodu " +
+                "UNION ALL SELECT CONVERT(VARCHAR(50), pluNo), urunID, ISNULL(pluTipi, 0) FROM frUrun WHERE pluNo IS NOT NULL " +
+                "AND urunID NOT IN (SELECT urunID FROM frPLU WHERE subeKodu = @subeKodu AND urunID IS NOT NULL)", Sube());
+
+            KioskTezgahSatis.posresimdt.Rows.Clear();
+            Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.posresimdt, "SELECT ID, baglantiTipi, baglantiID, siraNo, Resim, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk FROM frResim WHERE subeKodu = @subeKodu", Sube());
+        }
+    }
+}

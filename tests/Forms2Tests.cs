@@ -104,6 +104,74 @@ namespace Tests
         }
 
         [Fact]
+        public void ARouteIsCopiedToTheNumberTheCopyDialogGives()
+        {
+            Genel.SubeKodu = "R3";
+            c.Kaydet("INSERT INTO frServisDuzenleme(frBayiFirinFabrikaID, bayiAdi, servisNo, subeKodu) VALUES(7, 'Bakkal', 4, 'R3')");
+            string hata = null;
+            using (var f = new frmServisDuzenle())
+            using (var bekci = new Timer { Interval = 200 })
+            {
+                f.Show();
+                Application.DoEvents();
+                // the route's row chosen (the grid stand-in's new-item row holds a pending new row; a
+                // DevExpress grid adds none until it is typed in)
+                var kaynak = (BindingSource)typeof(frmServisDuzenle).GetField("frServisDuzenlemeBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                kaynak.CancelEdit();
+                kaynak.Position = 0;
+                // the copy dialog (frmServisKopyala) proposes route 5; OK takes it
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (d is DorneNo.SatisSevkiyatTransfer.frmServisKopyala k)
+                        {
+                            if (Convert.ToInt64(k.spinEdit2.EditValue) != 5) hata = "proposed " + k.spinEdit2.EditValue;
+                            k.AcceptButton.PerformClick();
+                            return;
+                        }
+                        else if (d is MesajKutusu) { hata = "message box"; d.Close(); return; }
+                };
+                bekci.Start();
+                typeof(frmServisDuzenle).GetMethod("barButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+            }
+            Assert.Null(hata);
+            Assert.Equal("Bakkal", c.TekDeger("SELECT bayiAdi FROM frServisDuzenleme WHERE servisNo = 5"));
+        }
+
+        [Fact]
+        public void TheCodeChangeScreenTakesTheOldDepotFromTheDepotPicker()
+        {
+            // the company's depots (frDepo of the master database, here the test's own)
+            c.MasterVeriTabani = VT;
+            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
+            c.Kaydet("INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu, depoAciklama) VALUES('99', 'S9', 'BASKA', ''), ('01', 'S1', 'ANADEPO', 'Ana depo')");
+            string hata = null;
+            using (var f = new DorneNo.Tanimlamalar.frmKodDegistirme(DorneNo.Tanimlamalar.KodKaynagi.Depo, 0, 'U'))
+            using (var bekci = new Timer { Interval = 200 })
+            {
+                f.Show();
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (d is lstDepolar l)
+                        {
+                            var liste = l.Controls.OfType<ListView>().Single();
+                            if (liste.Items.Count != 1) hata = liste.Items.Count + " depots";
+                            liste.Items[0].Selected = true;
+                            l.Controls.OfType<SimpleButton>().Single().PerformClick();
+                            return;
+                        }
+                        else if (d is MesajKutusu) { hata = "message box"; d.Close(); return; }
+                };
+                bekci.Start();
+                typeof(DorneNo.Tanimlamalar.frmKodDegistirme).GetMethod("buttonEdit1_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                Assert.Null(hata);
+                var kutu = (ButtonEdit)typeof(DorneNo.Tanimlamalar.frmKodDegistirme).GetField("buttonEdit1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                Assert.Equal("ANADEPO", kutu.EditValue);
+            }
+        }
+
+        [Fact]
         public void TheCashierReportTotalsTheBranchsSalesByCategory()
         {
             c.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, kategoriKodu, perakendeFiyati) VALUES('Pide', 'U', 'FIRIN', 20)");

@@ -8,7 +8,7 @@ using SolviRo;
 
 namespace DorneNo
 {
-    public partial class rprKasiyer : DevExpress.XtraReports.UI.XtraReport
+    public partial class rprKasiyer : Kiosk.GunlukRaporTasarimi
     {
         /// <summary>
         /// Required designer variable.

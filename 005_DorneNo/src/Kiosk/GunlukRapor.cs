@@ -9,7 +9,7 @@ using SolviRo;
 
 namespace DorneNo.Kiosk
 {
-    public partial class GunlukRapor : DevExpress.XtraReports.UI.XtraReport
+    public partial class GunlukRapor : GunlukRaporTasarimi
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -9,7 +9,7 @@ using DorneNo;
 
 namespace DorneNo.Kiosk
 {
-    public partial class GunlukRaporEn : DevExpress.XtraReports.UI.XtraReport
+    public partial class GunlukRaporEn : GunlukRaporTasarimi
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -2390,3 +2390,17 @@ BEGIN
     UPDATE frDepoStokTakip SET sayimMiktar = 0, sayimFarki = 0
 END
 GO
+
+-- Certificate book (fkmCerDb): certified quantities in with purchase invoices, out with sales invoices
+CREATE TABLE [dbo].[frSertifika] (
+    [cerID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [urunID] INT NULL,
+    [tarih] DATETIME NULL,
+    [miktar] DECIMAL(28, 8) NULL DEFAULT 0,
+    [sertifika] VARCHAR(255) NULL,
+    [aciklama] VARCHAR(255) NULL,
+    [durum] BIT NULL DEFAULT 1,
+    [subeKodu] VARCHAR(255) NULL,
+    [urunAd] VARCHAR(255) NULL
+)
+GO

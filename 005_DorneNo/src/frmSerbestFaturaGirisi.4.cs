@@ -355,6 +355,24 @@ namespace DorneNo
         }
 
         /// <summary>
+        /// The e-invoice twin of EArsivKaydet: sends the invoice of one series/number to the
+        /// provider set in GlobalDegiskenler.EFaturaTipi (GARTEVIA through SendSlip "eFatura", value
+        /// 4 through eLogo). A provider that fails writes why into AD_Global.Message, which the
+        /// caller reads; NETSIS and PROLOGO send nothing.
+        /// </summary>
+        public static void EFaturaKaydet(string fatSeri, string fatno, bool anaBayi, string efaturaDate, string anabayiadi, string FaturaProfili, string gonderimSekli, string Faturatipi, string SipNo, string _OzelNote)
+        {
+            if (GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.NETSIS || GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.PROLOGO)
+                return;
+            if (GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.GARTEVIA)
+                Modules.eGartevia.SendSlip(fatSeri, fatno, "eFatura", anaBayi, efaturaDate, anabayiadi, FaturaProfili, Faturatipi, "", GlobalDegiskenler.EFaturaUnvan, gonderimSekli, "", _OzelNote);
+            else if (GlobalDegiskenler.EFaturaTipi.ToString() == "4")
+                new eLogo().EFaturaOlusturma(FaturaProfili, gonderimSekli, Faturatipi, fatSeri, fatno, SipNo, _OzelNote, anaBayi, anabayiadi);
+            else
+                AD_Global.Message += "E-Fatura gönderilemedi : " + fatSeri + fatno + " - entegratör seçili değil" + Environment.NewLine;
+        }
+
+        /// <summary>
         /// The series is followed by a 4-digit year and a 9-digit zero-padded number. For example,
         /// "ABC", 2023 and "45" give "ABC2023000000045". A null no throws.
         /// </summary>

@@ -282,6 +282,9 @@ namespace DevExpress.XtraReports.UI
 
         public void ShowPreviewDialog() { ShowPreview(); }
 
+        /// <summary>Writes the laid-out pages to a PDF file.</summary>
+        public void ExportToPdf(string path) { CreateDocument(); TableExport.WritePdf(Document, Landscape, path); }
+
         public void Print() { Print(null); }
         public void Print(string printerName)
         {

@@ -1,0 +1,350 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The order, invoice, purchase and statement forms of the menu (area rapor2), behind the licence
+    // check (globals as Program.Main and frmAnaMenu set them) on a company database of SQL\FIRMA.sql
+    // through the SQL Server replacement: each opened as its menu item (or calling form) opens it,
+    // its main data path checked.
+    public class MenuRapor2Tests : IDisposable
+    {
+        const string VT = "MenuRapor2Test";
+        static readonly string bugun = DateTime.Today.ToString("yyyyMMdd") + "101500";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(VT, "FIRMA.sql");
+            var k = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
+            // cards: a main dealer with its address, its sub-dealer, a supplier
+            k.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES " +
+                     "(1, 'Merkez Bayi', 'Merkez Bayi Ltd', 1, 0, 'S1'), (2, 'Bakkal', 'Bakkal Ali', 1, 1, 'S1'), (3, 'Degirmen', 'Degirmen AS', 3, 0, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+            k.Kaydet("INSERT INTO frBayiAdres(bayiIDFK, Adres, fatura, irsaliye) VALUES(1, 'Cadde 1', 1, 1)");
+            k.Kaydet("SET IDENTITY_INSERT frUrun ON INSERT INTO frUrun(urunID, urunAdi, urunMalzeme, birim) VALUES(1, 'Ekmek', 'U', 1), (2, 'Un', 'M', 1) SET IDENTITY_INSERT frUrun OFF");
+            k.Kaydet("INSERT INTO frSiparis(tarih, bayiID, urunID, miktar, dagitimBirimi) VALUES(GETDATE(), 2, 1, 10, 'Hat 1'), (GETDATE(), 1, 1, 5, 'Hat 1'), (DATEADD(day, -9, GETDATE()), 2, 1, 99, 'Hat 1')");
+            k.Kaydet("INSERT INTO frTezgahSiparis(fisID, urunID, urunAdi, miktar, birimFiyat, musteriID, teslimTarihi, kapali) VALUES(5, 1, 'Ekmek', 2, 10, 2, GETDATE(), 0), (5, 2, 'Un', 1, 3, 2, GETDATE(), 0), (6, 1, 'Ekmek', 1, 10, 2, GETDATE(), 1)");
+            k.Kaydet("INSERT INTO frTezgahSatis(fisID, subeKodu, urunID, urunAdi, miktar, tutar, iptal, islemTarihi) VALUES(1, 'S1', 1, 'Ekmek', 4, 40, 0, GETDATE()), (1, 'S1', 1, 'Ekmek', 9, 90, 1, GETDATE())");
+            k.Kaydet("SET IDENTITY_INSERT frGelenFaturaHeader ON INSERT INTO frGelenFaturaHeader(ID, firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, iade) VALUES(1, 3, 'Degirmen AS', 'A', 7, @gun, 0) SET IDENTITY_INSERT frGelenFaturaHeader OFF",
+                new System.Data.SqlClient.SqlParameter("@gun", DateTime.Today));
+            k.Kaydet("INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, adet, birimFiyat, tutar, kdvTutari, kdvliTutar, iade) VALUES(1, 1, 10, 5, 50, 5, 55, 0)");
+            k.Kaydet("SET IDENTITY_INSERT frGelenIrsaliye ON INSERT INTO frGelenIrsaliye(ID, faturaID, firmaID, irsaliyeSeriNo, irsaliyeNo, irsaliyeTarihi) VALUES(1, 0, 3, 'I', '9', GETDATE()), (2, 1, 3, 'I', '8', GETDATE()) SET IDENTITY_INSERT frGelenIrsaliye OFF");
+            k.Kaydet("INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, miktar, birimFiyat, tutar) VALUES(1, 2, 3, 4, 12), (2, 2, 1, 4, 4)");
+            k.Kaydet("INSERT INTO frSubeTransfer(kaynakSube, hedefSube, kaynakTarih, urunMalzeme, urunMalzemeID, miktar) VALUES('S1', 'S2', GETDATE(), 'U', 1, 6), ('S1', 'S3', GETDATE(), 'U', 1, 2)");
+            k.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khIslemTipi, khIslemTuru, khIslemTutari, khSubeKodu) VALUES(@t, 'K1', 'Nakit', 'Gelir', 100, 'S1'), (@t, 'K1', 'Nakit', 'Gider', 30, 'S1')",
+                new System.Data.SqlClient.SqlParameter("@t", bugun));
+            // shipments: a waybilled one to the sub-dealer not invoiced yet, an invoiced one, and a
+            // free invoice (unit 99) of two lines
+            string sev = "INSERT INTO frSevkiyat(servisTarihi, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, tahsilatTutari, tahsilatTipi, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, faturaTarihi) VALUES ";
+            k.Kaydet(sev + "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 5, 10, 0, 0, 50, 30, 'Nakit', 'IR', '1', '', '', NULL), " +
+                           "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 2, 10, 20, 4, 24, 24, 'Kredi', 'IR', '2', 'FA', '55', GETDATE()), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 3, 10, 0, 0, 30, 0, '', '', '', 'SF', '101', GETDATE()), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 2, 'Un', 1, 4, 0, 0, 4, 0, '', '', '', 'SF', '101', GETDATE()), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 4, 10, 0, 0, 40, 0, '', 'SI', '77', '', '', NULL)",
+                new System.Data.SqlClient.SqlParameter("@t", bugun));
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly System.Data.SqlClient.SqlConnection adCon = DorneNo.AD_Global.Con;
+        readonly ClassSqlSrvBaglan c;
+
+        public MenuRapor2Tests()
+        {
+            bool h = hazir.Value;
+            AyarlariKaydet.ProgramAdi = "MenuRapor2Tests";
+            c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
+            DorneNo.AD_Global.Con = DorneNo.AD_Global.MakeConnectionString("sa", "sa", SchemaDb.Sunucu, VT);
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Genel.FirmaKodu = "01";
+            GlobalDegiskenler.FaturaSirket = "Sirket";
+            Genel.SubeKodu = "S1";
+            Genel.DepoKodu = "D1";
+            Genel.User = "muhasebe";
+        }
+
+        public void Dispose()
+        {
+            AyarlariKaydet.ProgramAdi = programAdi;
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            DorneNo.AD_Global.Con = adCon;
+            GlobalDegiskenler.Certifica = false;
+            c.Close();
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+        }
+
+        static T Alan<T>(object o, string ad)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(ad);
+        }
+
+        static void Cagir(object o, string ad)
+        {
+            o.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, null });
+        }
+
+        // Runs an action that opens dialogs: message boxes are noted and closed, any other dialog is
+        // handed to secici (which closes it).
+        static List<string> Diyaloglarla(Action is_, Action<Form> secici = null)
+        {
+            var mesajlar = new List<string>();
+            using (var bekci = new Timer { Interval = 150 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                        if (d is MesajKutusu) { mesajlar.Add(string.Join(" ", d.Controls.Cast<Control>().Select(x => x.Text))); d.Close(); }
+                        else if (d.Modal && secici != null) secici(d);
+                };
+                bekci.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
+        static DataTable Listele(RaporFormu f)
+        {
+            f.Show();
+            Application.DoEvents();
+            Alan<SimpleButton>(f, "btnListele").PerformClick();
+            DataTable dt = Alan<DataTable>(f, "dtRapor");
+            Assert.Equal(dt.Rows.Count, Alan<GridView>(f, "gridView1").RowCount);
+            return dt;
+        }
+
+        static decimal Toplam(DataTable dt, string alan, string kosul)
+        {
+            return dt.Select(kosul).Sum(r => Convert.ToDecimal(r[alan]));
+        }
+
+        [Fact]
+        public void OrderReportsListTheDaysOrders()
+        {
+            // Sipariş Listesi (counter orders): the open slip only, its amount 2x10 + 1x3
+            using (var f = new DorneNo.FKMRaporlar.frmSiparisListesi())
+            {
+                DataTable dt = Listele(f);
+                Assert.Equal(23m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["tutar"]));
+                Assert.Equal("Bakkal", dt.Rows[0]["musteri"]);
+            }
+            // Siparişler (dealer orders) by dealer: today's only
+            using (var f = new DorneNo.FKMRaporlar.frmSiparisRaporlari())
+            {
+                Alan<RadioGroup>(f, "rgGrup").EditValue = 1;
+                DataTable dt = Listele(f);
+                Assert.Equal(10m, Toplam(dt, "miktar", "bayi = 'Bakkal'"));
+                Assert.Equal(5m, Toplam(dt, "miktar", "bayi = 'Merkez Bayi'"));
+            }
+            // Sipariş Listesi (Raporlar): one dealer's lines
+            using (var f = new DorneNo.FKMRaporlar.frmSiparisler())
+            {
+                Alan<LookUpEdit>(f, "lkBayi").EditValue = 1L;
+                DataTable dt = Listele(f);
+                Assert.Equal(5m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["miktar"]));
+            }
+        }
+
+        [Fact]
+        public void SalesAndCashReportsTotalTheDay()
+        {
+            // branch profit: 4 sold for 40 (the cancelled line left out), cost at the purchase price 50/10
+            using (var f = new DorneNo.FKMRaporlar.frmSubeSatisKarRaporu())
+            {
+                DataRow r = Listele(f).Select("subeKodu = 'S1' AND urunID = 1").Single();
+                Assert.Equal(40m, Convert.ToDecimal(r["satisTutari"]));
+                Assert.Equal(20m, Convert.ToDecimal(r["kar"]));
+            }
+            // collections, and the invoiced ones only
+            using (var f = new DorneNo.FKMRaporlar.frmTahsilatRaporu(1, false))
+                Assert.Equal(54m, Toplam(Listele(f), "tahsilatTutari", "bayi = 'Bakkal'"));
+            using (var f = new DorneNo.FKMRaporlar.frmTahsilatRaporu(1, true))
+                Assert.Equal("55", Listele(f).Rows.Cast<DataRow>().Single()["faturaSiraNo"]);
+            // shipments by dealer and product
+            using (var f = new DorneNo.FKMRapor.frmGenelSevkiyatRapor())
+                Assert.Equal(7m, Toplam(Listele(f), "satisMiktari", "DagitimBirimiAdi = 'Hat 1' AND urunNO = 1"));
+            // the till: income less expense
+            using (var f = new DorneNo.FKMRapor.frmKasaGenelRapor())
+                Assert.Equal(70m, Convert.ToDecimal(Listele(f).Select("khKasa = 'K1'").Single()["bakiye"]));
+        }
+
+        [Fact]
+        public void TheTransferReportOfTheTransferScreenListsItsBranchPairAtOnce()
+        {
+            using (var f = new DorneNo.FKMRaporlar.frmSubeTransferRaporu("S1", "S2", DateTime.Now, DateTime.Now))
+            {
+                f.Show();
+                Application.DoEvents();
+                DataRow r = Alan<DataTable>(f, "dtRapor").Rows.Cast<DataRow>().Single();
+                Assert.Equal(6m, Convert.ToDecimal(r["miktar"]));
+                Assert.Equal("Ekmek", r["urunAdi"]);
+            }
+        }
+
+        [Fact]
+        public void InvoiceAndPurchaseReportsListTheirDocuments()
+        {
+            using (var f = new DorneNo.ResmiIslemler.frmFaturaIcmaliKalemleri())
+                Assert.Equal(24m, Toplam(Listele(f), "toplamYekun", "faturaSiraNo = '55'"));
+            using (var f = new DorneNo.ResmiIslemler.frmSatinAlmaRaporu())
+                Assert.Equal(55m, Convert.ToDecimal(Listele(f).Select("faturaNo = 7").Single()["kdvliTutar"]));
+            // waybills no invoice took in
+            using (var f = new DorneNo.ResmiIslemler.frmSatinAlmaIrsaliyeRaporu())
+                Assert.Equal("9", Listele(f).Rows.Cast<DataRow>().Single()["irsaliyeNo"]);
+            // the purchase invoice summary (which reads frmSatinAlmaRaporu's resources) opens and lists
+            using (var f = new DorneNo.ResmiIslemler.frmSatinAlmaFaturaIcmali())
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(1, Alan<GridView>(f, "gridSatinAlma").RowCount);
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceCutToTheMainDealerIsShownWithItsLines()
+        {
+            using (var f = new frmFaturaKesANABAYI())
+            {
+                f.Show();
+                Application.DoEvents();
+                DataRow satir = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Select("irsaliyeSiraNo = '1'").Single();
+                satir["FaturaKes"] = true;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "AB";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "900";
+                var mesajlar = Diyaloglarla(() => Alan<SimpleButton>(f, "btnFaturaKes").PerformClick());
+                Assert.Contains(mesajlar, m => m.Contains("AB900"));
+            }
+            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frSevkiyat WHERE faturaSeriNo = 'AB' AND faturaSiraNo = '900' AND anaBayiyeKesildi = 1 AND irsaliyeSiraNo = '1'")));
+
+            using (var f = new DorneNo.ResmiIslemler.frmFaturaGoruntuleANABAYI())
+            {
+                DataTable dt = Listele(f);
+                GridView v = Alan<GridView>(f, "gridView1");
+                v.FocusedRowHandle = dt.Rows.IndexOf(dt.Select("faturaSiraNo = '900'").Single());
+                DataTable detay = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridDetay").DataSource;
+                Assert.Equal("Merkez Bayi Ltd", dt.Select("faturaSiraNo = '900'").Single()["frBayiAdi"]);
+                Assert.Equal(5m, Convert.ToDecimal(detay.Rows.Cast<DataRow>().Single()["satisMiktari"]));
+            }
+        }
+
+        [Fact]
+        public void AReturnInvoiceIsWrittenAsReturnedAndCreditsTheDealer()
+        {
+            using (var f = new frmIadeFaturaGirisi())
+            {
+                f.Show();
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = 2L;
+                Alan<TextEdit>(f, "txtSeri").Text = "IA";
+                Alan<TextEdit>(f, "txtNo").Text = "3";
+                Alan<DataTable>(f, "dtKalemler").Rows.Add(1L, 2m, 10m, 10);
+                Diyaloglarla(() => Alan<SimpleButton>(f, "btnKaydet").PerformClick());
+            }
+            DataTable dt = new DataTable();
+            c.dtVeriDoldur(dt, "SELECT iadeMiktari, satisMiktari, toplamIadeTutari, urunAdi FROM frSevkiyat WHERE faturaSeriNo = 'IA' AND faturaSiraNo = '3'");
+            DataRow r = dt.Rows.Cast<DataRow>().Single();
+            Assert.Equal(2m, Convert.ToDecimal(r["iadeMiktari"]));
+            Assert.Equal(0m, Convert.ToDecimal(r["satisMiktari"]));
+            Assert.Equal(22m, Convert.ToDecimal(r["toplamIadeTutari"]));
+            Assert.Equal(22m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 2")));
+        }
+
+        [Fact]
+        public void AFreeWaybillIsOpenedEditedAndWrittenAgain()
+        {
+            using (var f = new frmSerbestIrsaliyeGirisi())
+            {
+                f.Show();
+                Diyaloglarla(() => Cagir(f, "btnAc_Click"), d =>
+                {
+                    if (!(d is lstSevkiyatIrsaliye l)) return;
+                    GridView v = Alan<GridView>(l, "gridView1");
+                    for (int i = 0; i < v.RowCount; i++)
+                        if (v.GetRowCellValue(i, "irsaliyeSiraNo").ToString() == "77") v.FocusedRowHandle = i;
+                    Cagir(l, "gridView1_DoubleClick");
+                });
+                Assert.Equal("77", Alan<TextEdit>(f, "txtNo").Text);
+                DataTable kalemler = Alan<DataTable>(f, "dtKalemler");
+                Assert.Equal(4m, Convert.ToDecimal(kalemler.Rows.Cast<DataRow>().Single()["miktar"]));
+                kalemler.Rows[0]["miktar"] = 6m;
+                Diyaloglarla(() => Alan<SimpleButton>(f, "btnKaydet").PerformClick());
+            }
+            Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT SUM(satisMiktari) FROM frSevkiyat WHERE irsaliyeSeriNo = 'SI' AND irsaliyeSiraNo = '77' AND dagitimBirimiId = 99")));
+            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frSevkiyat WHERE irsaliyeSeriNo = 'SI' AND irsaliyeSiraNo = '77'")));
+        }
+
+        [Fact]
+        public void APurchaseOrderIsSavedAndOfferedToTheInvoiceEntry()
+        {
+            using (var f = new DorneNo.GelenIrsaliyeFatura.frmAlimSiparis())
+            {
+                f.Show();
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = 3L;
+                Alan<TextEdit>(f, "txtSiparisNo").Text = "S-1";
+                DataTable kalemler = Alan<DataTable>(f, "dtKalemler");
+                DataRow r = kalemler.NewRow();
+                r["urunMalzemeID"] = 2L; r["siparisMiktari"] = 10m; r["birimFiyat"] = 5m; r["kdvOrani"] = 10m;
+                kalemler.Rows.Add(r);
+                Diyaloglarla(() => Alan<SimpleButton>(f, "btnKaydet").PerformClick());
+            }
+            long fisID = Convert.ToInt64(c.TekDeger("SELECT ID FROM frAlimSiparis WHERE firmaID = 3 AND siparisNo = 'S-1'"));
+            Assert.Equal(55m, Convert.ToDecimal(c.TekDeger("SELECT kdvliTutar FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
+
+            // the purchase invoice entry's order picker (frmGelenFaturaGirisi.4.cs) offers it
+            using (var l = new lstSiparis(true) { FirmaID = 3 })
+            {
+                l.Show();
+                Application.DoEvents();
+                DataTable dt = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(l, "gridControl1").DataSource;
+                dt.Select("ID = " + fisID).Single()["sec"] = true;
+                Alan<SimpleButton>(l, "btnTamam").PerformClick();
+                Assert.Equal(new List<long> { fisID }, l.Seçilenler);
+            }
+        }
+
+        [Fact]
+        public void TheFreeInvoiceScreenOpensASavedInvoiceAndBooksItsCertificates()
+        {
+            // as the menu item "Serbest Fatura" opens it; Open picks the invoice in lstSevkiyatFatura
+            // the branch's invoice series (frSabitler) and depots (frDepo of the master database)
+            c.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '102', 'True', 'S1')");
+            c.MasterVeriTabani = VT;
+            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
+            using (var f = new frmSerbestFaturaGirisi())
+            {
+                Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
+                Diyaloglarla(() => Cagir(f, "openToolStripButton_Click"), d =>
+                {
+                    if (!(d is lstSevkiyatFatura l)) return;
+                    GridView v = Alan<GridView>(l, "gridView1");
+                    for (int i = 0; i < v.RowCount; i++)
+                        if (v.GetRowCellValue(i, "faturaSiraNo").ToString() == "101") v.FocusedRowHandle = i;
+                    Cagir(l, "gridView1_DoubleClick");
+                });
+                Assert.Equal("101", Alan<TextEdit>(f, "txtFaturaNo").Text);
+                Assert.Equal(2, Alan<DorneNo.FKMDataset.FKMSevkiyat>(f, "fKMSevkiyat").frSevkiyat.Rows.Count);
+
+                // saving with the certificate book on writes each line out of it
+                GlobalDegiskenler.Certifica = true;
+                Diyaloglarla(() => Cagir(f, "saveToolStripButton_Click"));
+            }
+            Assert.Equal(3m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frSertifika WHERE urunID = 1 AND durum = 0")));
+            Assert.Equal(1m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frSertifika WHERE urunID = 2 AND durum = 0")));
+        }
+    }
+}

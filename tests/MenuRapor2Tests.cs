@@ -346,5 +346,36 @@ namespace Tests
             Assert.Equal(3m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frSertifika WHERE urunID = 1 AND durum = 0")));
             Assert.Equal(1m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frSertifika WHERE urunID = 2 AND durum = 0")));
         }
+        [Fact]
+        public void TheDealerStatementMailsItsConfirmationLetterAndPrintsAllDealers()
+        {
+            string pdf = System.IO.Path.Combine(Environment.CurrentDirectory, "FaturaIcmal.pdf");
+            if (System.IO.File.Exists(pdf)) System.IO.File.Delete(pdf);
+            using (var f = new DorneNo.Tanimlamalar.frmBayiEkstre(1, 0, "", "Bayi"))
+            {
+                Diyaloglarla(() => { f.Show(); Application.DoEvents(); });
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barBaslangic").EditValue = DateTime.Today;
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barBitis").EditValue = DateTime.Today;
+                f._BayiKodu = 2;
+                typeof(DorneNo.Tanimlamalar.frmBayiEkstre).GetMethod("raporla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                decimal kapanis = Convert.ToDecimal(Alan<DevExpress.XtraBars.BarEditItem>(f, "barKapanisBak").EditValue);
+
+                // "Mutabakat (mail)": the letter as PDF, handed to the mail window
+                bool mail = false;
+                Diyaloglarla(() => Cagir(f, "barButtonItem9_ItemClick"), d => { if (d is MailGonder) { mail = true; d.Close(); } });
+                Assert.True(mail);
+                Assert.True(new System.IO.FileInfo(pdf).Length > 0);
+                var mektup = new DorneNo.FKMRaporlar.MutabakatMektubu();
+                mektup.CreateDocument();
+                var metin = mektup.Document.Texts().ToList();
+                Assert.Contains("Sayın Bakkal,", metin);
+                Assert.Contains(metin, t => t.Contains(Math.Abs(kapanis).ToString("N2")));
+
+                // "Tüm bayileri yazdır": one statement of every dealer of the branch
+                string onizleme = null;
+                Diyaloglarla(() => Cagir(f, "barButtonItem4_ItemClick"), d => { if (d is PrintPreviewDialog p) { onizleme = p.Text; p.Close(); } });
+                Assert.Equal("TopluBayiEkstre", onizleme);
+            }
+        }
     }
 }

@@ -88,7 +88,9 @@ namespace DevExpress.XtraPrinting
             if (printerName != null) pd.PrinterSettings.PrinterName = printerName;
             pd.DefaultPageSettings.Landscape = landscape;
             if (margins != null) pd.DefaultPageSettings.Margins = margins;
-            foreach (PaperSize ps in pd.PrinterSettings.PaperSizes) if (ps.Kind == paperKind) { pd.DefaultPageSettings.PaperSize = ps; break; }
+            // (a machine without printers has no paper sizes to pick from: the default page is kept)
+            if (PrinterSettings.InstalledPrinters.Count > 0)
+                foreach (PaperSize ps in pd.PrinterSettings.PaperSizes) if (ps.Kind == paperKind) { pd.DefaultPageSettings.PaperSize = ps; break; }
             int page = 0;
             pd.BeginPrint += (s, e) => page = 0;
             pd.PrintPage += (s, e) => { Draw(e.Graphics, page, new PointF(e.MarginBounds.Left, e.MarginBounds.Top)); page++; e.HasMorePages = page < Pages.Count; };

@@ -1,0 +1,32 @@
+using System.Data;
+using SolviRo;
+
+namespace DorneNo.KasaIslemleri
+{
+    /// <summary>
+    /// Cash trial balance ("Kasa Mizanı"): for every drawer (khKasaTipi, khKasa) of
+    /// frKasaHareketleri its balance before the range, the income and expense within it and the
+    /// balance at its end.
+    /// </summary>
+    public class frmKasaMizani : KasaRaporFormu
+    {
+        public frmKasaMizani()
+        {
+            Text = "Kasa Mizanı";
+        }
+
+        protected override void Listele()
+        {
+            DataTable dt = Genel.baglanti.dtVeriGoster(@"SELECT khKasaTipi AS [Kasa Tipi], khKasa AS Kasa,
+                    SUM(CASE WHEN khIslemTarihi < @t1 THEN (CASE WHEN khIslemTuru = 'Gelir' THEN khIslemTutari ELSE -khIslemTutari END) ELSE 0 END) AS Devir,
+                    SUM(CASE WHEN khIslemTarihi >= @t1 AND khIslemTuru = 'Gelir' THEN khIslemTutari ELSE 0 END) AS Gelir,
+                    SUM(CASE WHEN khIslemTarihi >= @t1 AND khIslemTuru = 'Gider' THEN khIslemTutari ELSE 0 END) AS Gider,
+                    SUM(CASE WHEN khIslemTuru = 'Gelir' THEN khIslemTutari ELSE -khIslemTutari END) AS Bakiye
+                FROM frKasaHareketleri
+                WHERE khIslemTarihi <= @t2 AND khIslemTuru IN ('Gelir', 'Gider') AND (@subeKodu = '' OR khSubeKodu = @subeKodu)
+                GROUP BY khKasaTipi, khKasa
+                ORDER BY khKasaTipi, khKasa", Parametreler());
+            Goster(dt);
+        }
+    }
+}

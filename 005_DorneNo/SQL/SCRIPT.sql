@@ -138,12 +138,13 @@ CREATE TABLE [dbo].[frBankalar] (
 )
 GO
 
--- Scales (typed FKMMasterTeraziDataSet.frTerazi; frmTrzFiyatAktar picks one by teraziIP and reads teraziModel).
+-- Scales (typed FKMMasterTeraziDataSet.frTerazi; frmTrzFiyatAktar picks one by teraziIP and reads teraziModel; the counter sales grid feeds the sales of those with barkodsuzAktar).
 CREATE TABLE [dbo].[frTerazi] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [teraziIP] VARCHAR(50) NULL,
     [teraziModel] VARCHAR(100) NULL,
-    [subeKodu] VARCHAR(255) NULL
+    [subeKodu] VARCHAR(255) NULL,
+    [barkodsuzAktar] BIT NULL DEFAULT 0
 )
 GO
 

@@ -13,8 +13,8 @@ namespace DorneNo.Controls
         Diğer = 3,
         Özel = 4,
         Masa = 5,
-        Menü = 8,
-        MenüKategori = 9
+        Menü = 6,
+        MenüKategori = 7
     }
 
     /// <summary>Raised by ButtonYerlesimiPanel with the button that was pressed.</summary>

@@ -19,6 +19,12 @@ namespace DorneNo.Kiosk
         /// <summary>The sales screen reused for table service.</summary>
         public static KioskTezgahSatis servisKTS { get; set; }
 
+        /// <summary>The waiter who logged in at the main window before it opened the tables.</summary>
+        public long _xgarsonId;
+
+        /// <summary>The main window that opened the tables.</summary>
+        public Form _fmenu;
+
         private readonly FlowLayoutPanel masalar = new FlowLayoutPanel();
 
         public KioskMasaTakibi()

@@ -8,7 +8,9 @@ namespace DorneNo.Kiosk
 {
     /// <summary>
     /// Parameters of the till report (POSRaporu): dates, till ("TÜM KASALAR" for all), whether
-    /// products are listed, and the products chosen for it (Urun; none chosen here).
+    /// products are listed, the products chosen for it (Urun; none chosen here), the cashier
+    /// (lookUpEdit1, the company's users; none = all) and whether guest counts are shown
+    /// (checkEdit3).
     /// </summary>
     public class frmPosRaporu : KioskDialog
     {
@@ -17,6 +19,8 @@ namespace DorneNo.Kiosk
         public DateEdit dateEdit1 = new DateEdit();
         public DateEdit dateEdit2 = new DateEdit();
         public DataTable Urun = new DataTable();
+        public LookUpEdit lookUpEdit1 = new LookUpEdit();
+        public CheckEdit checkEdit3 = new CheckEdit();
 
         public frmPosRaporu(bool urunler, bool kasiyer) : base(Genel.Dil == "TR" ? "POS Raporu" : "POS Report")
         {
@@ -34,6 +38,20 @@ namespace DorneNo.Kiosk
             checkEdit1.Text = Genel.Dil == "TR" ? "Ürünleri listele" : "List products";
             checkEdit1.Checked = urunler;
             govde.Controls.Add(checkEdit1);
+            if (kasiyer)
+            {
+                EtiketEkle(Genel.Dil == "TR" ? "Kasiyer:" : "Cashier:");
+                DataTable kullanicilar = new DataTable();
+                Genel.baglanti.dtVeriDoldur(BaglantiTipi.Master, kullanicilar, "SELECT ID, kullaniciKodu FROM frUser WHERE firmaKodu = @firmaKodu ORDER BY kullaniciKodu",
+                    Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu ?? ""));
+                lookUpEdit1.Properties.DataSource = kullanicilar;
+                lookUpEdit1.Properties.ValueMember = "ID";
+                lookUpEdit1.Properties.DisplayMember = "kullaniciKodu";
+                lookUpEdit1.Width = 300;
+                govde.Controls.Add(lookUpEdit1);
+            }
+            checkEdit3.Text = Genel.Dil == "TR" ? "Kişi sayısı" : "Guest count";
+            govde.Controls.Add(checkEdit3);
         }
 
         protected override bool Tamam()
@@ -42,11 +60,17 @@ namespace DorneNo.Kiosk
         }
     }
 
-    /// <summary>Date range of a daily report.</summary>
+    /// <summary>
+    /// Date range of a daily report, the branch (comboBoxEdit1, "TÜM ŞUBELER" for all) and
+    /// whether the closed days' sales (frTezgahSatis) are read instead of the open day's
+    /// (checkEdit1).
+    /// </summary>
     public class frmGunlukRaporu : KioskDialog
     {
         public DateEdit dateEdit1 = new DateEdit();
         public DateEdit dateEdit2 = new DateEdit();
+        public ComboBoxEdit comboBoxEdit1 = new ComboBoxEdit();
+        public CheckEdit checkEdit1 = new CheckEdit();
 
         public frmGunlukRaporu() : base(Genel.Dil == "TR" ? "Rapor Tarihleri" : "Report Dates")
         {
@@ -56,6 +80,17 @@ namespace DorneNo.Kiosk
             EtiketEkle(Genel.Dil == "TR" ? "Bitiş:" : "To:");
             dateEdit2.DateTime = DateTime.Today;
             govde.Controls.Add(dateEdit2);
+            EtiketEkle(Genel.Dil == "TR" ? "Şube:" : "Branch:");
+            comboBoxEdit1.Width = 300;
+            comboBoxEdit1.Properties.Items.Add("TÜM ŞUBELER");
+            DataTable subeler = new DataTable();
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Master, subeler, "SELECT subeKodu FROM frSubeler WHERE firmaKodu = @firmaKodu ORDER BY subeKodu",
+                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu ?? ""));
+            foreach (DataRow r in subeler.Rows) comboBoxEdit1.Properties.Items.Add(r["subeKodu"].ToString());
+            comboBoxEdit1.Text = string.IsNullOrEmpty(Genel.SubeKodu) ? "TÜM ŞUBELER" : Genel.SubeKodu;
+            govde.Controls.Add(comboBoxEdit1);
+            checkEdit1.Text = Genel.Dil == "TR" ? "Gün sonu yapılmış satışlar" : "Closed days' sales";
+            govde.Controls.Add(checkEdit1);
         }
 
         protected override bool Tamam()

@@ -1,0 +1,311 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DorneNo;
+using DorneNo.Kiosk;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The main menu's POS forms (kiosk area), behind the licence check: the globals as Program.Main
+    // sets them after it, a company database of SQL\FIRMA.sql and a master database of
+    // SQL\SCRIPT.sql through the SQL Server replacement. Each form is opened as its menu item
+    // opens it and driven through its own buttons.
+    public class MenuKioskTests : IDisposable
+    {
+        const string VT = "MenuKioskTest";
+        const string MASTER = "MenuKioskTestMaster";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(MASTER, "SCRIPT.sql");
+            SchemaDb.Olustur(VT, "FIRMA.sql");
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly string lang = AD_Global.Lang, dil = Genel.Dil;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly ClassSqlSrvBaglan c;
+        readonly List<Form> acilan = new List<Form>();
+
+        public MenuKioskTests()
+        {
+            bool h = hazir.Value;
+            AyarlariKaydet.ProgramAdi = "MenuKioskTests";
+            c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT, MasterVeriTabani = MASTER };
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Genel.FirmaKodu = "01";
+            GlobalDegiskenler.FaturaSirket = "Sirket";
+            Genel.SubeKodu = "S1";
+            Genel.DepoKodu = "D1";
+            Genel.User = "admin";
+            GlobalDegiskenler.POSKasa = "K1";
+            AD_Global.Lang = Genel.Dil = "TR";
+            GlobalDegiskenler.ParametreOku();
+            Yetkilendirme.YetkileriYukle("admin", "01", "S1", Yetkilendirme.TamYetki);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) if (!f.IsDisposed) f.Dispose();
+            AyarlariKaydet.ProgramAdi = programAdi;
+            AD_Global.Lang = lang;
+            Genel.Dil = dil;
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            c.Close();
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+        }
+
+        T Ac<T>(T f) where T : Form
+        {
+            acilan.Add(f);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static IEnumerable<Control> Tumu(Control k)
+        {
+            foreach (Control x in k.Controls)
+            {
+                yield return x;
+                foreach (Control y in Tumu(x)) yield return y;
+            }
+        }
+
+        // Presses the button with that caption; a message box it opens is answered with cevap, or
+        // closed and its text returned.
+        static string Tikla(Form f, string yazi, DialogResult cevap = DialogResult.None)
+        {
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 100 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form m in Application.OpenForms.OfType<MesajKutusu>().ToList())
+                    {
+                        Button b = Tumu(m).OfType<Button>().FirstOrDefault(x => x.DialogResult == cevap);
+                        if (cevap != DialogResult.None && b != null) { b.PerformClick(); return; }
+                        mesaj = string.Join(" ", Tumu(m).OfType<Label>().Select(l => l.Text));
+                        m.Close();
+                    }
+                };
+                bekci.Start();
+                Tumu(f).OfType<SimpleButton>().First(b => b.Text == yazi).PerformClick();
+                Application.DoEvents();
+            }
+            return mesaj;
+        }
+
+        static DataTable Tablo(Form f)
+        {
+            return (DataTable)typeof(KioskListeFormu).GetField("tablo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        static object Alan(Form f, string ad)
+        {
+            for (Type t = f.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (fi != null) return fi.GetValue(f);
+            }
+            throw new MissingFieldException(ad);
+        }
+
+        object Deger(string sql) { return c.TekDeger(sql); }
+
+        long Urun(string ad, decimal fiyat, int kdv)
+        {
+            long kdvID = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdv', '" + kdv + "') SELECT SCOPE_IDENTITY()"));
+            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, kdvOranID, birim) VALUES('" + ad + "', 'U', " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 0) SELECT SCOPE_IDENTITY()"));
+        }
+
+        [Fact]
+        public void TheDiscountGroupsAreAddedChangedAndDeletedWithTheirFixedType()
+        {
+            c.Kaydet("DELETE FROM frSabitler WHERE SabitTipi = 'IndirimGrubu'");
+            var f = Ac(new IndirimTanimlari());
+            Tablo(f).Rows.Add(null, "GRUP A", "EKMEK", "10");
+            Assert.Null(Tikla(f, "Kaydet"));
+            Assert.Equal("10", Deger("SELECT deger3 FROM frSabitler WHERE SabitTipi = 'IndirimGrubu' AND deger1 = 'GRUP A' AND deger2 = 'EKMEK'"));
+
+            Tablo(f).Rows[0]["deger3"] = "15";
+            Tikla(f, "Kaydet");
+            Assert.Equal("15", Deger("SELECT deger3 FROM frSabitler WHERE SabitTipi = 'IndirimGrubu' AND deger1 = 'GRUP A'"));
+
+            Tikla(f, "Sil", DialogResult.Yes);
+            Tikla(f, "Kaydet");
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'IndirimGrubu'")));
+        }
+
+        [Fact]
+        public void EachPosDefinitionFormSavesItsRowInItsOwnTable()
+        {
+            var odeme = Ac(new frmOdemeTipleri());
+            Tablo(odeme).Rows.Add(null, "KK1", "Visa", 1, null);
+            Tikla(odeme, "Kaydet");
+            Assert.Equal("S1", Deger("SELECT subeKodu FROM frOdemeTipleri WHERE kodu = 'KK1' AND tipi = 1"));
+
+            var musteri = Ac(new MusteriIndirimTanimlari());
+            Tablo(musteri).Rows.Add(null, 7, null, "EKMEK", "5");
+            Tikla(musteri, "Kaydet");
+            Assert.Equal("5", Deger("SELECT deger2 FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'İNDİRİM' AND ID = 7 AND deger = 'EKMEK'"));
+
+            var kampanya = Ac(new frmKampanya());
+            Tablo(kampanya).Rows.Add(null, "3 al 2 öde", "En ucuzu indirimli", "EKMEK", 3, 1, 100, DateTime.Today, DateTime.Today.AddDays(7), true);
+            Tikla(kampanya, "Kaydet");
+            Assert.Equal("En ucuzu indirimli", Deger("SELECT kampanyaTipi FROM frKampanya WHERE subeKodu = 'S1' AND aciklama = '3 al 2 öde'"));
+
+            var kasa = Ac(new frmPOSKasaTanimlama());
+            Tablo(kasa).Rows.Add(null, "S1", "K9", "Kasa 9");
+            Tikla(kasa, "Kaydet");
+            Assert.Equal("01", Deger("SELECT firmaKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
+
+            var terazi = Ac(new frmTeraziTanimlari());
+            Tablo(terazi).Rows.Add(null, "127.0.0.1", "CAS LP16", "S1", true);
+            Tikla(terazi, "Kaydet");
+            Assert.Equal(true, Deger("SELECT barkodsuzAktar FROM [" + MASTER + "].dbo.frTerazi WHERE teraziModel = 'CAS LP16'"));
+        }
+
+        [Fact]
+        public void TheMenuListKeepsAMenuAndTheProductsTheSaleAddsForIt()
+        {
+            long urun = Urun("Çay", 5, 8);
+            var f = Ac(new DorneNo.Tanimlamalar.frmMenu());
+            Tablo(f).Rows.Add(null, "Kahvaltı");
+            Tikla(f, "Kaydet");
+            long menu = Convert.ToInt64(Deger("SELECT ID FROM frMenu WHERE aciklama = 'Kahvaltı' AND subeKodu = 'S1'"));
+
+            var urunler = (DataTable)Alan(f, "urunler");
+            Assert.Equal(menu, (long)Alan(f, "menuID"));
+            urunler.Rows.Add(null, urun, "Adet", 2, 4, 1);
+            Tikla(f, "Kaydet");
+            Assert.Equal(2m, Convert.ToDecimal(Deger("SELECT miktar FROM frMenuUrunleri WHERE menuID = " + menu + " AND urunID = " + urun)));
+        }
+
+        [Fact]
+        public void TheStaffCardIsSavedOncePerPersonThroughFrGarson()
+        {
+            long personel = Convert.ToInt64(Deger("INSERT INTO frPersonel(adi, soyadi) VALUES('Ali', 'Garson') SELECT SCOPE_IDENTITY()"));
+            var f = Ac(new frmGarson());
+            ((LookUpEdit)Alan(f, "personel")).EditValue = personel;
+            ((TextEdit)Alan(f, "parola")).Text = "1234";
+            Assert.Null(Tikla(f, "Kaydet"));
+            Assert.Equal("1234", Deger("SELECT parola FROM frGarson WHERE personelID = " + personel + " AND tipi = 'Garson' AND subeKodu = 'S1'"));
+
+            Tikla(f, "Yeni");
+            ((LookUpEdit)Alan(f, "personel")).EditValue = personel;
+            Assert.Contains("Kaydedilemedi", Tikla(f, "Kaydet"));
+        }
+
+        [Fact]
+        public void ProductPicturesAreSavedWhereTheSaleScreenReadsThemAndCopiedToAnotherBranch()
+        {
+            long urun = Urun("Simit", 2.5m, 8);
+            string dosya = Path.Combine(Path.GetTempPath(), "menukiosk.png");
+            using (var b = new Bitmap(200, 100)) b.Save(dosya, System.Drawing.Imaging.ImageFormat.Png);
+
+            var f = Ac(new UrunResimleri(ResimBağlantıTipi.Urun) { Buyukluk = new Size(48, 48) });
+            DataRow r = Tablo(f).Rows.Add();
+            r["baglantiID"] = urun;
+            r["kategori"] = "FIRIN";
+            typeof(Resimler).GetMethod("ResimKoy", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { r, dosya });
+            Tikla(f, "Kaydet");
+
+            DataTable dt = c.dtVeriGoster("SELECT aciklama, fiyat, miktar, siraNo, renk, tipi, Resim FROM frResim WHERE baglantiTipi = 1 AND subeKodu = 'S1' AND baglantiID = " + urun);
+            Assert.Equal("Simit", dt.Rows[0]["aciklama"]);
+            Assert.Equal(2.5m, Convert.ToDecimal(dt.Rows[0]["fiyat"]));
+            Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["miktar"]));
+            Assert.Equal("Tezgah", dt.Rows[0]["tipi"]);
+            Assert.Equal(new Size(48, 48), Fonksiyonlar.ByteToResim((byte[])dt.Rows[0]["Resim"]).Size);
+
+            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frSubeler(firmaKodu, subeKodu) VALUES('01', 'S1') INSERT INTO [" + MASTER + "].dbo.frSubeler(firmaKodu, subeKodu) VALUES('01', 'S2')");
+            var t = Ac(new frmResimTransfer());
+            ((ComboBoxEdit)Alan(t, "kaynak")).Text = "S1";
+            ((ComboBoxEdit)Alan(t, "hedef")).Text = "S2";
+            Tikla(t, "TAMAM");
+            Assert.Equal("Simit", Deger("SELECT aciklama FROM frResim WHERE subeKodu = 'S2' AND baglantiTipi = 1 AND baglantiID = " + urun));
+        }
+
+        [Fact]
+        public void ThePosReportsListTheRowsOfTheirPeriod()
+        {
+            long fis = 900 + DateTime.Now.Millisecond;
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, subeKodu, tipi, tutar, iptal, kapali) VALUES(" + fis + ", GETDATE(), 'S1', 'Tezgah', 10, 0, 1), (" + fis + ", GETDATE(), 'S1', 'Tezgah', 4, 1, 1), (" + fis + ", GETDATE(), 'S1', 'Tezgah', 6, 0, 1)");
+            var fisler = Ac(new KioskFisleriListesiForm());
+            fisler.yenile();
+            Assert.Equal(16m, Convert.ToDecimal(Tablo(fisler).Select("fisID = " + fis)[0]["tutar"]));
+
+            c.Kaydet("INSERT INTO frKasaTeslim(tarih, subeKodu, kodu, tipi, hesaplanan, tutar) VALUES(GETDATE(), 'S1', 'NKT', 'Nakit', 100, 95)");
+            var teslim = Ac(new KasaTeslimRaporu());
+            Assert.Equal(-5m, Convert.ToDecimal(Tablo(teslim).Select("kodu = 'NKT'")[0]["fark"]));
+
+            c.Kaydet("DELETE FROM frKisiSayisi INSERT INTO frKisiSayisi(fisID, masaID, fisTarihi, kisiSayisi, subeKodu) VALUES(1, 1, GETDATE(), 3, 'S1'), (2, 2, GETDATE(), 4, 'S1'), (3, 2, DATEADD(day, -3, GETDATE()), 9, 'S1')");
+            var kisi = Ac(new KioskKisiSayisiRaporu());
+            Assert.Equal(1, Tablo(kisi).Rows.Count);
+            Assert.Equal(2, Convert.ToInt32(Tablo(kisi).Rows[0]["masaAdedi"]));
+            Assert.Equal(7, Convert.ToInt32(Tablo(kisi).Rows[0]["kisiSayisi"]));
+
+            c.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiText, khIslemTutari, khSubeKodu, khPosKasa) VALUES(@t, 'Günlük Kasa', 'Gider', 'POS', 'K1', 250, 'S1', 'K1')",
+                c.SetParameter("@t", SqlDbType.VarChar, clsTarihIslemleri.tarihFormatiYapKayitIcin(DateTime.Now)));
+            var devir = Ac(new DorneNo.Tanimlamalar.frmPOSDevirRaporu());
+            Assert.Contains(Tablo(devir).Rows.Cast<DataRow>(), x => Convert.ToDecimal(x["khIslemTutari"]) == 250m && x["khPosKasa"].ToString() == "K1");
+        }
+
+        [Fact]
+        public void TheCounterTotalsAreRebuiltFromTheLinesThatAreNotCancelled()
+        {
+            c.Kaydet("DELETE FROM frTezgahSatis DELETE FROM frGunlukTezgahSatis DELETE FROM frTezgahSatisToplam " +
+                     "INSERT INTO frTezgahSatisToplam(tarih, subeKodu, depoKodu, posKasa, tipi, urunID, birim, miktar, tutar) VALUES(CONVERT(DATE, GETDATE()), 'S1', 'D1', 'K1', 'Tezgah', 5, 'Adet', 99, 999) " +
+                     "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, subeKodu, depo, posKasa, tipi, urunID, birim, miktar, tutar, iptal) VALUES(1, GETDATE(), 'S1', 'D1', 'K1', 'Tezgah', 5, 'Adet', 2, 20, 0), (1, GETDATE(), 'S1', 'D1', 'K1', 'Tezgah', 5, 'Adet', 1, 10, 1) " +
+                     "INSERT INTO frTezgahSatis(fisID, islemTarihi, subeKodu, depo, posKasa, tipi, urunID, birim, miktar, tutar, iptal) VALUES(2, GETDATE(), 'S1', 'D1', 'K1', 'Tezgah', 5, 'Adet', 3, 30, 0)");
+            var f = Ac(new frmTezgahToplamGuncelle());
+            Tikla(f, "TAMAM");
+            DataTable dt = c.dtVeriGoster("SELECT miktar, tutar FROM frTezgahSatisToplam WHERE urunID = 5");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal(5m, Convert.ToDecimal(dt.Rows[0]["miktar"]));
+            Assert.Equal(50m, Convert.ToDecimal(dt.Rows[0]["tutar"]));
+        }
+
+        [Fact]
+        public void TheTouchDeliveryBooksTheDealersLineAndDebtAndTheDepotTransferItsRows()
+        {
+            long urun = Urun("Poğaça", 10.8m, 8);
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan) VALUES('Bayi A') SELECT SCOPE_IDENTITY()"));
+            var f = Ac(new KioskSevkiyat());
+            ((LookUpEdit)Alan(f, "bayi")).EditValue = bayi;
+            ((LookUpEdit)Alan(f, "urun")).EditValue = urun;
+            ((TextEdit)Alan(f, "miktar")).Text = "2";
+            Tikla(f, "EKLE");
+            ((TextEdit)Alan(f, "miktar")).Text = "1";
+            Tikla(f, "EKLE");
+            DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0]["satisMiktari"]));
+            Assert.Equal(32.4m, Math.Round(Convert.ToDecimal(dt.Rows[0]["toplamTutar"]), 4));
+            Assert.Equal(2.4m, Math.Round(Convert.ToDecimal(dt.Rows[0]["kdvTutari"]), 4));
+            Assert.Equal(1, Tablo(f).Rows.Count);
+
+            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1'), ('01', 'S1', 'D2')");
+            var t = Ac(new KioskDepoTransferi());
+            ((ComboBoxEdit)Alan(t, "hedefDepo")).Text = "D2";
+            ((LookUpEdit)Alan(t, "urun")).EditValue = urun;
+            ((TextEdit)Alan(t, "miktar")).Text = "4";
+            Tikla(t, "EKLE");
+            Tikla(t, "TAMAM");
+            Assert.Equal(4m, Convert.ToDecimal(Deger("SELECT miktar FROM frSubeTransfer WHERE islemTipi = 'Transfer' AND kaynakDepo = 'D1' AND hedefDepo = 'D2' AND urunMalzemeID = " + urun)));
+        }
+    }
+}

@@ -88,11 +88,16 @@ namespace Tests
             }
             return null;
         }
-        static void Listele(KasaRaporFormu f) { typeof(KasaRaporFormu).GetMethod("Listele", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null); }
-        static void Tarih(KasaRaporFormu f, DateTime d1, DateTime d2)
+        // A report of FKMRaporlar.RaporFormu: the range and the picker set, then "Listele".
+        static DataTable Rapor(DorneNo.FKMRaporlar.RaporFormu f, DateTime d1, DateTime d2, object secilen = null)
         {
-            ((DevExpress.XtraEditors.DateEdit)typeof(KasaRaporFormu).GetField("dateEdit1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).DateTime = d1;
-            ((DevExpress.XtraEditors.DateEdit)typeof(KasaRaporFormu).GetField("dateEdit2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).DateTime = d2;
+            Func<string, object> alan = ad => typeof(DorneNo.FKMRaporlar.RaporFormu).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            f.Show();
+            ((DevExpress.XtraEditors.DateEdit)alan("dateEdit1")).EditValue = d1;
+            ((DevExpress.XtraEditors.DateEdit)alan("dateEdit2")).EditValue = d2;
+            if (secilen != null) ((DevExpress.XtraEditors.LookUpEdit)alan("lookUpEdit1")).EditValue = secilen;
+            ((Button)alan("simpleButton1")).PerformClick();
+            return Grid(f);
         }
 
         // A message box the code shows is closed and kept, so a job that asks ends instead of waiting.
@@ -125,11 +130,10 @@ namespace Tests
             Hareket("20260107100000", "Ana Kasa", "Nakit", "Gelir", 50);
             using (var f = new frmGunlukKasaRaporu())
             {
-                f.Show();
-                Tarih(f, new DateTime(2026, 1, 7), new DateTime(2026, 1, 7));
-                Listele(f);
-                Assert.Equal(3, Grid(f).Rows.Count);
+                DataTable dt = Rapor(f, new DateTime(2026, 1, 7), new DateTime(2026, 1, 7));
+                Assert.Equal(new[] { "Devir", "", "" }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Açıklama"])));
                 Assert.Equal(new[] { 600m, 300m, 100m }, new[] { f.Devir, f.Gelir, f.Gider });
+                Assert.Equal(800m, dt.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Gelir"]) - Convert.ToDecimal(r["Gider"])));
             }
         }
 
@@ -143,20 +147,15 @@ namespace Tests
             Hareket("20260107100000", "Ana Kasa", "Nakit", "Gelir", 50);
             using (var f = new frmKasaMizani())
             {
-                f.Show();
-                Tarih(f, new DateTime(2026, 1, 7), new DateTime(2026, 1, 7));
-                Listele(f);
+                Rapor(f, new DateTime(2026, 1, 7), new DateTime(2026, 1, 7));
                 DataRow g = Grid(f).Select("Kasa = 'Günlük Kasa'").Single();
                 Assert.Equal(new[] { 1000m, 0m, 100m, 900m }, new[] { "Devir", "Gelir", "Gider", "Bakiye" }.Select(k => Convert.ToDecimal(g[k])));
                 Assert.Equal(50m, Convert.ToDecimal(Grid(f).Select("Kasa = 'Ana Kasa'").Single()["Bakiye"]));
             }
             using (var f = new frmKasaRaporlari())
             {
-                f.Show();
-                Tarih(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
-                f.comboIslemTuru.Text = "Gider";
-                Listele(f);
-                Assert.Equal(100m, Convert.ToDecimal(Grid(f).Rows.Cast<DataRow>().Single()["Tutar"]));
+                DataTable dt = Rapor(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "Ana Kasa");
+                Assert.Equal(50m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["Gelir"]));
             }
         }
 
@@ -282,17 +281,14 @@ namespace Tests
         public void TheUnitStatementListsOnlyTheUnitsDealers()
         {
             long ak = Kart("Ak Market", 1, "S1", "Servis 1"), bal = Kart("Bal Market", 1, "S1", "Servis 2");
+            Genel.baglanti.Kaydet("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu, aktifPasif) VALUES('Servis 1', 'S1', 1), ('Servis 2', 'S1', 1)");
             Sevkiyat(ak, "Servis 1", 1000, 500);
             Sevkiyat(bal, "Servis 2", 800, 0);
             Genel.baglanti.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khIslemTuru, khIslemTutari, khIslemKaynagiTipi, khIslemKaynagiId, khAciklama, khSubeKodu) " +
                 "VALUES('20260107150000', 'Günlük Kasa', 'Gelir', 100, 'Bayi', " + ak + ", 'Tahsilat', 'S1')");
             using (var f = new DorneNo.Tanimlamalar.frmBayiEkstreDagitimBirimi())
             {
-                f.Show();
-                f.comboDagitimBirimi.Text = "Servis 1";
-                Tarih(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
-                Listele(f);
-                DataRow[] rows = Grid(f).Rows.Cast<DataRow>().ToArray();
+                DataRow[] rows = Rapor(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "Servis 1").Rows.Cast<DataRow>().ToArray();
                 Assert.All(rows, r => Assert.Equal("Ak Market", r["Bayi"]));
                 Assert.Equal(new[] { 1000m, 600m }, new[] { rows.Sum(r => Convert.ToDecimal(r["Borç"])), rows.Sum(r => Convert.ToDecimal(r["Alacak"])) });
             }

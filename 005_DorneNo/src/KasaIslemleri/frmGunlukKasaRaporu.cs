@@ -1,54 +1,55 @@
 using System;
 using System.Data;
-using System.Drawing;
-using DevExpress.XtraEditors;
+using System.Data.SqlClient;
 using SolviRo;
 
 namespace DorneNo.KasaIslemleri
 {
     /// <summary>
-    /// Daily cash report ("Günlük Kasa Raporu"): the movements of one drawer (frKasaHareketleri,
-    /// khKasa) in the date range with the carried-over balance before the range (clsKasa.KasaDevir),
-    /// the income and expense of the range and the drawer's balance at its end. As KasaDevir does,
-    /// the totals leave out cheques and the drawer's closing rows.
+    /// Daily cash report ("Günlük Kasa Raporu", on FKMRaporlar.RaporFormu): the cash movements of
+    /// one drawer (frKasaHareketleri.khKasa, the picker; "Günlük Kasa" at first) in the date range,
+    /// after a first "Devir" row with the balance carried from the days before (clsKasa.KasaDevir).
+    /// As KasaDevir counts, cheques and the drawer's closing rows are left out, so the footer's
+    /// income less expense is the drawer's balance at the end of the range.
     /// </summary>
-    public class frmGunlukKasaRaporu : KasaRaporFormu
+    public class frmGunlukKasaRaporu : FKMRaporlar.RaporFormu
     {
-        public ComboBoxEdit comboKasa;
         public decimal Devir, Gelir, Gider;
 
         public frmGunlukKasaRaporu()
         {
             Text = "Günlük Kasa Raporu";
-            comboKasa = new ComboBoxEdit { Location = new Point(400, 8), Size = new Size(160, 22) };
-            panelFiltre.Controls.Add(new LabelControl { Text = "Kasa :", Location = new Point(330, 11), AutoSize = true });
-            panelFiltre.Controls.Add(comboKasa);
-            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT DISTINCT khKasa FROM frKasaHareketleri WHERE ISNULL(khKasa, '') <> '' ORDER BY khKasa");
-            foreach (DataRow r in dt.Rows) comboKasa.Properties.Items.Add(r["khKasa"].ToString());
-            comboKasa.Text = "Günlük Kasa";
+            dateEdit1.EditValue = dateEdit2.EditValue;
+            Secici("Kasa", "SELECT DISTINCT khKasa FROM frKasaHareketleri WHERE ISNULL(khKasa, '') <> '' ORDER BY khKasa", "khKasa", "khKasa");
+            lookUpEdit1.EditValue = "Günlük Kasa";
         }
 
-        protected override void Listele()
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = Genel.baglanti.dtVeriGoster(@"SELECT khID, dbo.TARIHDONUSTUR(khIslemTarihi) AS Tarih, khIslemTipi AS [İşlem Tipi], khIslemKaynagiTipi AS [Kaynak Tipi],
+            string kasa = Convert.ToString(Secilen ?? "Günlük Kasa");
+            Genel.baglanti.dtVeriDoldur(dt, @"SELECT dbo.TARIHDONUSTUR(khIslemTarihi) AS Tarih, khIslemTipi AS [İşlem Tipi], khIslemKaynagiTipi AS [Kaynak Tipi],
                     khIslemKaynagiText AS Kaynak, khAciklama AS [Açıklama],
                     CASE WHEN khIslemTuru = 'Gelir' THEN khIslemTutari ELSE 0 END AS Gelir,
-                    CASE WHEN khIslemTuru = 'Gider' THEN khIslemTutari ELSE 0 END AS Gider,
-                    CASE WHEN khIslemTipi <> 'Çek' AND khAciklama <> 'Kasa Kapanış' THEN 1 ELSE 0 END AS Sayilir, khSubeKodu AS [Şube]
+                    CASE WHEN khIslemTuru = 'Gider' THEN khIslemTutari ELSE 0 END AS Gider
                 FROM frKasaHareketleri
-                WHERE khKasa = @kasa AND khIslemTarihi BETWEEN @t1 AND @t2 AND (@subeKodu = '' OR khSubeKodu = @subeKodu)
-                ORDER BY khIslemTarihi, khID", Parametreler("@kasa", comboKasa.Text));
-            Devir = clsKasa.KasaDevir(comboKasa.Text, dateEdit1.DateTime.Date, Sube);
+                WHERE khKasa = @kasa AND khIslemTarihi BETWEEN @t1 AND @t2 AND khSubeKodu = @subeKodu
+                    AND khIslemTipi <> 'Çek' AND khAciklama <> 'Kasa Kapanış'
+                ORDER BY khIslemTarihi, khID", Parametreler(new SqlParameter("@kasa", kasa),
+                    new SqlParameter("@t1", clsTarihIslemleri.tarihFormatiYapAramaIcin(IlkTarih)),
+                    new SqlParameter("@t2", clsTarihIslemleri.tarihFormatiYapAramaIcin(SonTarih) + "999999")));
             Gelir = Gider = 0;
             foreach (DataRow r in dt.Rows)
             {
-                if (Convert.ToInt32(r["Sayilir"]) == 0) continue;
                 Gelir += Convert.ToDecimal(r["Gelir"]);
                 Gider += Convert.ToDecimal(r["Gider"]);
             }
-            dt.Columns.Remove("Sayilir");
-            Goster(dt);
-            labelToplam.Text = string.Format("Devir : {0:N2}    Gelir : {1:N2}    Gider : {2:N2}    Kasa : {3:N2}", Devir, Gelir, Gider, Devir + Gelir - Gider);
+            Devir = clsKasa.KasaDevir(kasa, IlkTarih, Genel.SubeKodu);
+            DataRow devir = dt.NewRow();
+            devir["Tarih"] = IlkTarih;
+            devir["Açıklama"] = "Devir";
+            devir["Gelir"] = Devir > 0 ? Devir : 0;
+            devir["Gider"] = Devir < 0 ? -Devir : 0;
+            dt.Rows.InsertAt(devir, 0);
         }
     }
 }

@@ -240,6 +240,23 @@ namespace Tests
         }
 
         [Fact]
+        public void CategoryPicturesReachTheSaleScreensCategoriesThroughThePosLoader()
+        {
+            long kategori = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'PASTA') SELECT SCOPE_IDENTITY()"));
+            var f = Ac(new Resimler { Buyukluk = new Size(48, 48), BağlantıTipi = ResimBağlantıTipi.Kategori });
+            DataRow r = Tablo(f).Rows.Add();
+            r["baglantiID"] = kategori;
+            r["siraNo"] = 3;
+            Tikla(f, "Kaydet");
+            Assert.Equal("PASTA", Deger("SELECT aciklama FROM frResim WHERE baglantiTipi = 2 AND subeKodu = 'S1' AND baglantiID = " + kategori));
+
+            using (var y = new YukleForm()) y.ShowDialog();
+            DataRow k = KioskTezgahSatis.kategoridt.Select("deger1 = 'PASTA'").Single();
+            Assert.Equal("Tezgah", k["tipi"]);
+            Assert.Equal(3, k["siraNo"]);
+        }
+
+        [Fact]
         public void ThePosReportsListTheRowsOfTheirPeriod()
         {
             long fis = 900 + DateTime.Now.Millisecond;

@@ -150,7 +150,8 @@ namespace DorneNo.Kiosk
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
-            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long") { }
+            // tipi, Resim, siraNo, renk: the category button's frResim row (KioskTezgahSatis.kategoridt, filled by YukleForm)
+            public frSabitlerDataTable() : base("frSabitler", "sabitID:long*, SabitTipi:string, deger1:string, deger2:string, deger3:string, subeKodu:string, degisebilir:bool, transferID:long, tipi:string, Resim:byte[], siraNo:int, renk:int") { }
         }
 
         public partial class frSabitlerRow : DataRow

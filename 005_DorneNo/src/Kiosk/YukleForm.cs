@@ -12,7 +12,8 @@ namespace DorneNo.Kiosk
     // fills the screen's shared caches for this branch and closes itself. fiyatdt: the five price
     // tiers of each product (the branch's frFiyat, else frUrun's); barkoddt: the products' extra
     // barcodes (frEkBilgi BARKOD…, deger2 the quantity); pludt: the scale PLU numbers (the branch's
-    // frPLU, else frUrun's); posresimdt: the branch's buttons (frResim).
+    // frPLU, else frUrun's); posresimdt: the branch's buttons (frResim); kategoridt: the sales categories
+    // with the branch's category button (frResim baglantiTipi 2: sale type, picture, order, colour).
     public class YukleForm : XtraForm
     {
         public YukleForm()
@@ -59,6 +60,13 @@ namespace DorneNo.Kiosk
                 "SELECT pluNo, urunID, ISNULL(pluTipi, 0) AS pluTipi FROM frPLU WHERE subeKodu = @subeKodu " +
                 "UNION ALL SELECT CONVERT(VARCHAR(50), pluNo), urunID, ISNULL(pluTipi, 0) FROM frUrun WHERE pluNo IS NOT NULL " +
                 "AND urunID NOT IN (SELECT urunID FROM frPLU WHERE subeKodu = @subeKodu AND urunID IS NOT NULL)", Sube());
+
+            KioskTezgahSatis.kategoridt.Rows.Clear();
+            Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.kategoridt,
+                "SELECT frSabitler.sabitID, frSabitler.SabitTipi, frSabitler.deger1, frSabitler.deger2, frSabitler.deger3, frSabitler.subeKodu, frSabitler.degisebilir, frSabitler.transferID, " +
+                "frResim.tipi, frResim.Resim, ISNULL(frResim.siraNo, 0) AS siraNo, ISNULL(frResim.renk, 0) AS renk " +
+                "FROM frSabitler INNER JOIN frResim ON frResim.baglantiID = frSabitler.sabitID AND frResim.baglantiTipi = 2 " +
+                "WHERE frSabitler.SabitTipi = 'urunSatisKategoriKodu' AND frResim.subeKodu = @subeKodu ORDER BY frResim.siraNo", Sube());
 
             KioskTezgahSatis.posresimdt.Rows.Clear();
             Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.posresimdt, "SELECT ID, baglantiTipi, baglantiID, siraNo, Resim, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk FROM frResim WHERE subeKodu = @subeKodu", Sube());

@@ -257,6 +257,42 @@ namespace Tests
         }
 
         [Fact]
+        public void AMenuPictureBecomesAMenuButtonOfTheSaleScreenThatAddsTheMenusProducts()
+        {
+            long cay = Urun("Çay", 5, 8), simit = Urun("Simit", 10, 8);
+            long menu = Convert.ToInt64(Deger("INSERT INTO frMenu(aciklama, subeKodu) VALUES('Kahvaltı Menüsü', 'S1') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frMenuUrunleri(menuID, urunID, birim, miktar, fiyat, siraNo) VALUES(" + menu + ", " + cay + ", 'ADET', 2, 4, 1), (" + menu + ", " + simit + ", 'ADET', 1, 8, 2)");
+            long kategori = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'MENULER') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("DELETE FROM frResim WHERE baglantiTipi = 2 INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'MENULER', 'Tezgah', 'S1', 0)");
+            var f = Ac(new Resimler { BağlantıTipi = ResimBağlantıTipi.Menu });
+            DataRow r = Tablo(f).Rows.Add();
+            r["baglantiID"] = menu;
+            r["kategori"] = "MENULER";
+            Tikla(f, "Kaydet");
+
+            // the POS path: the loader fills the caches, the sale screen shows the first category
+            c.Kaydet("IF NOT EXISTS(SELECT * FROM [" + MASTER + "].dbo.frUser WHERE kullaniciKodu = 'admin') INSERT INTO [" + MASTER + "].dbo.frUser(firmaKodu, kullaniciKodu) VALUES('01', 'admin')");
+            GlobalDegiskenler.POS = true;
+            try
+            {
+                using (var y = new YukleForm()) y.ShowDialog();
+                var satis = Ac(new KioskTezgahSatis("Tezgah", true));
+                var urunPanel = (Control)typeof(KioskTezgahSatis).GetField("urunPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
+                var dugme = urunPanel.Controls.OfType<DorneNo.Controls.UrunButton>().Single(b => b.Tipi == DorneNo.Controls.ButtonTipi.Menü);
+                typeof(KioskTezgahSatis).GetMethod("urunPanel_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(satis, new object[] { urunPanel, new DorneNo.Controls.YerlesikButtonClickEventArgs(dugme) });
+                long fisID = (long)typeof(KioskTezgahSatis).GetField("fisID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
+                DataTable satirlar = c.dtVeriGoster("SELECT urunID, miktar, tutar FROM frGunlukTezgahSatis WHERE fisID = " + fisID + " ORDER BY urunID");
+                Assert.Equal(new[] { cay, simit }, satirlar.AsEnumerable().Select(x => Convert.ToInt64(x["urunID"])).OrderBy(x => x).ToArray());
+                Assert.Equal(16m, satirlar.AsEnumerable().Sum(x => Convert.ToDecimal(x["tutar"])));
+            }
+            finally
+            {
+                GlobalDegiskenler.POS = false;
+            }
+        }
+
+        [Fact]
         public void ThePosReportsListTheRowsOfTheirPeriod()
         {
             long fis = 900 + DateTime.Now.Millisecond;

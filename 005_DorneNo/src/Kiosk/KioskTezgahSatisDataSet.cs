@@ -140,7 +140,7 @@ namespace DorneNo.Kiosk
 
         public partial class frResimDataTable : TipliTablo<frResimRow>
         {
-            public frResimDataTable() : base("frResim", "ID:long*, baglantiTipi:int, baglantiID:long, siraNo:int, Resim:byte[], aciklama:string, kategori:string, tipi:string, subeKodu:string, fiyat:decimal, miktar:decimal, birim:string, renk:int") { }
+            public frResimDataTable() : base("frResim", "ID:long*, baglantiTipi:int, baglantiID:long, siraNo:int, Resim:byte[], aciklama:string, kategori:string, tipi:string, subeKodu:string, fiyat:decimal, miktar:decimal, birim:string, renk:int, dara:decimal=0") { }
         }
 
         public partial class frResimRow : DataRow

@@ -26,5 +26,36 @@ namespace Tests
                 Assert.Equal(2L, cmd.ExecuteScalar());
             }
         }
+
+        // FaturaKalemleriIcmali.GetData(true) (the invoice-line summary with returns deducted) divides DECIMAL(28, 8) columns:
+        // PostgreSQL carries the quotient to 24 places, so the amount has 30 digits, more than a System.Decimal holds; SQL
+        // Server types it decimal(38,6) and rounds. The method returns null when the read fails.
+        [Fact]
+        public void DecimalDivisionComesBackRoundedToAScaleTheClientReads()
+        {
+            using (var c = new SqlConnection(Cs))
+            {
+                c.Open();
+                new SqlCommand("CREATE TABLE frSevkiyat(Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, frBayiNo BIGINT, urunNO BIGINT, satisMiktari DECIMAL(28, 8), ondalikFiyati DECIMAL(28, 8), kdvOrani INT, " +
+                               "kdvTutari DECIMAL(28, 8), toplamTutar DECIMAL(28, 8), toplamIadeTutari DECIMAL(28, 8), faturaSeriNo VARCHAR(3), faturaSiraNo VARCHAR(50), faturaTarihi DATETIME, eFaturaeArsivNo VARCHAR(100)) " +
+                               "CREATE TABLE frUrun(urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255)) " +
+                               "CREATE TABLE frBayiFirinFabrika(ID BIGINT IDENTITY(1,1) PRIMARY KEY, firinBayi VARCHAR(255), anaBayiID BIGINT, vergiDairesi VARCHAR(255), vergiNumarasi VARCHAR(255), unvan VARCHAR(255), tcKimlikNumarasi VARCHAR(255)) " +
+                               "INSERT INTO frUrun(urunAdi) VALUES('Ekmek') INSERT INTO frBayiFirinFabrika(firinBayi, unvan) VALUES('Bakkal A', 'A Gıda') " +
+                               "INSERT INTO frSevkiyat(frBayiNo, urunNO, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, toplamIadeTutari, faturaSeriNo, faturaSiraNo, faturaTarihi) " +
+                               "VALUES(1, 1, 140000, 5, 1, 0.18, 700000, 0.5, 'A', '1', '2026-03-10')", c).ExecuteNonQuery();
+            }
+            var con = DorneNo.AD_Global.Con;
+            try
+            {
+                var b = new SqlConnectionStringBuilder(Cs);
+                DorneNo.AD_Global.Con = DorneNo.AD_Global.MakeConnectionString(b.Password, b.UserID, b.DataSource, b.InitialCatalog);
+                var dt = DorneNo.FaturaKalemleriIcmali.GetData(true);
+                Assert.NotNull(dt);
+                // 700000 - 0.5 + 0.18 * 0.5 / 700000 - 0.18
+                Assert.Equal(699999.32m, Math.Round((decimal)dt.Rows[0]["toplamTutar"], 2));
+                Assert.Equal(0.18m, Math.Round((decimal)dt.Rows[0]["kdvTutari"], 2));
+            }
+            finally { DorneNo.AD_Global.Con = con; }
+        }
     }
 }

@@ -4,6 +4,7 @@
 // as TDS tokens. Statement errors become SQL Server errors and the batch goes on (inside a
 // transaction a savepoint per statement keeps the transaction alive).
 using System.Collections.Concurrent;
+using System.Numerics;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Npgsql;
 using NpgsqlTypes;
@@ -395,32 +396,53 @@ sealed partial class Session
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
                     : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
                     : t == typeof(DateTime) || t == typeof(DateTimeOffset) ? (dn == "date" ? K.Date : K.DateTime) : t == typeof(uint) ? K.Int8 : K.NStr;
+                if (c.Kind == K.Dec && dn.StartsWith("numeric(")) { var tm = dn[8..^1].Split(','); c.Prec = (byte)Math.Min(int.Parse(tm[0]), 38); c.Scale = (byte)Math.Min(int.Parse(tm[1]), c.Prec); }
                 if (schema != null)
                 {
                     var cs = schema[i];
                     if (cs.BaseTableName != null) { c.BaseTable = CaseName(cs.BaseTableName, f); c.BaseColumn = CaseName(cs.BaseColumnName, f); }
                     c.Key = cs.IsKey == true; c.NotNull = cs.AllowDBNull == false; c.Identity = cs.IsIdentity == true || cs.IsAutoIncrement == true;
-                    if (c.Kind == K.Dec && cs.NumericScale is int nsc) c.Scale = (byte)nsc;
                 }
                 cols.Add(c);
                 if (Program.Trace && schema != null) Console.Error.WriteLine($"COL {c.Name} {c.BaseTable}.{c.BaseColumn} key={c.Key} id={c.Identity}");
             }
+            var whole = new int[r.FieldCount];
             while (r.Read())
             {
                 var row = new object[r.FieldCount];
                 for (int i = 0; i < row.Length; i++)
                 {
                     object v;
-                    try { v = r.GetValue(i); } catch (InvalidCastException) { v = r.GetProviderSpecificValue(i)?.ToString(); }
+                    try { v = r.GetValue(i); } catch (InvalidCastException) { v = r.GetProviderSpecificValue(i)?.ToString(); } catch (OverflowException) when (cols[i].Kind == K.Dec) { v = Numeric(r, i); }
                     if (v is DBNull) v = null;
-                    if (v is decimal d && cols[i].Kind == K.Dec) { int sc = (decimal.GetBits(d)[3] >> 16) & 0xFF; if (sc > cols[i].Scale) cols[i].Scale = (byte)Math.Min(sc, 12); }
+                    if (v is decimal d && cols[i].Kind == K.Dec)
+                    {
+                        int sc = (decimal.GetBits(d)[3] >> 16) & 0xFF; if (sc > cols[i].Scale) cols[i].Scale = (byte)Math.Min(sc, 12);
+                        whole[i] = Math.Max(whole[i], Math.Truncate(Math.Abs(d)).ToString().Length);
+                    }
                     row[i] = v;
                 }
                 rows.Add(row);
             }
+            // every value at the column's scale must fit a System.Decimal on the client (28 digits in all)
+            for (int i = 0; i < cols.Count; i++) if (cols[i].Kind == K.Dec && cols[i].Scale > 28 - whole[i]) cols[i].Scale = (byte)Math.Max(0, 28 - whole[i]);
         }
         running = null;
         return (cols, rows, r.RecordsAffected);
+    }
+
+    // A PostgreSQL numeric that System.Decimal cannot hold (a division gives 16 significant digits or more): read from its
+    // binary form (ndigits, weight, sign, dscale, base-10000 digits), rounded to at most 12 places and 28 digits in all.
+    static decimal Numeric(NpgsqlDataReader r, int i)
+    {
+        var b = new byte[r.GetBytes(i, 0, null, 0, 0)]; r.GetBytes(i, 0, b, 0, b.Length);
+        int n = b[0] << 8 | b[1], w = (short)(b[2] << 8 | b[3]), e = 4 * (n - 1 - w), s = Math.Clamp(28 - 4 * (w + 1), 0, Math.Min(12, b[6] << 8 | b[7]));
+        var m = BigInteger.Zero;
+        for (int k = 0; k < n; k++) m = m * 10000 + (b[8 + 2 * k] << 8 | b[9 + 2 * k]);
+        if (e > s) { var p = BigInteger.Pow(10, e - s); m = BigInteger.DivRem(m, p, out var rem) + (rem * 2 >= p ? 1 : 0); }
+        else m *= BigInteger.Pow(10, s - e);
+        var d = (decimal)m * new decimal(1, 0, 0, false, (byte)s);
+        return b[4] == 0x40 ? -d : d;
     }
 
     static List<string> TopNames(QueryExpression q)

@@ -12,7 +12,7 @@ enum K { Int1, Int2, Int4, Int8, Bit, F4, F8, Dec, DateTime, Date, Time, Guid, N
 
 sealed class Col
 {
-    public string Name; public K Kind; public byte Scale; public bool Key, Identity, NotNull;
+    public string Name; public K Kind; public byte Scale, Prec = 38; public bool Key, Identity, NotNull;
     public string BaseTable, BaseColumn;
 }
 
@@ -137,7 +137,7 @@ sealed class TdsWriter
             case K.Bit: B(0x68); B(1); break;
             case K.F4: B(0x6D); B(4); break;
             case K.F8: B(0x6D); B(8); break;
-            case K.Dec: B(0x6A); B(17); B(38); B(c.Scale); break;
+            case K.Dec: B(0x6A); B(17); B(c.Prec); B(c.Scale); break;
             case K.DateTime: B(0x6F); B(8); break;
             case K.Date: B(0x28); break;
             case K.Time: B(0x29); B(7); break;

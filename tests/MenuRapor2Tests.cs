@@ -119,12 +119,15 @@ namespace Tests
             return mesajlar;
         }
 
-        static DataTable Listele(RaporFormu f)
+        // Opens a report as the menu does, for today only, and lists it.
+        static DataTable Listele(DorneNo.FKMRaporlar.RaporFormu f)
         {
             f.Show();
             Application.DoEvents();
-            Alan<SimpleButton>(f, "btnListele").PerformClick();
-            DataTable dt = Alan<DataTable>(f, "dtRapor");
+            Alan<DateEdit>(f, "dateEdit1").EditValue = DateTime.Today;
+            Alan<DateEdit>(f, "dateEdit2").EditValue = DateTime.Today;
+            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+            DataTable dt = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
             Assert.Equal(dt.Rows.Count, Alan<GridView>(f, "gridView1").RowCount);
             return dt;
         }
@@ -155,7 +158,7 @@ namespace Tests
             // Sipariş Listesi (Raporlar): one dealer's lines
             using (var f = new DorneNo.FKMRaporlar.frmSiparisler())
             {
-                Alan<LookUpEdit>(f, "lkBayi").EditValue = 1L;
+                Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = 1L;
                 DataTable dt = Listele(f);
                 Assert.Equal(5m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["miktar"]));
             }
@@ -191,7 +194,7 @@ namespace Tests
             {
                 f.Show();
                 Application.DoEvents();
-                DataRow r = Alan<DataTable>(f, "dtRapor").Rows.Cast<DataRow>().Single();
+                DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal(6m, Convert.ToDecimal(r["miktar"]));
                 Assert.Equal("Ekmek", r["urunAdi"]);
             }

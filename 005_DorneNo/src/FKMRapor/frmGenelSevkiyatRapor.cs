@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using DevExpress.XtraEditors;
+using DorneNo.FKMRaporlar;
 using SolviRo;
 
 namespace DorneNo.FKMRapor
@@ -11,23 +10,20 @@ namespace DorneNo.FKMRapor
     // and what was collected; of one dealer or of all.
     public class frmGenelSevkiyatRapor : RaporFormu
     {
-        private LookUpEdit lkBayi;
-
-        public frmGenelSevkiyatRapor() : base("Sevkiyat Raporları")
+        public frmGenelSevkiyatRapor()
         {
-            lkBayi = FiltreEkle("Bayi", CariSecici(0), 200);
+            Text = "Sevkiyat Raporları";
+            Secici("Bayi", "SELECT ID, firinBayi FROM frBayiFirinFabrika ORDER BY firinBayi", "ID", "firinBayi");
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, @"SELECT DagitimBirimiAdi, frBayiAdi, urunNO, urunAdi, SUM(satisMiktari) AS satisMiktari, SUM(iadeMiktari) AS iadeMiktari,
                     SUM(bayatIadeMiktari) AS bayatIadeMiktari, SUM(toplamTutar) AS toplamTutar, SUM(tahsilatTutari) AS tahsilatTutari
                 FROM frSevkiyat
-                WHERE LEFT(servisTarihi, 8) BETWEEN @bas AND @bit AND (@bayi = 0 OR frBayiNo = @bayi)
+                WHERE dbo.TARIHDONUSTUR(servisTarihi) >= @ilkTarih AND dbo.TARIHDONUSTUR(servisTarihi) < DATEADD(day, 1, @sonTarih) AND (@bayi = 0 OR frBayiNo = @bayi)
                 GROUP BY DagitimBirimiAdi, frBayiAdi, urunNO, urunAdi ORDER BY DagitimBirimiAdi, frBayiAdi, urunAdi",
-                new SqlParameter[] { new SqlParameter("@bas", Gun(baslangic)), new SqlParameter("@bit", Gun(bitis)), new SqlParameter("@bayi", Convert.ToInt64(lkBayi.EditValue ?? 0L)) }, false);
-            return dt;
+                Parametreler(Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, Convert.ToInt64(Secilen ?? 0L))));
         }
     }
 }

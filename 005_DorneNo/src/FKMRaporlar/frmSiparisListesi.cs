@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using System.Drawing;
 using DevExpress.XtraEditors;
 using SolviRo;
 
@@ -13,21 +13,21 @@ namespace DorneNo.FKMRaporlar
     {
         private CheckEdit chkAcik;
 
-        public frmSiparisListesi() : base("Sipariş Listesi")
+        public frmSiparisListesi()
         {
-            chkAcik = FiltreEkle("", new CheckEdit { Text = "Sadece açık", EditValue = true }, 110);
+            Text = "Sipariş Listesi";
+            chkAcik = new CheckEdit { Text = "Sadece açık", EditValue = true, Location = new Point(365, 12), Width = 110 };
+            dateEdit1.Parent.Controls.Add(chkAcik);
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, @"SELECT s.fisID, s.musteriID, b.firinBayi AS musteri, MIN(s.teslimTarihi) AS teslimTarihi,
                     SUM(s.miktar) AS miktar, SUM(s.miktar * s.birimFiyat) AS tutar, CONVERT(BIT, MIN(CONVERT(INT, ISNULL(s.kapali, 0)))) AS kapali
                 FROM frTezgahSiparis AS s LEFT OUTER JOIN frBayiFirinFabrika AS b ON b.ID = s.musteriID
-                WHERE dbo.KISATARIH(s.teslimTarihi) BETWEEN @bas AND @bit AND (@acik = 0 OR ISNULL(s.kapali, 0) = 0)
+                WHERE dbo.KISATARIH(s.teslimTarihi) BETWEEN @ilkTarih AND @sonTarih AND (@acik = 0 OR ISNULL(s.kapali, 0) = 0)
                 GROUP BY s.fisID, s.musteriID, b.firinBayi ORDER BY MIN(s.teslimTarihi), s.fisID",
-                new SqlParameter[] { new SqlParameter("@bas", baslangic), new SqlParameter("@bit", bitis), new SqlParameter("@acik", chkAcik.Checked ? 1 : 0) }, false);
-            return dt;
+                Parametreler(Genel.baglanti.SetParameter("@acik", SqlDbType.Int, chkAcik.Checked ? 1 : 0)));
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using DevExpress.XtraEditors;
 using SolviRo;
 
 namespace DorneNo.FKMRaporlar
@@ -13,29 +11,28 @@ namespace DorneNo.FKMRaporlar
     {
         private readonly int _bayiTip;
         private readonly bool _faturali;
-        private LookUpEdit lkBayi;
 
-        public frmTahsilatRaporu(int bayiTip, bool faturali) : base(faturali ? "Faturalı Tahsilat Raporu" : "Tahsilat Raporu")
+        public frmTahsilatRaporu(int bayiTip, bool faturali)
         {
             _bayiTip = bayiTip;
             _faturali = faturali;
-            lkBayi = FiltreEkle("Bayi", CariSecici(bayiTip), 200);
+            Text = faturali ? "Faturalı Tahsilat Raporu" : "Tahsilat Raporu";
+            Secici("Bayi", "SELECT ID, firinBayi FROM frBayiFirinFabrika WHERE bayiCinsiID = @tip ORDER BY firinBayi", "ID", "firinBayi",
+                Genel.baglanti.SetParameter("@tip", SqlDbType.Int, bayiTip));
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
             string fatura = _faturali ? "s.faturaSeriNo, s.faturaSiraNo, " : "";
-            DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, "SELECT dbo.KISATARIH(dbo.TARIHDONUSTUR(s.servisTarihi)) AS tarih, b.firinBayi AS bayi, " + fatura + @"s.tahsilatTipi,
                     SUM(s.toplamTutar) AS satisTutari, SUM(s.tahsilatTutari) AS tahsilatTutari
                 FROM frSevkiyat AS s INNER JOIN frBayiFirinFabrika AS b ON b.ID = s.frBayiNo
-                WHERE b.bayiCinsiID = @tip AND LEFT(s.servisTarihi, 8) BETWEEN @bas AND @bit AND ISNULL(s.tahsilatTutari, 0) <> 0
-                    AND (@bayi = 0 OR s.frBayiNo = @bayi)" + (_faturali ? " AND ISNULL(s.faturaSiraNo, '') <> ''" : "") + @"
+                WHERE b.bayiCinsiID = @tip AND dbo.TARIHDONUSTUR(s.servisTarihi) >= @ilkTarih AND dbo.TARIHDONUSTUR(s.servisTarihi) < DATEADD(day, 1, @sonTarih)
+                    AND ISNULL(s.tahsilatTutari, 0) <> 0 AND (@bayi = 0 OR s.frBayiNo = @bayi)" + (_faturali ? " AND ISNULL(s.faturaSiraNo, '') <> ''" : "") + @"
                 GROUP BY dbo.KISATARIH(dbo.TARIHDONUSTUR(s.servisTarihi)), b.firinBayi, " + fatura + @"s.tahsilatTipi
                 ORDER BY 1, b.firinBayi",
-                new SqlParameter[] { new SqlParameter("@tip", _bayiTip), new SqlParameter("@bas", Gun(baslangic)), new SqlParameter("@bit", Gun(bitis)),
-                    new SqlParameter("@bayi", Convert.ToInt64(lkBayi.EditValue ?? 0L)) }, false);
-            return dt;
+                Parametreler(Genel.baglanti.SetParameter("@tip", SqlDbType.Int, _bayiTip),
+                    Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, Convert.ToInt64(Secilen ?? 0L))));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DorneNo.FKMRaporlar;
 using SolviRo;
 
 namespace DorneNo.ResmiIslemler
@@ -15,8 +16,9 @@ namespace DorneNo.ResmiIslemler
         private GridControl gridDetay;
         private GridView gridDetayView;
 
-        public frmFaturaGoruntuleANABAYI() : base("Ana Bayi Fatura Detay")
+        public frmFaturaGoruntuleANABAYI()
         {
+            Text = "Ana Bayi Fatura Detay";
             gridDetay = new GridControl { Dock = DockStyle.Bottom, Height = 220 };
             gridDetayView = new GridView(gridDetay);
             gridDetay.MainView = gridDetayView;
@@ -26,11 +28,12 @@ namespace DorneNo.ResmiIslemler
             gridView1.FocusedRowChanged += delegate { DetayGoster(); };
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = FaturaKesAnaBayi.GetDataByFaturalanmis(baslangic, bitis);
-            if (dt != null) dt.Columns.Remove("FaturaKes");
-            return dt;
+            DataTable sonuc = FaturaKesAnaBayi.GetDataByFaturalanmis(IlkTarih, SonTarih);
+            if (sonuc == null) return;
+            sonuc.Columns.Remove("FaturaKes");
+            dt.Merge(sonuc);
         }
 
         private void DetayGoster()

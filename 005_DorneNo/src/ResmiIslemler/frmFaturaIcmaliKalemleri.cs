@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using DevExpress.XtraEditors;
+using DorneNo.FKMRaporlar;
 
 namespace DorneNo.ResmiIslemler
 {
@@ -8,17 +8,17 @@ namespace DorneNo.ResmiIslemler
     // product (FaturaIcmaliKalemleri), of one dealer or of all.
     public class frmFaturaIcmaliKalemleri : RaporFormu
     {
-        private LookUpEdit lkBayi;
-
-        public frmFaturaIcmaliKalemleri() : base("Faturalar İcmali Kalemleri")
+        public frmFaturaIcmaliKalemleri()
         {
-            lkBayi = FiltreEkle("Bayi", CariSecici(0), 200);
+            Text = "Faturalar İcmali Kalemleri";
+            Secici("Bayi", "SELECT ID, firinBayi FROM frBayiFirinFabrika ORDER BY firinBayi", "ID", "firinBayi");
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            long bayi = Convert.ToInt64(lkBayi.EditValue ?? 0L);
-            return bayi > 0 ? FaturaIcmaliKalemleri.GetDataByBayiTarih(baslangic, bitis, bayi) : FaturaIcmaliKalemleri.GetDataByTarih(baslangic, bitis);
+            DataTable sonuc = Secilen != null ? FaturaIcmaliKalemleri.GetDataByBayiTarih(IlkTarih, SonTarih, Convert.ToInt64(Secilen))
+                : FaturaIcmaliKalemleri.GetDataByTarih(IlkTarih, SonTarih);
+            if (sonuc != null) dt.Merge(sonuc);
         }
     }
 }

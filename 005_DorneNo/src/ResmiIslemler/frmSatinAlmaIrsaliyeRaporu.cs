@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using DevExpress.XtraEditors;
+using DorneNo.FKMRaporlar;
 using SolviRo;
 
 namespace DorneNo.ResmiIslemler
@@ -11,23 +10,20 @@ namespace DorneNo.ResmiIslemler
     // of all.
     public class frmSatinAlmaIrsaliyeRaporu : RaporFormu
     {
-        private LookUpEdit lkFirma;
-
-        public frmSatinAlmaIrsaliyeRaporu() : base("Satın Alma İrsaliye Raporu (Faturasızlar)")
+        public frmSatinAlmaIrsaliyeRaporu()
         {
-            lkFirma = FiltreEkle("Tedarikçi", CariSecici(3), 200);
+            Text = "Satın Alma İrsaliye Raporu (Faturasızlar)";
+            Secici("Tedarikçi", "SELECT ID, firinBayi FROM frBayiFirinFabrika WHERE bayiCinsiID = 3 ORDER BY firinBayi", "ID", "firinBayi");
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, @"SELECT i.irsaliyeTarihi, i.irsaliyeSeriNo, i.irsaliyeNo, b.firinBayi AS firma, u.urunAdi, d.depo, d.miktar, d.birimFiyat, d.tutar
                 FROM frGelenIrsaliye AS i LEFT OUTER JOIN frGelenIrsaliyeDetay AS d ON d.GelenIrsaliyeID = i.ID
                     LEFT OUTER JOIN frUrun AS u ON u.urunID = d.malzemeID LEFT OUTER JOIN frBayiFirinFabrika AS b ON b.ID = i.firmaID
-                WHERE ISNULL(i.faturaID, 0) = 0 AND dbo.KISATARIH(i.irsaliyeTarihi) BETWEEN @bas AND @bit AND (@firma = 0 OR i.firmaID = @firma)
+                WHERE ISNULL(i.faturaID, 0) = 0 AND dbo.KISATARIH(i.irsaliyeTarihi) BETWEEN @ilkTarih AND @sonTarih AND (@firma = 0 OR i.firmaID = @firma)
                 ORDER BY i.irsaliyeTarihi, i.irsaliyeSeriNo, i.irsaliyeNo",
-                new SqlParameter[] { new SqlParameter("@bas", baslangic), new SqlParameter("@bit", bitis), new SqlParameter("@firma", Convert.ToInt64(lkFirma.EditValue ?? 0L)) }, false);
-            return dt;
+                Parametreler(Genel.baglanti.SetParameter("@firma", SqlDbType.BigInt, Convert.ToInt64(Secilen ?? 0L))));
         }
     }
 }

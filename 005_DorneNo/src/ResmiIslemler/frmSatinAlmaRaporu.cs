@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using DevExpress.XtraEditors;
+using DorneNo.FKMRaporlar;
 using SolviRo;
 
 namespace DorneNo.ResmiIslemler
@@ -11,24 +10,21 @@ namespace DorneNo.ResmiIslemler
     // frmSatinAlmaFaturaIcmali, the line-by-line twin, reads its pictures from this form's resources.
     public class frmSatinAlmaRaporu : RaporFormu
     {
-        private LookUpEdit lkFirma;
-
-        public frmSatinAlmaRaporu() : base("Satın Alma Fatura Raporu")
+        public frmSatinAlmaRaporu()
         {
-            lkFirma = FiltreEkle("Tedarikçi", CariSecici(3), 200);
+            Text = "Satın Alma Fatura Raporu";
+            Secici("Tedarikçi", "SELECT ID, firinBayi FROM frBayiFirinFabrika WHERE bayiCinsiID = 3 ORDER BY firinBayi", "ID", "firinBayi");
         }
 
-        protected override DataTable Listele(DateTime baslangic, DateTime bitis)
+        protected override void Listele(DataTable dt)
         {
-            DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, @"SELECT h.ID, h.faturaTarihi, h.fatureSeri, h.faturaNo, h.firmaUnvan, h.vadeTarihi, h.aciklama,
                     ISNULL(SUM(d.tutar), 0) AS tutar, ISNULL(SUM(d.kdvTutari), 0) AS kdvTutari, ISNULL(SUM(d.kdvliTutar), 0) AS kdvliTutar
                 FROM frGelenFaturaHeader AS h LEFT OUTER JOIN frGelenFaturaDetay AS d ON d.gelenFaturaID = h.ID
-                WHERE ISNULL(h.iade, 0) = 0 AND dbo.KISATARIH(h.faturaTarihi) BETWEEN @bas AND @bit AND (@firma = 0 OR h.firmaID = @firma)
+                WHERE ISNULL(h.iade, 0) = 0 AND dbo.KISATARIH(h.faturaTarihi) BETWEEN @ilkTarih AND @sonTarih AND (@firma = 0 OR h.firmaID = @firma)
                 GROUP BY h.ID, h.faturaTarihi, h.fatureSeri, h.faturaNo, h.firmaUnvan, h.vadeTarihi, h.aciklama
                 ORDER BY h.faturaTarihi, h.fatureSeri, h.faturaNo",
-                new SqlParameter[] { new SqlParameter("@bas", baslangic), new SqlParameter("@bit", bitis), new SqlParameter("@firma", Convert.ToInt64(lkFirma.EditValue ?? 0L)) }, false);
-            return dt;
+                Parametreler(Genel.baglanti.SetParameter("@firma", SqlDbType.BigInt, Convert.ToInt64(Secilen ?? 0L))));
         }
     }
 }

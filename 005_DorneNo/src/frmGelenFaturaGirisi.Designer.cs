@@ -242,6 +242,7 @@ namespace DorneNo
             this.colbirim.ColumnEdit = this.lkBirim;
             this.gridControlIrsaliye.Name = "gridControlIrsaliye";
             this.gridControlIrsaliye.Size = new System.Drawing.Size(600, 300);
+            this.gridControlIrsaliye.Visible = false;
             this.gridControl1.RepositoryItems.Add(this.lkMalzeme);
             this.gridControl1.RepositoryItems.Add(this.lkBirim);
             this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);

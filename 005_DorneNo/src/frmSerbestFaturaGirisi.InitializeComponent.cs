@@ -199,6 +199,7 @@ namespace DorneNo
             this.gridIrsaliyeSec.DataSource = this.vwSerbestIrsaliyelerBindingSource;
             this.gridIrsaliyeSec.Name = "gridIrsaliyeSec";
             this.gridIrsaliyeSec.Size = new System.Drawing.Size(600, 300);
+            this.gridIrsaliyeSec.Visible = false;
             this.gridControl1.MainView = this.gridFatura;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridFatura });
             this.gridFatura.GridControl = this.gridControl1;

@@ -6,6 +6,7 @@ using SolviRo;
 using SolviRo.TezgahIslemler;
 using DorneNo.Properties;
 using DorneNo.UretimIslemleri;
+using DorneNo.Maliyet;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -30,7 +30,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frPersonelDataTable : TipliTablo<frPersonelRow>
         {
-            public frPersonelDataTable() : base("frPersonel", "personel_ID:long*, adi:string, soyadi:string, tcKimlikNo:string, gorevi:string, statu:string, adresi:string, telefon1:string, telefon2:string, subeKodu:string, kullaniciKodu:string, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, maas:decimal, maasTipiID:long, agi:decimal, bankayaYatacakMiktar:decimal, fazlaMesaiOrani:decimal, vardiya:int, ilkServis:int, sonServis:int, resim:byte[], createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long, odeme:decimal") { }
+            public frPersonelDataTable() : base("frPersonel", "personel_ID:long*, adi:string, soyadi:string, tcKimlikNo:string, gorevi:string, statu:string, adresi:string, telefon1:string, telefon2:string, subeKodu:string, kullaniciKodu:string, iseGirisTarihi:DateTime, istenCikisTarihi:DateTime, maas:decimal, maasTipiID:long, agi:decimal, bankayaYatacakMiktar:decimal, fazlaMesaiOrani:decimal, vardiya:int, ilkServis:int, sonServis:int, resim:byte[], createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long, odeme:decimal, asgariGecimIndirimi:decimal, ekKazanc:decimal, calismaSaati:decimal, NC:decimal, FM:decimal, NCTutari:decimal, FMTutari:decimal, devir:decimal, toplamAvans:decimal, kalan:decimal") { }
         }
 
         public partial class frPersonelRow : DataRow
@@ -95,8 +95,8 @@ namespace DorneNo.FKMDataset.FKMPersonelTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frPersonel WHERE (iseGirisTarihi <= @tarih) AND (subeKodu = @subeKodu) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi",
-                    "SELECT * FROM frPersonel WHERE (iseGirisTarihi <= @tarih) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi"
+                    "SELECT frPersonel.*, o.asgariGecimIndirimi, o.ekKazanc, v.calismaSaati FROM frPersonel LEFT JOIN frPersonelOdeme AS o ON o.personel_ID = frPersonel.personel_ID AND o.yil = YEAR(@tarih) AND o.ay = MONTH(@tarih) LEFT JOIN frVardiya AS v ON v.ID = frPersonel.vardiya WHERE (iseGirisTarihi <= @tarih) AND (subeKodu = @subeKodu) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi = CONVERT(DATETIME, '1975-1-1')) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi",
+                    "SELECT frPersonel.*, o.asgariGecimIndirimi, o.ekKazanc, v.calismaSaati FROM frPersonel LEFT JOIN frPersonelOdeme AS o ON o.personel_ID = frPersonel.personel_ID AND o.yil = YEAR(@tarih) AND o.ay = MONTH(@tarih) LEFT JOIN frVardiya AS v ON v.ID = frPersonel.vardiya WHERE (iseGirisTarihi <= @tarih) AND (maasTipiID IN (SELECT sabitID FROM frSabitler WHERE (SabitTipi = 'maasTipi') AND (deger1 = @maasTipi))) AND ((@cikanlar = 1) OR (istenCikisTarihi IS NULL) OR (istenCikisTarihi = CONVERT(DATETIME, '1975-1-1')) OR (istenCikisTarihi >= @tarih)) ORDER BY adi, soyadi"
                 };
             }
         }

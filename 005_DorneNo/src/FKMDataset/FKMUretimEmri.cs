@@ -8,13 +8,15 @@ namespace DorneNo.FKMDataset
     [System.ComponentModel.DesignerCategory("code")]
     public partial class FKMUretimEmri : TipliVeriSeti
     {
-        public FKMUretimEmri() : base("FKMUretimEmri", new frSabitlerDataTable(), new frUretimEmriDataTable(), new frUretimEmriTuketimDataTable()) { }
+        public FKMUretimEmri() : base("FKMUretimEmri", new frSabitlerDataTable(), new frUretimEmriDataTable(), new frUretimEmriTuketimDataTable(), new frUrunDataTable()) { }
 
         public frSabitlerDataTable frSabitler { get { return (frSabitlerDataTable)Tables["frSabitler"]; } }
 
         public frUretimEmriDataTable frUretimEmri { get { return (frUretimEmriDataTable)Tables["frUretimEmri"]; } }
 
         public frUretimEmriTuketimDataTable frUretimEmriTuketim { get { return (frUretimEmriTuketimDataTable)Tables["frUretimEmriTuketim"]; } }
+
+        public frUrunDataTable frUrun { get { return (frUrunDataTable)Tables["frUrun"]; } }
 
         public partial class frSabitlerDataTable : TipliTablo<frSabitlerRow>
         {
@@ -44,6 +46,17 @@ namespace DorneNo.FKMDataset
         public partial class frUretimEmriTuketimRow : DataRow
         {
             internal frUretimEmriTuketimRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        // The materials frmMalzemeEkle offers for an order, fire holding the amount to consume.
+        public partial class frUrunDataTable : TipliTablo<frUrunRow>
+        {
+            public frUrunDataTable() : base("frUrun", "urunID:long, urunAdi:string, birim:long, kategoriKodu:string, perakendeFiyati:decimal, fire:decimal") { }
+        }
+
+        public partial class frUrunRow : DataRow
+        {
+            internal frUrunRow(DataRowBuilder rb) : base(rb) { }
         }
     }
 }

@@ -286,27 +286,39 @@ namespace Tests
                 Assert.Contains("Kek", Sutun(f.liste, "urunAdi"));
         }
 
-        // Stock: the depot count screen (frmMalzemeler) opens on the branch's depots; a posted count
-        // is taken back; a depot's stock is moved to another depot.
+        // Stock: the depot count screen (frmMalzemeler) shows a material's stock on the day and posts
+        // a counted difference; the posted count is taken back (frmSayimSil); a depot's stock is moved
+        // to another depot (frmDepoAktar).
         [SchemaFact]
-        public void APostedCountIsTakenBackAndADepotsStockMovesToAnother()
+        public void ACountedDifferenceIsPostedAndTakenBackAndADepotsStockMovesToAnother()
         {
             Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frDepo INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1'), ('01', 'S1', 'D2')", null, false);
-            Calistir("DELETE FROM frMalzemeHareket; DELETE FROM frSubeUrunleri; DELETE FROM frSubeTransfer");
+            Calistir("DELETE FROM frMalzemeHareket; DELETE FROM frSubeUrunleri; DELETE FROM frSubeTransfer; DELETE FROM frGunlukUretim");
             long sut = Urun("Süt", "M", 20);
             Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + sut + ", 'S1', 'D1')");
-            // the depot's stock as the balance reads it: the last day's sheet of the depot
-            Calistir("DELETE FROM frGunlukUretim; INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimDepo, subeKodu, uretimTezgah) VALUES('20260309080000', " + sut + ", 'D1', 'S1', 12)");
-            Calistir("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, miktar, subeKodu) VALUES" +
-                "(" + sut + ", 'D1', '2026-03-01', 'Giriş', 'Alış', 12, 'S1'), (" + sut + ", 'D1', '2026-03-09', 'Çıkış', 'Sayım', 2, 'S1')");
+            // the depot's stock as the balance reads it: the last production sheet up to the day
+            Calistir("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimDepo, subeKodu, uretimTezgah) VALUES('20260308080000', " + sut + ", 'D1', 'S1', 30), " +
+                "('20260309080000', " + sut + ", 'D1', 'S1', 12), ('20260311080000', " + sut + ", 'D1', 'S1', 99)");
 
-            using (var f = new frmMalzemeler())
+            var mesajlar = Mesajlar(() =>
             {
-                f.Show();
-                Application.DoEvents();
-                var depolar = Alan<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(f, "repositoryItemComboBox1").Items.Cast<object>().Select(o => o.ToString());
-                Assert.Equal(new[] { "Tüm Depolar", "D1", "D2" }, depolar);
-            }
+                using (var f = new frmMalzemeler())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    var depolar = Alan<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(f, "repositoryItemComboBox1").Items.Cast<object>().Select(o => o.ToString());
+                    Assert.Equal(new[] { "Tüm Depolar", "D1", "D2" }, depolar);
+                    GridView v = Alan<GridView>(f, "gridMalzemeler");
+                    Assert.Equal(1, v.RowCount);
+                    Assert.Equal(12m, Convert.ToDecimal(v.GetRowCellValue(0, "miktar")));
+                    Assert.Equal(240m, Convert.ToDecimal(v.GetRowCellValue(0, "deger")));
+                    v.SetRowCellValue(0, "sayim", 10m);
+                    // "Onayla": the warning asks whether to stop and print first; closing it goes on
+                    typeof(frmMalzemeler).GetMethod("barButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                }
+            });
+            Assert.Single(mesajlar);
+            Assert.Equal("Çıkış 2", Deger("SELECT islemTipi + ' ' + CONVERT(VARCHAR(10), CONVERT(INT, miktar)) FROM frMalzemeHareket WHERE kaynakTipi = 'Sayım' AND malzemeID = " + sut));
 
             Mesajlar(() =>
             {
@@ -314,7 +326,7 @@ namespace Tests
                 {
                     f.Show();
                     Application.DoEvents();
-                    Assert.Equal(new object[] { "D1" }, Sutun(f.sayimlar, "depo"));
+                    Assert.Equal(new object[] { Gun }, Sutun(f.sayimlar, "sayimTarihi").Select(Convert.ToDateTime).Cast<object>());
                     f.Sil(f.sayimlar.Rows[0]);
                 }
             });

@@ -209,7 +209,8 @@ namespace DorneNo
             // frUrunBindingSource
             // 
             this.frUrunBindingSource.DataMember = "frUrun";
-            this.frUrunBindingSource.DataSource = this.fKMUrunBindingSource;
+            // the data set itself: Mono's BindingSource does not resolve a member through another BindingSource
+            this.frUrunBindingSource.DataSource = this.fKMUrun;
             // 
             // fKMUrunBindingSource
             // 

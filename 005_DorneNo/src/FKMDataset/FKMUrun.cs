@@ -28,7 +28,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUrunDataTable : TipliTablo<frUrunRow>
         {
-            public frUrunDataTable() : base("frUrun", "urunID:long*, urunAdi:string, urunMalzeme:string, birim:long, birim2:long, birim2KatSayi:decimal, kategoriKodu:string, satisKategoriKodu:string, satisKategoriKodu2:string, kdvOranID:long, perakendeFiyati:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, dara:decimal, fire:decimal, pluNo:long, pluTipi:int, barkodNo:long, departmanKodu:int, grupKodu:int, rafOmru:int, imalatYeri:string, kritikSeviye:decimal, optimalSeviye:decimal, servisSira:int, uretimSira:int, aktifPasif:bool, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, transferID:long") { }
+            public frUrunDataTable() : base("frUrun", "urunID:long*, urunAdi:string, urunMalzeme:string, birim:long, birim2:long, birim2KatSayi:decimal, kategoriKodu:string, satisKategoriKodu:string, satisKategoriKodu2:string, kdvOranID:long, perakendeFiyati:decimal, fiyat2:decimal, fiyat3:decimal, fiyat4:decimal, fiyat5:decimal, gramaj:decimal, dara:decimal, fire:decimal, pluNo:long, pluTipi:int, barkodNo:long, departmanKodu:int, grupKodu:int, rafOmru:int, imalatYeri:string, kritikSeviye:decimal, optimalSeviye:decimal, servisSira:int, uretimSira:int, aktifPasif:bool, ozelKod1:string, ozelKod2:string, ozelKod3:string, ozelKod4:string, ozelKod5:string, ozelNot:string, transferID:long, miktar:decimal, sayim:decimal, sayimAcigi:decimal, deger:decimal") { }
         }
 
         public partial class frUrunRow : DataRow
@@ -84,8 +84,20 @@ namespace DorneNo.FKMDataset.FKMUrunTableAdapters
                 {
                     "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) ORDER BY urunAdi",
                     "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) ORDER BY urunAdi",
-                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) ORDER BY urunAdi",
-                    "SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu))) ORDER BY urunAdi"
+                    // the depot count screen (frmMalzemeler): each card with its stock on the day, the closing
+                    // stock of its last production sheet up to then (as DevirFonksiyonlari reads it)
+                    "SELECT u.*, CAST(ISNULL(CASE WHEN o.otomatik = 1 OR u.urunMalzeme <> 'U' THEN b.tezgah ELSE b.eldeKalan END, 0) AS DECIMAL(28, 8)) AS miktar " +
+                    "FROM (SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme)) AS u " +
+                    "LEFT JOIN (SELECT g.uretimUrunId, SUM(ISNULL(g.uretimTezgah, 0)) AS tezgah, SUM(ISNULL(g.uretimEldeKalan, 0)) AS eldeKalan FROM frGunlukUretim AS g " +
+                    "WHERE g.subeKodu = @subeKodu AND LEFT(g.uretimTarihi, 8) = (SELECT MAX(LEFT(g2.uretimTarihi, 8)) FROM frGunlukUretim AS g2 " +
+                    "WHERE g2.uretimUrunId = g.uretimUrunId AND g2.subeKodu = g.subeKodu AND g2.uretimDepo = g.uretimDepo AND dbo.KISATARIH(dbo.TARIHDONUSTUR(g2.uretimTarihi)) <= dbo.KISATARIH(@tarih)) " +
+                    "GROUP BY g.uretimUrunId) AS b ON b.uretimUrunId = u.urunID CROSS JOIN (SELECT CAST(@eldeKalanOtomatik AS BIT) AS otomatik) AS o ORDER BY u.urunAdi",
+                    "SELECT u.*, CAST(ISNULL(CASE WHEN o.otomatik = 1 OR u.urunMalzeme <> 'U' THEN b.tezgah ELSE b.eldeKalan END, 0) AS DECIMAL(28, 8)) AS miktar " +
+                    "FROM (SELECT * FROM frUrun WHERE (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu))) AND (urunMalzeme = @urunMalzeme) AND (urunID IN (SELECT urunID FROM frSubeUrunleri WHERE (subeKodu = @subeKodu) AND (depoKodu = @depoKodu)))) AS u " +
+                    "LEFT JOIN (SELECT g.uretimUrunId, SUM(ISNULL(g.uretimTezgah, 0)) AS tezgah, SUM(ISNULL(g.uretimEldeKalan, 0)) AS eldeKalan FROM frGunlukUretim AS g " +
+                    "WHERE g.subeKodu = @subeKodu AND g.uretimDepo = @depoKodu AND LEFT(g.uretimTarihi, 8) = (SELECT MAX(LEFT(g2.uretimTarihi, 8)) FROM frGunlukUretim AS g2 " +
+                    "WHERE g2.uretimUrunId = g.uretimUrunId AND g2.subeKodu = g.subeKodu AND g2.uretimDepo = g.uretimDepo AND dbo.KISATARIH(dbo.TARIHDONUSTUR(g2.uretimTarihi)) <= dbo.KISATARIH(@tarih)) " +
+                    "GROUP BY g.uretimUrunId) AS b ON b.uretimUrunId = u.urunID CROSS JOIN (SELECT CAST(@eldeKalanOtomatik AS BIT) AS otomatik) AS o ORDER BY u.urunAdi"
                 };
             }
         }

@@ -208,5 +208,49 @@ namespace Tests
             Assert.Empty(mesajlar);
             System.IO.File.Delete(pdf);
         }
+
+        // Counter sales (frmTezgahSatis): its grid is bound the designer's way, through a BindingSource
+        // whose source is another BindingSource over the data set (DataMember "frTezgahSatis"). The grid
+        // lists the branch's sales of the login day, follows the inner source's filter and position, and
+        // an amount typed into it reaches the data set and is saved when the row is left (RowUpdated).
+        [SchemaFact]
+        public void TheCounterSalesGridListsTheDaysSalesThroughItsChainedBindingSources()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frTezgahSatis");
+            Genel.baglanti.Kaydet("INSERT INTO frTezgahSatis(islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES" +
+                "('2026-01-07 10:00', 1, 2, 5, 10, 'S1'), ('2026-01-07 11:00', 2, 3, 4, 12, 'S1'), ('2026-01-07 12:00', 3, 9, 1, 9, 'S2'), ('2026-01-06 10:00', 4, 1, 1, 1, 'S1')");
+            long ikinci = Convert.ToInt64(Deger("SELECT ID FROM frTezgahSatis WHERE urunID = 2"));
+
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new frmTezgahSatis())
+                {
+                    GridView v = Alan<GridView>(f, "gridTezgahSatis");
+                    // (without the new item row: the DataGridView under the replacement adds it to the list when it is entered)
+                    v.OptionsView.NewItemRowPosition = NewItemRowPosition.None;
+                    f.Show();
+                    Application.DoEvents();
+                    BindingSource satislar = Alan<BindingSource>(f, "frTezgahSatisBindingSource");
+                    Func<string, IEnumerable<decimal>> sutun = ad => Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, ad)));
+                    Assert.Equal(new[] { 2m, 3m }, sutun("miktar"));
+
+                    v.FocusedRowHandle = 1;
+                    Assert.Equal(1, satislar.Position);
+
+                    v.FocusedColumn = v.Columns["miktar"];
+                    v.ShowEditor();
+                    v.EditingValue = "7";
+                    v.CloseEditor();
+                    v.FocusedRowHandle = 0;
+                    Assert.Equal(7m, Convert.ToDecimal(Alan<DorneNo.FKMDataset.FKMTezgahSatis>(f, "fKMTezgahSatis").frTezgahSatis.Single(r => Convert.ToInt64(r["ID"]) == ikinci)["miktar"]));
+
+                    satislar.Filter = "miktar > 5";
+                    Assert.Equal(new[] { 12m }, sutun("tutar"));
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(7m, Convert.ToDecimal(Deger("SELECT miktar FROM frTezgahSatis WHERE ID = " + ikinci)));
+        }
     }
 }

@@ -209,8 +209,7 @@ namespace DorneNo
             // frUrunBindingSource
             // 
             this.frUrunBindingSource.DataMember = "frUrun";
-            // the data set itself: Mono's BindingSource does not resolve a member through another BindingSource
-            this.frUrunBindingSource.DataSource = this.fKMUrun;
+            this.frUrunBindingSource.DataSource = this.fKMUrunBindingSource;
             // 
             // fKMUrunBindingSource
             // 

@@ -226,13 +226,13 @@ namespace DorneNo
             string[] guncellenen = Liste(GuncellemeKolonlari);
 
             string[] atamalar = new string[guncellenen.Length];
-            for (int i = 0; i < guncellenen.Length; i++) atamalar[i] = guncellenen[i] + " = @" + guncellenen[i];
+            for (int i = 0; i < guncellenen.Length; i++) atamalar[i] = "[" + guncellenen[i] + "] = @" + guncellenen[i];
             string kosul = "(" + anahtar + " = @Original_" + anahtar + ")";
             if (Iyimser)
                 foreach (string k in guncellenen)
-                    kosul += " AND ((@IsNull_" + k + " = 1 AND " + k + " IS NULL) OR (" + k + " = @Original_" + k + "))";
+                    kosul += " AND ((@IsNull_" + k + " = 1 AND [" + k + "] IS NULL) OR ([" + k + "] = @Original_" + k + "))";
 
-            SqlCommand ins = new SqlCommand("INSERT INTO " + Tablo + " (" + string.Join(", ", kolonlar) + ") VALUES (@" + string.Join(", @", kolonlar) + ")", Connection);
+            SqlCommand ins = new SqlCommand("INSERT INTO " + Tablo + " ([" + string.Join("], [", kolonlar) + "]) VALUES (@" + string.Join(", @", kolonlar) + ")", Connection);
             if (kimlik)
                 ins.CommandText += ";\r\nSELECT " + anahtar + " FROM " + Tablo + " WHERE (" + anahtar + " = SCOPE_IDENTITY())";
             else

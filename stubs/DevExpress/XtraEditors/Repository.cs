@@ -165,7 +165,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         object dataSource; string displayMember = "", valueMember = "";
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        public object DataSource { get { return dataSource; } set { dataSource = value; DevExpress.Data.BindingSourceChain.Watch(value); OnPropertiesChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
 

@@ -35,7 +35,7 @@ namespace DevExpress.XtraGrid
             Grid.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
         }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnDataSourceChanged(); } }
+        public object DataSource { get { return dataSource; } set { dataSource = value; DevExpress.Data.BindingSourceChain.Watch(value); OnDataSourceChanged(); } }
         public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; OnDataSourceChanged(); } }
 
         public BaseView MainView

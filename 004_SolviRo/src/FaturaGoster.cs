@@ -130,8 +130,10 @@ namespace SolviRo
         /// <summary>
         /// Prints the waybills of a delivery run, one per dealer; lines without a waybill number
         /// get the next one of the 'irsaliye' counter. With seri and sira the waybill is reprinted.
+        /// Returns the [series, number] of each numbered waybill printed (null when no line
+        /// matched), the list the e-waybill sender marks.
         /// </summary>
-        public static void IrsaliyeYazdir(string dagitimBirimi, string bayiNo, string urunAdi, int servisNo, bool miktarli, string seri, string sira,
+        public static string[,] IrsaliyeYazdir(string dagitimBirimi, string bayiNo, string urunAdi, int servisNo, bool miktarli, string seri, string sira,
             DateTime tarih, İrsaliyeTipi tip, bool siparis, bool tekSayfa, bool onizleme, string eSoftware)
         {
             DataTable dt;
@@ -146,8 +148,9 @@ namespace SolviRo
                 if (!string.IsNullOrEmpty(urunAdi)) { ek += " AND urunAdi = @urunAdi"; p.Add(P("@urunAdi", SqlDbType.VarChar, urunAdi)); }
                 dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, "", "");
             }
-            if (dt == null || dt.Rows.Count == 0) return;
+            if (dt == null || dt.Rows.Count == 0) return null;
 
+            List<string[]> basilanlar = new List<string[]>();
             string dizayn = !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("IrsaliyeDagitimDizayn") : !string.IsNullOrEmpty(bayiNo) ? Ayar("IrsaliyeBayiDizayn") : Ayar("IrsaliyeTumuDizayn");
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
@@ -168,7 +171,16 @@ namespace SolviRo
                     foreach (string k in new[] { "ondalikFiyati", "toplamTutar", "kdvTutari", "malToplami" })
                         if (irsaliye.Columns.Contains(k)) irsaliye.Columns.Remove(k);
                 Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), Ayar("IrsaliyeDosyayaYazdir") == "1", onizleme);
+                if (irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
+                    basilanlar.Add(new[] { irsaliye.Rows[0]["irsaliyeSeriNo"].ToString(), irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() });
             }
+            string[,] liste = new string[basilanlar.Count, 2];
+            for (int i = 0; i < basilanlar.Count; i++)
+            {
+                liste[i, 0] = basilanlar[i][0];
+                liste[i, 1] = basilanlar[i][1];
+            }
+            return liste;
         }
 
         /// <summary>

@@ -513,7 +513,7 @@ namespace DorneNo
 
         private void barButtonItem26_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FKMRapor.frmServisDefteri2 frm = new FKMRapor.frmServisDefteri2((int)_servisNo);
+            LORSANORRapor.frmServisDefteri2 frm = new LORSANORRapor.frmServisDefteri2((int)_servisNo);
             frm.DagitimBirimiId = _dagitimBirimiID;
             frm.DagitimBirimiAdi = _dagitimBirimi.ToString();
             frm.ShowDialog();

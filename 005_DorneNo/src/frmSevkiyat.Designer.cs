@@ -14,7 +14,7 @@ namespace DorneNo
 
             object dagitimBirimiId = SolviRo.Genel.baglanti.TekDeger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = @dagitimBirimi AND subeKodu = @subeKodu", new SqlParameter[] { new SqlParameter("@dagitimBirimi", dagitimbirimiadi.ToString()), new SqlParameter("@subeKodu", (object)SolviRo.Genel.SubeKodu) }, false);
 
-            FKMRapor.frmServisDefteri2 frm = new FKMRapor.frmServisDefteri2((int)servisNo);
+            LORSANORRapor.frmServisDefteri2 frm = new LORSANORRapor.frmServisDefteri2((int)servisNo);
             frm.DagitimBirimiId = (long)dagitimBirimiId;
             frm.DagitimBirimiAdi = dagitimbirimiadi.ToString();
             frm.ShowDialog();

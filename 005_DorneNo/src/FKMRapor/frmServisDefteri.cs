@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
+using SolviRo;
+
+namespace DorneNo.FKMRapor
+{
+    /// <summary>
+    /// The service book of a distribution unit's round on the search day
+    /// (GlobalDegiskenler.aramaTarihi): what each dealer on the route gets, one row per dealer and
+    /// product in route order, with price, amount and note. The unit comes from the caller
+    /// (DagitimBirimiId / DagitimBirimiAdi) or from the unit picker.
+    /// </summary>
+    public partial class frmServisDefteri : XtraForm
+    {
+        private readonly int servisNo;
+        private readonly DataTable dtDefter = new DataTable();
+
+        public long DagitimBirimiId { get; set; }
+        public string DagitimBirimiAdi { get; set; }
+
+        public frmServisDefteri(int _servisNo)
+        {
+            servisNo = _servisNo;
+            InitializeComponent();
+        }
+
+        private void frmServisDefteri_Load(object sender, EventArgs e)
+        {
+            DataTable dtBirimler = new DataTable();
+            Genel.baglanti.dtVeriDoldur(dtBirimler, "SELECT ID, dagitimBirimi FROM frDagitimBirimleri WHERE subeKodu = @subeKodu ORDER BY dagitimBirimi",
+                new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
+            lookUpDagitimBirimi.Properties.DataSource = dtBirimler;
+            lookUpDagitimBirimi.Properties.ValueMember = "ID";
+            lookUpDagitimBirimi.Properties.DisplayMember = "dagitimBirimi";
+            if (DagitimBirimiId > 0)
+                lookUpDagitimBirimi.EditValue = DagitimBirimiId;
+            Listele();
+        }
+
+        private void lookUpDagitimBirimi_EditValueChanged(object sender, EventArgs e)
+        {
+            if (lookUpDagitimBirimi.EditValue == null || lookUpDagitimBirimi.EditValue is DBNull) return;
+            DagitimBirimiId = Convert.ToInt64(lookUpDagitimBirimi.EditValue);
+            DagitimBirimiAdi = lookUpDagitimBirimi.Text;
+            Listele();
+        }
+
+        private void Listele()
+        {
+            dtDefter.Clear();
+            Genel.baglanti.dtVeriDoldur(dtDefter, "SELECT frBayiAdi, urunAdi, SUM(satisMiktari) AS satisMiktari, ondalikFiyati, SUM(toplamTutar) AS toplamTutar, aciklama " +
+                "FROM frSevkiyat WHERE subeKodu = @subeKodu AND servisTarihi LIKE @servisTarihi AND dagitimBirimiId = @dagitimBirimiId AND servisNo = @servisNo AND satisMiktari > 0 " +
+                "GROUP BY servisSira, frBayiNo, frBayiAdi, urunNO, urunAdi, ondalikFiyati, aciklama ORDER BY servisSira, frBayiAdi, urunAdi",
+                new SqlParameter[] {
+                    Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
+                    Genel.baglanti.SetParameter("@servisTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
+                    Genel.baglanti.SetParameter("@dagitimBirimiId", SqlDbType.BigInt, DagitimBirimiId),
+                    Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, servisNo) }, false);
+            gridControl1.DataSource = dtDefter;
+        }
+
+        private void btnYazdir_Click(object sender, EventArgs e)
+        {
+            prnComponent.CreateDocument();
+            prnComponent.ShowPreview();
+        }
+
+        private void prnComponent_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)
+        {
+            e.Graph.Font = new Font("Tahoma", 12, FontStyle.Bold);
+            e.Graph.DrawString("Servis Defteri - Dağıtım Birimi : " + DagitimBirimiAdi + " - " + servisNo + ". Servis - Tarih : " +
+                GlobalDegiskenler.logindatetime.Value.ToShortDateString(),
+                Color.Black, new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 40), BorderSide.None);
+        }
+    }
+}

@@ -127,6 +127,34 @@ namespace Tests
         }
 
         [Fact]
+        public void TheHorizontalSalesScreenListsTheRoundAndOpensTheDistributionDialogOfItsUnit()
+        {
+            c.Kaydet("SET IDENTITY_INSERT frDagitimBirimleri ON INSERT INTO frDagitimBirimleri(ID, dagitimBirimi, subeKodu) VALUES(1, 'Arac1', 'S1') SET IDENTITY_INSERT frDagitimBirimleri OFF");
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 6, 2m);
+            Sevkiyat(bugun, 1, "Arac1", 2, "Market", 100, "Ekmek", 4, 2m);
+            Sevkiyat(bugun, 2, "Arac1", 2, "Market", 100, "Ekmek", 9, 2m);
+            string acilan = null;
+            // as frmSevkiyat opens it for the focused unit and round
+            using (var f = new frmSatisYatay("Arac1", 1, Fonksiyonlar.gettrh(bugun).Substring(0, 8)))
+            using (var bekci = new Timer { Interval = 200 })
+            {
+                f.Show();
+                Application.DoEvents();
+                DataTable t = Alan<DorneNo.SatisSevkiyatTransfer.YataySevkiyatDataSet>(f, "yataySevkiyatDataSet1").Tables["yataySatis"];
+                Assert.Equal("Bakkal 6 Market 4 ", string.Concat(t.Rows.Cast<DataRow>().Select(r => r["firinBayi"] + " " + Convert.ToDecimal(r["satis0000000100"]).ToString("0") + " ")));
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                        if (d is frmDagitim) { acilan = d.Text + " " + Tablo(d).Rows.Count; d.Close(); }
+                        else if (d is MesajKutusu) { acilan = "message box"; d.Close(); }
+                };
+                bekci.Start();
+                typeof(frmSatisYatay).GetMethod("barButtonItem5_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+            }
+            Assert.Equal("Dağıtım Kontrolü - Arac1 / 1. Servis 1", acilan);
+        }
+
+        [Fact]
         public void TheServiceBooksListWhatEachDealerOnTheRouteGets()
         {
             c.Kaydet("SET IDENTITY_INSERT frDagitimBirimleri ON INSERT INTO frDagitimBirimleri(ID, dagitimBirimi, subeKodu) VALUES(1, 'Arac1', 'S1') SET IDENTITY_INSERT frDagitimBirimleri OFF");

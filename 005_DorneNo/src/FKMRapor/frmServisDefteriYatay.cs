@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -68,10 +69,12 @@ namespace DorneNo.FKMRapor
                 if (!defter.Columns.Contains(dr["urunAdi"].ToString()))
                     defter.Columns.Add(dr["urunAdi"].ToString(), typeof(decimal));
             defter.Columns.Add("Tutar", typeof(decimal));
+            Dictionary<string, DataRow> bayiler = new Dictionary<string, DataRow>();
             foreach (DataRow dr in dt.Select("", "servisSira, frBayiAdi"))
             {
-                DataRow[] bayi = defter.Select("Bayi = '" + dr["frBayiAdi"].ToString().Replace("'", "''") + "'");
-                DataRow satir = bayi.Length > 0 ? bayi[0] : defter.Rows.Add(dr["frBayiAdi"].ToString());
+                DataRow satir;
+                if (!bayiler.TryGetValue(dr["frBayiNo"].ToString(), out satir))
+                    bayiler[dr["frBayiNo"].ToString()] = satir = defter.Rows.Add(dr["frBayiAdi"].ToString());
                 satir[dr["urunAdi"].ToString()] = Convert.ToDecimal(Fonksiyonlar.DBValue(satir[dr["urunAdi"].ToString()], 0m)) + Convert.ToDecimal(dr["satisMiktari"]);
                 satir["Tutar"] = Convert.ToDecimal(Fonksiyonlar.DBValue(satir["Tutar"], 0m)) + Convert.ToDecimal(Fonksiyonlar.DBValue(dr["toplamTutar"], 0m));
             }

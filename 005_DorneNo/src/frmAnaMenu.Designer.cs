@@ -191,7 +191,7 @@ namespace DorneNo
         private void barButtonItem105_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (!GlobalDegiskenler.Master) return;
-            frmFirma fr = new frmFirma();
+            frmFirmaTanimlama fr = new frmFirmaTanimlama();
             fr.ShowDialog();
         }
 

@@ -128,7 +128,7 @@ sealed partial class Session
     // functions, triggers and views, through pg_dump-free DDL regeneration).
     void Backup(Frame f, BackupDatabaseStatement b)
     {
-        var src = b.DatabaseName.Value.ToLowerInvariant();
+        var src = (b.DatabaseName.ValueExpression != null ? TdsWriter.ToText(Eval(f, b.DatabaseName.ValueExpression)) : b.DatabaseName.Value).ToLowerInvariant();
         var path = b.Devices.Count > 0 ? TdsWriter.ToText(Eval(f, b.Devices[0].PhysicalDevice) ?? "") : src;
         var bak = "bak:" + path.ToLowerInvariant();
         if (!SchemaExists(src)) throw new TsqlError(911, $"Database '{src}' does not exist.");

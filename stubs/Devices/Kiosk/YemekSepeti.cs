@@ -2,7 +2,9 @@
 // It reaches no service: the receipts that came in as platform orders are listed in Siparisler
 // (a test or a person adds them); accepting or cancelling one answers "OK" and is kept in
 // Islemler, any other receipt answers that it is not the platform's. In namespace DorneNo,
-// where the kiosk looks for it.
+// where the kiosk looks for it. The parameter screen's calls (restaurant list, menu, payment
+// types, messages, delivery time, open/closed) are kept in Islemler too; the time and the state
+// set last are in TeslimSuresi and Durum.
 using System.Collections.Generic;
 
 namespace DorneNo
@@ -22,6 +24,33 @@ namespace DorneNo
             return Islem("Cancel", fisID);
         }
 
+        public static int TeslimSuresi;
+        public static YemekSepetiService.RestaurantStates Durum = YemekSepetiService.RestaurantStates.Closed;
+
+        public void GetRestaurantList() { Kaydet("RestaurantList"); }
+        public void GetMenuList() { Kaydet("MenuList"); }
+        public void GetPaymentTypes() { Kaydet("PaymentTypes"); }
+        public bool GetAllMessages() { Kaydet("AllMessages"); return true; }
+
+        public string RestaurantTime(int dakika)
+        {
+            TeslimSuresi = dakika;
+            Kaydet("RestaurantTime;" + dakika);
+            return "OK";
+        }
+
+        public string SetRestaurantStatus(YemekSepetiService.RestaurantStates durum)
+        {
+            Durum = durum;
+            Kaydet("RestaurantStatus;" + durum);
+            return "OK";
+        }
+
+        private static void Kaydet(string ne)
+        {
+            lock (Siparisler) Islemler.Add(ne);
+        }
+
         private static string Islem(string ne, string fisID)
         {
             lock (Siparisler)
@@ -31,5 +60,14 @@ namespace DorneNo
                 return "OK";
             }
         }
+    }
+}
+
+namespace DorneNo.YemekSepetiService
+{
+    public enum RestaurantStates
+    {
+        Open,
+        Closed
     }
 }

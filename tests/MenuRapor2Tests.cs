@@ -350,7 +350,7 @@ namespace Tests
             Assert.Equal(1m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frSertifika WHERE urunID = 2 AND durum = 0")));
         }
         [Fact]
-        public void TheDealerStatementMailsItsConfirmationLetterAndPrintsAllDealers()
+        public void TheDealerStatementMailsItsConfirmationLetterAndSumsTheManyDealerStatement()
         {
             string pdf = System.IO.Path.Combine(Environment.CurrentDirectory, "FaturaIcmal.pdf");
             if (System.IO.File.Exists(pdf)) System.IO.File.Delete(pdf);
@@ -360,6 +360,7 @@ namespace Tests
                 Alan<DevExpress.XtraBars.BarEditItem>(f, "barBaslangic").EditValue = DateTime.Today;
                 Alan<DevExpress.XtraBars.BarEditItem>(f, "barBitis").EditValue = DateTime.Today;
                 f._BayiKodu = 2;
+                f._BayiAdi = "Bakkal";
                 typeof(DorneNo.Tanimlamalar.frmBayiEkstre).GetMethod("raporla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
                 decimal kapanis = Convert.ToDecimal(Alan<DevExpress.XtraBars.BarEditItem>(f, "barKapanisBak").EditValue);
 
@@ -374,10 +375,16 @@ namespace Tests
                 Assert.Contains("Sayın Bakkal,", metin);
                 Assert.Contains(metin, t => t.Contains(Math.Abs(kapanis).ToString("N2")));
 
-                // "Tüm bayileri yazdır": one statement of every dealer of the branch
-                string onizleme = null;
-                Diyaloglarla(() => Cagir(f, "barButtonItem4_ItemClick"), d => { if (d is PrintPreviewDialog p) { onizleme = p.Text; p.Close(); } });
-                Assert.Equal("TopluBayiEkstre", onizleme);
+                // the many-dealer statement "Yazdır" previews: the statement rows with their totals
+                // (its preview is not opened here: on a machine without printers Mono's preview pane
+                // stops at a message box while it paints)
+                DataTable ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Copy();
+                var toplu = new DorneNo.FKMRaporlar.TopluBayiEkstre(ekstre, "(bugün)", "TÜM BAYİLER", 0m, kapanis);
+                toplu.CreateDocument();
+                var satirlar = toplu.Document.Texts().ToList();
+                Assert.Contains("Bakkal", satirlar);
+                Assert.Contains(ekstre.Rows.Cast<DataRow>().Sum(x => Convert.ToDecimal(x["tutar"])).ToString("N2"), satirlar);
+                Assert.Contains("Kapanış Bakiyesi : " + kapanis.ToString("N2"), satirlar);
             }
         }
     }

@@ -212,7 +212,8 @@ namespace Tests
         // Counter sales (frmTezgahSatis): its grid is bound the designer's way, through a BindingSource
         // whose source is another BindingSource over the data set (DataMember "frTezgahSatis"). The grid
         // lists the branch's sales of the login day, follows the inner source's filter and position, and
-        // an amount typed into it reaches the data set and is saved when the row is left (RowUpdated).
+        // an amount typed into it reaches the data set and is saved when the row is left (RowUpdated). Its new
+        // item row (NewItemRowPosition.Top) is no data row until a value is typed into it.
         [SchemaFact]
         public void TheCounterSalesGridListsTheDaysSalesThroughItsChainedBindingSources()
         {
@@ -226,13 +227,28 @@ namespace Tests
                 using (var f = new frmTezgahSatis())
                 {
                     GridView v = Alan<GridView>(f, "gridTezgahSatis");
-                    // (without the new item row: the DataGridView under the replacement adds it to the list when it is entered)
-                    v.OptionsView.NewItemRowPosition = NewItemRowPosition.None;
+                    var yeniSatirlar = new List<int>();
+                    v.InitNewRow += (s, e) => yeniSatirlar.Add(e.RowHandle);
                     f.Show();
                     Application.DoEvents();
                     BindingSource satislar = Alan<BindingSource>(f, "frTezgahSatisBindingSource");
+                    var veriSeti = Alan<DorneNo.FKMDataset.FKMTezgahSatis>(f, "fKMTezgahSatis");
                     Func<string, IEnumerable<decimal>> sutun = ad => Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, ad)));
                     Assert.Equal(new[] { 2m, 3m }, sutun("miktar"));
+                    Assert.Equal(2, satislar.Count);
+
+                    // The new item row (the designer's NewItemRowPosition.Top) is no data row: entered and left untouched, it adds nothing.
+                    v.FocusedRowHandle = GridControl.NewItemRowHandle;
+                    Assert.Equal(GridControl.NewItemRowHandle, v.FocusedRowHandle);
+                    v.FocusedColumn = v.Columns["miktar"];
+                    v.ShowEditor();
+                    v.CloseEditor();
+                    Assert.Equal(2, v.RowCount);
+                    v.FocusedRowHandle = 0;
+                    Assert.Equal(0, v.FocusedRowHandle);
+                    Assert.Equal(2, satislar.Count);
+                    Assert.False(veriSeti.HasChanges());
+                    Assert.Empty(yeniSatirlar);
 
                     v.FocusedRowHandle = 1;
                     Assert.Equal(1, satislar.Position);
@@ -242,7 +258,18 @@ namespace Tests
                     v.EditingValue = "7";
                     v.CloseEditor();
                     v.FocusedRowHandle = 0;
-                    Assert.Equal(7m, Convert.ToDecimal(Alan<DorneNo.FKMDataset.FKMTezgahSatis>(f, "fKMTezgahSatis").frTezgahSatis.Single(r => Convert.ToInt64(r["ID"]) == ikinci)["miktar"]));
+                    Assert.Equal(7m, Convert.ToDecimal(veriSeti.frTezgahSatis.Single(r => Convert.ToInt64(r["ID"]) == ikinci)["miktar"]));
+
+                    // A value typed into the new item row adds one row (InitNewRow), saved when the row is left.
+                    v.FocusedRowHandle = GridControl.NewItemRowHandle;
+                    v.ShowEditor();
+                    v.EditingValue = "4";
+                    v.CloseEditor();
+                    Assert.Equal(new[] { 2 }, yeniSatirlar);
+                    v.FocusedRowHandle = 0;
+                    Assert.Equal(new[] { 2m, 7m, 4m }, sutun("miktar"));
+                    Assert.Equal(3, satislar.Count);
+                    Assert.Equal(1, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frTezgahSatis WHERE miktar = 4")));
 
                     satislar.Filter = "miktar > 5";
                     Assert.Equal(new[] { 12m }, sutun("tutar"));

@@ -65,6 +65,8 @@ namespace DevExpress.XtraGrid.Views.Base
         int order, lastFocusedRow = GridControl.InvalidRowHandle, focusedRow = GridControl.InvalidRowHandle;
         GridColumn lastFocusedColumn;
         readonly HashSet<object> dirtyItems = new HashSet<object>();
+        // The row Mono's grid adds to the list when its new row (the new item row) becomes current: no data row until a value is typed into it.
+        object newItem;
         string activeFilterString = "";
 
         public ColumnView()
@@ -130,6 +132,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void ResolveList()
         {
+            CancelNewItem();
             if (list is IBindingList oldBl) oldBl.ListChanged -= OnListChanged;
             object ds = GridControl.DataSource;
             string member = GridControl.DataMember;
@@ -225,7 +228,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edit is RepositoryItemCheckEdit) return new DataGridViewCheckBoxColumn();
             var t = c.IsUnbound ? null : Prop(c.FieldName)?.PropertyType;
             if (edit == null && (c.UnboundType == UnboundColumnType.Boolean || t == typeof(bool) || t == typeof(bool?))) return new DataGridViewCheckBoxColumn();
-            return new DataGridViewTextBoxColumn();
+            return new DataGridViewTextBoxColumn { CellTemplate = new GridTextCell() };
+        }
+
+        // An emptied text cell of a typed column posts null: Mono fails to parse "", and its grid then posts the row as it stands.
+        class GridTextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                return Equals(formattedValue, "") && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         void UpdateUI(GridColumn c)
@@ -300,9 +312,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- rows and cells ----
 
-        public int RowCount { get { return list == null ? 0 : list.Count; } }
+        public int RowCount { get { return list == null ? 0 : list.Count - (newItem == null ? 0 : 1); } }
         public int DataRowCount { get { return RowCount; } }
-        bool InRange(int h) { return list != null && h >= 0 && h < list.Count; }
+        bool InRange(int h) { return list != null && h >= 0 && h < RowCount; }
 
         public object GetRow(int rowHandle) { return InRange(rowHandle) ? list[rowHandle] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
@@ -345,6 +357,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void SetValue(int rowHandle, PropertyDescriptor p, object value, GridColumn column)
         {
+            if (newItem != null && rowHandle == RowCount) TakeNewItem();
             if (p == null || !InRange(rowHandle)) return;
             object item = list[rowHandle];
             if (value == null && item is DataRowView) value = DBNull.Value;
@@ -411,10 +424,11 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 focusedRow = value;
-                if (grid != null && bound && InRange(value) && value < grid.Rows.Count)
+                int r = value == GridControl.NewItemRowHandle && grid != null ? grid.NewRowIndex : value;
+                if (grid != null && bound && (InRange(r) || r >= 0 && r == grid.NewRowIndex) && r < grid.Rows.Count)
                 {
                     int ci = grid.CurrentCell != null && grid.Columns[grid.CurrentCell.ColumnIndex].Visible ? grid.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
-                    if (ci >= 0) try { grid.CurrentCell = grid[ci, value]; } catch (InvalidOperationException) { }
+                    if (ci >= 0) try { grid.CurrentCell = grid[ci, r]; } catch (InvalidOperationException) { }
                 }
                 SyncFocus();
             }
@@ -559,6 +573,24 @@ namespace DevExpress.XtraGrid.Views.Base
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
         }
 
+        /// <summary>A value typed into the new item row makes its row a data row (InitNewRow), posted when it is left.</summary>
+        void TakeNewItem()
+        {
+            dirtyItems.Add(newItem);
+            newItem = null;
+            grid.AllowUserToAddRows = AllowUserToAddRows;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(RowCount - 1));
+        }
+
+        /// <summary>A new item row left untouched leaves nothing in the list.</summary>
+        void CancelNewItem()
+        {
+            var item = newItem as IEditableObject;
+            newItem = null;
+            item?.CancelEdit();
+            if (item != null) grid.AllowUserToAddRows = AllowUserToAddRows;
+        }
+
         public void DeleteRow(int rowHandle)
         {
             if (!InRange(rowHandle)) return;
@@ -593,7 +625,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void PostRow(object item, int h)
         {
             if (!dirtyItems.Remove(item)) return;
+            bool added = item is DataRowView drv && drv.IsNew;
             (item as IEditableObject)?.EndEdit();
+            // Mono's DataView reports a posted new row as added once more: the grid, which has its row already, is bound anew.
+            if (added && grid != null && grid.Rows.Count - (grid.NewRowIndex >= 0 ? 1 : 0) > list.Count) { grid.DataSource = null; grid.DataSource = list; }
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
             int nh = list == null ? -1 : list.IndexOf(item);
@@ -756,13 +791,14 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!Active) return true;
                 if (!CloseActiveEditor(true)) return false;
+                if (newItem != null && from == RowCount) CancelNewItem();
                 posting = true;
                 try { return CommitRow(from); } finally { posting = false; }
             };
             g.RowValidating += (s, e) => { if (Active && !CommitRow(e.RowIndex, true)) e.Cancel = true; };
             g.CurrentCellChanged += (s, e) => { if (Active && !posting) SyncFocus(); };
-            g.DefaultValuesNeeded += (s, e) => { if (!Active) return; if (InRange(e.Row.Index)) dirtyItems.Add(list[e.Row.Index]); InitNewRow?.Invoke(this, new InitNewRowEventArgs(e.Row.Index)); };
             g.DataError += (s, e) => { e.ThrowException = false; };
+            g.AddedNewRow = item => newItem = item;
             g.EditingControlShowing += (s, e) =>
             {
                 if (!Active) return;
@@ -818,6 +854,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
+            if (Active && userEditing && newItem != null && e.RowIndex == RowCount && !Equals(e.FormattedValue, editStartValue)) TakeNewItem();
             if (!Active || ValidatingEditor == null || !userEditing) return;
             var ve = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
             ValidatingEditor(this, ve);

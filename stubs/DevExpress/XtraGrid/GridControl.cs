@@ -92,7 +92,23 @@ namespace DevExpress.XtraGrid
 
         /// <summary>Called before the current row changes (old row, new row); false keeps the current row.</summary>
         internal Func<int, int, bool> LeavingRow;
+        /// <summary>Called with the row added to the list when the new row becomes current.</summary>
+        internal Action<object> AddedNewRow;
         bool leaving;
+
+        // Mono's grid adds a row to the list (AddNew) when its new row becomes current, also while its rows lag behind a
+        // list just filled, then cancels it on any move, even to another cell of the row, and adds the next. Here the added
+        // row takes the new row's place as a plain row; the view keeps it out of the data rows and takes it back if left untouched.
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            var list = DataSource as System.ComponentModel.IBindingList;
+            int c = CurrentCellAddress.X;
+            if (list == null || list.Count != NewRowIndex || c < 0) return;
+            AllowUserToAddRows = false;
+            object item = list.AddNew();
+            AddedNewRow?.Invoke(item);
+            CurrentCell = this[c, list.Count - 1];
+        }
 
         // The row is posted before the move starts: a sorted source that moves the posted row
         // then resets the rows while no move is under way.

@@ -274,7 +274,7 @@ namespace DorneNo
         private void layoutControlItem11_DoubleClick(object sender, EventArgs e)
         {
             frmSubeTransfer frm = new frmSubeTransfer("U", 0, "", false);
-            frmAnaMenu.anamenu.Tek_Ac(frm);
+            frmAnaMenu.anamenu.Tek_Ac(frm, 2);
         }
 
         private void layoutControlItem12_DoubleClick(object sender, EventArgs e)

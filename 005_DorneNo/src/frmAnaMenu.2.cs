@@ -453,7 +453,7 @@ namespace DorneNo
             // nothing, with no message.
             if (!GlobalDegiskenler.Master) return;
             Dizayn frm = new Dizayn(DizaynTipi.Rapor);
-            Tek_Ac(frm, 4);
+            Tek_Ac(frm, 7);
             // The window is maximized after Tek_Ac, so it applies to the form as opened through
             // Tek_Ac.
             frm.WindowState = FormWindowState.Maximized;
@@ -525,13 +525,13 @@ namespace DorneNo
             // The depot transfer uses "U" for products and "M" for materials. Both handlers pass
             // false as the second argument.
             frmDepoTransfer frm = new frmDepoTransfer("U", false);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem185_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmDepoTransfer frm = new frmDepoTransfer("M" , false);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 2);
         }
 
         #region Sorgular
@@ -543,7 +543,7 @@ namespace DorneNo
 
         private void barButtonItem186_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            frmDagitimBirimiPrimRaporu frm = new frmDagitimBirimiPrimRaporu();
+            LORSANORRaporlar.frmDagitimBirimiPrimRaporu frm = new LORSANORRaporlar.frmDagitimBirimiPrimRaporu();
             Tek_Ac(frm);
         }
         #endregion
@@ -572,7 +572,7 @@ namespace DorneNo
         private void simpleButton5_Click(object sender, EventArgs e)
         {
             frmSubeTransfer frm = new frmSubeTransfer("", 0, "", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         private void simpleButton6_Click(object sender, EventArgs e)
@@ -618,7 +618,7 @@ namespace DorneNo
         private void barButtonItem191_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DorneNo.Tanimlamalar.frmBakiyeler frm = new DorneNo.Tanimlamalar.frmBakiyeler("Bayi", true);
-            Tek_Ac(frm, 2);
+            Tek_Ac(frm, 3);
         }
 
         private void barButtonItem192_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -626,7 +626,7 @@ namespace DorneNo
             // Label design is limited to Master users, like the report designer.
             if (!GlobalDegiskenler.Master) return;
             Dizayn frm = new Dizayn(DizaynTipi.Etiket);
-            Tek_Ac(frm, 4);
+            Tek_Ac(frm, 8);
             frm.WindowState = FormWindowState.Maximized;
         }
 
@@ -689,7 +689,7 @@ namespace DorneNo
         private void barButtonItem26_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmUrunFiyatListesi frm = new frmUrunFiyatListesi("M");
-            Tek_Ac(frm, 1);
+            Tek_Ac(frm, 2);
         }
 
         private void barButtonItem27_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

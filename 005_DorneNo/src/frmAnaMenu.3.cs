@@ -16,15 +16,11 @@ using DevExpress.XtraSplashScreen;
 using DorneNo.Tanimlamalar;
 using DorneNo.Kiosk;
 using System.ServiceProcess;
-using BmsDll4GMP3;
-using DorneNo.STANDS;
 using System.ServiceModel;
 using System.Security.Policy;
 using DorneNo.ResmiIslemler;
 using DorneNo.Kontrol;
 using IxriRio;
-using DorneNo.FKMUrunYasam;
-using AxcidvbLib;
 using CreateXML;
 using DorneNo.GelenIrsaliyeFatura;
 using System.Diagnostics.CodeAnalysis;
@@ -58,7 +54,7 @@ namespace DorneNo
         private void barButtonItem199_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmSubeTransfer frm = new frmSubeTransfer("", 0, "", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem200_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -415,7 +411,7 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
         private void barButtonItem244_ItemClick(object sender, ItemClickEventArgs e)
         {
             DorneNo.FKMRaporlar.frmUretimRaporu frm = new DorneNo.FKMRaporlar.frmUretimRaporu(true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem245_ItemClick(object sender, ItemClickEventArgs e)
@@ -678,13 +674,13 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
         {
             // The depot transfer form is opened with "U" or "M" and the flag true in both entries.
             frmDepoTransfer frm = new DorneNo.frmDepoTransfer("U", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 3);
         }
 
         private void barButtonItem281_ItemClick(object sender, ItemClickEventArgs e)
         {
             frmDepoTransfer frm = new DorneNo.frmDepoTransfer("M", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 4);
         }
 
         private void barButtonItem282_ItemClick(object sender, ItemClickEventArgs e)
@@ -724,7 +720,7 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
         private void barButtonItem287_ItemClick(object sender, ItemClickEventArgs e)
         {
             DorneNo.FKMRapor.frmUretimTarihAralikli frm = new DorneNo.FKMRapor.frmUretimTarihAralikli(true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         /// <summary>

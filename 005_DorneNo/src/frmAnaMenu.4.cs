@@ -4,20 +4,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GmpAPIWrapper;
 using System.Net.Sockets;
 using IxriRio;
 using SolviRo;
 using System.ServiceProcess;
 using DevExpress.XtraSplashScreen;
-using System.Speech.Recognition;
 using System.Threading;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
-using Yeneksepeti.Api;
-using Yeneksepeti.Api.Entities.Order;
 using System.CodeDom.Compiler;
-using Yeneksepeti.Api.Models.Order.Response;
 
 namespace DorneNo
 {

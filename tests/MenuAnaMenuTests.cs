@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The main window behind the licence check: the globals as Program.Main leaves them after the
+    // check (master and company databases through the SQL Server replacement, login through
+    // frmLogin2, step 15's readers), then frmAnaMenu as Application.Run gets it.
+    public class MenuAnaMenuTests : IDisposable
+    {
+        const string Master = "AnaMenuMaster";
+        const string Firma = "AnaMenuFirma";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Ana Menü Fırını') " +
+                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan baglanti = Genel.baglanti;
+        readonly List<Form> acilan = new List<Form>();
+
+        public MenuAnaMenuTests()
+        {
+            bool h = hazir.Value;
+            AyarlariKaydet.ProgramAdi = "MenuAnaMenuTests";
+            AyarlariKaydet.AyarYaz("Firma", Firma);
+            // Program.Main steps 6-12
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", Master, "sa", "sa"));
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = Master;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            // step 15
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            DorneNo.Logo.Logo_TigerPlus.Oku();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            AyarlariKaydet.ProgramAdi = programAdi;
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglanti) Genel.baglanti.Close();
+            Genel.baglanti = baglanti;
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = false;
+        }
+
+        static T Alan<T>(object form, string ad)
+        {
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
+        }
+
+        T Ac<T>(T form) where T : Form
+        {
+            acilan.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static IEnumerable<T> Kontroller<T>(Control c)
+        {
+            foreach (Control alt in c.Controls)
+            {
+                if (alt is T t) yield return t;
+                foreach (T a in Kontroller<T>(alt)) yield return a;
+            }
+        }
+
+        /// <summary>The main menu's item under the given path of captions, as a user finds it.</summary>
+        static ToolStripMenuItem MenuOgesi(Form f, params string[] yol)
+        {
+            MenuStrip menu = Kontroller<MenuStrip>(f).Single();
+            ToolStripItemCollection items = menu.Items;
+            ToolStripMenuItem bulunan = null;
+            foreach (string baslik in yol)
+            {
+                bulunan = items.OfType<ToolStripMenuItem>().First(i => i.Text.Replace("&&", "&").Trim() == baslik);
+                items = bulunan.DropDownItems;
+            }
+            return bulunan;
+        }
+
+        [SchemaFact]
+        public void TheMainWindowOpensWithItsMenuAndStatusBar()
+        {
+            var ana = Ac(new frmAnaMenu());
+            Assert.Same(ana, frmAnaMenu.anamenu);
+            Assert.True(ana.IsMdiContainer);
+            string[] menu = Kontroller<MenuStrip>(ana).Single().Items.OfType<ToolStripItem>().Select(i => i.Text.Trim()).ToArray();
+            foreach (string baslik in new[] { "İşlemler", "Tanımlamalar", "Açılış İşlemleri", "Raporlar", "Ayarlar" })
+                Assert.Contains(baslik, menu);
+            // the status bar: company, branch with its depot, user (statusBarOlustur from Load)
+            StatusStrip durum = Kontroller<StatusStrip>(ana).Single();
+            string[] metinler = durum.Items.OfType<ToolStripItem>().Select(i => i.Text).ToArray();
+            Assert.Contains(metinler, t => t.Contains(Firma) && t.Contains("Ana Menü Fırını"));
+            Assert.Contains(metinler, t => t.Contains("MERKEZ") && t.Contains("ANA"));
+            Assert.Contains(metinler, t => t.Contains("admin"));
+            Assert.Equal("ANA", Alan<DevExpress.XtraBars.BarEditItem>(ana, "depoSecimiEditItem").EditValue);
+            // the licence stand-in gave no feature: the branch selector (Ozellik1) stays hidden
+            Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, Alan<DevExpress.XtraBars.BarEditItem>(ana, "SubeSecimiEditItem").Visibility);
+        }
+
+        // Tek_Ac: a menu item opens its window as an MDI child once; clicking it again brings
+        // that one to the front, while its twin with another number opens its own.
+        [SchemaFact]
+        public void AMenuItemOpensItsWindowOnceThroughTekAc()
+        {
+            var ana = Ac(new frmAnaMenu());
+            ToolStripMenuItem bayi = MenuOgesi(ana, "Açılış İşlemleri", "Bayi Açılış Bakiyeleri");
+            ToolStripMenuItem tedarikci = MenuOgesi(ana, "Açılış İşlemleri", "Tedarikçi Açılış Bakiyeleri");
+            ToolStripMenuItem servis = MenuOgesi(ana, "Tanımlamalar", "Servis Düzenleme");
+
+            bayi.PerformClick();
+            Application.DoEvents();
+            Form bayiFormu = ana.ActiveMdiChild;
+            Assert.IsType<frmAcilisBakiyesiOlustur>(bayiFormu);
+            servis.PerformClick();
+            Application.DoEvents();
+            Assert.IsType<frmServisDuzenle>(ana.ActiveMdiChild);
+            Assert.Equal(2, ana.MdiChildren.Length);
+
+            bayi.PerformClick();
+            Application.DoEvents();
+            Assert.Same(bayiFormu, ana.ActiveMdiChild);
+            Assert.Equal(2, ana.MdiChildren.Length);
+
+            tedarikci.PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(bayiFormu, ana.ActiveMdiChild);
+            Assert.IsType<frmAcilisBakiyesiOlustur>(ana.ActiveMdiChild);
+            Assert.Equal(3, ana.MdiChildren.Length);
+
+            // a closed window is opened anew
+            bayiFormu.Close();
+            Application.DoEvents();
+            bayi.PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(bayiFormu, ana.ActiveMdiChild);
+            Assert.IsType<frmAcilisBakiyesiOlustur>(ana.ActiveMdiChild);
+            Assert.Equal(3, ana.MdiChildren.Length);
+        }
+
+        // Issue 11's forms as the main window opens them (nav buttons and menu items through
+        // Tek_Ac; the parameters dialog on its own): each shows with every control its designer
+        // part declares, and with no message.
+        [SchemaFact]
+        public void TheIssue11FormsOpenFromTheMainWindowWithTheirControls()
+        {
+            var ana = Ac(new frmAnaMenu());
+            var isler = new (string handler, Type tip)[]
+            {
+                ("button2_Click", typeof(frmSevkiyat)),
+                ("simpleButton11_Click", typeof(frmUretimYeni)),
+                ("button9_Click", typeof(frmBayiAdresNew)),
+                ("button14_Click", typeof(frmUrun)),
+                ("button19_Click", typeof(DorneNo.UretimIslemleri.frmUretimEmri)),
+                ("barButtonItem92_ItemClick", typeof(DorneNo.PersonelIslemleri.frmHakedis)),
+                ("barButtonItem59_ItemClick", typeof(frmGelenFaturaGirisi)),
+                ("barButtonItem96_ItemClick", typeof(frmSerbestFaturaGirisi)),
+                ("barSubeUrunCikis_ItemClick", typeof(frmSubeTransfer)),
+            };
+            var formlar = new List<Form>();
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 200 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<MesajKutusu>().ToArray())
+                    {
+                        mesaj = (mesaj ?? "") + f.Text + ": " + string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)) + "; ";
+                        f.Close();
+                    }
+                };
+                bekci.Start();
+                foreach (var (handler, tip) in isler)
+                {
+                    typeof(frmAnaMenu).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, null });
+                    Application.DoEvents();
+                    Assert.IsType(tip, ana.ActiveMdiChild);
+                    formlar.Add(ana.ActiveMdiChild);
+                }
+                formlar.Add(Ac(new frmParametreler()));
+            }
+            Assert.True(mesaj == null, mesaj);
+            foreach (Form f in formlar)
+            {
+                Assert.True(f.Visible, f.Name);
+                FieldInfo[] alanlar = f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(a => typeof(Control).IsAssignableFrom(a.FieldType)).ToArray();
+                Assert.True(alanlar.Length > 0, f.Name);
+                Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
+            }
+        }
+    }
+}

@@ -410,7 +410,7 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
 
         private void barButtonItem244_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DorneNo.FKMRaporlar.frmUretimRaporu frm = new DorneNo.FKMRaporlar.frmUretimRaporu(true);
+            DorneNo.LORSANORRaporlar.frmUretimRaporu frm = new DorneNo.LORSANORRaporlar.frmUretimRaporu(true);
             Tek_Ac(frm, 1);
         }
 

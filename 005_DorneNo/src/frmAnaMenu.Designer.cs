@@ -622,7 +622,7 @@ namespace DorneNo
 
         private void barButtonItem132_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DorneNo.FKMRaporlar.frmUretimRaporu ur = new FKMRaporlar.frmUretimRaporu(false);
+            DorneNo.LORSANORRaporlar.frmUretimRaporu ur = new LORSANORRaporlar.frmUretimRaporu(false);
             Tek_Ac(ur);
         }
 
@@ -634,7 +634,7 @@ namespace DorneNo
 
         private void barButtonItem134_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DorneNo.FKMRaporlar.frmBayiListesi bt = new FKMRaporlar.frmBayiListesi();
+            DorneNo.LORSANORRaporlar.frmBayiListesi bt = new LORSANORRaporlar.frmBayiListesi();
             Tek_Ac(bt);
         }
 

@@ -123,8 +123,9 @@ namespace DorneNo
 
         private void barButtonItem14_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Product prices, PLU and barcode data sent to the scales.
-            frmTrzFiyatAktar frm = new frmTrzFiyatAktar();
+            // The sales the scales send (the window of button8, which no designer part creates;
+            // sending prices to the scales is "Terazi PAD İşlemleri").
+            frmTezgahSatis frm = new frmTezgahSatis();
             Tek_Ac(frm);
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -27,23 +28,35 @@ namespace Tests
                      "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
                      "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
             m.Close();
+            // the branch's invoice series, which the invoice windows read from the company database
+            new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma }.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger3, subeKodu) VALUES('Fatura', 'A', 'True', 'MERKEZ')");
             return true;
         });
 
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly ClassSqlSrvBaglan baglanti = Genel.baglanti;
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
         readonly List<Form> acilan = new List<Form>();
 
         public MenuAnaMenuTests()
         {
             bool h = hazir.Value;
             AyarlariKaydet.ProgramAdi = "MenuAnaMenuTests";
+            // the connection settings the VTBAGLAN dialog saves, and the last company
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", Master);
             AyarlariKaydet.AyarYaz("Firma", Firma);
             // Program.Main steps 6-12
             Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", Master, "sa", "sa"));
+            Genel.baglanti = VTBAGLAN.Bagla();
             Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = Master;
+            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
+            Genel.baglanti.HariciVeriTabani = "EPADTEST";
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Genel.baglanti.MasterVeriTabani).DorneNoConnectionString;
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla(Genel.baglanti.HariciVeriTabani).DorneNoConnectionString;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
             using (var login = new frmLogin2(true))
@@ -54,7 +67,16 @@ namespace Tests
                 login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }
-            // step 15
+            // steps 11 and 15
+            // (Global.FKM and Global.SQL are named again by eEvrak's copy: DorneNo's are reached by name)
+            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+            fkm.GetField("MasterVeriTabani").SetValue(null, Genel.baglanti.MasterVeriTabani);
+            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
+            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
+            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
+            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Genel.baglanti.MasterVeriTabani }));
             GlobalDegiskenler.ParametreOku();
             Yazici.YaziciOku();
             GlobalDegiskenler.BarkodOku();
@@ -65,6 +87,8 @@ namespace Tests
         {
             foreach (Form f in acilan) f.Dispose();
             AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
             Yetkilendirme.YetkiListesiOlustur();
             if (Genel.baglanti != baglanti) Genel.baglanti.Close();
             Genel.baglanti = baglanti;

@@ -54,12 +54,12 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// Reads a "yyyyMMdd[HHmmss]" text back to a date; any other text is parsed as a date of
+        /// Reads a "yyyyMMdd[HHmmss]" text (also a search pattern of gettrhforsearch, "%" dropped) back
         /// the current culture.
         /// </summary>
         public static DateTime shorttrh(string s)
         {
-            s = (s ?? "").Trim();
+            s = (s ?? "").Trim().TrimEnd('%');
             DateTime d;
             if (s.Length >= 8 && long.TryParse(s, out _))
             {

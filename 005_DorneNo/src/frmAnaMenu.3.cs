@@ -21,6 +21,7 @@ using System.Security.Policy;
 using DorneNo.ResmiIslemler;
 using DorneNo.Kontrol;
 using IxriRio;
+using AxcidvbLib;
 using CreateXML;
 using DorneNo.GelenIrsaliyeFatura;
 using System.Diagnostics.CodeAnalysis;

@@ -124,7 +124,7 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
-            if (Combo == null) return;
+            if (Combo == null || IsDisposed) return;   // a disposed editor still keeps the value the code gives it
             Updating = true;
             try
             {
@@ -232,7 +232,7 @@ namespace DevExpress.XtraEditors
 
         protected override void UpdateDisplay()
         {
-            if (Combo == null) return;
+            if (Combo == null || IsDisposed) return;
             if (dirty) FillItems();
             Updating = true;
             try

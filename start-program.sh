@@ -5,7 +5,6 @@ set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"; cd "$ROOT"
 export MONO_IOMAP=all LANG=C.UTF-8
 [ -f 005_DorneNo/bin/Debug/DorneNo.exe ] || dotnet build DorneNo.slnx -nologo -v:q -clp:NoSummary || exit 1
-[ -f 005_DorneNo/bin/Debug/DorneNo.exe ] || { echo "DorneNo.exe is not built yet: Program.cs is still out of the build (README)"; exit 1; }
 . .ci/services.sh
 services_start || exit 1
 cd 005_DorneNo/bin/Debug

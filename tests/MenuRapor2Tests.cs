@@ -387,5 +387,36 @@ namespace Tests
                 Assert.Contains("Kapanış Bakiyesi : " + kapanis.ToString("N2"), satirlar);
             }
         }
+        [Fact]
+        public void APurchaseInvoiceTakesTheUndeliveredRestOfAnOrder()
+        {
+            // an order of 10 sacks of flour, 4 delivered; the branches and depots of the master database
+            long fisID = Convert.ToInt64(c.TekDeger("INSERT INTO frAlimSiparis(firmaID, siparisNo, siparisTarihi) VALUES(3, 'S-9', GETDATE()) SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frAlimSiparisKalemleri(fisID, urunMalzemeID, depo, birim, siparisMiktari, teslimMiktari, birimFiyat, tutar, kdvOrani, kdvTutari, kdvliTutar) " +
+                     "VALUES(" + fisID + ", 2, 'D1', 1, 10, 4, 5, 30, 10, 3, 33)");
+            c.MasterVeriTabani = VT;
+            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
+            c.Kaydet("IF OBJECT_ID('frSubeler') IS NULL CREATE TABLE frSubeler (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255))");
+
+            // as the menu item "Gelen Fatura" opens it; "Siparişten Getir" picks the order in lstSiparis
+            using (var f = new frmGelenFaturaGirisi(false))
+            {
+                Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = 3L;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "GF";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "12";
+                Diyaloglarla(() => Alan<SimpleButton>(f, "simpleButton1").PerformClick(), d =>
+                {
+                    if (!(d is lstSiparis l)) return;
+                    ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(l, "gridControl1").DataSource).Select("ID = " + fisID).Single()["sec"] = true;
+                    Alan<SimpleButton>(l, "btnTamam").PerformClick();
+                });
+            }
+            long faturaID = Convert.ToInt64(c.TekDeger("SELECT ID FROM frGelenFaturaHeader WHERE fatureSeri = 'GF' AND faturaNo = 12"));
+            Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT adet FROM frGelenFaturaDetay WHERE gelenFaturaID = " + faturaID)));
+            Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT miktar FROM frMalzemeHareket WHERE irsaliyeID = " + faturaID + " AND islemTipi = 'Giriş'")));
+            Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT teslimMiktari FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
+            Assert.Equal(33m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 3")));
+        }
     }
 }

@@ -418,5 +418,47 @@ namespace Tests
             Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT teslimMiktari FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
             Assert.Equal(33m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 3")));
         }
+        [Fact]
+        public void TheSubDealerPurchaseScreenCutsAReturnInvoiceOfWhatWasNotSold()
+        {
+            // 8 loaves bought from the supplier for the sub-dealer Bakkal (icerik), none sold on to it
+            long faturaID = Convert.ToInt64(c.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, iade) VALUES(3, 'Degirmen AS', 'AB', 70, @gun, 0) SELECT SCOPE_IDENTITY()",
+                new System.Data.SqlClient.SqlParameter("@gun", DateTime.Today)));
+            c.Kaydet("INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, adet, birim, birimFiyat, tutar, iade, icerik) VALUES(" + faturaID + ", 1, 8, 1, 5, 40, 0, '2')");
+            // the loaf's VAT rate (frSabitler 'kdv') gives the return line its rate
+            long kdv = Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('kdv', '8', 'S1') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("UPDATE frUrun SET kdvOranID = " + kdv + " WHERE urunID = 1");
+            c.MasterVeriTabani = VT;
+            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
+            c.Kaydet("IF OBJECT_ID('frSubeler') IS NULL CREATE TABLE frSubeler (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255))");
+
+            using (var f = new DorneNo.ResmiIslemler.AltBayiFatura())
+            {
+                Diyaloglarla(() => { f.Show(); Application.DoEvents(); });
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barIlkTarih").EditValue = DateTime.Today;
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barSonTarih").EditValue = DateTime.Today;
+                var fatura = Alan<DorneNo.ResmiIslemler.AltBayiFaturaDataSet>(f, "altBayiFaturaDataSet").Fatura;
+                DataRow r = fatura.Select("AltBayiID = 2 AND AlisFaturaNo = 'AB-70'").Single();
+                Assert.Equal(8m, Convert.ToDecimal(r["Fark"]));
+
+                // "İade Faturası Kes": the purchase return entry opens with the unsold loaves as its lines
+                DataTable iadeSatirlari = null;
+                Diyaloglarla(() => Cagir(f, "barIadeFaturasiKes_ItemClick"), d =>
+                {
+                    if (!(d is frmGelenFaturaGirisi g) || iadeSatirlari != null) return;
+                    Alan<LookUpEdit>(g, "lkFirma").EditValue = 3L;
+                    Alan<TextEdit>(g, "txtFaturaSeri").Text = "IA";
+                    Alan<TextEdit>(g, "txtFaturaNo").Text = "5";
+                    Alan<SimpleButton>(g, "btnIrsaliyesizFatura").PerformClick();
+                    iadeSatirlari = Alan<DorneNo.FKMDataset.FKMGelenFaturaDetay>(g, "fKMGelenFaturaDetay").frGelenFaturaDetay.Copy();
+                    g.Close();
+                });
+                DataRow satir = iadeSatirlari.Rows.Cast<DataRow>().Single();
+                Assert.Equal(8m, Convert.ToDecimal(satir["adet"]));
+                Assert.Equal(true, satir["iade"]);
+                Assert.Equal("2", satir["icerik"].ToString());
+                Assert.Equal(8m, Convert.ToDecimal(satir["kdvOrani"]));
+            }
+        }
     }
 }

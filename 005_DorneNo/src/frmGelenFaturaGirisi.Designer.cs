@@ -230,7 +230,8 @@ namespace DorneNo
             this.gridIrsaliye.GridControl = this.gridControlIrsaliye;
             this.gridControlIrsaliye.DataSource = this.frGelenIrsaliyeBindingSource;
             this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;
-            this.lkFirma.Properties.DisplayMember = "firinBayi";
+            // the supplier shows by its title (ReadBayiFirinFabrika orders the list by it)
+            this.lkFirma.Properties.DisplayMember = "unvan";
             this.lkFirma.Properties.ValueMember = "ID";
             this.lkMalzeme.DataSource = this.frUrunBindingSource;
             this.lkMalzeme.DisplayMember = "urunAdi";

@@ -23,6 +23,8 @@ CREATE OR REPLACE FUNCTION public.isnull(timestamp, timestamp) RETURNS timestamp
 CREATE OR REPLACE FUNCTION public.isnull(citext, citext) RETURNS citext LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE OR REPLACE FUNCTION public.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE OR REPLACE FUNCTION public.isnull(text, integer) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2::text)';
+-- ISNULL(intcol, textcol) is an int in T-SQL: the text is converted ('' is 0)
+CREATE OR REPLACE FUNCTION public.isnull(integer, text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, CASE WHEN trim($2) = '''' THEN 0 ELSE $2::integer END)';
 CREATE OR REPLACE FUNCTION public.isnull(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, timestamp ''1900-01-01'' + $2 * interval ''1 day'')';
 CREATE OR REPLACE FUNCTION public.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2 <> 0)';
 DROP FUNCTION IF EXISTS public.isnull(text, numeric); DROP FUNCTION IF EXISTS public.isnull(numeric, text); DROP FUNCTION IF EXISTS public.isnull(timestamp, text);

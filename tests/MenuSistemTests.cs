@@ -416,6 +416,29 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM [" + yeni + "].dbo.frUrun WHERE urunAdi = 'Devir Simidi'")));
         }
 
+        // "Parametreler": the screen opens with its controls on the branch's constants; a constant
+        // added in its grid is saved to frSabitler.
+        [Fact]
+        public void TheParametersScreenSavesAConstantOfTheBranch()
+        {
+            c.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('iletisimTipi', 'Telefon', 'S1'), ('ImalatDepo', 'Fırın', 'S1')");
+            using (var f = Ac(new frmParametreler()))
+            {
+                Alan<ComboBoxEdit>(f, "SubeSecimiComboBox").EditValue = "S1";
+                var sabitler = Alan<FKMFirmaSabitlerDataSet>(f, "fKMFirmaSabitlerDataSet").frSabitler;
+                Assert.Equal("Telefon", sabitler.Rows.Cast<DataRow>().Single()["deger1"]);
+                Assert.Equal("Fırın", Alan<FKMFirmaSabitlerDataSet>(f, "fkmFirmaSabitlerDataSet1").frSabitler.Rows.Cast<DataRow>().Single()["deger1"]);
+                DataRow r = sabitler.NewRow();
+                r["SabitTipi"] = "iletisimTipi";
+                r["deger1"] = "e-mail";
+                r["subeKodu"] = "S1";
+                sabitler.Rows.Add(r);
+                Tikla(f, "gridView1_RowUpdated", null, null);
+            }
+            Assert.Empty(mesajlar);
+            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'iletisimTipi' AND deger1 = 'e-mail' AND subeKodu = 'S1'")));
+        }
+
         // "Versiyon Bilgisi": the master database's version as Program.Main keeps it.
         [Fact]
         public void TheVersionWindowShowsTheDatabaseVersion()

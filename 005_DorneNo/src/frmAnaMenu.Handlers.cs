@@ -191,6 +191,9 @@ namespace DorneNo
 
         private void barButtonItem33_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A new personnel card, the dialog the earnings screen opens for a card.
+            frmPersonel frm = new frmPersonel(0);
+            frm.ShowDialog();
         }
 
         private void barButtonItem34_ItemClick(object sender, ItemClickEventArgs e)

@@ -642,9 +642,8 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
 
         private void barButtonItem278_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Same Master-only gate as barButtonItem239, but the designer is opened with
-            // DizaynTipi.Menuler, which is a different member from the lowercase menuler used
-            // there.
+            // Same Master-only gate and design kind as barButtonItem239 (which spells it menuler),
+            // in its own window (number 9).
             if (!GlobalDegiskenler.Master) return;
             SolviRo.Dizayn frm = new Dizayn(DizaynTipi.Menuler);
             Tek_Ac(frm, 9);

@@ -55,7 +55,7 @@ namespace DorneNo
         private void barButtonItem199_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmSubeTransfer frm = new frmSubeTransfer("", 0, "", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem200_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -411,8 +411,8 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
 
         private void barButtonItem244_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DorneNo.FKMRaporlar.frmUretimRaporu frm = new DorneNo.FKMRaporlar.frmUretimRaporu(true);
-            Tek_Ac(frm);
+            DorneNo.LORSANORRaporlar.frmUretimRaporu frm = new DorneNo.LORSANORRaporlar.frmUretimRaporu(true);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem245_ItemClick(object sender, ItemClickEventArgs e)
@@ -642,9 +642,8 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
 
         private void barButtonItem278_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Same Master-only gate as barButtonItem239, but the designer is opened with
-            // DizaynTipi.Menuler, which is a different member from the lowercase menuler used
-            // there.
+            // Same Master-only gate and design kind as barButtonItem239 (which spells it menuler),
+            // in its own window (number 9).
             if (!GlobalDegiskenler.Master) return;
             SolviRo.Dizayn frm = new Dizayn(DizaynTipi.Menuler);
             Tek_Ac(frm, 9);
@@ -675,13 +674,13 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
         {
             // The depot transfer form is opened with "U" or "M" and the flag true in both entries.
             frmDepoTransfer frm = new DorneNo.frmDepoTransfer("U", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 3);
         }
 
         private void barButtonItem281_ItemClick(object sender, ItemClickEventArgs e)
         {
             frmDepoTransfer frm = new DorneNo.frmDepoTransfer("M", true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 4);
         }
 
         private void barButtonItem282_ItemClick(object sender, ItemClickEventArgs e)
@@ -721,7 +720,7 @@ DBCC CHECKIDENT('frUrun', RESEED, 0) ", null, false);
         private void barButtonItem287_ItemClick(object sender, ItemClickEventArgs e)
         {
             DorneNo.FKMRapor.frmUretimTarihAralikli frm = new DorneNo.FKMRapor.frmUretimTarihAralikli(true);
-            Tek_Ac(frm);
+            Tek_Ac(frm, 1);
         }
 
         /// <summary>

@@ -37,10 +37,15 @@ namespace Tests
         readonly ClassSqlSrvBaglan baglanti = Genel.baglanti;
         readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
         readonly List<Form> acilan = new List<Form>();
+        // an exception a window's Load throws (Mono hands it here instead of ending the program)
+        string hata;
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
 
         public MenuAnaMenuTests()
         {
             bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
             AyarlariKaydet.ProgramAdi = "MenuAnaMenuTests";
             // the connection settings the VTBAGLAN dialog saves, and the last company
             AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
@@ -86,6 +91,7 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
             AyarlariKaydet.ProgramAdi = programAdi;
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
@@ -140,6 +146,7 @@ namespace Tests
         public void TheMainWindowOpensWithItsMenuAndStatusBar()
         {
             var ana = Ac(new frmAnaMenu());
+            Assert.Null(hata);
             Assert.Same(ana, frmAnaMenu.anamenu);
             Assert.True(ana.IsMdiContainer);
             string[] menu = Kontroller<MenuStrip>(ana).Single().Items.OfType<ToolStripItem>().Select(i => i.Text.Trim()).ToArray();
@@ -238,6 +245,7 @@ namespace Tests
                 formlar.Add(Ac(new frmParametreler()));
             }
             Assert.True(mesaj == null, mesaj);
+            Assert.Null(hata);
             foreach (Form f in formlar)
             {
                 Assert.True(f.Visible, f.Name);

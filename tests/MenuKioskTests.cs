@@ -18,7 +18,7 @@ namespace Tests
     // sets them after it, a company database of SQL\FIRMA.sql and a master database of
     // SQL\SCRIPT.sql through the SQL Server replacement. Each form is opened as its menu item
     // opens it and driven through its own buttons.
-    public class MenuKioskTests : IDisposable
+    public partial class MenuKioskTests : IDisposable
     {
         const string VT = "MenuKioskTest";
         const string MASTER = "MenuKioskTestMaster";
@@ -333,24 +333,9 @@ namespace Tests
         }
 
         [Fact]
-        public void TheTouchDeliveryBooksTheDealersLineAndDebtAndTheDepotTransferItsRows()
+        public void TheDepotTransferWritesItsRows()
         {
-            long urun = Urun("Poğaça", 10.8m, 8);
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan) VALUES('Bayi A') SELECT SCOPE_IDENTITY()"));
-            var f = Ac(new KioskSevkiyat());
-            ((LookUpEdit)Alan(f, "bayi")).EditValue = bayi;
-            ((LookUpEdit)Alan(f, "urun")).EditValue = urun;
-            ((TextEdit)Alan(f, "miktar")).Text = "2";
-            Tikla(f, "EKLE");
-            ((TextEdit)Alan(f, "miktar")).Text = "1";
-            Tikla(f, "EKLE");
-            DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);
-            Assert.Equal(1, dt.Rows.Count);
-            Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0]["satisMiktari"]));
-            Assert.Equal(32.4m, Math.Round(Convert.ToDecimal(dt.Rows[0]["toplamTutar"]), 4));
-            Assert.Equal(2.4m, Math.Round(Convert.ToDecimal(dt.Rows[0]["kdvTutari"]), 4));
-            Assert.Equal(1, Tablo(f).Rows.Count);
-
+            long urun = Urun("Simit", 5m, 8);
             c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1'), ('01', 'S1', 'D2')");
             var t = Ac(new KioskDepoTransferi());
             ((ComboBoxEdit)Alan(t, "hedefDepo")).Text = "D2";

@@ -396,7 +396,7 @@ sealed partial class Session
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
                     : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
                     : t == typeof(DateTime) || t == typeof(DateTimeOffset) ? (dn == "date" ? K.Date : K.DateTime) : t == typeof(uint) ? K.Int8 : K.NStr;
-                if (c.Kind == K.Dec && dn.StartsWith("numeric(")) { var tm = dn[8..^1].Split(','); c.Prec = (byte)Math.Min(int.Parse(tm[0]), 38); c.Scale = (byte)Math.Min(int.Parse(tm[1]), c.Prec); }
+                if (c.Kind == K.Dec && dn.StartsWith("numeric(")) { var tm = dn[8..^1].Split(','); c.Prec = (byte)Math.Min(int.Parse(tm[0]), 38); c.Scale = (byte)Math.Min(tm.Length > 1 ? int.Parse(tm[1]) : 0, c.Prec); }
                 if (schema != null)
                 {
                     var cs = schema[i];

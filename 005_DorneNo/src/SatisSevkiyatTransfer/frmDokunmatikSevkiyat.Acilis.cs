@@ -65,7 +65,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             if (GlobalDegiskenler.beldenoTerazi != null)
             {
                 GlobalDegiskenler.beldenoTerazi.OnTartim += beldenoTerazi_OnTartim;
-                FormClosed += delegate { GlobalDegiskenler.beldenoTerazi.OnTartim -= beldenoTerazi_OnTartim; };
+                Disposed += delegate { GlobalDegiskenler.beldenoTerazi.OnTartim -= beldenoTerazi_OnTartim; };
             }
         }
 

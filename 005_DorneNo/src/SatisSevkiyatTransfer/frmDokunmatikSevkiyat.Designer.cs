@@ -292,7 +292,9 @@ namespace DorneNo.SatisSevkiyatTransfer
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 676);
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 676);
             //
             // layoutControl1: holds everything under the bar
             //
@@ -310,7 +312,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                 this.labelControl6, this.lblKoli, this.lblTepsi,
                 this.simpleButton5, this.simpleButton6, this.simpleButton10, this.simpleButton4, this.simpleButton2, this.simpleButton1 });
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.flowLayoutPanel1.Height = 96;
+            this.flowLayoutPanel1.Height = 100;
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Text = "Bayi :";

@@ -343,6 +343,8 @@ namespace Tests
             c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
             long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi D', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
             GlobalDegiskenler.SubeTransferDokunmatik = true;
+            // a whole-second login time (siparisTarihi): the SQL Server replacement returns a DATETIME rounded
+            // to 1/300 s but keeps the sent microseconds, so a sub-second value fails the adapter's optimistic update
             GlobalDegiskenler.logindatetime.Value = DateTime.Today.AddHours(9);
             string mesaj = null;
             using (var bekci = new Timer { Interval = 100 })
@@ -359,7 +361,8 @@ namespace Tests
                     typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
                     Application.DoEvents();
                 }
-                // the operator leaves the line: the view posts it (the code saved it already)
+                // the operator leaves the line: the view posts it (the code saved it already; left modified, the
+                // grid stand-in would post it while the form is disposed, where Mono's DataGridView throws)
                 ((DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "gridSevkiyat")).UpdateCurrentRow();
                 Assert.Null(mesaj);
                 DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);

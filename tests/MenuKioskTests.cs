@@ -343,9 +343,6 @@ namespace Tests
             c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
             long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi D', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
             GlobalDegiskenler.SubeTransferDokunmatik = true;
-            // a whole-second login time (siparisTarihi): the SQL Server replacement returns a DATETIME rounded
-            // to 1/300 s but keeps the sent microseconds, so a sub-second value fails the adapter's optimistic update
-            GlobalDegiskenler.logindatetime.Value = DateTime.Today.AddHours(9);
             string mesaj = null;
             using (var bekci = new Timer { Interval = 100 })
             try

@@ -494,7 +494,7 @@ sealed partial class Session
             case UpdateStatement: Done(0xC5, n); break;
             case DeleteStatement: Done(0xC4, n); break;
             case CreateTableStatement ct:
-                Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName);
+                Remember(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName); Dt300(ct.Definition?.ColumnDefinitions, ct.SchemaObjectName);
                 foreach (var cc in ct.Definition?.ColumnDefinitions.Where(d => f.S.Computed.Contains(d)) ?? Enumerable.Empty<ColumnDefinition>())
                 {
                     var table = EditVisitor.ObjName(ct.SchemaObjectName); var expr = f.S.EmitMoved(cc.ComputedColumnExpression, v => v);
@@ -502,9 +502,16 @@ sealed partial class Session
                     Exec($"ALTER TABLE {table} ADD COLUMN {Script.Q(cc.ColumnIdentifier.Value)} {type} GENERATED ALWAYS AS (({expr})) STORED");
                 }
                 Done(0, null); break;
-            case AlterTableAddTableElementStatement at: Remember(at.Definition?.ColumnDefinitions, at.SchemaObjectName); Done(0, null); break;
+            case AlterTableAddTableElementStatement at: Remember(at.Definition?.ColumnDefinitions, at.SchemaObjectName); Dt300(at.Definition?.ColumnDefinitions, at.SchemaObjectName); Done(0, null); break;
             default: Done(0, null); break;
         }
+    }
+
+    // what is written into DATETIME columns is rounded to 1/300 s, as SQL Server stores it (public.tsql_datetime_cols)
+    void Dt300(IList<ColumnDefinition> cols, SchemaObjectName table)
+    {
+        var dt = (cols ?? new List<ColumnDefinition>()).Where(c => c.DataType?.Name.BaseIdentifier.Value.ToLowerInvariant() is "datetime" or "smalldatetime").Select(c => c.ColumnIdentifier.Value.ToLowerInvariant()).ToList();
+        if (dt.Count > 0) Exec($"CREATE TRIGGER {Script.Q("tsql_datetime_" + dt[0])} BEFORE INSERT OR UPDATE OF {string.Join(", ", dt.Select(Script.Q))} ON {EditVisitor.ObjName(table)} FOR EACH ROW EXECUTE FUNCTION public.tsql_datetime_cols({string.Join(", ", dt.Select(Script.Lit))})");
     }
 
     void Remember(IList<ColumnDefinition> cols, SchemaObjectName table)

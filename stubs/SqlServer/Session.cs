@@ -327,7 +327,8 @@ sealed partial class Session
                 case "decimal": case "numeric": case "money": case "smallmoney":
                     { var d = o is string ds ? decimal.Parse(ds, System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDecimal(o, System.Globalization.CultureInfo.InvariantCulture); return v.Type.Contains("money") ? Math.Round(d, 4) : Math.Round(d, v.Scale); }
                 case "float": case "real": return Convert.ToDouble(o, System.Globalization.CultureInfo.InvariantCulture);
-                case "datetime": case "smalldatetime": case "datetime2": case "date":
+                case "datetime": case "smalldatetime": return TdsWriter.Dt300((DateTime)Coerce(o, new Var { Type = "datetime2" }));
+                case "datetime2": case "date":
                     return o is DateTime dt ? dt : o is DateTimeOffset dto ? dto.DateTime : DateTime.TryParseExact(o.ToString().Trim(), new[] { "yyyyMMdd", "yyyyMMdd HH:mm:ss" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d8) ? d8 : DateTime.Parse(o.ToString(), System.Globalization.CultureInfo.GetCultureInfo("en-US"));
                 case "time": return o is TimeSpan ts ? ts : o is DateTime t2 ? t2.TimeOfDay : TimeSpan.Parse(o.ToString());
                 case "uniqueidentifier": return o is Guid g ? g : Guid.Parse(o.ToString());

@@ -28,9 +28,14 @@ CREATE OR REPLACE FUNCTION public.isnull(integer, text) RETURNS integer LANGUAGE
 CREATE OR REPLACE FUNCTION public.isnull(timestamp, integer) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, timestamp ''1900-01-01'' + $2 * interval ''1 day'')';
 CREATE OR REPLACE FUNCTION public.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2 <> 0)';
 DROP FUNCTION IF EXISTS public.isnull(text, numeric); DROP FUNCTION IF EXISTS public.isnull(numeric, text); DROP FUNCTION IF EXISTS public.isnull(timestamp, text);
-CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp(3)';
+-- a DATETIME holds whole 1/300 s (.000/.003/.007); a trigger rounds the DATETIME columns named by its arguments
+CREATE OR REPLACE FUNCTION public.tsql_datetime(timestamp) RETURNS timestamp(3) LANGUAGE sql IMMUTABLE AS
+  $$SELECT date_trunc('day', $1) + round(round(extract(epoch FROM $1 - date_trunc('day', $1)) * 300) / 0.3) * interval '1 millisecond'$$;
+CREATE OR REPLACE FUNCTION public.tsql_datetime_cols() RETURNS trigger LANGUAGE plpgsql AS
+  $$BEGIN NEW := jsonb_populate_record(NEW, (SELECT jsonb_object_agg(c, tsql_datetime((to_jsonb(NEW) ->> c)::timestamp)) FROM unnest(TG_ARGV) c)); RETURN NEW; END$$;
+CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT tsql_datetime(clock_timestamp()::timestamp)';
 CREATE OR REPLACE FUNCTION public.sysdatetime() RETURNS timestamp LANGUAGE sql VOLATILE AS 'SELECT clock_timestamp()::timestamp';
-CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT (clock_timestamp() AT TIME ZONE ''UTC'')::timestamp(3)';
+CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp(3) LANGUAGE sql VOLATILE AS 'SELECT tsql_datetime((clock_timestamp() AT TIME ZONE ''UTC'')::timestamp)';
 CREATE OR REPLACE FUNCTION public.len(text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length(rtrim($1, '' ''))';
 CREATE OR REPLACE FUNCTION public.len(numeric) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT length($1::text)';
 CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT strpos(lower($2), lower($1))';
@@ -232,7 +237,7 @@ CREATE OR REPLACE VIEW sys.objects AS
   FROM pg_proc f WHERE f.pronamespace = current_schema()::regnamespace AND f.prorettype <> 'trigger'::regtype
   UNION ALL
   SELECT t.tgname::citext, t.oid::int, 'TR'::citext, 'SQL_TRIGGER'::citext, 1, t.tgrelid::int, now()::timestamp(3), now()::timestamp(3)
-  FROM pg_trigger t JOIN pg_class c ON c.oid = t.tgrelid WHERE NOT t.tgisinternal AND c.relnamespace = current_schema()::regnamespace;
+  FROM pg_trigger t JOIN pg_class c ON c.oid = t.tgrelid WHERE NOT t.tgisinternal AND t.tgname NOT LIKE 'tsql\_datetime%' AND c.relnamespace = current_schema()::regnamespace;
 CREATE OR REPLACE VIEW sys.sysobjects AS
   SELECT name, object_id AS id, type AS xtype, type, parent_object_id AS parent_obj, 1 AS uid, create_date AS crdate FROM sys.objects;
 CREATE OR REPLACE VIEW sys.tables AS SELECT name, object_id, schema_id, create_date, modify_date FROM sys.objects WHERE type = 'U';

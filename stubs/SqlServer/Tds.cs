@@ -260,6 +260,8 @@ sealed class TdsWriter
         I32(0);
     }
 
+    /// <summary>A DATETIME as SQL Server keeps it: whole 1/300 s, read back as the nearest millisecond (.000/.003/.007).</summary>
+    public static DateTime Dt300(DateTime t) => t.Date.AddTicks((long)Math.Round(Math.Round(t.TimeOfDay.Ticks * 3 / 100000m, MidpointRounding.AwayFromZero) * 10 / 3) * 10000);
     public static string ToText(object v) => v switch
     {
         DateTime d => d.ToString(d.TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss.fff"),

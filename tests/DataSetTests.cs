@@ -86,7 +86,7 @@ namespace Tests
                 Assert.Equal(1, adapter.Update(ds.frUrun));
                 Assert.Equal(12.5m, Convert.ToDecimal(SchemaDb.Deger(c, "SELECT perakendeFiyati FROM frUrun WHERE urunID = " + id)));
 
-                // frmUrun.cs:455-461 (out of the build) saves the card's extras, each new one with '' as its bigint ilaveUrunID (0)
+                // frmUrun.cs:455-461 saves the card's extras, each new one with '' as its bigint ilaveUrunID (0)
                 string vt = SolviRo.Genel.baglanti.AktifVeriTabani;
                 new SolviRo.ClassSqlSrvBaglan(SolviRo.Genel.baglanti.con.ConnectionString).TekDeger(@"DECLARE @PSAY INT 
                                        SELECT @PSAY = COUNT(*) FROM [" + vt + "].[dbo].[frUrunIlave] where urunID=" + id + " and aciklama=@aciklama " +

@@ -282,8 +282,20 @@ namespace Tests
                 Tikla(f, "Kaydet");
             }
             Assert.Equal(9.5m, Convert.ToDecimal(Deger("SELECT fiyat1 FROM frFiyat WHERE subeKodu = 'S1' AND urunID = " + kek)));
+            using (new frmAnaMenu()) // the main window the card shows its title on
             using (var f = new DorneNo.Tanimlamalar.frmUrunMalzemeListesi("Urun"))
+            {
                 Assert.Contains("Kek", Sutun(f.liste, "urunAdi"));
+                // a double click opens the focused card in frmUrun (a saved card has its VAT and second unit)
+                Calistir("UPDATE frUrun SET kdvOranID = 0, birim2 = 0 WHERE urunID = " + kek);
+                f.Show();
+                GridView v = Alan<GridView>(f, "gridListe");
+                for (int i = 0; i < v.RowCount; i++)
+                    if (v.GetRowCellValue(i, "urunAdi").ToString() == "Kek") v.FocusedRowHandle = i;
+                Assert.Empty(Mesajlar(() => f.GetType().GetMethod("gridListe_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null })));
+                using (frmUrun kart = Application.OpenForms.OfType<frmUrun>().Single())
+                    Assert.Equal("Kek", Alan<SolviRo.eoTxtBox>(kart, "txtUrunAdi").Text);
+            }
         }
 
         // Stock: the depot count screen (frmMalzemeler) shows a material's stock on the day and posts

@@ -8,8 +8,8 @@ using Xunit;
 namespace Tests
 {
     // The company database from SQL\FIRMA.sql, and the jobs that rest on its functions, views,
-    // procedures and triggers. The forms that send these statements are not in the build yet, so
-    // each test sends the statement the code sends (file:line in the comment) through the program's
+    // procedures and triggers. Rather than driving the forms that send these statements, each
+    // test sends the statement the code sends (file:line in the comment) through the program's
     // wrapper, as Genel.baglanti does after login (AktifVeriTabani set: "USE [db]" before text,
     // "[db].dbo." before a procedure), with the parameter types the code gives.
     public class SchemaFirmaTests

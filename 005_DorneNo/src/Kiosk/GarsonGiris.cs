@@ -44,22 +44,15 @@ namespace DorneNo.Kiosk
     /// <summary>Approval by a person of the given role (e.g. "Yönetici") before a guarded step.</summary>
     public class GarsonGirisx : GarsonGiris
     {
-        /// <summary>
-        /// The main window that asked; the waiter who logged in is written into its _xxgg.
-        /// (frmAnaMenu is not in the build yet, hence the field is looked up by name.)
-        /// </summary>
-        public System.Windows.Forms.Form _xfgg;
+        /// <summary>The main window that asked; the waiter who logged in is written into its _xxgg.</summary>
+        public frmAnaMenu _xfgg;
 
         public GarsonGirisx(string rol) : base(rol) { }
 
         protected override bool Tamam()
         {
             if (!base.Tamam()) return false;
-            if (_xfgg != null)
-            {
-                System.Reflection.FieldInfo f = _xfgg.GetType().GetField("_xxgg");
-                if (f != null) f.SetValue(_xfgg, GarsonID);
-            }
+            if (_xfgg != null) _xfgg._xxgg = GarsonID;
             return true;
         }
     }

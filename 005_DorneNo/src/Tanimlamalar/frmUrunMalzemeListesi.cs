@@ -10,7 +10,8 @@ namespace DorneNo.Tanimlamalar
 {
     // The card list of products ("Urun") or materials ("Malzeme"): every frUrun card of the kind
     // with its unit, category, price, barcode and whether it is in use; passive cards only when
-    // asked.
+    // asked. A double click opens the card in frmUrun beside the list, as the main menu's card
+    // buttons do.
     public class frmUrunMalzemeListesi : XtraForm
     {
         private readonly string _urunMalzeme;
@@ -29,6 +30,7 @@ namespace DorneNo.Tanimlamalar
             MenuFormu.Dugme(ust, "Listele", delegate { Listele(); });
             gridListe = MenuFormu.Izgara(this);
             gridListe.OptionsBehavior.Editable = false;
+            gridListe.DoubleClick += gridListe_DoubleClick;
             Listele();
         }
 
@@ -40,6 +42,17 @@ namespace DorneNo.Tanimlamalar
                 "FROM frUrun u WHERE u.urunMalzeme = @um AND (@pasif = 1 OR ISNULL(u.aktifPasif, 1) = 1) ORDER BY u.urunAdi",
                 new SqlParameter[] { new SqlParameter("@um", _urunMalzeme), new SqlParameter("@pasif", chkPasif.Checked) }, false);
             MenuFormu.Doldur(gridListe, liste);
+        }
+
+        private void gridListe_DoubleClick(object sender, EventArgs e)
+        {
+            if (gridListe.FocusedRowHandle < 0) return;
+            frmUrun fr = new frmUrun();
+            fr.Text = _urunMalzeme == "M" ? "Malzeme Tanımlama Ekranı" : "Ürün Tanımlama Ekranı";
+            fr.UrunTipi = _urunMalzeme[0];
+            fr.UrunID = Convert.ToInt64(gridListe.GetFocusedRowCellValue("urunID"));
+            fr.MdiParent = MdiParent;
+            fr.Show();
         }
     }
 }

@@ -81,6 +81,10 @@ namespace Tests
 
         KioskTezgahSatis Ac()
         {
+            // frmAnaMenu's posyukle: the POS loader fills the screen's shared caches (buttons,
+            // categories, prices, barcodes, PLUs) from this database before the screen opens;
+            // without it they hold what another test class's database left there
+            using (var yukle = new YukleForm()) yukle.ShowDialog();
             satis = Calistir(() => new KioskTezgahSatis("Tezgah", true));
             satis.Show();
             Application.DoEvents();

@@ -34,7 +34,7 @@ namespace Tests
         });
 
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan baglanti = Genel.baglanti;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
         readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
         readonly List<Form> acilan = new List<Form>();
         // an exception a window's Load throws (Mono hands it here instead of ending the program)
@@ -56,7 +56,7 @@ namespace Tests
             AyarlariKaydet.AyarYaz("Firma", Firma);
             // Program.Main steps 6-12
             Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = VTBAGLAN.Bagla();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
             Assert.True(Genel.baglanti.Open());
             Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
             Genel.baglanti.HariciVeriTabani = "EPADTEST";
@@ -96,8 +96,10 @@ namespace Tests
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
             Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglanti) Genel.baglanti.Close();
-            Genel.baglanti = baglanti;
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
             GlobalDegiskenler.Master = false;
         }
@@ -254,6 +256,61 @@ namespace Tests
                 Assert.True(alanlar.Length > 0, f.Name);
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
+        }
+            // Every menu item of the main menu and tool bar (bar2, bar3) that has an ItemClick handler,
+        // clicked one by one as Master with every licensed feature: the window it opens, or the
+        // dialog or message it shows (closed by a timer), comes up without an exception. Left out:
+        // the items that start an outside program (calculator, on-screen keyboard, remote help).
+        [SchemaFact]
+        public void AnyMenuItemOpensItsWindowWithoutAnError()
+        {
+            string[] disarida = { "barButtonItem145", "barButtonItem149", "barButtonItem220", "barButtonItem235" };
+            FieldInfo[] ozellikler = typeof(SysaVo.Sifre.FirmaBilgileri).GetFields();
+            foreach (FieldInfo o in ozellikler) o.SetValue(null, true);
+            var hatalar = new List<string>();
+            try
+            {
+                var ana = Ac(new frmAnaMenu());
+                var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                var ogeler = new List<DevExpress.XtraBars.BarItem>();
+                void Topla(DevExpress.XtraBars.LinksInfo links)
+                {
+                    foreach (var l in links)
+                        if (l.Item is DevExpress.XtraBars.BarSubItem alt) Topla(alt.LinksPersistInfo);
+                        else if (!ogeler.Contains(l.Item)) ogeler.Add(l.Item);
+                }
+                Topla(Alan<DevExpress.XtraBars.Bar>(ana, "bar2").LinksPersistInfo);
+                Topla(Alan<DevExpress.XtraBars.Bar>(ana, "bar3").LinksPersistInfo);
+                FieldInfo olay = typeof(DevExpress.XtraBars.BarItem).GetField("ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                var gorulen = new Dictionary<Form, int>();
+                using (var bekci = new Timer { Interval = 100 })
+                {
+                    // (Mono's file dialog reads its folder on a thread that fails if the dialog is gone: it gets a second)
+                    bekci.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f) && f.MdiParent != ana).ToArray())
+                            if (f.GetType().DeclaringType != typeof(CommonDialog) || (gorulen[f] = gorulen.TryGetValue(f, out int n) ? n + 1 : 1) > 10) f.Close();
+                    };
+                    bekci.Start();
+                    foreach (var oge in ogeler)
+                    {
+                        var isle = (DevExpress.XtraBars.ItemClickEventHandler)olay.GetValue(oge);
+                        if (isle == null || disarida.Contains(oge.Name)) continue;
+                        hata = null;
+                        try
+                        {
+                            isle(ana, new DevExpress.XtraBars.ItemClickEventArgs(oge, null));
+                            Application.DoEvents();
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !onceki.Contains(f)).ToArray()) { f.Close(); f.Dispose(); }
+                            Application.DoEvents();
+                        }
+                        catch (Exception ex) { hata += ex + "; "; }
+                        if (hata != null) hatalar.Add(oge.Caption + ": " + hata);
+                    }
+                }
+            }
+            finally { foreach (FieldInfo o in ozellikler) o.SetValue(null, false); }
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
         }
     }
 }

@@ -73,7 +73,7 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Top;
             Height = 120;
             ExpandCollapseItem = new BarButtonItem();
-            tabs.SelectedIndexChanged += (s, e) => { if (!building) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
+            tabs.SelectedIndexChanged += (s, e) => { if (tabs.TabCount > 0) selectedBeforeBuild = SelectedPage; if (!building) SelectedPageChanged?.Invoke(this, EventArgs.Empty); };
         }
         public RibbonPageCollection Pages { get; } = new RibbonPageCollection();
         public RibbonBarItems Items { get; } = new RibbonBarItems();
@@ -85,7 +85,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPage SelectedPage
         {
-            get { foreach (var p in Pages) if (p.Tab != null && p.Tab == tabs.SelectedTab) return p; return Pages.Count > 0 && tabs.TabCount == 0 ? selectedBeforeBuild ?? Pages[0] : null; }
+            get { foreach (var p in Pages) if (p.Tab != null && tabs.TabCount > 0 && p.Tab == tabs.SelectedTab) return p; return Pages.Count > 0 && tabs.TabCount == 0 ? selectedBeforeBuild ?? Pages[0] : null; }
             set
             {
                 if (value != null && value.Owner != Pages) return;

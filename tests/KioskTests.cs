@@ -418,10 +418,7 @@ namespace Tests
         {
             long urunID = Urun("Lor", 80m);
             DataTable fiyatlar = KioskTezgahSatis.fiyatdt;
-            var resimler = KioskTezgahSatis.posresimdt;
             KioskTezgahSatis.fiyatdt = new DataTable();
-            // (no buttons: another class's YukleForm may have left its own database's here)
-            KioskTezgahSatis.posresimdt = new KioskTezgahSatisDataSet.frResimDataTable();
             foreach (string k in new[] { "urunID", "urunAdi", "birim", "fiyat1" })
                 KioskTezgahSatis.fiyatdt.Columns.Add(k, k == "urunID" ? typeof(long) : k == "fiyat1" ? typeof(decimal) : typeof(string));
             KioskTezgahSatis.fiyatdt.Rows.Add(urunID, "Lor", "KG", 80m);
@@ -438,7 +435,6 @@ namespace Tests
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
                 KioskTezgahSatis.fiyatdt = fiyatlar;
-                KioskTezgahSatis.posresimdt = resimler;
             }
 
             DataRow iade = c.dtVeriGoster("SELECT * FROM frSevkiyat WHERE urunNO = " + urunID, null, false).Rows.Cast<DataRow>().Single();

@@ -347,6 +347,9 @@ namespace Tests
             // to 1/300 s but keeps the sent microseconds, so a sub-second value fails the adapter's optimistic update
             GlobalDegiskenler.logindatetime.Value = DateTime.Today.AddHours(9);
             string mesaj = null;
+            Exception hata = null;
+            System.Threading.ThreadExceptionEventHandler hataAl = (s, e) => hata = e.Exception;
+            Application.ThreadException += hataAl;
             using (var bekci = new Timer { Interval = 100 })
             try
             {
@@ -361,19 +364,20 @@ namespace Tests
                     typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
                     Application.DoEvents();
                 }
-                // the operator leaves the line: the view posts it (the code saved it already; left modified, the
-                // grid stand-in would post it while the form is disposed, where Mono's DataGridView throws)
-                ((DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "gridSevkiyat")).UpdateCurrentRow();
+                Assert.Equal(1, ((BindingSource)Alan(f, "frSevkiyatBindingSource")).Count);
+                // the operator closes the screen right after the scan (Mono hands what the closing throws to ThreadException)
+                f.Close();
+                Application.DoEvents();
+                Assert.Null(hata);
                 Assert.Null(mesaj);
                 DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);
                 Assert.Equal(1, dt.Rows.Count);
                 Assert.Equal(4m, Convert.ToDecimal(dt.Rows[0]["satisMiktari"]));
                 Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["toplamTutar"]), 4));
                 Assert.Equal(3.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["kdvTutari"]), 4));
-                Assert.Equal(1, ((BindingSource)Alan(f, "frSevkiyatBindingSource")).Count);
                 Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(Deger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)), 4));
             }
-            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; Application.ThreadException -= hataAl; }
         }
 
         [Fact]

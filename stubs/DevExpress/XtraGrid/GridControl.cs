@@ -72,6 +72,18 @@ namespace DevExpress.XtraGrid
         {
             base.OnHandleCreated(e);
             mainView?.Attach();
+            Form f = FindForm();
+            if (f != null) { f.Closing -= PostOnClosing; f.Closing += PostOnClosing; }
+        }
+
+        // The edited row is posted as the form closes (before its FormClosing code), while the grid is whole.
+        void PostOnClosing(object sender, CancelEventArgs e) { if (!IsDisposed) (mainView as ColumnView)?.UpdateCurrentRow(); }
+
+        // Disposal lets go of the view first: Mono's grid clears its rows as it is disposed, which would leave (post) the edited row.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) mainView?.Detach();
+            base.Dispose(disposing);
         }
     }
 

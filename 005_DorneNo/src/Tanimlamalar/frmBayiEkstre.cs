@@ -1368,8 +1368,7 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
             // The rows are re-sorted by date before the running balance is computed. Without this
             // order, sonBakiye would follow the order of the source queries instead of time.
             var my_earlys = from dene in fKMBayiHareketler.dtCariEkstresi orderby dene.tarih ascending select dene;
-            // (AsDataView throws under Mono: the sorted rows' copy gives the view)
-            DataView dv = (my_earlys.Any() ? my_earlys.CopyToDataTable() : fKMBayiHareketler.dtCariEkstresi.Clone()).DefaultView;
+            DataView dv = my_earlys.AsDataView();
 
             // When no rows are found, the table stays cleared and the binding source is not
             // reassigned.

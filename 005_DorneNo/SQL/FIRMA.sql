@@ -190,6 +190,15 @@ CREATE TABLE [dbo].[frBayiIletisim] (
 )
 GO
 
+CREATE TABLE [dbo].[frBirimTablosu] (
+    [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [urunID] BIGINT NULL,
+    [birim1] BIGINT NULL,
+    [birim2] BIGINT NULL,
+    [katsayi] DECIMAL(28, 8) NULL DEFAULT 0
+)
+GO
+
 CREATE TABLE [dbo].[frBitenUrunler] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [urunID] BIGINT NULL,

@@ -29,8 +29,11 @@ namespace DorneNo
             c.Caption = baslik;
             c.Name = "col" + alan;
             c.OptionsColumn.AllowEdit = duzenlenir;
-            c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            c.DisplayFormat.FormatString = "N2";
+            if (alan != "dkUrun")
+            {
+                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c.DisplayFormat.FormatString = "N2";
+            }
             c.VisibleIndex = sira;
             c.Visible = true;
             return c;

@@ -91,6 +91,9 @@ namespace Tests
             return mesajlar;
         }
 
+        // The rows a RaporFormu report's grid lists.
+        static DataTable Listelenen(Form f) { return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource; }
+
         static List<object> Sutun(DataTable dt, string alan) { return dt.Rows.Cast<DataRow>().Select(r => r[alan]).ToList(); }
 
         // Production orders: the shop floor enters what was made, the order printouts and the
@@ -231,7 +234,7 @@ namespace Tests
                 Tarihler(f)[0].EditValue = Gun;
                 Tarihler(f)[1].EditValue = Gun.AddDays(5);
                 Tikla(f, "Listele");
-                Assert.Equal(new object[] { "Ali" }, Sutun(f.hareketler, "adi"));
+                Assert.Equal(new object[] { "Ali" }, Sutun(Listelenen(f), "adi"));
             }
             var fis = new DorneNo.PersonelIslemleri.personelAvansFisi("20260311120000", (int)ali);
             Assert.Equal(new object[] { "Ali Kaya" }, Sutun((DataTable)fis.DataSource, "personel"));
@@ -385,11 +388,11 @@ namespace Tests
                 Tarihler(f)[0].EditValue = Gun;
                 Tarihler(f)[1].EditValue = Gun.AddDays(1);
                 Tikla(f, "Listele");
-                DataRow r = f.rapor.Rows[0];
+                DataRow r = Listelenen(f).Rows[0];
                 Assert.Equal(210m, Convert.ToDecimal(r["gelir"]));
                 // 40 salt at 1 and a 30th of 3000
                 Assert.Equal(210m - 40m - 100m, Convert.ToDecimal(r["karZarar"]));
-                Assert.Equal(-100m, Convert.ToDecimal(f.rapor.Rows[1]["karZarar"]));
+                Assert.Equal(-100m, Convert.ToDecimal(Listelenen(f).Rows[1]["karZarar"]));
             }
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
+using DorneNo.FKMRaporlar;
 using SolviRo;
 
 namespace DorneNo.KarZarar
@@ -12,23 +10,11 @@ namespace DorneNo.KarZarar
     // (TakvimForm) does for one day: income is wholesale deliveries (frSevkiyat, amount × decimal
     // price) plus counter sales not cancelled (frTezgahSatis.tutar); cost is the materials the day's
     // production orders consumed at retail price plus a 30th of the monthly average expenses.
-    public class KarZararRaporu : XtraForm
+    public class KarZararRaporu : RaporFormu
     {
-        private DateEdit dtBas, dtBit;
-        private GridView gridRapor;
-        internal DataTable rapor = new DataTable();
-
         public KarZararRaporu()
         {
             this.Text = "Kar Zarar Raporu";
-            this.ClientSize = new System.Drawing.Size(800, 500);
-            FlowLayoutPanel ust = MenuFormu.Ust(this);
-            DateTime bugun = GlobalDegiskenler.logindatetime != null ? GlobalDegiskenler.logindatetime.Value.Date : DateTime.Today;
-            dtBas = MenuFormu.Tarih(ust, "Başlangıç :", new DateTime(bugun.Year, bugun.Month, 1));
-            dtBit = MenuFormu.Tarih(ust, "Bitiş :", bugun);
-            MenuFormu.Dugme(ust, "Listele", delegate { Listele(); });
-            gridRapor = MenuFormu.Izgara(this);
-            gridRapor.OptionsBehavior.Editable = false;
         }
 
         private decimal Gunluk(DataTable dt, DateTime d)
@@ -37,9 +23,9 @@ namespace DorneNo.KarZarar
             return 0;
         }
 
-        internal void Listele()
+        protected override void Listele(DataTable rapor)
         {
-            DateTime t1 = MenuFormu.Gun(dtBas), t2 = MenuFormu.Gun(dtBit);
+            DateTime t1 = IlkTarih, t2 = SonTarih;
             SqlParameter[] P() { return new SqlParameter[] { new SqlParameter("@t1", t1), new SqlParameter("@t2", t2), new SqlParameter("@subeKodu", (object)Genel.SubeKodu ?? "") }; }
             DataTable toptan = new DataTable(), perakende = new DataTable(), malzeme = new DataTable();
             Genel.baglanti.dtVeriDoldur(toptan, "SELECT dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)), SUM(satisMiktari * ondalikFiyati) FROM frSevkiyat " +
@@ -51,7 +37,6 @@ namespace DorneNo.KarZarar
                 "WHERE e.subeKodu = @subeKodu AND dbo.KISATARIH(e.tarih) BETWEEN @t1 AND @t2 GROUP BY dbo.KISATARIH(e.tarih)", P(), false);
             decimal gider = Convert.ToDecimal(Fonksiyonlar.DBValue(Genel.baglanti.TekDeger("SELECT SUM(ortalamaTutar) FROM frMaliyetOrtalamaGider", null, false), 0)) / 30;
 
-            rapor = new DataTable();
             rapor.Columns.Add("tarih", typeof(DateTime));
             foreach (string k in new[] { "toptanSatis", "perakendeSatis", "gelir", "malzemeMaliyeti", "ortalamaGider", "karZarar" }) rapor.Columns.Add(k, typeof(decimal));
             for (DateTime d = t1; d <= t2; d = d.AddDays(1))
@@ -59,7 +44,6 @@ namespace DorneNo.KarZarar
                 decimal to = Gunluk(toptan, d), pe = Gunluk(perakende, d), ma = Gunluk(malzeme, d);
                 rapor.Rows.Add(d, to, pe, to + pe, ma, Math.Round(gider, 2), to + pe - ma - Math.Round(gider, 2));
             }
-            MenuFormu.Doldur(gridRapor, rapor);
         }
     }
 }

@@ -295,6 +295,18 @@ namespace DorneNo
         }
 
         /// <summary>
+        /// Every distribution unit of the current branch (ID, dagitimBirimi), active or not, in
+        /// name order: the unit pickers' list. Errors are not caught.
+        /// </summary>
+        public static DataTable SubeDagitimBirimleri()
+        {
+            DataTable dt = new DataTable();
+            Genel.baglanti.dtVeriDoldur(dt, "SELECT ID, dagitimBirimi FROM frDagitimBirimleri WHERE subeKodu = @subeKodu ORDER BY dagitimBirimi",
+                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
+            return dt;
+        }
+
+        /// <summary>
         /// Şube koduna göre şubelerin dağıtım birimleri getirilir  ComboBox
         /// </summary>
         public void DagitimBirimiDoldur(ComboBox cmb)

@@ -14,13 +14,10 @@ namespace DorneNo.FKMRapor
     /// product in route order, with price, amount and note. The unit comes from the caller
     /// (DagitimBirimiId / DagitimBirimiAdi) or from the unit picker.
     /// </summary>
-    public partial class frmServisDefteri : XtraForm
+    public partial class frmServisDefteri : frmServisDefteriTemel
     {
         private readonly int servisNo;
         private readonly DataTable dtDefter = new DataTable();
-
-        public long DagitimBirimiId { get; set; }
-        public string DagitimBirimiAdi { get; set; }
 
         public frmServisDefteri(int _servisNo)
         {
@@ -28,28 +25,7 @@ namespace DorneNo.FKMRapor
             InitializeComponent();
         }
 
-        private void frmServisDefteri_Load(object sender, EventArgs e)
-        {
-            DataTable dtBirimler = new DataTable();
-            Genel.baglanti.dtVeriDoldur(dtBirimler, "SELECT ID, dagitimBirimi FROM frDagitimBirimleri WHERE subeKodu = @subeKodu ORDER BY dagitimBirimi",
-                new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
-            lookUpDagitimBirimi.Properties.DataSource = dtBirimler;
-            lookUpDagitimBirimi.Properties.ValueMember = "ID";
-            lookUpDagitimBirimi.Properties.DisplayMember = "dagitimBirimi";
-            if (DagitimBirimiId > 0)
-                lookUpDagitimBirimi.EditValue = DagitimBirimiId;
-            Listele();
-        }
-
-        private void lookUpDagitimBirimi_EditValueChanged(object sender, EventArgs e)
-        {
-            if (lookUpDagitimBirimi.EditValue == null || lookUpDagitimBirimi.EditValue is DBNull) return;
-            DagitimBirimiId = Convert.ToInt64(lookUpDagitimBirimi.EditValue);
-            DagitimBirimiAdi = lookUpDagitimBirimi.Text;
-            Listele();
-        }
-
-        private void Listele()
+        protected override void Listele()
         {
             dtDefter.Clear();
             Genel.baglanti.dtVeriDoldur(dtDefter, "SELECT frBayiAdi, urunAdi, SUM(satisMiktari) AS satisMiktari, ondalikFiyati, SUM(toplamTutar) AS toplamTutar, aciklama " +
@@ -61,12 +37,6 @@ namespace DorneNo.FKMRapor
                     Genel.baglanti.SetParameter("@dagitimBirimiId", SqlDbType.BigInt, DagitimBirimiId),
                     Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, servisNo) }, false);
             gridControl1.DataSource = dtDefter;
-        }
-
-        private void btnYazdir_Click(object sender, EventArgs e)
-        {
-            prnComponent.CreateDocument();
-            prnComponent.ShowPreview();
         }
 
         private void prnComponent_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)

@@ -16,40 +16,16 @@ namespace DorneNo.FKMRapor
     /// frmServisDefteriYatay2 is the same book for one round. The unit comes from the caller
     /// (DagitimBirimiId / DagitimBirimiAdi) or from the unit picker.
     /// </summary>
-    public partial class frmServisDefteriYatay : XtraForm
+    public partial class frmServisDefteriYatay : frmServisDefteriTemel
     {
         private DataTable dtDefter = new DataTable();
-
-        public long DagitimBirimiId { get; set; }
-        public string DagitimBirimiAdi { get; set; }
 
         public frmServisDefteriYatay()
         {
             InitializeComponent();
         }
 
-        private void frmServisDefteriYatay_Load(object sender, EventArgs e)
-        {
-            DataTable dtBirimler = new DataTable();
-            Genel.baglanti.dtVeriDoldur(dtBirimler, "SELECT ID, dagitimBirimi FROM frDagitimBirimleri WHERE subeKodu = @subeKodu ORDER BY dagitimBirimi",
-                new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
-            lookUpDagitimBirimi.Properties.DataSource = dtBirimler;
-            lookUpDagitimBirimi.Properties.ValueMember = "ID";
-            lookUpDagitimBirimi.Properties.DisplayMember = "dagitimBirimi";
-            if (DagitimBirimiId > 0)
-                lookUpDagitimBirimi.EditValue = DagitimBirimiId;
-            Listele();
-        }
-
-        private void lookUpDagitimBirimi_EditValueChanged(object sender, EventArgs e)
-        {
-            if (lookUpDagitimBirimi.EditValue == null || lookUpDagitimBirimi.EditValue is DBNull) return;
-            DagitimBirimiId = Convert.ToInt64(lookUpDagitimBirimi.EditValue);
-            DagitimBirimiAdi = lookUpDagitimBirimi.Text;
-            Listele();
-        }
-
-        private void Listele()
+        protected override void Listele()
         {
             DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, "SELECT frSevkiyat.frBayiNo, frSevkiyat.frBayiAdi, frSevkiyat.urunAdi, MIN(frSevkiyat.servisSira) AS servisSira, MIN(ISNULL(frUrun.servisSira, 0)) AS urunSira, " +
@@ -90,12 +66,6 @@ namespace DorneNo.FKMRapor
                 c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                 c.SummaryItem.DisplayFormat = "{0:N2}";
             }
-        }
-
-        private void btnYazdir_Click(object sender, EventArgs e)
-        {
-            prnComponent.CreateDocument();
-            prnComponent.ShowPreview();
         }
 
         private void prnComponent_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)

@@ -47,10 +47,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             };
 
             frBayiFirinFabrikaTableAdapter.Fill(dokunmatikSevkiyatDataSet.frBayiFirinFabrika, _bayiCinsiID, Genel.SubeKodu);
-            DataTable dagitimBirimleri = new DataTable();
-            Genel.baglanti.dtVeriDoldur(dagitimBirimleri, "SELECT ID, dagitimBirimi FROM frDagitimBirimleri WHERE subeKodu = @subeKodu ORDER BY dagitimBirimi",
-                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
-            lookUpDagitimBirimi.Properties.DataSource = dagitimBirimleri;
+            lookUpDagitimBirimi.Properties.DataSource = FrDagitimBirimleri.SubeDagitimBirimleri();
             DataTable urunler = new DataTable();
             Genel.baglanti.dtVeriDoldur(urunler, "SELECT urunID, urunAdi, ISNULL(fire, 0) AS fire FROM frUrun");
             frUrunBindingSource.DataSource = urunler;

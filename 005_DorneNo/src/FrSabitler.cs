@@ -382,7 +382,7 @@ namespace DorneNo
              SqlCommand addComInfo = new SqlCommand(sqlTxt, Genel.baglanti.con);
              addComInfo.CommandType = CommandType.Text;
             SqlParameter[] parameters = {
-                                  Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.VarChar, "Banka", 0),
+                                  Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.VarChar, SabitTipi, 0),
                                   Genel.baglanti.SetParameter("@deger1", SqlDbType.VarChar, Deger1, 0),
                                   Genel.baglanti.SetParameter("@deger2", SqlDbType.VarChar, Deger2, 0),
                                   Genel.baglanti.SetParameter("@deger3", SqlDbType.VarChar, Deger3, 0),
@@ -398,13 +398,14 @@ namespace DorneNo
                             finally
                             {
              // This block runs after the insert whether it succeeded or threw, and before the
-             // method returns. It reloads _id from the 'Banka' row whose three values match. If
-             // several rows match, the last one read wins. If none match, _id keeps its old value.
-             // Null values are sent as empty strings here, although the insert sends them as they
-             // are.
-             string sqlText = "select * from frSabitler where SabitTipi='Banka' AND deger1=@deger1 AND deger2=@deger2 AND deger3=@deger3";
+             // method returns. It reloads _id from the row of this type whose three values match.
+             // If several rows match, the last one read wins. If none match, _id keeps its old
+             // value. Null values are sent as empty strings here, although the insert sends them
+             // as they are.
+             string sqlText = "select * from frSabitler where SabitTipi=@SabitTipi AND deger1=@deger1 AND deger2=@deger2 AND deger3=@deger3";
              SqlDataReader dr;
              SqlParameter[] paraId = {
+                                  Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.VarChar, SabitTipi, 0),
                                   Genel.baglanti.SetParameter("@deger1", SqlDbType.VarChar, Deger1 ?? "", 0),
                                   Genel.baglanti.SetParameter("@deger2", SqlDbType.VarChar, Deger2 ?? "", 0),
                                   Genel.baglanti.SetParameter("@deger3", SqlDbType.VarChar, Deger3 ?? "", 0)};
@@ -422,7 +423,7 @@ namespace DorneNo
                                           deger3=@deger3,subeKodu=@subeKodu where sabitID=@sabitID";
 
            SqlParameter[] parameters = {
-                                  Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.VarChar, "Banka", 0),
+                                  Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.VarChar, SabitTipi, 0),
                                   Genel.baglanti.SetParameter("@deger1", SqlDbType.VarChar, Deger1, 0),
                                   Genel.baglanti.SetParameter("@deger2", SqlDbType.VarChar, Deger2, 0),
                                   Genel.baglanti.SetParameter("@deger3", SqlDbType.VarChar, Deger3, 0),

@@ -24,6 +24,12 @@ namespace DorneNo
 
             // Bank accounts show an account number in the title column instead of a trade name.
             if (_bayiTipi == "Banka") gridBakiye.Columns["gridUnvan"].Caption = "Hesap No";
+            // Personnel are the frPersonel cards (bTipId their personel_ID), titled by their duty.
+            if (_bayiTipi == "Personel")
+            {
+                gridBakiye.Columns["bTipId"].Caption = "Personel";
+                gridBakiye.Columns["gridUnvan"].Caption = "Görevi";
+            }
         }
 
         private void frmAcilisBakiyesiOlustur_Load(object sender, EventArgs e)
@@ -36,7 +42,11 @@ namespace DorneNo
             numericUpDown1.Minimum = Genel.BaslangicYili;
             numericUpDown1.ValueChanged += numericUpDown1_ValueChanged;
 
-            frBayiFirinFabrikaTableAdapter.FillByBayiCinsi(fKMBayiMasterDataSet.frBayiFirinFabrika, Fonksiyonlar.BayiCinsi(_bayiTipi), Genel.SubeKodu);
+            if (_bayiTipi == "Personel")
+                Genel.baglanti.dtVeriDoldur(fKMBayiMasterDataSet.frBayiFirinFabrika, "SELECT personel_ID AS ID, ISNULL(adi, '') + ' ' + ISNULL(soyadi, '') AS firinBayi, gorevi AS unvan FROM frPersonel WHERE subeKodu = @subeKodu ORDER BY adi, soyadi",
+                    Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""));
+            else
+                frBayiFirinFabrikaTableAdapter.FillByBayiCinsi(fKMBayiMasterDataSet.frBayiFirinFabrika, Fonksiyonlar.BayiCinsi(_bayiTipi), Genel.SubeKodu);
             numericUpDown1_ValueChanged(null,null);
         }
 
@@ -193,7 +203,7 @@ namespace DorneNo
             {
                 Genel.baglanti.SetParameter("@ID", SqlDbType.BigInt, btipId)
             };
-            e.Value = Genel.baglanti.TekDeger("SELECT unvan FROM frBayiFirinFabrika WHERE ID = @ID", unvanParametreleri);
+            e.Value = Genel.baglanti.TekDeger(_bayiTipi == "Personel" ? "SELECT gorevi FROM frPersonel WHERE personel_ID = @ID" : "SELECT unvan FROM frBayiFirinFabrika WHERE ID = @ID", unvanParametreleri);
         }
     }
 }

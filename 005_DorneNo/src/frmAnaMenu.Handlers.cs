@@ -168,10 +168,14 @@ namespace DorneNo
 
         private void barButtonItem31_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Tanimlamalar.frmUrunReceteleri frm = new Tanimlamalar.frmUrunReceteleri();
+            Tek_Ac(frm);
         }
 
         private void btnUrunBarkodListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Tanimlamalar.frmUrunBarkodListesi frm = new Tanimlamalar.frmUrunBarkodListesi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem46_ItemClick(object sender, ItemClickEventArgs e)
@@ -183,10 +187,14 @@ namespace DorneNo
 
         private void barButtonItem43_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Tanimlamalar.frmDagitimBirimleri frm = new Tanimlamalar.frmDagitimBirimleri();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem32_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Tanimlamalar.frmSabitDegerler frm = new Tanimlamalar.frmSabitDegerler();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem33_ItemClick(object sender, ItemClickEventArgs e)
@@ -225,6 +233,8 @@ namespace DorneNo
 
         private void barButtonItem63_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmAcilisBakiyesiOlustur frm = new frmAcilisBakiyesiOlustur("Personel");
+            Tek_Ac(frm, 6);
         }
 
         private void barButtonItem305_ItemClick(object sender, ItemClickEventArgs e)
@@ -235,10 +245,29 @@ namespace DorneNo
         #region Merkezi İşlemler
         private void barButtonItem52_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A branch is picked, then its account settlement opens (one window per branch).
+            System.Data.DataTable subeler = new System.Data.DataTable();
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Master, subeler, "SELECT subeKodu, subeKodu AS kod, subeUnvani FROM frSubeler WHERE firmaKodu = @firmaKodu ORDER BY subeKodu",
+                Genel.baglanti.SetParameter("@firmaKodu", System.Data.SqlDbType.VarChar, Genel.FirmaKodu ?? ""));
+            System.Windows.Forms.ListView liste = new System.Windows.Forms.ListView();
+            liste.Columns.Add("Şube Kodu", 100);
+            liste.Columns.Add("Şube Adı", 200);
+            frmSearch secim = new frmSearch();
+            secim.Text = "Şube Seçimi";
+            secim.listele(subeler, liste);
+            if (secim.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
+            string subeKodu = Convert.ToString(secim.Tag);
+            frmHesapBaglama frm = new frmHesapBaglama(subeKodu);
+            frm.Text = "Hesap Bağlama - " + subeKodu;
+            int no = 1;
+            while (no <= subeler.Rows.Count && Convert.ToString(subeler.Rows[no - 1]["subeKodu"]) != subeKodu) no++;
+            Tek_Ac(frm, no);
         }
 
         private void barButtonItem65_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmTumSubelerKasa frm = new frmTumSubelerKasa();
+            Tek_Ac(frm);
         }
         #endregion
 
@@ -435,10 +464,14 @@ namespace DorneNo
 
         private void barButtonItem35_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ResmiIslemler.frmHesapEslestirme frm = new ResmiIslemler.frmHesapEslestirme(false);
+            Tek_Ac(frm, 1);
         }
 
         private void barButtonItem36_ItemClick(object sender, ItemClickEventArgs e)
         {
+            ResmiIslemler.frmHesapEslestirme frm = new ResmiIslemler.frmHesapEslestirme(true);
+            Tek_Ac(frm, 2);
         }
         #endregion
 

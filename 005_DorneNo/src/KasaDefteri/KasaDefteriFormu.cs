@@ -19,7 +19,9 @@ namespace DorneNo
     /// </summary>
     public partial class KasaDefteriFormu : XtraForm
     {
-        protected readonly string Kasa;
+        protected string Kasa;
+        // The drawer of every branch (frmTumSubelerKasa) instead of the login branch's.
+        protected bool TumSubeler;
         public decimal Gelir, Gider;
 
         public KasaDefteriFormu() : this("Günlük Kasa") { }
@@ -40,7 +42,8 @@ namespace DorneNo
 
         public void Yenile()
         {
-            frKasaHareketleriTableAdapter.FillByYeni(fKMKasaDS.frKasaHareketleri, GlobalDegiskenler.aramaTarihi, Kasa, Genel.SubeKodu);
+            if (TumSubeler) frKasaHareketleriTableAdapter.FillByYeniSubesiz(fKMKasaDS.frKasaHareketleri, GlobalDegiskenler.aramaTarihi, Kasa);
+            else frKasaHareketleriTableAdapter.FillByYeni(fKMKasaDS.frKasaHareketleri, GlobalDegiskenler.aramaTarihi, Kasa, Genel.SubeKodu);
             Gelir = Gider = 0;
             foreach (FKMKasaDS.frKasaHareketleriRow r in fKMKasaDS.frKasaHareketleri.Rows)
             {

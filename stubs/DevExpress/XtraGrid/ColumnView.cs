@@ -59,7 +59,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         PropertyDescriptorCollection props;
         GridDataView grid;
-        bool bound, settingValue, userEditing, posting, summaryDirty = true;
+        bool bound, settingValue, userEditing, posting, summaryDirty = true, autoColumns;
         readonly HashSet<TextBox> hookedText = new HashSet<TextBox>();
         object editStartValue;
         int order, lastFocusedRow = GridControl.InvalidRowHandle, focusedRow = GridControl.InvalidRowHandle;
@@ -111,8 +111,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl == null || IsInitializing) return;
             if (grid != GridControl.Grid) { grid = GridControl.Grid; Hook(grid); }
             ResolveList();
-            if (Columns.Count == 0 && props != null)
-                foreach (PropertyDescriptor p in props) { var c = new GridColumn { FieldName = p.Name, Name = "col" + p.Name }; Columns.Add(c); c.Visible = true; }
+            // Columns made from the list's properties follow it: a column a fill adds to the table gets one too.
+            if (Columns.Count == 0) autoColumns = props != null;
+            if (autoColumns && props != null)
+                foreach (PropertyDescriptor p in props)
+                    if (Columns[p.Name] == null) { var c = new GridColumn { FieldName = p.Name, Name = "col" + p.Name }; Columns.Add(c); c.Visible = true; autoColumns = true; }
             bound = true;
             BuildColumns();
             ApplyListView();
@@ -174,6 +177,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnAdded(GridColumn c)
         {
+            autoColumns = false;
             if (c.Visible) Renumber(c, c.VisibleIndex);
             if (IsAttached) { BuildColumns(); ApplyOptions(); }
         }

@@ -198,19 +198,22 @@ namespace Tests
             Assert.True(c.SelectedIndex >= 0, c.Name + ": " + yazi);
         }
 
-        /// <summary>Types the values into the grid's new item row (column, value pairs) and leaves it.</summary>
-        static void YeniSatir(DevExpress.XtraGrid.Views.Grid.GridView v, params object[] degerler)
+        /// <summary>"Yeni" of a definition grid, then the values typed into its row (column, value pairs).</summary>
+        void YeniSatir(Form f, params object[] degerler)
         {
-            v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            for (int i = 0; i < degerler.Length; i += 2)
-            {
-                v.FocusedColumn = v.Columns[(string)degerler[i]];
-                v.ShowEditor();
-                v.EditingValue = degerler[i + 1];
-                v.CloseEditor();
-            }
-            v.UpdateCurrentRow();
-            v.FocusedRowHandle = 0;
+            Tus(f, "Yeni");
+            var v = Izgara(f);
+            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, (string)degerler[i], degerler[i + 1]);
+        }
+
+        /// <summary>Types the value into the column of the focused row.</summary>
+        static void Yaz(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger)
+        {
+            v.FocusedColumn = v.Columns[kolon];
+            v.ShowEditor();
+            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
+            else v.EditingValue = deger;
+            v.CloseEditor();
             Application.DoEvents();
         }
 
@@ -230,7 +233,7 @@ namespace Tests
             var f = Ac<DorneNo.Tanimlamalar.frmSabitDegerler>(ana, "Tanımlamalar", "Sabit Değerler");
             Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = tip;
             Application.DoEvents();
-            foreach (string d in degerler) YeniSatir(Izgara(f), "deger1", d);
+            foreach (string d in degerler) YeniSatir(f, "deger1", d);
             Tus(f, "Kaydet");
         }
 
@@ -311,6 +314,208 @@ namespace Tests
             Assert.Equal("ARAÇ 1", d[1]);
             Assert.Equal("MERKEZ", d[2]);
             Assert.Equal(Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'ARAÇ 1' AND subeKodu = 'MERKEZ'"), d[3]);
+        }
+
+        // Sabit Değerler keeps each value under the kind picked: a value changed in the grid is
+        // updated in place (FrSabitler.update, the kind kept), a deleted one is gone, another kind's
+        // values are not listed.
+        [SchemaFact]
+        public void TheConstantsWindowChangesAndDeletesTheValuesOfTheKindPicked()
+        {
+            var ana = AnaMenu();
+            Sabitler(ana, "İmalat Yerleri", "ÜST KAT", "ALT KAT");
+            var f = ana.MdiChildren.OfType<DorneNo.Tanimlamalar.frmSabitDegerler>().Single();
+            var v = Izgara(f);
+            Assert.Equal(new[] { "ALT KAT", "ÜST KAT" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            v.FocusedRowHandle = 0;
+            Yaz(v, "deger1", "BODRUM");
+            Tus(f, "Kaydet");
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "deger1")) == "ÜST KAT");
+            Tus(f, "Sil");
+            Tus(f, "Kaydet");
+            Assert.Equal(new[] { "BODRUM" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            Assert.Equal("ImalatYeri|BODRUM|MERKEZ", Deger("SELECT SabitTipi + '|' + deger1 + '|' + subeKodu FROM frSabitler WHERE SabitTipi = 'ImalatYeri'"));
+            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Maaş Tipleri";
+            Application.DoEvents();
+            Assert.DoesNotContain("BODRUM", Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            Assert.Null(hata);
+        }
+
+        // Ürün Reçeteleri: a product is picked, its materials typed into the grid with the amount
+        // used for an amount of the product; the cost report prices the recipe for what is made.
+        [SchemaFact]
+        public void ARecipeTypedForAProductIsWhatTheCostReportUses()
+        {
+            var ana = AnaMenu();
+            long simit = Kart(ana, false, "Simit"), un = Kart(ana, true, "Un"), susam = Kart(ana, true, "Susam");
+            var f = Ac<DorneNo.Tanimlamalar.frmUrunReceteleri>(ana, "Tanımlamalar", "Ürün Reçeteleri");
+            Kontroller<DevExpress.XtraEditors.LookUpEdit>(f).Single().EditValue = simit;
+            Application.DoEvents();
+            var v = Izgara(f);
+            long kg = Convert.ToInt64(Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'KG'"));
+            YeniSatir(f, "malzemeID", un, "tuketimMiktari", 4m, "tuketimBirim", kg, "uretimIcınMiktar", 10m);
+            YeniSatir(f, "malzemeID", susam, "tuketimMiktari", 0.5m);
+            Tus(f, "Kaydet");
+            Assert.Null(hata);
+            Assert.Equal(2, v.RowCount);
+            Assert.Equal(kg, Convert.ToInt64(Deger("SELECT tuketimBirim FROM frUrunRecete WHERE urunID = " + simit + " AND malzemeID = " + un)));
+            var maliyet = new DorneNo.Maliyet.xrMaliyet(simit, GlobalDegiskenler.aramaTarihi, false, true, 20m, "MERKEZ");
+            Assert.Equal(new[] { "Susam:10", "Un:8" }, maliyet.Kalemler.Rows.Cast<DataRow>().Select(r => r["malzemeAdi"] + ":" + Convert.ToDecimal(r["miktar"]).ToString("0.##")));
+        }
+
+        // Ürün Barkod Listesi: the barcodes typed on the product cards, narrowed to what "Ara" holds.
+        [SchemaFact]
+        public void TheBarcodeListShowsTheCardsBarcodesNarrowedByTheSearch()
+        {
+            var ana = AnaMenu();
+            Kart(ana, false, "Poğaça", "8690002");
+            Kart(ana, false, "Açma", "8690003");
+            var f = Ac<DorneNo.Tanimlamalar.frmUrunBarkodListesi>(ana, "Tanımlamalar", "Ürün Barkod Listesi");
+            var v = Izgara(f);
+            Func<string[]> satirlar = () => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "urunAdi") + ":" + v.GetRowCellValue(i, "deger")).ToArray();
+            Assert.Contains("Poğaça:8690002", satirlar());
+            Assert.Contains("Açma:8690003", satirlar());
+            Kontroller<DevExpress.XtraEditors.TextEdit>(f).Single().Text = "8690003";
+            Tus(f, "Listele");
+            Assert.Equal(new[] { "Açma:8690003" }, satirlar());
+        }
+
+        // Personel Açılış Bakiyeleri: the branch's personnel (a card saved through "Personel") are
+        // listed for the year with their duty; an opening credit typed in is their frBakiye
+        // opening, which the personnel balance starts from.
+        [SchemaFact]
+        public void APersonsOpeningCreditIsWhereTheirBalanceStarts()
+        {
+            var ana = AnaMenu();
+            Sabitler(ana, "Maaş Tipleri", "Aylık");
+            Tikla(ana, f =>
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtAdi").Text = "Ayşe";
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSoyadi").Text = "Kaya";
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtGorev").Text = "Şoför";
+                Sec(Alan<ComboBox>(f, "cmbMaasTipi"), "Aylık");
+                Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
+            }, "Tanımlamalar", "Personel");
+            long ayse = Convert.ToInt64(Deger("SELECT personel_ID FROM frPersonel WHERE adi = 'Ayşe'"));
+            var a = Ac<frmAcilisBakiyesiOlustur>(ana, "Açılış İşlemleri", "Personel Açılış Bakiyeleri");
+            int yil = Convert.ToInt32(Alan<NumericUpDown>(a, "numericUpDown1").Value);
+            var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(a, "gridBakiye");
+            int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ayse);
+            Assert.Equal("Şoför", v.GetRowCellValue(satir, "gridUnvan"));
+            v.FocusedRowHandle = satir;
+            v.FocusedColumn = v.Columns["bAcilisAlacak"];
+            v.ShowEditor();
+            v.ActiveEditor.EditValue = 300m;
+            v.CloseEditor();
+            v.UpdateCurrentRow();
+            Application.DoEvents();
+            Assert.Null(hata);
+            Assert.Equal(300m, Convert.ToDecimal(Deger("SELECT bAcilisAlacak FROM frBakiye WHERE bTip = 'Personel' AND bTipId = " + ayse + " AND bIslemYili = " + yil)));
+            decimal alacak = 0, borc = 0;
+            DevirFonksiyonlari.PersonelBakiyeHesapla(ayse, "Aylık", new DateTime(yil, 1, 1), new DateTime(yil, 1, 1), new DateTime(yil, 1, 1), ref alacak, ref borc, yil);
+            Assert.Equal(300m, alacak);
+        }
+
+        // Şubeler Hesap Bağlama: the branch picked first is the one whose units are settled.
+        [SchemaFact]
+        public void TheBranchesSettlementOpensForTheBranchPicked()
+        {
+            var ana = AnaMenu();
+            DagitimBirimi(ana, "HB ARAÇ");
+            Func<string, frmHesapBaglama> ac = sube =>
+            {
+                Tikla(ana, f =>
+                {
+                    Kontroller<ListView>(f).Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
+                    Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
+                }, "Merkezi İşlemler", "Şubeler Hesap Bağlama");
+                return (frmHesapBaglama)ana.ActiveMdiChild;
+            };
+            Func<frmHesapBaglama, string[]> birimler = h => ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(h, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["dagitimBirimi"])).ToArray();
+            var tepe = ac("TEPE");
+            Assert.Equal("Hesap Bağlama - TEPE", tepe.Text);
+            Assert.Empty(birimler(tepe));
+            var merkez = ac("MERKEZ");
+            Assert.NotSame(tepe, merkez);
+            Assert.Contains("HB ARAÇ", birimler(merkez));
+            Assert.Null(hata);
+        }
+
+        // Tüm Şubeler Kasa İşlemleri: movements of the daily till typed for two branches are kept
+        // with their branch and listed together with the totals over both; the main till has none.
+        [SchemaFact]
+        public void TheAllBranchesCashBookKeepsEachBranchsMovements()
+        {
+            var ana = AnaMenu();
+            var f = Ac<frmTumSubelerKasa>(ana, "Merkezi İşlemler", "Tüm Şubeler Kasa İşlemleri");
+            var v = Izgara(f);
+            // (the cash book's new item row)
+            foreach (var satir in new[] { new object[] { "khSubeKodu", "TEPE", "khIslemTuru", "Gelir", "khIslemTutari", 100m, "khAciklama", "Tepe satışı" },
+                new object[] { "khIslemTutari", 30m, "khAciklama", "Merkez yakıt" } })
+            {
+                v.FocusedColumn = v.Columns[(string)satir[0]];
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                for (int i = 0; i < satir.Length; i += 2) Yaz(v, (string)satir[i], satir[i + 1]);
+                v.FocusedRowHandle = 0;
+            }
+            Tus(f, "Kaydet");
+            Assert.Null(hata);
+            Assert.Equal(new[] { "Gelir TEPE 100", "Gider MERKEZ 30" }, Genel.baglanti.dtVeriGoster("SELECT khIslemTuru, khSubeKodu, khIslemTutari FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' ORDER BY khID")
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0")));
+            Assert.Equal(2, v.RowCount);
+            Assert.Equal(70m, f.Kalan);
+            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Ana Kasa";
+            Application.DoEvents();
+            Assert.Equal(0, v.RowCount);
+        }
+
+        // Bayi/Ürün Hesap Eşleştirme: the official card picked for a card is the match the official
+        // transfers read (frBayiEslestirme, frUrunEslestir); an emptied pick drops it.
+        [SchemaFact]
+        public void TheMatchingWindowsKeepTheOfficialCardEachCardStandsFor()
+        {
+            var ana = AnaMenu();
+            foreach (string ad in new[] { "Resmi Un", "Un Deposu" })
+            {
+                Nav(ana, "button10_Click");
+                var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
+                Dugme(kart, "Yeni");
+                Alan<Control>(kart, "txtAdi").Text = ad;
+                Dugme(kart, "Kaydet");
+                kart.Close();
+            }
+            long resmi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Resmi Un'"));
+            long depo = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu'"));
+            var b = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Bayi Hesap Eşleştirme");
+            var v = Izgara(b);
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Un Deposu");
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = resmi;
+            v.CloseEditor();
+            Tus(b, "Kaydet");
+            Assert.Equal(resmi, Convert.ToInt64(Deger("SELECT resmiBayiNo FROM frBayiEslestirme WHERE gayriResmiBayiNo = " + depo)));
+
+            long kek = Kart(ana, false, "Kek");
+            var u = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Ürün Hesap Eşleştirme");
+            Assert.NotSame(b, u);
+            v = Izgara(u);
+            Func<int> kekSatiri = () => Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Kek");
+            v.FocusedRowHandle = kekSatiri();
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = kek;
+            v.CloseEditor();
+            Tus(u, "Kaydet");
+            Assert.Equal(kek, Convert.ToInt64(Deger("SELECT ResmiUrunId FROM frUrunEslestir WHERE gayriResmiUrunId = " + kek)));
+            v.FocusedRowHandle = kekSatiri();
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = DBNull.Value;
+            v.CloseEditor();
+            Tus(u, "Kaydet");
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frUrunEslestir")));
+            Assert.Null(hata);
         }
     }
 }

@@ -175,7 +175,7 @@ namespace DorneNo
         {
             try
             {
-                string sqlText = "Delete from frSabitler where ID=@id"; ;
+                string sqlText = "Delete from frSabitler where sabitID=@id"; ;
                 // The long id is sent as a VarChar parameter, and the server converts it when it
                 // compares.
                 SqlParameter[] parametreSil = { Genel.baglanti.SetParameter("@id", SqlDbType.VarChar, byID, 0) };

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using SolviRo;
 
 namespace DorneNo.Tanimlamalar
@@ -28,12 +27,14 @@ namespace DorneNo.Tanimlamalar
             urun.Properties.DisplayMember = "urunAdi";
             urun.EditValueChanged += delegate { Listele(); };
             ust.Controls.Add(urun);
-            liste.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
-            liste.InitNewRow += delegate (object s, InitNewRowEventArgs e)
+            DugmeEkle("Yeni", delegate
             {
-                liste.SetRowCellValue(e.RowHandle, "uretimIcınMiktar", 1m);
-                liste.SetRowCellValue(e.RowHandle, "tuketimMiktari", 0m);
-            };
+                DataRow r = tablo.NewRow();
+                r["uretimIcınMiktar"] = 1m;
+                tablo.Rows.Add(r);
+                liste.FocusedRowHandle = liste.RowCount - 1;
+                liste.FocusedColumn = liste.Columns["malzemeID"];
+            });
             TanimDugmeleri(delegate
             {
                 if (UrunID <= 0) MesajKutusu.Goster("Önce reçetesi yazılacak ürünü seçin.");
@@ -54,6 +55,8 @@ namespace DorneNo.Tanimlamalar
             SecimKolonu("malzemeID", malzemeler, "urunID", "urunAdi");
             SecimKolonu("tuketimBirim", birimler, "sabitID", "deger1");
             SecimKolonu("uretimBirim", birimler, "sabitID", "deger1");
+            foreach (string miktar in new[] { "tuketimMiktari", "uretimIcınMiktar" })
+                if (liste.Columns[miktar].ColumnEdit == null) liste.Columns[miktar].ColumnEdit = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             liste.Columns["ID"].Visible = false;
             liste.Columns["malzemeID"].Caption = "Malzeme";
             liste.Columns["tuketimMiktari"].Caption = "Kullanılan Miktar";

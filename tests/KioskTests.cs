@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -11,88 +12,126 @@ using Xunit;
 
 namespace Tests
 {
-    // The counter sale screen (Kiosk.KioskTezgahSatis) on the POS path of Program.Main, behind the
-    // licence check: the globals are set as Main sets them for POS_?=1 (company, branch, depot,
-    // till, daily book) and the screen runs on the company database of SQL\FIRMA.sql through the
-    // SQL Server replacement. Each job is driven through the screen's own handlers; a message box
-    // one opens is closed and its text becomes the failure.
+    // The counter sale screen (Kiosk.KioskTezgahSatis) on Program.Main's POS path, behind the
+    // licence check. The test sets what a user sets: the connection settings, the POS_ settings
+    // "POS Olarak Tanımla" writes, the station's other settings and the data (a company database
+    // of SQL\FIRMA.sql, a master database of SQL\SCRIPT.sql with the cashiers and the till); the
+    // program does the rest (Program.POSGiris: the station, its cashier with the cashier's rights,
+    // the till hand-over typed in; the readers; Program.POSEkrani: the depot connection, the fiscal
+    // register, the POS loader, the screen). Each job is driven through the screen's own buttons
+    // and handlers; a message box one opens is closed and its text becomes the failure.
     public class KioskTests : IDisposable
     {
-        const string VT = "KioskTest";
+        const string VT = "KioskTest", MASTER = "KioskTestMaster";
+        static long kasiyer1, kasaID;
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
+            SchemaDb.Olustur(MASTER, "SCRIPT.sql");
             SchemaDb.Olustur(VT, "FIRMA.sql");
-            var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
-            // the cashier as the master database knows the user (frUser of SQL\SCRIPT.sql)
-            c.Kaydet("CREATE TABLE frUser (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), kullaniciKodu VARCHAR(255)) " +
-                     "INSERT INTO frUser(firmaKodu, kullaniciKodu) VALUES('01', 'kasa1')");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(MASTER));
+            // two cashiers: kasa1 with the POS rights 900-919, kasa2 with closing a sale (911) only
+            m.Kaydet("INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('01', '', 'kasa1', '', 'Kasiyer', 'Kısıtlı'), ('01', '', 'kasa2', '', 'Kasiyer', 'Kısıtlı')");
+            for (int y = 900; y <= 919; y++)
+                m.Kaydet("INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES('01', '', 'kasa1', " + y + ", 1, 1, 1)");
+            m.Kaydet("INSERT INTO frYetki(firmaKodu, subeKodu, kullanici, yetkiID, okuma, yazma, silme) VALUES('01', '', 'kasa2', 911, 1, 0, 0)");
+            kasiyer1 = Convert.ToInt64(m.TekDeger("SELECT ID FROM frUser WHERE kullaniciKodu = 'kasa1'"));
+            kasaID = Convert.ToInt64(m.TekDeger("INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu, aciklama) VALUES('01', 'S1', 'K1', 'Kasa 1') SELECT SCOPE_IDENTITY()"));
+            m.Close();
             return true;
         });
 
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
         readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly List<string> ayarlar = new List<string>();
         readonly ClassSqlSrvBaglan c;
         KioskTezgahSatis satis;
+        string sube = "S1";
 
         public KioskTests()
         {
             bool h = hazir.Value;
             AyarlariKaydet.ProgramAdi = "KioskTests";
-            // the program's connection string (MARS on: the table floor reads with a reader open)
+            // the connection the VTBAGLAN dialog saves
+            Ayar("Sunucu", SchemaDb.Sunucu);
+            Ayar("Tumlesik", "0");
+            Ayar("KullaniciAdi", "sa");
+            Ayar("Parola", "sa");
+            Ayar("VeriTabani", MASTER);
+            Ayar("Dil", "TR");
+            // "POS Olarak Tanımla" by kasa1 at branch S1 with the till K1
+            Ayar("POS_?", "1");
+            Ayar("POS_FirmaKodu", "01");
+            Ayar("POS_SirketFatura", "Sirket");
+            Ayar("POS_AktifVeriTabani", VT);
+            Ayar("POS_SubeKodu", sube);
+            Ayar("POS_DepoKodu", "D1");
+            Ayar("POS_KasaKodu", "K1");
+            Ayar("POS_KasaID", kasaID.ToString());
+            Ayar("POS_Kullanici", "kasa1");
             c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
-            // Program.Main, POS path (POS_? = 1), after the licence check
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            GlobalDegiskenler.POS = true;
-            Genel.FirmaKodu = "01";
-            GlobalDegiskenler.FaturaSirket = "Sirket";
-            Genel.SubeKodu = "S1";
-            Genel.DepoKodu = "D1";
-            Genel.User = "kasa1";
-            GlobalDegiskenler.POSKasa = "K1";
-            GlobalDegiskenler.POSKasaID = 1;
-            AD_Global.Lang = Genel.Dil = "TR";
-            // the stock-count database (setting enderConn) the close reads the payments through
-            DorneNo.Properties.Settings.Default["enderConn"] = SchemaDb.Baglanti(VT);
-            GlobalDegiskenler.ParametreOku();
-            Yetkilendirme.YetkileriYukle("kasa1", "01", "S1", Yetkilendirme.TamYetki);
+        }
+
+        void Ayar(string ad, string deger)
+        {
+            ayarlar.Add(ad);
+            AyarlariKaydet.AyarYaz(ad, deger);
         }
 
         public void Dispose()
         {
             if (satis != null && !satis.IsDisposed) satis.Dispose();
+            Pidion.Kapat();
+            foreach (string ad in ayarlar) AyarlariKaydet.AyarYaz(ad, "");
             AyarlariKaydet.ProgramAdi = programAdi;
             AD_Global.Lang = lang;
             Genel.Dil = dil;
-            DorneNo.Properties.Settings.Default["enderConn"] = enderConn;
+            DorneNo.Properties.Settings.Default.enderConn = enderConn;
             Yetkilendirme.YetkiListesiOlustur();
             LCD2X20.POSLCDSatir1 = LCD2X20.POSLCDSatir2 = "";
+            if (Genel.baglanti != null && Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
             Genel.baglanti = baglantilar[0];
             Genel.baglantiPOS = baglantilar[1];
             Genel.baglantiServer = baglantilar[2];
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.POS = false;
+            GlobalDegiskenler.POS = GlobalDegiskenler.Master = false;
+            GlobalDegiskenler.etki = "";
             GlobalDegiskenler.POSLCDPortu = "";
             GlobalDegiskenler.POSLCDPortuOK = false;
+            GlobalDegiskenler.ParaKasasiKullan2 = GlobalDegiskenler.PidionKullan = false;
+            GlobalDegiskenler.TezgahSalonID = 0;
         }
 
+        // Program.Main after the licence check, POS_? = 1: the connection (step 6), the POS branch
+        // with the till hand-over typed in, the readers (step 14), then the screen it runs.
         KioskTezgahSatis Ac()
         {
-            // frmAnaMenu's posyukle: the POS loader fills the screen's shared caches (buttons,
-            // categories, prices, barcodes, PLUs) from this database before the screen opens;
-            // without it they hold what another test class's database left there
-            using (var yukle = new YukleForm()) yukle.ShowDialog();
-            satis = Calistir(() => new KioskTezgahSatis("Tezgah", true));
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglantiPOS = Genel.baglantiServer = Genel.baglanti;
+            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Assert.True(Calistir(() => Program.POSGiris(), DialogResult.None, f =>
+            {
+                Assert.IsType<POSDevir>(f);
+                ((DevExpress.XtraEditors.TextEdit)typeof(POSDevir).GetField("txtTutar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = "100";
+                Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "Tamam").PerformClick();
+            }));
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            satis = (KioskTezgahSatis)Calistir(() => Program.POSEkrani());
             satis.Show();
             Application.DoEvents();
             return satis;
         }
 
         // Runs the step; a message box it opens is closed and its text becomes the failure, unless
-        // the step expects a question (cevap): then the box is answered so.
+        // the step expects a question (cevap): then the box is answered so. A modal window it opens
+        // is worked by pencere.
         static T Calistir<T>(Func<T> adim, DialogResult cevap = DialogResult.None, Action<Form> pencere = null)
         {
             string mesaj = null;
@@ -108,9 +147,9 @@ namespace Tests
                         }
                         else if (f is MesajKutusu)
                         {
-                            Button b = f.Controls.OfType<Control>().SelectMany(x => new[] { x }.Concat(x.Controls.OfType<Control>())).OfType<Button>().FirstOrDefault(x => x.DialogResult == cevap);
+                            Button b = Hepsi(f).OfType<Button>().FirstOrDefault(x => x.DialogResult == cevap);
                             if (cevap != DialogResult.None && b != null) { b.PerformClick(); return; }
-                            mesaj = string.Join(" ", f.Controls.OfType<Control>().SelectMany(x => new[] { x }.Concat(x.Controls.OfType<Control>())).OfType<Label>().Select(l => l.Text));
+                            mesaj = string.Join(" ", Hepsi(f).OfType<Label>().Select(l => l.Text));
                             f.Close();
                             return;
                         }
@@ -134,22 +173,55 @@ namespace Tests
             Calistir<object>(() => m.Invoke(satis, args), cevap);
         }
 
+        // runs the screen's handler while the dialog it opens is worked by hand (islem)
+        void Pencerede(string handler, Action<Form> islem)
+        {
+            MethodInfo m = typeof(KioskTezgahSatis).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(x => x.Name == handler && x.GetParameters().Length == 2);
+            object e = m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : (object)null;
+            Calistir<object>(() => m.Invoke(satis, new[] { null, e }), DialogResult.None, islem);
+        }
+
         T Alan<T>(string ad)
         {
             return (T)typeof(KioskTezgahSatis).GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(satis);
         }
 
-        long Urun(string ad, decimal fiyat)
+        static IEnumerable<Control> Hepsi(Control c)
         {
-            return Convert.ToInt64(c.TekDeger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif) VALUES(@ad, 'U', @fiyat, 1) SELECT MAX(urunID) FROM frUrun",
-                c.SetParameter("@ad", SqlDbType.VarChar, ad), c.SetParameter("@fiyat", SqlDbType.Decimal, fiyat)));
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Hepsi(x)) yield return y;
+            }
         }
 
-        // a product button of the screen's product panel touched
-        void UrunDugmesi(long urunID, string ad, decimal fiyat)
+        static void Tamam(Form f)
         {
-            var b = new UrunButton { ID = urunID, YaziOrj = ad, Yazi = ad, Birim = "ADET", Miktar = 1, Fiyat = fiyat, Tipi = ButtonTipi.Ürün };
-            Cagir("urunPanel_ButtonClick", Alan<ButtonYerlesimiPanel>("urunPanel"), new YerlesikButtonClickEventArgs(b));
+            Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TAMAM").PerformClick();
+        }
+
+        // A product with its sale button in the branch's category "KIOSK" (the product and category
+        // pictures as Kiosk.UrunResimleri/Resimler keep them).
+        long Urun(string ad, decimal fiyat, int kdv = -1)
+        {
+            object kdvID = kdv < 0 ? (object)DBNull.Value : Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdv', '" + kdv + "') SELECT SCOPE_IDENTITY()"));
+            long urunID = Convert.ToInt64(c.TekDeger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif, kdvOranID) VALUES(@ad, 'U', @fiyat, 1, @kdv) SELECT MAX(urunID) FROM frUrun",
+                c.SetParameter("@ad", SqlDbType.VarChar, ad), c.SetParameter("@fiyat", SqlDbType.Decimal, fiyat), c.SetParameter("@kdv", SqlDbType.BigInt, kdvID)));
+            if (Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frResim WHERE baglantiTipi = 2 AND subeKodu = '" + sube + "'")) == 0)
+            {
+                long kategori = Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'KIOSK') SELECT MAX(sabitID) FROM frSabitler"));
+                c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'KIOSK', 'Tezgah', '" + sube + "', 0)");
+            }
+            c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk) VALUES(1, @urunID, 1, @ad, 'KIOSK', 'Tezgah', @sube, @fiyat, 1, 'ADET', 0)",
+                c.SetParameter("@urunID", SqlDbType.BigInt, urunID), c.SetParameter("@ad", SqlDbType.VarChar, ad), c.SetParameter("@sube", SqlDbType.VarChar, sube), c.SetParameter("@fiyat", SqlDbType.Decimal, fiyat));
+            return urunID;
+        }
+
+        // the product's button on the screen's product panel (the first category's, shown on opening) touched
+        void UrunDugmesi(long urunID)
+        {
+            UrunButton b = Alan<ButtonYerlesimiPanel>("urunPanel").Controls.OfType<UrunButton>().Single(x => x.ID == urunID);
+            Calistir<object>(() => { b.PerformClick(); return null; });
         }
 
         DataTable Satirlar(long fisID)
@@ -157,27 +229,47 @@ namespace Tests
             return c.dtVeriGoster("SELECT * FROM frGunlukTezgahSatis WHERE fisID = @fisID", new[] { c.SetParameter("@fisID", SqlDbType.BigInt, fisID) }, false);
         }
 
+        // the cashier and the station's till on a closed sale's lines and its till movements
+        void KasiyerVeKasa(long fisID)
+        {
+            Assert.All(Satirlar(fisID).AsEnumerable(), r =>
+            {
+                Assert.True(Convert.ToBoolean(r["kapali"]));
+                Assert.Equal(kasiyer1, Convert.ToInt64(r["kasiyerID"]));
+                Assert.Equal("kasa1", r["kasiyerAdi"].ToString());
+                Assert.Equal("K1", r["posKasa"].ToString());
+            });
+            Assert.All(c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE tezgahSatisFisID = " + fisID, null, false).AsEnumerable(), r =>
+            {
+                Assert.Equal(kasiyer1, Convert.ToInt64(r["kasiyerID"]));
+                Assert.Equal("K1", r["khPosKasa"].ToString());
+            });
+        }
+
         [Fact]
         public void TheCounterScreenOpensAndGreetsOnThePoleDisplay()
         {
-            GlobalDegiskenler.POSLCDPortu = "COM9";
-            LCD2X20.POSLCDSatir1 = "HOS GELDINIZ";
-            LCD2X20.POSLCDSatir2 = "KASA 1";
+            Ayar("POSLCDPortu", "COM9");
+            Ayar("POSLCDSatir1", "HOS GELDINIZ");
+            Ayar("POSLCDSatir2", "KASA 1");
             int once = Devices.Kiosk.PoleDisplay.Yazilanlar.Count;
             Ac();
             Assert.True(satis.Visible);
             Assert.False(Alan<Label>("lblMasaNo").Visible);
             Assert.True(GlobalDegiskenler.POSLCDPortuOK);
             Assert.Equal("HOS GELDINIZ        |KASA 1              ", Devices.Kiosk.PoleDisplay.Yazilanlar.Skip(once).First());
+            // the day's opening cash typed into the hand-over, booked by the cashier
+            Assert.Equal("kasa1", c.TekDeger("SELECT TOP 1 khKasiyerAdi FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1' ORDER BY khID DESC"));
         }
 
         [Fact]
-        public void AProductAddedByItsButtonAndClosedInCashWritesTheSaleThePaymentAndTheTill()
+        public void AProductButtonOfTheLoadedCategoryIsSoldAndClosedInCashWithTheCashierAndTheTill()
         {
             long urunID = Urun("Simit", 12.5m);
             Ac();
-            UrunDugmesi(urunID, "Simit", 12.5m);
-            UrunDugmesi(urunID, "Simit", 12.5m);
+            Assert.Contains(Alan<ButtonYerlesimiPanel>("kategoriPanel").Controls.OfType<UrunButton>(), b => b.Text == "KIOSK");
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
             Assert.True(fisID > 0);
             DataTable satir = Satirlar(fisID);
@@ -187,10 +279,26 @@ namespace Tests
 
             Cagir("button21_Click", null, EventArgs.Empty);
 
-            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.True(Convert.ToBoolean(r["kapali"])));
+            KasiyerVeKasa(fisID);
             Assert.Equal(25m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frTezgahPara WHERE fisID = " + fisID + " AND tipi = 0")));
-            Assert.Equal(25m, Convert.ToDecimal(c.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE tezgahSatisFisID = " + fisID + " AND khKasaTipi = 'POS Kasası' AND khIslemTuru = 'Gelir'")));
+            Assert.Equal(25m, Convert.ToDecimal(c.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE tezgahSatisFisID = " + fisID + " AND khKasa = 'K1' AND khKasaTipi = 'POS Kasası' AND khIslemTuru = 'Gelir'")));
             Assert.Equal(-1, Alan<long>("fisID"));
+        }
+
+        // A cashier whose rights lack them finds the line, price and discount buttons disabled and
+        // is refused moving a table (916); closing a sale (911) is left.
+        [Fact]
+        public void TheCashiersRightsGateTheScreensButtons()
+        {
+            Ayar("POS_Kullanici", "kasa2");
+            Ac();
+            Assert.Equal("kasa2", Genel.User);
+            Assert.False(Alan<Button>("button4").Enabled);
+            Assert.False(Alan<Button>("button2").Enabled);
+            Assert.True(Alan<Button>("button21").Enabled);
+            MethodInfo tasi = typeof(KioskTezgahSatis).GetMethod("barButtonItem17_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            var hata = Assert.Throws<Xunit.Sdk.TrueException>(() => Calistir<object>(() => tasi.Invoke(satis, new object[] { null, null })));
+            Assert.Contains("916", hata.Message);
         }
 
         [Fact]
@@ -198,7 +306,7 @@ namespace Tests
         {
             long urunID = Urun("Poğaça", 30m);
             Ac();
-            UrunDugmesi(urunID, "Poğaça", 30m);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
             Cagir("button10_Click", new Button { Tag = "50" }, EventArgs.Empty);
             Assert.Equal(50m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frTezgahPara WHERE fisID = " + fisID)));
@@ -214,7 +322,7 @@ namespace Tests
             long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Kartlı Müşteri', 1, 0, 'S1') SELECT MAX(ID) FROM frBayiFirinFabrika"));
             c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, ID, alan, deger) VALUES('frBayiFirinFabrika', " + musteriID + ", 'KIOSK KART NO', 'A1B2C3D4')");
             Ac();
-            UrunDugmesi(urunID, "Ekmek", 10m);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
 
             var okuyucu = new AksReader();
@@ -227,14 +335,14 @@ namespace Tests
             Assert.Equal(KapiDurumu.KartBulunamadi, Calistir(() => okuyucu.Oku("FFFF0000")));
             Assert.Equal(-1, satis.musteriID);
         }
-    
+
         [Fact]
         public void ADeletedLineLeavesTheReceiptAfterTheQuestionIsConfirmed()
         {
             long simit = Urun("Simit", 10m), cay = Urun("Çay", 5m);
             Ac();
-            UrunDugmesi(simit, "Simit", 10m);
-            UrunDugmesi(cay, "Çay", 5m);
+            UrunDugmesi(simit);
+            UrunDugmesi(cay);
             long fisID = Alan<long>("fisID");
             BindingSource kaynak = Alan<BindingSource>("bindingSourceTezgahSatis");
             kaynak.Position = kaynak.Find("urunID", cay);
@@ -251,8 +359,8 @@ namespace Tests
         {
             long urunID = Urun("Kek", 40m);
             Ac();
-            UrunDugmesi(urunID, "Kek", 40m);
-            UrunDugmesi(urunID, "Kek", 40m);
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
 
             Cagir("iskonto", 10m);
@@ -266,7 +374,7 @@ namespace Tests
         {
             long urunID = Urun("Börek", 20m);
             Ac();
-            UrunDugmesi(urunID, "Börek", 20m);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
             Cagir("button10_Click", new Button { Tag = "5" }, EventArgs.Empty);
             Cagir("button10_Click", new Button { Tag = "10" }, EventArgs.Empty);
@@ -282,11 +390,11 @@ namespace Tests
         [Fact]
         public void TheBillIsPrintedOnTheDigiScalesPrinter()
         {
-            GlobalDegiskenler.POSTeraziTipi = TeraziTipi.DIGI;
+            Ayar("POSTeraziTipi", ((int)TeraziTipi.DIGI).ToString());
             long urunID = Urun("Tereyağlı Simit", 7.5m);
             Ac();
-            UrunDugmesi(urunID, "Tereyağlı Simit", 7.5m);
-            UrunDugmesi(urunID, "Tereyağlı Simit", 7.5m);
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
             int once = Devices.Kiosk.DigiTerazi.Basilanlar.Count, kesim = Devices.Kiosk.DigiTerazi.Kesim;
 
             Cagir("button22_Click", null, EventArgs.Empty);
@@ -303,61 +411,42 @@ namespace Tests
         [Fact]
         public void TheCashDrawerOpensWhenAReceiptIsClosed()
         {
-            GlobalDegiskenler.ParaKasasiKullan2 = true;
-            GlobalDegiskenler.IBMKasa = GlobalDegiskenler.EcoBravo = GlobalDegiskenler.KasaExe = false;
-            try
-            {
-                long urunID = Urun("Su", 2m);
-                Ac();
-                UrunDugmesi(urunID, "Su", 2m);
-                int once = CashDrawer.Acilis;
-                Cagir("button21_Click", null, EventArgs.Empty);
-                Assert.Equal(once + 1, CashDrawer.Acilis);
-            }
-            finally
-            {
-                GlobalDegiskenler.ParaKasasiKullan2 = false;
-            }
+            Ayar("ParaKasasiKullan2", "1");
+            long urunID = Urun("Su", 2m);
+            Ac();
+            UrunDugmesi(urunID);
+            int once = CashDrawer.Acilis;
+            Cagir("button21_Click", null, EventArgs.Empty);
+            Assert.Equal(once + 1, CashDrawer.Acilis);
         }
-    
+
+        // The weighed label: product ID and weight in the barcode, the price from the POS loader's
+        // price list; closed in cash with the cashier and the till.
         [Fact]
         public void AWeighedLabelsBarcodeAddsItsProductWithTheWeightAndThePriceListsPrice()
         {
             long urunID = Urun("Kaşar", 200m);
-            // the price list cache, as Kiosk.YukleForm (frmAnaMenu's POS loader) fills it
-            DataTable fiyatlar = KioskTezgahSatis.fiyatdt;
-            KioskTezgahSatis.fiyatdt = new DataTable();
-            foreach (string k in new[] { "urunID", "urunAdi", "birim", "fiyat1", "fiyat2", "fiyat3", "fiyat4", "fiyat5" })
-                KioskTezgahSatis.fiyatdt.Columns.Add(k, k == "urunID" ? typeof(long) : k.StartsWith("fiyat") ? typeof(decimal) : typeof(string));
-            KioskTezgahSatis.fiyatdt.Rows.Add(urunID, "Kaşar", "KG", 200m, 190m, 180m, 170m, 160m);
-            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
-            // the counter runs in Turkish (the weight "01.250" reads 1250 grams there)
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
-            try
-            {
-                Ac();
-                Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "01250" + "5";
-                Cagir("barkod_oku");
-                DataRow satir = Satirlar(Alan<long>("fisID")).Rows.Cast<DataRow>().Single();
-                Assert.Equal(urunID, Convert.ToInt64(satir["urunID"]));
-                Assert.Equal(1.25m, Convert.ToDecimal(satir["miktar"]));
-                Assert.Equal(250m, Convert.ToDecimal(satir["tutar"]));
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
-                KioskTezgahSatis.fiyatdt = fiyatlar;
-            }
+            Ac();
+            Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "01250" + "5";
+            Cagir("barkod_oku");
+            long fisID = Alan<long>("fisID");
+            DataRow satir = Satirlar(fisID).Rows.Cast<DataRow>().Single();
+            Assert.Equal(urunID, Convert.ToInt64(satir["urunID"]));
+            Assert.Equal(1.25m, Convert.ToDecimal(satir["miktar"]));
+            Assert.Equal(250m, Convert.ToDecimal(satir["tutar"]));
+            Cagir("button21_Click", null, EventArgs.Empty);
+            KasiyerVeKasa(fisID);
         }
-    
+
         [Fact]
         public void TheDaysReportsCountTheClosedSale()
         {
+            sube = "R1";  // a branch of its own: the other tests sell today too
+            Ayar("POS_SubeKodu", sube);
             long urunID = Urun("Açma", 12.5m);
-            Genel.SubeKodu = "R1";  // a branch of its own: the other tests sell today too
             Ac();
-            UrunDugmesi(urunID, "Açma", 12.5m);
-            UrunDugmesi(urunID, "Açma", 12.5m);
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
             Cagir("button21_Click", null, EventArgs.Empty);
 
             // the daily report (barButtonItem25_ItemClick) and the till report (barButtonItem1_ItemClick)
@@ -372,35 +461,31 @@ namespace Tests
             var tekKasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "K1", 0, "", new DataTable(), false));
             Assert.Equal(Fonksiyonlar.Yuvarla(25m), ((DevExpress.XtraReports.UI.XRLabel)satisEtiketi.GetValue(tekKasa)).Text);
         }
-    
-        static System.Collections.Generic.IEnumerable<Control> Hepsi(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in Hepsi(x)) yield return y;
-            }
-        }
 
+        // A product barcode (its extra information BARKOD1, as the loader lists it) scanned, then
+        // the payment window with the whole amount by card.
         [Fact]
-        public void ThePaymentWindowTakesACardPaymentAndClosesThePaidReceipt()
+        public void AProductBarcodeIsSoldAndPaidByCardInThePaymentWindow()
         {
+            sube = "S7";
+            Ayar("POS_SubeKodu", sube);
             c.Kaydet("INSERT INTO frOdemeTipleri(kodu, aciklama, tipi, subeKodu) VALUES('B7', 'Visa', 1, 'S7')");
-            Genel.SubeKodu = "S7";
             long urunID = Urun("Pasta", 60m);
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, ID, alan, deger, deger2) VALUES('frUrun', " + urunID + ", 'BARKOD1', '8690000000017', '1')");
             Ac();
-            UrunDugmesi(urunID, "Pasta", 60m);
+            Alan<TextBox>("textBox2").Text = "8690000000017";
+            Cagir("barkod_oku");
             long fisID = Alan<long>("fisID");
+            Assert.Equal(60m, Convert.ToDecimal(Satirlar(fisID).Rows.Cast<DataRow>().Single()["tutar"]));
 
             // the window: no cash, the whole amount by card, OK
-            MethodInfo tikla = typeof(KioskTezgahSatis).GetMethod("button19_Click", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            Calistir<object>(() => tikla.Invoke(satis, new object[] { null, EventArgs.Empty }), DialogResult.None, f =>
+            Pencerede("button19_Click", f =>
             {
                 Assert.IsType<kioskTahsilat>(f);
                 var tutarlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
                 tutarlar[0].Text = "";
                 tutarlar[1].Text = "60";
-                Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TAMAM").PerformClick();
+                Tamam(f);
             });
 
             Assert.Equal(60m, Convert.ToDecimal(c.TekDeger("SELECT SUM(miktar) FROM frTezgahPara WHERE fisID = " + fisID + " AND tipi = 3")));
@@ -410,32 +495,17 @@ namespace Tests
             Assert.Equal("Banka", kart["khKasaTipi"].ToString());
             Assert.Equal("Kredi Kartı", kart["khIslemTipi"].ToString());
             Assert.Equal(60m, Convert.ToDecimal(kart["khIslemTutari"]));
-            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.True(Convert.ToBoolean(r["kapali"])));
+            KasiyerVeKasa(fisID);
         }
 
         [Fact]
         public void AReturnByBarcodeIsBookedAsAReturnedDeliveryAndPaidFromTheTill()
         {
             long urunID = Urun("Lor", 80m);
-            DataTable fiyatlar = KioskTezgahSatis.fiyatdt;
-            KioskTezgahSatis.fiyatdt = new DataTable();
-            foreach (string k in new[] { "urunID", "urunAdi", "birim", "fiyat1" })
-                KioskTezgahSatis.fiyatdt.Columns.Add(k, k == "urunID" ? typeof(long) : k == "fiyat1" ? typeof(decimal) : typeof(string));
-            KioskTezgahSatis.fiyatdt.Rows.Add(urunID, "Lor", "KG", 80m);
-            var kultur = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
-            try
-            {
-                Ac();
-                Alan<CheckBox>("cbIade").Checked = true;
-                Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "00500" + "5";
-                Cevapla(DialogResult.Yes, "barkod_oku");
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
-                KioskTezgahSatis.fiyatdt = fiyatlar;
-            }
+            Ac();
+            Alan<CheckBox>("cbIade").Checked = true;
+            Alan<TextBox>("textBox2").Text = "27" + urunID.ToString("D5") + "00500" + "5";
+            Cevapla(DialogResult.Yes, "barkod_oku");
 
             DataRow iade = c.dtVeriGoster("SELECT * FROM frSevkiyat WHERE urunNO = " + urunID, null, false).Rows.Cast<DataRow>().Single();
             Assert.Equal(99, Convert.ToInt32(iade["servisNo"]));
@@ -445,19 +515,6 @@ namespace Tests
             Assert.False(Alan<CheckBox>("cbIade").Checked);
             Assert.Equal(0, Satirlar(Alan<long>("fisID")).Rows.Count);
         }
-    
-        // runs the screen's handler while the dialog it opens is worked by hand (islem)
-        void Pencerede(string handler, Action<Form> islem)
-        {
-            MethodInfo m = typeof(KioskTezgahSatis).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).First(x => x.Name == handler && x.GetParameters().Length == 2);
-            object e = m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : (object)null;
-            Calistir<object>(() => m.Invoke(satis, new[] { null, e }), DialogResult.None, islem);
-        }
-
-        static void Tamam(Form f)
-        {
-            Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TAMAM").PerformClick();
-        }
 
         [Fact]
         public void ACustomerPickedForTheReceiptOwnsItsOpenLines()
@@ -465,7 +522,7 @@ namespace Tests
             long urunID = Urun("Tost", 35m);
             long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Seçilen Müşteri', 1, 0, 'S1') SELECT MAX(ID) FROM frBayiFirinFabrika"));
             Ac();
-            UrunDugmesi(urunID, "Tost", 35m);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
 
             Pencerede("simpleButton3_Click", f =>
@@ -478,6 +535,75 @@ namespace Tests
             Assert.Equal(musteriID, satis.musteriID);
             Assert.Equal("Seçilen Müşteri", Alan<Label>("lblUnvan").Text);
             Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.Equal(musteriID, Convert.ToInt64(r["musteriID"])));
+        }
+
+        // Coupons sold to the picked customer: the points are credited and the money goes into the
+        // station's till.
+        [Fact]
+        public void ACouponSaleCreditsThePointsAndTakesItsMoney()
+        {
+            long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Kuponlu Müşteri', 1, 0, 'S1') SELECT MAX(ID) FROM frBayiFirinFabrika"));
+            Ac();
+            Pencerede("simpleButton3_Click", f =>
+            {
+                Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = "Kuponlu";
+                Tamam(f);
+            });
+            Assert.Equal(musteriID, satis.musteriID);
+
+            Pencerede("barButtonItem4_ItemClick", f =>
+            {
+                Assert.IsType<KioskKuponSatis>(f);
+                Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = "75";
+                Tamam(f);
+            });
+
+            Assert.Equal(75m, Convert.ToDecimal(c.TekDeger("SELECT Bakiye FROM frPuanBakiye WHERE MusteriId = " + musteriID)));
+            DataRow para = c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE khIslemKaynagiId = " + musteriID + " AND khAciklama = 'Kupon Satış'", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(75m, Convert.ToDecimal(para["khIslemTutari"]));
+            Assert.Equal("K1", para["khKasa"].ToString());
+            Assert.Equal("POS Kasası", para["khKasaTipi"].ToString());
+            Assert.Equal("Gelir", para["khIslemTuru"].ToString());
+            Assert.Equal(kasiyer1, Convert.ToInt64(para["kasiyerID"]));
+        }
+
+        // The counter's tables (setting TezgahSalonID): the first table is chosen on opening; two
+        // products stay one receipt on it, and "Masa Taşı" moves the receipt to the other table.
+        [Fact]
+        public void ATableSaleOfTwoProductsStaysOneReceiptAndMovesToAnotherTable()
+        {
+            sube = "T1";
+            Ayar("POS_SubeKodu", sube);
+            long salon = Convert.ToInt64(c.TekDeger("INSERT INTO frSalon(aciklama, tipi, subeKodu) VALUES('Bahçe', 'Tezgah', 'T1') SELECT SCOPE_IDENTITY()"));
+            long masa1 = Convert.ToInt64(c.TekDeger("INSERT INTO frMasa(salonID, aciklama, tipi, sandalyeAdedi) VALUES(" + salon + ", 'M1', 0, 4) SELECT SCOPE_IDENTITY()"));
+            long masa2 = Convert.ToInt64(c.TekDeger("INSERT INTO frMasa(salonID, aciklama, tipi, sandalyeAdedi) VALUES(" + salon + ", 'M2', 0, 4) SELECT SCOPE_IDENTITY()"));
+            Ayar("TezgahSalonID", salon.ToString());
+            long cay = Urun("Çay", 5m), tost = Urun("Tost", 30m);
+            Ac();
+            Assert.Equal(masa1, satis.AcikMasaID);
+
+            UrunDugmesi(cay);
+            long fisID = Alan<long>("fisID");
+            UrunDugmesi(tost);
+
+            Assert.Equal(fisID, Alan<long>("fisID"));
+            DataTable satirlar = Satirlar(fisID);
+            Assert.Equal(2, satirlar.Rows.Count);
+            Assert.All(satirlar.AsEnumerable(), r => Assert.Equal(masa1, Convert.ToInt64(r["masaID"])));
+            Assert.Equal(fisID, Convert.ToInt64(c.TekDeger("SELECT fisID FROM frMasa WHERE ID = " + masa1)));
+            Assert.Equal(35m, Convert.ToDecimal(c.TekDeger("SELECT tutar FROM frMasa WHERE ID = " + masa1)));
+
+            Pencerede("barButtonItem17_ItemClick", f =>
+            {
+                Assert.IsType<KioskMasaTasimaForm>(f);
+                Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "TÜMÜNÜ SEÇ").PerformClick();
+                Hepsi(f).OfType<ComboBox>().Single(x => x.DataSource != null).SelectedValue = masa2;
+                Tamam(f);
+            });
+
+            Assert.All(Satirlar(fisID).AsEnumerable(), r => Assert.Equal(masa2, Convert.ToInt64(r["masaID"])));
+            Assert.Equal(fisID, Convert.ToInt64(c.TekDeger("SELECT fisID FROM frMasa WHERE ID = " + masa2)));
+            Assert.Equal(0, Convert.ToInt64(c.TekDeger("SELECT fisID FROM frMasa WHERE ID = " + masa1)));
         }
 
         [Fact]
@@ -497,7 +623,8 @@ namespace Tests
         [Fact]
         public void APayOutIsAnExpenseOfThePOSTill()
         {
-            Genel.SubeKodu = "S5";
+            sube = "S5";
+            Ayar("POS_SubeKodu", sube);
             Ac();
             Pencerede("simpleButton5_Click", f =>
             {
@@ -506,20 +633,19 @@ namespace Tests
                 alanlar[1].Text = "Gazete";
                 Tamam(f);
             });
-            DataRow gider = c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE khSubeKodu = 'S5' AND khIslemTuru = 'Gider'", null, false).Rows.Cast<DataRow>().Single();
+            DataRow gider = c.dtVeriGoster("SELECT * FROM frKasaHareketleri WHERE khSubeKodu = 'S5' AND khIslemTuru = 'Gider' AND khKasaTipi = 'POS Kasası'", null, false).Rows.Cast<DataRow>().Single();
             Assert.Equal("K1", gider["khKasa"].ToString());
-            Assert.Equal("POS Kasası", gider["khKasaTipi"].ToString());
             Assert.Equal(15m, Convert.ToDecimal(gider["khIslemTutari"]));
             Assert.Equal("Gazete", gider["khAciklama"].ToString());
         }
-    
+
         [Fact]
         public void AnAddOnChosenForTheFocusedLineIsKeptWithIt()
         {
             long urunID = Urun("Menemen", 90m);
             long sucuk = Convert.ToInt64(c.TekDeger("INSERT INTO frUrunIlave(urunID, aciklama, arti, eksi, ucret) VALUES(" + urunID + ", 'Sucuk', 1, 1, 20) SELECT MAX(ID) FROM frUrunIlave"));
             Ac();
-            UrunDugmesi(urunID, "Menemen", 90m);
+            UrunDugmesi(urunID);
             long fisID = Alan<long>("fisID");
             long kalemID = Convert.ToInt64(Satirlar(fisID).Rows[0]["ID"]);
 
@@ -534,6 +660,55 @@ namespace Tests
             Assert.Equal(sucuk, Convert.ToInt64(ilave["ilaveID"]));
             Assert.True(Convert.ToBoolean(ilave["arti"]));
             Assert.False(Convert.ToBoolean(ilave["eksi"]));
+        }
+
+        // The station with the fiscal register (setting Pidion): the register stand-in is switched
+        // on and dials the program when it starts listening.
+        void YazarKasa()
+        {
+            Environment.SetEnvironmentVariable("FP_TCP_PORT", "0");
+            Devices.MelroBex.Register.Reset();
+            Devices.MelroBex.Register.On = true;
+            Ayar("Pidion", "1");
+        }
+
+        // At the start the register couples and its VAT codes are read; a cash close prints the sale
+        // on it, each line under the register's code of the product's VAT rate.
+        [Fact]
+        public void WithTheFiscalRegisterACashSaleClosesOnIt()
+        {
+            YazarKasa();
+            long urunID = Urun("Baklava", 120m, 8);
+            Ac();
+            Assert.True(Pidion.dll.checkConnectGMP3Coupling());
+            Assert.Equal("0002", c.TekDeger("SELECT kdvKod FROM frPidionKdv WHERE kdvOran = 8"));
+            UrunDugmesi(urunID);
+            long fisID = Alan<long>("fisID");
+
+            Cagir("button21_Click", null, EventArgs.Empty);
+
+            var fis = Devices.MelroBex.Register.Receipts.Last();
+            Assert.False(fis.Cancelled);
+            var satir = fis.Lines.Single();
+            Assert.Equal("Baklava", satir.Name);
+            Assert.Equal("0002", satir.Group);
+            Assert.Equal(120m, fis.Total);
+            Assert.Equal(120m, fis.Paid);
+            KasiyerVeKasa(fisID);
+        }
+
+        [Fact]
+        public void TheRegistersXAndZReportsAndTheBanksEndOfDayPrintOnIt()
+        {
+            YazarKasa();
+            Ac();
+            Cagir("xReport_ItemClick", null, null);
+            Cagir("zReport_ItemClick", null, null);
+            Cagir("btnBankaGunsonu_ItemClick", null, null);
+            Assert.Contains(Devices.MelroBex.Register.Printed, l => l.StartsWith("X RAPORU"));
+            Assert.Contains(Devices.MelroBex.Register.Printed, l => l.StartsWith("Z RAPORU"));
+            Assert.Contains(Devices.MelroBex.Register.Printed, l => l.StartsWith("GUN SONU"));
+            Assert.Equal(1, Devices.MelroBex.Register.ZNumber);
         }
     }
 }

@@ -257,6 +257,51 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
+        // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
+        // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
+        [SchemaFact]
+        public void DefiningTheStationAsPOSKeepsTheChosenTillOfTheBranchAndTheCashier()
+        {
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            long k2 = Convert.ToInt64(m.TekDeger("DELETE FROM frPOSKasa INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('" + Firma + "', 'MERKEZ', 'K1'), ('" + Firma + "', 'DIS', 'K3') " +
+                "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('" + Firma + "', 'MERKEZ', 'K2') SELECT SCOPE_IDENTITY()"));
+            m.Close();
+            AyarlariKaydet.AyarYaz("POS_?", "0");
+            var ana = Ac(new frmAnaMenu());
+            ToolStripMenuItem oge = Kontroller<MenuStrip>(ana).Single().Items.OfType<ToolStripMenuItem>()
+                .SelectMany(Altlar).Single(i => i.Text == "POS Olarak Tanımla");
+            string[] kasalar = null;
+            using (var bekci = new Timer { Interval = 100 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    var secim = Application.OpenForms.OfType<DorneNo.UretimIslemleri.frmKasaSecimi>().FirstOrDefault();
+                    if (secim == null) return;
+                    kasalar = secim.comboBox1.Items.Cast<string>().ToArray();
+                    secim.comboBox1.SelectedItem = "K2";
+                    Kontroller<DevExpress.XtraEditors.SimpleButton>(secim).Single(b => b.DialogResult == DialogResult.OK).PerformClick();
+                };
+                bekci.Start();
+                oge.PerformClick();
+            }
+            try
+            {
+                Assert.Equal(new[] { "K1", "K2" }, kasalar);
+                Assert.Equal("1", AyarlariKaydet.AyarGetir("POS_?"));
+                Assert.Equal("K2", AyarlariKaydet.AyarGetir("POS_KasaKodu"));
+                Assert.Equal(k2.ToString(), AyarlariKaydet.AyarGetir("POS_KasaID"));
+                Assert.Equal("admin", AyarlariKaydet.AyarGetir("POS_Kullanici"));
+                Assert.Equal("MERKEZ", AyarlariKaydet.AyarGetir("POS_SubeKodu"));
+            }
+            finally { AyarlariKaydet.AyarYaz("POS_?", "0"); }
+        }
+
+        static IEnumerable<ToolStripMenuItem> Altlar(ToolStripMenuItem oge)
+        {
+            yield return oge;
+            foreach (ToolStripMenuItem alt in oge.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(Altlar)) yield return alt;
+        }
+
             // Every menu item of the main menu and tool bar (bar2, bar3) that has an ItemClick handler,
         // clicked one by one as Master with every licensed feature: the window it opens, or the
         // dialog or message it shows (closed by a timer), comes up without an exception. Left out:

@@ -270,12 +270,11 @@ namespace Tests
             r["kategori"] = "MENULER";
             Tikla(f, "Kaydet");
 
-            // the POS path: the loader fills the caches, the sale screen shows the first category
-            c.Kaydet("IF NOT EXISTS(SELECT * FROM [" + MASTER + "].dbo.frUser WHERE kullaniciKodu = 'admin') INSERT INTO [" + MASTER + "].dbo.frUser(firmaKodu, kullaniciKodu) VALUES('01', 'admin')");
+            // the main window's POS path: the screen prepared (the loader fills the caches), it shows the first category
             GlobalDegiskenler.POS = true;
             try
             {
-                using (var y = new YukleForm()) y.ShowDialog();
+                YukleForm.POSHazirla();
                 var satis = Ac(new KioskTezgahSatis("Tezgah", true));
                 var urunPanel = (Control)typeof(KioskTezgahSatis).GetField("urunPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
                 var dugme = urunPanel.Controls.OfType<DorneNo.Controls.UrunButton>().Single(b => b.Tipi == DorneNo.Controls.ButtonTipi.Menü);
@@ -290,6 +289,49 @@ namespace Tests
             {
                 GlobalDegiskenler.POS = false;
             }
+        }
+
+        // The table floor as the main window opens it for the waiter who logged in there
+        // (_xgarsonId): touching a free table opens the sale screen on it; the product sold there
+        // is the waiter's line on that table, and the table is marked with its receipt.
+        [Fact]
+        public void TouchingAFreeTableOnTheFloorOpensTheSaleScreenOnItForTheWaiter()
+        {
+            long urun = Urun("Ayran", 6, 8);
+            long salon = Convert.ToInt64(Deger("INSERT INTO frSalon(aciklama, tipi, subeKodu) VALUES('Teras', 'Masa', 'S1') SELECT SCOPE_IDENTITY()"));
+            long masa = Convert.ToInt64(Deger("INSERT INTO frMasa(salonID, aciklama, tipi, sandalyeAdedi) VALUES(" + salon + ", 'Teras 5', 0, 4) SELECT SCOPE_IDENTITY()"));
+            long garson = Convert.ToInt64(Deger("INSERT INTO frGarson(personelID, subeKodu, tipi, parola) VALUES(0, 'S1', 'Garson', '55') SELECT SCOPE_IDENTITY()"));
+            long kategori = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'İÇECEK') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'İÇECEK', 'Masa', 'S1', 0) " +
+                     "INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk) VALUES(1, " + urun + ", 1, 'Ayran', 'İÇECEK', 'Masa', 'S1', 6, 1, 'ADET', 0)");
+            YukleForm.POSHazirla();
+            var masalar = Ac(new KioskMasaTakibi { _xgarsonId = garson });
+            SimpleButton dugme = Tumu(masalar).OfType<SimpleButton>().Single(b => b.Text == "Teras 5");
+
+            KioskTezgahSatis satis = null;
+            using (var bekci = new Timer { Interval = 200 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    satis = Application.OpenForms.OfType<KioskTezgahSatis>().FirstOrDefault();
+                    if (satis == null) return;
+                    bekci.Stop();
+                    var urunPanel = (Control)typeof(KioskTezgahSatis).GetField("urunPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
+                    urunPanel.Controls.OfType<DorneNo.Controls.UrunButton>().Single(b => b.ID == urun).PerformClick();
+                    satis.Close();
+                };
+                bekci.Start();
+                dugme.PerformClick();
+            }
+
+            Assert.NotNull(satis);
+            DataRow satir = c.dtVeriGoster("SELECT * FROM frGunlukTezgahSatis WHERE masaID = " + masa).Rows.Cast<DataRow>().Single();
+            Assert.Equal(urun, Convert.ToInt64(satir["urunID"]));
+            Assert.Equal("Masa", satir["tipi"]);
+            Assert.Equal(garson, Convert.ToInt64(satir["garsonID"]));
+            Assert.Equal(satir["fisID"], Deger("SELECT fisID FROM frMasa WHERE ID = " + masa));
+            Assert.Equal(garson, Convert.ToInt64(Deger("SELECT garsonID FROM frMasa WHERE ID = " + masa)));
+            Assert.StartsWith("Teras 5\n", Tumu(masalar).OfType<SimpleButton>().Single(b => b.Text.StartsWith("Teras 5")).Text);
         }
 
         [Fact]

@@ -2030,7 +2030,9 @@ END
 GO
 
 -- Adds a counter sale line (@YENI 1 or no line @ID) or rewrites line @ID with the new quantity,
--- price and discount rate; keeps the daily counter totals; returns ID, miktar, fisID of the line.
+-- price and discount rate; keeps the daily counter totals; a line of a table (@MASAID) marks the
+-- table with its receipt (MASA_GUNCELLE); a new line has the product's VAT rate (frUrun.kdvOranID),
+-- which the fiscal registers are sent; returns ID, miktar, fisID of the line.
 -- A receipt number <= 0 takes the next one (KioskTezgahSatis.YeniFisID does the same). kasa and
 -- posKasa both hold the till code (@POSKASA, GlobalDegiskenler.POSKasa): the till reports
 -- (KioskTezgahSatis.7.cs/.8.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
@@ -2090,15 +2092,19 @@ BEGIN
     ELSE
     BEGIN
         INSERT INTO frTezgahSatis (fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
-            birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti)
+            birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti, kdvOrani)
         VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
-            @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI)
+            @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI,
+            ISNULL((SELECT TOP 1 CONVERT(DECIMAL(28, 8), frSabitler.deger1) FROM frUrun INNER JOIN frSabitler ON frSabitler.sabitID = frUrun.kdvOranID WHERE frUrun.urunID = @URUNID), 0))
         SELECT @ID = MAX(ID) FROM frTezgahSatis WHERE fisID = @FISID
         SET @ESKITARIH = @FISTARIHI
     END
 
     EXEC TEZGAH_TOPLAM_GUNCELLE @TARIH = @ESKITARIH, @POSKASA = @POSKASA, @KASIYERID = @KASIYERID, @TIPI = @TIPI, @URUNID = @URUNID, @BIRIM = @BIRIM,
         @MIKTAR = @MIKTAR, @TUTAR = @TUTAR, @SUBEKODU = @SUBEKODU, @DEPOKODU = @DEPO, @ARTI = 1
+
+    IF ISNULL(@MASAID, 0) > 0
+        EXEC MASA_GUNCELLE @MASAID = @MASAID, @GARSONID = @GARSONID, @FISID = @FISID, @ISLEMTARIHI = @FISTARIHI
 
     SELECT ID, miktar, fisID FROM frTezgahSatis WHERE ID = @ID
 END
@@ -2150,11 +2156,15 @@ BEGIN
     ELSE
     BEGIN
         INSERT INTO frGunlukTezgahSatis (fisID, islemTarihi, subeKodu, depo, kasa, posKasa, tipi, urunID, urunAdi, birim, miktar, dara,
-            birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti)
+            birimFiyat, iskontoOrani, iskontoTutari, ilaveTutari, tutar, masaID, sandalye, garsonID, kasiyerID, baglanti, kdvOrani)
         VALUES (@FISID, @FISTARIHI, @SUBEKODU, @DEPO, @POSKASA, @POSKASA, @TIPI, @URUNID, @URUNADI, @BIRIM, @MIKTAR, @DARA,
-            @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI)
+            @FIYAT, @ISKORANI, @ISKONTOTUTARI, @ILAVETUTARI, @TUTAR, @MASAID, @SANDALYE, @GARSONID, @KASIYERID, @BAGLANTI,
+            ISNULL((SELECT TOP 1 CONVERT(DECIMAL(28, 8), frSabitler.deger1) FROM frUrun INNER JOIN frSabitler ON frSabitler.sabitID = frUrun.kdvOranID WHERE frUrun.urunID = @URUNID), 0))
         SELECT @ID = MAX(ID) FROM frGunlukTezgahSatis WHERE fisID = @FISID
     END
+
+    IF ISNULL(@MASAID, 0) > 0
+        EXEC MASA_GUNCELLE @MASAID = @MASAID, @GARSONID = @GARSONID, @FISID = @FISID, @ISLEMTARIHI = @FISTARIHI
 
     SELECT ID, miktar, fisID FROM frGunlukTezgahSatis WHERE ID = @ID
 END

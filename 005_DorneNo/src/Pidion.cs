@@ -15,10 +15,52 @@ namespace DorneNo
    public  class Pidion
    {
        /// <summary>
-       /// This device handle is shared by every instance and must be connected before any method
-       /// here is called. Each call reaches the same register.
+       /// This device handle is shared by every instance: Baglan creates and connects it at the
+       /// start, Kapat disconnects it at the end. Each call reaches the same register.
        /// </summary>
        public static MelroBex.PelvoRia dll;
+
+       /// <summary>
+       /// The register at the start (setting Pidion): its TCP server is started, the register
+       /// dials in and couples while frmWaitForm waits, then its VAT codes are read into
+       /// frPidionKdv. Once per run.
+       /// </summary>
+       public static void Baglan()
+       {
+           if (dll != null) return;
+           dll = new MelroBex.PelvoRia();
+           try
+           {
+               dll.connect();
+           }
+           catch (Exception ex)
+           {
+               Logg.Yaz("Baglan dll.connect", ex);
+           }
+           using (Kiosk.frmWaitForm bekle = new Kiosk.frmWaitForm())
+           {
+               bekle.ShowDialog();
+           }
+           if (dll.checkConnectGMP3Coupling())
+               new Pidion().KdvleriOku();
+           else
+               MesajKutusu.Goster("Yazarkasa bağlantısı kurulamadı!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+       }
+
+       /// <summary>Disconnects the register when the program ends.</summary>
+       public static void Kapat()
+       {
+           if (dll == null) return;
+           try
+           {
+               dll.disConnect();
+           }
+           catch (Exception ex)
+           {
+               Logg.Yaz("Kapat dll.disConnect", ex);
+           }
+           dll = null;
+       }
        /// <summary>
        /// These rate code fields are not assigned anywhere in this class. The codes are kept in the
        /// frPidionKdv table instead.

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Windows.Forms;
 using SysaVo;
@@ -485,20 +485,7 @@ namespace DorneNo
 
                 if (AyarlariKaydet.AyarGetir("POS_?") == "1")
                 {
-                    GlobalDegiskenler.POS = true;
-                    Genel.FirmaKodu = AyarlariKaydet.AyarGetir("POS_FirmaKodu");
-                    GlobalDegiskenler.FaturaSirket = AyarlariKaydet.AyarGetir("POS_SirketFatura");
-                    Genel.baglanti.AktifVeriTabani = AyarlariKaydet.AyarGetir("POS_AktifVeriTabani");
-                    Genel.SubeKodu = AyarlariKaydet.AyarGetir("POS_SubeKodu");
-                    Genel.DepoKodu = AyarlariKaydet.AyarGetir("POS_DepoKodu");
-                    GlobalDegiskenler.POSKasa = AyarlariKaydet.AyarGetir("POS_KasaKodu");
-                    GlobalDegiskenler.POSKasaID = Convert.ToInt64(AyarlariKaydet.AyarGetir("POS_KasaID"));
-                    
-                    DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
-                    if (pdv.ShowDialog() == DialogResult.OK)
-                    {
-                    }
-                    else
+                    if (!POSGiris())
                     {
                         break;
                     }
@@ -584,7 +571,7 @@ namespace DorneNo
 
                 if (GlobalDegiskenler.POS)
                 {
-                    Application.Run(new Kiosk.KioskTezgahSatis("Tezgah", true));
+                    Application.Run(POSEkrani());
                 }
                 else
                 {
@@ -601,7 +588,49 @@ namespace DorneNo
         static void Bitir()
         {
             if (debugmod) MessageBox.Show("15:Bye Bye");
+            Pidion.Kapat();
             Environment.Exit(-1);
+        }
+
+        /// <summary>
+        /// The POS branch: the station as "POS Olarak Tanımla" stored it (company, invoice type,
+        /// database, branch, depot, till, and the user who defined it as the cashier, with that
+        /// user's role and rights), then the day's till hand-over. False when it is cancelled.
+        /// </summary>
+        internal static bool POSGiris()
+        {
+            GlobalDegiskenler.POS = true;
+            Genel.FirmaKodu = AyarlariKaydet.AyarGetir("POS_FirmaKodu");
+            GlobalDegiskenler.FaturaSirket = AyarlariKaydet.AyarGetir("POS_SirketFatura");
+            Genel.baglanti.AktifVeriTabani = AyarlariKaydet.AyarGetir("POS_AktifVeriTabani");
+            Genel.SubeKodu = AyarlariKaydet.AyarGetir("POS_SubeKodu");
+            Genel.DepoKodu = AyarlariKaydet.AyarGetir("POS_DepoKodu");
+            GlobalDegiskenler.POSKasa = AyarlariKaydet.AyarGetir("POS_KasaKodu");
+            GlobalDegiskenler.POSKasaID = Convert.ToInt64(AyarlariKaydet.AyarGetir("POS_KasaID"));
+            Genel.User = AyarlariKaydet.AyarGetir("POS_Kullanici");
+
+            // the cashier's role and rights, as the login reads them
+            DataTable dt = new DataTable();
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dt, "SELECT etkiAlani, yetkiAlani FROM frUser WHERE kullaniciKodu = @kullaniciKodu AND firmaKodu = @firmaKodu AND (subeKodu = @subeKodu OR ISNULL(subeKodu, '') = '')",
+                Genel.baglanti.SetParameter("@kullaniciKodu", SqlDbType.VarChar, Genel.User),
+                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.NVarChar, Genel.FirmaKodu),
+                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
+            string yetkiAlani = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["yetkiAlani"]) : "";
+            GlobalDegiskenler.etki = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["etkiAlani"]) : "";
+            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
+            Yetkilendirme.YetkileriYukle(Genel.User, Genel.FirmaKodu, Genel.SubeKodu, yetkiAlani);
+
+            DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
+            return pdv.ShowDialog() == DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The counter sale screen, prepared as the main window prepares it (Kiosk.YukleForm.POSHazirla).
+        /// </summary>
+        internal static Form POSEkrani()
+        {
+            Kiosk.YukleForm.POSHazirla();
+            return new Kiosk.KioskTezgahSatis("Tezgah", true);
         }
 
         public static string subs(string a, int s, int l)

@@ -340,9 +340,20 @@ namespace DorneNo
                 AyarlariKaydet.AyarYaz("POS_?", "0");
             else
             { 
+                // The station's till is one of the branch's POS tills.
+                UretimIslemleri.frmKasaSecimi kasaS = new UretimIslemleri.frmKasaSecimi();
+                if (kasaS.ShowDialog() != DialogResult.OK) return;
+                if (kasaS.KasaID <= 0)
+                {
+                    MesajKutusu.Goster("Bu şubenin POS kasası tanımlı değil, önce POS kasası tanımlayın.", "POS Olarak Tanımla", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                GlobalDegiskenler.POSKasa = kasaS.comboBox1.Text;
+                GlobalDegiskenler.POSKasaID = kasaS.KasaID;
                 // Turning it on snapshots the current company, branch, invoice company, active
-                // database, depot, till code and till ID. A later change to any of these needs
-                // another off and on cycle to reach the stored settings.
+                // database, depot, till code and till ID, and the user as the station's cashier.
+                // A later change to any of these needs another off and on cycle to reach the
+                // stored settings.
                 AyarlariKaydet.AyarYaz("POS_?", "1");
                 AyarlariKaydet.AyarYaz("POS_FirmaKodu", Genel.FirmaKodu);
                 AyarlariKaydet.AyarYaz("POS_SubeKodu", Genel.SubeKodu);
@@ -351,6 +362,7 @@ namespace DorneNo
                 AyarlariKaydet.AyarYaz("POS_DepoKodu", Genel.DepoKodu);
                 AyarlariKaydet.AyarYaz("POS_KasaKodu", GlobalDegiskenler.POSKasa);
                 AyarlariKaydet.AyarYaz("POS_KasaID", GlobalDegiskenler.POSKasaID.ToString());
+                AyarlariKaydet.AyarYaz("POS_Kullanici", Genel.User);
             }
         }
 

@@ -507,8 +507,7 @@ namespace DorneNo
                 DorneNo.Kiosk.KioskTezgahSatis.pludt.Rows.Clear();
             }
             poslastsube = SolviRo.Genel.SubeKodu;
-            DorneNo.Kiosk.YukleForm posyukle = new Kiosk.YukleForm();
-            posyukle.ShowDialog();
+            DorneNo.Kiosk.YukleForm.POSHazirla();
         }
 
         private void button16_Click(object sender, EventArgs e)

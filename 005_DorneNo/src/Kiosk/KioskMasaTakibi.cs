@@ -11,7 +11,7 @@ namespace DorneNo.Kiosk
 {
     /// <summary>
     /// Table tracking: the branch's tables (frMasa) as buttons, with the open receipt's amount;
-    /// touching a table opens the sales screen on it. The statics move lines or whole receipts
+    /// touching a table opens the sales screen on it for the waiter. The statics move lines or whole receipts
     /// between tables and keep frMasa in step (MASA_GUNCELLE).
     /// </summary>
     public class KioskMasaTakibi : XtraForm
@@ -52,9 +52,14 @@ namespace DorneNo.Kiosk
                 b.Appearance.BackColor = fisID > 0 ? Color.Orange : Color.LightGreen;
                 long masaID = Convert.ToInt64(r["ID"]);
                 long musteriID = Convert.ToInt64(Fonksiyonlar.DBValue(r["musteriID"], 0));
+                string aciklama = r["aciklama"].ToString();
                 b.Click += delegate
                 {
-                    if (fisID > 0) KioskTezgahSatis.TahsilatAc(fisID, masaID, musteriID, "Masa", false);
+                    KioskTezgahSatis.MasaAc(masaID, aciklama, fisID, musteriID, _xgarsonId);
+                    // as the main window does after its sale screen: its receipt list is refreshed
+                    if (_fmenu != null)
+                        foreach (Form f in _fmenu.MdiChildren)
+                            if (f is KioskFisleriListesiForm) ((KioskFisleriListesiForm)f).yenile();
                     Doldur();
                 };
                 masalar.Controls.Add(b);

@@ -37,7 +37,8 @@ namespace DorneNo.Kiosk
 
     /// <summary>
     /// Coupons (points) for a customer: the point balance (frPuanBakiye) and coupons sold, booked
-    /// as a points movement (frPuan 'Kupon') that raises the balance.
+    /// as a points movement (frPuan 'Kupon') that raises the balance, paid in cash into the POS
+    /// till (frKasaHareketleri income, as the card top-up KartTahsilat books it).
     /// </summary>
     public class KioskKuponSatis : KioskDialog
     {
@@ -70,6 +71,16 @@ namespace DorneNo.Kiosk
                 Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, ID),
                 Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.DateTime, DateTime.Now),
                 Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar));
+            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID, khKasiyerAdi) " +
+                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gelir', 'POS Müşterisi', @ID, @unvan, @tutar, 'Kupon Satış', @subeKodu, @kasa, @kasiyerID, @kasiyerAdi)",
+                Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(DateTime.Now)),
+                Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
+                Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, ID),
+                Genel.baglantiPOS.SetParameter("@unvan", SqlDbType.VarChar, Unvan ?? ""),
+                Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar),
+                Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
+                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()),
+                Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User ?? ""));
             return true;
         }
     }

@@ -18,6 +18,24 @@ namespace DorneNo.Kiosk
         internal long AcikFisID { get { return fisID; } }
         internal long AcikMasaID { get { return masaID; } }
 
+        /// <summary>
+        /// The sale screen on a table of the table floor (KioskMasaTakibi), for the waiter who
+        /// logged in there (garsonID, -1 none): the table's open receipt, or a new one.
+        /// </summary>
+        public static void MasaAc(long masaID, string aciklama, long fisID, long musteriID, long garsonID)
+        {
+            using (KioskTezgahSatis f = new KioskTezgahSatis("Masa", true))
+            {
+                f._masaTakibi = true;
+                f.masaID = masaID;
+                f.masaAciklama = aciklama;
+                f.fisID = fisID > 0 ? fisID : -1;
+                f.musteriID = musteriID > 0 ? musteriID : -1;
+                f.garsonID = garsonID > 0 ? garsonID : -1;
+                f.ShowDialog();
+            }
+        }
+
         /// <summary>Opens the cash drawer through the external program of the setting KasaExePath.</summary>
         private void kasaExeOpen()
         {

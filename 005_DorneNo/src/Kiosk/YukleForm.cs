@@ -8,7 +8,7 @@ using SolviRo;
 
 namespace DorneNo.Kiosk
 {
-    // The POS loader the main menu shows (ShowDialog) before it opens the counter sale screen: it
+    // The POS loader shown (POSHazirla) before the counter sale screen opens: it
     // fills the screen's shared caches for this branch and closes itself. fiyatdt: the five price
     // tiers of each product (the branch's frFiyat, else frUrun's); barkoddt: the products' extra
     // barcodes (frEkBilgi BARKOD…, deger2 the quantity); pludt: the scale PLU numbers (the branch's
@@ -34,6 +34,23 @@ namespace DorneNo.Kiosk
             Yukle();
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        /// <summary>
+        /// What the counter sale screen needs before it opens, from the main window or on the POS
+        /// start path: the depot connection (setting enderConn, the payment counts of the close) on
+        /// the active company database, whose SQL\FIRMA.sql holds its tables; the fiscal register
+        /// when it is used (setting Pidion); this loader's caches.
+        /// </summary>
+        public static void POSHazirla()
+        {
+            Properties.Settings.Default.enderConn = VTBAGLAN.Bagla(Genel.baglanti.AktifVeriTabani).DorneNoConnectionString;
+            if (GlobalDegiskenler.PidionKullan)
+                Pidion.Baglan();
+            using (YukleForm yukle = new YukleForm())
+            {
+                yukle.ShowDialog();
+            }
         }
 
         private static SqlParameter[] Sube()

@@ -56,11 +56,24 @@ namespace DorneNo.Kiosk
         }
     }
 
-    /// <summary>"Please wait" shown while the Pidion register is connected for counter sales.</summary>
+    /// <summary>
+    /// "Please wait" shown while the Pidion register dials in and couples; it closes itself once
+    /// the register is coupled, or after a minute without it.
+    /// </summary>
     public class frmWaitForm : XtraForm
     {
         public frmWaitForm()
         {
+            Shown += delegate
+            {
+                DateTime son = DateTime.Now.AddMinutes(1);
+                while (Pidion.dll != null && !Pidion.dll.checkConnectGMP3Coupling() && DateTime.Now < son)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                Close();
+            };
             Text = "";
             ClientSize = new Size(300, 80);
             StartPosition = FormStartPosition.CenterScreen;

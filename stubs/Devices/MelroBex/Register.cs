@@ -53,6 +53,11 @@ namespace Devices.MelroBex
         public static string[] PaymentNames = { "NAKIT", "KREDI KARTI" };
         public static List<ParkApp_demo.Banks> Banks = new List<ParkApp_demo.Banks>
             { new ParkApp_demo.Banks { Id = "0001", Name = "BANKA", TerminalId = "T0000001" } };
+        /// <summary>The departments' VAT codes: department n (1..4) sells on tax group n.</summary>
+        public static string[] DepartmentCodes = { "0001", "0002", "0003", "0004" };
+        /// <summary>Switched on, the register dials each program that starts listening for it (Link).</summary>
+        public static bool On;
+        public static TcpClient Link;
         /// <summary>The card the customer presents and what the bank answers to it (0 = approved).</summary>
         public static string CardNumber = "4000000000000002";
         public static int CardAnswer;
@@ -81,6 +86,9 @@ namespace Devices.MelroBex
             Current = null; ReversalInfo = null; OperatorName = null; Display = ""; DisplayOn = false;
             CardAnswer = 0; UniqueCounter = 0; TxnCounter = 0;
             Receipts.Clear(); CardCharges.Clear(); Printed.Clear(); Commands.Clear(); UniqueNumbers.Clear(); SlipsForLaterPrinting.Clear();
+            On = false;
+            if (Link != null) Link.Close();
+            Link = null;
             global::BTransLog.Clear();
         }
 

@@ -27,6 +27,7 @@ namespace Serv
             listener = new TcpListener(IPAddress.Any, port);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            if (Devices.MelroBex.Register.On) Devices.MelroBex.Register.Link = Devices.MelroBex.Register.Dial(Port);
             TcpListener l = listener;
             new Thread(() =>
             {

@@ -331,13 +331,17 @@ namespace Tremol
         // --- raw commands
         /// <summary>
         /// Answers the read commands it knows: tax rates "xx.xx%;" per group ("b"), factory number
-        /// ("d"), decimal places ("c"), payment name ("e" + number) and the open receipt ("f").
+        /// ("d"), decimal places ("c"), payment name ("e" + number), the open receipt ("f") and a
+        /// department ("SR;I;nnnn;": "I;nnnn;VAT code;tax group;").
         /// Any other command is refused (NACK).
         /// </summary>
         public string SendCommandGetString(string format, string argument)
         {
             string cmd = string.Format(format, argument);
             Record(cmd);
+            int dep;
+            if (cmd.StartsWith("SR;I;") && cmd.Length >= 9 && int.TryParse(cmd.Substring(5, 4), out dep) && dep >= 1 && dep <= Register.DepartmentCodes.Length)
+                return "I;" + dep.ToString("D4") + ";" + Register.DepartmentCodes[dep - 1] + ";" + dep + ";";
             if (cmd == "b") return string.Join(";", Register.TaxRates.Select(t => t.ToString("00.00", CultureInfo.InvariantCulture) + "%"));
             if (cmd == "d") return Register.FactoryNumber;
             if (cmd == "c") return "2";

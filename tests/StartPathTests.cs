@@ -30,6 +30,8 @@ namespace Tests
             if (Genel.baglanti != null && Genel.baglanti != baglanti) Genel.baglanti.Close();
             Genel.baglanti = baglanti;
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.POS = false;
+            Yetkilendirme.YetkiListesiOlustur();
         }
 
         static T Alan<T>(object form, string ad)
@@ -213,18 +215,39 @@ namespace Tests
             Assert.False(Yetkilendirme.YetkiSor(100, YetkiTipi.Okuma, false));
             Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
 
-            // POS mode (step 12): the till hand-over opens the POS day once
-            GlobalDegiskenler.POSKasa = "K1";
+            // POS mode (step 12, the settings "POS Olarak Tanımla" stored, its cashier "kasiyer"): no
+            // login; the station's cashier with the cashier's rights, then the till hand-over opens
+            // the POS day once
+            foreach (var (ad, deger) in new[] { ("POS_FirmaKodu", Firma), ("POS_SirketFatura", "Sirket"), ("POS_AktifVeriTabani", Firma), ("POS_SubeKodu", "MERKEZ"),
+                ("POS_DepoKodu", ""), ("POS_KasaKodu", "K1"), ("POS_KasaID", "0"), ("POS_Kullanici", "kasiyer") })
+                AyarlariKaydet.AyarYaz(ad, deger);
+            Genel.User = "";
+            Yetkilendirme.YetkiListesiOlustur();
             AD_Global.Lang = null;
             Assert.False(POSDevir.Kontrol());
-            using (var frm = Ac(new POSDevir()))
+            string dil = "";
+            bool acildi;
+            using (var bekci = new Timer { Interval = 200 })
             {
-                Assert.Equal(Genel.Dil, AD_Global.Lang);   // the POS screen reads it; no login ran
-                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
-                Tikla(frm, "btnTamam_Click");
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                bekci.Tick += (s, e) =>
+                {
+                    POSDevir frm = Application.OpenForms.OfType<POSDevir>().FirstOrDefault();
+                    if (frm == null) return;
+                    dil = AD_Global.Lang;
+                    Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
+                    Tikla(frm, "btnTamam_Click");
+                };
+                bekci.Start();
+                acildi = Program.POSGiris();
             }
+            Assert.True(acildi);
+            Assert.Equal(Genel.Dil, dil);   // the POS screen reads it; no login ran
+            Assert.Equal("kasiyer", Genel.User);
+            Assert.Equal("Kasiyer", GlobalDegiskenler.etki);
+            Assert.True(Yetkilendirme.YetkiSor(906, YetkiTipi.Okuma, false));
+            Assert.False(Yetkilendirme.YetkiSor(906, YetkiTipi.Silme, false));
             Assert.True(POSDevir.Kontrol());
+            Assert.Equal("kasiyer", Genel.baglanti.TekDeger("SELECT khKasiyerAdi FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1'"));
             Assert.Equal(150m, Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1'")));
         }
     }

@@ -7,10 +7,14 @@ RUN_DIR="${RUN_DIR:-/tmp/dorneno-run}"
 PG_PORT="${PG_PORT:-55440}"; SQLSERVER_PORT="${SQLSERVER_PORT:-1433}"; SERVICES_PORT="${SERVICES_PORT:-8085}"
 PG_BIN="$(ls -d /usr/lib/postgresql/15/bin 2>/dev/null || dirname "$(command -v pg_ctl)")"
 export PG_PORT SQLSERVER_PORT SERVICES_PORT
+# A Windows (integrated) login of the SQL client goes, on Linux, through GSSAPI's NTLM mechanism
+# (package gss-ntlmssp), which takes this machine's account from the file NTLM_USER_FILE names.
+NTLM_USER_FILE="${NTLM_USER_FILE:-$RUN_DIR/ntlm-user}"; export NTLM_USER_FILE
 # (other ports than the defaults let several checkouts run side by side; tests read the same variables)
 
 services_start() {
   mkdir -p "$RUN_DIR"; chmod 777 "$RUN_DIR"
+  [ -f "$NTLM_USER_FILE" ] || echo "$(hostname | tr a-z A-Z):$(id -un):" >"$NTLM_USER_FILE"
   if [ ! -f "$RUN_DIR/pg/PG_VERSION" ]; then
     mkdir -p "$RUN_DIR/pg"; chown postgres "$RUN_DIR/pg"
     su postgres -c "$PG_BIN/initdb -D $RUN_DIR/pg -A trust -U postgres -E UTF8 --locale=C.UTF-8" >"$RUN_DIR/initdb.log" 2>&1 || { cat "$RUN_DIR/initdb.log"; return 1; }

@@ -167,6 +167,15 @@ sealed partial class Session
                 {
                     var name = cd.DatabaseName.Value;
                     if (SchemaExists(name)) throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
+                    if (cd.AttachMode != AttachMode.None)
+                    {
+                        // FOR ATTACH: a missing data or log file is reported as SQL Server does; the
+                        // replacement reads no .MDF file, so one that is there is refused too
+                        foreach (var o in cd.FileGroups.SelectMany(g => g.FileDeclarations).Concat(cd.LogOn).SelectMany(d => d.Options).OfType<FileNameFileDeclarationOption>())
+                            if (!File.Exists(o.OSFileName.Value.Replace('\\', '/')))
+                                throw new TsqlError(5120, $"Unable to open the physical file \"{o.OSFileName.Value}\". Operating system error 2: \"2(The system cannot find the file specified.)\".");
+                        throw new TsqlError(1813, $"Could not open new database '{name}'. CREATE DATABASE is aborted.");
+                    }
                     Exec("CREATE SCHEMA " + Script.Q(name));
                     Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
                     return Flow.Next;

@@ -1,5 +1,6 @@
-// SQL Server replacement (stubs/SqlServer): a TDS 7.4 server on 127.0.0.1 that Mono's SqlClient
-// talks to unchanged, running the work in PostgreSQL 15. Ports from the environment: SQLSERVER_PORT
+// SQL Server replacement (stubs/SqlServer): a TDS 7.4 server on 127.0.0.1 (and this machine's own
+// addresses, where Mono finds HOST\SQLEXPRESS) that Mono's SqlClient talks to unchanged, SQL logins
+// and the integrated (NTLM) login of this machine's account alike, running the work in PostgreSQL 15. Ports from the environment: SQLSERVER_PORT
 // (TCP, 1433), SSRP_PORT (UDP, 1434: answers instance look-ups such as HOST\SQLEXPRESS), PG_PORT
 // (55440; PostgreSQL on 127.0.0.1, user postgres). One SQL Server database is one schema of the
 // PostgreSQL database `sqlserver`, made with the ICU locale tr-TR so that citext compares as
@@ -8,6 +9,7 @@
 // Session.cs/Engine.cs: connections and the interpreter. Plpgsql.cs: functions and triggers.
 using System.Collections.Concurrent;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
 using Npgsql;
@@ -27,9 +29,23 @@ static class Program
         int port = Port("SQLSERVER_PORT", 1433), ssrp = Port("SSRP_PORT", 1434), pgPort = Port("PG_PORT", 55440);
         PgConn = $"Host=127.0.0.1;Port={pgPort};Username=postgres;Database=sqlserver;Pooling=false;Include Error Detail=true";
         Setup();
-        var l = new TcpListener(IPAddress.Loopback, port); l.Start();
-        new Thread(() => Ssrp(ssrp, port)) { IsBackground = true }.Start();
-        Console.WriteLine($"SQL Server replacement on 127.0.0.1:{port} (SSRP udp {ssrp}) -> PostgreSQL 127.0.0.1:{pgPort}");
+        // 127.0.0.1 and the machine's own addresses: Mono's client finds this machine's name
+        // (HOST\SQLEXPRESS) at its network addresses, not at the loopback one
+        var adresler = NetworkInterface.GetAllNetworkInterfaces().SelectMany(n => n.GetIPProperties().UnicastAddresses)
+            .Select(a => a.Address).Where(a => a.AddressFamily == AddressFamily.InterNetwork).Append(IPAddress.Loopback).Distinct().ToList();
+        foreach (var a in adresler)
+        {
+            var l = new TcpListener(a, port);
+            try { l.Start(); } catch (SocketException) { if (a.Equals(IPAddress.Loopback)) throw; continue; }
+            new Thread(() => Ssrp(a, ssrp, port)) { IsBackground = true }.Start();
+            new Thread(() => Accept(l)) { IsBackground = true }.Start();
+        }
+        Console.WriteLine($"SQL Server replacement on {string.Join(", ", adresler)}:{port} (SSRP udp {ssrp}) -> PostgreSQL 127.0.0.1:{pgPort}");
+        Thread.Sleep(Timeout.Infinite);
+    }
+
+    static void Accept(TcpListener l)
+    {
         while (true)
         {
             var c = l.AcceptTcpClient(); c.NoDelay = true;
@@ -58,11 +74,11 @@ static class Program
     }
 
     /// <summary>SSRP (SQL Server Resolution Protocol): tells clients the TCP port of any named instance.</summary>
-    static void Ssrp(int udpPort, int tcpPort)
+    static void Ssrp(IPAddress adres, int udpPort, int tcpPort)
     {
         try
         {
-            using var u = new UdpClient(new IPEndPoint(IPAddress.Loopback, udpPort));
+            using var u = new UdpClient(new IPEndPoint(adres, udpPort));
             while (true)
             {
                 IPEndPoint from = null; var req = u.Receive(ref from);

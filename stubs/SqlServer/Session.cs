@@ -3,6 +3,7 @@
 // requests and attention, and interprets T-SQL control flow itself: variables, IF/WHILE, cursors,
 // table variables, EXEC and stored procedures; each plain statement goes to PostgreSQL translated,
 // with the variables as $n parameters. One SQL Server database is one PostgreSQL schema.
+using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
@@ -66,7 +67,7 @@ sealed partial class Session
                     int t = r.ReadMessage(out var m);
                     if (t == 6) Attention();
                     q.Add((t, m, r.Status));
-                    if (t < 0 || t == 0x10 && mars) break;
+                    if (t < 0 || mars && (t == 0x10 && !Sspi(m) || t == 0x11)) break;
                 }
             }
             catch (Exception) { q.Add((-1, null, 0)); }
@@ -83,7 +84,10 @@ sealed partial class Session
                 switch (type)
                 {
                     case 0x12: PreLogin(p); break;
-                    case 0x10: if (!Login(p)) return false; packetSize = w.PacketSize; if (mars) return true; break;
+                    case 0x10 when Sspi(p): sspiLogin = p; SspiChallenge(p); break;
+                    case 0x10 or 0x11:
+                        if (type == 0x11) { if (sspiLogin == null || Ntlm(p, 3) < 0) return false; p = sspiLogin; sspiLogin = null; }
+                        if (!Login(p)) return false; packetSize = w.PacketSize; if (mars) return true; break;
                     case 0x01: Request(() => Batch(p)); break;
                     case 0x03: Request(() => Rpc(p)); break;
                     case 0x0E: Request(() => Tm(p)); break;
@@ -125,10 +129,8 @@ sealed partial class Session
     {
         string Field(int at) { int o = BitConverter.ToUInt16(p, at), n = BitConverter.ToUInt16(p, at + 2); return Encoding.Unicode.GetString(p, o, n * 2); }
         int packet = BitConverter.ToInt32(p, 8);
-        bool sspi = (p[25] & 0x80) != 0;
         var dbName = Field(68);
         w.PacketSize = Math.Clamp(packet, 512, 32767);
-        if (sspi) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return false; }
         pg = new NpgsqlConnection(Program.PgConn); pg.Open();
         Exec("SET DateStyle = 'ISO, MDY'");
         if (string.IsNullOrEmpty(dbName)) dbName = "master";
@@ -146,6 +148,56 @@ sealed partial class Session
         w.EnvChange(4, w.PacketSize.ToString(), "4096");
         w.Done(0xFD, 0, 0, 0); w.Flush();
         return true;
+    }
+
+    // Integrated (Windows) login: the client's SSPI is NTLM, alone or inside SPNEGO (the Negotiate
+    // package). The login is the local trusted login: the server answers the client's NEGOTIATE
+    // with a CHALLENGE (SSPI token) and takes the AUTHENTICATE that follows (message 0x11) without
+    // checking the password, as SQL Server takes a local Windows account it trusts.
+    byte[] sspiLogin;
+    static bool Sspi(byte[] login7) => login7.Length > 25 && (login7[25] & 0x80) != 0;
+    static readonly byte[] NtlmSig = Encoding.ASCII.GetBytes("NTLMSSP\0");
+
+    /// <summary>Offset of the NTLM message of the given type in an SSPI blob, or -1.</summary>
+    static int Ntlm(byte[] b, int type)
+    {
+        for (int i = 0; i + 12 <= b.Length; i++)
+            if (b.AsSpan(i, 8).SequenceEqual(NtlmSig)) return BitConverter.ToInt32(b, i + 8) == type ? i : -1;
+        return -1;
+    }
+
+    void SspiChallenge(byte[] login7)
+    {
+        int off = BitConverter.ToUInt16(login7, 78), len = BitConverter.ToUInt16(login7, 80);
+        var blob = login7.AsSpan(off, len).ToArray();
+        int n = Ntlm(blob, 1);
+        if (n < 0) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return; }
+        uint flags = (BitConverter.ToUInt32(blob, n + 12) & 0xE2088235u) | 0x00820000u; // client's flags we keep + TARGET_INFO, TARGET_TYPE_SERVER
+        var host = Encoding.Unicode.GetBytes(Dns.GetHostName().ToUpperInvariant());
+        var info = new MemoryStream();
+        foreach (ushort av in new ushort[] { 2, 1 }) { info.Write(BitConverter.GetBytes(av)); info.Write(BitConverter.GetBytes((ushort)host.Length)); info.Write(host); }
+        info.Write(new byte[4]);                                   // MsvAvEOL
+        var c = new MemoryStream();
+        c.Write(NtlmSig); c.Write(BitConverter.GetBytes(2));
+        c.Write(BitConverter.GetBytes((ushort)host.Length)); c.Write(BitConverter.GetBytes((ushort)host.Length)); c.Write(BitConverter.GetBytes(56));
+        c.Write(BitConverter.GetBytes(flags)); c.Write(Guid.NewGuid().ToByteArray(), 0, 8); c.Write(new byte[8]);
+        c.Write(BitConverter.GetBytes((ushort)info.Length)); c.Write(BitConverter.GetBytes((ushort)info.Length)); c.Write(BitConverter.GetBytes(56 + host.Length));
+        c.Write(new byte[] { 10, 0, 0x61, 0x4A, 0, 0, 0, 15 });     // version
+        c.Write(host); info.WriteTo(c);
+        byte[] token = c.ToArray();
+        if (n > 0)   // SPNEGO NegTokenResp: accept-incomplete, mech NTLMSSP, the challenge
+            token = Der(0xA1, Der(0x30, Der(0xA0, new byte[] { 0x0A, 1, 1 }), Der(0xA1, new byte[] { 6, 10, 0x2B, 6, 1, 4, 1, 0x82, 0x37, 2, 2, 10 }), Der(0xA2, Der(0x04, token))));
+        w.B(0xED); w.U16(token.Length); w.Bytes(token); w.Flush();
+    }
+
+    static byte[] Der(byte tag, params byte[][] parts)
+    {
+        var body = parts.SelectMany(x => x).ToArray();
+        var h = new List<byte> { tag };
+        if (body.Length < 128) h.Add((byte)body.Length);
+        else if (body.Length < 256) h.AddRange(new byte[] { 0x81, (byte)body.Length });
+        else h.AddRange(new byte[] { 0x82, (byte)(body.Length >> 8), (byte)body.Length });
+        return h.Concat(body).ToArray();
     }
 
     void Reset()

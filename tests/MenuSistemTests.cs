@@ -259,6 +259,7 @@ namespace Tests
             Assert.Equal(3L, Convert.ToInt64(c.TekDeger("SELECT bayiCinsiID FROM frBayiFirinFabrika WHERE unvan = 'Un Değirmeni'")));
             Assert.Equal("M", c.TekDeger("SELECT urunMalzeme FROM frUrun WHERE urunAdi = 'Un Tip 1'"));
             Assert.Equal("U", c.TekDeger("SELECT urunMalzeme FROM frUrun WHERE urunAdi = 'Francala'"));
+            Assert.Equal("Ak Market Ltd", c.TekDeger("SELECT firinBayi FROM frBayiFirinFabrika WHERE unvan = 'Ak Market Ltd'"));
         }
 
         // "Şube Senkronizasyonu": the cards reach the outside branch's database; sent again, the
@@ -268,9 +269,20 @@ namespace Tests
         {
             const string sube = "MenuSistemSube";
             SchemaDb.Olustur(sube, "FIRMA.sql");
-            c.Kaydet(BaglantiTipi.Sistem, "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani, sbDisarida, sbSunucu, sbVeriTabani, sbKullaniciAdi, sbParola, sbTumlesik) " +
-                "VALUES('01', 'DIS', 'Dış Şube', 1, @sunucu, @vt, 'sa', 'sa', 0)",
-                c.SetParameter("@sunucu", SqlDbType.VarChar, SchemaDb.Sunucu), c.SetParameter("@vt", SqlDbType.VarChar, sube));
+            // the branch is set as outside, with its own database, in Şube Tanımlama
+            c.Kaydet(BaglantiTipi.Sistem, "IF NOT EXISTS(SELECT * FROM frFirmalar WHERE firmaKodu = '01') INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('01', 'Menü Fırını')");
+            using (var f = Ac(new frmSubeTanimlama()))
+            {
+                Alan<TextEdit>(f, "txtSubeKodu").Text = "DIS";
+                Alan<TextEdit>(f, "txtSubeUnvani").Text = "Dış Şube";
+                Alan<CheckEdit>(f, "chkDisarida").Checked = true;
+                Alan<TextEdit>(f, "txtSunucu").Text = SchemaDb.Sunucu;
+                Alan<TextEdit>(f, "txtVeriTabani").Text = sube;
+                Alan<TextEdit>(f, "txtKullaniciAdi").Text = "sa";
+                Alan<TextEdit>(f, "txtParola").Text = "sa";
+                Tikla(f, "btnKaydet_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
             long urunID = Ekle("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati) OUTPUT INSERTED.urunID INTO @RETID VALUES('Poğaça', 'U', 12.5)");
             var s = new ClassSqlSrvBaglan(SchemaDb.Baglanti(sube));
             using (var f = Ac(new frmSubeSenkronizasyonu()))

@@ -139,60 +139,10 @@ namespace DorneNo
             #endregion
 
             #region Ayarlar Yapıldı
-            if (AyarlariKaydet.AyarGetir("AyarlarYapildi") != "1")
+            if (!AyarlarYapildi())
             {
-                DialogResult dialogsonuc = MesajKutusu.Goster("Program ilk defa çalıştırılıyor ve/veya ayarlar henüz yapılmamış. Kurulum ayarları ile master veritabanını oluşturmak istermisiniz?", "Ayarlar bulunamadı...", MessageBoxButtons.YesNoCancel);
-
-                while (dialogsonuc == DialogResult.Yes)
-                {
-                    try
-                    {
-                        AyarlariKaydet.AyarYaz("Sunucu", Environment.MachineName + @"\SQLEXPRESS");
-                        AyarlariKaydet.AyarYaz("Tumlesik", "1");
-                        AyarlariKaydet.AyarYaz("KullaniciAdi", "");
-                        AyarlariKaydet.AyarYaz("Parola", "");
-                        AyarlariKaydet.AyarYaz("VeriTabani", "");
-
-                        string path = Application.StartupPath;
-                        path = path.Replace(@"\bin\Debug", "");
-                        string fileScrpt = path + @"\SQL\SCRIPT.sql";
-
-                        VTBAGLAN.TablolariEkle("DorneNoMaster", "", fileScrpt, true, true, "");
-                        VTBAGLAN.Attach("BELDENO FIRIN 2011", path + @"\Demo Data\BELDENO FIRIN 2011.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_Log.LDF");
-                        VTBAGLAN.Attach("BELDENO FIRIN 2011_H", path + @"\Demo Data\BELDENO FIRIN 2011_H.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_H_Log.LDF");
-
-                        Genel.baglanti = VTBAGLAN.Bagla();
-                        if (!Genel.baglanti.Open())
-                        {
-
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        MesajKutusu.Goster("Aşağıdaki hata oluştuğundan işlem iptal edildi. " + ex.Message, "Önemli hata!..");
-                        dialogsonuc = DialogResult.No;
-                        continue;
-                    }
-                    break;
-                }
-
-                if (dialogsonuc == DialogResult.No)
-                {
-                    VTBAGLAN frm = new VTBAGLAN();
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                    }
-                    else
-                    {
-                        Bitir();
-                        return;
-                    }
-                }
-                else if (dialogsonuc != DialogResult.Yes)
-                {
-                    Bitir();
-                    return;
-                }
+                Bitir();
+                return;
             }
 
             if (debugmod) MessageBox.Show("6:Ayarlar Yapıldı");
@@ -596,6 +546,69 @@ namespace DorneNo
 
             Bitir();
 
+        }
+
+        /// <summary>
+        /// First start (setting AyarlarYapildi not "1"): "Evet" creates the master database with
+        /// the set-up settings, "Hayır" (or an error) opens the connection settings; false when
+        /// the start is to end.
+        /// </summary>
+        static bool AyarlarYapildi()
+        {
+            if (AyarlariKaydet.AyarGetir("AyarlarYapildi") != "1")
+            {
+                DialogResult dialogsonuc = MesajKutusu.Goster("Program ilk defa çalıştırılıyor ve/veya ayarlar henüz yapılmamış. Kurulum ayarları ile master veritabanını oluşturmak istermisiniz?", "Ayarlar bulunamadı...", MessageBoxButtons.YesNoCancel);
+
+                while (dialogsonuc == DialogResult.Yes)
+                {
+                    try
+                    {
+                        AyarlariKaydet.AyarYaz("Sunucu", Environment.MachineName + @"\SQLEXPRESS");
+                        AyarlariKaydet.AyarYaz("Tumlesik", "1");
+                        AyarlariKaydet.AyarYaz("KullaniciAdi", "");
+                        AyarlariKaydet.AyarYaz("Parola", "");
+                        AyarlariKaydet.AyarYaz("VeriTabani", "");
+
+                        string path = Path.GetDirectoryName(typeof(Program).Assembly.Location);
+                        path = path.Replace(@"\bin\Debug", "");
+                        string fileScrpt = path + @"\SQL\SCRIPT.sql";
+
+                        VTBAGLAN.TablolariEkle("DorneNoMaster", "", fileScrpt, true, true, "");
+                        VTBAGLAN.Attach("BELDENO FIRIN 2011", path + @"\Demo Data\BELDENO FIRIN 2011.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_Log.LDF");
+                        VTBAGLAN.Attach("BELDENO FIRIN 2011_H", path + @"\Demo Data\BELDENO FIRIN 2011_H.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_H_Log.LDF");
+
+                        Genel.baglanti = VTBAGLAN.Bagla();
+                        if (!Genel.baglanti.Open())
+                        {
+
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        MesajKutusu.Goster("Aşağıdaki hata oluştuğundan işlem iptal edildi. " + ex.Message, "Önemli hata!..");
+                        dialogsonuc = DialogResult.No;
+                        continue;
+                    }
+                    break;
+                }
+
+                if (dialogsonuc == DialogResult.No)
+                {
+                    VTBAGLAN frm = new VTBAGLAN();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+                else if (dialogsonuc != DialogResult.Yes)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         static void Bitir()

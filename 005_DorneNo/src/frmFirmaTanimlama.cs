@@ -95,12 +95,19 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Creates the company's database from SQL\FIRMA.sql unless it exists. The script runs
+        /// Creates the company's database and its companion "_H" (which the start, the balance
+        /// table and the year carry-over read beside it) from SQL\FIRMA.sql, each unless it exists. The script runs
         /// batch by batch (split at GO lines) on a connection to the new database itself, because
         /// its views, functions, procedures and triggers must each open their batch (so no
         /// "USE [db]" may stand before them, as VTBAGLAN.TablolariEkle puts it).
         /// </summary>
         private static void VeriTabaniOlustur(string firmaKodu)
+        {
+            VeriTabaniOlustur1(firmaKodu);
+            VeriTabaniOlustur1(firmaKodu + "_H");
+        }
+
+        private static void VeriTabaniOlustur1(string firmaKodu)
         {
             if (Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT COUNT(*) FROM sys.databases WHERE name = @name",
                 Genel.baglanti.SetParameter("@name", SqlDbType.NVarChar, firmaKodu))) > 0)

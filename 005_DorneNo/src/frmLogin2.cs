@@ -88,6 +88,12 @@ namespace DorneNo
             Genel.DepoKodu = depo == null || depo == DBNull.Value ? "" : Convert.ToString(depo);
             GlobalDegiskenler.FirmaUnvani = Convert.ToString(dtFirmalar.Select("firmaKodu = '" + firmaKodu.Replace("'", "''") + "'")[0]["firmaUnvani"]);
             GlobalDegiskenler.FaturaSirket = Convert.ToString(rgFaturaSirket.EditValue);
+
+            // the company's start year (the opening balances and statements begin there)
+            object baslangicYili = Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT baslangicYili FROM frFirmalar WHERE firmaKodu = @firmaKodu",
+                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu));
+            Genel.BaslangicYili = baslangicYili == null || baslangicYili == DBNull.Value ? 0 : Convert.ToInt32(baslangicYili);
+
             GlobalDegiskenler.etki = Convert.ToString(dt.Rows[0]["etkiAlani"]);
             string yetkiAlani = Convert.ToString(dt.Rows[0]["yetkiAlani"]);
             GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;

@@ -65,6 +65,9 @@ namespace DorneNo
             txtKullaniciKodu.Text = "";
             txtParola.Text = "";
             lkSube.EditValue = null;
+            // a new user starts from the window's own role and scope, not the last one shown
+            cmbEtkiAlani.EditValue = "Yönetici";
+            cmbYetkiAlani.EditValue = dtKullanicilar.Rows.Count == 0 ? Yetkilendirme.TamYetki : "Kısıtlı";
             txtKullaniciKodu.Focus();
         }
 

@@ -52,8 +52,8 @@ namespace DorneNo.Logo
                         // LOGO card types: 1 buyer, 2 seller, 3 both
                         int bayiCinsi = Convert.ToInt32(r["CARDTYPE"]) == 2 ? 3 : 1;
                         KartAktar("frBayiFirinFabrika", "ID", r["CODE"].ToString(),
-                            "UPDATE frBayiFirinFabrika SET unvan = @ad, vergiNumarasi = @vergiNo, vergiDairesi = @vergiDairesi, aktifPasif = @aktif WHERE ID = @ID",
-                            "INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, vergiNumarasi, vergiDairesi, aktifPasif, subeKodu) OUTPUT INSERTED.ID INTO @RETID VALUES(@ad, @tip, @vergiNo, @vergiDairesi, @aktif, @subeKodu)",
+                            "UPDATE frBayiFirinFabrika SET unvan = @ad, firinBayi = @ad, vergiNumarasi = @vergiNo, vergiDairesi = @vergiDairesi, aktifPasif = @aktif WHERE ID = @ID",
+                            "INSERT INTO frBayiFirinFabrika(unvan, firinBayi, bayiCinsiID, vergiNumarasi, vergiDairesi, aktifPasif, subeKodu) OUTPUT INSERTED.ID INTO @RETID VALUES(@ad, @ad, @tip, @vergiNo, @vergiDairesi, @aktif, @subeKodu)",
                             r["DEFINITION_"], bayiCinsi, r["TAXNR"], r["TAXOFFICE"], r["ACTIVE"]);
                         cari++;
                     }

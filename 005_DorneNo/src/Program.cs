@@ -519,6 +519,9 @@ namespace DorneNo
 
                 if (debugmod) MessageBox.Show("14:Parametreler Okundu");
 
+                // the fiscal register, for the main window's register menu as for the sale screen
+                if (GlobalDegiskenler.PidionKullan) Pidion.Baglan();
+
                 if (GlobalDegiskenler.POS)
                 {
                     Application.Run(POSEkrani());

@@ -16,12 +16,12 @@ namespace DorneNo.FKMDataset
 
         public partial class dtCariEkstresiDataTable : TipliTablo<dtCariEkstresiRow>
         {
-            public dtCariEkstresiDataTable() : base("dtCariEkstresi", "bayiKodu:string, bayiAdi:string, tarih:DateTime, aciklama:string, aciklama2:string, FaturaNo:string, dagitimBirimi:string, fiyati:decimal, verilenMiktar:decimal, tutar:decimal, tahsilat:decimal, acilis:decimal, kapanis:decimal, sonBakiye:decimal, altBayiKodu:string, altBayiAdi:string, alinanMiktar:decimal, urunAdi:string, urunKodu:long, subeKodu:string") { }
+            public dtCariEkstresiDataTable() : base("dtCariEkstresi", "bayiKodu:string, bayiAdi:string, tarih:DateTime, aciklama:string, aciklama2:string, FaturaNo:string, dagitimBirimi:string, fiyati:decimal, verilenMiktar:decimal, tutar:decimal, tahsilat:decimal, acilis:decimal, kapanis:decimal, sonBakiye:decimal, altBayiKodu:string, altBayiAdi:string, alinanMiktar:decimal, kaynakTipi:string, urunKodu:long, subeKodu:string, urunAdi:string") { }
 
-            public dtCariEkstresiRow AdddtCariEkstresiRow(string bayiKodu, string bayiAdi, DateTime tarih, string aciklama, string aciklama2, string FaturaNo, string dagitimBirimi, decimal fiyati, decimal verilenMiktar, decimal tutar, decimal tahsilat, decimal acilis, decimal kapanis, decimal sonBakiye, string altBayiKodu, string altBayiAdi, decimal alinanMiktar, string urunAdi, long urunKodu, string subeKodu)
+            public dtCariEkstresiRow AdddtCariEkstresiRow(string bayiKodu, string bayiAdi, DateTime tarih, string aciklama, string aciklama2, string FaturaNo, string dagitimBirimi, decimal fiyati, decimal verilenMiktar, decimal tutar, decimal tahsilat, decimal acilis, decimal kapanis, decimal sonBakiye, string altBayiKodu, string altBayiAdi, decimal alinanMiktar, string kaynakTipi, long urunKodu, string subeKodu)
             {
                 dtCariEkstresiRow row = (dtCariEkstresiRow)NewRow();
-                row.ItemArray = new object[] { bayiKodu, bayiAdi, tarih, aciklama, aciklama2, FaturaNo, dagitimBirimi, fiyati, verilenMiktar, tutar, tahsilat, acilis, kapanis, sonBakiye, altBayiKodu, altBayiAdi, alinanMiktar, urunAdi, urunKodu, subeKodu };
+                row.ItemArray = new object[] { bayiKodu, bayiAdi, tarih, aciklama, aciklama2, FaturaNo, dagitimBirimi, fiyati, verilenMiktar, tutar, tahsilat, acilis, kapanis, sonBakiye, altBayiKodu, altBayiAdi, alinanMiktar, kaynakTipi, urunKodu, subeKodu };
                 Rows.Add(row);
                 return row;
             }

@@ -414,6 +414,7 @@ namespace DorneNo.Tanimlamalar
             this.barEditItem4.Appearance.Options.UseFont = true;
             this.barEditItem4.Caption = "Şube Kodu";
             this.barEditItem4.Edit = this.repositoryItemComboBox2;
+            this.barEditItem4.EditValue = "Hepsi";
             this.barEditItem4.Id = 18;
             this.barEditItem4.Name = "barEditItem4";
             this.barEditItem4.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;

@@ -404,7 +404,7 @@ namespace DorneNo.Tanimlamalar
                  FROM dbo.frGelenFaturaDetay    
                  LEFT JOIN dbo.frGelenFaturaHeader ON dbo.frGelenFaturaHeader.ID = dbo.frGelenFaturaDetay.gelenFaturaID    
                  LEFT JOIN dbo.frUrun ON dbo.frGelenFaturaDetay.malzemeID = dbo.frUrun.urunID    
-                inner join " + Genel.baglanti.MasterVeriTabani + @".dbo.frDepo D on D.firmaKodu=@firmaKodu and D.depoAciklama=depo
+                inner join " + Genel.baglanti.MasterVeriTabani + @".dbo.frDepo D on D.firmaKodu=@firmaKodu and D.depoKodu=depo
                 WHERE  dbo.frGelenFaturaHeader.firmaID = " + _firinFabrikaKodu.ToString() + @" and " + (barEditItem4.EditValue.ToString().Trim()=="Hepsi" ? "" : "subeKodu=@subeKodu and ") + "  dbo.KISATARIH(dbo.frGelenFaturaHeader.faturaTarihi) BETWEEN dbo.KISATARIH(@trh1) AND dbo.KISATARIH(@trh2)",
 
                                               _parameters, false);

@@ -509,7 +509,7 @@ namespace DorneNo.Tanimlamalar
                                     "       dbo.frGelenFaturaDetay ON dbo.frGelenFaturaHeader.ID = dbo.frGelenFaturaDetay.gelenFaturaID " +
                                     "       LEFT JOIN " +
                                     "       dbo.frUrun ON dbo.frGelenFaturaDetay.malzemeID = dbo.frUrun.urunID  " +
-                                    " inner join "+Genel.baglanti.MasterVeriTabani+".dbo.frDepo D on D.firmaKodu=@firmaKodu and D.depoAciklama=depo\r\n                WHERE "+
+                                    " inner join "+Genel.baglanti.MasterVeriTabani+".dbo.frDepo D on D.firmaKodu=@firmaKodu and D.depoKodu=depo\r\n                WHERE "+
                                     subeKosulu("subeKodu") +
                                     "dbo.frGelenFaturaHeader.firmaID = " + _firinFabrikaKodu.ToString() + " " +
                                     " AND dbo.KISATARIH(dbo.frGelenFaturaHeader.faturaTarihi) BETWEEN dbo.KISATARIH(@trh1) AND dbo.KISATARIH(@trh2) GROUP BY " +

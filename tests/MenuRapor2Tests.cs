@@ -42,12 +42,12 @@ namespace Tests
                 new System.Data.SqlClient.SqlParameter("@t", bugun));
             // shipments: a waybilled one to the sub-dealer not invoiced yet, an invoiced one, and a
             // free invoice (unit 99) of two lines
-            string sev = "INSERT INTO frSevkiyat(servisTarihi, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, tahsilatTutari, tahsilatTipi, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, faturaTarihi) VALUES ";
-            k.Kaydet(sev + "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 5, 10, 0, 0, 50, 30, 'Nakit', 'IR', '1', '', '', NULL), " +
-                           "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 2, 10, 20, 4, 24, 24, 'Kredi', 'IR', '2', 'FA', '55', GETDATE()), " +
-                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 3, 10, 0, 0, 30, 0, '', '', '', 'SF', '101', GETDATE()), " +
-                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 2, 'Un', 1, 4, 0, 0, 4, 0, '', '', '', 'SF', '101', GETDATE()), " +
-                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 4, 10, 0, 0, 40, 0, '', 'SI', '77', '', '', NULL)",
+            string sev = "INSERT INTO frSevkiyat(servisTarihi, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, tahsilatTutari, tahsilatTipi, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, faturaTarihi, subeKodu) VALUES ";
+            k.Kaydet(sev + "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 5, 10, 0, 0, 50, 30, 'Nakit', 'IR', '1', '', '', NULL, 'S1'), " +
+                           "(@t, 1, 'Hat 1', 2, 'Bakkal', 1, 'Ekmek', 2, 10, 20, 4, 24, 24, 'Kredi', 'IR', '2', 'FA', '55', GETDATE(), 'S1'), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 3, 10, 0, 0, 30, 0, '', '', '', 'SF', '101', GETDATE(), 'S1'), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 2, 'Un', 1, 4, 0, 0, 4, 0, '', '', '', 'SF', '101', GETDATE(), 'S1'), " +
+                           "(@t, 99, 'SERBEST', 2, 'Bakkal', 1, 'Ekmek', 4, 10, 0, 0, 40, 0, '', 'SI', '77', '', '', NULL, 'S1')",
                 new System.Data.SqlClient.SqlParameter("@t", bugun));
             return true;
         });

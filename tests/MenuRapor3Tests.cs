@@ -81,7 +81,7 @@ namespace Tests
             GlobalDegiskenler.ParametreOku();
             Yazici.YaziciOku();
             Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye");
+                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri");
         }
 
         public void Dispose()
@@ -109,26 +109,25 @@ namespace Tests
             throw new MissingFieldException(ad);
         }
 
-        static IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection items)
+        static IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection items)
         {
-            foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
+            foreach (ToolStripItem i in items)
             {
                 yield return i;
-                foreach (ToolStripMenuItem a in Ogeler(i.DropDownItems)) yield return a;
+                if (i is ToolStripDropDownItem d)
+                    foreach (ToolStripItem a in Ogeler(d.DropDownItems)) yield return a;
             }
         }
 
-        // The main window opened, the item of that caption under "Raporlar" clicked; the window it
-        // opened, shown.
+        // The main window opened, the item of that caption on its menu or tool bar clicked; the
+        // window it opened.
         Form Menuden(string baslik)
         {
             var ana = new frmAnaMenu();
             acilan.Add(ana);
             ana.Show();
             Application.DoEvents();
-            MenuStrip menu = ana.Controls.OfType<MenuStrip>().FirstOrDefault() ?? Kontroller<MenuStrip>(ana).Single();
-            ToolStripMenuItem raporlar = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text.Trim() == "Raporlar");
-            Ogeler(raporlar.DropDownItems).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
+            Kontroller<ToolStrip>(ana).SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
             Application.DoEvents();
             Assert.True(hata == null, hata);
             Assert.NotNull(ana.ActiveMdiChild);
@@ -234,6 +233,148 @@ namespace Tests
                 Assert.Equal(100m, ekstre.Sum(r => r.Field<decimal>("tutar")));
                 Assert.Equal(-200m, ekstre.Last().Field<decimal>("sonBakiye"));
             }
+        }
+
+        // Takvim, Rapor page: the counter customers' box sums the deliveries of counter
+        // customers only, and their payments in the cash book.
+        [SchemaFact]
+        public void TheCalendarsCounterCustomerBoxSumsCounterCustomersOnly()
+        {
+            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, tahsilatTutari, subeKodu) VALUES(@p0, 1, @p1, @p2, 1, 'Ekmek', @p3, 5, @p4, @p5, 'MERKEZ')";
+            Kaydet(sql, T(bugun, 8), 2L, "Bakkal", 10m, 50m, 0m);
+            Kaydet(sql, T(bugun, 9), 4L, "Ayşe Hanım", 6m, 30m, 10m);
+            Kaydet(sql, T(dun, 9), 5L, "Can Bey", 2m, 10m, 0m);
+            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
+                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gelir', 'POS Müşterisi', 5, 'Can Bey', 4, 'MERKEZ')", T(bugun, 12));
+            // the report page comes with the licence's feature 3
+            SysaVo.Sifre.FirmaBilgileri.Ozellik3 = true;
+            Form f;
+            try { f = Menuden("Takvim"); }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik3 = false; }
+            var ribbon = Alan<DevExpress.XtraBars.Ribbon.RibbonControl>(f, "ribbonControl1");
+            ribbon.SelectedPage = Alan<DevExpress.XtraBars.Ribbon.RibbonPage>(f, "ribbonPage3");
+            Application.DoEvents();
+            Assert.True(hata == null, hata);
+            Assert.Equal(new[] { 30m, 14m, 16m }, new[] { "txtPOSBorc", "txtPOSAlacak", "txtPOSBakiye" }.Select(k => Convert.ToDecimal(Alan<TextEdit>(f, k).Text)));
+        }
+
+        // Tahsilat Raporu: the collections taken on the branch's deliveries and the payments the
+        // dealers made into the cash book, the other branch's left out.
+        [SchemaFact]
+        public void TheCollectionReportTakesTheCashBookPaymentsOfTheBranch()
+        {
+            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, tahsilatTutari, tahsilatTipi, subeKodu) VALUES(@p0, 1, 2, 'Bakkal', 1, 'Ekmek', 10, 5, 50, @p1, 'Nakit', @p2)";
+            Kaydet(sql, T(bugun, 8), 20m, "MERKEZ");
+            Kaydet(sql, T(bugun, 8), 7m, "SAHIL");
+            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
+                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gelir', 'Bayi', 2, 'Bakkal', 50, 'MERKEZ')", T(dun, 17));
+            DataTable dt = Listele(Menuden("Tahsilat Raporu"));
+            Assert.Equal(new[] { 50m, 20m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["tahsilatTutari"])));
+            Assert.Equal(new[] { dun, bugun }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["tarih"])));
+        }
+
+        // Servis Defteri: the unit picked, the first round's lines, then the second round's.
+        [SchemaFact]
+        public void TheServiceBookListsTheRoundPickedOfTheUnitPicked()
+        {
+            Kaydet("SET IDENTITY_INSERT frDagitimBirimleri ON INSERT INTO frDagitimBirimleri(ID, dagitimBirimi, subeKodu) VALUES(1, 'Araç 1', 'MERKEZ') SET IDENTITY_INSERT frDagitimBirimleri OFF");
+            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, servisSira, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, subeKodu) VALUES(@p0, @p1, 1, 1, 'Araç 1', @p2, @p3, @p4, @p5, @p6, @p7, @p8, 'MERKEZ')";
+            Kaydet(sql, T(bugun, 7), 1, 2L, "Bakkal", 1L, "Ekmek", 10m, 5m, 50m);
+            Kaydet(sql, T(bugun, 13), 2, 1L, "Merkez Bayi", 2L, "Simit", 4m, 2m, 8m);
+            Kaydet(sql, T(dun, 7), 1, 1L, "Merkez Bayi", 1L, "Ekmek", 99m, 5m, 495m);
+            Form f = Menuden("Servis Defteri");
+            Alan<LookUpEdit>(f, "lookUpDagitimBirimi").EditValue = 1L;
+            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Bakkal", "Ekmek", 10m, 50m }, new object[] { r["frBayiAdi"], r["urunAdi"], Convert.ToDecimal(r["satisMiktari"]), Convert.ToDecimal(r["toplamTutar"]) });
+            Alan<SpinEdit>(f, "spinServisNo").EditValue = 2m;
+            r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Merkez Bayi", "Simit", 8m }, new object[] { r["frBayiAdi"], r["urunAdi"], Convert.ToDecimal(r["toplamTutar"]) });
+        }
+
+        // Sipariş Toplamları: the two days' dealer orders summed per product.
+        [SchemaFact]
+        public void TheOrderTotalsSumTheOrdersPerProduct()
+        {
+            Kaydet("INSERT INTO frSiparis(tarih, bayiID, urunID, miktar, dagitimBirimi) VALUES(@p0, 2, 1, 10, 'Araç 1'), (@p1, 1, 1, 5, 'Araç 1'), (@p1, 1, 2, 3, 'Araç 1')", dun, bugun);
+            DataTable dt = Listele(Menuden("Sipariş Toplamları"));
+            Assert.Equal(new[] { "Ekmek:15", "Simit:3" }, dt.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + ":" + Convert.ToDecimal(r["miktar"]).ToString("0")));
+        }
+
+        // Tedarikçi İcmali Kalemleri: the purchase invoice's line.
+        [SchemaFact]
+        public void TheSupplierSummaryLinesListThePurchaseInvoiceLines()
+        {
+            TedarikciHareketleri();
+            Form f = Menuden("Tedarikçi İcmali Kalemleri");
+            Alan<BarEditItem>(f, "barBaslangicTarihi").EditValue = dun;
+            DataRow r = Alan<DorneNo.LORSANORRaporlar.MalzemeRaporuDataSet>(f, "malzemeRaporuDataSet").frGelenFaturaDetay.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Un", "Değirmen AŞ", 50m, 300m }, new object[] { r["urunAdi"], r["firmaUnvan"], Convert.ToDecimal(r["adet"]), Convert.ToDecimal(r["tutar"]) });
+        }
+
+        // Depo Ürün Takip and Depo Malzeme Takip Raporu: per depot, the products' production and
+        // transfers, the materials' in and out.
+        [SchemaFact]
+        public void TheDepotTrackingReportsListProductsAndMaterialsPerDepot()
+        {
+            Kaydet("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimMiktari, depoya) VALUES(@p0, 1, 'Ekmek', 'ANA', 'MERKEZ', 100, 7), (@p1, 1, 'Ekmek', 'ANA', 'MERKEZ', 60, 0)", T(dun, 6), T(bugun, 6));
+            TedarikciHareketleri();
+            Kaydet("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, miktar, toplamTutar, subeKodu) VALUES(3, 'ANA', @p0, 'Çıkış', 'Sarf', 20, 120, 'MERKEZ')", bugun);
+            DataRow u = Listele(Menuden("Depo Ürün Takip Raporu")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "ANA", "Ekmek", 160m, 7m }, new object[] { u["depo"], u["urunAdi"], Convert.ToDecimal(u["uretim"]), Convert.ToDecimal(u["depoya"]) });
+            DataRow m = Listele(Menuden("Depo Malzeme Takip Raporu")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "ANA", "Un", 50m, 20m, 30m }, new object[] { m["depo"], m["malzemeAdi"], Convert.ToDecimal(m["giris"]), Convert.ToDecimal(m["cikis"]), Convert.ToDecimal(m["fark"]) });
+        }
+
+        // Ana Bayilere Göre Hareketler: the main dealer picked, its own and its sub-dealer's
+        // deliveries and payments.
+        [SchemaFact]
+        public void TheMainDealerMovementsTakeTheSubDealersIn()
+        {
+            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, tahsilatTutari, iadeMiktari, bayatIadeMiktari, toplamIadeTutari, toplamBayatIadeTutari, subeKodu) VALUES(@p0, 1, @p1, @p2, 1, 'Ekmek', @p3, 5, @p4, 0, 0, 0, 0, 0, 'MERKEZ')";
+            Kaydet(sql, T(dun, 8), 1L, "Merkez Bayi", 10m, 50m);
+            Kaydet(sql, T(bugun, 8), 2L, "Bakkal", 4m, 20m);
+            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
+                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gelir', 'Bayi', 2, 'Bakkal', 15, 'MERKEZ')", T(bugun, 17));
+            Form f = Menuden("Ana Bayilere Göre Hareketler");
+            List<DataRow> ekstre = Ekstre(f, "barBaslangic", "barBitis", 1);
+            Assert.Equal(70m, ekstre.Sum(r => r.Field<decimal>("tutar")));
+            Assert.Equal(15m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
+        }
+
+        // Detaylı Şube Sipariş Raporu: the order the branch placed with the other branch, what was
+        // sent and what is open.
+        [SchemaFact]
+        public void TheDetailedBranchOrderReportListsTheOrderLines()
+        {
+            Kaydet("INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, siparisMiktari, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, hedefKullanici) " +
+                "VALUES('U', 1, 6, 10, 0, 'Transfer', @p0, @p0, 'SAHIL', '', 'MERKEZ', 'ANA', 'admin'), ('U', 2, 5, 0, 0, 'Transfer', @p0, @p0, 'MERKEZ', 'ANA', 'SAHIL', '', '')", bugun);
+            DataRow r = Listele(Menuden("Detaylı Şube Sipariş Raporu")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "MERKEZ", "SAHIL", "Ekmek", 10m, 6m, 4m }, new object[] { r["siparisVerenSube"], r["siparisAlanSube"], r["urunAdi"],
+                Convert.ToDecimal(r["siparisMiktari"]), Convert.ToDecimal(r["gonderilenMiktar"]), Convert.ToDecimal(r["kalanMiktar"]) });
+        }
+
+        // Depo Sayım Raporu: the count differences posted from the depot screen.
+        [SchemaFact]
+        public void TheDepotCountReportListsThePostedCountDifferences()
+        {
+            string sql = "INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu) VALUES(@p0, 'ANA', @p1, @p2, 'Sayım', 0, @p3, 2, @p4, 'Tarihli Sayım Farkı', '', 'MERKEZ')";
+            Kaydet(sql, 3L, bugun, "Çıkış", 2m, -4m);
+            Kaydet(sql, 1L, bugun, "Giriş", 5m, 10m);
+            DataTable dt = Listele(Menuden("Depo Sayım Raporu"));
+            Assert.Equal(new[] { "Ekmek:5:10", "Un:-2:-4" }, dt.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + ":" + Convert.ToDecimal(r["sayimFarki"]).ToString("0") + ":" + Convert.ToDecimal(r["farkTutari"]).ToString("0")));
+        }
+
+        // Sertifika Raporu: what came in under a certificate and went out, per product.
+        [SchemaFact]
+        public void TheCertificateReportListsWhatCameInAndWentOut()
+        {
+            using (var db = new fkmCerDb())
+            {
+                db.Save(new fkmSerInf { urunID = 3, miktar = 50, sertifika = "TS-1", aciklama = "Giriş", durum = true, tarih = dun });
+                db.Kaydet(new fkmSerInf { urunAd = "Un", miktar = 20, tarih = bugun });
+            }
+            DataRow r = Listele(Menuden("Sertifika Raporu")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Un", 50m, 20m, 30m }, new object[] { r["urunAdi"], Convert.ToDecimal(r["giris"]), Convert.ToDecimal(r["cikis"]), Convert.ToDecimal(r["kalan"]) });
         }
     }
 }

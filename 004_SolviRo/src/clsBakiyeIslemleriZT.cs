@@ -193,12 +193,18 @@ namespace SolviRo
         }
 
         /// <summary>
+        /// The card kinds (bTip) in the order of their frBayiFirinFabrika.bayiCinsiID, from 1.
+        /// </summary>
+        public static readonly string[] KartTipleri = { "Bayi", "Firma", "Tedarikçi", "Şube", "Özel", "Banka", "POS Müşterisi" };
+
+        /// <summary>
         /// Deliveries of the dealers: sales are debit, returns and collections on delivery are
-        /// credit. faturali counts only invoiced deliveries.
+        /// credit. faturali counts only invoiced deliveries. Id 0 takes every card of the kind.
         /// </summary>
         private static void Sevkiyat(string kimler, bool faturali, bool subesiz, long id, string bTip, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak)
         {
-            string kosul = " FROM frSevkiyat WHERE (@id = 0 OR frBayiNo IN (" + kimler + ")) AND servisTarihi BETWEEN @t1 AND @t2" +
+            if (id == 0) kimler = "SELECT ID FROM frBayiFirinFabrika WHERE bayiCinsiID = " + (Array.IndexOf(KartTipleri, bTip) + 1);
+            string kosul = " FROM frSevkiyat WHERE frBayiNo IN (" + kimler + ") AND servisTarihi BETWEEN @t1 AND @t2" +
                 (subesiz ? "" : " AND subeKodu = @subeKodu") + (faturali ? " AND ISNULL(faturaSiraNo, '') <> ''" : "");
             borc += Toplam("SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0)" + kosul, id, bTip, t1, t2);
             alacak += Toplam("SELECT ISNULL(SUM(ISNULL(toplamIadeTutari, 0) + ISNULL(toplamBayatIadeTutari, 0) + ISNULL(tahsilatTutari, 0)), 0)" + kosul, id, bTip, t1, t2);

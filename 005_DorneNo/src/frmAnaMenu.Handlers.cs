@@ -257,6 +257,10 @@ namespace DorneNo
 
         private void btnTedarikciIcmalKalemleri_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The purchase invoices' lines: the window of "Tedarikçi İcmali", as number 2.
+            ResmiIslemler.frmSatinAlmaFaturaIcmali frm = new ResmiIslemler.frmSatinAlmaFaturaIcmali();
+            frm.Text = "Tedarikçi İcmali Kalemleri";
+            Tek_Ac(frm, 2);
         }
 
         private void barBayiEkstre_ItemClick(object sender, ItemClickEventArgs e)
@@ -298,6 +302,10 @@ namespace DorneNo
 
         private void barButtonItem64_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The dealer statement, which takes a main dealer's sub-dealers in with it.
+            Tanimlamalar.frmBayiEkstre frm = new Tanimlamalar.frmBayiEkstre(1, 0, "", "Bayi");
+            frm.Text = "Ana Bayilere Göre Hareketler";
+            Tek_Ac(frm, 2);
         }
 
         // Statements: "Özel" is number 1 and "Banka" 4.
@@ -341,18 +349,32 @@ namespace DorneNo
 
         private void barButtonItem295_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDetayliSubeSiparisRaporu frm = new FKMRaporlar.frmDetayliSubeSiparisRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem297_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Per depot and product: produced, between depots and branches (the report of
+            // "Depo Üretim & Transfer Raporu", as number 2).
+            frmDepoHareketRaporu frm = new frmDepoHareketRaporu();
+            frm.Text = "Depo Ürün Takip Raporu";
+            Tek_Ac(frm, 2);
         }
 
         private void barButtonItem299_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Per material and depot: in, out and the difference (the report of "Malzeme Raporu",
+            // as number 2).
+            FKMRaporlar.frmMalzemeRaporu frm = new FKMRaporlar.frmMalzemeRaporu();
+            frm.Text = "Depo Malzeme Takip Raporu";
+            Tek_Ac(frm, 2);
         }
 
         private void btnDepoSayimRaporu_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDepoSayimRaporu frm = new FKMRaporlar.frmDepoSayimRaporu();
+            Tek_Ac(frm);
         }
 
         private void btnKarlilikRaporu_ItemClick(object sender, ItemClickEventArgs e)
@@ -363,6 +385,8 @@ namespace DorneNo
 
         private void btnSertifika_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmSertifikaRaporu frm = new FKMRaporlar.frmSertifikaRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem304_ItemClick(object sender, ItemClickEventArgs e)
@@ -389,6 +413,9 @@ namespace DorneNo
 
         private void barButtonItem76_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The first round; the book's unit and round pickers choose another.
+            FKMRapor.frmServisDefteri frm = new FKMRapor.frmServisDefteri(1);
+            Tek_Ac(frm);
         }
 
         private void barButtonItem312_ItemClick(object sender, ItemClickEventArgs e)
@@ -403,6 +430,10 @@ namespace DorneNo
 
         private void barButtonItem292_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The order report's product totals, as number 2 beside "Siparişler".
+            FKMRaporlar.frmSiparisRaporlari frm = new FKMRaporlar.frmSiparisRaporlari();
+            frm.Text = "Sipariş Toplamları";
+            Tek_Ac(frm, 2);
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)

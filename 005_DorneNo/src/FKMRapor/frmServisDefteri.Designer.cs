@@ -25,9 +25,24 @@ namespace DorneNo.FKMRapor
             this.gridView1.Columns.Add(c);
         }
 
+        private DevExpress.XtraEditors.LabelControl lblServisNo;
+        private DevExpress.XtraEditors.SpinEdit spinServisNo;
+
         private void InitializeComponent()
         {
             BilesenleriKur();
+            // the round picker, beside the unit picker
+            this.lblServisNo = new DevExpress.XtraEditors.LabelControl();
+            this.lblServisNo.Location = new System.Drawing.Point(344, 11);
+            this.lblServisNo.Name = "lblServisNo";
+            this.lblServisNo.Text = "Servis No :";
+            this.spinServisNo = new DevExpress.XtraEditors.SpinEdit();
+            this.spinServisNo.Location = new System.Drawing.Point(410, 8);
+            this.spinServisNo.Name = "spinServisNo";
+            this.spinServisNo.Size = new System.Drawing.Size(60, 22);
+            this.spinServisNo.EditValueChanged += new System.EventHandler(this.spinServisNo_EditValueChanged);
+            this.panel1.Controls.Add(this.lblServisNo);
+            this.panel1.Controls.Add(this.spinServisNo);
             Kolon("frBayiAdi", "Bayi", "", false);
             Kolon("urunAdi", "Ürün", "", false);
             Kolon("satisMiktari", "Miktar", "N2", true);

@@ -12,17 +12,25 @@ namespace DorneNo.FKMRapor
     /// The service book of a distribution unit's round on the search day
     /// (GlobalDegiskenler.aramaTarihi): what each dealer on the route gets, one row per dealer and
     /// product in route order, with price, amount and note. The unit comes from the caller
-    /// (DagitimBirimiId / DagitimBirimiAdi) or from the unit picker.
+    /// (DagitimBirimiId / DagitimBirimiAdi) or from the unit picker, the round from the caller or
+    /// from the round picker.
     /// </summary>
     public partial class frmServisDefteri : frmServisDefteriTemel
     {
-        private readonly int servisNo;
+        private int servisNo;
         private readonly DataTable dtDefter = new DataTable();
 
         public frmServisDefteri(int _servisNo)
         {
             servisNo = _servisNo;
             InitializeComponent();
+            spinServisNo.EditValue = servisNo;
+        }
+
+        private void spinServisNo_EditValueChanged(object sender, EventArgs e)
+        {
+            servisNo = Convert.ToInt32(spinServisNo.EditValue);
+            if (DagitimBirimiId > 0) Listele();
         }
 
         protected override void Listele()

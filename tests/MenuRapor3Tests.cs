@@ -376,5 +376,18 @@ namespace Tests
             DataRow r = Listele(Menuden("Sertifika Raporu")).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "Un", 50m, 20m, 30m }, new object[] { r["urunAdi"], Convert.ToDecimal(r["giris"]), Convert.ToDecimal(r["cikis"]), Convert.ToDecimal(r["kalan"]) });
         }
+
+        // İrsaliye İcmali: the waybills per dealer with their totals, as it opens.
+        [SchemaFact]
+        public void TheWaybillSummaryListsTheWaybills()
+        {
+            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) VALUES(@p0, 1, 'Araç 1', 2, 'Bakkal', @p1, 'Ekmek', 2, 5, @p2, @p3, 'IR', @p4, '', '', 'MERKEZ')";
+            Kaydet(sql, T(bugun, 8), 1L, 1m, 10m, "7");
+            Kaydet(sql, T(bugun, 8), 2L, 1m, 11m, "7");
+            Kaydet(sql, T(dun, 8), 1L, 0m, 99m, "6");
+            Form f = Menuden("İrsaliye İcmali");
+            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Single(x => x["irsaliyeSiraNo"].ToString() == "7");
+            Assert.Equal(new object[] { "7", "Bakkal", 21m, 2m }, new object[] { r["irsaliyeSiraNo"], r["firinBayi"], Convert.ToDecimal(r["toplamYekun"]), Convert.ToDecimal(r["kdvTutari"]) });
+        }
     }
 }

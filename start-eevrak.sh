@@ -5,7 +5,7 @@
 # service reads go into its Config folder (README, section 002_eEvrak).
 set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"; cd "$ROOT"
-export MONO_IOMAP=all LANG=C.UTF-8
+export MONO_IOMAP=all LANG=tr_TR.UTF-8
 dotnet build 002_eEvrak/eEvrak.csproj -nologo -v:q -clp:NoSummary || exit 1
 dotnet build stubs/Services/Services.csproj -nologo -v:q -clp:NoSummary || exit 1
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -clp:NoSummary || exit 1

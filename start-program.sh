@@ -3,7 +3,7 @@
 # then `mono DorneNo.exe` (under xvfb-run when there is no display). It stops at the licence prompt.
 set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"; cd "$ROOT"
-export MONO_IOMAP=all LANG=C.UTF-8
+export MONO_IOMAP=all LANG=tr_TR.UTF-8
 [ -f 005_DorneNo/bin/Debug/DorneNo.exe ] || dotnet build DorneNo.slnx -nologo -v:q -clp:NoSummary || exit 1
 . .ci/services.sh
 services_start || exit 1

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -225,14 +226,14 @@ namespace Tests
 
             DataTable urun = Oku("SELECT u.urunID, u.urunAdi, u.perakendeFiyati, u.gramaj, s.deger1 AS birim, k.deger1 AS kdv FROM frUrun u JOIN frSabitler s ON s.sabitID = u.birim JOIN frSabitler k ON k.sabitID = u.kdvOranID ORDER BY u.uretimSira");
             Assert.Equal(new[] { "Ekmek|1.00|250|ADET|8", "Simit|1.50|100|ADET|8" },
-                urun.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + Convert.ToDecimal(r["perakendeFiyati"]).ToString("0.00") + "|" + Convert.ToDecimal(r["gramaj"]).ToString("0") + "|" + r["birim"] + "|" + r["kdv"]));
+                urun.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + Convert.ToDecimal(r["perakendeFiyati"]).ToString("0.00", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["gramaj"]).ToString("0") + "|" + r["birim"] + "|" + r["kdv"]));
 
             Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frEkBilgi")));
 
             // Only positive prices become purchase rows; the margin is retail less purchase.
             DataTable alis = Oku("SELECT a.bayiID, u.urunAdi, a.alisFiyati, a.ondalik FROM frBayiAlis a JOIN frUrun u ON u.urunID = a.urunIDFK ORDER BY a.bayiID, u.urunAdi");
             Assert.Equal(new[] { b1 + "|Ekmek|0.80|0.20", b1 + "|Simit|1.20|0.30", b2 + "|Ekmek|0.85|0.15" },
-                alis.Rows.Cast<DataRow>().Select(r => r["bayiID"] + "|" + r["urunAdi"] + "|" + Convert.ToDecimal(r["alisFiyati"]).ToString("0.00") + "|" + Convert.ToDecimal(r["ondalik"]).ToString("0.00")));
+                alis.Rows.Cast<DataRow>().Select(r => r["bayiID"] + "|" + r["urunAdi"] + "|" + Convert.ToDecimal(r["alisFiyati"]).ToString("0.00", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["ondalik"]).ToString("0.00", CultureInfo.InvariantCulture)));
         }
 
         [Fact]
@@ -266,7 +267,7 @@ namespace Tests
 
             DataTable fiyat = Oku("SELECT u.urunAdi, f.subeKodu, f.fiyat1 FROM frFiyat f JOIN frUrun u ON u.urunID = f.urunID ORDER BY u.urunAdi, f.subeKodu");
             Assert.Equal(new[] { "Ekmek|CADDE|0.00", "Ekmek|MERKEZ|1.25", "Un|CADDE|0.60", "Un|MERKEZ|0.50" },
-                fiyat.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + r["subeKodu"] + "|" + Convert.ToDecimal(r["fiyat1"]).ToString("0.00")));
+                fiyat.Rows.Cast<DataRow>().Select(r => r["urunAdi"] + "|" + r["subeKodu"] + "|" + Convert.ToDecimal(r["fiyat1"]).ToString("0.00", CultureInfo.InvariantCulture)));
             // A priced branch gets one link per depot of this firm, or one with no depot.
             DataTable sube = Oku("SELECT u.urunAdi, s.subeKodu, s.depoKodu FROM frSubeUrunleri s JOIN frUrun u ON u.urunID = s.urunID ORDER BY u.urunAdi, s.subeKodu, s.depoKodu");
             Assert.Equal(new[] { "Ekmek|MERKEZ|D1", "Ekmek|MERKEZ|D2", "Un|CADDE|", "Un|MERKEZ|D1", "Un|MERKEZ|D2" },
@@ -309,7 +310,7 @@ namespace Tests
             // The unmapped stock code YD99 is skipped; VAT is added to a net price and taken out of a gross one.
             DataTable satir = Oku("SELECT h.faturaNo, d.malzemeID, d.depo, d.adet, d.tutar, d.kdvTutari, d.kdvliTutar, d.kdvDahil FROM frGelenFaturaDetay d JOIN frGelenFaturaHeader h ON h.ID = d.gelenFaturaID ORDER BY h.faturaNo");
             Assert.Equal(new[] { "123|77|D1|25.00|2.00|27.00", "124|77|D1|43.20|3.20|43.20" },
-                satir.Rows.Cast<DataRow>().Select(r => r["faturaNo"] + "|" + r["malzemeID"] + "|" + r["depo"] + "|" + Convert.ToDecimal(r["tutar"]).ToString("0.00") + "|" + Convert.ToDecimal(r["kdvTutari"]).ToString("0.00") + "|" + Convert.ToDecimal(r["kdvliTutar"]).ToString("0.00")));
+                satir.Rows.Cast<DataRow>().Select(r => r["faturaNo"] + "|" + r["malzemeID"] + "|" + r["depo"] + "|" + Convert.ToDecimal(r["tutar"]).ToString("0.00", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["kdvTutari"]).ToString("0.00", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["kdvliTutar"]).ToString("0.00", CultureInfo.InvariantCulture)));
             DataTable hareket = Oku("SELECT islemTipi, kaynakTipi, miktar, depo, subeKodu, evrakNo FROM frMalzemeHareket WHERE malzemeID = 77 ORDER BY evrakNo");
             Assert.Equal(new[] { "Giriş|Fatura|10|D1|CADDE|J/123", "Giriş|Fatura|4|D1|CADDE|J/124" },
                 hareket.Rows.Cast<DataRow>().Select(r => r["islemTipi"] + "|" + r["kaynakTipi"] + "|" + Convert.ToDecimal(r["miktar"]).ToString("0") + "|" + r["depo"] + "|" + r["subeKodu"] + "|" + r["evrakNo"]));
@@ -335,8 +336,9 @@ namespace Tests
             DataTable dt = DovizKurlari.DovizKurlariCek();
 
             Assert.Equal(20, dt.Rows.Count);
-            Assert.Equal(new object[] { "ABD DOLARI", "USD", "34.1234", "34.1849", "34.0995", "34.2362" }, dt.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "XDR", "45.1", "45.3", "", "" }, dt.Rows[19].ItemArray.Skip(1));
+            // the feed's '.' becomes the culture's decimal separator (tr-TR: ',')
+            Assert.Equal(new object[] { "ABD DOLARI", "USD", "34,1234", "34,1849", "34,0995", "34,2362" }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "XDR", "45,1", "45,3", "", "" }, dt.Rows[19].ItemArray.Skip(1));
         }
 
         [Fact]
@@ -356,7 +358,7 @@ namespace Tests
             Assert.Equal("EURO|False", Oku("SELECT Aciklama, Aktif FROM frDovizKart WHERE Kod = 'EUR'").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).Single());
             DataTable kur = Oku("SELECT DovizKodu, Tarih, Alis, Satis, EfektifAlis, EfektifSatis FROM frDovizKur WHERE DovizKodu IN ('USD', 'XDR') ORDER BY DovizKodu");
             Assert.Equal(new[] { "USD|34.1234|34.1849|34.0995|34.2362", "XDR|45.1000|45.3000|0.0000|0.0000" },
-                kur.Rows.Cast<DataRow>().Select(r => r["DovizKodu"] + "|" + Convert.ToDecimal(r["Alis"]).ToString("0.0000") + "|" + Convert.ToDecimal(r["Satis"]).ToString("0.0000") + "|" + Convert.ToDecimal(r["EfektifAlis"]).ToString("0.0000") + "|" + Convert.ToDecimal(r["EfektifSatis"]).ToString("0.0000")));
+                kur.Rows.Cast<DataRow>().Select(r => r["DovizKodu"] + "|" + Convert.ToDecimal(r["Alis"]).ToString("0.0000", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["Satis"]).ToString("0.0000", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["EfektifAlis"]).ToString("0.0000", CultureInfo.InvariantCulture) + "|" + Convert.ToDecimal(r["EfektifSatis"]).ToString("0.0000", CultureInfo.InvariantCulture)));
             Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(kur.Rows[0]["Tarih"]));
             Assert.Equal(20, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frDovizKur")));
         }

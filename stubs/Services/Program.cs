@@ -27,6 +27,8 @@ namespace Services
     {
         public static void Main()
         {
+            // a server's own culture, whatever LANG it was started under
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             var port = Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085";
             Directory.CreateDirectory(StandIn.DataDir);
             var standIns = Assembly.GetExecutingAssembly().GetTypes()

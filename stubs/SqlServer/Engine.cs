@@ -514,14 +514,20 @@ sealed partial class Session
         if (dt.Count > 0) Exec($"CREATE TRIGGER {Script.Q("tsql_datetime_" + dt[0])} BEFORE INSERT OR UPDATE OF {string.Join(", ", dt.Select(Script.Q))} ON {EditVisitor.ObjName(table)} FOR EACH ROW EXECUTE FUNCTION public.tsql_datetime_cols({string.Join(", ", dt.Select(Script.Lit))})");
     }
 
+    // A column's name as created: every column under its table (SELECT * of one table gives these, in the case they were
+    // written, lower case included), a mixed-case one also alone (for results whose table is not known).
     void Remember(IList<ColumnDefinition> cols, SchemaObjectName table)
     {
         var t = table.BaseIdentifier.Value.ToLowerInvariant();
-        var names = (cols ?? new List<ColumnDefinition>()).Select(c => (t + ".", c.ColumnIdentifier.Value))
-            .Concat((cols ?? new List<ColumnDefinition>()).Select(c => ("", c.ColumnIdentifier.Value))).Append(("", table.BaseIdentifier.Value));
-        foreach (var (pre, n) in names)
-            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(pre + n.ToLowerInvariant(), n))
-                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", pre + n.ToLowerInvariant(), n);
+        cols ??= new List<ColumnDefinition>();
+        var own = cols.Select(c => (t + "." + c.ColumnIdentifier.Value.ToLowerInvariant(), c.ColumnIdentifier.Value)).ToList();
+        foreach (var (k, n) in own) Program.Names[k] = n;
+        if (own.Count > 0)
+            Scalar("INSERT INTO public._names SELECT * FROM unnest($1::text[], $2::text[]) ON CONFLICT (lname) DO UPDATE SET name = excluded.name",
+                own.Select(p => p.Item1).ToArray(), own.Select(p => p.Item2).ToArray());
+        foreach (var n in cols.Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value))
+            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n))
+                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", n.ToLowerInvariant(), n);
     }
 
     void Select(Frame f, SelectStatement sel)

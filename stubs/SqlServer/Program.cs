@@ -24,6 +24,8 @@ static class Program
 
     static void Main()
     {
+        // a server's own culture: numbers and dates it formats or parses do not follow the LANG it was started under
+        System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
         int port = Port("SQLSERVER_PORT", 1433), ssrp = Port("SSRP_PORT", 1434), pgPort = Port("PG_PORT", 55440);
         PgConn = $"Host=127.0.0.1;Port={pgPort};Username=postgres;Database=sqlserver;Pooling=false;Include Error Detail=true";
         Setup();

@@ -257,6 +257,59 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
+        // The product card from the main window's "Ürünler" button, in the Turkish culture: a price
+        // typed "7,5" into the card's own price box (its keys, then leaving the box) is saved as 7.5,
+        // the card's price and the branch's row in frFiyat.
+        [SchemaFact]
+        public void APriceTypedWithADecimalCommaIsSavedAsSevenAndAHalf()
+        {
+            var ana = Ac(new frmAnaMenu());
+            var db = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
+            // the card's lists, defined as a user defines them first
+            db.Kaydet("DELETE FROM frSabitler WHERE SabitTipi IN ('KDV', 'birim', 'UrunKategori', 'urunSatisKategoriKodu', 'ImalatYeri') " +
+                "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8'), ('birim', 'ADET'), ('UrunKategori', 'HAMUR'), ('urunSatisKategoriKodu', 'TEZGAH'), ('ImalatYeri', 'FIRIN')");
+            MethodInfo olay(string ad) => typeof(Control).GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance);
+            // (the nav bar's group is folded away: its button is clicked as its Click event)
+            olay("OnClick").Invoke(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Ürünler"), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            var kart = Assert.IsType<frmUrun>(ana.ActiveMdiChild);
+            void Dugme(string baslik) => Kontroller<ToolStrip>(kart).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == baslik).PerformClick();
+            void Yaz(TextBox kutu, string metin)
+            {
+                olay("OnGotFocus").Invoke(kutu, new object[] { EventArgs.Empty });
+                kutu.Text = "";
+                foreach (char c in metin)
+                {
+                    var e = new KeyPressEventArgs(c);
+                    olay("OnKeyPress").Invoke(kutu, new object[] { e });
+                    if (!e.Handled) kutu.AppendText(c.ToString());
+                }
+                olay("OnLostFocus").Invoke(kutu, new object[] { EventArgs.Empty });
+            }
+            Dugme("Yeni");
+            Yaz(Alan<TextBox>(kart, "txtUrunAdi"), "POĞAÇA");
+            Yaz(Alan<TextBox>(kart, "txtParekendeFiyati"), "7,5");
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 100 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<MesajKutusu>().ToArray())
+                    {
+                        mesaj += string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)) + "; ";
+                        Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+                    }
+                };
+                bekci.Start();
+                Dugme("Kaydet");
+            }
+            Assert.Contains("kaydedildi", mesaj);
+            object id = db.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = 'POĞAÇA'");
+            Assert.Equal(7.5m, Convert.ToDecimal(db.TekDeger("SELECT perakendeFiyati FROM frUrun WHERE urunID = " + id)));
+            Assert.Equal(7.5m, Convert.ToDecimal(db.TekDeger("SELECT fiyat1 FROM frFiyat WHERE subeKodu = 'MERKEZ' AND urunID = " + id)));
+            db.Close();
+        }
+
             // Every menu item of the main menu and tool bar (bar2, bar3) that has an ItemClick handler,
         // clicked one by one as Master with every licensed feature: the window it opens, or the
         // dialog or message it shows (closed by a timer), comes up without an exception. Left out:

@@ -166,12 +166,11 @@ namespace DorneNo
                GlobalDegiskenler.pidionDate = document_date;
                //Satış başlatılıyor..
 
-               string winTarih = System.DateTime.Today.ToShortDateString(); // 05.01.2017
+               string winTarih = System.DateTime.Today.ToString("dd.MM.yyyy"); // 05.01.2017
                string pidionTarih1 = winTarih.Replace(".","");               // 05012017
-               // Both sides must reduce to eight digits for the comparison to work: the Windows
-               // short date with its dots removed, and the device date with the four characters
-               // from index 8 dropped. The match depends on the PC's short date format using dots
-               // and two-digit day and month, as in 05.01.2017.
+               // Both sides reduce to eight digits for the comparison: the PC's date as
+               // dd.MM.yyyy with its dots removed (the Turkish short date; Mono's is d.MM.yyyy),
+               // and the device date with the four characters from index 8 dropped.
                string pidionTarih = document_date.Remove(8,4);          // 05012017
 
                // A mismatch between the PC date and the register date ends the whole program. The

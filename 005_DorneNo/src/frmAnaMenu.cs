@@ -33,11 +33,13 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     		AD_Global.Con = AD_Global.MakeConnectionString(connectionStringBuilder.Password, connectionStringBuilder.UserID, connectionStringBuilder.DataSource, Genel.baglanti.AktifVeriTabani);
     		AD_Global.MasterCon = AD_Global.MakeConnectionString(connectionStringBuilder.Password, connectionStringBuilder.UserID, connectionStringBuilder.DataSource, Genel.baglanti.MasterVeriTabani);
     
-    		// Any country value other than "Turkey" or "Dutch" falls back to en-US. DecimalChar
-    		// below uses a comma only for Turkey, so a "Dutch" setting gets the nl-NL culture but
-    		// '.' as the decimal character.
-    		Genel.Culture = GlobalDegiskenler.Country == "Turkey" ? "tr-TR" : GlobalDegiskenler.Country == "Dutch" ? "nl-NL" : "en-US";
-    		Genel.DecimalChar = GlobalDegiskenler.Country == "Turkey" ? ',' : '.';
+    		// An unset country (no window sets it) takes the culture the program runs in, so typed
+    		// amounts are read as Convert.ToDecimal reads them; any other value than "Turkey" or
+    		// "Dutch" falls back to en-US. DecimalChar below uses a comma only for Turkey, so a
+    		// "Dutch" setting gets the nl-NL culture but '.' as the decimal character.
+    		var kultur = System.Globalization.CultureInfo.CurrentCulture;
+    		Genel.Culture = GlobalDegiskenler.Country == "Turkey" ? "tr-TR" : GlobalDegiskenler.Country == "Dutch" ? "nl-NL" : GlobalDegiskenler.Country == "" ? kultur.Name : "en-US";
+    		Genel.DecimalChar = GlobalDegiskenler.Country == "" ? kultur.NumberFormat.NumberDecimalSeparator[0] : GlobalDegiskenler.Country == "Turkey" ? ',' : '.';
     
     		// The translation runs before any visibility changes and only touches captions, so the
     		// order of the later hide steps does not affect it.

@@ -385,13 +385,15 @@ sealed partial class Session
         {
             cols = new List<Col>(); rows = new List<object[]>();
             var names = st is SelectStatement ss ? TopNames(ss.QueryExpression) : null;
-            var table = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause.TableReferences: [NamedTableReference nt] } ? nt.SchemaObject.BaseIdentifier.Value.ToLowerInvariant() : null;
+            // the tables of the FROM clause: a column of theirs keeps the name it was created with (SELECT *, t.*)
+            var tables = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause: not null } q2
+                ? EditVisitor.Tables(q2.FromClause.TableReferences).Select(t => t.SchemaObject.BaseIdentifier.Value.ToLowerInvariant()).ToList() : null;
             if (names != null && names.Count != r.FieldCount) names = null;
             var schema = browse ? r.GetColumnSchema() : null;
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var t = r.GetFieldType(i); var dn = r.GetDataTypeName(i);
-                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, table) };
+                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, tables) };
                 c.Kind = t == typeof(int) ? K.Int4 : t == typeof(long) ? K.Int8 : t == typeof(short) ? K.Int2 : t == typeof(bool) ? K.Bit
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
                     : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
@@ -460,10 +462,10 @@ sealed partial class Session
         return names;
     }
 
-    string CaseName(string pgName, Frame f, string table = null)
+    string CaseName(string pgName, Frame f, List<string> tables = null)
     {
         if (pgName == "?column?") return "";
-        if (table != null && Program.Names.TryGetValue(table + "." + pgName, out var tn)) return tn;
+        foreach (var t in tables ?? new List<string>()) if (Program.Names.TryGetValue(t + "." + pgName, out var tn)) return tn;
         if (f?.S != null)
         {
             f.S.Names ??= f.S.T.Where(t => t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier)

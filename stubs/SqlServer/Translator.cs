@@ -451,7 +451,7 @@ sealed class EditVisitor : TSqlFragmentVisitor
         public override void ExplicitVisit(ScalarSubquery q) { }
     }
 
-    static IEnumerable<NamedTableReference> Tables(IEnumerable<TableReference> refs)
+    internal static IEnumerable<NamedTableReference> Tables(IEnumerable<TableReference> refs)
     {
         foreach (var r in refs)
             switch (r)

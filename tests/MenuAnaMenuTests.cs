@@ -144,6 +144,45 @@ namespace Tests
             return bulunan;
         }
 
+        /// <summary>A main menu item found by its caption anywhere in the menu, as a user finds it.</summary>
+        static ToolStripMenuItem MenudeBul(Form f, string baslik)
+        {
+            IEnumerable<ToolStripMenuItem> Alti(ToolStripItemCollection c) =>
+                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Alti(i.DropDownItems)));
+            return Alti(Kontroller<MenuStrip>(f).Single().Items).First(i => i.Text.Replace("&&", "&").Trim() == baslik);
+        }
+
+        static void Olay(Control c, string ad)
+        {
+            typeof(Control).GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs is_ while a timer answers what it opens: a message box is kept (its texts) and
+        /// answered Evet/Tamam; any other dialog is handed once to dialog.
+        /// </summary>
+        static List<string> Yanitla(Action is_, Action<Form> dialog = null)
+        {
+            var mesajlar = new List<string>();
+            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var bekci = new Timer { Interval = 100 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && gorulen.Add(f)).ToList())
+                        if (f is MesajKutusu)
+                        {
+                            mesajlar.Add(string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)));
+                            Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+                        }
+                        else dialog?.Invoke(f);
+                };
+                bekci.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
         [SchemaFact]
         public void TheMainWindowOpensWithItsMenuAndStatusBar()
         {
@@ -268,46 +307,87 @@ namespace Tests
             // the card's lists, defined as a user defines them first
             db.Kaydet("DELETE FROM frSabitler WHERE SabitTipi IN ('KDV', 'birim', 'UrunKategori', 'urunSatisKategoriKodu', 'ImalatYeri') " +
                 "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8'), ('birim', 'ADET'), ('UrunKategori', 'HAMUR'), ('urunSatisKategoriKodu', 'TEZGAH'), ('ImalatYeri', 'FIRIN')");
-            MethodInfo olay(string ad) => typeof(Control).GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance);
             // (the nav bar's group is folded away: its button is clicked as its Click event)
-            olay("OnClick").Invoke(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Ürünler"), new object[] { EventArgs.Empty });
+            Olay(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Ürünler"), "OnClick");
             Application.DoEvents();
             var kart = Assert.IsType<frmUrun>(ana.ActiveMdiChild);
             void Dugme(string baslik) => Kontroller<ToolStrip>(kart).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == baslik).PerformClick();
             void Yaz(TextBox kutu, string metin)
             {
-                olay("OnGotFocus").Invoke(kutu, new object[] { EventArgs.Empty });
+                Olay(kutu, "OnGotFocus");
                 kutu.Text = "";
                 foreach (char c in metin)
                 {
                     var e = new KeyPressEventArgs(c);
-                    olay("OnKeyPress").Invoke(kutu, new object[] { e });
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { e });
                     if (!e.Handled) kutu.AppendText(c.ToString());
                 }
-                olay("OnLostFocus").Invoke(kutu, new object[] { EventArgs.Empty });
+                Olay(kutu, "OnLostFocus");
             }
             Dugme("Yeni");
             Yaz(Alan<TextBox>(kart, "txtUrunAdi"), "POĞAÇA");
             Yaz(Alan<TextBox>(kart, "txtParekendeFiyati"), "7,5");
-            string mesaj = null;
-            using (var bekci = new Timer { Interval = 100 })
-            {
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.OfType<MesajKutusu>().ToArray())
-                    {
-                        mesaj += string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)) + "; ";
-                        Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
-                    }
-                };
-                bekci.Start();
-                Dugme("Kaydet");
-            }
+            string mesaj = string.Join("; ", Yanitla(() => Dugme("Kaydet")));
             Assert.Contains("kaydedildi", mesaj);
             object id = db.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = 'POĞAÇA'");
             Assert.Equal(7.5m, Convert.ToDecimal(db.TekDeger("SELECT perakendeFiyati FROM frUrun WHERE urunID = " + id)));
             Assert.Equal(7.5m, Convert.ToDecimal(db.TekDeger("SELECT fiyat1 FROM frFiyat WHERE subeKodu = 'MERKEZ' AND urunID = " + id)));
             db.Close();
+        }
+
+        // Tanımlamalar > Satıştan Üretilecek İmalat Birimleri keeps the chosen production place; the
+        // day's production from sales (Günlük Üretim's button for all the sales) then makes, of the
+        // day's sales of two places' products, only the chosen place's.
+        [SchemaFact]
+        public void ProductionFromSalesMakesOnlyTheChosenPlacesProducts()
+        {
+            var db = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
+            string gun = DateTime.Today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            db.Kaydet("DELETE FROM frSevkiyat DELETE FROM frGunlukUretim DELETE FROM frSabitler WHERE SabitTipi IN ('ImalatYeri', 'SatistanUretilecek') " +
+                "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('ImalatYeri', 'FIRIN'), ('ImalatYeri', 'PASTANE') " +
+                "INSERT INTO frUrun(urunAdi, urunMalzeme, imalatYeri, perakendeFiyati, aktifPasif) VALUES('Somun', 'U', 'FIRIN', 5, 1), ('Yaş Pasta', 'U', 'PASTANE', 40, 1) " +
+                "INSERT INTO frSevkiyat(servisTarihi, subeKodu, urunNO, urunAdi, satisMiktari) SELECT '" + gun + "060000', 'MERKEZ', urunID, urunAdi, " +
+                "CASE WHEN imalatYeri = 'FIRIN' THEN 30 ELSE 4 END FROM frUrun WHERE urunAdi IN ('Somun', 'Yaş Pasta')");
+            var ana = Ac(new frmAnaMenu());
+            Yanitla(() => MenudeBul(ana, "Satıştan Üretilecek İmalat Birimleri").PerformClick(), f =>
+            {
+                var yerler = Alan<CheckedListBox>(f, "clbImalatYerleri");
+                yerler.SetItemChecked(yerler.Items.IndexOf("FIRIN"), true);
+                Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
+            });
+            Olay(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Günlük Üretim"), "OnClick");
+            Application.DoEvents();
+            var uretim = Assert.IsType<frmUretimYeni>(ana.ActiveMdiChild);
+            string baslik = Alan<DevExpress.XtraBars.BarItem>(uretim, "barButtonItem10").Caption;
+            var mesajlar = Yanitla(() => Kontroller<ToolStrip>(uretim).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == baslik).PerformClick());
+            Assert.Equal(new[] { "İşlem tamamlandı." }, mesajlar.Select(m => m.Trim()));
+            Assert.Equal(new[] { "Somun:30" }, db.dtVeriGoster("SELECT uretimUrunAdi, uretimMiktari FROM frGunlukUretim WHERE uretimTarihi LIKE '" + gun + "%'")
+                .Rows.Cast<DataRow>().Select(r => r["uretimUrunAdi"] + ":" + Convert.ToDecimal(r["uretimMiktari"]).ToString("0")));
+            db.Close();
+        }
+
+        // Ayarlar > Web Aktarım (after its warning) fetches the settings the web service serves
+        // (setting WebAktarimAdresi; stubs/Services) and writes them to this workstation's settings.
+        [SchemaFact]
+        public void WebAktarimWritesTheSettingsTheServiceServes()
+        {
+            string adres = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085") + "/webaktarim/ayarlar";
+            using (var wc = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+                wc.UploadString(adres, "PUT", "Mail_Sunucu=posta.fırın.test\r\nMail_Port=587\r\n");
+            IxriRio.Properties.Settings.Default["WebAktarimAdresi"] = adres;
+            AyarlariKaydet.AyarYaz("Mail_Sunucu", "");
+            var ana = Ac(new frmAnaMenu());
+            string durum = null;
+            var mesajlar = Yanitla(() => MenudeBul(ana, "Web Aktarım").PerformClick(), f =>
+            {
+                Kontroller<Button>(f).Single(b => b.Text == "Başlat").PerformClick();
+                durum = Alan<Label>(f, "label1").Text;
+                f.Close();
+            });
+            Assert.Equal("Bitti...", durum);
+            Assert.Single(mesajlar); // the warning
+            Assert.Equal("posta.fırın.test", AyarlariKaydet.AyarGetir("Mail_Sunucu"));
+            Assert.Equal("587", AyarlariKaydet.AyarGetir("Mail_Port"));
         }
 
             // Every menu item of the main menu and tool bar (bar2, bar3) that has an ItemClick handler,

@@ -256,7 +256,8 @@ namespace Tests
             Tablo(BaglantiTipi.Aktif, "frTezgahSatis", TezgahSatisKolonlari);
             Tablo(BaglantiTipi.Aktif, "frGunlukTezgahSatis", TezgahSatisKolonlari);
             Tablo(BaglantiTipi.Aktif, "frSevkiyat", "Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, servisTarihi VARCHAR(20), subeKodu VARCHAR(255), urunNO BIGINT, satisMiktari DECIMAL(28, 8)");
-            Tablo(BaglantiTipi.Aktif, "frUrun", "urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255), perakendeFiyati DECIMAL(28, 8)");
+            Tablo(BaglantiTipi.Aktif, "frUrun", "urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255), perakendeFiyati DECIMAL(28, 8), imalatYeri VARCHAR(255)");
+            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000)");
             Tablo(BaglantiTipi.Aktif, "frGunlukUretim", "uretimID BIGINT IDENTITY(1,1) PRIMARY KEY, uretimTarihi VARCHAR(20), uretimUrunId BIGINT, uretimUrunAdi VARCHAR(255), " +
                 "uretimDepo VARCHAR(255), subeKodu VARCHAR(255), uretimBirimFiyat DECIMAL(28, 8), uretimMiktari DECIMAL(28, 8), createDate VARCHAR(20), createUser VARCHAR(255), " +
                 "changeDate VARCHAR(20), changeUser VARCHAR(255)");

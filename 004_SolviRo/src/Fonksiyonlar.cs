@@ -253,7 +253,9 @@ namespace SolviRo
         /// <summary>
         /// Sets the day's production of each product sold that day (deliveries of frSevkiyat and
         /// counter sales of this branch) to the quantity sold; a product with no production row
-        /// for the day gets one. False, with the reason in hata, when it fails.
+        /// for the day gets one. When production places are chosen (Satıştan Üretilecek İmalat
+        /// Birimleri: frSabitler 'SatistanUretilecek'), only the products of those places
+        /// (frUrun.imalatYeri). False, with the reason in hata, when it fails.
         /// </summary>
         public static bool SatistanUret(DateTime tarih, ref string hata)
         {
@@ -265,7 +267,9 @@ namespace SolviRo
                     "SELECT urunNO AS urunID, ISNULL(satisMiktari, 0) AS miktar FROM frSevkiyat WHERE servisTarihi LIKE @gun AND subeKodu = @subeKodu " +
                     "UNION ALL SELECT urunID, ISNULL(miktar, 0) FROM frTezgahSatis WHERE islemTarihi >= @t1 AND islemTarihi < @t2 AND ISNULL(iptal, 0) = 0 AND subeKodu = @subeKodu " +
                     "UNION ALL SELECT urunID, ISNULL(miktar, 0) FROM frGunlukTezgahSatis WHERE islemTarihi >= @t1 AND islemTarihi < @t2 AND ISNULL(iptal, 0) = 0 AND subeKodu = @subeKodu" +
-                    ") s LEFT JOIN frUrun u ON u.urunID = s.urunID GROUP BY s.urunID",
+                    ") s LEFT JOIN frUrun u ON u.urunID = s.urunID " +
+                    "WHERE NOT EXISTS(SELECT 1 FROM frSabitler WHERE SabitTipi = 'SatistanUretilecek') " +
+                    "OR u.imalatYeri IN (SELECT deger1 FROM frSabitler WHERE SabitTipi = 'SatistanUretilecek') GROUP BY s.urunID",
                     Genel.baglanti.SetParameter("@gun", SqlDbType.VarChar, gun + "%"), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
                     Genel.baglanti.SetParameter("@t1", SqlDbType.DateTime, tarih.Date), Genel.baglanti.SetParameter("@t2", SqlDbType.DateTime, tarih.Date.AddDays(1)));
                 foreach (DataRow r in satislar.Rows)

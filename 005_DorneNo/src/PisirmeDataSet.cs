@@ -14,7 +14,7 @@ namespace DorneNo
 
         public partial class DepoDurumuDataTable : TipliTablo<DepoDurumuRow>
         {
-            public DepoDurumuDataTable() : base("DepoDurumu", "") { }
+            public DepoDurumuDataTable() : base("DepoDurumu", "miktar:decimal") { }
         }
 
         public partial class DepoDurumuRow : DataRow

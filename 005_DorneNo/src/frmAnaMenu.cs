@@ -33,8 +33,8 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     		AD_Global.Con = AD_Global.MakeConnectionString(connectionStringBuilder.Password, connectionStringBuilder.UserID, connectionStringBuilder.DataSource, Genel.baglanti.AktifVeriTabani);
     		AD_Global.MasterCon = AD_Global.MakeConnectionString(connectionStringBuilder.Password, connectionStringBuilder.UserID, connectionStringBuilder.DataSource, Genel.baglanti.MasterVeriTabani);
     
-    		// An unset country (no window sets it) takes the culture the program runs in, so typed
-    		// amounts are read as Convert.ToDecimal reads them; any other value than "Turkey" or
+    		// An unset country (Parametreler's "Ülke" left empty) takes the culture the program runs
+    		// in, so typed amounts are read as Convert.ToDecimal reads them; any other value than "Turkey" or
     		// "Dutch" falls back to en-US. DecimalChar below uses a comma only for Turkey, so a
     		// "Dutch" setting gets the nl-NL culture but '.' as the decimal character.
     		var kultur = System.Globalization.CultureInfo.CurrentCulture;

@@ -296,6 +296,45 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
+
+        // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
+        // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
+        [SchemaFact]
+        public void DefiningTheStationAsPOSKeepsTheChosenTillOfTheBranchAndTheCashier()
+        {
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            long k2 = Convert.ToInt64(m.TekDeger("DELETE FROM frPOSKasa INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('" + Firma + "', 'MERKEZ', 'K1'), ('" + Firma + "', 'DIS', 'K3') " +
+                "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('" + Firma + "', 'MERKEZ', 'K2') SELECT SCOPE_IDENTITY()"));
+            m.Close();
+            AyarlariKaydet.AyarYaz("POS_?", "0");
+            var ana = Ac(new frmAnaMenu());
+            ToolStripMenuItem oge = MenudeBul(ana, "POS Olarak Tanımla");
+            string[] kasalar = null;
+            using (var bekci = new Timer { Interval = 100 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    var secim = Application.OpenForms.OfType<DorneNo.UretimIslemleri.frmKasaSecimi>().FirstOrDefault();
+                    if (secim == null) return;
+                    kasalar = secim.comboBox1.Items.Cast<string>().ToArray();
+                    secim.comboBox1.SelectedItem = "K2";
+                    Kontroller<DevExpress.XtraEditors.SimpleButton>(secim).Single(b => b.DialogResult == DialogResult.OK).PerformClick();
+                };
+                bekci.Start();
+                oge.PerformClick();
+            }
+            try
+            {
+                Assert.Equal(new[] { "K1", "K2" }, kasalar);
+                Assert.Equal("1", AyarlariKaydet.AyarGetir("POS_?"));
+                Assert.Equal("K2", AyarlariKaydet.AyarGetir("POS_KasaKodu"));
+                Assert.Equal(k2.ToString(), AyarlariKaydet.AyarGetir("POS_KasaID"));
+                Assert.Equal("admin", AyarlariKaydet.AyarGetir("POS_Kullanici"));
+                Assert.Equal("MERKEZ", AyarlariKaydet.AyarGetir("POS_SubeKodu"));
+            }
+            finally { AyarlariKaydet.AyarYaz("POS_?", "0"); }
+        }
+
         // The product card from the main window's "Ürünler" button, in the Turkish culture: a price
         // typed "7,5" into the card's own price box (its keys, then leaving the box) is saved as 7.5,
         // the card's price and the branch's row in frFiyat.

@@ -139,60 +139,10 @@ namespace DorneNo
             #endregion
 
             #region Ayarlar Yapıldı
-            if (AyarlariKaydet.AyarGetir("AyarlarYapildi") != "1")
+            if (!AyarlarYapildi())
             {
-                DialogResult dialogsonuc = MesajKutusu.Goster("Program ilk defa çalıştırılıyor ve/veya ayarlar henüz yapılmamış. Kurulum ayarları ile master veritabanını oluşturmak istermisiniz?", "Ayarlar bulunamadı...", MessageBoxButtons.YesNoCancel);
-
-                while (dialogsonuc == DialogResult.Yes)
-                {
-                    try
-                    {
-                        AyarlariKaydet.AyarYaz("Sunucu", Environment.MachineName + @"\SQLEXPRESS");
-                        AyarlariKaydet.AyarYaz("Tumlesik", "1");
-                        AyarlariKaydet.AyarYaz("KullaniciAdi", "");
-                        AyarlariKaydet.AyarYaz("Parola", "");
-                        AyarlariKaydet.AyarYaz("VeriTabani", "");
-
-                        string path = Application.StartupPath;
-                        path = path.Replace(@"\bin\Debug", "");
-                        string fileScrpt = path + @"\SQL\SCRIPT.sql";
-
-                        VTBAGLAN.TablolariEkle("DorneNoMaster", "", fileScrpt, true, true, "");
-                        VTBAGLAN.Attach("BELDENO FIRIN 2011", path + @"\Demo Data\BELDENO FIRIN 2011.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_Log.LDF");
-                        VTBAGLAN.Attach("BELDENO FIRIN 2011_H", path + @"\Demo Data\BELDENO FIRIN 2011_H.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_H_Log.LDF");
-
-                        Genel.baglanti = VTBAGLAN.Bagla();
-                        if (!Genel.baglanti.Open())
-                        {
-
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        MesajKutusu.Goster("Aşağıdaki hata oluştuğundan işlem iptal edildi. " + ex.Message, "Önemli hata!..");
-                        dialogsonuc = DialogResult.No;
-                        continue;
-                    }
-                    break;
-                }
-
-                if (dialogsonuc == DialogResult.No)
-                {
-                    VTBAGLAN frm = new VTBAGLAN();
-                    if (frm.ShowDialog() == DialogResult.OK)
-                    {
-                    }
-                    else
-                    {
-                        Bitir();
-                        return;
-                    }
-                }
-                else if (dialogsonuc != DialogResult.Yes)
-                {
-                    Bitir();
-                    return;
-                }
+                Bitir();
+                return;
             }
 
             if (debugmod) MessageBox.Show("6:Ayarlar Yapıldı");
@@ -485,20 +435,7 @@ namespace DorneNo
 
                 if (AyarlariKaydet.AyarGetir("POS_?") == "1")
                 {
-                    GlobalDegiskenler.POS = true;
-                    Genel.FirmaKodu = AyarlariKaydet.AyarGetir("POS_FirmaKodu");
-                    GlobalDegiskenler.FaturaSirket = AyarlariKaydet.AyarGetir("POS_SirketFatura");
-                    Genel.baglanti.AktifVeriTabani = AyarlariKaydet.AyarGetir("POS_AktifVeriTabani");
-                    Genel.SubeKodu = AyarlariKaydet.AyarGetir("POS_SubeKodu");
-                    Genel.DepoKodu = AyarlariKaydet.AyarGetir("POS_DepoKodu");
-                    GlobalDegiskenler.POSKasa = AyarlariKaydet.AyarGetir("POS_KasaKodu");
-                    GlobalDegiskenler.POSKasaID = Convert.ToInt64(AyarlariKaydet.AyarGetir("POS_KasaID"));
-                    
-                    DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
-                    if (pdv.ShowDialog() == DialogResult.OK)
-                    {
-                    }
-                    else
+                    if (!POSGiris())
                     {
                         break;
                     }
@@ -582,9 +519,12 @@ namespace DorneNo
 
                 if (debugmod) MessageBox.Show("14:Parametreler Okundu");
 
+                // the fiscal register, for the main window's register menu as for the sale screen
+                if (GlobalDegiskenler.PidionKullan) Pidion.Baglan();
+
                 if (GlobalDegiskenler.POS)
                 {
-                    Application.Run(new Kiosk.KioskTezgahSatis("Tezgah", true));
+                    Application.Run(POSEkrani());
                 }
                 else
                 {
@@ -598,10 +538,115 @@ namespace DorneNo
 
         }
 
+        /// <summary>
+        /// First start (setting AyarlarYapildi not "1"): "Evet" creates the master database with
+        /// the set-up settings, "Hayır" (or an error) opens the connection settings; false when
+        /// the start is to end.
+        /// </summary>
+        static bool AyarlarYapildi()
+        {
+            if (AyarlariKaydet.AyarGetir("AyarlarYapildi") != "1")
+            {
+                DialogResult dialogsonuc = MesajKutusu.Goster("Program ilk defa çalıştırılıyor ve/veya ayarlar henüz yapılmamış. Kurulum ayarları ile master veritabanını oluşturmak istermisiniz?", "Ayarlar bulunamadı...", MessageBoxButtons.YesNoCancel);
+
+                while (dialogsonuc == DialogResult.Yes)
+                {
+                    try
+                    {
+                        AyarlariKaydet.AyarYaz("Sunucu", Environment.MachineName + @"\SQLEXPRESS");
+                        AyarlariKaydet.AyarYaz("Tumlesik", "1");
+                        AyarlariKaydet.AyarYaz("KullaniciAdi", "");
+                        AyarlariKaydet.AyarYaz("Parola", "");
+                        AyarlariKaydet.AyarYaz("VeriTabani", "");
+
+                        string path = Path.GetDirectoryName(typeof(Program).Assembly.Location);
+                        path = path.Replace(@"\bin\Debug", "");
+                        string fileScrpt = path + @"\SQL\SCRIPT.sql";
+
+                        VTBAGLAN.TablolariEkle("DorneNoMaster", "", fileScrpt, true, true, "");
+                        VTBAGLAN.Attach("BELDENO FIRIN 2011", path + @"\Demo Data\BELDENO FIRIN 2011.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_Log.LDF");
+                        VTBAGLAN.Attach("BELDENO FIRIN 2011_H", path + @"\Demo Data\BELDENO FIRIN 2011_H.MDF", path + @"\Demo Data\BELDENO FIRIN 2011_H_Log.LDF");
+
+                        Genel.baglanti = VTBAGLAN.Bagla();
+                        if (!Genel.baglanti.Open())
+                        {
+
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        MesajKutusu.Goster("Aşağıdaki hata oluştuğundan işlem iptal edildi. " + ex.Message, "Önemli hata!..");
+                        dialogsonuc = DialogResult.No;
+                        continue;
+                    }
+                    break;
+                }
+
+                if (dialogsonuc == DialogResult.No)
+                {
+                    VTBAGLAN frm = new VTBAGLAN();
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+                else if (dialogsonuc != DialogResult.Yes)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         static void Bitir()
         {
             if (debugmod) MessageBox.Show("15:Bye Bye");
+            Pidion.Kapat();
             Environment.Exit(-1);
+        }
+
+        /// <summary>
+        /// The POS branch: the station as "POS Olarak Tanımla" stored it (company, invoice type,
+        /// database, branch, depot, till, and the user who defined it as the cashier, with that
+        /// user's role and rights), then the day's till hand-over. False when it is cancelled.
+        /// </summary>
+        internal static bool POSGiris()
+        {
+            GlobalDegiskenler.POS = true;
+            Genel.FirmaKodu = AyarlariKaydet.AyarGetir("POS_FirmaKodu");
+            GlobalDegiskenler.FaturaSirket = AyarlariKaydet.AyarGetir("POS_SirketFatura");
+            Genel.baglanti.AktifVeriTabani = AyarlariKaydet.AyarGetir("POS_AktifVeriTabani");
+            Genel.SubeKodu = AyarlariKaydet.AyarGetir("POS_SubeKodu");
+            Genel.DepoKodu = AyarlariKaydet.AyarGetir("POS_DepoKodu");
+            GlobalDegiskenler.POSKasa = AyarlariKaydet.AyarGetir("POS_KasaKodu");
+            GlobalDegiskenler.POSKasaID = Convert.ToInt64(AyarlariKaydet.AyarGetir("POS_KasaID"));
+            Genel.User = AyarlariKaydet.AyarGetir("POS_Kullanici");
+
+            // the cashier's role and rights, as the login reads them
+            DataTable dt = new DataTable();
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dt, "SELECT etkiAlani, yetkiAlani FROM frUser WHERE kullaniciKodu = @kullaniciKodu AND firmaKodu = @firmaKodu AND (subeKodu = @subeKodu OR ISNULL(subeKodu, '') = '')",
+                Genel.baglanti.SetParameter("@kullaniciKodu", SqlDbType.VarChar, Genel.User),
+                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.NVarChar, Genel.FirmaKodu),
+                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
+            string yetkiAlani = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["yetkiAlani"]) : "";
+            GlobalDegiskenler.etki = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["etkiAlani"]) : "";
+            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
+            Yetkilendirme.YetkileriYukle(Genel.User, Genel.FirmaKodu, Genel.SubeKodu, yetkiAlani);
+
+            DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
+            return pdv.ShowDialog() == DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The counter sale screen, prepared as the main window prepares it (Kiosk.YukleForm.POSHazirla).
+        /// </summary>
+        internal static Form POSEkrani()
+        {
+            Kiosk.YukleForm.POSHazirla();
+            return new Kiosk.KioskTezgahSatis("Tezgah", true);
         }
 
         public static string subs(string a, int s, int l)

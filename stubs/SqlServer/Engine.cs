@@ -167,6 +167,15 @@ sealed partial class Session
                 {
                     var name = cd.DatabaseName.Value;
                     if (SchemaExists(name)) throw new TsqlError(1801, $"Database '{name}' already exists. Choose a different database name.");
+                    if (cd.AttachMode != AttachMode.None)
+                    {
+                        // FOR ATTACH: a missing data or log file is reported as SQL Server does; the
+                        // replacement reads no .MDF file, so one that is there is refused too
+                        foreach (var o in cd.FileGroups.SelectMany(g => g.FileDeclarations).Concat(cd.LogOn).SelectMany(d => d.Options).OfType<FileNameFileDeclarationOption>())
+                            if (!File.Exists(o.OSFileName.Value.Replace('\\', '/')))
+                                throw new TsqlError(5120, $"Unable to open the physical file \"{o.OSFileName.Value}\". Operating system error 2: \"2(The system cannot find the file specified.)\".");
+                        throw new TsqlError(1813, $"Could not open new database '{name}'. CREATE DATABASE is aborted.");
+                    }
                     Exec("CREATE SCHEMA " + Script.Q(name));
                     Scalar("INSERT INTO public._databases VALUES ($1, $2) ON CONFLICT (schema) DO UPDATE SET name = excluded.name", name.ToLowerInvariant(), name);
                     return Flow.Next;
@@ -385,13 +394,15 @@ sealed partial class Session
         {
             cols = new List<Col>(); rows = new List<object[]>();
             var names = st is SelectStatement ss ? TopNames(ss.QueryExpression) : null;
-            var table = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause.TableReferences: [NamedTableReference nt] } ? nt.SchemaObject.BaseIdentifier.Value.ToLowerInvariant() : null;
+            // the tables of the FROM clause: a column of theirs keeps the name it was created with (SELECT *, t.*)
+            var tables = st is SelectStatement s2 && s2.QueryExpression is QuerySpecification { FromClause: not null } q2
+                ? EditVisitor.Tables(q2.FromClause.TableReferences).Select(t => t.SchemaObject.BaseIdentifier.Value.ToLowerInvariant()).ToList() : null;
             if (names != null && names.Count != r.FieldCount) names = null;
             var schema = browse ? r.GetColumnSchema() : null;
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var t = r.GetFieldType(i); var dn = r.GetDataTypeName(i);
-                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, table) };
+                var c = new Col { Name = names?[i] ?? CaseName(r.GetName(i), f, tables) };
                 c.Kind = t == typeof(int) ? K.Int4 : t == typeof(long) ? K.Int8 : t == typeof(short) ? K.Int2 : t == typeof(bool) ? K.Bit
                     : t == typeof(decimal) ? K.Dec : t == typeof(double) ? K.F8 : t == typeof(float) ? K.F4 : t == typeof(Guid) ? K.Guid
                     : t == typeof(byte[]) ? K.Bin : (t == typeof(TimeSpan) || t == typeof(TimeOnly)) && dn.StartsWith("time") ? K.Time : t == typeof(DateOnly) ? K.Date
@@ -460,10 +471,10 @@ sealed partial class Session
         return names;
     }
 
-    string CaseName(string pgName, Frame f, string table = null)
+    string CaseName(string pgName, Frame f, List<string> tables = null)
     {
         if (pgName == "?column?") return "";
-        if (table != null && Program.Names.TryGetValue(table + "." + pgName, out var tn)) return tn;
+        foreach (var t in tables ?? new List<string>()) if (Program.Names.TryGetValue(t + "." + pgName, out var tn)) return tn;
         if (f?.S != null)
         {
             f.S.Names ??= f.S.T.Where(t => t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier)
@@ -514,14 +525,20 @@ sealed partial class Session
         if (dt.Count > 0) Exec($"CREATE TRIGGER {Script.Q("tsql_datetime_" + dt[0])} BEFORE INSERT OR UPDATE OF {string.Join(", ", dt.Select(Script.Q))} ON {EditVisitor.ObjName(table)} FOR EACH ROW EXECUTE FUNCTION public.tsql_datetime_cols({string.Join(", ", dt.Select(Script.Lit))})");
     }
 
+    // A column's name as created: every column under its table (SELECT * of one table gives these, in the case they were
+    // written, lower case included), a mixed-case one also alone (for results whose table is not known).
     void Remember(IList<ColumnDefinition> cols, SchemaObjectName table)
     {
         var t = table.BaseIdentifier.Value.ToLowerInvariant();
-        var names = (cols ?? new List<ColumnDefinition>()).Select(c => (t + ".", c.ColumnIdentifier.Value))
-            .Concat((cols ?? new List<ColumnDefinition>()).Select(c => ("", c.ColumnIdentifier.Value))).Append(("", table.BaseIdentifier.Value));
-        foreach (var (pre, n) in names)
-            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(pre + n.ToLowerInvariant(), n))
-                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", pre + n.ToLowerInvariant(), n);
+        cols ??= new List<ColumnDefinition>();
+        var own = cols.Select(c => (t + "." + c.ColumnIdentifier.Value.ToLowerInvariant(), c.ColumnIdentifier.Value)).ToList();
+        foreach (var (k, n) in own) Program.Names[k] = n;
+        if (own.Count > 0)
+            Scalar("INSERT INTO public._names SELECT * FROM unnest($1::text[], $2::text[]) ON CONFLICT (lname) DO UPDATE SET name = excluded.name",
+                own.Select(p => p.Item1).ToArray(), own.Select(p => p.Item2).ToArray());
+        foreach (var n in cols.Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value))
+            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n))
+                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", n.ToLowerInvariant(), n);
     }
 
     void Select(Frame f, SelectStatement sel)

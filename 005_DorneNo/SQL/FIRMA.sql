@@ -476,8 +476,12 @@ CREATE TABLE [dbo].[frGelenIrsaliyeDetay] (
     [depo] VARCHAR(255) NULL,
     [birim] BIGINT NULL,
     [miktar] DECIMAL(28, 8) NULL DEFAULT 0,
+    [miktar2birim] DECIMAL(28, 8) NULL DEFAULT 0,
     [birimFiyat] DECIMAL(28, 8) NULL DEFAULT 0,
     [tutar] DECIMAL(28, 8) NULL DEFAULT 0,
+    [kdvOrani] DECIMAL(28, 8) NULL DEFAULT 0,
+    [kdvTutari] DECIMAL(28, 8) NULL DEFAULT 0,
+    [kdvliTutar] DECIMAL(28, 8) NULL DEFAULT 0,
     [transferID] BIGINT NULL DEFAULT 0
 )
 GO

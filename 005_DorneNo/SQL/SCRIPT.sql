@@ -162,3 +162,14 @@ CREATE TABLE [dbo].[KullaniciLog] (
     [subeKodu] VARCHAR(255) NULL
 )
 GO
+
+-- Translations of the screens (Dil Ayarları, frmDilAyarlari): a form's control caption in a language;
+-- loaded at login into AD_Global.dtTranslates, which frmLanguageTranslates applies.
+CREATE TABLE [dbo].[frCeviri] (
+    [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [FormAdi] VARCHAR(255) NULL,
+    [KontrolAdi] VARCHAR(255) NULL,
+    [Dil] VARCHAR(10) NULL,
+    [Metin] VARCHAR(1000) NULL
+)
+GO

@@ -17,10 +17,18 @@ namespace DorneNo
         decimal _eskiBorc = 0;
         decimal _eskiAlacak = 0;
         string _bayiTipi;
-        public frmAcilisBakiyesiOlustur(string bayiTipi)
+        // the frBakiye kind the openings are kept under: the card kind, or "Depozito" for the
+        // packages a counter customer holds (frmAnaMenu's "Depozito Takibi Açılış")
+        string _bTip;
+        public frmAcilisBakiyesiOlustur(string bayiTipi) : this(bayiTipi, bayiTipi)
+        {
+        }
+
+        public frmAcilisBakiyesiOlustur(string bayiTipi, string bTip)
         {
             InitializeComponent();
             _bayiTipi = bayiTipi;
+            _bTip = bTip;
 
             // Bank accounts show an account number in the title column instead of a trade name.
             if (_bayiTipi == "Banka") gridBakiye.Columns["gridUnvan"].Caption = "Hesap No";
@@ -52,7 +60,7 @@ namespace DorneNo
             {
                 SqlParameter[] sayimParametreleri = new SqlParameter[]
                 {
-                    Genel.baglanti.SetParameter("@bTip", SqlDbType.VarChar,_bayiTipi),
+                    Genel.baglanti.SetParameter("@bTip", SqlDbType.VarChar,_bTip),
                     Genel.baglanti.SetParameter("@bTipId", SqlDbType.BigInt,drv["ID"]),
                     Genel.baglanti.SetParameter("@bIslemYili", SqlDbType.Int,numericUpDown1.Value)
                 };
@@ -61,7 +69,7 @@ namespace DorneNo
                 {
                     SqlParameter[] parametreler = new SqlParameter[] 
                 {
-                    Genel.baglanti.SetParameter("@bTip", SqlDbType.VarChar,_bayiTipi),
+                    Genel.baglanti.SetParameter("@bTip", SqlDbType.VarChar,_bTip),
                     Genel.baglanti.SetParameter("@bTipId", SqlDbType.BigInt,drv["ID"]),
                     Genel.baglanti.SetParameter("@bTipText", SqlDbType.VarChar,drv["firinBayi"]),
                     Genel.baglanti.SetParameter("@bIslemYili", SqlDbType.Int,numericUpDown1.Value),
@@ -76,7 +84,7 @@ namespace DorneNo
 
             // ClearBeforeFill is set on this adapter, so the grid shows only the rows for the
             // chosen year and branch.
-            frBakiyeTableAdapter.FillByBtip(fKMBakiyeDS.frBakiye, _bayiTipi, Genel.SubeKodu, Convert.ToInt32(numericUpDown1.Value));
+            frBakiyeTableAdapter.FillByBtip(fKMBakiyeDS.frBakiye, _bTip, Genel.SubeKodu, Convert.ToInt32(numericUpDown1.Value));
 
         }
         /// <summary>
@@ -116,15 +124,15 @@ namespace DorneNo
             if (e.Column.FieldName == "bAcilisBorc")
             {
                 SolviRo.clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
-                bakiye.BorcAcilisTutarEksilt(bid, _bayiTipi, btipId, yil, _eskiBorc);
-                bakiye.BorcAcilisTutarArttir(bid, _bayiTipi, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisBorc").ToString()));
+                bakiye.BorcAcilisTutarEksilt(bid, _bTip, btipId, yil, _eskiBorc);
+                bakiye.BorcAcilisTutarArttir(bid, _bTip, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisBorc").ToString()));
             }
 
             if (e.Column.FieldName == "bAcilisAlacak")
             {
                 SolviRo.clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
-                bakiye.AlacakAcilisTutarEksilt(bid, _bayiTipi, btipId, yil, _eskiAlacak);
-                bakiye.AlacakAcilisTutarArttir(bid, _bayiTipi, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisAlacak").ToString()));
+                bakiye.AlacakAcilisTutarEksilt(bid, _bTip, btipId, yil, _eskiAlacak);
+                bakiye.AlacakAcilisTutarArttir(bid, _bTip, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisAlacak").ToString()));
             }
          
 

@@ -197,7 +197,7 @@ namespace DorneNo
             this.barButtonItem63.ItemClick += new ItemClickEventHandler(this.barButtonItem63_ItemClick);
             this.barButtonItem305.Appearance.Font = new Font("Tahoma", 9.75f, FontStyle.Bold);
             this.barButtonItem305.Appearance.Options.UseFont = true;
-            this.barButtonItem305.Caption = "Depzito Takibi Açılış";
+            this.barButtonItem305.Caption = "Depozito Takibi Açılış";
             this.barButtonItem305.Id = 0x1f6;
             this.barButtonItem305.Name = "barButtonItem305";
             this.barButtonItem305.ItemClick += new ItemClickEventHandler(this.barButtonItem305_ItemClick);

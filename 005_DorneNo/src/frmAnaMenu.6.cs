@@ -443,7 +443,7 @@ namespace DorneNo
             this.barButtonItem252.Name = "barButtonItem252";
             this.barButtonItem252.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.barButtonItem252.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.cid_test_ItemClick);
-            this.yeneksepeti.Caption = "barButtonItem311";
+            this.yeneksepeti.Caption = "Yemeksepeti";
             this.yeneksepeti.Glyph = global::DorneNo.Properties.Resources.Yemeksepeti;
             this.yeneksepeti.Id = 510;
             this.yeneksepeti.Name = "yeneksepeti";

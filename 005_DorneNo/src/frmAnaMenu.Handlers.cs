@@ -39,14 +39,26 @@ namespace DorneNo
 
         private void barButtonItem300_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Grup Üretimler: a day's production typed for one product group.
+            UretimIslemleri.frmGrupUretim frm = new UretimIslemleri.frmGrupUretim();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem45_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmFaturaKesDagitimBayi frm = new frmFaturaKesDagitimBayi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem75_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The invoice is picked from every unit's invoices, then its lines are shown (one window an invoice).
+            lstSevkiyatFatura lst = new lstSevkiyatFatura(true);
+            if (lst.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
+            ResmiIslemler.frmFaturaDetayGoruntule frm = new ResmiIslemler.frmFaturaDetayGoruntule(GlobalDegiskenler.seciliFaturaSeri, GlobalDegiskenler.seciliFaturaNo);
+            frm.Text = "Fatura Detayı " + GlobalDegiskenler.seciliFaturaSeri + GlobalDegiskenler.seciliFaturaNo;
+            frm.MdiParent = this;
+            frm.Show();
         }
 
         private void barButtonItem59_ItemClick(object sender, ItemClickEventArgs e)
@@ -58,6 +70,8 @@ namespace DorneNo
 
         private void barButtonItem60_ItemClick(object sender, ItemClickEventArgs e)
         {
+            GelenIrsaliyeFatura.frmSatinAlmaIrsaliyeGirisi frm = new GelenIrsaliyeFatura.frmSatinAlmaIrsaliyeGirisi();
+            Tek_Ac(frm);
         }
 
         private void barSubeUrunCikis_ItemClick(object sender, ItemClickEventArgs e)
@@ -94,6 +108,8 @@ namespace DorneNo
 
         private void btnDepoTakibi_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmDepoTakibi frm = new frmDepoTakibi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem9_ItemClick(object sender, ItemClickEventArgs e)
@@ -131,6 +147,8 @@ namespace DorneNo
 
         private void barButtonItem303_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmDepozitoTakibi frm = new frmDepozitoTakibi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem308_ItemClick(object sender, ItemClickEventArgs e)
@@ -139,10 +157,15 @@ namespace DorneNo
 
         private void barButtonItem310_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The LOGO link's transfer, as "Logo Bağlantısı > Kartları Çek".
+            DorneNo.Logo.LogodanTransferForm frm = new DorneNo.Logo.LogodanTransferForm();
+            frm.ShowDialog();
         }
 
         private void barButtonItem311_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DorneNo.Logo.LogoFaturalari frm = new DorneNo.Logo.LogoFaturalari();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem314_ItemClick(object sender, ItemClickEventArgs e)
@@ -155,6 +178,8 @@ namespace DorneNo
 
         private void barBtnSevkiyatIade_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmSevkiyatIade frm = new frmSevkiyatIade();
+            Tek_Ac(frm);
         }
         #endregion
 
@@ -229,6 +254,10 @@ namespace DorneNo
 
         private void barButtonItem305_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The packages counter customers hold at the year's start: openings of kind "Depozito".
+            frmAcilisBakiyesiOlustur frm = new frmAcilisBakiyesiOlustur("POS Müşterisi", "Depozito");
+            frm.Text = "Depozito Takibi Açılış";
+            Tek_Ac(frm, 6);
         }
         #endregion
 
@@ -367,6 +396,8 @@ namespace DorneNo
 
         private void barButtonItem304_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDepozitoTakibiRaporu frm = new FKMRaporlar.frmDepozitoTakibiRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem67_ItemClick(object sender, ItemClickEventArgs e)
@@ -399,6 +430,8 @@ namespace DorneNo
 
         private void barButtonItem301_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmGrupUretimRaporu frm = new FKMRaporlar.frmGrupUretimRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem292_ItemClick(object sender, ItemClickEventArgs e)
@@ -419,6 +452,8 @@ namespace DorneNo
 
         private void barBtnSevkiyatIadeRaporu_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmSevkiyatIadeRaporu frm = new FKMRaporlar.frmSevkiyatIadeRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)
@@ -445,10 +480,22 @@ namespace DorneNo
         #region Ayarlar, araç çubuğu
         private void barButtonItem313_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A saved language or translation is put on the main window's menus at once.
+            frmDilAyarlari frm = new frmDilAyarlari();
+            frm.Kaydedildi += delegate
+            {
+                frmLanguageTranslates.TranslateDevForm(this, AD_Global.Lang);
+                frmLanguageTranslates.TranslateBarManager(Name, barManager1, AD_Global.Lang);
+                frmLanguageTranslates.TranslateNavBar(Name, navBarControl1, AD_Global.Lang);
+            };
+            Tek_Ac(frm);
         }
 
         private void yeneksepeti_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmYemeksepeti frm = new frmYemeksepeti();
+            frm.Degisti += delegate { YemeksepetiSimgesi(); };
+            Tek_Ac(frm);
         }
 
         // The branch and depot editors do their work in their EditValueChanged handlers, and the

@@ -195,6 +195,7 @@ namespace DorneNo
             // tmrSaat (Load sets its interval, handler and start)
             // 
             this.YemekSepetiTimer.Interval = 60000;
+            this.YemekSepetiTimer.Tick += new System.EventHandler(this.YemekSepetiTimer_Tick);
             // 
             // frmAnaMenu
             // 

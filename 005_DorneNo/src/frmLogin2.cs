@@ -93,6 +93,7 @@ namespace DorneNo
             GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
             Yetkilendirme.YetkileriYukle(kullanici, firmaKodu, subeKodu, yetkiAlani);
             AD_Global.Lang = Genel.Dil = Convert.ToString(cmbDil.EditValue);
+            frmDilAyarlari.Yukle();
             TarihAyarla(dateIslem.DateTime);
 
             AyarlariKaydet.AyarYaz("Firma", firmaKodu);

@@ -12,15 +12,18 @@ namespace DorneNo
     // cut on the free-sale unit (dagitimBirimiId 99) of frSevkiyat, one row per dealer, series and
     // number; a double click puts the chosen one in GlobalDegiskenler.seciliBayi / seciliFaturaSeri /
     // seciliFaturaNo and closes with OK. "Sıfır miktarlılar" shows invoices with no quantity too.
+    // With tumBirimler (the main menu's "Fatura Detay Görüntüle") the invoices of every unit are listed.
     public class lstSevkiyatFatura : XtraForm
     {
         DataTable dt = new DataTable();
+        private readonly bool _tumBirimler;
         private GridControl gridControl1;
         private GridView gridView1;
         private CheckEdit chkZeroValue;
 
-        public lstSevkiyatFatura()
+        public lstSevkiyatFatura(bool tumBirimler = false)
         {
+            _tumBirimler = tumBirimler;
             Text = "Faturalar";
             ClientSize = new Size(620, 420);
             StartPosition = FormStartPosition.CenterParent;
@@ -64,7 +67,7 @@ namespace DorneNo
             string vt = "[" + SolviRo.Genel.baglanti.AktifVeriTabani + "].dbo.";
             dt = AD_Global.LoadData(
                 "SELECT dagitimBirimiId, frBayiAdi, faturaSeriNo, faturaSiraNo, " + vt + "KISATARIH(faturaTarihi) AS faturaTarihi, SUM(toplamTutar) AS toplamTutar " +
-                "FROM " + vt + "frSevkiyat WHERE dagitimBirimiId = 99 AND faturaSiraNo <> ''" + (zero ? "" : " AND satisMiktari > 0") +
+                "FROM " + vt + "frSevkiyat WHERE " + (_tumBirimler ? "" : "dagitimBirimiId = 99 AND ") + "faturaSiraNo <> ''" + (zero ? "" : " AND satisMiktari > 0") +
                 " GROUP BY dagitimBirimiId, frBayiAdi, faturaSeriNo, faturaSiraNo, " + vt + "KISATARIH(faturaTarihi) ORDER BY 5 DESC, faturaSeriNo, faturaSiraNo",
                 SolviRo.Genel.baglanti.con) ?? new DataTable();
         }

@@ -4,7 +4,8 @@
 // Islemler, any other receipt answers that it is not the platform's. In namespace DorneNo,
 // where the kiosk looks for it. The parameter screen's calls (restaurant list, menu, payment
 // types, messages, delivery time, open/closed) are kept in Islemler too; the time and the state
-// set last are in TeslimSuresi and Durum.
+// set last are in TeslimSuresi and Durum. GetAllMessages(list) hands over the platform's orders
+// not answered yet (the main window's Yemeksepeti list).
 using System.Collections.Generic;
 
 namespace DorneNo
@@ -13,6 +14,7 @@ namespace DorneNo
     {
         public static readonly HashSet<string> Siparisler = new HashSet<string>();
         public static readonly List<string> Islemler = new List<string>();
+        private static readonly HashSet<string> Cevaplanan = new HashSet<string>();
 
         public string AcceptOrder(string fisID)
         {
@@ -31,6 +33,17 @@ namespace DorneNo
         public void GetMenuList() { Kaydet("MenuList"); }
         public void GetPaymentTypes() { Kaydet("PaymentTypes"); }
         public bool GetAllMessages() { Kaydet("AllMessages"); return true; }
+
+        public bool GetAllMessages(List<string> siparisler)
+        {
+            lock (Siparisler)
+            {
+                Islemler.Add("AllMessages");
+                foreach (string s in Siparisler)
+                    if (!Cevaplanan.Contains(s)) siparisler.Add(s);
+            }
+            return true;
+        }
 
         public string RestaurantTime(int dakika)
         {
@@ -57,6 +70,7 @@ namespace DorneNo
             {
                 if (!Siparisler.Contains(fisID)) return "Fiş yemeksepeti ait değil!";
                 Islemler.Add(ne + ";" + fisID);
+                Cevaplanan.Add(fisID);
                 return "OK";
             }
         }

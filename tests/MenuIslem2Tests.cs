@@ -68,14 +68,7 @@ namespace Tests
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
+            Giris();
             var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
             Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
             fkm.GetField("MasterVeriTabani").SetValue(null, Master);
@@ -89,6 +82,18 @@ namespace Tests
             GlobalDegiskenler.BarkodOku();
             DorneNo.Logo.Logo_TigerPlus.Oku();
             c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
+        }
+
+        static void Giris()
+        {
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
         }
 
         public void Dispose()
@@ -184,7 +189,7 @@ namespace Tests
         static List<string> Cevapla(Action adim, Action<Form> pencere = null)
         {
             var mesajlar = new List<string>();
-            var gorulen = new HashSet<Form>();
+            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             using (var bekci = new Timer { Interval = 150 })
             {
                 bekci.Tick += (s, e) =>
@@ -196,7 +201,7 @@ namespace Tests
                             ((IButtonControl)d.AcceptButton).PerformClick();
                         }
                         else if (pencere != null && d.Modal && d.Visible && gorulen.Add(d))
-                            pencere(d);
+                            try { pencere(d); } catch { d.Close(); throw; }
                 };
                 bekci.Start();
                 adim();
@@ -658,7 +663,8 @@ namespace Tests
         }
 
         // "Dil Ayarları": a translation typed for a main menu item and the language set to EN are
-        // kept (master frCeviri, setting Dil) and put on the main window's menu at once.
+        // kept (master frCeviri, setting Dil) and put on the main window's menu at once, and again
+        // after the next login.
         [SchemaFact]
         public void ATypedTranslationAndTheLanguageAreKeptAndPutOnTheMenu()
         {
@@ -672,6 +678,10 @@ namespace Tests
             Assert.Equal("EN", AD_Global.Lang);
             Assert.Equal("Deposit Tracking", new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master)).TekDeger("SELECT Metin FROM frCeviri WHERE KontrolAdi = 'barButtonItem303' AND Dil = 'EN'"));
             Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(ana, "barButtonItem303").Caption);
+
+            AD_Global.dtTranslates = new DataTable();
+            Giris();
+            Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(Ana(), "barButtonItem303").Caption);
         }
 
         // "Yemeksepeti" (the tool bar button, shown once the setting is on): the platform's new

@@ -1,9 +1,9 @@
 namespace DorneNo.Logo
 {
     /// <summary>
-    /// The link to the LOGO Tiger Plus accounting program (menu items "LOGO Aktarım" and "LOGO
-    /// Faturaları", whose forms are still missing). Program.Main reads its settings after the
-    /// program's own ones.
+    /// The link to the LOGO Tiger Plus accounting program (menu items "LOGO Aktarım",
+    /// LogodanTransferForm, and "LOGO Faturaları", LogoFaturalari). Program.Main reads its settings
+    /// after the program's own ones.
     /// </summary>
     public static class Logo_TigerPlus
     {

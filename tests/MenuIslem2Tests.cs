@@ -652,7 +652,7 @@ namespace Tests
             Assert.IsType<DorneNo.Logo.LogoFaturalari>(f);
             Assert.Equal(new[] { "L1 60 False", "L2 5 False" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["faturaSeriNo"] + "" + r["faturaSiraNo"] + " " + D(r["toplamTutar"]).ToString("0") + " " + r["logoda"]));
             Assert.Equal("2 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
-            Assert.Empty(Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Where(m => !m.StartsWith("0 fatura")));
+            Assert.Equal("0 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
             Assert.All(Tablo(f).Rows.Cast<DataRow>(), r => Assert.True(Convert.ToBoolean(r["logoda"])));
 
             var l = new ClassSqlSrvBaglan(TestDb.For(logo));

@@ -34,6 +34,7 @@ namespace DorneNo.UretimIslemleri
         protected override void Listele()
         {
             frmAnaMenu.tarihYenile(dtaTarih.DateTime.Date);
+            if (frmAnaMenu.anamenu != null) frmAnaMenu.anamenu.statusBarOlustur();
             new FrUretim().tezgahGuncelle2(false);
             Doldur(Genel.baglanti, BaglantiTipi.Aktif,
                 "SELECT g.uretimUrunAdi, g.uretimMiktari, g.uretimTezgah, g.uretimID, g.uretimUrunId FROM frGunlukUretim g INNER JOIN frUrun u ON u.urunID = g.uretimUrunId " +

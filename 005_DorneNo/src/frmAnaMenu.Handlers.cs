@@ -259,7 +259,7 @@ namespace DorneNo
         private void barButtonItem63_ItemClick(object sender, ItemClickEventArgs e)
         {
             frmAcilisBakiyesiOlustur frm = new frmAcilisBakiyesiOlustur("Personel");
-            Tek_Ac(frm, 6);
+            Tek_Ac(frm, 7);
         }
 
         private void barButtonItem305_ItemClick(object sender, ItemClickEventArgs e)

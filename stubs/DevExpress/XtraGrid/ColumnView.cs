@@ -368,6 +368,10 @@ namespace DevExpress.XtraGrid.Views.Base
             settingValue = true;
             try { p.SetValue(item, value); }
             finally { settingValue = false; }
+            // The cell's open text editor shows the value given, so closing it does not put back the one it opened with.
+            var cur = grid?.CurrentCell;
+            if (cur != null && cur.RowIndex == rowHandle && grid.IsCurrentCellInEditMode && grid.EditingControl != null && string.Equals(ColumnOf(cur.ColumnIndex)?.FieldName, p.Name, StringComparison.OrdinalIgnoreCase))
+                grid.EditingControl.Text = Convert.ToString(value);
             // A row other than the one being edited is posted at once; the edited row is posted when it is left.
             if (rowHandle != FocusedRowHandle && item is DataRowView drv && !drv.IsNew) drv.EndEdit();
             else dirtyItems.Add(item);

@@ -8,60 +8,36 @@ using Xunit;
 
 namespace Tests
 {
-    // The e-document service (002_eEvrak): one timer tick, run in its own AppDomain with the service's
-    // App.config (C:\BELDENO pointed at a temp folder), sends the frSevkiyat rows marked for it to the
-    // integrator stand-ins (stubs/Services) and writes the numbers, or Hata for a refused row, back.
+    // The e-document service (002_eEvrak) on a company database made from SQL\FIRMA.sql and a master from
+    // SQL\SCRIPT.sql: one timer tick, run in its own AppDomain with the service's App.config (C:\BELDENO
+    // pointed at a temp folder) and the .ini files as frmParametreler's eEvrak button writes them, sends the
+    // frSevkiyat rows marked for it to the integrator stand-ins (stubs/Services) and writes the numbers, or
+    // the reason in Hata for a refused row, back.
     public class EEvrakTests
     {
         const string Db = "EEvrakTests", Master = "EEvrakTestsMaster";
-        static readonly string Cs = TestDb.Create(Db);
-        static int sira;
-
-        static EEvrakTests()
+        static readonly string Cs = SchemaDb.Baglanti(Db);
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            using (var c = new SqlConnection(TestDb.Create(Master)))
-            {
-                c.Open();
-                Run(c, @"CREATE TABLE frFirmalar (firmaKodu varchar(50), vergiNumarasi varchar(20), firmaUnvani nvarchar(200), il nvarchar(50), ilce nvarchar(50),
-                    adres nvarchar(250), daireNo varchar(10), binaNo varchar(10), ePosta varchar(100), telefon varchar(30), fax varchar(30), webAdresi varchar(100),
-                    vergiDairesi nvarchar(50), Iban varchar(40), TicaretSicilNo varchar(30), MersisNo varchar(30))");
-                Run(c, "INSERT INTO frFirmalar VALUES (@p0, '9876543210', N'Beldeno Fırın Ltd', N'İstanbul', N'Kadıköy', N'Bağdat Cad. 1', '2', '5', 'info@beldeno.test', '2160000000', '', 'beldeno.test', N'Kadıköy', 'TR000000000000000000000001', '1', '2')", Db);
-            }
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Db, "FIRMA.sql");
             using (var c = new SqlConnection(Cs))
             {
                 c.Open();
-                Run(c, @"CREATE TABLE frSevkiyat (ID int IDENTITY(1,1), faturaSeriNo varchar(20), faturaSiraNo varchar(20), irsaliyeSeriNo varchar(20), irsaliyeSiraNo varchar(20),
-                    eIrsaliyeNo varchar(100), eFaturaeArsivNo varchar(100), Hata nvarchar(max), SiparisNo varchar(50), frBayiNo int, urunNO int, urunAdi nvarchar(100),
-                    satisMiktari decimal(18,3), iadeMiktari decimal(18,3), ondalikFiyati decimal(18,6), kdvDurumu int, kdvOrani int, iskOrani decimal(18,2),
-                    faturaTarihi datetime, servisTarihi varchar(8), Servis_ID int, aciklama nvarchar(200), ProfileID int, GonderimSekli int, FaturaTipi int, OzelNote nvarchar(200))");
-                Run(c, "CREATE TABLE frBayiFirinFabrika (ID int, anaBayiID int, unvan nvarchar(100), firinBayi nvarchar(100), vergiNumarasi varchar(20), tcKimlikNumarasi varchar(20), vergiDairesi nvarchar(50), kamu bit)");
-                Run(c, "CREATE TABLE frEkBilgi (tabloAdi varchar(50), alan varchar(50), ID int, deger nvarchar(100))");
-                Run(c, "CREATE TABLE frUrun (urunID int, Birim int)");
-                Run(c, "CREATE TABLE frSabitler (sabitID int, SabitTipi varchar(50), deger1 nvarchar(100))");
-                Run(c, "CREATE TABLE frBayiAdres (bayiIDFK int, Adres nvarchar(200), Semt nvarchar(50), Ilce nvarchar(50), Sehir nvarchar(50), fatura bit, irsaliye bit)");
-                Run(c, "CREATE TABLE frBayiIletisim (bayiFirinID int, sabitIDFK int, iletisim nvarchar(100))");
-                try
-                {
-                    Run(c, "CREATE FUNCTION dbo.TARIHDONUSTUR (@t varchar(8)) RETURNS datetime AS BEGIN RETURN CONVERT(datetime, @t, 112) END");
-                    Run(c, "CREATE FUNCTION dbo.KISATARIH (@d datetime) RETURNS date AS BEGIN RETURN CAST(@d AS date) END");
-                }
-                catch (SqlException)
-                {
-                    // the SQL Server replacement does not take CREATE FUNCTION yet: the same two, straight into its PostgreSQL
-                    var psql = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("psql", "-h 127.0.0.1 -p " + (Environment.GetEnvironmentVariable("PG_PORT") ?? "55440") +
-                        " -U postgres -d postgres -q -c \"CREATE OR REPLACE FUNCTION public.tarihdonustur(text) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT to_timestamp($1, ''YYYYMMDD'')::timestamp';" +
-                        " CREATE OR REPLACE FUNCTION public.kisatarih(timestamp) RETURNS date LANGUAGE sql IMMUTABLE AS 'SELECT $1::date';\"") { UseShellExecute = false });
-                    psql.WaitForExit();
-                }
-                // dealer 10 (a main dealer: its own main dealer) has a tax number; 20 has none (the integrators refuse it); 30 belongs to 10
-                Run(c, @"INSERT INTO frBayiFirinFabrika VALUES (10, 10, N'Anadolu Gıda A.Ş.', N'Merkez', '1234567890', '', N'Üsküdar', 0),
-                    (20, 0, N'Adsız Bayi', N'Şube', '', '', N'Üsküdar', 0), (30, 10, N'Anadolu Gıda Şube', N'Şube 2', '1234567891', '', N'Üsküdar', 0)");
-                Run(c, "INSERT INTO frBayiAdres VALUES (10, N'Çarşı Sok. 3', '4', N'Üsküdar', N'İstanbul', 1, 1), (20, N'Yol 1', '1', N'Üsküdar', N'İstanbul', 1, 1), (30, N'Yol 2', '2', N'Üsküdar', N'İstanbul', 1, 1)");
-                Run(c, "INSERT INTO frUrun VALUES (1, 1), (2, 2)");
-                Run(c, "INSERT INTO frSabitler VALUES (1, 'birim', 'ADET'), (2, 'birim', 'KG'), (3, 'iletisimTipi', 'e-mail')");
-                Run(c, "INSERT INTO frBayiIletisim VALUES (10, 3, 'satin@anadolu.test')");
+                Run(c, "INSERT INTO [" + Master + @"].dbo.frFirmalar (firmaKodu, vergiNumarasi, firmaUnvani, il, ilce, adres, daireNo, binaNo, ePosta, telefon, fax, webAdresi, vergiDairesi, Iban, TicaretSicilNo, MersisNo)
+                    VALUES (@p0, '9876543210', N'Beldeno Fırın Ltd', N'İstanbul', N'Kadıköy', N'Bağdat Cad. 1', '2', '5', 'info@beldeno.test', '2160000000', '', 'beldeno.test', N'Kadıköy', 'TR000000000000000000000001', '1', '2')", Db);
+                // dealer 10 (a main dealer: its own main dealer) and 30 (its branch) have a tax number; 20 has none (the integrators refuse it)
+                Run(c, @"SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika (ID, anaBayiID, unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, kamu)
+                    VALUES (10, 10, N'Anadolu Gıda A.Ş.', N'Merkez', '1234567890', '', N'Üsküdar', 0), (20, 0, N'Adsız Bayi', N'Şube', '', '', N'Üsküdar', 0),
+                    (30, 10, N'Anadolu Gıda Şube', N'Şube 2', '1234567891', '', N'Üsküdar', 0) SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+                Run(c, "INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) VALUES (10, N'Çarşı Sok. 3', '4', N'Üsküdar', N'İstanbul', 1, 1), (20, N'Yol 1', '1', N'Üsküdar', N'İstanbul', 1, 1), (30, N'Yol 2', '2', N'Üsküdar', N'İstanbul', 1, 1)");
+                Run(c, "SET IDENTITY_INSERT frSabitler ON INSERT INTO frSabitler (sabitID, SabitTipi, deger1) VALUES (1, 'birim', 'ADET'), (2, 'birim', 'KG'), (3, 'iletisimTipi', 'e-mail') SET IDENTITY_INSERT frSabitler OFF");
+                Run(c, "SET IDENTITY_INSERT frUrun ON INSERT INTO frUrun (urunID, urunAdi, urunMalzeme, birim) VALUES (1, 'Ekmek', 'U', 1), (2, 'Un', 'M', 2) SET IDENTITY_INSERT frUrun OFF");
+                Run(c, "INSERT INTO frBayiIletisim (bayiFirinID, sabitIDFK, iletisim) VALUES (10, 3, 'satin@anadolu.test')");
             }
-        }
+            return true;
+        });
+        static int sira;
 
         static int Run(SqlConnection c, string sql, params object[] values)
         {
@@ -78,8 +54,8 @@ namespace Tests
                 c.Open();
                 foreach (var line in new[] { new object[] { 1, "Ekmek", 10m, 11.8m, 1, 18 }, new object[] { 2, "Un", 2.5m, 20m, 0, 1 } })
                     Run(c, @"INSERT INTO frSevkiyat (faturaSeriNo, faturaSiraNo, irsaliyeSeriNo, irsaliyeSiraNo, eIrsaliyeNo, eFaturaeArsivNo, SiparisNo, frBayiNo, urunNO, urunAdi,
-                        satisMiktari, iadeMiktari, ondalikFiyati, kdvDurumu, kdvOrani, iskOrani, faturaTarihi, servisTarihi, Servis_ID, aciklama, ProfileID, GonderimSekli, FaturaTipi, OzelNote)
-                        VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'S1', @p6, @p7, @p8, @p9, 0, @p10, @p11, @p12, 0, '2024-11-05 14:30', '20241105', 1, '', 1, 1, 0, N'Not')",
+                        satisMiktari, iadeMiktari, ondalikFiyati, kdvDurumu, kdvOrani, iskOrani, faturaTarihi, servisTarihi, aciklama)
+                        VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'S1', @p6, @p7, @p8, @p9, 0, @p10, @p11, @p12, 0, '2024-11-05 14:30', '20241105090000', '')",
                         fatSeri, fatSira, irsSeri, irsSira, eIrsaliye, eFatura, bayi, line[0], line[1], line[2], line[3], line[4], line[5]);
             }
         }
@@ -128,115 +104,72 @@ namespace Tests
             }
         }
 
+
+        /// <summary>
+        /// Marks, for one provider, e-dispatch notes of both dealers, an e-invoice of dealer 10 and one of
+        /// its branch 30 to the main dealer, an e-archive invoice of 30, and a note and an archive invoice of
+        /// dealer 20 (no VKN/TCKN); one tick sends them. Returns the numbers written back by row, the refused
+        /// rows checked here.
+        /// </summary>
+        static string[] Gonder(string saglayici, string irs, string fat, string ars, out string root)
+        {
+            Assert.True(hazir.Value);
+            string[] no = { Next(), Next(), Next(), Next(), Next(), Next(), Next() };
+            Rows(irs, no[0], "NEW", "", "", "", 10);
+            Rows(irs, no[1], "NEW", "", "", "", 30);
+            Rows(irs, no[2], "NEW", "", "", "", 20);
+            Rows("", "", "", fat, no[3], "eFatNEW", 10);
+            Rows("", "", "", fat, no[4], "eFatAnaNEW", 30);
+            Rows("", "", "", ars, no[5], "eArsNEW", 30);
+            Rows("", "", "", ars, no[6], "eArsNEW", 20);
+            root = Tick(saglayici);
+
+            DataRow reddedilen = Row("irsaliyeSeriNo = @p0 AND irsaliyeSiraNo = @p1", irs, no[2]);
+            Assert.Equal("NEW", reddedilen["eIrsaliyeNo"]);
+            Assert.Contains("VKN/TCKN boş", reddedilen["Hata"].ToString());
+            reddedilen = Row("faturaSeriNo = @p0 AND faturaSiraNo = @p1", ars, no[6]);
+            Assert.Equal("eArsNEW", reddedilen["eFaturaeArsivNo"]);
+            Assert.Contains("VKN/TCKN boş", reddedilen["Hata"].ToString());
+
+            var sonuc = new string[5];
+            for (int i = 0; i < 2; i++)
+            {
+                DataRow r = Row("irsaliyeSeriNo = @p0 AND irsaliyeSiraNo = @p1", irs, no[i]);
+                sonuc[i] = r["eIrsaliyeNo"] + " / " + r["Hata"];
+            }
+            for (int i = 3; i < 6; i++)
+            {
+                DataRow r = Row("faturaSeriNo = @p0 AND faturaSiraNo = @p1", i < 5 ? fat : ars, no[i]);
+                sonuc[i - 1] = r["eFaturaeArsivNo"] + " / " + r["Hata"];
+            }
+            return sonuc;
+        }
+
         static string Next() => System.Threading.Interlocked.Increment(ref sira).ToString();
 
-        [ServiceSqlFact]
-        public void GarteviaDispatchNoteGetsNumberAndPdfAndRefusedOneKeepsHata()
+        [SchemaFact]
+        public void GarteviaSendsNotesInvoicesAndArchiveInvoicesOfTwoDealersAndRefusesTheOneWithoutVkn()
         {
-            string ok = Next(), refused = Next();
-            Rows("IRS", ok, "NEW", "", "", "", 10);
-            Rows("IRS", refused, "NEW", "", "", "", 20);
-            string root = Tick("GARTEVIA");
-
-            DataRow sent = Row("irsaliyeSeriNo = 'IRS' AND irsaliyeSiraNo = @p0", ok);
-            Match m = Regex.Match(sent["eIrsaliyeNo"].ToString(), "^(IRS2024[0-9]{9})#[0-9a-f-]{36}$");
-            Assert.True(m.Success, sent["eIrsaliyeNo"] + " / " + sent["Hata"]);
-            Assert.Equal("", sent["Hata"]);
-            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(root, "eIrsaliyePdf", m.Groups[1].Value + ".pdf")));
-
-            DataRow back = Row("irsaliyeSeriNo = 'IRS' AND irsaliyeSiraNo = @p0", refused);
-            Assert.Equal("NEW", back["eIrsaliyeNo"]);
-            Assert.Contains("VKN/TCKN boş", back["Hata"].ToString());
-        }
-
-        [ServiceSqlFact]
-        public void GarteviaInvoiceGetsNumberAndPdf()
-        {
-            string no = Next();
-            Rows("", "", "", "FAT", no, "eFatNEW", 10);
-            string root = Tick("GARTEVIA");
-
-            DataRow sent = Row("faturaSeriNo = 'FAT' AND faturaSiraNo = @p0", no);
-            Match m = Regex.Match(sent["eFaturaeArsivNo"].ToString(), "^(FAT2024[0-9]{9})#[0-9a-f-]{36}$");
-            Assert.True(m.Success, sent["eFaturaeArsivNo"] + " / " + sent["Hata"]);
-            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(root, "eFaturaeArsivPdf", m.Groups[1].Value + ".pdf")));
-        }
-
-        [ServiceSqlFact]
-        public void GarteviaArchiveInvoiceOfMainDealerGetsNumberAndRefusedOneIsMarkedAgain()
-        {
-            string ok = Next(), refused = Next();
-            Rows("", "", "", "ARS", ok, "eArsAnaNEW", 30);
-            Rows("", "", "", "ARS", refused, "eArsNEW", 20);
-            Tick("GARTEVIA");
-
-            DataRow sent = Row("faturaSeriNo = 'ARS' AND faturaSiraNo = @p0", ok);
-            Assert.True(Regex.IsMatch(sent["eFaturaeArsivNo"].ToString(), "^ARS2024[0-9]{9}#[0-9a-f-]{36}$"), sent["eFaturaeArsivNo"] + " / " + sent["Hata"]);
-            DataRow back = Row("faturaSeriNo = 'ARS' AND faturaSiraNo = @p0", refused);
-            Assert.Equal("eArsNEW", back["eFaturaeArsivNo"]);
-            Assert.Contains("VKN/TCKN boş", back["Hata"].ToString());
-        }
-
-        [ServiceSqlFact]
-        public void ELogoInvoiceGetsItsNumberAndRefusedOneKeepsHata()
-        {
-            string ok = Next(), refused = Next();
-            Rows("", "", "", "LGF", ok, "eFatNEW", 10);
-            Rows("", "", "", "LGF", refused, "eFatNEW", 20);
-            Tick("LOGO");
-
-            Assert.Equal("LGF2024" + ok.PadLeft(9, '0'), Row("faturaSeriNo = 'LGF' AND faturaSiraNo = @p0", ok)["eFaturaeArsivNo"]);
-            DataRow back = Row("faturaSeriNo = 'LGF' AND faturaSiraNo = @p0", refused);
-            Assert.Equal("eFatNEW", back["eFaturaeArsivNo"]);
-            Assert.Contains("VKN/TCKN boş", back["Hata"].ToString());
-        }
-
-        [ServiceSqlFact]
-        public void ELogoArchiveInvoiceGetsItsNumber()
-        {
-            string no = Next();
-            Rows("", "", "", "LGA", no, "eArsNEW", 10);
-            Tick("LOGO");
-            DataRow sent = Row("faturaSeriNo = 'LGA' AND faturaSiraNo = @p0", no);
-            Assert.True("LGA2024" + no.PadLeft(9, '0') == sent["eFaturaeArsivNo"].ToString(), sent["eFaturaeArsivNo"] + " / " + sent["Hata"]);
-        }
-
-        [ServiceSqlFact]
-        public void ELogoDispatchNoteGetsItsNumber()
-        {
-            string no = Next();
-            Rows("LGI", no, "NEW", "", "", "", 10);
-            Tick("LOGO");
-            DataRow sent = Row("irsaliyeSeriNo = 'LGI' AND irsaliyeSiraNo = @p0", no);
-            Assert.True("LGI2024" + no.PadLeft(9, '0') == sent["eIrsaliyeNo"].ToString(), sent["eIrsaliyeNo"] + " / " + sent["Hata"]);
-        }
-    }
-
-    /// <summary>
-    /// A fact that needs the SQL Server replacement to run the kinds of T-SQL the service's (given) queries
-    /// use; while the replacement answers them with an error, the test is reported as skipped with that error.
-    /// </summary>
-    public sealed class ServiceSqlFactAttribute : FactAttribute
-    {
-        static readonly string Gap = Probe();
-
-        public ServiceSqlFactAttribute()
-        {
-            if (Gap != null) Skip = "the SQL Server replacement does not run the service's T-SQL yet: " + Gap;
-        }
-
-        static string Probe()
-        {
-            using (var c = new SqlConnection(TestDb.ConnectionString))
+            string[] seriler = { "GI", "GI", "GF", "GF", "GA" };
+            string[] klasor = { "eIrsaliyePdf", "eIrsaliyePdf", "eFaturaeArsivPdf", "eFaturaeArsivPdf", "eFaturaeArsivPdf" };
+            string[] sonuc = Gonder("GARTEVIA", "GI", "GF", "GA", out string root);
+            for (int i = 0; i < sonuc.Length; i++)
             {
-                c.Open();
-                try
-                {
-                    new SqlCommand("CREATE TABLE #p (d nvarchar(10), n int); SELECT CAST(d AS varchar(14)), ISNULL(n, 0) + 1, DATEPART(HOUR, GETDATE()), ISNULL(d, 1) FROM #p WHERE n!=-1", c).ExecuteNonQuery();
-                    return null;
-                }
-                catch (SqlException e) { return e.Message; }
+                Match m = Regex.Match(sonuc[i], "^(" + seriler[i] + "2024[0-9]{9})#[0-9a-f-]{36} / $");
+                Assert.True(m.Success, sonuc[i]);
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(root, klasor[i], m.Groups[1].Value + ".pdf")));
             }
+        }
+
+        [SchemaFact]
+        public void ELogoSendsNotesInvoicesAndArchiveInvoicesOfTwoDealersAndRefusesTheOneWithoutVkn()
+        {
+            string[] sonuc = Gonder("LOGO", "LI", "LF", "LA", out string root);
+            string[] beklenen = { "LI", "LI", "LF", "LF", "LA" };
+            int[] satir = { 0, 1, 3, 4, 5 };
+            int ilk = sira - 7 + 1;
+            for (int i = 0; i < sonuc.Length; i++)
+                Assert.Equal(beklenen[i] + "2024" + (ilk + satir[i]).ToString().PadLeft(9, '0') + " / ", sonuc[i]);
         }
     }
 }

@@ -963,6 +963,12 @@ CREATE TABLE [dbo].[frSevkiyat] (
     [eFaturaeArsivNo] VARCHAR(100) NULL,
     [efaturano] BIGINT NULL,
     [Hata] VARCHAR(MAX) NULL,
+    -- what the e-document service sends with an invoice: profile (0 TEMELFATURA, else TICARIFATURA), sending
+    -- mode (0 KAGIT, else ELEKTRONIK), type (1-6 IADE, ISTISNA, TEVKIFAT, OZELMATRAH, IHRACKAYITLI, SGK, else SATIS), note
+    [ProfileID] INT NULL DEFAULT 0,
+    [GonderimSekli] INT NULL DEFAULT 1,
+    [FaturaTipi] INT NULL DEFAULT 0,
+    [OzelNote] VARCHAR(1000) NULL,
     [siparisTarihi] DATETIME NULL,
     [teslimTarihi] DATETIME NULL,
     [SiparisNo] VARCHAR(255) NULL,

@@ -1182,8 +1182,7 @@ namespace eEvrak
                                 SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 FKM.Hata = FKM.Hata + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
 
-                                // Operation + "Pdf" gives "eFaturaPdf" or "eArsivPdf", and GetData
-                                // has a branch only for "eFaturaPdf" and "eIrsaliyePdf".
+                                // Operation + "Pdf": "eFaturaPdf" or "eArsivPdf", both into eFaturaeArsivPdf
                                 bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
 
                                 return true;
@@ -1314,7 +1313,7 @@ namespace eEvrak
                     return false;
                 }
             }
-            else if (Operation == "eFaturaPdf")
+            else if (Operation == "eFaturaPdf" || Operation == "eArsivPdf")
             {
                 try
                 {

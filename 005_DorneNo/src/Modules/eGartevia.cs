@@ -1196,8 +1196,7 @@ namespace DorneNo.Modules
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
 
-                                // Operation + "Pdf" gives "eFaturaPdf" or "eArsivPdf", and GetData
-                                // has a branch only for "eFaturaPdf" and "eIrsaliyePdf".
+                                // Operation + "Pdf": "eFaturaPdf" or "eArsivPdf", both into eFaturaeArsivPdf
                                 bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
 
                                 return true;
@@ -1470,7 +1469,7 @@ namespace DorneNo.Modules
                     return false;
                 }
             }
-            else if (Operation == "eFaturaPdf")
+            else if (Operation == "eFaturaPdf" || Operation == "eArsivPdf")
             {
                 try
                 {

@@ -179,7 +179,7 @@ namespace DorneNo
         /// <param name="LogText"></param>
         public static void Savelog(string LogText)
         {
-            string path = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string path = Path.GetDirectoryName(typeof(AD_Global).Assembly.Location);
 
             try
             {
@@ -221,7 +221,7 @@ namespace DorneNo
 
         public static void Clearlog()
         {
-            string path = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            string path = Path.GetDirectoryName(typeof(AD_Global).Assembly.Location);
             try
             {
 

@@ -26,7 +26,7 @@ namespace DorneNo
             // If the dispatch rows already carry an invoice time, it replaces the current clock
             // time. This keeps IssueTime stable when the same invoice is rebuilt. The time is used
             // only when exactly one distinct hour/minute pair exists.
-            DataTable dt = AD_Global.LoadData("select distinct DATEPART(HOUR,faturaTarihi),DATEPART(MINUTE,faturaTarihi) from frSevkiyat where faturaSeriNo = '" + SqlMetni(_fisBilgiler.FisSeri) + "' and faturaSiraNo='" + SqlMetni(_fisBilgiler.FisSira) + "'", SolviRo.Genel.baglanti.con);
+            DataTable dt = AD_Global.LoadData("select distinct DATEPART(HOUR,faturaTarihi),DATEPART(MINUTE,faturaTarihi) from frSevkiyat where faturaSeriNo = '" + SqlMetni(_fisBilgiler.FisSeri) + "' and faturaSiraNo='" + SqlMetni(_fisBilgiler.FisSira) + "'", Global.FKM.Con);
             if (dt.Rows.Count == 1)
             {
                 // An hour of "0" is treated as "no time stored", so the current hour is kept. The
@@ -63,7 +63,7 @@ namespace DorneNo
             // application.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-            PostBoxService.PostBoxServiceClient client = new PostBoxService.PostBoxServiceClient();
+            PostBoxService.PostBoxServiceClient client = YeniIstemci();
             // For these two user codes, the client is rebuilt against the address given here
             // instead of the endpoint from the configuration file.
             if (GlobalDegiskenler.EFaturaKullanici == "4780088100" || GlobalDegiskenler.EFaturaKullanici == "9706887074")
@@ -442,7 +442,18 @@ namespace DorneNo
         /// A shared, static client created once when the class is first used. It is separate from
         /// the per-call client built in XMLOlusturma.
         /// </summary>
-        public static PostBoxServiceClient svc = new PostBoxServiceClient();
+        public static PostBoxServiceClient svc = YeniIstemci();
+
+        /// <summary>
+        /// A client on the endpoint of the configuration file, its address put through Global.Islem.Adres
+        /// (the setting EntegratorAdresi) as the integrators' fixed addresses are.
+        /// </summary>
+        private static PostBoxServiceClient YeniIstemci()
+        {
+            PostBoxServiceClient client = new PostBoxServiceClient();
+            client.Endpoint.Address = new System.ServiceModel.EndpointAddress(Global.Islem.Adres(client.Endpoint.Address.Uri.ToString()));
+            return client;
+        }
     }
 
 

@@ -48,7 +48,7 @@ namespace DorneNo
 
             // The folder must already exist, because XmlDocument.Save does not create directories.
             // The same folder is handed to the service calls to locate the file.
-            invoiceFindPath = "C:\\BELDENO\\EDM_XML\\";
+            invoiceFindPath = Global.Islem.Yol("C:\\BELDENO\\EDM_XML\\");
             invoiceFileName = new string[1];
 
 

@@ -34,23 +34,23 @@ namespace DorneNo
             xDocument.LoadXml(elogoReturn[1]);
             // An existing XML for this invoice number is deleted first so the saved document and
             // the zip entry always reflect the current build.
-            if (File.Exists("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml"))
-                File.Delete("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml");
-            xDocument.Save("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml");
+            if (File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml")))
+                File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml"));
+            xDocument.Save(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml"));
             // Only the unsuffixed zip is removed here; the archive actually created below carries
             // the time suffix, so earlier timestamped zips stay in the folder.
-            if (File.Exists("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".zip"))
-                File.Delete("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".zip");
+            if (File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".zip")))
+                File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".zip"));
             // Day, hour, minute and second are joined without padding, so 5 at 9:07:03 gives
             // "5973"; the suffix keeps each upload's zip name distinct from earlier runs.
             string dakikaBilgisi = DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
-            using (ZipArchive archive = ZipFile.Open("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip", ZipArchiveMode.Create))
+            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip"), ZipArchiveMode.Create))
             {
-                archive.CreateEntryFromFile("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml", faturaBilgiler.FisNo + ".xml");
+                archive.CreateEntryFromFile(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + ".xml"), faturaBilgiler.FisNo + ".xml");
             }
 
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-            PostBoxService.PostBoxServiceClient client = new PostBoxService.PostBoxServiceClient();
+            PostBoxService.PostBoxServiceClient client = YeniIstemci();
             // These two user codes are sent to the demo PostBox endpoint; every other user uses
             // the default client configuration.
             if (GlobalDegiskenler.EFaturaKullanici == "0000000001" || GlobalDegiskenler.EFaturaKullanici == "0000000002")
@@ -65,8 +65,8 @@ namespace DorneNo
             string roleSessionId;
 
             string xsltUUID = "";
-            if (File.Exists("C:\\NORVEX\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt"))
-                xsltUUID = File.ReadAllText("C:\\NORVEX\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt");
+            if (File.Exists(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt")))
+                xsltUUID = File.ReadAllText(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt"));
 
 
             if (client.Login(loginType, out roleSessionId))
@@ -83,7 +83,7 @@ namespace DorneNo
 
                 PostBoxService.DocumentType document = new PostBoxService.DocumentType();
                 document.binaryData = new PostBoxService.base64BinaryData();
-                System.IO.FileStream fs = new System.IO.FileStream("C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                System.IO.FileStream fs = new System.IO.FileStream(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip"), System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 byte[] data = new byte[fs.Length];
                 fs.Read(data, 0, System.Convert.ToInt32(fs.Length));
                 fs.Close();
@@ -92,7 +92,7 @@ namespace DorneNo
                 document.fileName = faturaBilgiler.FisNo + ".zip";
                 // The second assignment replaces the first, so the service receives the full local
                 // path of the timestamped zip as the file name.
-                document.fileName = "C:\\NORVEX\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip";
+                document.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] ba = md5.ComputeHash(data);
                 // The MD5 bytes are turned into text with the machine's default code page, not

@@ -50,20 +50,20 @@ namespace DorneNo
             xd.LoadXml(XMLdata[1]);
             // The XML is rewritten for each send so the zip always carries the document just built
             // from the current invoice data.
-            if (System.IO.File.Exists("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml")) System.IO.File.Delete("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml");
-            xd.Save("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml");
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"));
+            xd.Save(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"));
             // Deletes the zip without the time suffix, but the archive is created under FisNo plus
             // that suffix, so suffixed zips from earlier sends stay in the folder.
-            if (System.IO.File.Exists("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".zip")) System.IO.File.Delete("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".zip");
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".zip"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".zip"));
             // Day, hour, minute and second are joined without padding, so 1 day 12:03:04 gives
             // "11234" and 11 day 2:03:04 gives "11234" as well; only the second-level suffix keeps
             // repeated sends of the same invoice apart.
             string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
             // ZipArchiveMode.Create throws if a file with this name already exists, which can
             // happen when the same invoice is sent twice within one second.
-            using (ZipArchive archive = ZipFile.Open("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip", ZipArchiveMode.Create))
+            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
             {
-                ZipFileExtensions.CreateEntryFromFile(archive, "C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml", fis.FisNo + ".xml");
+                ZipFileExtensions.CreateEntryFromFile(archive, Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             // Only this user name switches the client to the demo PostBox endpoint; any other user
@@ -76,7 +76,7 @@ namespace DorneNo
             uuid = "";
             // The file text is sent as the XsltUUID argument, trailing newline included; when the
             // file is missing the argument is left out.
-            if (System.IO.File.Exists("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eFatura.txt")) uuid = System.IO.File.ReadAllText("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eFatura.txt");
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eFatura.txt"))) uuid = System.IO.File.ReadAllText(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eFatura.txt"));
             LoginType login = new LoginType();
             login.userName = GlobalDegiskenler.EFaturaKullanici;       
             login.passWord = GlobalDegiskenler.EFaturaPassword;     
@@ -105,12 +105,12 @@ namespace DorneNo
                 fatura.binaryData = new base64BinaryData();
                 // The whole zip is read into memory in a single Read call, and the length is
                 // converted to Int32, so an archive of 2 GB or more throws there.
-                FileStream fss = new FileStream("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip", FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
-                fatura.fileName = "C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip";
+                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 // Turns the 16 MD5 bytes into a string through the machine's default ANSI code
@@ -153,13 +153,13 @@ namespace DorneNo
             XmlDocument xd = new XmlDocument();
             xd.LoadXml(XMLdata[1]);
             
-            if (System.IO.File.Exists("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml")) System.IO.File.Delete("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml");
-            xd.Save("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml");
-            if (System.IO.File.Exists("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip")) System.IO.File.Delete("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip");
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
+            xd.Save(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"));
             string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
-            using (ZipArchive archive = ZipFile.Open("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip", ZipArchiveMode.Create))
+            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
             {
-                ZipFileExtensions.CreateEntryFromFile(archive, "C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml", fis.FisNo + ".xml");
+                ZipFileExtensions.CreateEntryFromFile(archive, Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
             if (GlobalDegiskenler.EFaturaKullanici == "4780088100")
@@ -171,7 +171,7 @@ namespace DorneNo
             login.passWord = GlobalDegiskenler.EFaturaPassword;
             
             String uuid = "";
-            if (System.IO.File.Exists("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt")) uuid = System.IO.File.ReadAllText("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt");
+            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt"))) uuid = System.IO.File.ReadAllText(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\eArşiv.txt"));
 
             String sessionCode;
             if (svc.Login(login, out sessionCode))
@@ -194,14 +194,14 @@ namespace DorneNo
                 }
                 DocumentType fatura = new DocumentType();
                 fatura.binaryData = new base64BinaryData();
-                FileStream fss = new FileStream("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip", FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
                 // This name is replaced at once by the full temp path set on the next line.
                 fatura.fileName = fis.FisNo + ".zip";
-                fatura.fileName = "C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip";
+                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 string sHashValue = System.Text.Encoding.Default.GetString(hashValue);

@@ -135,6 +135,7 @@ namespace DorneNo
 
         private void barButtonItem308_ItemClick(object sender, ItemClickEventArgs e)
         {
+            Tek_Ac(new frmEFaturaMukellefler());
         }
 
         private void barButtonItem310_ItemClick(object sender, ItemClickEventArgs e)

@@ -96,54 +96,59 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     		catch
     		{
     		}
-    		// The working folders sit under a fixed path on drive C. CreateDirectory also creates
-    		// the parent folders, so the first call creates C:\BELDENO as well. An existing folder
-    		// is left as it is.
-    		if (!Directory.Exists("C:\\BELDENO\\eFaturaTemp"))
+    		// The working folders sit under C:\BELDENO (the folder the setting BELDENO names, Global.Islem.Yol).
+    		// CreateDirectory also creates the parent folders, so the first call creates C:\BELDENO as
+    		// well. An existing folder is left as it is.
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eFaturaTemp");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\eIrsaliyeTemp"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eIrsaliyeTemp");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\eArsivTemp"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eArsivTemp");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\Terazi Temp"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\Terazi Temp")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\Terazi Temp");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\Terazi Temp"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\Temp"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\Temp")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\Temp");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\Temp"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\Config"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\Config")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\Config");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\Config"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\Images"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\Images")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\Images");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\Images"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\eFaturaPDF"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eFaturaPDF")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eFaturaPDF");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eFaturaPDF"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\eArsivPDF"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivPDF")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eArsivPDF");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eArsivPDF"));
     		}
-    		if (!Directory.Exists("C:\\BELDENO\\eIrsaliyePDF"))
+    		// the e-document senders write their PDFs here (GetData)
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eFaturaeArsivPdf")))
     		{
-    			Directory.CreateDirectory("C:\\BELDENO\\eIrsaliyePDF");
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eFaturaeArsivPdf"));
+    		}
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyePDF")))
+    		{
+    			Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyePDF"));
     		}
     		// The design folder is kept per active database. When the name is null it collapses to
     		// "C:\BELDENO\\Dizayn".
-    		if (!Directory.Exists("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn"))
+    		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn")))
             {
-                Directory.CreateDirectory("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn");
+                Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn"));
     		}
             barButtonItem245.Caption = "Ana Bayi Birleşik Fatura Listesi";
             // The form layout is stored per company type, so "AnaMenu" followed by the

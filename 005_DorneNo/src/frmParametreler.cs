@@ -451,12 +451,12 @@ namespace DorneNo
                 // Each company database gets its own .ini named after the active database. The
                 // folder must already exist, or the write throws and the catch below shows the
                 // error.
-                File.WriteAllLines("C:\\BELDENO\\Config\\"+ SolviRo.Genel.baglanti.AktifVeriTabani+".ini", conf);
+                File.WriteAllLines(Global.Islem.Yol("C:\\BELDENO\\Config\\"+ SolviRo.Genel.baglanti.AktifVeriTabani+".ini"), conf);
                 // The shared file is written only once. Later clicks for another database do not
                 // change the timer or the .ini it points to, so only the first database's file is
                 // listed there.
-                if(!File.Exists("C:\\BELDENO\\Config\\eEvrakConfig.ini"))
-                File.WriteAllLines("C:\\BELDENO\\Config\\eEvrakConfig.ini", new string[]{txteEvrakTimer.Text+"000" ,SolviRo.Genel.baglanti.AktifVeriTabani+".ini"});
+                if(!File.Exists(Global.Islem.Yol("C:\\BELDENO\\Config\\eEvrakConfig.ini")))
+                File.WriteAllLines(Global.Islem.Yol("C:\\BELDENO\\Config\\eEvrakConfig.ini"), new string[]{txteEvrakTimer.Text+"000" ,SolviRo.Genel.baglanti.AktifVeriTabani+".ini"});
             }
            catch(Exception ex)
             {

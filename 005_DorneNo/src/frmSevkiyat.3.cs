@@ -406,7 +406,7 @@ namespace DorneNo
                     {
                         // The file is read again for every header. If it is missing, ReadAllText
                         // throws and the export stops.
-                        string bayikodu = System.IO.File.ReadAllText("C:\\BELDENO\\BasakAktarim.txt");
+                        string bayikodu = System.IO.File.ReadAllText(Global.Islem.Yol("C:\\BELDENO\\BasakAktarim.txt"));
                         // Header line "01". The sequence number is zero-padded to 8 digits, so
                         // serial "A" and sequence "123" give "A-00000123". The date is written as
                         // yyyy/MM/dd.

@@ -543,9 +543,9 @@ namespace DorneNo
                             Genel.baglanti.TekDeger("UPDATE frResim SET Resim = @resim WHERE ID = @id", prm);
                             // The extension is taken from the first '.' in the chosen path.
                             // Example: picture ID 7 with file "cake.png" gives "7.png".
-                            if (System.IO.File.Exists("C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.'))))
-                                System.IO.File.Delete("C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.')));
-                            System.IO.File.Copy(openFileDialog1.FileName, "C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.')));
+                            if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.')))))
+                                System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.'))));
+                            System.IO.File.Copy(openFileDialog1.FileName, Global.Islem.Yol("C:\\BELDENO\\Images\\" + drv["ID"]?.ToString() + openFileDialog1.FileName.Substring(openFileDialog1.FileName.IndexOf('.'))));
                             // Reloaded so the grid shows the stored thumbnail.
                             frResimTableAdapter.FillByID(kioskTezgahSatisDataSet1.frResim, 1, o.Id, Genel.SubeKodu);
                         }

@@ -1,7 +1,9 @@
 // Stand-in (not the real service) of the GarteVia Integration service (e-invoices, e-archive
-// invoices) at /services/Integration: GetUserAliasses, SendInvoice, SaveAsDraft, GetOutboxInvoicePdf.
-// A 10- or 11-digit VKN/TCKN has the alias urn:mail:defaultpk@<vkn>; an invoice without the
-// receiver's VKN/TCKN or without lines is refused; each one taken is kept, numbered and given a PDF.
+// invoices) at /services/Integration: GetUserAliasses, SendInvoice, SaveAsDraft, GetOutboxInvoicePdf,
+// GetEInvoiceUsers. A 10- or 11-digit VKN/TCKN has the alias urn:mail:defaultpk@<vkn>; an invoice without
+// the receiver's VKN/TCKN or without lines is refused; each one taken is kept, numbered and given a PDF.
+// Its e-invoice taxpayers are the receivers of the e-invoices (scenario Commercial) it has kept, listed
+// page by page.
 using System.Globalization;
 using System.Xml.Linq;
 
@@ -46,6 +48,16 @@ namespace Services
                     byte[] pdf = PdfOf(Text(request, "invoiceId"));
                     return Result(operation, pdf != null, pdf != null ? "" : "Fatura bulunamadı: " + Text(request, "invoiceId"),
                         pdf == null ? null : new XElement(Tns + "Value", new XElement(Tns + "Data", Convert.ToBase64String(pdf))));
+                case "GetEInvoiceUsers":
+                    XElement context = Find(request, "context");
+                    int index = (int?)context?.Attribute("PageIndex") ?? 0, size = Math.Max((int?)context?.Attribute("PageSize") ?? 10, 1);
+                    var users = Directory.GetFiles(Store, "*.xml").Select(f => XElement.Parse(File.ReadAllText(f)))
+                        .Where(info => (string)info.Attribute("Scenario") == "Commercial").Select(info => Find(info, "TargetCustomer"))
+                        .Where(c => c != null).GroupBy(c => (string)c.Attribute("VknTckn")).Select(g => g.First()).OrderBy(c => (string)c.Attribute("VknTckn")).ToList();
+                    return Result(operation, true, "", new XElement(Tns + "Value", new XAttribute("TotalPages", (users.Count + size - 1) / size),
+                        users.Skip(index * size).Take(size).Select(c => new XElement(Tns + "Items", new XAttribute("Identifier", (string)c.Attribute("VknTckn")),
+                            new XAttribute("Title", (string)c.Attribute("Title") ?? ""), new XAttribute("Type", ((string)c.Attribute("VknTckn")).Length == 11 ? "Kişi" : "Kurum"),
+                            new XAttribute("SystemCreateDate", DateTime.Today.ToString("yyyy-MM-dd")), new XAttribute("PostboxAlias", "urn:mail:defaultpk@" + (string)c.Attribute("VknTckn"))))));
             }
             return null;
         }

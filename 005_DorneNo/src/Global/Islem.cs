@@ -727,7 +727,7 @@ WHERE
             try
             {
                 FKM.Hata = "";
-                var lines = System.IO.File.ReadAllLines(@"C:\BELDENO\Config\eEvrakConfig.ini");
+                var lines = System.IO.File.ReadAllLines(Yol(@"C:\BELDENO\Config\eEvrakConfig.ini"));
                 FKM.VeriTabani = lines[0];
                 FKM.FirmaKodu = lines[0];
                 FKM.EFaturaKullanici = lines[1];
@@ -917,6 +917,21 @@ WHERE
                     break;
             }
             return result;
+        }
+
+        /// <summary>
+        /// Turns a C:\BELDENO\... path into one on this machine, as the e-document service's Yol does:
+        /// the setting BELDENO (App.config) names the folder that stands for C:\BELDENO (relative to the
+        /// program's folder, or absolute) and the backslashes become the system's separator. Without the
+        /// setting the path is returned as it is (Windows).
+        /// </summary>
+        public static string Yol(string path)
+        {
+            string kok = System.Configuration.ConfigurationManager.AppSettings["BELDENO"];
+            if (string.IsNullOrEmpty(kok) || !path.StartsWith(@"C:\BELDENO", StringComparison.OrdinalIgnoreCase))
+                return path;
+            kok = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Islem).Assembly.Location), Environment.ExpandEnvironmentVariables(kok));
+            return kok.TrimEnd('/', '\\') + path.Substring(@"C:\BELDENO".Length).Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         /// <summary>

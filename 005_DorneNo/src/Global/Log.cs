@@ -13,7 +13,7 @@ namespace Global
         /// </summary>
         public static void Save(string LogText)
         {
-            string Loc = Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            string Loc = Path.GetDirectoryName(typeof(Log).Assembly.Location);
             string[] lines = { DateTime.Now.ToString() + "***#####***" + LogText };
             try
             {
@@ -93,7 +93,7 @@ namespace Global
         public static void Clear()
         {
 
-            string Loc = Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+            string Loc = Path.GetDirectoryName(typeof(Log).Assembly.Location);
 
             try
             {

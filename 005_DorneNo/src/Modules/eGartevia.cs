@@ -1031,9 +1031,9 @@ namespace DorneNo.Modules
             AD_Global.Savelog("FKM Database Config Okunmus");
 
             // Ensures the per-database temp folder exists before Path points to it.
-            if (!Directory.Exists("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"))
-                Directory.CreateDirectory("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
-            Path = "C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\";
+            if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\")))
+                Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"));
+            Path = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
             if (Operation == "eIrsaliye")
             {
                 try
@@ -1129,7 +1129,7 @@ namespace DorneNo.Modules
                 {
                     // Loads the XSLT design for the operation. A missing file is only reported,
                     // and sending continues with the previous dizayn value.
-                    Path = "C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Dizayn\\";
+                    Path = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Dizayn\\");
                     if (Operation == "eFatura")
                         dizayn = File.ReadAllText(Path + "eFatura.xslt");
                     else
@@ -1146,9 +1146,9 @@ namespace DorneNo.Modules
 
                     // Path is switched to the operation's temp folder.
                     if (Operation == "eFatura")
-                        Path = "C:\\BELDENO\\eFaturaTemp\\";
+                        Path = Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\");
                     else
-                        Path = "C:\\BELDENO\\eArsivTemp\\";
+                        Path = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\");
                 }
                 catch (Exception exx)
                 {
@@ -1280,9 +1280,9 @@ namespace DorneNo.Modules
             GarteviaPassword = GlobalDegiskenler.EFaturaPassword;
             AD_Global.Savelog("FKM Database Config Okunmus");
 
-            if (!Directory.Exists("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"))
-                Directory.CreateDirectory("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
-            Path = "C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\";
+            if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\")))
+                Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"));
+            Path = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
             if (Operation == "GetList")
             {
                 try
@@ -1441,7 +1441,7 @@ namespace DorneNo.Modules
                         {
                             // Only the first returned item's data is written out.
                             byte[] response = s.Value.Items[0].Data;
-                            File.WriteAllBytes("C:\\BELDENO\\eIrsaliyePdf\\" + Parametre2 + ".pdf", response);
+                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyePdf\\" + Parametre2 + ".pdf"), response);
                             return true;
                         }
                         else
@@ -1482,7 +1482,7 @@ namespace DorneNo.Modules
                         if (s.IsSucceded && s.Value != null)
                         {
                             byte[] response = s.Value.Data;
-                            File.WriteAllBytes("C:\\BELDENO\\eFaturaeArsivPdf\\" + Parametre2 + ".pdf", response);
+                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eFaturaeArsivPdf\\" + Parametre2 + ".pdf"), response);
                             return true;
                         }
                         else

@@ -42,7 +42,8 @@ namespace eEvrak.GarteviaeArsivMukellefleri
         
         public System.Threading.Tasks.Task<GibLoginResponse> LoginAsync(UserInformation userInfo, string userName, string password)
         {
-            return base.Channel.LoginAsync(userInfo, userName, password);
+            // the service's Login operation, as a generated client sends it (Mono would send an operation "LoginAsync")
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Login(userInfo, userName, password));
         }
         
         public GibLoginResponse LoginForCurrentCustomer(UserInformation userInfo)

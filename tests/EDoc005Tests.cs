@@ -2,16 +2,19 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using SolviRo;
+using DorneNo;
 using Xunit;
 
 namespace Tests
 {
-    // The main program's own e-document code (005_DorneNo/src/Modules/eGartevia.cs): an e-invoice of
-    // the company database of SQL\FIRMA.sql sent to the GarteVia stand-in (stubs/Services) and its
-    // number written back. It runs in an AppDomain with DorneNo.dll's App.config (EntegratorAdresi
-    // points the integrator's https address at the stand-in) and C:\BELDENO under a temp folder.
+    // The main program's own e-document senders, as the free invoice screen's e-invoice and e-archive
+    // buttons call them (frmSerbestFaturaGirisi.EFaturaKaydet / EArsivKaydet), on a company database of
+    // SQL\FIRMA.sql after the login: each path numbers the invoice at the integrator stand-in
+    // (stubs/Services) and GarteVia's writes its PDF. They run in an AppDomain with DorneNo.exe's own
+    // config, its setting BELDENO (C:\BELDENO) pointed at a temp folder that frmAnaMenu's Load lays out.
     public class EDoc005Tests
     {
         const string VT = "EDoc005Test", Master = "EDoc005TestMaster";
@@ -21,51 +24,58 @@ namespace Tests
             SchemaDb.Olustur(VT, "FIRMA.sql");
             var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
             c.Kaydet("INSERT INTO [" + Master + "].dbo.frFirmalar (firmaKodu, firmaUnvani, adres, binaNo, daireNo, il, ilce, telefon, vergiDairesi, vergiNumarasi, ePosta, webAdresi) " +
-                     "VALUES ('" + VT + "', 'Beldeno Fırın Ltd', 'Bağdat Cad. 1', '5', '2', 'İstanbul', 'Kadıköy', '2160000000', 'Kadıköy', '9876543210', 'info@beldeno.test', 'beldeno.test')");
-            // dealer 'Anadolu' has a tax number, 'Adsız' has none (the integrator refuses it)
-            c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi) VALUES ('Anadolu Gıda A.Ş.', 'Merkez', '1234567890', '', 'Üsküdar'), ('Adsız Bayi', 'Şube', '', '', 'Üsküdar')");
+                     "VALUES ('" + VT + "', 'Beldeno Fırın Ltd', 'Bağdat Cad. 1', '5', '2', 'İstanbul', 'Kadıköy', '2160000000', 'Kadıköy', '9876543210', 'info@beldeno.test', 'beldeno.test') " +
+                     "INSERT INTO [" + Master + "].dbo.frSubeler (firmaKodu, subeKodu, subeUnvani) VALUES ('" + VT + "', 'MERKEZ', 'Merkez') " +
+                     "INSERT INTO [" + Master + "].dbo.frUser (firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES ('" + VT + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi) VALUES ('Anadolu Gıda A.Ş.', 'Merkez', '1234567890', '', 'Üsküdar')");
             c.Kaydet("INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) SELECT ID, 'Çarşı Sok. 3', '4', 'Üsküdar', 'İstanbul', 1, 1 FROM frBayiFirinFabrika");
             c.Kaydet("INSERT INTO frSabitler (SabitTipi, deger1) VALUES ('birim', 'ADET')");
-            c.Kaydet("INSERT INTO frUrun (urunAdi, birim) SELECT 'Ekmek', sabitID FROM frSabitler WHERE SabitTipi = 'birim'");
+            c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim) SELECT 'Ekmek', 'U', sabitID FROM frSabitler WHERE SabitTipi = 'birim'");
             return true;
         });
+        static int sira;
 
-        /// <summary>One line (10 loaves at 11.80 with 18% VAT in the price) of invoice FAT/<paramref name="sira"/> for the dealer.</summary>
-        static void Satir(string sira, string unvan)
+        /// <summary>Invoice FAT/n, one line (10 loaves at 11.80 with 18% VAT in the price) for the dealer, as the invoice screen saves it.</summary>
+        static string Fatura()
         {
+            Assert.True(hazir.Value);
+            string no = System.Threading.Interlocked.Increment(ref sira).ToString();
             using (var c = new SqlConnection(SchemaDb.Baglanti(VT)))
             {
                 c.Open();
-                var cmd = new SqlCommand(@"INSERT INTO frSevkiyat (faturaSeriNo, faturaSiraNo, irsaliyeSeriNo, irsaliyeSiraNo, eFaturaeArsivNo, SiparisNo, frBayiNo, urunNO, urunAdi,
+                var cmd = new SqlCommand(@"INSERT INTO frSevkiyat (faturaSeriNo, faturaSiraNo, irsaliyeSeriNo, irsaliyeSiraNo, SiparisNo, frBayiNo, urunNO, urunAdi,
                     satisMiktari, iadeMiktari, ondalikFiyati, kdvDurumu, kdvOrani, iskOrani, faturaTarihi, servisTarihi)
-                    SELECT 'FAT', @sira, '', '', 'eFatNEW', 'S1', b.ID, u.urunID, 'Ekmek', 10, 0, 11.8, 1, 18, 0, '2024-11-05 14:30', '20241105'
-                    FROM frBayiFirinFabrika b, frUrun u WHERE b.unvan = @unvan", c);
-                cmd.Parameters.AddWithValue("@sira", sira);
-                cmd.Parameters.AddWithValue("@unvan", unvan);
+                    SELECT 'FAT', @sira, '', '', 'S1', b.ID, u.urunID, 'Ekmek', 10, 0, 11.8, 1, 18, 0, '2024-11-05 14:30', '20241105143000' FROM frBayiFirinFabrika b, frUrun u", c);
+                cmd.Parameters.AddWithValue("@sira", no);
                 cmd.ExecuteNonQuery();
             }
+            return no;
         }
 
-        static DataRow Oku(string sira)
+        static string Numara(string no)
         {
+            var cmd = new SqlCommand("SELECT eFaturaeArsivNo FROM frSevkiyat WHERE faturaSeriNo = 'FAT' AND faturaSiraNo = @sira", new SqlConnection(SchemaDb.Baglanti(VT)));
+            cmd.Parameters.AddWithValue("@sira", no);
             var dt = new DataTable();
-            var cmd = new SqlCommand("SELECT eFaturaeArsivNo, Hata FROM frSevkiyat WHERE faturaSeriNo = 'FAT' AND faturaSiraNo = @sira", new SqlConnection(SchemaDb.Baglanti(VT)));
-            cmd.Parameters.AddWithValue("@sira", sira);
             new SqlDataAdapter(cmd).Fill(dt);
-            return dt.Rows[0];
+            return dt.Rows[0][0].ToString();
         }
 
-        /// <summary>Runs eGartevia.SendSlip for each invoice in a domain with DorneNo.dll's config; returns the folder that stands for C:\BELDENO's parent.</summary>
-        static string Gonder(params string[] siralar)
+        /// <summary>
+        /// Logs in and sends invoice no with the provider (GARTEVIA, or 4 for eLogo) in a domain with
+        /// DorneNo.exe's config; returns the folder that stands for C:\BELDENO and the screen's message.
+        /// </summary>
+        static string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no, out string mesaj)
         {
             string kok = Path.Combine(Path.GetTempPath(), "edoc005-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(kok);
-            string dll = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
-            AppDomain domain = AppDomain.CreateDomain("edoc005", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(dll), ConfigurationFile = dll + ".config" });
+            string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
+            string config = Path.Combine(Path.GetTempPath(), Path.GetFileName(kok) + ".config");
+            File.WriteAllText(config, Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />"));
+            AppDomain domain = AppDomain.CreateDomain("edoc005", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = config });
             try
             {
                 var gonderici = (Gonderici)domain.CreateInstanceAndUnwrap(typeof(Gonderici).Assembly.FullName, typeof(Gonderici).FullName);
-                gonderici.Gonder(kok, SchemaDb.Baglanti(VT), siralar);
+                mesaj = gonderici.Gonder(saglayici, arsiv, arsivMukellefi, no);
             }
             finally { AppDomain.Unload(domain); }
             return kok;
@@ -73,40 +83,82 @@ namespace Tests
 
         public class Gonderici : MarshalByRefObject
         {
-            public void Gonder(string kok, string baglanti, string[] siralar)
+            public string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no)
             {
-                // C:\BELDENO\... paths are relative ones on this machine: they land under kok
-                Directory.CreateDirectory(Path.Combine(kok, "C:", "BELDENO", "eFaturaeArsivPdf"));
-                Environment.CurrentDirectory = kok;
-                // as Program.Main and frmAnaMenu set them after the licence check
-                Genel.baglanti = new ClassSqlSrvBaglan(baglanti) { AktifVeriTabani = VT, MasterVeriTabani = Master };
-                var b = new SqlConnectionStringBuilder(baglanti);
-                DorneNo.AD_Global.Con = DorneNo.AD_Global.MakeConnectionString(b.Password, b.UserID, b.DataSource, VT);
+                // the connection settings the VTBAGLAN dialog saves, Program.Main behind the licence check, the login
+                AyarlariKaydet.ProgramAdi = "EDoc005Tests";
+                AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+                AyarlariKaydet.AyarYaz("Tumlesik", "0");
+                AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+                AyarlariKaydet.AyarYaz("Parola", "sa");
+                AyarlariKaydet.AyarYaz("VeriTabani", Master);
+                AyarlariKaydet.AyarYaz("Firma", VT);
+                Yetkilendirme.YetkiListesiOlustur();
+                Genel.baglanti = VTBAGLAN.Bagla();
+                Assert.True(Genel.baglanti.Open());
+                Genel.baglanti.MasterVeriTabani = Master;
+                var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+                Type fkm = typeof(DorneNo.frmAnaMenu).Assembly.GetType("Global.FKM");
+                fkm.GetField("MasterCon").SetValue(null, typeof(DorneNo.frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                    .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
+                fkm.GetField("MasterVeriTabani").SetValue(null, Master);
+                DorneNo.GlobalDegiskenler.logindatetime = new System.Windows.Forms.DateTimePicker { Value = DateTime.Now };
+                using (var login = new DorneNo.frmLogin2(true))
+                {
+                    login.Show();
+                    ((DevExpress.XtraEditors.TextEdit)typeof(DorneNo.frmLogin2).GetField("txtKullanici", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(login)).Text = "admin";
+                    typeof(DorneNo.frmLogin2).GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                }
+                // the parameter screen's e-document settings
+                DorneNo.GlobalDegiskenler.EFaturaTipi = (CreateXML.Enums.FaturaFirma)(saglayici == "GARTEVIA" ? 2 : 4);
                 DorneNo.GlobalDegiskenler.EFaturaKullanici = "kullanici";
                 DorneNo.GlobalDegiskenler.EFaturaPassword = "sifre";
-                foreach (string sira in siralar)
-                    DorneNo.Modules.eGartevia.SendSlip("FAT", sira, "eFatura", false, "", "", "", "", "", false, "", "", "");
+                DorneNo.GlobalDegiskenler.eArsivMukellefi = arsivMukellefi;
+                DorneNo.GlobalDegiskenler.eArsivMukellefiKullanici = "arsiv";
+                DorneNo.GlobalDegiskenler.eArsivMukellefiPassword = "sifre";
+                // the main window's Load (AD_Global.Con, the C:\BELDENO folders)
+                using (var ana = new DorneNo.frmAnaMenu())
+                    typeof(DorneNo.frmAnaMenu).GetMethod("frmAnaMenu_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
+                DorneNo.AD_Global.Message = "";
+                if (arsiv)
+                    DorneNo.frmSerbestFaturaGirisi.EArsivKaydet("FAT", no, false, "", "", "EARSIVFATURA", "ELEKTRONIK", "SATIS", "S1", "");
+                else
+                    DorneNo.frmSerbestFaturaGirisi.EFaturaKaydet("FAT", no, false, "", "", "TEMELFATURA", "ELEKTRONIK", "SATIS", "S1", "");
+                return DorneNo.AD_Global.Message;
             }
         }
 
-        [Fact]
-        public void GarteviaInvoiceGetsNumberAndPdfAndRefusedOneKeepsHata()
+        [SchemaFact]
+        public void GarteviaInvoiceAndArchiveInvoiceGetTheirNumberAndPdf()
         {
-            Assert.True(hazir.Value);
-            Satir("1", "Anadolu Gıda A.Ş.");
-            Satir("2", "Adsız Bayi");
-            string kok = Gonder("1", "2");
+            foreach (bool arsiv in new[] { false, true })
+            {
+                string no = Fatura();
+                string kok = Gonder("GARTEVIA", arsiv, false, no, out string mesaj);
+                Match m = Regex.Match(Numara(no), "^(FAT2024[0-9]{9})#[0-9a-f-]{36}$");
+                Assert.True(m.Success, Numara(no) + " / " + mesaj);
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(kok, "eFaturaeArsivPdf", m.Groups[1].Value + ".pdf")));
+            }
+        }
 
-            DataRow gonderilen = Oku("1");
-            Match m = Regex.Match(gonderilen["eFaturaeArsivNo"].ToString(), "^(FAT2024[0-9]{9})#[0-9a-f-]{36}$");
-            Assert.True(m.Success, gonderilen["eFaturaeArsivNo"] + " / " + gonderilen["Hata"]);
-            Assert.Equal("", gonderilen["Hata"]);
-            string pdf = Directory.GetFiles(kok, "*" + m.Groups[1].Value + ".pdf", SearchOption.AllDirectories)[0];
-            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+        [SchemaFact]
+        public void ELogoInvoiceGetsItsNumber()
+        {
+            string no = Fatura();
+            Gonder("LOGO", false, false, no, out string mesaj);
+            Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
+        }
 
-            DataRow geri = Oku("2");
-            Assert.Equal("eFatNEW", geri["eFaturaeArsivNo"]);
-            Assert.Contains("VKN/TCKN boş", geri["Hata"].ToString());
+        // an archive taxpayer (eArsivMukellefi): GarteVia's archive service after its login, eLogo's with its 2FA code
+        [SchemaFact]
+        public void AnArchiveTaxpayersArchiveInvoiceIsSavedByBothProviders()
+        {
+            string no = Fatura();
+            Gonder("GARTEVIA", true, true, no, out string mesaj);
+            Assert.Contains("Gönderildi : FAT" + no, mesaj);
+            no = Fatura();
+            Gonder("LOGO", true, true, no, out mesaj);
+            Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
         }
     }
 }

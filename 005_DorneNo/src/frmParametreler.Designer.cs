@@ -183,12 +183,15 @@ namespace DorneNo
             this.checkBox78.Text = "checkBox78";
             this.yerlesimPaneli.Controls.Add(this.checkBox78);
             this.cbEFSaglayici.Name = "cbEFSaglayici";
+            // the e-document service's providers and sending modes, as its .ini names them (CreateXML.Enums)
+            this.cbEFSaglayici.Properties.Items.AddRange(new object[] { "GARTEVIA", "LOGO" });
             this.yerlesimPaneli.Controls.Add(this.cbEFSaglayici);
             this.txteFaturaSifre.Name = "txteFaturaSifre";
             this.yerlesimPaneli.Controls.Add(this.txteFaturaSifre);
             this.txtEFKullanici.Name = "txtEFKullanici";
             this.yerlesimPaneli.Controls.Add(this.txtEFKullanici);
             this.cbEFGonderim.Name = "cbEFGonderim";
+            this.cbEFGonderim.Properties.Items.AddRange(new object[] { "OLUŞTUR", "GÖNDER", "TASLAĞA KAYDET" });
             this.yerlesimPaneli.Controls.Add(this.cbEFGonderim);
             this.chkEfaturaUnvan.Name = "chkEfaturaUnvan";
             this.chkEfaturaUnvan.Text = "chkEfaturaUnvan";

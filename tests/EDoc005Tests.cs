@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using SolviRo;
@@ -62,28 +63,83 @@ namespace Tests
         }
 
         /// <summary>
-        /// Logs in and sends invoice no with the provider (GARTEVIA, or 4 for eLogo) in a domain with
+        /// Logs in and sends invoice no with the provider (GARTEVIA, or 4 for eLogo) in the domain with
         /// DorneNo.exe's config; returns the folder that stands for C:\BELDENO and the screen's message.
         /// </summary>
         static string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no, out string mesaj)
         {
+            string m = null;
+            string kok = Alanda(g => m = g.Gonder(saglayici, arsiv, arsivMukellefi, no));
+            mesaj = m;
+            return kok;
+        }
+
+        // one domain for the class, C:\BELDENO under one temp folder
+        static readonly Lazy<(Gonderici gonderici, string kok)> alan = new Lazy<(Gonderici, string)>(() =>
+        {
             string kok = Path.Combine(Path.GetTempPath(), "edoc005-" + Guid.NewGuid().ToString("N"));
             string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
-            string config = Path.Combine(Path.GetTempPath(), Path.GetFileName(kok) + ".config");
+            string config = kok + ".config";
             File.WriteAllText(config, Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />"));
             AppDomain domain = AppDomain.CreateDomain("edoc005", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = config });
-            try
-            {
-                var gonderici = (Gonderici)domain.CreateInstanceAndUnwrap(typeof(Gonderici).Assembly.FullName, typeof(Gonderici).FullName);
-                mesaj = gonderici.Gonder(saglayici, arsiv, arsivMukellefi, no);
-            }
-            finally { AppDomain.Unload(domain); }
-            return kok;
+            return ((Gonderici)domain.CreateInstanceAndUnwrap(typeof(Gonderici).Assembly.FullName, typeof(Gonderici).FullName), kok);
+        });
+
+        static string Alanda(Action<Gonderici> is_)
+        {
+            is_(alan.Value.gonderici);
+            return alan.Value.kok;
         }
 
         public class Gonderici : MarshalByRefObject
         {
+            public override object InitializeLifetimeService() => null;
+
             public string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no)
+            {
+                Hazirla(saglayici, arsivMukellefi);
+                DorneNo.AD_Global.Message = "";
+                if (arsiv)
+                    DorneNo.frmSerbestFaturaGirisi.EArsivKaydet("FAT", no, false, "", "", "EARSIVFATURA", "ELEKTRONIK", "SATIS", "S1", "");
+                else
+                    DorneNo.frmSerbestFaturaGirisi.EFaturaKaydet("FAT", no, false, "", "", "TEMELFATURA", "ELEKTRONIK", "SATIS", "S1", "");
+                return DorneNo.AD_Global.Message;
+            }
+
+            /// <summary>"eFatura Mükellefleri" from the main menu, refreshed with its button: the tax numbers it lists.</summary>
+            public string[] Mukellefler()
+            {
+                Hazirla("GARTEVIA", false);
+                using (var ana = new DorneNo.frmAnaMenu())
+                {
+                    ana.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    var items = Kontroller<System.Windows.Forms.MenuStrip>(ana).Single().Items;
+                    System.Windows.Forms.ToolStripMenuItem oge = null;
+                    foreach (string baslik in new[] { "İşlemler", "Aktarım İşlemleri", "eFatura Mükellefleri" })
+                    {
+                        oge = items.OfType<System.Windows.Forms.ToolStripMenuItem>().First(i => i.Text.Trim() == baslik);
+                        items = oge.DropDownItems;
+                    }
+                    oge.PerformClick();
+                    System.Windows.Forms.Application.DoEvents();
+                    var f = Assert.IsType<DorneNo.frmEFaturaMukellefler>(ana.ActiveMdiChild);
+                    Kontroller<DevExpress.XtraEditors.SimpleButton>(f).Single(b => b.Text == "Entegratörden Güncelle").PerformClick();
+                    var grid = Kontroller<DevExpress.XtraGrid.GridControl>(f).Single();
+                    return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["vergiNumarasi"] + " " + r["postaKutusu"]).ToArray();
+                }
+            }
+
+            static System.Collections.Generic.IEnumerable<T> Kontroller<T>(System.Windows.Forms.Control c)
+            {
+                foreach (System.Windows.Forms.Control alt in c.Controls)
+                {
+                    if (alt is T t) yield return t;
+                    foreach (T a in Kontroller<T>(alt)) yield return a;
+                }
+            }
+
+            void Hazirla(string saglayici, bool arsivMukellefi)
             {
                 // the connection settings the VTBAGLAN dialog saves, Program.Main behind the licence check, the login
                 AyarlariKaydet.ProgramAdi = "EDoc005Tests";
@@ -119,12 +175,6 @@ namespace Tests
                 // the main window's Load (AD_Global.Con, the C:\BELDENO folders)
                 using (var ana = new DorneNo.frmAnaMenu())
                     typeof(DorneNo.frmAnaMenu).GetMethod("frmAnaMenu_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
-                DorneNo.AD_Global.Message = "";
-                if (arsiv)
-                    DorneNo.frmSerbestFaturaGirisi.EArsivKaydet("FAT", no, false, "", "", "EARSIVFATURA", "ELEKTRONIK", "SATIS", "S1", "");
-                else
-                    DorneNo.frmSerbestFaturaGirisi.EFaturaKaydet("FAT", no, false, "", "", "TEMELFATURA", "ELEKTRONIK", "SATIS", "S1", "");
-                return DorneNo.AD_Global.Message;
             }
         }
 
@@ -141,12 +191,27 @@ namespace Tests
             }
         }
 
+        // eFatura Mükellefleri (İşlemler > Aktarım İşlemleri) refreshes its list from GarteVia: the dealer
+        // the e-invoice went to is an e-invoice taxpayer there
         [SchemaFact]
-        public void ELogoInvoiceGetsItsNumber()
+        public void TheTaxpayerListIsRefreshedFromTheIntegrator()
         {
             string no = Fatura();
-            Gonder("LOGO", false, false, no, out string mesaj);
-            Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
+            Gonder("GARTEVIA", false, false, no, out string mesaj);
+            string[] liste = null;
+            Alanda(g => liste = g.Mukellefler());
+            Assert.Contains("1234567890 urn:mail:defaultpk@1234567890", liste);
+        }
+
+        [SchemaFact]
+        public void ELogoInvoiceAndArchiveInvoiceGetTheirNumber()
+        {
+            foreach (bool arsiv in new[] { false, true })
+            {
+                string no = Fatura();
+                Gonder("LOGO", arsiv, false, no, out string mesaj);
+                Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
+            }
         }
 
         // an archive taxpayer (eArsivMukellefi): GarteVia's archive service after its login, eLogo's with its 2FA code

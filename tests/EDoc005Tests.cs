@@ -124,7 +124,15 @@ namespace Tests
                     oge.PerformClick();
                     System.Windows.Forms.Application.DoEvents();
                     var f = Assert.IsType<DorneNo.frmEFaturaMukellefler>(ana.ActiveMdiChild);
-                    Kontroller<DevExpress.XtraEditors.SimpleButton>(f).Single(b => b.Text == "Entegratörden Güncelle").PerformClick();
+                    string mesaj = null;
+                    using (var bekci = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        // a message (the list not refreshed) is closed and handed back instead of the list
+                        bekci.Tick += (s, e) => { foreach (var m in System.Windows.Forms.Application.OpenForms.OfType<MesajKutusu>().ToArray()) { mesaj += string.Join(" ", Kontroller<System.Windows.Forms.Label>(m).Select(l => l.Text)); m.Close(); } };
+                        bekci.Start();
+                        Kontroller<DevExpress.XtraEditors.SimpleButton>(f).Single(b => b.Text == "Entegratörden Güncelle").PerformClick();
+                    }
+                    if (mesaj != null) return new[] { mesaj };
                     var grid = Kontroller<DevExpress.XtraGrid.GridControl>(f).Single();
                     return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["vergiNumarasi"] + " " + r["postaKutusu"]).ToArray();
                 }

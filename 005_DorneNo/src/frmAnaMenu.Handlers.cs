@@ -39,14 +39,26 @@ namespace DorneNo
 
         private void barButtonItem300_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Grup Üretimler: a day's production typed for one product group.
+            UretimIslemleri.frmGrupUretim frm = new UretimIslemleri.frmGrupUretim();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem45_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmFaturaKesDagitimBayi frm = new frmFaturaKesDagitimBayi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem75_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The invoice is picked from every unit's invoices, then its lines are shown (one window an invoice).
+            lstSevkiyatFatura lst = new lstSevkiyatFatura(true);
+            if (lst.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
+            ResmiIslemler.frmFaturaDetayGoruntule frm = new ResmiIslemler.frmFaturaDetayGoruntule(GlobalDegiskenler.seciliFaturaSeri, GlobalDegiskenler.seciliFaturaNo);
+            frm.Text = "Fatura Detayı " + GlobalDegiskenler.seciliFaturaSeri + GlobalDegiskenler.seciliFaturaNo;
+            frm.MdiParent = this;
+            frm.Show();
         }
 
         private void barButtonItem59_ItemClick(object sender, ItemClickEventArgs e)
@@ -58,6 +70,8 @@ namespace DorneNo
 
         private void barButtonItem60_ItemClick(object sender, ItemClickEventArgs e)
         {
+            GelenIrsaliyeFatura.frmSatinAlmaIrsaliyeGirisi frm = new GelenIrsaliyeFatura.frmSatinAlmaIrsaliyeGirisi();
+            Tek_Ac(frm);
         }
 
         private void barSubeUrunCikis_ItemClick(object sender, ItemClickEventArgs e)
@@ -94,6 +108,8 @@ namespace DorneNo
 
         private void btnDepoTakibi_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmDepoTakibi frm = new frmDepoTakibi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem9_ItemClick(object sender, ItemClickEventArgs e)
@@ -131,6 +147,8 @@ namespace DorneNo
 
         private void barButtonItem303_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmDepozitoTakibi frm = new frmDepozitoTakibi();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem308_ItemClick(object sender, ItemClickEventArgs e)
@@ -140,10 +158,15 @@ namespace DorneNo
 
         private void barButtonItem310_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The LOGO link's transfer, as "Logo Bağlantısı > Kartları Çek".
+            DorneNo.Logo.LogodanTransferForm frm = new DorneNo.Logo.LogodanTransferForm();
+            frm.ShowDialog();
         }
 
         private void barButtonItem311_ItemClick(object sender, ItemClickEventArgs e)
         {
+            DorneNo.Logo.LogoFaturalari frm = new DorneNo.Logo.LogoFaturalari();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem314_ItemClick(object sender, ItemClickEventArgs e)
@@ -156,6 +179,8 @@ namespace DorneNo
 
         private void barBtnSevkiyatIade_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmSevkiyatIade frm = new frmSevkiyatIade();
+            Tek_Ac(frm);
         }
         #endregion
 
@@ -230,6 +255,10 @@ namespace DorneNo
 
         private void barButtonItem305_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The packages counter customers hold at the year's start: openings of kind "Depozito".
+            frmAcilisBakiyesiOlustur frm = new frmAcilisBakiyesiOlustur("POS Müşterisi", "Depozito");
+            frm.Text = "Depozito Takibi Açılış";
+            Tek_Ac(frm, 6);
         }
         #endregion
 
@@ -258,6 +287,10 @@ namespace DorneNo
 
         private void btnTedarikciIcmalKalemleri_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The purchase invoices' lines: the window of "Tedarikçi İcmali", as number 2.
+            ResmiIslemler.frmSatinAlmaFaturaIcmali frm = new ResmiIslemler.frmSatinAlmaFaturaIcmali();
+            frm.Text = "Tedarikçi İcmali Kalemleri";
+            Tek_Ac(frm, 2);
         }
 
         private void barBayiEkstre_ItemClick(object sender, ItemClickEventArgs e)
@@ -299,6 +332,10 @@ namespace DorneNo
 
         private void barButtonItem64_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The dealer statement, which takes a main dealer's sub-dealers in with it.
+            Tanimlamalar.frmBayiEkstre frm = new Tanimlamalar.frmBayiEkstre(1, 0, "", "Bayi");
+            frm.Text = "Ana Bayilere Göre Hareketler";
+            Tek_Ac(frm, 2);
         }
 
         // Statements: "Özel" is number 1 and "Banka" 4.
@@ -342,18 +379,32 @@ namespace DorneNo
 
         private void barButtonItem295_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDetayliSubeSiparisRaporu frm = new FKMRaporlar.frmDetayliSubeSiparisRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem297_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Per depot and product: produced, between depots and branches (the report of
+            // "Depo Üretim & Transfer Raporu", as number 2).
+            frmDepoHareketRaporu frm = new frmDepoHareketRaporu();
+            frm.Text = "Depo Ürün Takip Raporu";
+            Tek_Ac(frm, 2);
         }
 
         private void barButtonItem299_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // Per material and depot: in, out and the difference (the report of "Malzeme Raporu",
+            // as number 2).
+            FKMRaporlar.frmMalzemeRaporu frm = new FKMRaporlar.frmMalzemeRaporu();
+            frm.Text = "Depo Malzeme Takip Raporu";
+            Tek_Ac(frm, 2);
         }
 
         private void btnDepoSayimRaporu_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDepoSayimRaporu frm = new FKMRaporlar.frmDepoSayimRaporu();
+            Tek_Ac(frm);
         }
 
         private void btnKarlilikRaporu_ItemClick(object sender, ItemClickEventArgs e)
@@ -364,10 +415,14 @@ namespace DorneNo
 
         private void btnSertifika_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmSertifikaRaporu frm = new FKMRaporlar.frmSertifikaRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem304_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmDepozitoTakibiRaporu frm = new FKMRaporlar.frmDepozitoTakibiRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem67_ItemClick(object sender, ItemClickEventArgs e)
@@ -390,6 +445,9 @@ namespace DorneNo
 
         private void barButtonItem76_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The first round; the book's unit and round pickers choose another.
+            FKMRapor.frmServisDefteri frm = new FKMRapor.frmServisDefteri(1);
+            Tek_Ac(frm);
         }
 
         private void barButtonItem312_ItemClick(object sender, ItemClickEventArgs e)
@@ -400,10 +458,16 @@ namespace DorneNo
 
         private void barButtonItem301_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmGrupUretimRaporu frm = new FKMRaporlar.frmGrupUretimRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem292_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // The order report's product totals, as number 2 beside "Siparişler".
+            FKMRaporlar.frmSiparisRaporlari frm = new FKMRaporlar.frmSiparisRaporlari();
+            frm.Text = "Sipariş Toplamları";
+            Tek_Ac(frm, 2);
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
@@ -420,6 +484,8 @@ namespace DorneNo
 
         private void barBtnSevkiyatIadeRaporu_ItemClick(object sender, ItemClickEventArgs e)
         {
+            FKMRaporlar.frmSevkiyatIadeRaporu frm = new FKMRaporlar.frmSevkiyatIadeRaporu();
+            Tek_Ac(frm);
         }
 
         private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)
@@ -446,10 +512,22 @@ namespace DorneNo
         #region Ayarlar, araç çubuğu
         private void barButtonItem313_ItemClick(object sender, ItemClickEventArgs e)
         {
+            // A saved language or translation is put on the main window's menus at once.
+            frmDilAyarlari frm = new frmDilAyarlari();
+            frm.Kaydedildi += delegate
+            {
+                frmLanguageTranslates.TranslateDevForm(this, AD_Global.Lang);
+                frmLanguageTranslates.TranslateBarManager(Name, barManager1, AD_Global.Lang);
+                frmLanguageTranslates.TranslateNavBar(Name, navBarControl1, AD_Global.Lang);
+            };
+            Tek_Ac(frm);
         }
 
         private void yeneksepeti_ItemClick(object sender, ItemClickEventArgs e)
         {
+            frmYemeksepeti frm = new frmYemeksepeti();
+            frm.Degisti += delegate { YemeksepetiSimgesi(); };
+            Tek_Ac(frm);
         }
 
         // The branch and depot editors do their work in their EditValueChanged handlers, and the

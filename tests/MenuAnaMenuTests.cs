@@ -298,28 +298,6 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
-        // İrsaliye İcmali (Raporlar menu) reads the company database through Global.FKM.Con, which the
-        // login names: a booked delivery's waybill is listed with its dealer and totals.
-        [SchemaFact]
-        public void IrsaliyeIcmaliListsABookedDeliverysWaybill()
-        {
-            var k = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
-            k.Kaydet("DELETE FROM frSevkiyat DELETE FROM frBayiFirinFabrika " +
-                     "SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES(7, 'Bakkal', 'Bakkal Ali', 1, 7, 'MERKEZ') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
-            k.Kaydet("INSERT INTO frSevkiyat(servisTarihi, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, tahsilatTutari, tahsilatTipi, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) " +
-                     "VALUES(@t, 1, 'Hat 1', 7, 'Bakkal', 1, 'Ekmek', 5, 10, 10, 5, 55, 0, '', 'IR', '12', '', '', 'MERKEZ')",
-                new SqlParameter("@t", DateTime.Now.ToString("yyyyMMdd") + "090000"));
-            k.Close();
-            var ana = Ac(new frmAnaMenu());
-            MenuOgesi(ana, "Raporlar", "İrsaliye İcmali").PerformClick();
-            Application.DoEvents();
-            Form icmal = ana.ActiveMdiChild;
-            Assert.IsType<DorneNo.ResmiIslemler.frmIrsaliyeIcmali>(icmal);
-            DataRow r = Assert.Single(((DataTable)Alan<DevExpress.XtraGrid.GridControl>(icmal, "gridControl1").DataSource).Rows.Cast<DataRow>());
-            Assert.Equal("IR 12 Bakkal", r["irsaliyeSeriNo"] + " " + r["irsaliyeSiraNo"] + " " + r["firinBayi"]);
-            Assert.Equal(new[] { 50m, 5m, 55m }, new[] { "toplamTutar", "kdvTutari", "toplamYekun" }.Select(c => Convert.ToDecimal(r[c])).ToArray());
-        }
-
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

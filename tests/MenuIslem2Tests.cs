@@ -506,7 +506,6 @@ namespace Tests
         [SchemaFact]
         public void TheDepotCountIsKeptWithItsDifferenceToTheStock()
         {
-            DorneNo.Properties.Settings.Default["enderConn"] = SchemaDb.Baglanti(Firma);
             long yag = Urun("Depo Yağı", "M");
             c.Kaydet("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, miktar, toplamTutar, subeKodu) VALUES(@u, 'ANA', @t, 'Giriş', 'İrsaliye', 20, 200, 'MERKEZ')",
                 c.SetParameter("@u", SqlDbType.BigInt, yag), c.SetParameter("@t", SqlDbType.DateTime, bugun));

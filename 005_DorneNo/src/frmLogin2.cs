@@ -82,10 +82,12 @@ namespace DorneNo
             Genel.SubeKodu = subeKodu;
             Genel.User = kullanici;
             Genel.baglanti.AktifVeriTabani = firmaKodu;
-            // the company database of the Global classes (e-documents, İrsaliye İcmali, logs), on the live connection's server
-            var cs = new System.Data.SqlClient.SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            // the company database of the Global classes (e-documents, İrsaliye İcmali, logs) and of the
+            // stock counts (enderConn), as Program.Main points the master's connection string
+            string firmaBaglantisi = VTBAGLAN.Bagla(firmaKodu).DorneNoConnectionString;
             Global.FKM.FirmaKodu = Global.FKM.VeriTabani = firmaKodu;
-            Global.FKM.Con = Global.SQL.MakeConnectionString(cs.Password, cs.UserID, cs.DataSource, firmaKodu);
+            Global.FKM.Con = new System.Data.SqlClient.SqlConnection(firmaBaglantisi);
+            Properties.Settings.Default.enderConn = firmaBaglantisi;
             object depo = Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT TOP 1 depoKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu ORDER BY ID",
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu),
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu));

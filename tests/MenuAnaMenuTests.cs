@@ -64,6 +64,8 @@ namespace Tests
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla(Genel.baglanti.HariciVeriTabani).DorneNoConnectionString;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            // a new process: the Global classes' company connection is what the login sets
+            typeof(frmAnaMenu).Assembly.GetType("Global.FKM").GetField("Con").SetValue(null, null);
             using (var login = new frmLogin2(true))
             {
                 login.Show();
@@ -296,7 +298,6 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
-
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

@@ -1,0 +1,521 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The definition, entry and link items of the main menu (issue 18) on a new company (a database
+    // made from SQL\FIRMA.sql, nothing in it): the main window behind the licence check as
+    // MenuAnaMenuTests opens it, each item clicked as a user clicks it and its window typed into.
+    public class MenuTanimTests : IDisposable
+    {
+        const string Master = "MenuTanimMaster";
+        const string Firma = "MenuTanimFirma";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Yeni Fırın') " +
+                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'TEPE', 'Tepe Şubesi') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly List<Form> acilan = new List<Form>();
+        readonly List<string> mesajlar = new List<string>();
+        string hata;
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
+
+        public MenuTanimTests()
+        {
+            bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
+            AyarlariKaydet.ProgramAdi = "MenuTanimTests";
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", Master);
+            AyarlariKaydet.AyarYaz("Firma", Firma);
+            // Program.Main after the licence check: connection, login, step 15's readers
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
+            Genel.baglanti.HariciVeriTabani = "EPADTEST";
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Genel.baglanti.MasterVeriTabani).DorneNoConnectionString;
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla(Genel.baglanti.HariciVeriTabani).DorneNoConnectionString;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+            fkm.GetField("MasterVeriTabani").SetValue(null, Genel.baglanti.MasterVeriTabani);
+            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
+            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
+            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
+            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Genel.baglanti.MasterVeriTabani }));
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            DorneNo.Logo.Logo_TigerPlus.Oku();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = false;
+        }
+
+        static T Alan<T>(object form, string ad)
+        {
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
+        }
+
+        static IEnumerable<T> Kontroller<T>(Control c)
+        {
+            foreach (Control alt in c.Controls)
+            {
+                if (alt is T t) yield return t;
+                foreach (T a in Kontroller<T>(alt)) yield return a;
+            }
+        }
+
+        frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
+        }
+
+        /// <summary>
+        /// Clicks the main menu's item under the path of captions. A dialog it opens (a picker) is
+        /// handed to secim, and a message box is answered Yes/OK with its text kept.
+        /// </summary>
+        void Tikla(Form ana, Action<Form> secim, params string[] yol)
+        {
+            ToolStripItemCollection items = Kontroller<MenuStrip>(ana).Single().Items;
+            ToolStripMenuItem oge = null;
+            foreach (string baslik in yol)
+            {
+                oge = items.OfType<ToolStripMenuItem>().First(i => i.Text.Replace("&&", "&").Trim() == baslik);
+                items = oge.DropDownItems;
+            }
+            Calistir(() => oge.PerformClick(), secim);
+        }
+
+        /// <summary>Runs the action; a picker dialog goes to secim, a message box is answered Yes/OK.</summary>
+        void Calistir(Action is_, Action<Form> secim = null)
+        {
+            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var bekci = new Timer { Interval = 150 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !gorulen.Contains(f)).ToArray())
+                    {
+                        gorulen.Add(f);
+                        if (f is MesajKutusu)
+                        {
+                            mesajlar.Add(string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)));
+                            Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+                        }
+                        else secim?.Invoke(f);
+                    }
+                };
+                bekci.Start();
+                is_();
+                Application.DoEvents();
+            }
+        }
+
+        static void Nav(frmAnaMenu ana, string handler)
+        {
+            typeof(frmAnaMenu).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the main menu's item and gives the window of type T it opened.</summary>
+        T Ac<T>(frmAnaMenu ana, params string[] yol) where T : Form
+        {
+            Tikla(ana, null, yol);
+            return ana.MdiChildren.OfType<T>().Last();
+        }
+
+        /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...).</summary>
+        void Dugme(Form f, string yazi)
+        {
+            Calistir(() => Kontroller<ToolStrip>(f).SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Text == yazi && i.Available).PerformClick());
+        }
+
+        /// <summary>Clicks a window's own button.</summary>
+        void Tus(Form f, string yazi, Action<Form> secim = null)
+        {
+            Calistir(() => Kontroller<Button>(f).First(b => b.Text == yazi && b.Visible).PerformClick(), secim);
+        }
+
+        static void Sec(ComboBox c, string yazi)
+        {
+            c.SelectedIndex = c.FindStringExact(yazi);
+            Assert.True(c.SelectedIndex >= 0, c.Name + ": " + yazi);
+        }
+
+        /// <summary>"Yeni" of a definition grid, then the values typed into its row (column, value pairs).</summary>
+        void YeniSatir(Form f, params object[] degerler)
+        {
+            Tus(f, "Yeni");
+            var v = Izgara(f);
+            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, (string)degerler[i], degerler[i + 1]);
+        }
+
+        /// <summary>Types the value into the column of the focused row.</summary>
+        static void Yaz(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger)
+        {
+            v.FocusedColumn = v.Columns[kolon];
+            v.ShowEditor();
+            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
+            else v.EditingValue = deger;
+            v.CloseEditor();
+            Application.DoEvents();
+        }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView Izgara(Form f)
+        {
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Kontroller<DevExpress.XtraGrid.GridControl>(f).Single().MainView;
+        }
+
+        static object Deger(string sql)
+        {
+            return Genel.baglanti.TekDeger(sql);
+        }
+
+        /// <summary>Sabit Değerler: the values typed for the kind picked, saved with Kaydet.</summary>
+        void Sabitler(frmAnaMenu ana, string tip, params string[] degerler)
+        {
+            var f = Ac<DorneNo.Tanimlamalar.frmSabitDegerler>(ana, "Tanımlamalar", "Sabit Değerler");
+            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = tip;
+            Application.DoEvents();
+            foreach (string d in degerler) YeniSatir(f, "deger1", d);
+            Tus(f, "Kaydet");
+        }
+
+        /// <summary>The units, VAT rate and categories a product card needs, through Sabit Değerler.</summary>
+        void UrunSabitleri(frmAnaMenu ana)
+        {
+            if (Convert.ToInt32(Deger("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'ADET'")) > 0) return;
+            Sabitler(ana, "Birimler", "ADET", "KG");
+            Sabitler(ana, "KDV Oranları", "8");
+            Sabitler(ana, "Ürün Kategorileri", "EKMEK");
+            Sabitler(ana, "Satış Kategorileri", "FIRIN");
+        }
+
+        /// <summary>A product ("Ürünler", button14) or material ("Malzemeler", button7) card saved through frmUrun.</summary>
+        long Kart(frmAnaMenu ana, bool malzeme, string ad, string barkod = "")
+        {
+            UrunSabitleri(ana);
+            Nav(ana, malzeme ? "button7_Click_1" : "button14_Click");
+            var urun = ana.MdiChildren.OfType<frmUrun>().Last();
+            Dugme(urun, "Yeni");
+            Alan<Control>(urun, "txtUrunAdi").Text = ad;
+            Sec(Alan<ComboBox>(urun, "cmbBirim"), malzeme ? "KG" : "ADET");
+            Sec(Alan<ComboBox>(urun, "cmbBirim2"), "ADET");
+            Sec(Alan<ComboBox>(urun, "cmbKDV"), "8");
+            Sec(Alan<ComboBox>(urun, "cmbKategori"), "EKMEK");
+            Sec(Alan<ComboBox>(urun, "cboSatisKategori"), "FIRIN");
+            Alan<Control>(urun, "txtBarkodNo").Text = barkod;
+            Alan<Control>(urun, "txtParekendeFiyati").Text = "5";
+            Dugme(urun, "Kaydet");
+            urun.Close();
+            return Convert.ToInt64(Deger("SELECT urunID FROM frUrun WHERE urunAdi = '" + ad + "'"));
+        }
+
+        /// <summary>Dağıtım Birimi: a new unit of the login branch.</summary>
+        void DagitimBirimi(frmAnaMenu ana, string ad)
+        {
+            var f = Ac<DorneNo.Tanimlamalar.frmDagitimBirimleri>(ana, "Tanımlamalar", "Dağıtım Birimi");
+            Tus(f, "Yeni");
+            Kontroller<DevExpress.XtraEditors.TextEdit>(f).First().Text = ad;
+            Tus(f, "Kaydet");
+        }
+
+        // The "Done when" job: on a new company the product and dealer cards can't be saved (their
+        // combos are empty, the dealer card asks for a distribution unit). Units, a VAT rate and the
+        // categories typed into Sabit Değerler, and a unit into Dağıtım Birimi, are what the two
+        // cards need: each is saved through its own window and read back with them.
+        [SchemaFact]
+        public void ANewCompanysProductAndDealerCardsAreSavedWithWhatTheDefinitionWindowsDefine()
+        {
+            var ana = AnaMenu();
+            UrunSabitleri(ana);
+            DagitimBirimi(ana, "ARAÇ 1");
+            long urun = Kart(ana, false, "Somun", "8690001");
+
+            Nav(ana, "button9_Click");
+            var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
+            Dugme(bayi, "Yeni");
+            Alan<Control>(bayi, "txtAdi").Text = "Bakkal Ali";
+            Alan<Control>(bayi, "txtUnvan").Text = "Ali Gıda";
+            Calistir(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
+            {
+                var lv = Kontroller<ListView>(f).Single();
+                lv.Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 1").Selected = true;
+                Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
+            });
+            Dugme(bayi, "Kaydet");
+            Assert.Null(hata);
+            Assert.Contains(mesajlar, m => m.Contains("Somun kaydedildi"));
+            Assert.Contains(mesajlar, m => m.Contains("Ali Gıda Kaydedildi"));
+
+            var u = Genel.baglanti.dtVeriGoster("SELECT u.urunMalzeme, b.deger1 AS birim, k.deger1 AS kdv, u.kategoriKodu, u.satisKategoriKodu, u.perakendeFiyati " +
+                "FROM frUrun u LEFT JOIN frSabitler b ON b.sabitID = u.birim LEFT JOIN frSabitler k ON k.sabitID = u.kdvOranID WHERE u.urunID = " + urun).Rows[0];
+            Assert.Equal(new object[] { "U", "ADET", "8", "EKMEK", "FIRIN", 5m }, new[] { u[0], u[1], u[2], u[3], u[4], Convert.ToDecimal(u[5]) });
+            Assert.Equal("birim", Deger("SELECT SabitTipi FROM frSabitler WHERE sabitID = (SELECT birim FROM frUrun WHERE urunID = " + urun + ")"));
+            var d = Genel.baglanti.dtVeriGoster("SELECT b.bayiCinsiID, b.dagitimBirimi, b.subeKodu, s.frDagitimBirimiID FROM frBayiFirinFabrika b " +
+                "LEFT JOIN frServisDuzenleme s ON s.frBayiFirinFabrikaID = b.ID WHERE b.firinBayi = 'Bakkal Ali'").Rows[0];
+            Assert.Equal(1L, Convert.ToInt64(d[0]));
+            Assert.Equal("ARAÇ 1", d[1]);
+            Assert.Equal("MERKEZ", d[2]);
+            Assert.Equal(Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'ARAÇ 1' AND subeKodu = 'MERKEZ'"), d[3]);
+        }
+
+        // Sabit Değerler keeps each value under the kind picked: a value changed in the grid is
+        // updated in place (FrSabitler.update, the kind kept), a deleted one is gone, another kind's
+        // values are not listed.
+        [SchemaFact]
+        public void TheConstantsWindowChangesAndDeletesTheValuesOfTheKindPicked()
+        {
+            var ana = AnaMenu();
+            Sabitler(ana, "İmalat Yerleri", "ÜST KAT", "ALT KAT");
+            var f = ana.MdiChildren.OfType<DorneNo.Tanimlamalar.frmSabitDegerler>().Single();
+            var v = Izgara(f);
+            Assert.Equal(new[] { "ALT KAT", "ÜST KAT" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            v.FocusedRowHandle = 0;
+            Yaz(v, "deger1", "BODRUM");
+            Tus(f, "Kaydet");
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "deger1")) == "ÜST KAT");
+            Tus(f, "Sil");
+            Tus(f, "Kaydet");
+            Assert.Equal(new[] { "BODRUM" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            Assert.Equal("ImalatYeri|BODRUM|MERKEZ", Deger("SELECT SabitTipi + '|' + deger1 + '|' + subeKodu FROM frSabitler WHERE SabitTipi = 'ImalatYeri'"));
+            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Maaş Tipleri";
+            Application.DoEvents();
+            Assert.DoesNotContain("BODRUM", Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
+            Assert.Null(hata);
+        }
+
+        // Ürün Reçeteleri: a product is picked, its materials typed into the grid with the amount
+        // used for an amount of the product; the cost report prices the recipe for what is made.
+        [SchemaFact]
+        public void ARecipeTypedForAProductIsWhatTheCostReportUses()
+        {
+            var ana = AnaMenu();
+            long simit = Kart(ana, false, "Simit"), un = Kart(ana, true, "Un"), susam = Kart(ana, true, "Susam");
+            var f = Ac<DorneNo.Tanimlamalar.frmUrunReceteleri>(ana, "Tanımlamalar", "Ürün Reçeteleri");
+            Kontroller<DevExpress.XtraEditors.LookUpEdit>(f).Single().EditValue = simit;
+            Application.DoEvents();
+            var v = Izgara(f);
+            long kg = Convert.ToInt64(Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'KG'"));
+            YeniSatir(f, "malzemeID", un, "tuketimMiktari", 4m, "tuketimBirim", kg, "uretimIcınMiktar", 10m);
+            YeniSatir(f, "malzemeID", susam, "tuketimMiktari", 0.5m);
+            Tus(f, "Kaydet");
+            Assert.Null(hata);
+            Assert.Equal(2, v.RowCount);
+            Assert.Equal(kg, Convert.ToInt64(Deger("SELECT tuketimBirim FROM frUrunRecete WHERE urunID = " + simit + " AND malzemeID = " + un)));
+            var maliyet = new DorneNo.Maliyet.xrMaliyet(simit, GlobalDegiskenler.aramaTarihi, false, true, 20m, "MERKEZ");
+            Assert.Equal(new[] { "Susam:10", "Un:8" }, maliyet.Kalemler.Rows.Cast<DataRow>().Select(r => r["malzemeAdi"] + ":" + Convert.ToDecimal(r["miktar"]).ToString("0.##")));
+        }
+
+        // Ürün Barkod Listesi: the barcodes typed on the product cards, narrowed to what "Ara" holds.
+        [SchemaFact]
+        public void TheBarcodeListShowsTheCardsBarcodesNarrowedByTheSearch()
+        {
+            var ana = AnaMenu();
+            Kart(ana, false, "Poğaça", "8690002");
+            Kart(ana, false, "Açma", "8690003");
+            var f = Ac<DorneNo.Tanimlamalar.frmUrunBarkodListesi>(ana, "Tanımlamalar", "Ürün Barkod Listesi");
+            var v = Izgara(f);
+            Func<string[]> satirlar = () => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "urunAdi") + ":" + v.GetRowCellValue(i, "deger")).ToArray();
+            Assert.Contains("Poğaça:8690002", satirlar());
+            Assert.Contains("Açma:8690003", satirlar());
+            Kontroller<DevExpress.XtraEditors.TextEdit>(f).Single().Text = "8690003";
+            Tus(f, "Listele");
+            Assert.Equal(new[] { "Açma:8690003" }, satirlar());
+        }
+
+        // Personel Açılış Bakiyeleri: the branch's personnel (a card saved through "Personel") are
+        // listed for the year with their duty; an opening credit typed in is their frBakiye
+        // opening, which the personnel balance starts from.
+        [SchemaFact]
+        public void APersonsOpeningCreditIsWhereTheirBalanceStarts()
+        {
+            var ana = AnaMenu();
+            Sabitler(ana, "Maaş Tipleri", "Aylık");
+            Tikla(ana, f =>
+            {
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtAdi").Text = "Ayşe";
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSoyadi").Text = "Kaya";
+                Alan<DevExpress.XtraEditors.TextEdit>(f, "txtGorev").Text = "Şoför";
+                Sec(Alan<ComboBox>(f, "cmbMaasTipi"), "Aylık");
+                Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
+            }, "Tanımlamalar", "Personel");
+            long ayse = Convert.ToInt64(Deger("SELECT personel_ID FROM frPersonel WHERE adi = 'Ayşe'"));
+            var a = Ac<frmAcilisBakiyesiOlustur>(ana, "Açılış İşlemleri", "Personel Açılış Bakiyeleri");
+            int yil = Convert.ToInt32(Alan<NumericUpDown>(a, "numericUpDown1").Value);
+            var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(a, "gridBakiye");
+            int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ayse);
+            Assert.Equal("Şoför", v.GetRowCellValue(satir, "gridUnvan"));
+            v.FocusedRowHandle = satir;
+            v.FocusedColumn = v.Columns["bAcilisAlacak"];
+            v.ShowEditor();
+            v.ActiveEditor.EditValue = 300m;
+            v.CloseEditor();
+            v.UpdateCurrentRow();
+            Application.DoEvents();
+            Assert.Null(hata);
+            Assert.Equal(300m, Convert.ToDecimal(Deger("SELECT bAcilisAlacak FROM frBakiye WHERE bTip = 'Personel' AND bTipId = " + ayse + " AND bIslemYili = " + yil)));
+            decimal alacak = 0, borc = 0;
+            DevirFonksiyonlari.PersonelBakiyeHesapla(ayse, "Aylık", new DateTime(yil, 1, 1), new DateTime(yil, 1, 1), new DateTime(yil, 1, 1), ref alacak, ref borc, yil);
+            Assert.Equal(300m, alacak);
+        }
+
+        // Şubeler Hesap Bağlama: the branch picked first is the one whose units are settled.
+        [SchemaFact]
+        public void TheBranchesSettlementOpensForTheBranchPicked()
+        {
+            var ana = AnaMenu();
+            DagitimBirimi(ana, "HB ARAÇ");
+            Func<string, frmHesapBaglama> ac = sube =>
+            {
+                Tikla(ana, f =>
+                {
+                    Kontroller<ListView>(f).Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
+                    Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
+                }, "Merkezi İşlemler", "Şubeler Hesap Bağlama");
+                return (frmHesapBaglama)ana.ActiveMdiChild;
+            };
+            Func<frmHesapBaglama, string[]> birimler = h => ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(h, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["dagitimBirimi"])).ToArray();
+            var tepe = ac("TEPE");
+            Assert.Equal("Hesap Bağlama - TEPE", tepe.Text);
+            Assert.Empty(birimler(tepe));
+            var merkez = ac("MERKEZ");
+            Assert.NotSame(tepe, merkez);
+            Assert.Contains("HB ARAÇ", birimler(merkez));
+            Assert.Null(hata);
+        }
+
+        // Tüm Şubeler Kasa İşlemleri: movements of the daily till typed for two branches are kept
+        // with their branch and listed together with the totals over both; the main till has none.
+        [SchemaFact]
+        public void TheAllBranchesCashBookKeepsEachBranchsMovements()
+        {
+            var ana = AnaMenu();
+            var f = Ac<frmTumSubelerKasa>(ana, "Merkezi İşlemler", "Tüm Şubeler Kasa İşlemleri");
+            var v = Izgara(f);
+            // (the cash book's new item row)
+            foreach (var satir in new[] { new object[] { "khSubeKodu", "TEPE", "khIslemTuru", "Gelir", "khIslemTutari", 100m, "khAciklama", "Tepe satışı" },
+                new object[] { "khIslemTutari", 30m, "khAciklama", "Merkez yakıt" } })
+            {
+                v.FocusedColumn = v.Columns[(string)satir[0]];
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                for (int i = 0; i < satir.Length; i += 2) Yaz(v, (string)satir[i], satir[i + 1]);
+                v.FocusedRowHandle = 0;
+            }
+            Tus(f, "Kaydet");
+            Assert.Null(hata);
+            Assert.Equal(new[] { "Gelir TEPE 100", "Gider MERKEZ 30" }, Genel.baglanti.dtVeriGoster("SELECT khIslemTuru, khSubeKodu, khIslemTutari FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' ORDER BY khID")
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0")));
+            Assert.Equal(2, v.RowCount);
+            Assert.Equal(70m, f.Kalan);
+            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Ana Kasa";
+            Application.DoEvents();
+            Assert.Equal(0, v.RowCount);
+        }
+
+        // Bayi/Ürün Hesap Eşleştirme: the official card picked for a card is the match the official
+        // transfers read (frBayiEslestirme, frUrunEslestir); an emptied pick drops it.
+        [SchemaFact]
+        public void TheMatchingWindowsKeepTheOfficialCardEachCardStandsFor()
+        {
+            var ana = AnaMenu();
+            foreach (string ad in new[] { "Resmi Un", "Un Deposu" })
+            {
+                Nav(ana, "button10_Click");
+                var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
+                Dugme(kart, "Yeni");
+                Alan<Control>(kart, "txtAdi").Text = ad;
+                Dugme(kart, "Kaydet");
+                kart.Close();
+            }
+            long resmi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Resmi Un'"));
+            long depo = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu'"));
+            var b = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Bayi Hesap Eşleştirme");
+            var v = Izgara(b);
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Un Deposu");
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = resmi;
+            v.CloseEditor();
+            Tus(b, "Kaydet");
+            Assert.Equal(resmi, Convert.ToInt64(Deger("SELECT resmiBayiNo FROM frBayiEslestirme WHERE gayriResmiBayiNo = " + depo)));
+
+            long kek = Kart(ana, false, "Kek");
+            var u = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Ürün Hesap Eşleştirme");
+            Assert.NotSame(b, u);
+            v = Izgara(u);
+            Func<int> kekSatiri = () => Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Kek");
+            v.FocusedRowHandle = kekSatiri();
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = kek;
+            v.CloseEditor();
+            Tus(u, "Kaydet");
+            Assert.Equal(kek, Convert.ToInt64(Deger("SELECT ResmiUrunId FROM frUrunEslestir WHERE gayriResmiUrunId = " + kek)));
+            v.FocusedRowHandle = kekSatiri();
+            v.FocusedColumn = v.Columns["resmiID"];
+            v.ShowEditor();
+            v.EditingValue = DBNull.Value;
+            v.CloseEditor();
+            Tus(u, "Kaydet");
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frUrunEslestir")));
+            Assert.Null(hata);
+        }
+    }
+}

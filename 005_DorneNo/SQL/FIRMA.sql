@@ -911,8 +911,8 @@ CREATE TABLE [dbo].[frServisDuzenleme] (
     [dagitimBirimiAdi] VARCHAR(255) NULL,
     [servisNo] INT NULL,
     [subeKodu] VARCHAR(255) NULL,
-    [gecerlilikBaslangicTarihi] VARCHAR(20) NULL,
-    [gecerlilikBitisTarihi] VARCHAR(20) NULL,
+    [gecerlilikBaslangicTarihi] DATETIME NULL,
+    [gecerlilikBitisTarihi] DATETIME NULL,
     [transferID] BIGINT NULL DEFAULT 0
 )
 GO

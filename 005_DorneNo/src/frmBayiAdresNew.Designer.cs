@@ -1,12 +1,11 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// The card's fields sit in group boxes on the top panel (the box each field's code hides with it);
+// the tabs hold the purchase prices (frBayiAlis), contacts (frBayiIletisim), addresses
+// (frBayiAdres) and e-invoice settings; each grid is bound to the binding source its code reads.
 namespace DorneNo
 {
     partial class frmBayiAdresNew
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DorneNo.FKMDataset.FKMBayiIletisim lorsaNorBayiIletisim;
         private DorneNo.FKMDataset.FKMBayiAdres lorsaNorBayiAdres;
@@ -18,12 +17,33 @@ namespace DorneNo
             base.Dispose(disposing);
         }
 
+        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView view, DevExpress.XtraGrid.Columns.GridColumn c, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.Name = "col" + alan;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 90;
+            view.Columns.Add(c);
+            c.VisibleIndex = gorunur ? view.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
+
+        private static void Yerlestir(System.Windows.Forms.Control ust, System.Windows.Forms.Control c, string metin, int x, int y, int genislik)
+        {
+            if (metin != null) c.Text = metin;
+            c.Location = new System.Drawing.Point(x, y);
+            c.Size = new System.Drawing.Size(genislik, c is System.Windows.Forms.Label ? 20 : 24);
+            ust.Controls.Add(c);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.gridAdres = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridIletisimView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridUrunAlis = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.ekBilgiListesi1 = new DorneNo.Controls.EkBilgiListesi();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.lblBayiKodu = new System.Windows.Forms.Label();
@@ -51,7 +71,7 @@ namespace DorneNo
             this.grpBoxDagitimBirimi = new System.Windows.Forms.GroupBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.frBayiIletisimBindingSource = new System.Windows.Forms.BindingSource();
+            this.frBayiIletisimBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fKMBayiIletisim = new DorneNo.FKMDataset.FKMBayiIletisim();
             this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colbayiFirinID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -60,11 +80,11 @@ namespace DorneNo
             this.colozelNot = new DevExpress.XtraGrid.Columns.GridColumn();
             this.frBayiIletisimTableAdapter = new DorneNo.FKMDataset.FKMBayiIletisimTableAdapters.frBayiIletisimTableAdapter();
             this.rpsLookUpIletisimTip = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.frSabitlerBindingSource = new System.Windows.Forms.BindingSource();
+            this.frSabitlerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fKMSabitler = new DorneNo.FKMDataset.FKMSabitler();
             this.frSabitlerTableAdapter = new DorneNo.FKMDataset.FKMSabitlerTableAdapters.frSabitlerTableAdapter();
             this.gridControl2 = new DevExpress.XtraGrid.GridControl();
-            this.frBayiAdresBindingSource = new System.Windows.Forms.BindingSource();
+            this.frBayiAdresBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fKMBayiAdres = new DorneNo.FKMDataset.FKMBayiAdres();
             this.coladresID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colbayiIDFK = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -77,14 +97,14 @@ namespace DorneNo
             this.frBayiAdresTableAdapter = new DorneNo.FKMDataset.FKMBayiAdresTableAdapters.frBayiAdresTableAdapter();
             this.gridControl3 = new DevExpress.XtraGrid.GridControl();
             this.fKMBayiAlisDS = new DorneNo.FKMDataset.FKMBayiAlisDS();
-            this.frBayiAlisBindingSource1 = new System.Windows.Forms.BindingSource();
+            this.frBayiAlisBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.frBayiAlisTableAdapter1 = new DorneNo.FKMDataset.FKMBayiAlisDSTableAdapters.frBayiAlisTableAdapter();
             this.rpsLookUpUrun = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.colurunPerakendeFiyat = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colalisFiyati = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colkdvDahil = new DevExpress.XtraGrid.Columns.GridColumn();
             this.fKMUrun = new DorneNo.FKMDataset.FKMUrun();
-            this.frUrunBindingSource = new System.Windows.Forms.BindingSource();
+            this.frUrunBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.frUrunTableAdapter = new DorneNo.FKMDataset.FKMUrunTableAdapters.frUrunTableAdapter();
             this.colbayiID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colondalik = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -150,216 +170,45 @@ namespace DorneNo
             this.label21 = new System.Windows.Forms.Label();
             this.cbKurum = new System.Windows.Forms.CheckBox();
             this.label20 = new System.Windows.Forms.Label();
-            this.istisnaBindingSource = new System.Windows.Forms.BindingSource();
+            this.istisnaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.sabitlerDataSet = new DorneNo.Tanimlamalar.SabitlerDataSet();
             this.button1 = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnaBayiSec = new DevExpress.XtraEditors.SimpleButton();
             this.btnDagiTimBirimiAta = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton7 = new DevExpress.XtraEditors.SimpleButton();
-            this.printingSystem1 = new DevExpress.XtraPrinting.PrintingSystem();
-            this.printableComponentLink1 = new DevExpress.XtraPrinting.PrintableComponentLink();
+            this.printingSystem1 = new DevExpress.XtraPrinting.PrintingSystem(this.components);
+            this.printableComponentLink1 = new DevExpress.XtraPrinting.PrintableComponentLink(this.components);
             this.comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
             this.cbKamu = new System.Windows.Forms.CheckBox();
-            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.lorsaNorBayiIletisim = this.fKMBayiIletisim;
             this.lorsaNorBayiAdres = this.fKMBayiAdres;
             this.lorsaNorBayiAlisDS = this.fKMBayiAlisDS;
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
-            ((System.ComponentModel.ISupportInitialize)(this.gridAdres)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridIletisimView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridUrunAlis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frBayiIletisimBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiIletisim)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpIletisimTip)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMSabitler)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frBayiAdresBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiAdres)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiAlisDS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiIletisimBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiAdresBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiAlisBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpUrun)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMUrun)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.frUrunBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpIletisimTip)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpUrun)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMuafiyetGun)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioGroup2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.istisnaBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sabitlerDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printableComponentLink1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
+            this.panel1.SuspendLayout();
             this.SuspendLayout();
-            this.gridControl1.MainView = this.gridAdres;
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridAdres, this.gridView1 });
-            this.gridAdres.GridControl = this.gridControl1;
-            this.gridView1.GridControl = this.gridControl1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(600, 300);
-            this.gridControl2.MainView = this.gridIletisimView;
-            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridIletisimView });
-            this.gridIletisimView.GridControl = this.gridControl2;
-            this.gridControl2.Name = "gridControl2";
-            this.gridControl2.Size = new System.Drawing.Size(600, 300);
-            this.gridControl3.MainView = this.gridUrunAlis;
-            this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridUrunAlis });
-            this.gridUrunAlis.GridControl = this.gridControl3;
-            this.gridControl3.Name = "gridControl3";
-            this.gridControl3.Size = new System.Drawing.Size(600, 300);
-            this.gridControl1.RepositoryItems.Add(this.rpsLookUpIletisimTip);
-            this.gridControl1.RepositoryItems.Add(this.rpsLookUpUrun);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.colID.Caption = "iD";
-            this.colID.FieldName = "iD";
-            this.colID.Name = "colID";
-            this.colID.Visible = true;
-            this.gridAdres.Columns.Add(this.colID);
-            this.colbayiFirinID.Caption = "bayiFirinID";
-            this.colbayiFirinID.FieldName = "bayiFirinID";
-            this.colbayiFirinID.Name = "colbayiFirinID";
-            this.colbayiFirinID.Visible = true;
-            this.gridAdres.Columns.Add(this.colbayiFirinID);
-            this.colsabitIDFK.Caption = "sabitIDFK";
-            this.colsabitIDFK.FieldName = "sabitIDFK";
-            this.colsabitIDFK.Name = "colsabitIDFK";
-            this.colsabitIDFK.Visible = true;
-            this.gridAdres.Columns.Add(this.colsabitIDFK);
-            this.coliletisim.Caption = "iletisim";
-            this.coliletisim.FieldName = "iletisim";
-            this.coliletisim.Name = "coliletisim";
-            this.coliletisim.Visible = true;
-            this.gridAdres.Columns.Add(this.coliletisim);
-            this.colozelNot.Caption = "ozelNot";
-            this.colozelNot.FieldName = "ozelNot";
-            this.colozelNot.Name = "colozelNot";
-            this.colozelNot.Visible = true;
-            this.gridAdres.Columns.Add(this.colozelNot);
-            this.coladresID.Caption = "adresID";
-            this.coladresID.FieldName = "adresID";
-            this.coladresID.Name = "coladresID";
-            this.coladresID.Visible = true;
-            this.gridAdres.Columns.Add(this.coladresID);
-            this.colbayiIDFK.Caption = "bayiIDFK";
-            this.colbayiIDFK.FieldName = "bayiIDFK";
-            this.colbayiIDFK.Name = "colbayiIDFK";
-            this.colbayiIDFK.Visible = true;
-            this.gridAdres.Columns.Add(this.colbayiIDFK);
-            this.colAdres.Caption = "adres";
-            this.colAdres.FieldName = "adres";
-            this.colAdres.Name = "colAdres";
-            this.colAdres.Visible = true;
-            this.gridAdres.Columns.Add(this.colAdres);
-            this.colSemt.Caption = "semt";
-            this.colSemt.FieldName = "semt";
-            this.colSemt.Name = "colSemt";
-            this.colSemt.Visible = true;
-            this.gridAdres.Columns.Add(this.colSemt);
-            this.colIlce.Caption = "ilce";
-            this.colIlce.FieldName = "ilce";
-            this.colIlce.Name = "colIlce";
-            this.colIlce.Visible = true;
-            this.gridAdres.Columns.Add(this.colIlce);
-            this.colSehir.Caption = "sehir";
-            this.colSehir.FieldName = "sehir";
-            this.colSehir.Name = "colSehir";
-            this.colSehir.Visible = true;
-            this.gridAdres.Columns.Add(this.colSehir);
-            this.colfatura.Caption = "fatura";
-            this.colfatura.FieldName = "fatura";
-            this.colfatura.Name = "colfatura";
-            this.colfatura.Visible = true;
-            this.gridAdres.Columns.Add(this.colfatura);
-            this.colirsaliye.Caption = "irsaliye";
-            this.colirsaliye.FieldName = "irsaliye";
-            this.colirsaliye.Name = "colirsaliye";
-            this.colirsaliye.Visible = true;
-            this.gridAdres.Columns.Add(this.colirsaliye);
-            this.colurunPerakendeFiyat.Caption = "urunPerakendeFiyat";
-            this.colurunPerakendeFiyat.FieldName = "urunPerakendeFiyat";
-            this.colurunPerakendeFiyat.Name = "colurunPerakendeFiyat";
-            this.colurunPerakendeFiyat.Visible = true;
-            this.gridAdres.Columns.Add(this.colurunPerakendeFiyat);
-            this.colalisFiyati.Caption = "alisFiyati";
-            this.colalisFiyati.FieldName = "alisFiyati";
-            this.colalisFiyati.Name = "colalisFiyati";
-            this.colalisFiyati.Visible = true;
-            this.gridAdres.Columns.Add(this.colalisFiyati);
-            this.colkdvDahil.Caption = "kdvDahil";
-            this.colkdvDahil.FieldName = "kdvDahil";
-            this.colkdvDahil.Name = "colkdvDahil";
-            this.colkdvDahil.Visible = true;
-            this.gridAdres.Columns.Add(this.colkdvDahil);
-            this.colbayiID.Caption = "bayiID";
-            this.colbayiID.FieldName = "bayiID";
-            this.colbayiID.Name = "colbayiID";
-            this.colbayiID.Visible = true;
-            this.gridAdres.Columns.Add(this.colbayiID);
-            this.colondalik.Caption = "ondalik";
-            this.colondalik.FieldName = "ondalik";
-            this.colondalik.Name = "colondalik";
-            this.colondalik.Visible = true;
-            this.gridAdres.Columns.Add(this.colondalik);
-            this.colID1.Caption = "iD1";
-            this.colID1.FieldName = "iD1";
-            this.colID1.Name = "colID1";
-            this.colID1.Visible = true;
-            this.gridAdres.Columns.Add(this.colID1);
-            this.colurunAdi.Caption = "urunAdi";
-            this.colurunAdi.FieldName = "urunAdi";
-            this.colurunAdi.Name = "colurunAdi";
-            this.colurunAdi.Visible = true;
-            this.gridAdres.Columns.Add(this.colurunAdi);
-            this.colSEC.Caption = "sEC";
-            this.colSEC.FieldName = "sEC";
-            this.colSEC.Name = "colSEC";
-            this.colSEC.Visible = true;
-            this.gridAdres.Columns.Add(this.colSEC);
-            this.colgecerlilikBaslangic.Caption = "gecerlilikBaslangic";
-            this.colgecerlilikBaslangic.FieldName = "gecerlilikBaslangic";
-            this.colgecerlilikBaslangic.Name = "colgecerlilikBaslangic";
-            this.colgecerlilikBaslangic.Visible = true;
-            this.gridAdres.Columns.Add(this.colgecerlilikBaslangic);
-            this.colgecerlilikBitis.Caption = "gecerlilikBitis";
-            this.colgecerlilikBitis.FieldName = "gecerlilikBitis";
-            this.colgecerlilikBitis.Name = "colgecerlilikBitis";
-            this.colgecerlilikBitis.Visible = true;
-            this.gridAdres.Columns.Add(this.colgecerlilikBitis);
-            this.colSIP.Caption = "sIP";
-            this.colSIP.FieldName = "sIP";
-            this.colSIP.Name = "colSIP";
-            this.colSIP.Visible = true;
-            this.gridAdres.Columns.Add(this.colSIP);
-            this.colkategori.Caption = "kategori";
-            this.colkategori.FieldName = "kategori";
-            this.colkategori.Name = "colkategori";
-            this.colkategori.Visible = true;
-            this.gridAdres.Columns.Add(this.colkategori);
-            this.xtraTabPage1.Text = "xtraTabPage1";
-            this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
-            this.xtraTabPage2.Text = "xtraTabPage2";
-            this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
-            this.xtraTabPage3.Text = "xtraTabPage3";
-            this.xtraTabPage3.Name = "xtraTabPage3";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage3);
-            this.xtraTabPage4.Text = "xtraTabPage4";
-            this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage4);
-            this.xtraTabControl1.Size = new System.Drawing.Size(600, 300);
+            // 
+            // data sets and binding sources
+            // 
+            this.fKMBayiIletisim.DataSetName = "FKMBayiIletisim";
+            this.fKMSabitler.DataSetName = "FKMSabitler";
+            this.fKMBayiAdres.DataSetName = "FKMBayiAdres";
+            this.fKMBayiAlisDS.DataSetName = "FKMBayiAlisDS";
+            this.fKMUrun.DataSetName = "FKMUrun";
+            this.sabitlerDataSet.DataSetName = "SabitlerDataSet";
             this.frBayiIletisimBindingSource.DataMember = "frBayiIletisim";
             this.frBayiIletisimBindingSource.DataSource = this.fKMBayiIletisim;
             this.frSabitlerBindingSource.DataMember = "frSabitler";
@@ -370,307 +219,347 @@ namespace DorneNo
             this.frBayiAlisBindingSource1.DataSource = this.fKMBayiAlisDS;
             this.frUrunBindingSource.DataMember = "frUrun";
             this.frUrunBindingSource.DataSource = this.fKMUrun;
-            this.fKMBayiIletisim.DataSetName = "FKMBayiIletisim";
-            this.fKMSabitler.DataSetName = "FKMSabitler";
-            this.fKMBayiAdres.DataSetName = "FKMBayiAdres";
-            this.fKMBayiAlisDS.DataSetName = "FKMBayiAlisDS";
-            this.fKMUrun.DataSetName = "FKMUrun";
-            this.sabitlerDataSet.DataSetName = "SabitlerDataSet";
-            this.ekBilgiListesi1.Name = "ekBilgiListesi1";
-            this.yerlesimPaneli.Controls.Add(this.ekBilgiListesi1);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Text = "groupBox1";
-            this.yerlesimPaneli.Controls.Add(this.groupBox1);
-            this.lblBayiKodu.Name = "lblBayiKodu";
-            this.lblBayiKodu.Text = "lblBayiKodu";
-            this.yerlesimPaneli.Controls.Add(this.lblBayiKodu);
-            this.label5.Name = "label5";
-            this.label5.Text = "label5";
-            this.yerlesimPaneli.Controls.Add(this.label5);
-            this.label4.Name = "label4";
-            this.label4.Text = "label4";
-            this.yerlesimPaneli.Controls.Add(this.label4);
-            this.label3.Name = "label3";
-            this.label3.Text = "label3";
-            this.yerlesimPaneli.Controls.Add(this.label3);
-            this.lblBayiUnvani.Name = "lblBayiUnvani";
-            this.lblBayiUnvani.Text = "lblBayiUnvani";
-            this.yerlesimPaneli.Controls.Add(this.lblBayiUnvani);
-            this.txtKimlikNo.Name = "txtKimlikNo";
-            this.yerlesimPaneli.Controls.Add(this.txtKimlikNo);
-            this.txtVergiNo.Name = "txtVergiNo";
-            this.yerlesimPaneli.Controls.Add(this.txtVergiNo);
-            this.txtVergiDairesi.Name = "txtVergiDairesi";
-            this.yerlesimPaneli.Controls.Add(this.txtVergiDairesi);
-            this.txtUnvan.Name = "txtUnvan";
-            this.yerlesimPaneli.Controls.Add(this.txtUnvan);
-            this.rdoPasif.Name = "rdoPasif";
-            this.rdoPasif.Text = "rdoPasif";
-            this.yerlesimPaneli.Controls.Add(this.rdoPasif);
-            this.rdoAktif.Name = "rdoAktif";
-            this.rdoAktif.Text = "rdoAktif";
-            this.yerlesimPaneli.Controls.Add(this.rdoAktif);
-            this.label6.Name = "label6";
-            this.label6.Text = "label6";
-            this.yerlesimPaneli.Controls.Add(this.label6);
-            this.txtBakiye.Name = "txtBakiye";
-            this.yerlesimPaneli.Controls.Add(this.txtBakiye);
-            this.txtDagitimBirimi.Name = "txtDagitimBirimi";
-            this.yerlesimPaneli.Controls.Add(this.txtDagitimBirimi);
-            this.label7.Name = "label7";
-            this.label7.Text = "label7";
-            this.yerlesimPaneli.Controls.Add(this.label7);
-            this.txtServisNo.Name = "txtServisNo";
-            this.yerlesimPaneli.Controls.Add(this.txtServisNo);
-            this.label8.Name = "label8";
-            this.label8.Text = "label8";
-            this.yerlesimPaneli.Controls.Add(this.label8);
-            this.txtAdi.Name = "txtAdi";
-            this.yerlesimPaneli.Controls.Add(this.txtAdi);
-            this.lblAdi.Name = "lblAdi";
-            this.lblAdi.Text = "lblAdi";
-            this.yerlesimPaneli.Controls.Add(this.lblAdi);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Text = "groupBox2";
-            this.yerlesimPaneli.Controls.Add(this.groupBox2);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Text = "groupBox3";
-            this.yerlesimPaneli.Controls.Add(this.groupBox3);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Text = "groupBox4";
-            this.yerlesimPaneli.Controls.Add(this.groupBox4);
-            this.grpBoxDagitimBirimi.Name = "grpBoxDagitimBirimi";
-            this.grpBoxDagitimBirimi.Text = "grpBoxDagitimBirimi";
-            this.yerlesimPaneli.Controls.Add(this.grpBoxDagitimBirimi);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Text = "groupBox5";
-            this.yerlesimPaneli.Controls.Add(this.groupBox5);
-            this.eoTxtBox1.Name = "eoTxtBox1";
-            this.yerlesimPaneli.Controls.Add(this.eoTxtBox1);
-            this.label1.Name = "label1";
-            this.label1.Text = "label1";
-            this.yerlesimPaneli.Controls.Add(this.label1);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Text = "radioButton1";
-            this.yerlesimPaneli.Controls.Add(this.radioButton1);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Text = "radioButton2";
-            this.yerlesimPaneli.Controls.Add(this.radioButton2);
-            this.eoTxtBox6.Name = "eoTxtBox6";
-            this.yerlesimPaneli.Controls.Add(this.eoTxtBox6);
-            this.label13.Name = "label13";
-            this.label13.Text = "label13";
-            this.yerlesimPaneli.Controls.Add(this.label13);
-            this.label2.Name = "label2";
-            this.label2.Text = "label2";
-            this.yerlesimPaneli.Controls.Add(this.label2);
-            this.lblUrunMalzemeAdi.Name = "lblUrunMalzemeAdi";
-            this.lblUrunMalzemeAdi.Text = "lblUrunMalzemeAdi";
-            this.yerlesimPaneli.Controls.Add(this.lblUrunMalzemeAdi);
-            this.grupBanka.Name = "grupBanka";
-            this.grupBanka.Text = "grupBanka";
-            this.yerlesimPaneli.Controls.Add(this.grupBanka);
-            this.label10.Name = "label10";
-            this.label10.Text = "label10";
-            this.yerlesimPaneli.Controls.Add(this.label10);
-            this.txtHesapNo.Name = "txtHesapNo";
-            this.yerlesimPaneli.Controls.Add(this.txtHesapNo);
-            this.cboSube.Name = "cboSube";
-            this.yerlesimPaneli.Controls.Add(this.cboSube);
-            this.label11.Name = "label11";
-            this.label11.Text = "label11";
-            this.yerlesimPaneli.Controls.Add(this.label11);
-            this.cboBanka.Name = "cboBanka";
-            this.yerlesimPaneli.Controls.Add(this.cboBanka);
-            this.label12.Name = "label12";
-            this.label12.Text = "label12";
-            this.yerlesimPaneli.Controls.Add(this.label12);
-            this.anaBayi.Name = "anaBayi";
-            this.anaBayi.Text = "anaBayi";
-            this.yerlesimPaneli.Controls.Add(this.anaBayi);
-            this.eoServisSiraNo.Name = "eoServisSiraNo";
-            this.yerlesimPaneli.Controls.Add(this.eoServisSiraNo);
-            this.label14.Name = "label14";
-            this.label14.Text = "label14";
-            this.yerlesimPaneli.Controls.Add(this.label14);
-            this.txtOptimal.Name = "txtOptimal";
-            this.yerlesimPaneli.Controls.Add(this.txtOptimal);
-            this.label18.Name = "label18";
-            this.label18.Text = "label18";
-            this.yerlesimPaneli.Controls.Add(this.label18);
-            this.txtKritik.Name = "txtKritik";
-            this.yerlesimPaneli.Controls.Add(this.txtKritik);
-            this.label9.Name = "label9";
-            this.label9.Text = "label9";
-            this.yerlesimPaneli.Controls.Add(this.label9);
-            this.txtDevirAlacak.Name = "txtDevirAlacak";
-            this.yerlesimPaneli.Controls.Add(this.txtDevirAlacak);
-            this.txtDevirBorc.Name = "txtDevirBorc";
-            this.yerlesimPaneli.Controls.Add(this.txtDevirBorc);
-            this.label17.Name = "label17";
-            this.label17.Text = "label17";
-            this.yerlesimPaneli.Controls.Add(this.label17);
-            this.label16.Name = "label16";
-            this.label16.Text = "label16";
-            this.yerlesimPaneli.Controls.Add(this.label16);
-            this.label15.Name = "label15";
-            this.label15.Text = "label15";
-            this.yerlesimPaneli.Controls.Add(this.label15);
-            this.nudMuafiyetGun.Name = "nudMuafiyetGun";
-            this.yerlesimPaneli.Controls.Add(this.nudMuafiyetGun);
-            this.label19.Name = "label19";
-            this.label19.Text = "label19";
-            this.yerlesimPaneli.Controls.Add(this.label19);
-            this.panel2.Name = "panel2";
-            this.yerlesimPaneli.Controls.Add(this.panel2);
-            this.panel1.Name = "panel1";
-            this.yerlesimPaneli.Controls.Add(this.panel1);
-            this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Text = "simpleButton2";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton2);
-            this.simpleButton3.Name = "simpleButton3";
-            this.simpleButton3.Text = "simpleButton3";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton3);
-            this.fiyatPanel.Name = "fiyatPanel";
-            this.yerlesimPaneli.Controls.Add(this.fiyatPanel);
-            this.simpleButton4.Name = "simpleButton4";
-            this.simpleButton4.Text = "simpleButton4";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton4);
-            this.radioGroup1.Name = "radioGroup1";
-            this.yerlesimPaneli.Controls.Add(this.radioGroup1);
-            this.textEdit1.Name = "textEdit1";
-            this.yerlesimPaneli.Controls.Add(this.textEdit1);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "labelControl1";
-            this.yerlesimPaneli.Controls.Add(this.labelControl1);
-            this.radioGroup2.Name = "radioGroup2";
-            this.yerlesimPaneli.Controls.Add(this.radioGroup2);
-            this.simpleButton6.Name = "simpleButton6";
-            this.simpleButton6.Text = "simpleButton6";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton6);
-            this.simpleButton5.Name = "simpleButton5";
-            this.simpleButton5.Text = "simpleButton5";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton5);
-            this.checkButton1.Name = "checkButton1";
-            this.checkButton1.Text = "checkButton1";
-            this.yerlesimPaneli.Controls.Add(this.checkButton1);
-            this.cbEFatura.Name = "cbEFatura";
-            this.cbEFatura.Text = "cbEFatura";
-            this.yerlesimPaneli.Controls.Add(this.cbEFatura);
-            this.txtPostaKodu.Name = "txtPostaKodu";
-            this.yerlesimPaneli.Controls.Add(this.txtPostaKodu);
-            this.txtWebSayfasi.Name = "txtWebSayfasi";
-            this.yerlesimPaneli.Controls.Add(this.txtWebSayfasi);
-            this.label21.Name = "label21";
-            this.label21.Text = "label21";
-            this.yerlesimPaneli.Controls.Add(this.label21);
-            this.cbKurum.Name = "cbKurum";
-            this.cbKurum.Text = "cbKurum";
-            this.yerlesimPaneli.Controls.Add(this.cbKurum);
-            this.label20.Name = "label20";
-            this.label20.Text = "label20";
-            this.yerlesimPaneli.Controls.Add(this.label20);
-            this.button1.Name = "button1";
-            this.button1.Text = "button1";
-            this.yerlesimPaneli.Controls.Add(this.button1);
-            this.btnAnaBayiSec.Name = "btnAnaBayiSec";
-            this.btnAnaBayiSec.Text = "btnAnaBayiSec";
-            this.yerlesimPaneli.Controls.Add(this.btnAnaBayiSec);
-            this.btnDagiTimBirimiAta.Name = "btnDagiTimBirimiAta";
-            this.btnDagiTimBirimiAta.Text = "btnDagiTimBirimiAta";
-            this.yerlesimPaneli.Controls.Add(this.btnDagiTimBirimiAta);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Text = "simpleButton1";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton1);
-            this.simpleButton7.Name = "simpleButton7";
-            this.simpleButton7.Text = "simpleButton7";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton7);
-            this.comboBoxEdit1.Name = "comboBoxEdit1";
-            this.yerlesimPaneli.Controls.Add(this.comboBoxEdit1);
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "labelControl2";
-            this.yerlesimPaneli.Controls.Add(this.labelControl2);
-            this.checkEdit1.Name = "checkEdit1";
-            this.checkEdit1.Text = "checkEdit1";
-            this.yerlesimPaneli.Controls.Add(this.checkEdit1);
-            this.cbKamu.Name = "cbKamu";
-            this.cbKamu.Text = "cbKamu";
-            this.yerlesimPaneli.Controls.Add(this.cbKamu);
-            this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            this.gridControl2.Name = "gridControl2";
-            this.yerlesimPaneli.Controls.Add(this.gridControl2);
-            this.gridControl3.Name = "gridControl3";
-            this.yerlesimPaneli.Controls.Add(this.gridControl3);
-            this.xtraTabControl1.Name = "xtraTabControl1";
-            this.yerlesimPaneli.Controls.Add(this.xtraTabControl1);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.btnDagiTimBirimiAta.Click += new System.EventHandler(this.btnDagiTimBirimiAta_Click);
-            this.gridIletisimView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridIletisimView_RowUpdated);
+            // 
+            // rpsLookUpIletisimTip: the contact types (frSabitler 'iletisimTipi')
+            // 
+            this.rpsLookUpIletisimTip.DataSource = this.frSabitlerBindingSource;
+            this.rpsLookUpIletisimTip.DisplayMember = "deger1";
+            this.rpsLookUpIletisimTip.ValueMember = "sabitID";
+            this.rpsLookUpIletisimTip.NullText = "";
+            this.rpsLookUpIletisimTip.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("deger1", "İletişim Tipi")});
+            this.rpsLookUpIletisimTip.Name = "rpsLookUpIletisimTip";
             this.rpsLookUpIletisimTip.EditValueChanged += new System.EventHandler(this.rpsLookUpIletisimTip_EditValueChanged);
-            this.gridView1.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
-            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            // 
+            // rpsLookUpUrun: the branch's products
+            // 
+            this.rpsLookUpUrun.DataSource = this.frUrunBindingSource;
+            this.rpsLookUpUrun.DisplayMember = "urunAdi";
+            this.rpsLookUpUrun.ValueMember = "urunID";
+            this.rpsLookUpUrun.NullText = "";
+            this.rpsLookUpUrun.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("urunAdi", "Ürün")});
+            this.rpsLookUpUrun.Name = "rpsLookUpUrun";
+            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
+            // 
+            // gridControl3 / gridUrunAlis: the products the dealer buys and at what price
+            // 
+            this.gridControl3.DataSource = this.frBayiAlisBindingSource1;
+            this.gridControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl3.MainView = this.gridUrunAlis;
+            this.gridControl3.Name = "gridControl3";
+            this.gridControl3.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rpsLookUpUrun, this.repositoryItemTextEdit1, this.repositoryItemTextEdit2 });
+            this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridUrunAlis });
+            this.gridUrunAlis.GridControl = this.gridControl3;
+            this.gridUrunAlis.Name = "gridUrunAlis";
+            this.gridUrunAlis.OptionsView.ShowGroupPanel = false;
+            Kolon(this.gridUrunAlis, this.colSEC, "SEC", "Seç", true, true);
+            Kolon(this.gridUrunAlis, this.colSIP, "SIP", "Sipariş", true, true);
+            Kolon(this.gridUrunAlis, this.colurunAdi, "urunAdi", "Ürün", true, false);
+            Kolon(this.gridUrunAlis, this.colkategori, "kategori", "Kategori", true, false);
+            Kolon(this.gridUrunAlis, this.colurunPerakendeFiyat, "urunPerakendeFiyat", "Perakende Fiyatı", true, false);
+            Kolon(this.gridUrunAlis, this.colalisFiyati, "alisFiyati", "Alış Fiyatı", true, true);
+            Kolon(this.gridUrunAlis, this.colkdvDahil, "kdvDahil", "KDV Dahil", true, true);
+            Kolon(this.gridUrunAlis, this.colondalik, "ondalik", "Ondalık", true, false);
+            Kolon(this.gridUrunAlis, this.colgecerlilikBaslangic, "gecerlilikBaslangic", "Geçerlilik Başlangıcı", true, true);
+            Kolon(this.gridUrunAlis, this.colgecerlilikBitis, "gecerlilikBitis", "Geçerlilik Bitişi", true, true);
+            Kolon(this.gridUrunAlis, this.colID1, "ID", "Ürün No", false, false);
+            Kolon(this.gridUrunAlis, this.colbayiID, "bayiID", "Bayi No", false, false);
             this.gridUrunAlis.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUrunAlis_RowUpdated);
-            this.cboBanka.SelectedIndexChanged += new System.EventHandler(this.cboBanka_SelectedIndexChanged);
-            this.gridControl3.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl3_ProcessGridKey);
-            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
-            this.gridControl2.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl2_ProcessGridKey);
-            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
-            this.btnAnaBayiSec.Click += new System.EventHandler(this.btnAnaBayiSec_Click);
-            this.gridIletisimView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridIletisimView_CellValueChanged);
-            this.cboSube.SelectedIndexChanged += new System.EventHandler(this.cboSube_SelectedIndexChanged);
+            this.gridUrunAlis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUrunAlis_CellValueChanged);
             this.gridUrunAlis.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridUrunAlis_ValidateRow);
             this.gridUrunAlis.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridUrunAlis_InvalidRowException);
             this.gridUrunAlis.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridUrunAlis_InitNewRow);
+            this.gridControl3.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl3_ProcessGridKey);
+            // 
+            // gridControl1 / gridIletisimView: the dealer's phones and other contacts
+            // 
+            this.gridControl1.DataSource = this.frBayiIletisimBindingSource;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridIletisimView;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rpsLookUpIletisimTip });
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridIletisimView });
+            this.gridIletisimView.GridControl = this.gridControl1;
+            this.gridIletisimView.Name = "gridIletisimView";
+            this.gridIletisimView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridIletisimView.OptionsView.ShowGroupPanel = false;
+            Kolon(this.gridIletisimView, this.colsabitIDFK, "sabitIDFK", "İletişim Tipi", true, true);
+            this.colsabitIDFK.ColumnEdit = this.rpsLookUpIletisimTip;
+            Kolon(this.gridIletisimView, this.coliletisim, "iletisim", "İletişim", true, true);
+            Kolon(this.gridIletisimView, this.colozelNot, "ozelNot", "Özel Not", true, true);
+            Kolon(this.gridIletisimView, this.colID, "ID", "No", false, false);
+            Kolon(this.gridIletisimView, this.colbayiFirinID, "bayiFirinID", "Bayi No", false, false);
+            this.gridIletisimView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridIletisimView_RowUpdated);
+            this.gridIletisimView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridIletisimView_CellValueChanged);
             this.gridIletisimView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridIletisimView_InitNewRow);
+            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
+            // 
+            // gridControl2 / gridAdres: the dealer's addresses (gridView1 is the grid's second view)
+            // 
+            this.gridControl2.DataSource = this.frBayiAdresBindingSource;
+            this.gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl2.MainView = this.gridAdres;
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridAdres, this.gridView1 });
+            this.gridAdres.GridControl = this.gridControl2;
+            this.gridAdres.Name = "gridAdres";
+            this.gridAdres.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridAdres.OptionsView.ShowGroupPanel = false;
+            Kolon(this.gridAdres, this.colAdres, "Adres", "Adres", true, true);
+            Kolon(this.gridAdres, this.colSemt, "Semt", "Semt", true, true);
+            Kolon(this.gridAdres, this.colIlce, "Ilce", "İlçe", true, true);
+            Kolon(this.gridAdres, this.colSehir, "Sehir", "Şehir", true, true);
+            Kolon(this.gridAdres, this.colfatura, "fatura", "Fatura Adresi", true, true);
+            Kolon(this.gridAdres, this.colirsaliye, "irsaliye", "İrsaliye Adresi", true, true);
+            Kolon(this.gridAdres, this.coladresID, "ID", "No", false, false);
+            Kolon(this.gridAdres, this.colbayiIDFK, "bayiIDFK", "Bayi No", false, false);
+            this.gridView1.GridControl = this.gridControl2;
+            this.gridView1.Name = "gridView1";
             this.gridAdres.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridAdres_InitNewRow);
-            this.xtraTabControl1.Click += new System.EventHandler(this.xtraTabControl1_Click);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBayiAdresNew_FormClosed);
+            this.gridView1.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            this.gridControl2.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl2_ProcessGridKey);
+            // 
+            // groupBox1: the card
+            // 
+            this.groupBox1.Location = new System.Drawing.Point(9, 12);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(430, 228);
+            this.groupBox1.Text = "Kart Bilgileri";
+            Yerlestir(this.groupBox1, this.lblBayiKodu, "Bayi Kodu", 10, 22, 110);
+            Yerlestir(this.groupBox1, this.eoTxtBox1, null, 125, 20, 120);
+            Yerlestir(this.groupBox1, this.lblAdi, "Bayi Adı", 10, 48, 110);
+            Yerlestir(this.groupBox1, this.txtAdi, null, 125, 46, 290);
+            Yerlestir(this.groupBox1, this.lblBayiUnvani, "Bayi Unvanı", 10, 74, 110);
+            Yerlestir(this.groupBox1, this.txtUnvan, null, 125, 72, 290);
+            Yerlestir(this.groupBox1, this.label3, "Vergi Dairesi", 10, 100, 110);
+            Yerlestir(this.groupBox1, this.txtVergiDairesi, null, 125, 98, 140);
+            Yerlestir(this.groupBox1, this.label4, "Vergi No", 10, 126, 110);
+            Yerlestir(this.groupBox1, this.txtVergiNo, null, 125, 124, 140);
+            Yerlestir(this.groupBox1, this.label5, "T.C. Kimlik No", 10, 152, 110);
+            Yerlestir(this.groupBox1, this.txtKimlikNo, null, 125, 150, 140);
+            Yerlestir(this.groupBox1, this.label14, "Servis Sıra No", 275, 100, 90);
+            Yerlestir(this.groupBox1, this.eoServisSiraNo, "0", 365, 98, 50);
+            Yerlestir(this.groupBox1, this.label13, "Ana Bayi", 10, 178, 110);
+            Yerlestir(this.groupBox1, this.anaBayi, "", 125, 178, 170);
+            this.anaBayi.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            Yerlestir(this.groupBox1, this.btnAnaBayiSec, "Ana Bayi Seç", 125, 200, 100);
+            Yerlestir(this.groupBox1, this.button1, "Ana Bayiyi Kaldır", 230, 200, 110);
+            Yerlestir(this.groupBox1, this.cbKamu, "Kamu Kurumu", 275, 150, 140);
+            this.btnAnaBayiSec.Click += new System.EventHandler(this.btnAnaBayiSec_Click);
             this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // grupBanka: a bank account card (type 6)
+            // 
+            this.grupBanka.Location = new System.Drawing.Point(9, 12);
+            this.grupBanka.Name = "grupBanka";
+            this.grupBanka.Size = new System.Drawing.Size(430, 110);
+            this.grupBanka.Text = "Banka Hesabı";
+            this.grupBanka.Visible = false;
+            Yerlestir(this.grupBanka, this.label12, "Banka", 10, 22, 90);
+            Yerlestir(this.grupBanka, this.cboBanka, null, 105, 20, 300);
+            Yerlestir(this.grupBanka, this.label11, "Şube", 10, 48, 90);
+            Yerlestir(this.grupBanka, this.cboSube, null, 105, 46, 300);
+            Yerlestir(this.grupBanka, this.label10, "Hesap No", 10, 74, 90);
+            Yerlestir(this.grupBanka, this.txtHesapNo, null, 105, 72, 300);
+            this.cboBanka.SelectedIndexChanged += new System.EventHandler(this.cboBanka_SelectedIndexChanged);
+            this.cboSube.SelectedIndexChanged += new System.EventHandler(this.cboSube_SelectedIndexChanged);
+            // 
+            // grpBoxDagitimBirimi: the distribution unit and route the dealer is put on
+            // 
+            this.grpBoxDagitimBirimi.Location = new System.Drawing.Point(445, 12);
+            this.grpBoxDagitimBirimi.Name = "grpBoxDagitimBirimi";
+            this.grpBoxDagitimBirimi.Size = new System.Drawing.Size(270, 104);
+            this.grpBoxDagitimBirimi.Text = "Dağıtım Birimi";
+            Yerlestir(this.grpBoxDagitimBirimi, this.label7, "Dağıtım Birimi", 10, 22, 90);
+            Yerlestir(this.grpBoxDagitimBirimi, this.txtDagitimBirimi, null, 105, 20, 150);
+            this.txtDagitimBirimi.ReadOnly = true;
+            Yerlestir(this.grpBoxDagitimBirimi, this.label8, "Servis No", 10, 48, 90);
+            Yerlestir(this.grpBoxDagitimBirimi, this.txtServisNo, null, 105, 46, 50);
+            Yerlestir(this.grpBoxDagitimBirimi, this.btnDagiTimBirimiAta, "Dağıtım Birimi Seç", 105, 72, 150);
+            this.btnDagiTimBirimiAta.Click += new System.EventHandler(this.btnDagiTimBirimiAta_Click);
+            // 
+            // groupBox2: active or passive
+            // 
+            this.groupBox2.Location = new System.Drawing.Point(445, 120);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(270, 48);
+            this.groupBox2.Text = "Durum";
+            Yerlestir(this.groupBox2, this.rdoAktif, "Aktif", 15, 18, 100);
+            Yerlestir(this.groupBox2, this.rdoPasif, "Pasif", 130, 18, 100);
+            this.rdoAktif.Checked = true;
+            // 
+            // groupBox3: the opening amounts and the balance
+            // 
+            this.groupBox3.Location = new System.Drawing.Point(720, 12);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(270, 130);
+            this.groupBox3.Text = "Bakiye";
+            Yerlestir(this.groupBox3, this.label15, "Devir Borç", 10, 22, 100);
+            Yerlestir(this.groupBox3, this.txtDevirBorc, null, 115, 20, 140);
+            Yerlestir(this.groupBox3, this.label16, "Devir Alacak", 10, 48, 100);
+            Yerlestir(this.groupBox3, this.txtDevirAlacak, null, 115, 46, 140);
+            Yerlestir(this.groupBox3, this.label6, "Bakiye", 10, 74, 100);
+            Yerlestir(this.groupBox3, this.txtBakiye, null, 115, 72, 140);
+            this.txtBakiye.ReadOnly = true;
+            Yerlestir(this.groupBox3, this.simpleButton1, "Ekstre", 115, 98, 140);
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            // 
+            // groupBox4: the dealer's balance limits
+            // 
+            this.groupBox4.Location = new System.Drawing.Point(720, 146);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(270, 98);
+            this.groupBox4.Text = "Bakiye Seviyeleri";
+            Yerlestir(this.groupBox4, this.label9, "Kritik Seviye", 10, 22, 100);
+            Yerlestir(this.groupBox4, this.txtKritik, null, 115, 20, 140);
+            Yerlestir(this.groupBox4, this.label18, "Optimal Seviye", 10, 48, 100);
+            Yerlestir(this.groupBox4, this.txtOptimal, null, 115, 46, 140);
+            Yerlestir(this.groupBox4, this.label19, "Muafiyet Günü", 10, 74, 100);
+            Yerlestir(this.groupBox4, this.nudMuafiyetGun, null, 115, 72, 80);
+            // 
+            // groupBox5: the card's extra information
+            // 
+            this.groupBox5.Location = new System.Drawing.Point(445, 172);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(270, 72);
+            this.groupBox5.Text = "Ek Bilgiler";
+            this.ekBilgiListesi1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ekBilgiListesi1.Name = "ekBilgiListesi1";
+            this.groupBox5.Controls.Add(this.ekBilgiListesi1);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Controls.Add(this.grupBanka);
+            this.panel1.Controls.Add(this.grpBoxDagitimBirimi);
+            this.panel1.Controls.Add(this.groupBox2);
+            this.panel1.Controls.Add(this.groupBox3);
+            this.panel1.Controls.Add(this.groupBox4);
+            this.panel1.Controls.Add(this.groupBox5);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1000, 250);
+            // 
+            // xtraTabPage1: purchase prices, with the select-all, clear and bulk price buttons
+            // 
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(990, 34);
+            Yerlestir(this.panel2, this.simpleButton2, "Tüm Ürünleri Seç", 5, 5, 140);
+            Yerlestir(this.panel2, this.simpleButton3, "Seçimleri Temizle", 150, 5, 140);
+            Yerlestir(this.panel2, this.checkButton1, "Toplu Fiyat Değiştir", 295, 5, 150);
             this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
             this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBayiAdresNew_FormClosing);
+            this.checkButton1.CheckedChanged += new System.EventHandler(this.checkButton1_CheckedChanged);
+            this.fiyatPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.fiyatPanel.Name = "fiyatPanel";
+            this.fiyatPanel.Size = new System.Drawing.Size(990, 64);
+            this.fiyatPanel.Visible = false;
+            this.radioGroup2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Alis", "Alış Fiyatından"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Perakende", "Perakende Fiyatından"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Listeden", "Fiyat Listesinden")});
+            this.radioGroup2.EditValue = "Alis";
+            this.radioGroup2.Location = new System.Drawing.Point(5, 4);
+            this.radioGroup2.Name = "radioGroup2";
+            this.radioGroup2.Size = new System.Drawing.Size(170, 56);
+            this.fiyatPanel.Controls.Add(this.radioGroup2);
+            Yerlestir(this.fiyatPanel, this.labelControl2, "Fiyat Listesi", 180, 6, 80);
+            this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "Fiyat 1", "Fiyat 2", "Fiyat 3", "Fiyat 4", "Fiyat 5" });
+            this.comboBoxEdit1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            Yerlestir(this.fiyatPanel, this.comboBoxEdit1, null, 180, 28, 90);
+            this.radioGroup1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("%+", "% Artır"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("%-", "% İndir"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("+", "Tutar Ekle"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("-", "Tutar Düş")});
+            this.radioGroup1.EditValue = "%+";
+            this.radioGroup1.Location = new System.Drawing.Point(280, 4);
+            this.radioGroup1.Name = "radioGroup1";
+            this.radioGroup1.Size = new System.Drawing.Size(250, 56);
+            this.fiyatPanel.Controls.Add(this.radioGroup1);
+            Yerlestir(this.fiyatPanel, this.labelControl1, "Oran / Tutar", 540, 6, 80);
+            Yerlestir(this.fiyatPanel, this.textEdit1, "0", 540, 28, 80);
+            Yerlestir(this.fiyatPanel, this.checkEdit1, "KDV Dahil", 630, 28, 90);
+            this.checkEdit1.Checked = true;
+            Yerlestir(this.fiyatPanel, this.simpleButton4, "Seçili Ürünlere Uygula", 730, 26, 160);
             this.simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
+            this.xtraTabPage1.Controls.Add(this.gridControl3);
+            this.xtraTabPage1.Controls.Add(this.fiyatPanel);
+            this.xtraTabPage1.Controls.Add(this.panel2);
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Text = "Ürün Alış Fiyatları";
+            // 
+            // xtraTabPage2, xtraTabPage3: contacts and addresses
+            // 
+            this.xtraTabPage2.Controls.Add(this.gridControl1);
+            this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Text = "İletişim Bilgileri";
+            this.xtraTabPage3.Controls.Add(this.gridControl2);
+            this.xtraTabPage3.Name = "xtraTabPage3";
+            this.xtraTabPage3.Text = "Adresler";
+            // 
+            // xtraTabPage4: e-invoice settings
+            // 
+            this.xtraTabPage4.Name = "xtraTabPage4";
+            this.xtraTabPage4.Text = "e-Fatura";
+            Yerlestir(this.xtraTabPage4, this.cbEFatura, "e-Fatura Mükellefi", 10, 12, 160);
+            Yerlestir(this.xtraTabPage4, this.cbKurum, "Kurum (Tüzel Kişi)", 180, 12, 160);
+            this.cbKurum.Checked = true;
+            Yerlestir(this.xtraTabPage4, this.label20, "Web Sayfası", 10, 44, 100);
+            Yerlestir(this.xtraTabPage4, this.txtWebSayfasi, null, 115, 42, 300);
+            Yerlestir(this.xtraTabPage4, this.label21, "Posta Kodu", 10, 72, 100);
+            Yerlestir(this.xtraTabPage4, this.txtPostaKodu, null, 115, 70, 100);
+            // 
+            // xtraTabControl1
+            // 
+            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3, this.xtraTabPage4 });
+            this.xtraTabControl1.Click += new System.EventHandler(this.xtraTabControl1_Click);
+            // 
+            // left over from the card's first layout, not placed: no code of the card uses them
+            // 
+            this.eoTxtBox6.Name = "eoTxtBox6";
+            this.label1.Name = "label1";
+            this.label2.Name = "label2";
+            this.label17.Name = "label17";
+            this.lblUrunMalzemeAdi.Name = "lblUrunMalzemeAdi";
+            this.radioButton1.Name = "radioButton1";
+            this.radioButton2.Name = "radioButton2";
+            this.simpleButton5.Name = "simpleButton5";
+            this.simpleButton6.Name = "simpleButton6";
+            this.simpleButton7.Name = "simpleButton7";
+            // 
+            // frmBayiAdresNew
+            // 
             this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.Controls.Add(this.xtraTabControl1);
+            this.Controls.Add(this.panel1);
+            // the tool bar docks above the card, the tabs fill the rest
+            this.Controls.SetChildIndex(this.panel1, 0);
+            this.Controls.SetChildIndex(this.xtraTabControl1, 0);
             this.Name = "frmBayiAdresNew";
-            this.Text = "frmBayiAdresNew";
-            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printableComponentLink1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sabitlerDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.istisnaBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioGroup2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).EndInit();
+            this.Text = "Bayi Tanımlama Ekranı";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBayiAdresNew_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmBayiAdresNew_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.nudMuafiyetGun)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frUrunBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMUrun)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpUrun)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frBayiAlisBindingSource1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiAlisDS)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiAdres)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frBayiAdresBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMSabitler)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rpsLookUpIletisimTip)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.fKMBayiIletisim)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frUrunBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiAlisBindingSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frBayiAdresBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiIletisimBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridUrunAlis)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridIletisimView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridAdres)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

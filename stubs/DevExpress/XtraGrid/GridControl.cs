@@ -122,6 +122,13 @@ namespace DevExpress.XtraGrid
             CurrentCell = this[c, list.Count - 1];
         }
 
+        // Mono's grid keeps the current cell's address when its list is emptied, and leaves that cell
+        // (a row no longer there) when its data source is taken away: a cell that is gone is not left.
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < RowCount && e.ColumnIndex < ColumnCount) base.OnCellLeave(e);
+        }
+
         // The row is posted before the move starts: a sorted source that moves the posted row
         // then resets the rows while no move is under way.
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)

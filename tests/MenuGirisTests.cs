@@ -1,0 +1,277 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The entry windows as a user works them: the main window behind the licence check (globals as
+    // Program.Main leaves them, login through frmLogin2), each window opened from its menu item or
+    // nav button, values typed into its grids and editors, its save buttons clicked; what is saved
+    // is read back from the company database (SQL\FIRMA.sql through the SQL Server replacement).
+    public class MenuGirisTests : IDisposable
+    {
+        const string Master = "GirisMaster";
+        const string Firma = "GirisFirma";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Giriş Fırını') " +
+                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'SUBE2', 'İkinci Şube') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA'), ('" + Firma + "', 'MERKEZ', 'YAN'), ('" + Firma + "', 'SUBE2', 'ANA') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly List<Form> acilan = new List<Form>();
+        readonly DateTime bugun = DateTime.Today;
+        string hata;
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
+
+        public MenuGirisTests()
+        {
+            bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
+            AyarlariKaydet.ProgramAdi = "MenuGirisTests";
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", Master);
+            AyarlariKaydet.AyarYaz("Firma", Firma);
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = Master;
+            Genel.baglanti.HariciVeriTabani = "EPADTEST";
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+            fkm.GetField("MasterVeriTabani").SetValue(null, Master);
+            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
+            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
+            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
+            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            DorneNo.Logo.Logo_TigerPlus.Oku();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = false;
+        }
+
+        static T Alan<T>(object o, string ad)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(ad);
+        }
+
+        static object Deger(string sql) { return Genel.baglanti.TekDeger(sql, null, false); }
+        static void Calistir(string sql) { Genel.baglanti.Kaydet(sql, null, false); }
+        static decimal Ondalik(string sql) { return Convert.ToDecimal(Deger(sql)); }
+
+        static IEnumerable<Control> Alti(Control c)
+        {
+            yield return c;
+            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
+        }
+
+        frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
+        }
+
+        /// <summary>Clicks the main menu's item with this caption (wherever it sits) and gives the window it opened.</summary>
+        static Form MenudenAc(frmAnaMenu ana, string baslik)
+        {
+            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection c) =>
+                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Ogeler(i.DropDownItems)));
+            Alti(ana).OfType<MenuStrip>().SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Opens the nav bar's group and clicks its button with this caption.</summary>
+        static Form DugmedenAc(frmAnaMenu ana, string grup, string baslik)
+        {
+            Alti(ana).OfType<Button>().First(b => b.Text == grup && b.Parent is DevExpress.XtraNavBar.NavBarControl).PerformClick();
+            Application.DoEvents();
+            Alti(ana).OfType<SimpleButton>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
+        static void BarTikla(Form f, string baslik)
+        {
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Tikla(Form f, string baslik)
+        {
+            Alti(f).OfType<Button>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
+        static void Yaz(GridView v, int satir, string alan, object deger)
+        {
+            v.FocusedRowHandle = satir;
+            v.FocusedColumn = v.Columns[alan];
+            v.ShowEditor();
+            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
+            else v.EditingValue = Convert.ToString(deger, System.Globalization.CultureInfo.CurrentCulture);
+            v.CloseEditor();
+            Application.DoEvents();
+        }
+
+        static int Satir(GridView v, string alan, object deger)
+        {
+            return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
+        }
+
+        /// <summary>
+        /// Runs a job while the dialogs it opens are answered: a message box gets its default button
+        /// (its text kept), any other new window is handed to cevap (which closes it).
+        /// </summary>
+        static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
+        {
+            var mesajlar = new List<string>();
+            var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var bekci = new Timer { Interval = 150 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (onceki.Contains(d) || !d.Visible) continue;
+                        if (d is MesajKutusu)
+                        {
+                            mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
+                            ((IButtonControl)d.AcceptButton).PerformClick();
+                        }
+                        else if (cevap != null && cevap(d)) onceki.Add(d);
+                    }
+                };
+                bekci.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
+        static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
+        {
+            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
+                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
+            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
+                fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        // A dealer card typed into the dealer window (nav "Bayiler"): the new card is active, the
+        // unit picked in the search dialog puts it on today's route, and the price typed for a
+        // product makes it a line of the day's order sheet ("Sipariş Girişi"), where the order
+        // typed for it is saved with the dealer's price and the product's VAT rate.
+        [SchemaFact]
+        public void ANewDealerIsActiveAndItsOrderIsTakenOnTheDaysSheet()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var ana = AnaMenu();
+
+            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            BarTikla(kart, "Yeni");
+            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = "Köşe Bakkal";
+            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = "Köşe Bakkal Ltd.";
+            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
+            {
+                if (!(d is frmSearch)) return false;
+                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
+                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
+                return true;
+            });
+            Assert.Equal("Araç 1", Alan<SolviRo.eoTxtBox>(kart, "txtDagitimBirimi").Text);
+            GridView alis = Alan<GridView>(kart, "gridUrunAlis");
+            int satir = Satir(alis, "urunAdi", "Ekmek");
+            mesajlar.AddRange(Cevapla(() =>
+            {
+                alis.FocusedRowHandle = satir;
+                alis.SetRowCellValue(satir, "SEC", true);
+                Yaz(alis, satir, "alisFiyati", 4.5m);
+                alis.FocusedRowHandle = 1 - satir;
+                BarTikla(kart, "Kaydet");
+            }));
+            Assert.Equal(new[] { "Güncelleme  islemini onayliyor", "Köşe Bakkal Ltd. güncellendi" }, mesajlar.Select(m => m.Contains("onayliyor") ? "Güncelleme  islemini onayliyor" : m.Contains("güncellendi") ? "Köşe Bakkal Ltd. güncellendi" : m));
+            DataRow bayi = Genel.baglanti.dtVeriGoster("SELECT * FROM frBayiFirinFabrika", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Köşe Bakkal", bayi["firinBayi"]);
+            Assert.True(Convert.ToBoolean(bayi["aktifPasif"]));
+            Assert.Equal(4.5m, Ondalik("SELECT alisFiyati FROM frBayiAlis WHERE aktif = 1 AND urunIDFK = " + ekmek));
+
+            var siparis = (frmSevkiyatSip)MenudenAc(ana, "Sipariş Girişi");
+            GridView v = Alan<GridView>(siparis, "gridView1");
+            satir = Satir(v, "urunAdi", "Ekmek");
+            Assert.Equal("Köşe Bakkal", v.GetRowCellValue(satir, "frBayiAdi"));
+            Yaz(v, satir, "siparisMiktari", 12m);
+            Assert.Empty(Cevapla(() => Tikla(siparis, "Kaydet")));
+            DataRow sevk = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE urunNO = " + ekmek, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(12m, Convert.ToDecimal(sevk["siparisMiktari"]));
+            Assert.Equal(4.5m, Convert.ToDecimal(sevk["ondalikFiyati"]));
+            Assert.Equal(1m, Convert.ToDecimal(sevk["kdvOrani"]));
+            Assert.Equal(Convert.ToInt64(bayi["ID"]), Convert.ToInt64(sevk["frBayiNo"]));
+            Assert.Null(hata);
+        }
+    }
+}

@@ -197,12 +197,14 @@ namespace Tests
                     foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (onceki.Contains(d) || !d.Visible) continue;
+                        // (a window being answered can open others: the tick runs again inside it)
+                        onceki.Add(d);
                         if (d is MesajKutusu)
                         {
                             mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
                             ((IButtonControl)d.AcceptButton).PerformClick();
                         }
-                        else if (cevap != null && cevap(d)) onceki.Add(d);
+                        else if (cevap == null || !cevap(d)) onceki.Remove(d);
                     }
                 };
                 bekci.Start();
@@ -271,6 +273,77 @@ namespace Tests
             Assert.Equal(4.5m, Convert.ToDecimal(sevk["ondalikFiyati"]));
             Assert.Equal(1m, Convert.ToDecimal(sevk["kdvOrani"]));
             Assert.Equal(Convert.ToInt64(bayi["ID"]), Convert.ToInt64(sevk["frBayiNo"]));
+            Assert.Null(hata);
+        }
+
+        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
+        static long Bayi(string ad, long urun, decimal fiyat)
+        {
+            object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
+            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
+            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
+                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
+                        Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
+            return bayi;
+        }
+
+        // A delivery run from the main window ("Sevkiyat (F12)"): the day's sheet is made from the
+        // routes, the unit's run opened from the pivot (double click) in the sales window
+        // (frmSatis), where the quantity sold and the payment are typed in; the line's VAT and total
+        // are worked out and saved, the waybill printed and numbered, the unit's invoice printed
+        // and numbered from the delivery window.
+        [SchemaFact]
+        public void ADeliveryTypedInTheSalesWindowGetsItsAmountsWaybillAndInvoice()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun; DELETE FROM frBakiye; " +
+                     "DELETE FROM frSabitler WHERE SabitTipi IN ('irsaliye', 'fatura'); INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'A', '7'), ('fatura', 'F', '100')");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            long bakkal = Bayi("Bakkal", ekmek, 11m);
+            string irsaliye = System.IO.Path.GetTempFileName(), fatura = System.IO.Path.GetTempFileName();
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeYazici", irsaliye);
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaYazici", fatura);
+            var ana = AnaMenu();
+
+            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
+            Assert.Equal("Sevkiyat", sevkiyat.Text);
+            var pivot = sevkiyat.pivotGridControl1;
+            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
+            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
+            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            string baslik = null;
+            var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+            {
+                if (!(d is frmSatis)) return false;
+                baslik = d.Text;
+                GridView v = Alan<GridView>(d, "gridSatis");
+                int s = Satir(v, "urunAdi", "Ekmek");
+                Yaz(v, s, "satisMiktari", 10m);
+                Yaz(v, s, "tahsilatTutari", 60m);
+                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
+                d.Close();
+                return true;
+            });
+            Assert.StartsWith("Sevkiyat Satış Girişi - [Araç 1]", baslik);
+            mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
+            Assert.Equal(1, mesajlar.Count(m => m.Contains("F") && m.Contains("100 Sıra nolu Faturanın Takılı")));
+            Assert.Equal(1, mesajlar.Count);
+
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE frBayiNo = " + bakkal, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(10m, Convert.ToDecimal(r["satisMiktari"]));
+            Assert.Equal(10m, Convert.ToDecimal(r["kdvTutari"]));
+            Assert.Equal(110m, Convert.ToDecimal(r["toplamTutar"]));
+            Assert.Equal(60m, Convert.ToDecimal(r["tahsilatTutari"]));
+            Assert.Equal("A7", r["irsaliyeSeriNo"].ToString() + r["irsaliyeSiraNo"]);
+            Assert.Equal("F100", r["faturaSeriNo"].ToString() + r["faturaSiraNo"]);
+            Assert.Contains("Bakkal", System.IO.File.ReadAllText(irsaliye, System.Text.Encoding.GetEncoding(1254)));
+            Assert.Contains("Bakkal", System.IO.File.ReadAllText(fatura, System.Text.Encoding.GetEncoding(1254)));
+            // the dealer's debt grew by the sale and its credit by the payment
+            Assert.Equal(50m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal));
             Assert.Null(hata);
         }
     }

@@ -1,12 +1,42 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// The run's lines (frSevkiyat, filled by girisEkrani) are typed into gridSatis: quantities,
+// returns and the collection; its events work out the amounts and save the row. The tool bar
+// holds the waybill, invoice and collection documents; bar2 shows yesterday's amounts.
 namespace DorneNo
 {
     partial class frmSatis
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
+        {
+            oge.Name = ad;
+            oge.Caption = baslik;
+            oge.Id = this.barManager1.Items.Count;
+            this.barManager1.Items.Add(oge);
+            if (isle != null) oge.ItemClick += isle;
+        }
+
+        private void AltMenu(DevExpress.XtraBars.BarSubItem alt, string ad, string baslik, params DevExpress.XtraBars.BarItem[] ogeler)
+        {
+            Oge(alt, ad, baslik, null);
+            foreach (DevExpress.XtraBars.BarItem o in ogeler) alt.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(o));
+        }
+
+        private void Kolon(DevExpress.XtraGrid.Columns.GridColumn c, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 75;
+            this.gridSatis.Columns.Add(c);
+            c.VisibleIndex = gorunur ? this.gridSatis.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
+
+        private void Tutar(DevExpress.XtraGrid.Columns.GridColumn c, string bicim)
+        {
+            c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            c.DisplayFormat.FormatString = bicim;
+        }
 
         private void InitializeComponent()
         {
@@ -34,12 +64,12 @@ namespace DorneNo
             this.colfaturaSeriNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfaturaSiraNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colfrBayiAdi1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.frSevkiyatBindingSource = new System.Windows.Forms.BindingSource();
+            this.frSevkiyatBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fKMSevkiyat = new DorneNo.FKMDataset.FKMSevkiyat();
             this.colkdvTutari = new DevExpress.XtraGrid.Columns.GridColumn();
             this.frSevkiyatTableAdapter = new DorneNo.FKMDataset.FKMSevkiyatTableAdapters.frSevkiyatTableAdapter();
             this.colservisNo = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -57,7 +87,7 @@ namespace DorneNo
             this.colservisSira = new DevExpress.XtraGrid.Columns.GridColumn();
             this.barSatis = new DevExpress.XtraBars.BarButtonItem();
             this.gridGunlukToplam = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.pDFeAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exceleAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yazıcıyaGönderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -140,554 +170,366 @@ namespace DorneNo
             this.barButtonItem28 = new DevExpress.XtraBars.BarButtonItem();
             this.barKalinCizgi = new DevExpress.XtraBars.BarCheckItem();
             this.coldepo = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridSatis)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsBtnIRS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.frSevkiyatBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMSevkiyat)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit6)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsCekEkle)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
-            // barManager1
+            // 
+            // fKMSevkiyat, frSevkiyatBindingSource: the run's lines
+            // 
+            this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
+            this.frSevkiyatBindingSource.DataMember = "frSevkiyat";
+            this.frSevkiyatBindingSource.DataSource = this.fKMSevkiyat;
+            // 
+            // repository items: the waybill and cheque buttons of a line, the layout list, the check of bar2
+            // 
+            this.rpsBtnIRS.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "İrsaliye", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, null, null, "Satırın ürün irsaliyesini yazdırır", null, null, true)});
+            this.rpsBtnIRS.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.rpsBtnIRS.Name = "rpsBtnIRS";
+            this.rpsBtnIRS.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.rpsBtnIRS_ButtonClick);
+            this.rpsCekEkle.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "Çek Ekle", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, null, null, "Bayinin verdiği çeki girer", null, null, true)});
+            this.rpsCekEkle.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.rpsCekEkle.Name = "rpsCekEkle";
+            this.rpsCekEkle.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.rpsCekEkle_ButtonClick);
+            this.repositoryItemComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Minus),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.OK)});
+            this.repositoryItemComboBox1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            this.repositoryItemComboBox1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox1_ButtonClick);
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
+            this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
+            this.repositoryItemTextEdit4.Name = "repositoryItemTextEdit4";
+            this.repositoryItemTextEdit5.Name = "repositoryItemTextEdit5";
+            this.repositoryItemTextEdit6.Name = "repositoryItemTextEdit6";
+            // 
+            // gridControl1 / gridSatis
+            // 
+            this.gridControl1.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControl1.DataSource = this.frSevkiyatBindingSource;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridSatis;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rpsBtnIRS, this.repositoryItemTextEdit1, this.repositoryItemTextEdit2, this.repositoryItemTextEdit3, this.repositoryItemTextEdit4,
+            this.repositoryItemTextEdit5, this.repositoryItemTextEdit6, this.rpsCekEkle});
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridSatis });
+            this.gridControl1.Click += new System.EventHandler(this.gridControl1_Click);
+            this.gridSatis.GridControl = this.gridControl1;
+            this.gridSatis.Name = "gridSatis";
+            this.gridSatis.OptionsView.ShowFooter = true;
+            this.gridSatis.OptionsView.ShowGroupPanel = false;
+            this.colservisSira.Name = "colservisSira";
+            Kolon(this.colservisSira, "servisSira", "Sıra", true, true);
+            this.colfrBayiAdi.Name = "colfrBayiAdi";
+            Kolon(this.colfrBayiAdi, "frBayiAdi", "Bayi", true, false);
+            this.colurunAdi.Name = "colurunAdi";
+            Kolon(this.colurunAdi, "urunAdi", "Ürün", true, false);
+            this.colsiparisMiktari.Name = "colsiparisMiktari";
+            Kolon(this.colsiparisMiktari, "siparisMiktari", "Sipariş", true, false);
+            this.colsatisMiktari.Name = "colsatisMiktari";
+            Kolon(this.colsatisMiktari, "satisMiktari", "Satış", true, true);
+            this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";
+            Kolon(this.colsatisMiktari2Birim, "satisMiktari2Birim", "Satış (2. Birim)", false, true);
+            this.colsiparisMiktari2Birim.Name = "colsiparisMiktari2Birim";
+            Kolon(this.colsiparisMiktari2Birim, "siparisMiktari2Birim", "Sipariş (2. Birim)", false, false);
+            this.coliadeMiktari.Name = "coliadeMiktari";
+            Kolon(this.coliadeMiktari, "iadeMiktari", "İade", true, true);
+            this.colbayatIadeMiktari.Name = "colbayatIadeMiktari";
+            Kolon(this.colbayatIadeMiktari, "bayatIadeMiktari", "Bayat İade", true, true);
+            this.colondalikFiyati.Name = "colondalikFiyati";
+            Kolon(this.colondalikFiyati, "ondalikFiyati", "Fiyat", true, false);
+            Tutar(this.colondalikFiyati, "n2");
+            this.colkdvDurumu.Name = "colkdvDurumu";
+            Kolon(this.colkdvDurumu, "kdvDurumu", "KDV Dahil", true, false);
+            this.colkdvOrani.Name = "colkdvOrani";
+            Kolon(this.colkdvOrani, "kdvOrani", "KDV %", true, false);
+            this.colkdvTutari.Name = "colkdvTutari";
+            Kolon(this.colkdvTutari, "kdvTutari", "KDV Tutarı", true, false);
+            Tutar(this.colkdvTutari, "n2");
+            this.coltoplamTutar.Name = "coltoplamTutar";
+            Kolon(this.coltoplamTutar, "toplamTutar", "Satış Tutarı", true, false);
+            Tutar(this.coltoplamTutar, "n2");
+            this.coltoplamTutar.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.coltoplamTutar.SummaryItem.DisplayFormat = "{0:n2}";
+            this.coltoplamIadeTutari.Name = "coltoplamIadeTutari";
+            Kolon(this.coltoplamIadeTutari, "toplamIadeTutari", "İade Tutarı", true, false);
+            Tutar(this.coltoplamIadeTutari, "n2");
+            this.coltoplamBayatIadeTutari.Name = "coltoplamBayatIadeTutari";
+            Kolon(this.coltoplamBayatIadeTutari, "toplamBayatIadeTutari", "Bayat İade Tutarı", true, false);
+            Tutar(this.coltoplamBayatIadeTutari, "n2");
+            this.coltahsilatTutari.Name = "coltahsilatTutari";
+            Kolon(this.coltahsilatTutari, "tahsilatTutari", "Tahsilat", true, true);
+            Tutar(this.coltahsilatTutari, "n2");
+            this.coltahsilatTutari.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.coltahsilatTutari.SummaryItem.DisplayFormat = "{0:n2}";
+            this.colcekToplami.Name = "colcekToplami";
+            Kolon(this.colcekToplami, "cekToplami", "Çek", true, false);
+            Tutar(this.colcekToplami, "n2");
+            this.gridBtnCek.Name = "gridBtnCek";
+            Kolon(this.gridBtnCek, "gridBtnCek", "Çek Ekle", true, true);
+            this.gridBtnCek.UnboundType = DevExpress.Data.UnboundColumnType.Object;
+            this.gridBtnCek.ColumnEdit = this.rpsCekEkle;
+            this.colKrediKarti.Name = "colKrediKarti";
+            Kolon(this.colKrediKarti, "colKrediKarti", "Kredi Kartı", true, false);
+            this.colKrediKarti.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colBakiye.Name = "colBakiye";
+            Kolon(this.colBakiye, "Bakiye", "Bakiye", true, false);
+            Tutar(this.colBakiye, "n2");
+            this.gridGunlukToplam.Name = "gridGunlukToplam";
+            Kolon(this.gridGunlukToplam, "gridGunlukToplam", "Günlük Toplam", true, false);
+            this.gridGunlukToplam.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            Tutar(this.gridGunlukToplam, "n2");
+            this.gridGunlukBakiye.Name = "gridGunlukBakiye";
+            Kolon(this.gridGunlukBakiye, "gridGunlukBakiye", "Günlük Bakiye", true, false);
+            this.gridGunlukBakiye.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            Tutar(this.gridGunlukBakiye, "n2");
+            this.gridDunkuBakiye.Name = "gridDunkuBakiye";
+            Kolon(this.gridDunkuBakiye, "gridDunkuBakiye", "Dünkü Bakiye", true, false);
+            this.gridDunkuBakiye.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            Tutar(this.gridDunkuBakiye, "n2");
+            this.colirsaliyeSeriNo.Name = "colirsaliyeSeriNo";
+            Kolon(this.colirsaliyeSeriNo, "irsaliyeSeriNo", "İrs. Seri", true, true);
+            this.colirsaliyeSiraNo.Name = "colirsaliyeSiraNo";
+            Kolon(this.colirsaliyeSiraNo, "irsaliyeSiraNo", "İrs. Sıra", true, true);
+            this.gridBtnIrs.Name = "gridBtnIrs";
+            Kolon(this.gridBtnIrs, "gridBtnIrs", "İrsaliye", true, true);
+            this.gridBtnIrs.UnboundType = DevExpress.Data.UnboundColumnType.Object;
+            this.gridBtnIrs.ColumnEdit = this.rpsBtnIRS;
+            this.colfaturaSeriNo.Name = "colfaturaSeriNo";
+            Kolon(this.colfaturaSeriNo, "faturaSeriNo", "Fat. Seri", true, false);
+            this.colfaturaSiraNo.Name = "colfaturaSiraNo";
+            Kolon(this.colfaturaSiraNo, "faturaSiraNo", "Fat. Sıra", true, false);
+            this.colaciklama.Name = "colaciklama";
+            Kolon(this.colaciklama, "aciklama", "Açıklama", true, true);
+            this.gridKategori.Name = "gridKategori";
+            Kolon(this.gridKategori, "gridKategori", "Kategori", false, false);
+            this.gridKategori.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colServis_ID.Name = "colServis_ID";
+            Kolon(this.colServis_ID, "Servis_ID", "Satır No", false, false);
+            this.colfrBayiNo.Name = "colfrBayiNo";
+            Kolon(this.colfrBayiNo, "frBayiNo", "Bayi No", false, false);
+            this.colfrBayiAdi1.Name = "colfrBayiAdi1";
+            Kolon(this.colfrBayiAdi1, "frBayiAdi1", "Bayi Unvanı", false, false);
+            this.colservisNo.Name = "colservisNo";
+            Kolon(this.colservisNo, "servisNo", "Servis", false, false);
+            this.coldagitimBirimiId.Name = "coldagitimBirimiId";
+            Kolon(this.coldagitimBirimiId, "dagitimBirimiId", "Dağıtım Birimi No", false, false);
+            this.colDagitimBirimiAdi.Name = "colDagitimBirimiAdi";
+            Kolon(this.colDagitimBirimiAdi, "DagitimBirimiAdi", "Dağıtım Birimi", false, false);
+            this.colurunNO.Name = "colurunNO";
+            Kolon(this.colurunNO, "urunNO", "Ürün No", false, false);
+            this.colperakendeFiyati.Name = "colperakendeFiyati";
+            Kolon(this.colperakendeFiyati, "perakendeFiyati", "Perakende Fiyatı", false, false);
+            this.colbirim.Name = "colbirim";
+            Kolon(this.colbirim, "birimID", "Birim", false, false);
+            this.colondalikHane.Name = "colondalikHane";
+            Kolon(this.colondalikHane, "ondalikHane", "Ondalık Hane", false, false);
+            this.colondalikHane.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+            this.coldepo.Name = "coldepo";
+            Kolon(this.coldepo, "depo", "Depo", false, false);
+            this.gridSatis.CellMerge += new DevExpress.XtraGrid.Views.Grid.CellMergeEventHandler(this.gridSatis_CellMerge);
+            this.gridSatis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            this.gridSatis.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanging);
+            this.gridSatis.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
+            this.gridSatis.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridSatis_CustomUnboundColumnData);
+            this.gridSatis.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gridSatis_CustomSummaryCalculate);
+            this.gridSatis.DoubleClick += new System.EventHandler(this.gridSatis_DoubleClick);
+            this.gridSatis.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gridSatis_ValidatingEditor);
+            this.gridSatis.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridSatis_RowCellStyle);
+            this.gridSatis.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridSatis_ShowingEditor);
+            this.gridSatis.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.gridSatis_CustomColumnSort);
+            this.gridSatis.CustomRowCellEditForEditing += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gridSatis_CustomRowCellEditForEditing);
+            this.gridSatis.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridSatis_CustomDrawCell);
+            this.gridSatis.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridSatis_MouseUp);
+            this.gridSatis.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridSatis_ValidateRow);
+            this.gridSatis.Click += new System.EventHandler(this.gridSatis_Click);
+            this.gridSatis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridSatis_FocusedRowChanged);
+            // 
+            // barManager1: the tool bar (bar1) and yesterday's amounts (bar2)
+            // 
             this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar2 });
+            this.barManager1.Controller = this.barAndDockingController1;
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
             this.barManager1.DockControls.Add(this.barDockControlRight);
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barhizliFiyat, this.barButtonItem1, this.barSatis, this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barButtonItem8, this.barButtonItem9, this.barButtonItem10, this.barButtonItem11, this.barButtonItem12, this.barButtonItem13, this.barButtonItem14, this.barButtonItem15, this.barButtonItem16, this.barButtonItem17, this.barButtonItem18, this.barButtonItem19, this.barCheckItem1, this.barButtonItem20, this.barButtonItem21, this.barButtonItem22, this.barButtonItem23, this.barButtonItem24, this.barCheckItem2, this.barButtonItem25, this.barButtonItem26, this.barButtonItem27, this.barButtonItem28, this.barKalinCizgi, this.barSubItem1, this.barSubItem2, this.barSubItem3, this.barSubItem4, this.barEditItem1, this.ceDunkuMiktar, this.lblDunkuMiktar, this.barStaticItem1, this.barStaticItem2, this.lblDunkuTahsilat, this.lblDunkuIade, this.barStaticItem4, this.lblDunkuBayat, this.barStaticItem6, this.lblDunkuTutar, this.lblDunkuIadeTutar, this.lblDunkuBayatTutar, this.lblDunkuToplamTutar });
             this.barManager1.Form = this;
-            this.bar1.BarName = "bar1";
-            this.bar1.DockRow = 0;
-            this.bar1.Text = "bar1";
-            this.bar2.BarName = "bar2";
-            this.bar2.DockRow = 1;
-            this.bar2.Text = "bar2";
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.barhizliFiyat), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barSatis), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem13), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem14), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem15), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem16), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem17), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem18), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem19), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem20), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem21), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem22), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem23), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem24), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem25), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem26), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem27), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem28), new DevExpress.XtraBars.LinkPersistInfo(this.barKalinCizgi), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1), new DevExpress.XtraBars.LinkPersistInfo(this.ceDunkuMiktar) });
-            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuMiktar), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem2), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuTahsilat), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuIade), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem4), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuBayat), new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem6), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuTutar), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuIadeTutar), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuBayatTutar), new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuToplamTutar) });
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemComboBox1, this.repositoryItemCheckEdit1 });
             this.barManager1.StatusBar = this.bar2;
-            this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
-            this.barhizliFiyat.Caption = "barhizliFiyat";
-            this.barhizliFiyat.Id = 0;
-            this.barhizliFiyat.Name = "barhizliFiyat";
-            this.barButtonItem1.Caption = "barButtonItem1";
-            this.barButtonItem1.Id = 1;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barSatis.Caption = "barSatis";
-            this.barSatis.Id = 2;
-            this.barSatis.Name = "barSatis";
-            this.barButtonItem2.Caption = "barButtonItem2";
-            this.barButtonItem2.Id = 3;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem3.Caption = "barButtonItem3";
-            this.barButtonItem3.Id = 4;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barButtonItem4.Caption = "barButtonItem4";
-            this.barButtonItem4.Id = 5;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem5.Caption = "barButtonItem5";
-            this.barButtonItem5.Id = 6;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem6.Caption = "barButtonItem6";
-            this.barButtonItem6.Id = 7;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem7.Caption = "barButtonItem7";
-            this.barButtonItem7.Id = 8;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem8.Caption = "barButtonItem8";
-            this.barButtonItem8.Id = 9;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonItem9.Caption = "barButtonItem9";
-            this.barButtonItem9.Id = 10;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem10.Caption = "barButtonItem10";
-            this.barButtonItem10.Id = 11;
-            this.barButtonItem10.Name = "barButtonItem10";
-            this.barButtonItem11.Caption = "barButtonItem11";
-            this.barButtonItem11.Id = 12;
-            this.barButtonItem11.Name = "barButtonItem11";
-            this.barButtonItem12.Caption = "barButtonItem12";
-            this.barButtonItem12.Id = 13;
-            this.barButtonItem12.Name = "barButtonItem12";
-            this.barButtonItem13.Caption = "barButtonItem13";
-            this.barButtonItem13.Id = 14;
-            this.barButtonItem13.Name = "barButtonItem13";
-            this.barButtonItem14.Caption = "barButtonItem14";
-            this.barButtonItem14.Id = 15;
-            this.barButtonItem14.Name = "barButtonItem14";
-            this.barButtonItem15.Caption = "barButtonItem15";
-            this.barButtonItem15.Id = 16;
-            this.barButtonItem15.Name = "barButtonItem15";
-            this.barButtonItem16.Caption = "barButtonItem16";
-            this.barButtonItem16.Id = 17;
-            this.barButtonItem16.Name = "barButtonItem16";
-            this.barButtonItem17.Caption = "barButtonItem17";
-            this.barButtonItem17.Id = 18;
-            this.barButtonItem17.Name = "barButtonItem17";
-            this.barButtonItem18.Caption = "barButtonItem18";
-            this.barButtonItem18.Id = 19;
-            this.barButtonItem18.Name = "barButtonItem18";
-            this.barButtonItem19.Caption = "barButtonItem19";
-            this.barButtonItem19.Id = 20;
-            this.barButtonItem19.Name = "barButtonItem19";
-            this.barCheckItem1.Caption = "barCheckItem1";
-            this.barCheckItem1.Id = 21;
-            this.barCheckItem1.Name = "barCheckItem1";
-            this.barButtonItem20.Caption = "barButtonItem20";
-            this.barButtonItem20.Id = 22;
-            this.barButtonItem20.Name = "barButtonItem20";
-            this.barButtonItem21.Caption = "barButtonItem21";
-            this.barButtonItem21.Id = 23;
-            this.barButtonItem21.Name = "barButtonItem21";
-            this.barButtonItem22.Caption = "barButtonItem22";
-            this.barButtonItem22.Id = 24;
-            this.barButtonItem22.Name = "barButtonItem22";
-            this.barButtonItem23.Caption = "barButtonItem23";
-            this.barButtonItem23.Id = 25;
-            this.barButtonItem23.Name = "barButtonItem23";
-            this.barButtonItem24.Caption = "barButtonItem24";
-            this.barButtonItem24.Id = 26;
-            this.barButtonItem24.Name = "barButtonItem24";
-            this.barCheckItem2.Caption = "barCheckItem2";
-            this.barCheckItem2.Id = 27;
-            this.barCheckItem2.Name = "barCheckItem2";
-            this.barButtonItem25.Caption = "barButtonItem25";
-            this.barButtonItem25.Id = 28;
-            this.barButtonItem25.Name = "barButtonItem25";
-            this.barButtonItem26.Caption = "barButtonItem26";
-            this.barButtonItem26.Id = 29;
-            this.barButtonItem26.Name = "barButtonItem26";
-            this.barButtonItem27.Caption = "barButtonItem27";
-            this.barButtonItem27.Id = 30;
-            this.barButtonItem27.Name = "barButtonItem27";
-            this.barButtonItem28.Caption = "barButtonItem28";
-            this.barButtonItem28.Id = 31;
-            this.barButtonItem28.Name = "barButtonItem28";
-            this.barKalinCizgi.Caption = "barKalinCizgi";
-            this.barKalinCizgi.Id = 32;
-            this.barKalinCizgi.Name = "barKalinCizgi";
-            this.barSubItem1.Caption = "barSubItem1";
-            this.barSubItem1.Id = 33;
-            this.barSubItem1.Name = "barSubItem1";
-            this.barSubItem2.Caption = "barSubItem2";
-            this.barSubItem2.Id = 34;
-            this.barSubItem2.Name = "barSubItem2";
-            this.barSubItem3.Caption = "barSubItem3";
-            this.barSubItem3.Id = 35;
-            this.barSubItem3.Name = "barSubItem3";
-            this.barSubItem4.Caption = "barSubItem4";
-            this.barSubItem4.Id = 36;
-            this.barSubItem4.Name = "barSubItem4";
-            this.barEditItem1.Caption = "barEditItem1";
-            this.barEditItem1.Id = 37;
-            this.barEditItem1.Name = "barEditItem1";
-            this.ceDunkuMiktar.Caption = "ceDunkuMiktar";
-            this.ceDunkuMiktar.Id = 38;
-            this.ceDunkuMiktar.Name = "ceDunkuMiktar";
-            this.lblDunkuMiktar.Caption = "lblDunkuMiktar";
-            this.lblDunkuMiktar.Id = 39;
-            this.lblDunkuMiktar.Name = "lblDunkuMiktar";
-            this.barStaticItem1.Caption = "barStaticItem1";
-            this.barStaticItem1.Id = 40;
-            this.barStaticItem1.Name = "barStaticItem1";
-            this.barStaticItem2.Caption = "barStaticItem2";
-            this.barStaticItem2.Id = 41;
-            this.barStaticItem2.Name = "barStaticItem2";
-            this.lblDunkuTahsilat.Caption = "lblDunkuTahsilat";
-            this.lblDunkuTahsilat.Id = 42;
-            this.lblDunkuTahsilat.Name = "lblDunkuTahsilat";
-            this.lblDunkuIade.Caption = "lblDunkuIade";
-            this.lblDunkuIade.Id = 43;
-            this.lblDunkuIade.Name = "lblDunkuIade";
-            this.barStaticItem4.Caption = "barStaticItem4";
-            this.barStaticItem4.Id = 44;
-            this.barStaticItem4.Name = "barStaticItem4";
-            this.lblDunkuBayat.Caption = "lblDunkuBayat";
-            this.lblDunkuBayat.Id = 45;
-            this.lblDunkuBayat.Name = "lblDunkuBayat";
-            this.barStaticItem6.Caption = "barStaticItem6";
-            this.barStaticItem6.Id = 46;
-            this.barStaticItem6.Name = "barStaticItem6";
-            this.lblDunkuTutar.Caption = "lblDunkuTutar";
-            this.lblDunkuTutar.Id = 47;
-            this.lblDunkuTutar.Name = "lblDunkuTutar";
-            this.lblDunkuIadeTutar.Caption = "lblDunkuIadeTutar";
-            this.lblDunkuIadeTutar.Id = 48;
-            this.lblDunkuIadeTutar.Name = "lblDunkuIadeTutar";
-            this.lblDunkuBayatTutar.Caption = "lblDunkuBayatTutar";
-            this.lblDunkuBayatTutar.Id = 49;
-            this.lblDunkuBayatTutar.Name = "lblDunkuBayatTutar";
-            this.lblDunkuToplamTutar.Caption = "lblDunkuToplamTutar";
-            this.lblDunkuToplamTutar.Id = 50;
-            this.lblDunkuToplamTutar.Name = "lblDunkuToplamTutar";
-            this.barManager1.MaxItemId = 51;
+            Oge(this.barhizliFiyat, "barhizliFiyat", "Hızlı Fiyat Değişikliği", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
+            Oge(this.barSatis, "barSatis", "Tezgahtan Bayi Satışı", new DevExpress.XtraBars.ItemClickEventHandler(this.barSatis_ItemClick));
+            Oge(this.barButtonItem1, "barButtonItem1", "Dünkü Satışlar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_2));
+            Oge(this.barButtonItem7, "barButtonItem7", "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
+            Oge(this.barButtonItem6, "barButtonItem6", "Günlük Kasa", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barButtonItem19, "barButtonItem19", "Yeni Bayi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
+            Oge(this.barButtonItem18, "barButtonItem18", "Terazi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
+            // waybills
+            Oge(this.barButtonItem10, "barButtonItem10", "Fiyatlı İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barButtonItem12, "barButtonItem12", "Fiyatsız İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            Oge(this.barButtonItem8, "barButtonItem8", "Bayi İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            Oge(this.barButtonItem15, "barButtonItem15", "Bayi İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
+            Oge(this.barButtonItem11, "barButtonItem11", "Ürün İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barButtonItem16, "barButtonItem16", "Ürün İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick));
+            Oge(this.barButtonItem23, "barButtonItem23", "Özel Çıkış İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
+            Oge(this.barButtonItem9, "barButtonItem9", "İrsaliye Numaralarını Temizle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            AltMenu(this.barSubItem1, "barSubItem1", "İrsaliye", this.barButtonItem10, this.barButtonItem12, this.barButtonItem8, this.barButtonItem15,
+                this.barButtonItem11, this.barButtonItem16, this.barButtonItem23, this.barButtonItem9);
+            // invoice and collections
+            Oge(this.barButtonItem22, "barButtonItem22", "Bayi Faturası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
+            Oge(this.barButtonItem20, "barButtonItem20", "Tahsilat Makbuzları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
+            Oge(this.barButtonItem21, "barButtonItem21", "Bayi Tahsilat Makbuzu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
+            Oge(this.barButtonItem17, "barButtonItem17", "Kredi Kartı Tahsilatı", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
+            AltMenu(this.barSubItem3, "barSubItem3", "Fatura / Tahsilat", this.barButtonItem22, this.barButtonItem20, this.barButtonItem21, this.barButtonItem17);
+            // books and barcodes
+            Oge(this.barButtonItem14, "barButtonItem14", "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
+            Oge(this.barButtonItem26, "barButtonItem26", "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
+            Oge(this.barButtonItem27, "barButtonItem27", "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
+            Oge(this.barButtonItem13, "barButtonItem13", "Barkod Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
+            AltMenu(this.barSubItem4, "barSubItem4", "Servis Defteri / Barkod", this.barButtonItem14, this.barButtonItem26, this.barButtonItem27, this.barButtonItem13);
+            // the grid's own output and layout
+            Oge(this.barButtonItem2, "barButtonItem2", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            Oge(this.barButtonItem3, "barButtonItem3", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barButtonItem4, "barButtonItem4", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
+            Oge(this.barButtonItem5, "barButtonItem5", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barButtonItem24, "barButtonItem24", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
+            Oge(this.barButtonItem28, "barButtonItem28", "Servis Sırasını Yeniden Numarala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
+            Oge(this.barKalinCizgi, "barKalinCizgi", "Kalın Çizgi", null);
+            this.barKalinCizgi.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barKalinCizgi_CheckedChanged);
+            AltMenu(this.barSubItem2, "barSubItem2", "Görünüm", this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5,
+                this.barButtonItem24, this.barButtonItem28, this.barKalinCizgi);
             this.barEditItem1.Edit = this.repositoryItemComboBox1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemComboBox1);
+            this.barEditItem1.Width = 120;
+            Oge(this.barEditItem1, "barEditItem1", "Yerleşim", null);
+            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
+            Oge(this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
+            this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
             this.ceDunkuMiktar.Edit = this.repositoryItemCheckEdit1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemCheckEdit1);
+            this.ceDunkuMiktar.EditValue = false;
+            Oge(this.ceDunkuMiktar, "ceDunkuMiktar", "Dünkü Miktarlar", null);
+            this.ceDunkuMiktar.EditValueChanged += new System.EventHandler(this.ceDunkuMiktar_EditValueChanged);
+            // barCheckItem2 and barButtonItem25 have no handler: they are not placed
+            Oge(this.barCheckItem2, "barCheckItem2", "", null);
+            Oge(this.barButtonItem25, "barButtonItem25", "", null);
+            this.bar1.BarName = "Araçlar";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.Text = "Araçlar";
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barhizliFiyat),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSatis),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem19),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem18),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.ceDunkuMiktar)});
+            Oge(this.barStaticItem1, "barStaticItem1", "Dünkü Satış:", null);
+            Oge(this.lblDunkuMiktar, "lblDunkuMiktar", "0", null);
+            Oge(this.lblDunkuTutar, "lblDunkuTutar", "0", null);
+            Oge(this.barStaticItem2, "barStaticItem2", "İade:", null);
+            Oge(this.lblDunkuIade, "lblDunkuIade", "0", null);
+            Oge(this.lblDunkuIadeTutar, "lblDunkuIadeTutar", "0", null);
+            Oge(this.barStaticItem4, "barStaticItem4", "Bayat İade:", null);
+            Oge(this.lblDunkuBayat, "lblDunkuBayat", "0", null);
+            Oge(this.lblDunkuBayatTutar, "lblDunkuBayatTutar", "0", null);
+            Oge(this.barStaticItem6, "barStaticItem6", "Toplam / Tahsilat:", null);
+            Oge(this.lblDunkuToplamTutar, "lblDunkuToplamTutar", "0", null);
+            Oge(this.lblDunkuTahsilat, "lblDunkuTahsilat", "0", null);
+            this.bar2.BarName = "Dünkü Miktarlar";
+            this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.bar2.Text = "Dünkü Miktarlar";
+            this.bar2.Visible = false;
+            this.bar2.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuMiktar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuTutar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem2, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuIade),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuIadeTutar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem4, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuBayat),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuBayatTutar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem6, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuToplamTutar),
+            new DevExpress.XtraBars.LinkPersistInfo(this.lblDunkuTahsilat)});
+            this.barManager1.MaxItemId = this.barManager1.Items.Count;
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.gridControl1.MainView = this.gridSatis;
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridSatis });
-            this.gridSatis.GridControl = this.gridControl1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(600, 300);
-            this.gridControl1.RepositoryItems.Add(this.rpsBtnIRS);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit5);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit6);
-            this.gridControl1.RepositoryItems.Add(this.rpsCekEkle);
-            this.colfrBayiAdi.Caption = "frBayiAdi";
-            this.colfrBayiAdi.FieldName = "frBayiAdi";
-            this.colfrBayiAdi.Name = "colfrBayiAdi";
-            this.colfrBayiAdi.Visible = true;
-            this.gridSatis.Columns.Add(this.colfrBayiAdi);
-            this.colurunAdi.Caption = "urunAdi";
-            this.colurunAdi.FieldName = "urunAdi";
-            this.colurunAdi.Name = "colurunAdi";
-            this.colurunAdi.Visible = true;
-            this.gridSatis.Columns.Add(this.colurunAdi);
-            this.colondalikFiyati.Caption = "ondalikFiyati";
-            this.colondalikFiyati.FieldName = "ondalikFiyati";
-            this.colondalikFiyati.Name = "colondalikFiyati";
-            this.colondalikFiyati.Visible = true;
-            this.gridSatis.Columns.Add(this.colondalikFiyati);
-            this.colkdvDurumu.Caption = "kdvDurumu";
-            this.colkdvDurumu.FieldName = "kdvDurumu";
-            this.colkdvDurumu.Name = "colkdvDurumu";
-            this.colkdvDurumu.Visible = true;
-            this.gridSatis.Columns.Add(this.colkdvDurumu);
-            this.colsatisMiktari.Caption = "satisMiktari";
-            this.colsatisMiktari.FieldName = "satisMiktari";
-            this.colsatisMiktari.Name = "colsatisMiktari";
-            this.colsatisMiktari.Visible = true;
-            this.gridSatis.Columns.Add(this.colsatisMiktari);
-            this.coliadeMiktari.Caption = "iadeMiktari";
-            this.coliadeMiktari.FieldName = "iadeMiktari";
-            this.coliadeMiktari.Name = "coliadeMiktari";
-            this.coliadeMiktari.Visible = true;
-            this.gridSatis.Columns.Add(this.coliadeMiktari);
-            this.coltoplamTutar.Caption = "toplamTutar";
-            this.coltoplamTutar.FieldName = "toplamTutar";
-            this.coltoplamTutar.Name = "coltoplamTutar";
-            this.coltoplamTutar.Visible = true;
-            this.gridSatis.Columns.Add(this.coltoplamTutar);
-            this.coltoplamIadeTutari.Caption = "toplamIadeTutari";
-            this.coltoplamIadeTutari.FieldName = "toplamIadeTutari";
-            this.coltoplamIadeTutari.Name = "coltoplamIadeTutari";
-            this.coltoplamIadeTutari.Visible = true;
-            this.gridSatis.Columns.Add(this.coltoplamIadeTutari);
-            this.coltahsilatTutari.Caption = "tahsilatTutari";
-            this.coltahsilatTutari.FieldName = "tahsilatTutari";
-            this.coltahsilatTutari.Name = "coltahsilatTutari";
-            this.coltahsilatTutari.Visible = true;
-            this.gridSatis.Columns.Add(this.coltahsilatTutari);
-            this.colBakiye.Caption = "bakiye";
-            this.colBakiye.FieldName = "bakiye";
-            this.colBakiye.Name = "colBakiye";
-            this.colBakiye.Visible = true;
-            this.gridSatis.Columns.Add(this.colBakiye);
-            this.colkdvOrani.Caption = "kdvOrani";
-            this.colkdvOrani.FieldName = "kdvOrani";
-            this.colkdvOrani.Name = "colkdvOrani";
-            this.colkdvOrani.Visible = true;
-            this.gridSatis.Columns.Add(this.colkdvOrani);
-            this.colfrBayiNo.Caption = "frBayiNo";
-            this.colfrBayiNo.FieldName = "frBayiNo";
-            this.colfrBayiNo.Name = "colfrBayiNo";
-            this.colfrBayiNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colfrBayiNo);
-            this.colServis_ID.Caption = "servis_ID";
-            this.colServis_ID.FieldName = "servis_ID";
-            this.colServis_ID.Name = "colServis_ID";
-            this.colServis_ID.Visible = true;
-            this.gridSatis.Columns.Add(this.colServis_ID);
-            this.gridBtnIrs.Caption = "gridBtnIrs";
-            this.gridBtnIrs.FieldName = "gridBtnIrs";
-            this.gridBtnIrs.Name = "gridBtnIrs";
-            this.gridBtnIrs.Visible = true;
-            this.gridSatis.Columns.Add(this.gridBtnIrs);
-            this.colirsaliyeSeriNo.Caption = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.FieldName = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Name = "colirsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colirsaliyeSeriNo);
-            this.colirsaliyeSiraNo.Caption = "irsaliyeSiraNo";
-            this.colirsaliyeSiraNo.FieldName = "irsaliyeSiraNo";
-            this.colirsaliyeSiraNo.Name = "colirsaliyeSiraNo";
-            this.colirsaliyeSiraNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colirsaliyeSiraNo);
-            this.colfaturaSeriNo.Caption = "faturaSeriNo";
-            this.colfaturaSeriNo.FieldName = "faturaSeriNo";
-            this.colfaturaSeriNo.Name = "colfaturaSeriNo";
-            this.colfaturaSeriNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colfaturaSeriNo);
-            this.colfaturaSiraNo.Caption = "faturaSiraNo";
-            this.colfaturaSiraNo.FieldName = "faturaSiraNo";
-            this.colfaturaSiraNo.Name = "colfaturaSiraNo";
-            this.colfaturaSiraNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colfaturaSiraNo);
-            this.colfrBayiAdi1.Caption = "frBayiAdi1";
-            this.colfrBayiAdi1.FieldName = "frBayiAdi1";
-            this.colfrBayiAdi1.Name = "colfrBayiAdi1";
-            this.colfrBayiAdi1.Visible = true;
-            this.gridSatis.Columns.Add(this.colfrBayiAdi1);
-            this.colkdvTutari.Caption = "kdvTutari";
-            this.colkdvTutari.FieldName = "kdvTutari";
-            this.colkdvTutari.Name = "colkdvTutari";
-            this.colkdvTutari.Visible = true;
-            this.gridSatis.Columns.Add(this.colkdvTutari);
-            this.colservisNo.Caption = "servisNo";
-            this.colservisNo.FieldName = "servisNo";
-            this.colservisNo.Name = "colservisNo";
-            this.colservisNo.Visible = true;
-            this.gridSatis.Columns.Add(this.colservisNo);
-            this.coldagitimBirimiId.Caption = "dagitimBirimiId";
-            this.coldagitimBirimiId.FieldName = "dagitimBirimiId";
-            this.coldagitimBirimiId.Name = "coldagitimBirimiId";
-            this.coldagitimBirimiId.Visible = true;
-            this.gridSatis.Columns.Add(this.coldagitimBirimiId);
-            this.colDagitimBirimiAdi.Caption = "dagitimBirimiAdi";
-            this.colDagitimBirimiAdi.FieldName = "dagitimBirimiAdi";
-            this.colDagitimBirimiAdi.Name = "colDagitimBirimiAdi";
-            this.colDagitimBirimiAdi.Visible = true;
-            this.gridSatis.Columns.Add(this.colDagitimBirimiAdi);
-            this.colurunNO.Caption = "urunNO";
-            this.colurunNO.FieldName = "urunNO";
-            this.colurunNO.Name = "colurunNO";
-            this.colurunNO.Visible = true;
-            this.gridSatis.Columns.Add(this.colurunNO);
-            this.colperakendeFiyati.Caption = "perakendeFiyati";
-            this.colperakendeFiyati.FieldName = "perakendeFiyati";
-            this.colperakendeFiyati.Name = "colperakendeFiyati";
-            this.colperakendeFiyati.Visible = true;
-            this.gridSatis.Columns.Add(this.colperakendeFiyati);
-            this.colservisSira.Caption = "servisSira";
-            this.colservisSira.FieldName = "servisSira";
-            this.colservisSira.Name = "colservisSira";
-            this.colservisSira.Visible = true;
-            this.gridSatis.Columns.Add(this.colservisSira);
-            this.gridGunlukToplam.Caption = "gridGunlukToplam";
-            this.gridGunlukToplam.FieldName = "gridGunlukToplam";
-            this.gridGunlukToplam.Name = "gridGunlukToplam";
-            this.gridGunlukToplam.Visible = true;
-            this.gridSatis.Columns.Add(this.gridGunlukToplam);
-            this.gridGunlukBakiye.Caption = "gridGunlukBakiye";
-            this.gridGunlukBakiye.FieldName = "gridGunlukBakiye";
-            this.gridGunlukBakiye.Name = "gridGunlukBakiye";
-            this.gridGunlukBakiye.Visible = true;
-            this.gridSatis.Columns.Add(this.gridGunlukBakiye);
-            this.colbayatIadeMiktari.Caption = "bayatIadeMiktari";
-            this.colbayatIadeMiktari.FieldName = "bayatIadeMiktari";
-            this.colbayatIadeMiktari.Name = "colbayatIadeMiktari";
-            this.colbayatIadeMiktari.Visible = true;
-            this.gridSatis.Columns.Add(this.colbayatIadeMiktari);
-            this.coltoplamBayatIadeTutari.Caption = "toplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.FieldName = "toplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.Name = "coltoplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.Visible = true;
-            this.gridSatis.Columns.Add(this.coltoplamBayatIadeTutari);
-            this.colbirim.Caption = "birim";
-            this.colbirim.FieldName = "birim";
-            this.colbirim.Name = "colbirim";
-            this.colbirim.Visible = true;
-            this.gridSatis.Columns.Add(this.colbirim);
-            this.colondalikHane.Caption = "ondalikHane";
-            this.colondalikHane.FieldName = "ondalikHane";
-            this.colondalikHane.Name = "colondalikHane";
-            this.colondalikHane.Visible = true;
-            this.gridSatis.Columns.Add(this.colondalikHane);
-            this.colcekToplami.Caption = "cekToplami";
-            this.colcekToplami.FieldName = "cekToplami";
-            this.colcekToplami.Name = "colcekToplami";
-            this.colcekToplami.Visible = true;
-            this.gridSatis.Columns.Add(this.colcekToplami);
-            this.gridBtnCek.Caption = "gridBtnCek";
-            this.gridBtnCek.FieldName = "gridBtnCek";
-            this.gridBtnCek.Name = "gridBtnCek";
-            this.gridBtnCek.Visible = true;
-            this.gridSatis.Columns.Add(this.gridBtnCek);
-            this.colKrediKarti.Caption = "krediKarti";
-            this.colKrediKarti.FieldName = "krediKarti";
-            this.colKrediKarti.Name = "colKrediKarti";
-            this.colKrediKarti.Visible = true;
-            this.gridSatis.Columns.Add(this.colKrediKarti);
-            this.colsatisMiktari2Birim.Caption = "satisMiktari2Birim";
-            this.colsatisMiktari2Birim.FieldName = "satisMiktari2Birim";
-            this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";
-            this.colsatisMiktari2Birim.Visible = true;
-            this.gridSatis.Columns.Add(this.colsatisMiktari2Birim);
-            this.colsiparisMiktari2Birim.Caption = "siparisMiktari2Birim";
-            this.colsiparisMiktari2Birim.FieldName = "siparisMiktari2Birim";
-            this.colsiparisMiktari2Birim.Name = "colsiparisMiktari2Birim";
-            this.colsiparisMiktari2Birim.Visible = true;
-            this.gridSatis.Columns.Add(this.colsiparisMiktari2Birim);
-            this.colsiparisMiktari.Caption = "siparisMiktari";
-            this.colsiparisMiktari.FieldName = "siparisMiktari";
-            this.colsiparisMiktari.Name = "colsiparisMiktari";
-            this.colsiparisMiktari.Visible = true;
-            this.gridSatis.Columns.Add(this.colsiparisMiktari);
-            this.gridKategori.Caption = "gridKategori";
-            this.gridKategori.FieldName = "gridKategori";
-            this.gridKategori.Name = "gridKategori";
-            this.gridKategori.Visible = true;
-            this.gridSatis.Columns.Add(this.gridKategori);
-            this.gridDunkuBakiye.Caption = "gridDunkuBakiye";
-            this.gridDunkuBakiye.FieldName = "gridDunkuBakiye";
-            this.gridDunkuBakiye.Name = "gridDunkuBakiye";
-            this.gridDunkuBakiye.Visible = true;
-            this.gridSatis.Columns.Add(this.gridDunkuBakiye);
-            this.colaciklama.Caption = "aciklama";
-            this.colaciklama.FieldName = "aciklama";
-            this.colaciklama.Name = "colaciklama";
-            this.colaciklama.Visible = true;
-            this.gridSatis.Columns.Add(this.colaciklama);
-            this.coldepo.Caption = "depo";
-            this.coldepo.FieldName = "depo";
-            this.coldepo.Name = "coldepo";
-            this.coldepo.Visible = true;
-            this.gridSatis.Columns.Add(this.coldepo);
-            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
-            this.pDFeAktarToolStripMenuItem.Text = "pDFeAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.pDFeAktarToolStripMenuItem);
-            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
-            this.exceleAktarToolStripMenuItem.Text = "exceleAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.exceleAktarToolStripMenuItem);
-            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
-            this.yazıcıyaGönderToolStripMenuItem.Text = "yazıcıyaGönderToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yazıcıyaGönderToolStripMenuItem);
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Text = "toolStripSeparator1";
-            this.contextMenuStrip1.Items.Add(this.toolStripSeparator1);
-            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
-            this.yerleşimiSıfırlaToolStripMenuItem.Text = "yerleşimiSıfırlaToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yerleşimiSıfırlaToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
-            this.görünümAyarlarıToolStripMenuItem.Text = "görünümAyarlarıToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem1.Name = "görünümAyarlarıToolStripMenuItem1";
-            this.görünümAyarlarıToolStripMenuItem1.Text = "görünümAyarlarıToolStripMenuItem1";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem1);
-            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
-            this.yedekleToolStripMenuItem.Text = "yedekleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yedekleToolStripMenuItem);
-            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
-            this.geriYükleToolStripMenuItem.Text = "geriYükleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.geriYükleToolStripMenuItem);
-            this.frSevkiyatBindingSource.DataMember = "frSevkiyat";
-            this.frSevkiyatBindingSource.DataSource = this.fKMSevkiyat;
-            this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
-            this.panel1.Name = "panel1";
-            this.yerlesimPaneli.Controls.Add(this.panel1);
-            this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
-            this.Load += new System.EventHandler(this.Form3_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSatis_FormClosed);
-            this.rpsBtnIRS.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.rpsBtnIRS_ButtonClick);
+            // 
+            // printing the grid
+            // 
+            this.prnComponent.Component = this.gridControl1;
+            this.prnComponent.PrintingSystem = this.printingSystem1;
             this.prnComponent.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportHeaderArea);
             this.prnComponent.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateMarginalHeaderArea);
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_2);
-            this.barSatis.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSatis_ItemClick);
-            this.gridSatis.CellMerge += new DevExpress.XtraGrid.Views.Grid.CellMergeEventHandler(this.gridSatis_CellMerge);
+            // 
+            // contextMenuStrip1: the grid's right-click menu
+            // 
+            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
+            this.pDFeAktarToolStripMenuItem.Text = "PDF'e Aktar";
             this.pDFeAktarToolStripMenuItem.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);
+            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
+            this.exceleAktarToolStripMenuItem.Text = "Excel'e Aktar";
             this.exceleAktarToolStripMenuItem.Click += new System.EventHandler(this.exceleAktarToolStripMenuItem_Click);
+            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
+            this.yazıcıyaGönderToolStripMenuItem.Text = "Yazıcıya Gönder";
             this.yazıcıyaGönderToolStripMenuItem.Click += new System.EventHandler(this.yazıcıyaGönderToolStripMenuItem_Click);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
+            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
             this.yerleşimiSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.yerleşimiSıfırlaToolStripMenuItem_Click);
+            this.görünümAyarlarıToolStripMenuItem1.Name = "görünümAyarlarıToolStripMenuItem1";
+            this.görünümAyarlarıToolStripMenuItem1.Text = "Görünüm Ayarları";
             this.görünümAyarlarıToolStripMenuItem1.Click += new System.EventHandler(this.görünümAyarlarıToolStripMenuItem1_Click);
+            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
+            this.yedekleToolStripMenuItem.Text = "Yedekle";
             this.yedekleToolStripMenuItem.Click += new System.EventHandler(this.yedekleToolStripMenuItem_Click);
+            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
+            this.geriYükleToolStripMenuItem.Text = "Geri Yükle";
             this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
-            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
-            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
-            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
-            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
-            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
-            this.gridSatis.DoubleClick += new System.EventHandler(this.gridSatis_DoubleClick);
-            this.gridSatis.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gridSatis_ValidatingEditor);
-            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
-            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick);
-            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
-            this.gridSatis.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridSatis_RowCellStyle);
-            this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick);
-            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick);
-            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick);
-            this.barButtonItem13.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick);
-            this.barButtonItem14.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick);
-            this.barButtonItem15.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick);
-            this.barButtonItem16.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick);
-            this.barButtonItem17.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick);
-            this.barButtonItem18.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick);
-            this.gridSatis.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridSatis_ShowingEditor);
-            this.gridSatis.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.gridSatis_CustomColumnSort);
-            this.barButtonItem19.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick);
-            this.gridSatis.CustomRowCellEditForEditing += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gridSatis_CustomRowCellEditForEditing);
-            this.gridSatis.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridSatis_CustomDrawCell);
-            this.rpsCekEkle.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.rpsCekEkle_ButtonClick);
-            this.gridSatis.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gridSatis_MouseUp);
-            this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
-            this.gridControl1.Click += new System.EventHandler(this.gridControl1_Click);
-            this.gridSatis.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridSatis_ValidateRow);
-            this.repositoryItemComboBox1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox1_ButtonClick);
-            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
-            this.barButtonItem20.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick);
-            this.barButtonItem21.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick);
-            this.gridSatis.Click += new System.EventHandler(this.gridSatis_Click);
-            this.barButtonItem22.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick);
-            this.barButtonItem23.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick);
-            this.barButtonItem24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick);
-            this.gridSatis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridSatis_FocusedRowChanged);
-            this.ceDunkuMiktar.EditValueChanged += new System.EventHandler(this.ceDunkuMiktar_EditValueChanged);
-            this.barButtonItem26.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick);
-            this.barButtonItem27.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick);
-            this.barButtonItem28.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick);
-            this.barKalinCizgi.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barKalinCizgi_CheckedChanged);
+            this.görünümAyarlarıToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.görünümAyarlarıToolStripMenuItem1, this.yedekleToolStripMenuItem, this.geriYükleToolStripMenuItem});
+            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
+            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm Ayarları";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pDFeAktarToolStripMenuItem, this.exceleAktarToolStripMenuItem, this.yazıcıyaGönderToolStripMenuItem, this.toolStripSeparator1,
+            this.yerleşimiSıfırlaToolStripMenuItem, this.görünümAyarlarıToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // frmSatis
+            // 
+            this.panel1.Name = "panel1";
             this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
-            this.Controls.Add(this.barDockControlTop);
-            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
             this.Name = "frmSatis";
-            this.Text = "frmSatis";
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsCekEkle)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit6)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).EndInit();
+            this.Text = "Sevkiyat Satış Girişi";
+            this.Load += new System.EventHandler(this.Form3_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSatis_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMSevkiyat)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frSevkiyatBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsBtnIRS)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridSatis)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

@@ -1,18 +1,42 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// The day's delivery runs in a pivot (route and distribution unit by rows, the amounts summed),
+// bound to the source its code fills; the menu bar groups the actions of the focused run; each
+// item says what its handler does.
 namespace DorneNo
 {
     partial class frmSevkiyat
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
         private DevExpress.XtraEditors.SimpleButton btnDagitim;
         private DevExpress.XtraEditors.SimpleButton btnScliTrhKopyala;
         private DevExpress.XtraEditors.SimpleButton btnSipKopyala;
 
+        private void Oge(DevExpress.XtraBars.BarItem oge, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
+        {
+            oge.Caption = baslik;
+            oge.Id = this.barManager1.Items.Count;
+            this.barManager1.Items.Add(oge);
+            if (isle != null) oge.ItemClick += isle;
+        }
+
+        private void AltMenu(DevExpress.XtraBars.BarSubItem alt, string baslik, params DevExpress.XtraBars.BarItem[] ogeler)
+        {
+            Oge(alt, baslik, null);
+            foreach (DevExpress.XtraBars.BarItem o in ogeler) alt.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(o));
+        }
+
+        private void Alan(DevExpress.XtraPivotGrid.PivotGridField alan, string kaynak, string baslik, DevExpress.XtraPivotGrid.PivotArea yer, int sira)
+        {
+            alan.FieldName = kaynak;
+            alan.Caption = baslik;
+            alan.Area = yer;
+            alan.AreaIndex = sira;
+            if (yer == DevExpress.XtraPivotGrid.PivotArea.DataArea) { alan.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric; alan.CellFormat.FormatString = "n2"; }
+            this.pivotGridControl1.Fields.Add(alan);
+        }
+
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.components = new System.ComponentModel.Container();
             this.fieldservisNo = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldDagitimBirimiAdi = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -24,7 +48,7 @@ namespace DorneNo
             this.fielddagitimBirimiId = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField4 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField5 = new DevExpress.XtraPivotGrid.PivotGridField();
-            this.frSevkiyatBindingSource = new System.Windows.Forms.BindingSource();
+            this.frSevkiyatBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.fKMSevkiyat = new DorneNo.FKMDataset.FKMSevkiyat();
             this.frSevkiyatTableAdapter = new DorneNo.FKMDataset.FKMSevkiyatTableAdapters.frSevkiyatTableAdapter();
             this.bar1 = new DevExpress.XtraBars.Bar();
@@ -59,7 +83,7 @@ namespace DorneNo
             this.barTumSatisFatura = new DevExpress.XtraBars.BarButtonItem();
             this.barDgtSatFatura = new DevExpress.XtraBars.BarButtonItem();
             this.repositoryItemComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.pDFeAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exceleAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yazıcıyaGönderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -126,7 +150,7 @@ namespace DorneNo
             this.barButtonItem52 = new DevExpress.XtraBars.BarButtonItem();
             this.colToplamBayatIadeTutari = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField11 = new DevExpress.XtraPivotGrid.PivotGridField();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.pivotGridControl1 = new DevExpress.XtraPivotGrid.PivotGridControl();
             this.pivotGridField12 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField13 = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -135,463 +159,341 @@ namespace DorneNo
             this.btnDagitim = new DevExpress.XtraEditors.SimpleButton();
             this.btnScliTrhKopyala = new DevExpress.XtraEditors.SimpleButton();
             this.btnSipKopyala = new DevExpress.XtraEditors.SimpleButton();
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.frSevkiyatBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMSevkiyat)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsKonsolide)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
-            // barManager1
+            // 
+            // fKMSevkiyat, frSevkiyatBindingSource: the runs the consolidated fills load
+            // 
+            this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
+            this.frSevkiyatBindingSource.DataMember = "frSevkiyat";
+            this.frSevkiyatBindingSource.DataSource = this.fKMSevkiyat;
+            // 
+            // barManager1: the menu bar (bar1)
+            // 
             this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
+            this.barManager1.Controller = this.barAndDockingController1;
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
             this.barManager1.DockControls.Add(this.barDockControlRight);
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barButtonItem9, this.barButtonItem10, this.barButtonItem11, this.barButtonItem12, this.barButtonItem13, this.barButtonItem14, this.barButtonItem15, this.barButtonItem16, this.barTumSatisFatura, this.barDgtSatFatura, this.barButtonItem17, this.barButtonItem18, this.barButtonItem19, this.barButtonItem20, this.barButtonItem21, this.barButtonItem22, this.barButtonItem23, this.barButtonItem1, this.barButtonItem24, this.barButtonItem25, this.barButtonItem26, this.barButtonItem27, this.barButtonItem28, this.barButtonItem29, this.barButtonItem30, this.barButtonItem31, this.barButtonItem32, this.barButtonItem33, this.barButtonItem34, this.barButtonItem35, this.barButtonItem36, this.barButtonItem37, this.barButtonItem8, this.barButtonItem38, this.barButtonItem39, this.barButtonItem40, this.barButtonItem41, this.barButtonItem42, this.barButtonItem43, this.barButtonItem44, this.barButtonItem45, this.barButtonItem46, this.barButtonItem47, this.barButtonItem48, this.barButtonItem49, this.barButtonItem50, this.barButtonItem51, this.barButtonItem52, this.barSubItem1, this.barSubItem2, this.barSubItem3, this.barSubItem4, this.barSubItem5, this.barSubItem6, this.barSubItem7, this.barSubItem9, this.barSubItem10, this.barSubItem11, this.barSubItem8, this.barTarih, this.barKonsolide, this.barEditItem1 });
             this.barManager1.Form = this;
-            this.bar1.BarName = "bar1";
-            this.bar1.DockRow = 0;
-            this.bar1.Text = "bar1";
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem13), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem14), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem15), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem16), new DevExpress.XtraBars.LinkPersistInfo(this.barTumSatisFatura), new DevExpress.XtraBars.LinkPersistInfo(this.barDgtSatFatura), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem17), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem18), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem19), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem20), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem21), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem22), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem23), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem24), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem25), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem26), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem27), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem28), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem29), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem30), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem31), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem32), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem33), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem34), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem35), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem36), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem37), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem38), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem39), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem40), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem41), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem42), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem43), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem44), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem45), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem46), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem47), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem48), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem49), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem50), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem51), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem52), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem6), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem8), new DevExpress.XtraBars.LinkPersistInfo(this.barTarih), new DevExpress.XtraBars.LinkPersistInfo(this.barKonsolide), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1) });
-            this.barButtonItem2.Caption = "barButtonItem2";
-            this.barButtonItem2.Id = 0;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem3.Caption = "barButtonItem3";
-            this.barButtonItem3.Id = 1;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barButtonItem4.Caption = "barButtonItem4";
-            this.barButtonItem4.Id = 2;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem5.Caption = "barButtonItem5";
-            this.barButtonItem5.Id = 3;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem6.Caption = "barButtonItem6";
-            this.barButtonItem6.Id = 4;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem7.Caption = "barButtonItem7";
-            this.barButtonItem7.Id = 5;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem9.Caption = "barButtonItem9";
-            this.barButtonItem9.Id = 6;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem10.Caption = "barButtonItem10";
-            this.barButtonItem10.Id = 7;
-            this.barButtonItem10.Name = "barButtonItem10";
-            this.barButtonItem11.Caption = "barButtonItem11";
-            this.barButtonItem11.Id = 8;
-            this.barButtonItem11.Name = "barButtonItem11";
-            this.barButtonItem12.Caption = "barButtonItem12";
-            this.barButtonItem12.Id = 9;
-            this.barButtonItem12.Name = "barButtonItem12";
-            this.barButtonItem13.Caption = "barButtonItem13";
-            this.barButtonItem13.Id = 10;
-            this.barButtonItem13.Name = "barButtonItem13";
-            this.barButtonItem14.Caption = "barButtonItem14";
-            this.barButtonItem14.Id = 11;
-            this.barButtonItem14.Name = "barButtonItem14";
-            this.barButtonItem15.Caption = "barButtonItem15";
-            this.barButtonItem15.Id = 12;
-            this.barButtonItem15.Name = "barButtonItem15";
-            this.barButtonItem16.Caption = "barButtonItem16";
-            this.barButtonItem16.Id = 13;
-            this.barButtonItem16.Name = "barButtonItem16";
-            this.barTumSatisFatura.Caption = "barTumSatisFatura";
-            this.barTumSatisFatura.Id = 14;
-            this.barTumSatisFatura.Name = "barTumSatisFatura";
-            this.barDgtSatFatura.Caption = "barDgtSatFatura";
-            this.barDgtSatFatura.Id = 15;
-            this.barDgtSatFatura.Name = "barDgtSatFatura";
-            this.barButtonItem17.Caption = "barButtonItem17";
-            this.barButtonItem17.Id = 16;
-            this.barButtonItem17.Name = "barButtonItem17";
-            this.barButtonItem18.Caption = "barButtonItem18";
-            this.barButtonItem18.Id = 17;
-            this.barButtonItem18.Name = "barButtonItem18";
-            this.barButtonItem19.Caption = "barButtonItem19";
-            this.barButtonItem19.Id = 18;
-            this.barButtonItem19.Name = "barButtonItem19";
-            this.barButtonItem20.Caption = "barButtonItem20";
-            this.barButtonItem20.Id = 19;
-            this.barButtonItem20.Name = "barButtonItem20";
-            this.barButtonItem21.Caption = "barButtonItem21";
-            this.barButtonItem21.Id = 20;
-            this.barButtonItem21.Name = "barButtonItem21";
-            this.barButtonItem22.Caption = "barButtonItem22";
-            this.barButtonItem22.Id = 21;
-            this.barButtonItem22.Name = "barButtonItem22";
-            this.barButtonItem23.Caption = "barButtonItem23";
-            this.barButtonItem23.Id = 22;
-            this.barButtonItem23.Name = "barButtonItem23";
-            this.barButtonItem1.Caption = "barButtonItem1";
-            this.barButtonItem1.Id = 23;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem24.Caption = "barButtonItem24";
-            this.barButtonItem24.Id = 24;
-            this.barButtonItem24.Name = "barButtonItem24";
-            this.barButtonItem25.Caption = "barButtonItem25";
-            this.barButtonItem25.Id = 25;
-            this.barButtonItem25.Name = "barButtonItem25";
-            this.barButtonItem26.Caption = "barButtonItem26";
-            this.barButtonItem26.Id = 26;
-            this.barButtonItem26.Name = "barButtonItem26";
-            this.barButtonItem27.Caption = "barButtonItem27";
-            this.barButtonItem27.Id = 27;
-            this.barButtonItem27.Name = "barButtonItem27";
-            this.barButtonItem28.Caption = "barButtonItem28";
-            this.barButtonItem28.Id = 28;
-            this.barButtonItem28.Name = "barButtonItem28";
-            this.barButtonItem29.Caption = "barButtonItem29";
-            this.barButtonItem29.Id = 29;
-            this.barButtonItem29.Name = "barButtonItem29";
-            this.barButtonItem30.Caption = "barButtonItem30";
-            this.barButtonItem30.Id = 30;
-            this.barButtonItem30.Name = "barButtonItem30";
-            this.barButtonItem31.Caption = "barButtonItem31";
-            this.barButtonItem31.Id = 31;
-            this.barButtonItem31.Name = "barButtonItem31";
-            this.barButtonItem32.Caption = "barButtonItem32";
-            this.barButtonItem32.Id = 32;
-            this.barButtonItem32.Name = "barButtonItem32";
-            this.barButtonItem33.Caption = "barButtonItem33";
-            this.barButtonItem33.Id = 33;
-            this.barButtonItem33.Name = "barButtonItem33";
-            this.barButtonItem34.Caption = "barButtonItem34";
-            this.barButtonItem34.Id = 34;
-            this.barButtonItem34.Name = "barButtonItem34";
-            this.barButtonItem35.Caption = "barButtonItem35";
-            this.barButtonItem35.Id = 35;
-            this.barButtonItem35.Name = "barButtonItem35";
-            this.barButtonItem36.Caption = "barButtonItem36";
-            this.barButtonItem36.Id = 36;
-            this.barButtonItem36.Name = "barButtonItem36";
-            this.barButtonItem37.Caption = "barButtonItem37";
-            this.barButtonItem37.Id = 37;
-            this.barButtonItem37.Name = "barButtonItem37";
-            this.barButtonItem8.Caption = "barButtonItem8";
-            this.barButtonItem8.Id = 38;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonItem38.Caption = "barButtonItem38";
-            this.barButtonItem38.Id = 39;
-            this.barButtonItem38.Name = "barButtonItem38";
-            this.barButtonItem39.Caption = "barButtonItem39";
-            this.barButtonItem39.Id = 40;
-            this.barButtonItem39.Name = "barButtonItem39";
-            this.barButtonItem40.Caption = "barButtonItem40";
-            this.barButtonItem40.Id = 41;
-            this.barButtonItem40.Name = "barButtonItem40";
-            this.barButtonItem41.Caption = "barButtonItem41";
-            this.barButtonItem41.Id = 42;
-            this.barButtonItem41.Name = "barButtonItem41";
-            this.barButtonItem42.Caption = "barButtonItem42";
-            this.barButtonItem42.Id = 43;
-            this.barButtonItem42.Name = "barButtonItem42";
-            this.barButtonItem43.Caption = "barButtonItem43";
-            this.barButtonItem43.Id = 44;
-            this.barButtonItem43.Name = "barButtonItem43";
-            this.barButtonItem44.Caption = "barButtonItem44";
-            this.barButtonItem44.Id = 45;
-            this.barButtonItem44.Name = "barButtonItem44";
-            this.barButtonItem45.Caption = "barButtonItem45";
-            this.barButtonItem45.Id = 46;
-            this.barButtonItem45.Name = "barButtonItem45";
-            this.barButtonItem46.Caption = "barButtonItem46";
-            this.barButtonItem46.Id = 47;
-            this.barButtonItem46.Name = "barButtonItem46";
-            this.barButtonItem47.Caption = "barButtonItem47";
-            this.barButtonItem47.Id = 48;
-            this.barButtonItem47.Name = "barButtonItem47";
-            this.barButtonItem48.Caption = "barButtonItem48";
-            this.barButtonItem48.Id = 49;
-            this.barButtonItem48.Name = "barButtonItem48";
-            this.barButtonItem49.Caption = "barButtonItem49";
-            this.barButtonItem49.Id = 50;
-            this.barButtonItem49.Name = "barButtonItem49";
-            this.barButtonItem50.Caption = "barButtonItem50";
-            this.barButtonItem50.Id = 51;
-            this.barButtonItem50.Name = "barButtonItem50";
-            this.barButtonItem51.Caption = "barButtonItem51";
-            this.barButtonItem51.Id = 52;
-            this.barButtonItem51.Name = "barButtonItem51";
-            this.barButtonItem52.Caption = "barButtonItem52";
-            this.barButtonItem52.Id = 53;
-            this.barButtonItem52.Name = "barButtonItem52";
-            this.barSubItem1.Caption = "barSubItem1";
-            this.barSubItem1.Id = 54;
-            this.barSubItem1.Name = "barSubItem1";
-            this.barSubItem2.Caption = "barSubItem2";
-            this.barSubItem2.Id = 55;
-            this.barSubItem2.Name = "barSubItem2";
-            this.barSubItem3.Caption = "barSubItem3";
-            this.barSubItem3.Id = 56;
-            this.barSubItem3.Name = "barSubItem3";
-            this.barSubItem4.Caption = "barSubItem4";
-            this.barSubItem4.Id = 57;
-            this.barSubItem4.Name = "barSubItem4";
-            this.barSubItem5.Caption = "barSubItem5";
-            this.barSubItem5.Id = 58;
-            this.barSubItem5.Name = "barSubItem5";
-            this.barSubItem6.Caption = "barSubItem6";
-            this.barSubItem6.Id = 59;
-            this.barSubItem6.Name = "barSubItem6";
-            this.barSubItem7.Caption = "barSubItem7";
-            this.barSubItem7.Id = 60;
-            this.barSubItem7.Name = "barSubItem7";
-            this.barSubItem9.Caption = "barSubItem9";
-            this.barSubItem9.Id = 61;
-            this.barSubItem9.Name = "barSubItem9";
-            this.barSubItem10.Caption = "barSubItem10";
-            this.barSubItem10.Id = 62;
-            this.barSubItem10.Name = "barSubItem10";
-            this.barSubItem11.Caption = "barSubItem11";
-            this.barSubItem11.Id = 63;
-            this.barSubItem11.Name = "barSubItem11";
-            this.barSubItem8.Caption = "barSubItem8";
-            this.barSubItem8.Id = 64;
-            this.barSubItem8.Name = "barSubItem8";
-            this.barTarih.Caption = "barTarih";
-            this.barTarih.Id = 65;
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemDateEdit1, this.rpsKonsolide, this.repositoryItemComboBox1, this.repositoryItemCheckEdit1,
+            this.repositoryItemCheckEdit3, this.repositoryItemCheckEdit2, this.repositoryItemTextEdit1});
             this.barTarih.Name = "barTarih";
-            this.barKonsolide.Caption = "barKonsolide";
-            this.barKonsolide.Id = 66;
-            this.barKonsolide.Name = "barKonsolide";
-            this.barEditItem1.Caption = "barEditItem1";
-            this.barEditItem1.Id = 67;
-            this.barEditItem1.Name = "barEditItem1";
-            this.barManager1.MaxItemId = 68;
             this.barTarih.Edit = this.repositoryItemDateEdit1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemDateEdit1);
+            this.barTarih.Width = 110;
+            Oge(this.barTarih, "Tarih", null);
+            this.barKonsolide.Name = "barKonsolide";
             this.barKonsolide.Edit = this.rpsKonsolide;
-            this.barManager1.RepositoryItems.Add(this.rpsKonsolide);
+            this.barKonsolide.EditValue = false;
+            Oge(this.barKonsolide, "Tüm Şubeler", null);
+            this.barKonsolide.EditValueChanged += new System.EventHandler(this.barKonsolide_EditValueChanged);
+            this.barEditItem1.Name = "barEditItem1";
             this.barEditItem1.Edit = this.repositoryItemCheckEdit3;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemCheckEdit3);
+            this.barEditItem1.EditValue = false;
+            Oge(this.barEditItem1, "Servisleri Birleştir", null);
+            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
+            this.barButtonItem2.Name = "barButtonItem2";
+            Oge(this.barButtonItem2, "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            this.barButtonItem8.Name = "barButtonItem8";
+            Oge(this.barButtonItem8, "Bayi Sevkiyat Listesi (F12)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            this.barButtonItem12.Name = "barButtonItem12";
+            Oge(this.barButtonItem12, "Yatay Satış", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            this.barButtonItem10.Name = "barButtonItem10";
+            Oge(this.barButtonItem10, "Sevkiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            this.barButtonItem15.Name = "barButtonItem15";
+            Oge(this.barButtonItem15, "Ürün Ortalama Fiyatları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
+            // waybills
+            this.barButtonItem3.Name = "barButtonItem3";
+            Oge(this.barButtonItem3, "Servis Dağıtım İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            this.barButtonItem4.Name = "barButtonItem4";
+            Oge(this.barButtonItem4, "Sözleşmeli İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1));
+            this.barButtonItem13.Name = "barButtonItem13";
+            Oge(this.barButtonItem13, "Dağıtım Birimi İrsaliyeleri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
+            this.barButtonItem47.Name = "barButtonItem47";
+            Oge(this.barButtonItem47, "Toplu İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem47_ItemClick));
+            this.barButtonItem45.Name = "barButtonItem45";
+            Oge(this.barButtonItem45, "İrsaliyeleri Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem45_ItemClick));
+            this.barSubItem1.Name = "barSubItem1";
+            AltMenu(this.barSubItem1, "İrsaliye", this.barButtonItem3, this.barButtonItem4, this.barButtonItem13, this.barButtonItem47, this.barButtonItem45);
+            // invoices
+            this.barTumSatisFatura.Name = "barTumSatisFatura";
+            Oge(this.barTumSatisFatura, "Tüm Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barTumSatisFatura_ItemClick));
+            this.barDgtSatFatura.Name = "barDgtSatFatura";
+            Oge(this.barDgtSatFatura, "Dağıtım Birimi Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barDgtSatFatura_ItemClick));
+            this.barButtonItem14.Name = "barButtonItem14";
+            Oge(this.barButtonItem14, "Servis Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
+            this.barSubItem3.Name = "barSubItem3";
+            AltMenu(this.barSubItem3, "Fatura", this.barTumSatisFatura, this.barDgtSatFatura, this.barButtonItem14);
+            // copies of the whole day
+            this.barButtonItem5.Name = "barButtonItem5";
+            Oge(this.barButtonItem5, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            this.barButtonItem6.Name = "barButtonItem6";
+            Oge(this.barButtonItem6, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            this.barButtonItem7.Name = "barButtonItem7";
+            Oge(this.barButtonItem7, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
+            this.barButtonItem11.Name = "barButtonItem11";
+            Oge(this.barButtonItem11, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            this.barButtonItem9.Name = "barButtonItem9";
+            Oge(this.barButtonItem9, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            this.barSubItem2.Name = "barSubItem2";
+            AltMenu(this.barSubItem2, "Kopyala", this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barButtonItem11, this.barButtonItem9);
+            // copies of the focused unit
+            this.barButtonItem31.Name = "barButtonItem31";
+            Oge(this.barButtonItem31, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem31_ItemClick));
+            this.barButtonItem32.Name = "barButtonItem32";
+            Oge(this.barButtonItem32, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem32_ItemClick));
+            this.barButtonItem33.Name = "barButtonItem33";
+            Oge(this.barButtonItem33, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem33_ItemClick));
+            this.barButtonItem34.Name = "barButtonItem34";
+            Oge(this.barButtonItem34, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem34_ItemClick));
+            this.barButtonItem35.Name = "barButtonItem35";
+            Oge(this.barButtonItem35, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem35_ItemClick));
+            this.barSubItem7.Name = "barSubItem7";
+            AltMenu(this.barSubItem7, "Dağıtım Birimini Kopyala", this.barButtonItem31, this.barButtonItem32, this.barButtonItem33, this.barButtonItem34, this.barButtonItem35);
+            // barcodes
+            this.barButtonItem27.Name = "barButtonItem27";
+            Oge(this.barButtonItem27, "Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
+            this.barButtonItem28.Name = "barButtonItem28";
+            Oge(this.barButtonItem28, "Günün Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
+            this.barButtonItem29.Name = "barButtonItem29";
+            Oge(this.barButtonItem29, "Dağıtım Birimi Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem29_ItemClick));
+            this.barButtonItem30.Name = "barButtonItem30";
+            Oge(this.barButtonItem30, "Dağıtım Birimi Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem30_ItemClick));
+            this.barSubItem4.Name = "barSubItem4";
+            AltMenu(this.barSubItem4, "Barkod Yazdır", this.barButtonItem27, this.barButtonItem28, this.barButtonItem29, this.barButtonItem30);
+            // resets
+            this.barButtonItem21.Name = "barButtonItem21";
+            Oge(this.barButtonItem21, "Dağıtım Biriminin Servisini Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
+            this.barButtonItem22.Name = "barButtonItem22";
+            Oge(this.barButtonItem22, "Servisi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
+            this.barButtonItem23.Name = "barButtonItem23";
+            Oge(this.barButtonItem23, "Tüm Sevkiyatları Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
+            this.barSubItem5.Name = "barSubItem5";
+            AltMenu(this.barSubItem5, "Sıfırla", this.barButtonItem21, this.barButtonItem22, this.barButtonItem23);
+            // reports
+            this.barButtonItem24.Name = "barButtonItem24";
+            Oge(this.barButtonItem24, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
+            this.barButtonItem25.Name = "barButtonItem25";
+            Oge(this.barButtonItem25, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem25_ItemClick));
+            this.barButtonItem1.Name = "barButtonItem1";
+            Oge(this.barButtonItem1, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1));
+            this.barButtonItem26.Name = "barButtonItem26";
+            Oge(this.barButtonItem26, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
+            this.barButtonItem36.Name = "barButtonItem36";
+            Oge(this.barButtonItem36, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem36_ItemClick));
+            this.barButtonItem37.Name = "barButtonItem37";
+            Oge(this.barButtonItem37, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem37_ItemClick));
+            this.barButtonItem38.Name = "barButtonItem38";
+            Oge(this.barButtonItem38, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem38_ItemClick));
+            this.barButtonItem39.Name = "barButtonItem39";
+            Oge(this.barButtonItem39, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem39_ItemClick));
+            this.barButtonItem40.Name = "barButtonItem40";
+            Oge(this.barButtonItem40, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem40_ItemClick));
+            this.barButtonItem41.Name = "barButtonItem41";
+            Oge(this.barButtonItem41, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem41_ItemClick));
+            this.barButtonItem42.Name = "barButtonItem42";
+            Oge(this.barButtonItem42, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem42_ItemClick));
+            this.barButtonItem43.Name = "barButtonItem43";
+            Oge(this.barButtonItem43, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem43_ItemClick));
+            this.barSubItem9.Name = "barSubItem9";
+            AltMenu(this.barSubItem9, "2. Birim Raporları", this.barButtonItem38, this.barButtonItem39, this.barButtonItem40, this.barButtonItem41, this.barButtonItem42, this.barButtonItem43);
+            this.barButtonItem49.Name = "barButtonItem49";
+            Oge(this.barButtonItem49, "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem49_ItemClick));
+            this.barButtonItem52.Name = "barButtonItem52";
+            Oge(this.barButtonItem52, "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem52_ItemClick));
+            this.barButtonItem50.Name = "barButtonItem50";
+            Oge(this.barButtonItem50, "Yatay Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem50_ItemClick));
+            this.barButtonItem51.Name = "barButtonItem51";
+            Oge(this.barButtonItem51, "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem51_ItemClick));
+            this.barSubItem8.Name = "barSubItem8";
+            AltMenu(this.barSubItem8, "Servis Defterleri", this.barButtonItem49, this.barButtonItem52, this.barButtonItem50, this.barButtonItem51);
+            this.barSubItem6.Name = "barSubItem6";
+            AltMenu(this.barSubItem6, "Raporlar", this.barButtonItem24, this.barButtonItem25, this.barButtonItem1, this.barButtonItem26, this.barButtonItem36, this.barButtonItem37,
+                this.barSubItem9, this.barSubItem8);
+            // transfers to other programs and the day's postings
+            this.barButtonItem44.Name = "barButtonItem44";
+            Oge(this.barButtonItem44, "ETA'ya Fatura Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem44_ItemClick));
+            this.barButtonItem46.Name = "barButtonItem46";
+            Oge(this.barButtonItem46, "Başak İrsaliye Dosyası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem46_ItemClick));
+            this.barButtonItem48.Name = "barButtonItem48";
+            Oge(this.barButtonItem48, "Satış ve Kasa Hareketlerini İşle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem48_ItemClick));
+            this.barSubItem11.Name = "barSubItem11";
+            AltMenu(this.barSubItem11, "Aktarım", this.barButtonItem44, this.barButtonItem46, this.barButtonItem48);
+            // the pivot's own output
+            this.barButtonItem17.Name = "barButtonItem17";
+            Oge(this.barButtonItem17, "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
+            this.barButtonItem18.Name = "barButtonItem18";
+            Oge(this.barButtonItem18, "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
+            this.barButtonItem19.Name = "barButtonItem19";
+            Oge(this.barButtonItem19, "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
+            this.barButtonItem20.Name = "barButtonItem20";
+            Oge(this.barButtonItem20, "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
+            this.barSubItem10.Name = "barSubItem10";
+            AltMenu(this.barSubItem10, "Görünüm", this.barButtonItem17, this.barButtonItem18, this.barButtonItem19, this.barButtonItem20);
+            // barButtonItem16 comes and goes with the consolidated view (Ozellik6); no code works it
+            this.barButtonItem16.Name = "barButtonItem16";
+            Oge(this.barButtonItem16, "Konsolide", null);
+            this.bar1.BarName = "Ana Menü";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.Text = "Ana Menü";
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barTarih),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem7),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem4),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem15),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem6, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem11),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem10),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem16, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barKonsolide),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1)});
+            this.barManager1.MaxItemId = this.barManager1.Items.Count;
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.fieldservisNo.FieldName = "servisNo";
-            this.fieldservisNo.Caption = "servisNo";
-            this.fieldservisNo.Name = "fieldservisNo";
-            this.pivotGridControl1.Fields.Add(this.fieldservisNo);
-            this.fieldDagitimBirimiAdi.FieldName = "DagitimBirimiAdi";
-            this.fieldDagitimBirimiAdi.Caption = "DagitimBirimiAdi";
-            this.fieldDagitimBirimiAdi.Name = "fieldDagitimBirimiAdi";
-            this.pivotGridControl1.Fields.Add(this.fieldDagitimBirimiAdi);
-            this.pivotGridField1.FieldName = "pivotGridField1";
-            this.pivotGridField1.Caption = "pivotGridField1";
-            this.pivotGridField1.Name = "pivotGridField1";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField1);
-            this.pivotGridField2.FieldName = "pivotGridField2";
-            this.pivotGridField2.Caption = "pivotGridField2";
-            this.pivotGridField2.Name = "pivotGridField2";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField2);
-            this.pivotGridField3.FieldName = "pivotGridField3";
-            this.pivotGridField3.Caption = "pivotGridField3";
-            this.pivotGridField3.Name = "pivotGridField3";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField3);
-            this.fieldServisID.FieldName = "ServisID";
-            this.fieldServisID.Caption = "ServisID";
-            this.fieldServisID.Name = "fieldServisID";
-            this.pivotGridControl1.Fields.Add(this.fieldServisID);
-            this.fielddagitimBirimiId.FieldName = "dagitimBirimiId";
-            this.fielddagitimBirimiId.Caption = "dagitimBirimiId";
-            this.fielddagitimBirimiId.Name = "fielddagitimBirimiId";
-            this.pivotGridControl1.Fields.Add(this.fielddagitimBirimiId);
-            this.pivotGridField4.FieldName = "pivotGridField4";
-            this.pivotGridField4.Caption = "pivotGridField4";
-            this.pivotGridField4.Name = "pivotGridField4";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField4);
-            this.pivotGridField5.FieldName = "pivotGridField5";
-            this.pivotGridField5.Caption = "pivotGridField5";
-            this.pivotGridField5.Name = "pivotGridField5";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField5);
-            this.fieldondalikFiyati.FieldName = "ondalikFiyati";
-            this.fieldondalikFiyati.Caption = "ondalikFiyati";
-            this.fieldondalikFiyati.Name = "fieldondalikFiyati";
-            this.pivotGridControl1.Fields.Add(this.fieldondalikFiyati);
-            this.pivotGridField6.FieldName = "pivotGridField6";
-            this.pivotGridField6.Caption = "pivotGridField6";
-            this.pivotGridField6.Name = "pivotGridField6";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField6);
-            this.pivotGridField7.FieldName = "pivotGridField7";
-            this.pivotGridField7.Caption = "pivotGridField7";
-            this.pivotGridField7.Name = "pivotGridField7";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField7);
-            this.fieldsatisMiktari2Birim.FieldName = "satisMiktari2Birim";
-            this.fieldsatisMiktari2Birim.Caption = "satisMiktari2Birim";
-            this.fieldsatisMiktari2Birim.Name = "fieldsatisMiktari2Birim";
-            this.pivotGridControl1.Fields.Add(this.fieldsatisMiktari2Birim);
-            this.pivotGridField8.FieldName = "pivotGridField8";
-            this.pivotGridField8.Caption = "pivotGridField8";
-            this.pivotGridField8.Name = "pivotGridField8";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField8);
-            this.pivotGridField9.FieldName = "pivotGridField9";
-            this.pivotGridField9.Caption = "pivotGridField9";
-            this.pivotGridField9.Name = "pivotGridField9";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField9);
-            this.pivotGridField10.FieldName = "pivotGridField10";
-            this.pivotGridField10.Caption = "pivotGridField10";
-            this.pivotGridField10.Name = "pivotGridField10";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField10);
-            this.colToplamBayatIadeTutari.FieldName = "colToplamBayatIadeTutari";
-            this.colToplamBayatIadeTutari.Caption = "colToplamBayatIadeTutari";
-            this.colToplamBayatIadeTutari.Name = "colToplamBayatIadeTutari";
-            this.pivotGridControl1.Fields.Add(this.colToplamBayatIadeTutari);
-            this.pivotGridField11.FieldName = "pivotGridField11";
-            this.pivotGridField11.Caption = "pivotGridField11";
-            this.pivotGridField11.Name = "pivotGridField11";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField11);
-            this.pivotGridField12.FieldName = "pivotGridField12";
-            this.pivotGridField12.Caption = "pivotGridField12";
-            this.pivotGridField12.Name = "pivotGridField12";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField12);
-            this.pivotGridField13.FieldName = "pivotGridField13";
-            this.pivotGridField13.Caption = "pivotGridField13";
-            this.pivotGridField13.Name = "pivotGridField13";
-            this.pivotGridControl1.Fields.Add(this.pivotGridField13);
-            this.pivotGridControl1.Size = new System.Drawing.Size(600, 300);
-            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
-            this.pDFeAktarToolStripMenuItem.Text = "pDFeAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.pDFeAktarToolStripMenuItem);
-            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
-            this.exceleAktarToolStripMenuItem.Text = "exceleAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.exceleAktarToolStripMenuItem);
-            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
-            this.yazıcıyaGönderToolStripMenuItem.Text = "yazıcıyaGönderToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yazıcıyaGönderToolStripMenuItem);
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Text = "toolStripSeparator1";
-            this.contextMenuStrip1.Items.Add(this.toolStripSeparator1);
-            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
-            this.yerleşimiSıfırlaToolStripMenuItem.Text = "yerleşimiSıfırlaToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yerleşimiSıfırlaToolStripMenuItem);
-            this.toolStripProgressBar1.Name = "toolStripProgressBar1";
-            this.toolStripProgressBar1.Text = "toolStripProgressBar1";
-            this.contextMenuStrip1.Items.Add(this.toolStripProgressBar1);
-            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
-            this.toolStripStatusLabel1.Text = "toolStripStatusLabel1";
-            this.statusStrip1.Items.Add(this.toolStripStatusLabel1);
-            this.frSevkiyatBindingSource.DataMember = "frSevkiyat";
-            this.frSevkiyatBindingSource.DataSource = this.fKMSevkiyat;
-            this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
-            this.panel1.Name = "panel1";
-            this.yerlesimPaneli.Controls.Add(this.panel1);
-            this.btnDagitim.Name = "btnDagitim";
-            this.btnDagitim.Text = "btnDagitim";
-            this.yerlesimPaneli.Controls.Add(this.btnDagitim);
-            this.btnScliTrhKopyala.Name = "btnScliTrhKopyala";
-            this.btnScliTrhKopyala.Text = "btnScliTrhKopyala";
-            this.yerlesimPaneli.Controls.Add(this.btnScliTrhKopyala);
-            this.btnSipKopyala.Name = "btnSipKopyala";
-            this.btnSipKopyala.Text = "btnSipKopyala";
-            this.yerlesimPaneli.Controls.Add(this.btnSipKopyala);
+            // 
+            // pivotGridControl1: a row per route and unit (with its driver and shift), the run's amounts
+            // 
+            this.pivotGridControl1.ContextMenuStrip = this.contextMenuStrip1;
+            this.pivotGridControl1.DataSource = this.frSevkiyatBindingSource;
+            this.pivotGridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pivotGridControl1.Name = "pivotGridControl1";
-            this.yerlesimPaneli.Controls.Add(this.pivotGridControl1);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.fieldservisNo.Name = "fieldservisNo";
+            Alan(this.fieldservisNo, "servisNo", "Servis", DevExpress.XtraPivotGrid.PivotArea.RowArea, 0);
+            this.fieldDagitimBirimiAdi.Name = "fieldDagitimBirimiAdi";
+            Alan(this.fieldDagitimBirimiAdi, "DagitimBirimiAdi", "Dağıtım Birimi", DevExpress.XtraPivotGrid.PivotArea.RowArea, 1);
+            this.pivotGridField7.Name = "pivotGridField7";
+            this.pivotGridField7.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.pivotGridField7.UnboundFieldName = "pivotGridField7";
+            Alan(this.pivotGridField7, "", "Şoför", DevExpress.XtraPivotGrid.PivotArea.RowArea, 2);
+            this.pivotGridField8.Name = "pivotGridField8";
+            this.pivotGridField8.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.pivotGridField8.UnboundFieldName = "pivotGridField8";
+            Alan(this.pivotGridField8, "", "Vardiya", DevExpress.XtraPivotGrid.PivotArea.RowArea, 3);
+            this.fielddagitimBirimiId.Name = "fielddagitimBirimiId";
+            Alan(this.fielddagitimBirimiId, "dagitimBirimiId", "Dağıtım Birimi No", DevExpress.XtraPivotGrid.PivotArea.FilterArea, 0);
+            this.fielddagitimBirimiId.Visible = false;
+            this.fieldServisID.Name = "fieldServisID";
+            Alan(this.fieldServisID, "SiparisNo", "Sipariş No", DevExpress.XtraPivotGrid.PivotArea.FilterArea, 1);
+            this.fieldServisID.Visible = false;
+            this.pivotGridField1.Name = "pivotGridField1";
+            Alan(this.pivotGridField1, "satisMiktari", "Satış Miktarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 0);
+            this.fieldsatisMiktari2Birim.Name = "fieldsatisMiktari2Birim";
+            Alan(this.fieldsatisMiktari2Birim, "satisMiktari2Birim", "Satış (2. Birim)", DevExpress.XtraPivotGrid.PivotArea.DataArea, 1);
+            this.fieldondalikFiyati.Name = "fieldondalikFiyati";
+            Alan(this.fieldondalikFiyati, "ondalikFiyati", "Ortalama Fiyat", DevExpress.XtraPivotGrid.PivotArea.DataArea, 2);
+            this.pivotGridField2.Name = "pivotGridField2";
+            Alan(this.pivotGridField2, "toplamTutar", "Satış Tutarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 3);
+            this.pivotGridField4.Name = "pivotGridField4";
+            Alan(this.pivotGridField4, "iadeMiktari", "İade Miktarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 4);
+            this.pivotGridField5.Name = "pivotGridField5";
+            Alan(this.pivotGridField5, "toplamIadeTutari", "İade Tutarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 5);
+            this.pivotGridField6.Name = "pivotGridField6";
+            Alan(this.pivotGridField6, "bayatIadeMiktari", "Bayat İade Miktarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 6);
+            this.colToplamBayatIadeTutari.Name = "colToplamBayatIadeTutari";
+            Alan(this.colToplamBayatIadeTutari, "toplamBayatIadeTutari", "Bayat İade Tutarı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 7);
+            this.pivotGridField3.Name = "pivotGridField3";
+            Alan(this.pivotGridField3, "tahsilatTutari", "Nakit Tahsilat", DevExpress.XtraPivotGrid.PivotArea.DataArea, 8);
+            this.pivotGridField9.Name = "pivotGridField9";
+            Alan(this.pivotGridField9, "krediKarti", "Kredi Kartı", DevExpress.XtraPivotGrid.PivotArea.DataArea, 9);
+            this.pivotGridField11.Name = "pivotGridField11";
+            Alan(this.pivotGridField11, "cekToplami", "Çek", DevExpress.XtraPivotGrid.PivotArea.DataArea, 10);
+            this.pivotGridField10.Name = "pivotGridField10";
+            this.pivotGridField10.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.pivotGridField10.UnboundFieldName = "pivotGridField10";
+            Alan(this.pivotGridField10, "", "Toplam Tahsilat", DevExpress.XtraPivotGrid.PivotArea.DataArea, 11);
+            this.pivotGridField12.Name = "pivotGridField12";
+            Alan(this.pivotGridField12, "giderToplami", "Gider", DevExpress.XtraPivotGrid.PivotArea.DataArea, 12);
+            this.pivotGridField13.Name = "pivotGridField13";
+            Alan(this.pivotGridField13, "Bakiye", "Bakiye", DevExpress.XtraPivotGrid.PivotArea.DataArea, 13);
             this.pivotGridControl1.CellDoubleClick += new DevExpress.XtraPivotGrid.PivotCellEventHandler(this.pivotGridControl1_CellDoubleClick);
             this.pivotGridControl1.CustomUnboundFieldData += new DevExpress.XtraPivotGrid.CustomFieldDataEventHandler(this.pivotGridControl1_CustomUnboundFieldData);
             this.pivotGridControl1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pivotGridControl1_KeyPress);
-            this.btnDagitim.Click += new System.EventHandler(this.btnDagitim_Click);
-            this.btnScliTrhKopyala.Click += new System.EventHandler(this.btnScliTrhKopyala_Click);
-            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
-            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
-            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1);
-            this.btnSipKopyala.Click += new System.EventHandler(this.btnSipKopyala_Click);
-            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
-            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
-            this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
-            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
-            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick);
-            this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick);
-            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick);
-            this.barButtonItem14.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick);
-            this.barButtonItem13.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick);
-            this.barButtonItem15.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick);
-            this.barTumSatisFatura.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barTumSatisFatura_ItemClick);
-            this.barDgtSatFatura.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barDgtSatFatura_ItemClick);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSevkiyat_FormClosed);
+            this.prnComponent.Component = this.pivotGridControl1;
+            this.prnComponent.PrintingSystem = this.printingSystem1;
+            // 
+            // contextMenuStrip1: the pivot's right-click menu
+            // 
+            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
+            this.pDFeAktarToolStripMenuItem.Text = "PDF'e Aktar";
             this.pDFeAktarToolStripMenuItem.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);
+            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
+            this.exceleAktarToolStripMenuItem.Text = "Excel'e Aktar";
             this.exceleAktarToolStripMenuItem.Click += new System.EventHandler(this.exceleAktarToolStripMenuItem_Click);
+            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
+            this.yazıcıyaGönderToolStripMenuItem.Text = "Yazıcıya Gönder";
             this.yazıcıyaGönderToolStripMenuItem.Click += new System.EventHandler(this.yazıcıyaGönderToolStripMenuItem_Click);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
+            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
             this.yerleşimiSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.yerleşimiSıfırlaToolStripMenuItem_Click);
-            this.barButtonItem17.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick);
-            this.barButtonItem18.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick);
-            this.barButtonItem19.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick);
-            this.barButtonItem20.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick);
-            this.barButtonItem21.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick);
-            this.barButtonItem22.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick);
-            this.barButtonItem23.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick);
-            this.barButtonItem24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick);
-            this.barButtonItem25.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem25_ItemClick);
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1);
-            this.barButtonItem26.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick);
-            this.barButtonItem27.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick);
-            this.barButtonItem28.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick);
-            this.barButtonItem29.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem29_ItemClick);
-            this.barButtonItem30.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem30_ItemClick);
-            this.barButtonItem31.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem31_ItemClick);
-            this.barButtonItem32.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem32_ItemClick);
-            this.barButtonItem33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem33_ItemClick);
-            this.barButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem34_ItemClick);
-            this.barButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem35_ItemClick);
-            this.barKonsolide.EditValueChanged += new System.EventHandler(this.barKonsolide_EditValueChanged);
-            this.barButtonItem36.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem36_ItemClick);
-            this.barButtonItem37.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem37_ItemClick);
-            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
-            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSevkiyat_KeyDown);
-            this.barButtonItem38.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem38_ItemClick);
-            this.barButtonItem39.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem39_ItemClick);
-            this.barButtonItem40.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem40_ItemClick);
-            this.barButtonItem41.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem41_ItemClick);
-            this.barButtonItem42.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem42_ItemClick);
-            this.barButtonItem43.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem43_ItemClick);
-            this.barButtonItem44.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem44_ItemClick);
-            this.barButtonItem45.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem45_ItemClick);
-            this.barButtonItem46.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem46_ItemClick);
-            this.barButtonItem47.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem47_ItemClick);
-            this.barButtonItem48.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem48_ItemClick);
-            this.barButtonItem49.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem49_ItemClick);
-            this.barButtonItem52.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem52_ItemClick);
-            this.barButtonItem50.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem50_ItemClick);
-            this.barButtonItem51.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem51_ItemClick);
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pDFeAktarToolStripMenuItem, this.exceleAktarToolStripMenuItem, this.yazıcıyaGönderToolStripMenuItem, this.toolStripSeparator1, this.yerleşimiSıfırlaToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // statusStrip1: the progress of a copy
+            // 
+            this.toolStripProgressBar1.Name = "toolStripProgressBar1";
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Text = "";
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.toolStripProgressBar1, this.toolStripStatusLabel1 });
+            this.statusStrip1.Name = "statusStrip1";
+            // 
+            // panel1: the run's buttons
+            // 
+            this.btnDagitim.Location = new System.Drawing.Point(5, 5);
+            this.btnDagitim.Name = "btnDagitim";
+            this.btnDagitim.Size = new System.Drawing.Size(150, 28);
+            this.btnDagitim.Text = "Dağıtım Kontrolü";
+            this.btnDagitim.Click += new System.EventHandler(this.btnDagitim_Click);
+            this.btnScliTrhKopyala.Location = new System.Drawing.Point(160, 5);
+            this.btnScliTrhKopyala.Name = "btnScliTrhKopyala";
+            this.btnScliTrhKopyala.Size = new System.Drawing.Size(170, 28);
+            this.btnScliTrhKopyala.Text = "Seçili Tarihten Kopyala";
+            this.btnScliTrhKopyala.Click += new System.EventHandler(this.btnScliTrhKopyala_Click);
+            // btnSipKopyala's handler is empty: the button is not placed
+            this.btnSipKopyala.Name = "btnSipKopyala";
+            this.btnSipKopyala.Click += new System.EventHandler(this.btnSipKopyala_Click);
+            this.panel1.Controls.Add(this.btnDagitim);
+            this.panel1.Controls.Add(this.btnScliTrhKopyala);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1000, 38);
+            // 
+            // frmSevkiyat
+            // 
             this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.Controls.Add(this.pivotGridControl1);
+            this.Controls.Add(this.panel1);
             this.Controls.Add(this.statusStrip1);
-            this.Controls.Add(this.barDockControlTop);
-            this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.KeyPreview = true;
             this.Name = "frmSevkiyat";
-            this.Text = "frmSevkiyat";
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).EndInit();
+            this.Text = "Sevkiyat";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSevkiyat_FormClosed);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSevkiyat_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rpsKonsolide)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMSevkiyat)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frSevkiyatBindingSource)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

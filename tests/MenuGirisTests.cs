@@ -276,6 +276,42 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
+        // with what was left from the day before, what was made and the waste typed in; the
+        // counter stock and its cash are worked out from them, and leaving the row saves the line.
+        [SchemaFact]
+        public void TheDailyProductionSheetSavesTheTypedProductionAndItsCounterStock()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
+            // yesterday's sheet left 7 loaves
+            Calistir("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimEldeKalan, uretimTezgah) VALUES('" +
+                DateTime.Today.AddDays(-1).ToString("yyyyMMdd") + "080000', " + ekmek + ", 'Ekmek', 'ANA', 'MERKEZ', 7, 7)");
+            var ana = AnaMenu();
+
+            var uretim = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            Assert.Equal("Günlük Üretimler", uretim.Text);
+            GridView v = Alan<GridView>(uretim, "gridUretim");
+            Assert.Equal(new[] { "Ekmek", "Simit" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "uretimUrunAdi").ToString()).OrderBy(x => x));
+            int satir = Satir(v, "uretimUrunAdi", "Ekmek");
+            Assert.Equal(7m, Convert.ToDecimal(v.GetRowCellValue(satir, "dunden")));
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, satir, "uretimMiktari", 100m);
+                Yaz(v, satir, "uretimFire", 5m);
+                Assert.Equal(102m, Convert.ToDecimal(v.GetRowCellValue(satir, "uretimTezgah")));
+                Assert.Equal(510m, Convert.ToDecimal(v.GetRowCellValue(satir, "colTezgahKasasi")));
+                v.FocusedRowHandle = 1 - satir;
+            });
+            Assert.Empty(mesajlar);
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + DateTime.Today.ToString("yyyyMMdd") + "%'", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(100m, Convert.ToDecimal(r["uretimMiktari"]));
+            Assert.Equal(5m, Convert.ToDecimal(r["uretimFire"]));
+            Assert.Equal(102m, Convert.ToDecimal(r["uretimTezgah"]));
+            Assert.Null(hata);
+        }
+
         /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
         static long Bayi(string ad, long urun, decimal fiyat)
         {

@@ -1,18 +1,40 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// The day's production sheet (frGunlukUretim of the branch depot, filled by Yenile) in gridUretim:
+// what came in, went out and was made per product, the counter stock worked out from them; the
+// tool bar holds the sheet's calculations, transfers and output; the barcode panel adds scanned
+// products to the chosen quantity.
 namespace DorneNo
 {
     partial class frmUretimYeni
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
         private DorneNo.LORSANORDataset.LORSANORUretim fKMUretim;
+
+        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
+        {
+            oge.Name = ad;
+            oge.Caption = baslik;
+            oge.Id = this.barManager1.Items.Count;
+            this.barManager1.Items.Add(oge);
+            if (isle != null) oge.ItemClick += isle;
+        }
+
+        private void Kolon(DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.Name = ad;
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 70;
+            if (alan != "uretimUrunAdi" && alan != "uretimTarihi" && alan != "gridKategori") { c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric; c.DisplayFormat.FormatString = "n2"; }
+            this.gridUretim.Columns.Add(c);
+            c.VisibleIndex = gorunur ? this.gridUretim.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
 
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.frGunlukUretimBindingSource = new System.Windows.Forms.BindingSource();
+            this.frGunlukUretimBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.frGunlukUretimTableAdapter = new DorneNo.LORSANORDataset.LORSANORUretimTableAdapters.frGunlukUretimTableAdapter();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridUretim = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -34,7 +56,7 @@ namespace DorneNo
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barPDF = new DevExpress.XtraBars.BarButtonItem();
             this.barExcel = new DevExpress.XtraBars.BarButtonItem();
@@ -73,7 +95,7 @@ namespace DorneNo
             this.barEditItem1 = new DevExpress.XtraBars.BarEditItem();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.colPOSKasasi = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.pDFeAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exceleAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yazıcıyaGönderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -116,448 +138,274 @@ namespace DorneNo
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
             this.lorsaNorUretim = new DorneNo.LORSANORDataset.LORSANORUretim();
             this.fKMUretim = this.lorsaNorUretim;
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
-            ((System.ComponentModel.ISupportInitialize)(this.frGunlukUretimBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridUretim)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit6)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pcBarkod)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgBarkod)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgBarkod2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frGunlukUretimBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lorsaNorUretim)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
-            // barManager1
-            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar3 });
-            this.barManager1.DockControls.Add(this.barDockControlLeft);
-            this.barManager1.DockControls.Add(this.barDockControlRight);
-            this.barManager1.DockControls.Add(this.barDockControlBottom);
-            this.barManager1.DockControls.Add(this.barDockControlTop);
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barPDF, this.barExcel, this.barYazici, this.barButtonItem1, this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barCheckItem1, this.barButtonItem8, this.barButtonUpdate, this.barCheckItem2, this.barButtonItem9, this.barButtonItem10, this.barButtonItem11, this.barButtonItem12, this.barSubItem1, this.barUretimTarihi, this.barEditItem1, this.barEditItem2, this.barEditItem3, this.barStaticItem1 });
-            this.barManager1.Form = this;
-            this.bar1.BarName = "bar1";
-            this.bar1.DockRow = 0;
-            this.bar1.Text = "bar1";
-            this.bar3.BarName = "bar3";
-            this.bar3.DockRow = 1;
-            this.bar3.Text = "bar3";
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.barPDF), new DevExpress.XtraBars.LinkPersistInfo(this.barExcel), new DevExpress.XtraBars.LinkPersistInfo(this.barYazici), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonUpdate), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12), new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barUretimTarihi), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem3) });
-            this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1) });
-            this.barManager1.StatusBar = this.bar3;
-            this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
-            this.barPDF.Caption = "barPDF";
-            this.barPDF.Id = 0;
-            this.barPDF.Name = "barPDF";
-            this.barExcel.Caption = "barExcel";
-            this.barExcel.Id = 1;
-            this.barExcel.Name = "barExcel";
-            this.barYazici.Caption = "barYazici";
-            this.barYazici.Id = 2;
-            this.barYazici.Name = "barYazici";
-            this.barButtonItem1.Caption = "barButtonItem1";
-            this.barButtonItem1.Id = 3;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem2.Caption = "barButtonItem2";
-            this.barButtonItem2.Id = 4;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem3.Caption = "barButtonItem3";
-            this.barButtonItem3.Id = 5;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barButtonItem4.Caption = "barButtonItem4";
-            this.barButtonItem4.Id = 6;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem5.Caption = "barButtonItem5";
-            this.barButtonItem5.Id = 7;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem6.Caption = "barButtonItem6";
-            this.barButtonItem6.Id = 8;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem7.Caption = "barButtonItem7";
-            this.barButtonItem7.Id = 9;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barCheckItem1.Caption = "barCheckItem1";
-            this.barCheckItem1.Id = 10;
-            this.barCheckItem1.Name = "barCheckItem1";
-            this.barButtonItem8.Caption = "barButtonItem8";
-            this.barButtonItem8.Id = 11;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonUpdate.Caption = "barButtonUpdate";
-            this.barButtonUpdate.Id = 12;
-            this.barButtonUpdate.Name = "barButtonUpdate";
-            this.barCheckItem2.Caption = "barCheckItem2";
-            this.barCheckItem2.Id = 13;
-            this.barCheckItem2.Name = "barCheckItem2";
-            this.barButtonItem9.Caption = "barButtonItem9";
-            this.barButtonItem9.Id = 14;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem10.Caption = "barButtonItem10";
-            this.barButtonItem10.Id = 15;
-            this.barButtonItem10.Name = "barButtonItem10";
-            this.barButtonItem11.Caption = "barButtonItem11";
-            this.barButtonItem11.Id = 16;
-            this.barButtonItem11.Name = "barButtonItem11";
-            this.barButtonItem12.Caption = "barButtonItem12";
-            this.barButtonItem12.Id = 17;
-            this.barButtonItem12.Name = "barButtonItem12";
-            this.barSubItem1.Caption = "barSubItem1";
-            this.barSubItem1.Id = 18;
-            this.barSubItem1.Name = "barSubItem1";
-            this.barUretimTarihi.Caption = "barUretimTarihi";
-            this.barUretimTarihi.Id = 19;
-            this.barUretimTarihi.Name = "barUretimTarihi";
-            this.barEditItem1.Caption = "barEditItem1";
-            this.barEditItem1.Id = 20;
-            this.barEditItem1.Name = "barEditItem1";
-            this.barEditItem2.Caption = "barEditItem2";
-            this.barEditItem2.Id = 21;
-            this.barEditItem2.Name = "barEditItem2";
-            this.barEditItem3.Caption = "barEditItem3";
-            this.barEditItem3.Id = 22;
-            this.barEditItem3.Name = "barEditItem3";
-            this.barStaticItem1.Caption = "barStaticItem1";
-            this.barStaticItem1.Id = 23;
-            this.barStaticItem1.Name = "barStaticItem1";
-            this.barManager1.MaxItemId = 24;
-            this.barUretimTarihi.Edit = this.repositoryItemDateEdit2;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemDateEdit2);
-            this.barEditItem1.Edit = this.repositoryItemCheckEdit1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemCheckEdit1);
-            this.barEditItem2.Edit = this.repositoryItemProgressBar1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemProgressBar1);
-            this.barEditItem3.Edit = this.repositoryItemComboBox2;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemComboBox2);
-            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
-            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gridControl1.MainView = this.gridUretim;
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridUretim });
-            this.gridUretim.GridControl = this.gridControl1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(600, 300);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit5);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit6);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemCheckEdit2);
-            this.colDunden.Caption = "dunden";
-            this.colDunden.FieldName = "dunden";
-            this.colDunden.Name = "colDunden";
-            this.colDunden.Visible = true;
-            this.gridUretim.Columns.Add(this.colDunden);
-            this.colSubeden.Caption = "subeden";
-            this.colSubeden.FieldName = "subeden";
-            this.colSubeden.Name = "colSubeden";
-            this.colSubeden.Visible = true;
-            this.gridUretim.Columns.Add(this.colSubeden);
-            this.colDisaridan.Caption = "disaridan";
-            this.colDisaridan.FieldName = "disaridan";
-            this.colDisaridan.Name = "colDisaridan";
-            this.colDisaridan.Visible = true;
-            this.gridUretim.Columns.Add(this.colDisaridan);
-            this.colIade.Caption = "iade";
-            this.colIade.FieldName = "iade";
-            this.colIade.Name = "colIade";
-            this.colIade.Visible = true;
-            this.gridUretim.Columns.Add(this.colIade);
-            this.colSubeye.Caption = "subeye";
-            this.colSubeye.FieldName = "subeye";
-            this.colSubeye.Name = "colSubeye";
-            this.colSubeye.Visible = true;
-            this.gridUretim.Columns.Add(this.colSubeye);
-            this.colDisariya.Caption = "disariya";
-            this.colDisariya.FieldName = "disariya";
-            this.colDisariya.Name = "colDisariya";
-            this.colDisariya.Visible = true;
-            this.gridUretim.Columns.Add(this.colDisariya);
-            this.colToptan.Caption = "toptan";
-            this.colToptan.FieldName = "toptan";
-            this.colToptan.Name = "colToptan";
-            this.colToptan.Visible = true;
-            this.gridUretim.Columns.Add(this.colToptan);
-            this.colSoforAcigi.Caption = "soforAcigi";
-            this.colSoforAcigi.FieldName = "soforAcigi";
-            this.colSoforAcigi.Name = "colSoforAcigi";
-            this.colSoforAcigi.Visible = true;
-            this.gridUretim.Columns.Add(this.colSoforAcigi);
-            this.gridTeraziSatis.Caption = "gridTeraziSatis";
-            this.gridTeraziSatis.FieldName = "gridTeraziSatis";
-            this.gridTeraziSatis.Name = "gridTeraziSatis";
-            this.gridTeraziSatis.Visible = true;
-            this.gridUretim.Columns.Add(this.gridTeraziSatis);
-            this.colTezgahKasasi.Caption = "tezgahKasasi";
-            this.colTezgahKasasi.FieldName = "tezgahKasasi";
-            this.colTezgahKasasi.Name = "colTezgahKasasi";
-            this.colTezgahKasasi.Visible = true;
-            this.gridUretim.Columns.Add(this.colTezgahKasasi);
-            this.gridKategori.Caption = "gridKategori";
-            this.gridKategori.FieldName = "gridKategori";
-            this.gridKategori.Name = "gridKategori";
-            this.gridKategori.Visible = true;
-            this.gridUretim.Columns.Add(this.gridKategori);
-            this.coluretimBayat.Caption = "uretimBayat";
-            this.coluretimBayat.FieldName = "uretimBayat";
-            this.coluretimBayat.Name = "coluretimBayat";
-            this.coluretimBayat.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimBayat);
-            this.coluretimBedelsiz.Caption = "uretimBedelsiz";
-            this.coluretimBedelsiz.FieldName = "uretimBedelsiz";
-            this.coluretimBedelsiz.Name = "coluretimBedelsiz";
-            this.coluretimBedelsiz.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimBedelsiz);
-            this.coluretimBirimFiyat.Caption = "uretimBirimFiyat";
-            this.coluretimBirimFiyat.FieldName = "uretimBirimFiyat";
-            this.coluretimBirimFiyat.Name = "coluretimBirimFiyat";
-            this.coluretimBirimFiyat.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimBirimFiyat);
-            this.coluretimEldeKalan.Caption = "uretimEldeKalan";
-            this.coluretimEldeKalan.FieldName = "uretimEldeKalan";
-            this.coluretimEldeKalan.Name = "coluretimEldeKalan";
-            this.coluretimEldeKalan.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimEldeKalan);
-            this.coluretimID.Caption = "uretimID";
-            this.coluretimID.FieldName = "uretimID";
-            this.coluretimID.Name = "coluretimID";
-            this.coluretimID.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimID);
-            this.coluretimMiktari.Caption = "uretimMiktari";
-            this.coluretimMiktari.FieldName = "uretimMiktari";
-            this.coluretimMiktari.Name = "coluretimMiktari";
-            this.coluretimMiktari.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimMiktari);
-            this.coluretimPersonel.Caption = "uretimPersonel";
-            this.coluretimPersonel.FieldName = "uretimPersonel";
-            this.coluretimPersonel.Name = "coluretimPersonel";
-            this.coluretimPersonel.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimPersonel);
-            this.coluretimTarihi.Caption = "uretimTarihi";
-            this.coluretimTarihi.FieldName = "uretimTarihi";
-            this.coluretimTarihi.Name = "coluretimTarihi";
-            this.coluretimTarihi.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimTarihi);
-            this.coluretimTezgah.Caption = "uretimTezgah";
-            this.coluretimTezgah.FieldName = "uretimTezgah";
-            this.coluretimTezgah.Name = "coluretimTezgah";
-            this.coluretimTezgah.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimTezgah);
-            this.coluretimUrunAdi.Caption = "uretimUrunAdi";
-            this.coluretimUrunAdi.FieldName = "uretimUrunAdi";
-            this.coluretimUrunAdi.Name = "coluretimUrunAdi";
-            this.coluretimUrunAdi.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimUrunAdi);
-            this.coluretimUrunId.Caption = "uretimUrunId";
-            this.coluretimUrunId.FieldName = "uretimUrunId";
-            this.coluretimUrunId.Name = "coluretimUrunId";
-            this.coluretimUrunId.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimUrunId);
-            this.colsubeKodu.Caption = "subeKodu";
-            this.colsubeKodu.FieldName = "subeKodu";
-            this.colsubeKodu.Name = "colsubeKodu";
-            this.colsubeKodu.Visible = true;
-            this.gridUretim.Columns.Add(this.colsubeKodu);
-            this.colcreateUser.Caption = "createUser";
-            this.colcreateUser.FieldName = "createUser";
-            this.colcreateUser.Name = "colcreateUser";
-            this.colcreateUser.Visible = true;
-            this.gridUretim.Columns.Add(this.colcreateUser);
-            this.colcreateDate.Caption = "createDate";
-            this.colcreateDate.FieldName = "createDate";
-            this.colcreateDate.Name = "colcreateDate";
-            this.colcreateDate.Visible = true;
-            this.gridUretim.Columns.Add(this.colcreateDate);
-            this.colchangeUser.Caption = "changeUser";
-            this.colchangeUser.FieldName = "changeUser";
-            this.colchangeUser.Name = "colchangeUser";
-            this.colchangeUser.Visible = true;
-            this.gridUretim.Columns.Add(this.colchangeUser);
-            this.colchangeDate.Caption = "changeDate";
-            this.colchangeDate.FieldName = "changeDate";
-            this.colchangeDate.Name = "colchangeDate";
-            this.colchangeDate.Visible = true;
-            this.gridUretim.Columns.Add(this.colchangeDate);
-            this.coluretimFire.Caption = "uretimFire";
-            this.coluretimFire.FieldName = "uretimFire";
-            this.coluretimFire.Name = "coluretimFire";
-            this.coluretimFire.Visible = true;
-            this.gridUretim.Columns.Add(this.coluretimFire);
-            this.colPOSKasasi.Caption = "pOSKasasi";
-            this.colPOSKasasi.FieldName = "pOSKasasi";
-            this.colPOSKasasi.Name = "colPOSKasasi";
-            this.colPOSKasasi.Visible = true;
-            this.gridUretim.Columns.Add(this.colPOSKasasi);
-            this.colsiraNo.Caption = "siraNo";
-            this.colsiraNo.FieldName = "siraNo";
-            this.colsiraNo.Name = "colsiraNo";
-            this.colsiraNo.Visible = true;
-            this.gridUretim.Columns.Add(this.colsiraNo);
-            this.colondalikHane.Caption = "ondalikHane";
-            this.colondalikHane.FieldName = "ondalikHane";
-            this.colondalikHane.Name = "colondalikHane";
-            this.colondalikHane.Visible = true;
-            this.gridUretim.Columns.Add(this.colondalikHane);
-            this.colaracaYuklenen.Caption = "aracaYuklenen";
-            this.colaracaYuklenen.FieldName = "aracaYuklenen";
-            this.colaracaYuklenen.Name = "colaracaYuklenen";
-            this.colaracaYuklenen.Visible = true;
-            this.gridUretim.Columns.Add(this.colaracaYuklenen);
-            this.colaractanIade.Caption = "aractanIade";
-            this.colaractanIade.FieldName = "aractanIade";
-            this.colaractanIade.Name = "colaractanIade";
-            this.colaractanIade.Visible = true;
-            this.gridUretim.Columns.Add(this.colaractanIade);
-            this.coldepodan.Caption = "depodan";
-            this.coldepodan.FieldName = "depodan";
-            this.coldepodan.Name = "coldepodan";
-            this.coldepodan.Visible = true;
-            this.gridUretim.Columns.Add(this.coldepodan);
-            this.coldepoya.Caption = "depoya";
-            this.coldepoya.FieldName = "depoya";
-            this.coldepoya.Name = "coldepoya";
-            this.coldepoya.Visible = true;
-            this.gridUretim.Columns.Add(this.coldepoya);
-            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
-            this.pDFeAktarToolStripMenuItem.Text = "pDFeAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.pDFeAktarToolStripMenuItem);
-            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
-            this.exceleAktarToolStripMenuItem.Text = "exceleAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.exceleAktarToolStripMenuItem);
-            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
-            this.yazıcıyaGönderToolStripMenuItem.Text = "yazıcıyaGönderToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yazıcıyaGönderToolStripMenuItem);
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Text = "toolStripSeparator1";
-            this.contextMenuStrip1.Items.Add(this.toolStripSeparator1);
-            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
-            this.yerleşimiSıfırlaToolStripMenuItem.Text = "yerleşimiSıfırlaToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yerleşimiSıfırlaToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
-            this.görünümAyarlarıToolStripMenuItem.Text = "görünümAyarlarıToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem1.Name = "görünümAyarlarıToolStripMenuItem1";
-            this.görünümAyarlarıToolStripMenuItem1.Text = "görünümAyarlarıToolStripMenuItem1";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem1);
-            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
-            this.yedekleToolStripMenuItem.Text = "yedekleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yedekleToolStripMenuItem);
-            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
-            this.geriYükleToolStripMenuItem.Text = "geriYükleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.geriYükleToolStripMenuItem);
+            // 
+            // lorsaNorUretim, frGunlukUretimBindingSource: the day's sheet
+            // 
+            this.lorsaNorUretim.DataSetName = "LORSANORUretim";
             this.frGunlukUretimBindingSource.DataMember = "frGunlukUretim";
             this.frGunlukUretimBindingSource.DataSource = this.lorsaNorUretim;
-            this.lorsaNorUretim.DataSetName = "LORSANORUretim";
-            this.panel1.Name = "panel1";
-            this.yerlesimPaneli.Controls.Add(this.panel1);
-            this.pcBarkod.Name = "pcBarkod";
-            this.yerlesimPaneli.Controls.Add(this.pcBarkod);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "labelControl1";
-            this.yerlesimPaneli.Controls.Add(this.labelControl1);
-            this.textEdit1.Name = "textEdit1";
-            this.yerlesimPaneli.Controls.Add(this.textEdit1);
-            this.rgBarkod.Name = "rgBarkod";
-            this.yerlesimPaneli.Controls.Add(this.rgBarkod);
-            this.panelControl1.Name = "panelControl1";
-            this.yerlesimPaneli.Controls.Add(this.panelControl1);
-            this.rgBarkod2.Name = "rgBarkod2";
-            this.yerlesimPaneli.Controls.Add(this.rgBarkod2);
+            // 
+            // gridControl1 / gridUretim
+            // 
+            this.gridControl1.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControl1.DataSource = this.frGunlukUretimBindingSource;
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.MainView = this.gridUretim;
             this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
-            this.Load += new System.EventHandler(this.frmUretim_Load);
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemTextEdit1, this.repositoryItemTextEdit2, this.repositoryItemTextEdit3, this.repositoryItemTextEdit4, this.repositoryItemTextEdit5, this.repositoryItemTextEdit6});
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridUretim });
+            this.gridUretim.GridControl = this.gridControl1;
+            this.gridUretim.Name = "gridUretim";
+            this.gridUretim.OptionsView.ShowFooter = true;
+            this.gridUretim.OptionsView.ShowGroupPanel = false;
+            Kolon(this.colsiraNo, "colsiraNo", "siraNo", "Sıra", true, true);
+            Kolon(this.coluretimUrunAdi, "coluretimUrunAdi", "uretimUrunAdi", "Ürün", true, false);
+            Kolon(this.colDunden, "colDunden", "dunden", "Dünden Kalan", true, false);
+            Kolon(this.coluretimMiktari, "coluretimMiktari", "uretimMiktari", "Üretim", true, true);
+            Kolon(this.colDisaridan, "colDisaridan", "disaridan", "Dışarıdan Gelen", true, false);
+            Kolon(this.colSubeden, "colSubeden", "subeden", "Şubeden Gelen", true, false);
+            Kolon(this.coldepodan, "coldepodan", "depodan", "Depodan Gelen", true, false);
+            Kolon(this.colIade, "colIade", "iade", "İade", true, false);
+            Kolon(this.colaractanIade, "colaractanIade", "aractanIade", "Araçtan İade", true, false);
+            Kolon(this.colDisariya, "colDisariya", "disariya", "Dışarıya Giden", true, false);
+            Kolon(this.colSubeye, "colSubeye", "subeye", "Şubeye Giden", true, false);
+            Kolon(this.coldepoya, "coldepoya", "depoya", "Depoya Giden", true, false);
+            Kolon(this.colToptan, "colToptan", "toptan", "Toptan Satış", true, false);
+            Kolon(this.colaracaYuklenen, "colaracaYuklenen", "aracaYuklenen", "Araca Yüklenen", true, false);
+            Kolon(this.colSoforAcigi, "colSoforAcigi", "soforAcigi", "Şoför Açığı", true, false);
+            Kolon(this.coluretimPersonel, "coluretimPersonel", "uretimPersonel", "Personel", true, true);
+            Kolon(this.coluretimBedelsiz, "coluretimBedelsiz", "uretimBedelsiz", "Bedelsiz", true, true);
+            Kolon(this.coluretimFire, "coluretimFire", "uretimFire", "Fire", true, true);
+            Kolon(this.coluretimBayat, "coluretimBayat", "uretimBayat", "Bayat", true, true);
+            Kolon(this.coluretimEldeKalan, "coluretimEldeKalan", "uretimEldeKalan", "Elde Kalan", true, true);
+            Kolon(this.gridTeraziSatis, "gridTeraziSatis", "tezgahSatis", "Terazi Satışı", true, false);
+            Kolon(this.coluretimTezgah, "coluretimTezgah", "uretimTezgah", "Tezgah", true, false);
+            Kolon(this.coluretimBirimFiyat, "coluretimBirimFiyat", "uretimBirimFiyat", "Birim Fiyat", true, false);
+            Kolon(this.colTezgahKasasi, "colTezgahKasasi", "colTezgahKasasi", "Tezgah Kasası", true, false);
+            this.colTezgahKasasi.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colTezgahKasasi.UnboundExpression = "[uretimTezgah] * [uretimBirimFiyat]";
+            this.colTezgahKasasi.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colTezgahKasasi.SummaryItem.DisplayFormat = "{0:n2}";
+            Kolon(this.colPOSKasasi, "colPOSKasasi", "tezgahSatisTutari", "POS Kasası", true, false);
+            this.colPOSKasasi.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.colPOSKasasi.SummaryItem.DisplayFormat = "{0:n2}";
+            Kolon(this.gridKategori, "gridKategori", "gridKategori", "Kategori", false, false);
+            this.gridKategori.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            Kolon(this.colondalikHane, "colondalikHane", "ondalikHane", "Ondalık Hane", false, false);
+            Kolon(this.coluretimID, "coluretimID", "uretimID", "Üretim No", false, false);
+            Kolon(this.coluretimUrunId, "coluretimUrunId", "uretimUrunId", "Ürün No", false, false);
+            Kolon(this.coluretimTarihi, "coluretimTarihi", "uretimTarihi", "Üretim Tarihi", false, false);
+            Kolon(this.colsubeKodu, "colsubeKodu", "subeKodu", "Şube", false, false);
+            Kolon(this.colcreateUser, "colcreateUser", "createUser", "Kaydeden", false, false);
+            Kolon(this.colcreateDate, "colcreateDate", "createDate", "Kayıt Tarihi", false, false);
+            Kolon(this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false);
+            Kolon(this.colchangeDate, "colchangeDate", "changeDate", "Değişiklik Tarihi", false, false);
             this.gridUretim.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUretim_RowUpdated);
+            this.gridUretim.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanged);
             this.gridUretim.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanging);
-            this.prnComponent.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportHeaderArea);
-            this.prnComponent.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateMarginalHeaderArea);
-            this.barPDF.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPDF_ItemClick);
-            this.barExcel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barExcel_ItemClick);
-            this.barYazici.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick);
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
-            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmUretim_FormClosed);
-            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
-            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
-            this.pDFeAktarToolStripMenuItem.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);
-            this.exceleAktarToolStripMenuItem.Click += new System.EventHandler(this.exceleAktarToolStripMenuItem_Click);
-            this.yazıcıyaGönderToolStripMenuItem.Click += new System.EventHandler(this.yazıcıyaGönderToolStripMenuItem_Click);
-            this.yerleşimiSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.yerleşimiSıfırlaToolStripMenuItem_Click);
-            this.görünümAyarlarıToolStripMenuItem1.Click += new System.EventHandler(this.görünümAyarlarıToolStripMenuItem1_Click);
-            this.yedekleToolStripMenuItem.Click += new System.EventHandler(this.yedekleToolStripMenuItem_Click);
-            this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
-            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
-            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
             this.gridUretim.CustomRowCellEditForEditing += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gridUretim_CustomRowCellEditForEditing);
             this.gridUretim.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridUretim_CustomDrawCell);
-            this.repositoryItemComboBox2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox2_ButtonClick);
-            this.barEditItem3.EditValueChanged += new System.EventHandler(this.barEditItem3_EditValueChanged);
-            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
             this.gridUretim.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridUretim_CustomUnboundColumnData);
-            this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
-            this.barButtonUpdate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonUpdate_ItemClick);
-            this.barButtonItem8.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick);
-            this.barCheckItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
-            this.textEdit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textEdit1_KeyPress);
-            this.barButtonItem9.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick);
+            this.gridUretim.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridUretim_RowCellClick);
             this.gridUretim.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridUretim_ShowingEditor);
-            this.barButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick);
-            this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick);
-            this.barButtonItem12.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick);
             this.gridUretim.Click += new System.EventHandler(this.gridUretim_Click);
+            // 
+            // barManager1: the tool bar (bar1) and the progress of a calculation (bar3)
+            // 
+            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar3 });
+            this.barManager1.Controller = this.barAndDockingController1;
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemDateEdit2, this.repositoryItemComboBox1, this.repositoryItemCheckEdit1, this.repositoryItemProgressBar1, this.repositoryItemCheckEdit2, this.repositoryItemComboBox2});
+            this.barManager1.StatusBar = this.bar3;
+            this.barUretimTarihi.Edit = this.repositoryItemDateEdit2;
+            this.barUretimTarihi.Width = 110;
+            Oge(this.barUretimTarihi, "barUretimTarihi", "Üretim Tarihi", null);
+            this.barEditItem1.Edit = this.repositoryItemCheckEdit1;
+            this.barEditItem1.EditValue = false;
+            Oge(this.barEditItem1, "barEditItem1", "Tüm Şubeler", null);
+            this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
+            Oge(this.barButtonItem4, "barButtonItem4", "Üretim Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
+            Oge(this.barButtonUpdate, "barButtonUpdate", "Fiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonUpdate_ItemClick));
+            Oge(this.barButtonItem1, "barButtonItem1", "Tezgah Kasasını Kasaya Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
+            Oge(this.barButtonItem2, "barButtonItem2", "Ürün Maliyeti", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            Oge(this.barButtonItem5, "barButtonItem5", "Şube Ürünlerini Seç", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barButtonItem6, "barButtonItem6", "Üretim Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barButtonItem9, "barButtonItem9", "Fireyi Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            Oge(this.barButtonItem10, "barButtonItem10", "Satışlardan Üret", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barButtonItem11, "barButtonItem11", "Tezgahtakileri Satışa Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barButtonItem12, "barButtonItem12", "İlaveleri Depodan Düş", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12)});
+            Oge(this.barSubItem1, "barSubItem1", "Gün Sonu İşlemleri", null);
+            Oge(this.barPDF, "barPDF", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barPDF_ItemClick));
+            Oge(this.barExcel, "barExcel", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barExcel_ItemClick));
+            Oge(this.barYazici, "barYazici", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick));
+            Oge(this.barButtonItem3, "barButtonItem3", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barButtonItem8, "barButtonItem8", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            this.repositoryItemComboBox2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Minus),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.OK)});
+            this.repositoryItemComboBox2.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.repositoryItemComboBox2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox2_ButtonClick);
+            this.barEditItem3.Edit = this.repositoryItemComboBox2;
+            this.barEditItem3.Width = 120;
+            Oge(this.barEditItem3, "barEditItem3", "Yerleşim", null);
+            this.barEditItem3.EditValueChanged += new System.EventHandler(this.barEditItem3_EditValueChanged);
+            Oge(this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
+            this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
+            Oge(this.barCheckItem2, "barCheckItem2", "Barkodla Giriş", null);
+            this.barCheckItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
+            // barButtonItem7 has no handler: it is not placed
+            Oge(this.barButtonItem7, "barButtonItem7", "", null);
+            this.bar1.BarName = "Araçlar";
+            this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar1.Text = "Araçlar";
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barUretimTarihi),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonUpdate),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barSubItem1),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barPDF, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barExcel),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barYazici),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem3),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem2)});
+            Oge(this.barStaticItem1, "barStaticItem1", "", null);
+            this.repositoryItemProgressBar1.Name = "repositoryItemProgressBar1";
+            this.barEditItem2.Edit = this.repositoryItemProgressBar1;
+            this.barEditItem2.Width = 200;
+            Oge(this.barEditItem2, "barEditItem2", "İlerleme", null);
+            this.bar3.BarName = "Durum";
+            this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
+            this.bar3.Text = "Durum";
+            this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.barStaticItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem2)});
+            this.barManager1.MaxItemId = this.barManager1.Items.Count;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            // 
+            // pcBarkod: a scanned barcode adds to (or takes from) the chosen quantity of its product
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(8, 14);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Barkod";
+            this.textEdit1.Location = new System.Drawing.Point(70, 10);
+            this.textEdit1.Name = "textEdit1";
+            this.textEdit1.Size = new System.Drawing.Size(200, 24);
+            this.textEdit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textEdit1_KeyPress);
+            this.rgBarkod.EditValue = "uretimMiktari";
+            this.rgBarkod.Location = new System.Drawing.Point(280, 4);
+            this.rgBarkod.Name = "rgBarkod";
+            this.rgBarkod.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("uretimMiktari", "Üretim"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("uretimPersonel", "Personel"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("uretimBedelsiz", "Bedelsiz"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("uretimFire", "Fire"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("uretimBayat", "Bayat")});
+            this.rgBarkod.Size = new System.Drawing.Size(420, 36);
+            this.rgBarkod2.EditValue = "Ekle";
+            this.rgBarkod2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rgBarkod2.Name = "rgBarkod2";
+            this.rgBarkod2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Ekle", "Ekle"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Çıkar", "Çıkar")});
+            this.panelControl1.Controls.Add(this.rgBarkod2);
+            this.panelControl1.Location = new System.Drawing.Point(710, 4);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(150, 36);
+            this.pcBarkod.Controls.Add(this.labelControl1);
+            this.pcBarkod.Controls.Add(this.textEdit1);
+            this.pcBarkod.Controls.Add(this.rgBarkod);
+            this.pcBarkod.Controls.Add(this.panelControl1);
+            this.pcBarkod.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pcBarkod.Name = "pcBarkod";
+            this.pcBarkod.Size = new System.Drawing.Size(1000, 44);
+            this.pcBarkod.Visible = false;
+            // 
+            // printing the sheet
+            // 
+            this.prnComponent.Component = this.gridControl1;
+            this.prnComponent.PrintingSystem = this.printingSystem1;
+            this.prnComponent.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateReportHeaderArea);
+            this.prnComponent.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.prnComponent_CreateMarginalHeaderArea);
+            // 
+            // contextMenuStrip1: the grid's right-click menu
+            // 
+            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
+            this.pDFeAktarToolStripMenuItem.Text = "PDF'e Aktar";
+            this.pDFeAktarToolStripMenuItem.Click += new System.EventHandler(this.pDFeAktarToolStripMenuItem_Click);
+            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
+            this.exceleAktarToolStripMenuItem.Text = "Excel'e Aktar";
+            this.exceleAktarToolStripMenuItem.Click += new System.EventHandler(this.exceleAktarToolStripMenuItem_Click);
+            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
+            this.yazıcıyaGönderToolStripMenuItem.Text = "Yazıcıya Gönder";
+            this.yazıcıyaGönderToolStripMenuItem.Click += new System.EventHandler(this.yazıcıyaGönderToolStripMenuItem_Click);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
+            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
+            this.yerleşimiSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.yerleşimiSıfırlaToolStripMenuItem_Click);
+            this.görünümAyarlarıToolStripMenuItem1.Name = "görünümAyarlarıToolStripMenuItem1";
+            this.görünümAyarlarıToolStripMenuItem1.Text = "Görünüm Ayarları";
+            this.görünümAyarlarıToolStripMenuItem1.Click += new System.EventHandler(this.görünümAyarlarıToolStripMenuItem1_Click);
+            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
+            this.yedekleToolStripMenuItem.Text = "Yedekle";
+            this.yedekleToolStripMenuItem.Click += new System.EventHandler(this.yedekleToolStripMenuItem_Click);
+            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
+            this.geriYükleToolStripMenuItem.Text = "Geri Yükle";
+            this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
+            this.görünümAyarlarıToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.görünümAyarlarıToolStripMenuItem1, this.yedekleToolStripMenuItem, this.geriYükleToolStripMenuItem});
+            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
+            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm Ayarları";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.pDFeAktarToolStripMenuItem, this.exceleAktarToolStripMenuItem, this.yazıcıyaGönderToolStripMenuItem, this.toolStripSeparator1,
+            this.yerleşimiSıfırlaToolStripMenuItem, this.görünümAyarlarıToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // 
+            // frmUretimYeni
+            // 
+            this.panel1.Name = "panel1";
             this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.pcBarkod);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
             this.Name = "frmUretimYeni";
-            this.Text = "frmUretimYeni";
-            ((System.ComponentModel.ISupportInitialize)(this.lorsaNorUretim)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgBarkod2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.rgBarkod)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pcBarkod)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit6)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.barAndDockingController1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).EndInit();
+            this.Text = "Günlük Üretimler";
+            this.Load += new System.EventHandler(this.frmUretim_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmUretim_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.prnComponent)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.printingSystem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lorsaNorUretim)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.frGunlukUretimBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridUretim)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frGunlukUretimBindingSource)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
         {
-            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, dunden:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
         }
 
         public partial class frGunlukUretimRow : DataRow
@@ -32,14 +32,20 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
         protected override string Tablo { get { return "frGunlukUretim"; } }
         protected override string Anahtar { get { return "uretimID*"; } }
         protected override string Kolonlar { get { return "uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, siraNo, uretimBirimFiyat, uretimMiktari, uretimBayat, uretimPersonel, uretimBedelsiz, uretimFire, uretimEldeKalan, uretimTezgah, disaridan, disariya, depodan, depoya, subeden, subeye, iade, aractanIade, toptan, aracaYuklenen, soforAcigi, tezgahSatis, tezgahSatisTutari, createDate, createUser, changeDate, changeUser, transferID"; } }
+        // dunden: what the depot had left of the product at the end of its last earlier day (its
+        // counter stock when the leftover is worked out automatically and none was entered)
+        const string Dunden = "ISNULL((SELECT TOP 1 (CASE WHEN @eldeKalanOtomatik = 1 AND gu2.uretimEldeKalan = 0 THEN gu2.uretimTezgah ELSE gu2.uretimEldeKalan END) " +
+            "FROM frGunlukUretim AS gu2 WHERE gu2.uretimTarihi < @uretimTarihi AND gu2.uretimUrunId = g.uretimUrunId AND gu2.subeKodu = g.subeKodu AND gu2.uretimDepo = g.uretimDepo " +
+            "ORDER BY gu2.uretimTarihi DESC), 0) AS dunden";
+
         protected override string[] Sorgular
         {
             get
             {
                 return new[]
                 {
-                    "SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%') ORDER BY siraNo",
-                    "SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo) ORDER BY siraNo"
+                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%')) SELECT g.*, " + Dunden + " FROM g ORDER BY siraNo",
+                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo)) SELECT g.*, " + Dunden + " FROM g ORDER BY siraNo"
                 };
             }
         }

@@ -769,6 +769,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- DataGridView events ----
 
+        /// <summary>A click on a data cell (GridView's RowCellClick).</summary>
+        internal virtual void RaiseRowCellClick(int rowHandle, GridColumn column, MouseEventArgs e) { }
+
         void Hook(GridDataView g)
         {
             GridControl.Footer.Paint += PaintFooter;
@@ -807,6 +810,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     tb.TextChanged += (s2, e2) => { if (Active && userEditing && grid.EditingControl == tb && grid.CurrentCell != null) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, ColumnOf(grid.CurrentCell.ColumnIndex), tb.Text)); };
                 RaiseShownEditor();
             };
+            g.CellMouseClick += (s, e) => { if (Active && InRange(e.RowIndex)) RaiseRowCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), e); };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (Active) RaiseKeyDown(e); };

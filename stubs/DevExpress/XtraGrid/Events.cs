@@ -181,6 +181,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
     }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
     public enum DrawFocusRectStyle { Default, RowFocus, CellFocus, None }
     public enum GroupDrawMode { Default, Standard, Office2003 }

@@ -65,6 +65,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridViewInfo GetViewInfo() { return new GridViewInfo(this); }
+
+        public event RowCellClickEventHandler RowCellClick;
+        internal override void RaiseRowCellClick(int rowHandle, GridColumn column, MouseEventArgs e) { RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column)); }
     }
 
     public class GridOptionsView

@@ -16,10 +16,10 @@ namespace Tests
     {
         const string VT = "DataSetTest";
         const string GUN = "20260105";
-        // The tables of FIRMA.sql that these adapters read and write (the script's functions,
-        // views and triggers are not needed here).
+        // The tables of FIRMA.sql that these adapters read and write, and the unit conversion the
+        // production consumption prices its lines with (the script's views and triggers are not needed here).
         static readonly string[] TABLOLAR = { "frUrun", "frSubeUrunleri", "frBayiFirinFabrika", "frSevkiyat", "frKasaHareketleri", "frCek",
-            "frBayiIletisim", "frSabitler", "frUretimEmri", "frUretimEmriTuketim", "frEkBilgi", "frUrunIlave", "frMalzemeHareket" };
+            "frBayiIletisim", "frSabitler", "frUretimEmri", "frUretimEmriTuketim", "frEkBilgi", "frUrunIlave", "frMalzemeHareket", "frFiyat", "BIRIMDONUSTUR" };
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
             using (var c = new SqlConnection(SchemaDb.Baglanti("master")))
@@ -34,7 +34,7 @@ namespace Tests
                 c.Open();
                 foreach (string batch in Regex.Split(File.ReadAllText(yol), @"^\s*GO\s*$", RegexOptions.Multiline))
                 {
-                    Match m = Regex.Match(batch, @"^\s*CREATE TABLE \[dbo\]\.\[(\w+)\]", RegexOptions.Multiline);
+                    Match m = Regex.Match(batch, @"^\s*CREATE (?:TABLE|FUNCTION) \[dbo\]\.\[(\w+)\]", RegexOptions.Multiline);
                     if (m.Success && Array.IndexOf(TABLOLAR, m.Groups[1].Value) >= 0) SchemaDb.Calistir(c, batch);
                 }
             }

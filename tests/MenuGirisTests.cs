@@ -312,6 +312,52 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // A production order with its consumption ("Üretim İş Emirleri"): the bread made on the
+        // day's sheet is the day's order, whose recipe gives the consumption below it; the amount
+        // produced typed again moves the day's sheet and rebuilds the consumption, and a consumed
+        // amount typed in is saved with its stock movement priced at the material's price.
+        [SchemaFact]
+        public void AProductionOrderTypedInTheOrderWindowMovesTheSheetAndItsConsumption()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            long ekmek = Urun("Ekmek", 5m, 1m), un = Urun("Un", 2m, 1m, "M"), maya = Urun("Maya", 10m, 1m, "M");
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            Calistir("INSERT INTO frUrunRecete(urunID, malzemeID, uretimIcınMiktar, tuketimMiktari, tuketimBirim) VALUES(" + ekmek + ", " + un + ", 10, 4, 1), (" + ekmek + ", " + maya + ", 10, 0.5, 1)");
+            var ana = AnaMenu();
+            var sayfa = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            GridView gunluk = Alan<GridView>(sayfa, "gridUretim");
+            Yaz(gunluk, 0, "uretimMiktari", 50m);
+            gunluk.UpdateCurrentRow();
+
+            var emirler = (DorneNo.UretimIslemleri.frmUretimEmri)MenudenAc(ana, "Üretim İş Emirleri");
+            Assert.Equal("Üretim İş Emirleri", emirler.Text);
+            GridView v = emirler.gridEmir, t = emirler.gridTuketim;
+            int satir = Satir(v, "urunID", ekmek);
+            v.FocusedRowHandle = satir;
+            Func<string[]> tuketim = () => Enumerable.Range(0, t.RowCount).Select(i => t.GetRowCellValue(i, "urunAdi") + " " + Convert.ToDecimal(t.GetRowCellValue(i, "malzemeMiktari")).ToString("0.##")).OrderBy(x => x).ToArray();
+            Assert.Equal(new[] { "Maya 2,5", "Un 20" }, tuketim());
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, satir, "uretimMiktar", 60m);
+                v.UpdateCurrentRow();
+                v.FocusedRowHandle = Satir(v, "urunID", ekmek);
+                Assert.Equal(new[] { "Maya 3", "Un 24" }, tuketim());
+                int s = Satir(t, "urunAdi", "Un");
+                Assert.Equal(48m, Convert.ToDecimal(t.GetRowCellValue(s, "colTutar")));
+                Yaz(t, s, "malzemeMiktari", 25m);
+                t.UpdateCurrentRow();
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(60m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE urunID = " + ekmek));
+            Assert.Equal(60m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Equal(25m, Ondalik("SELECT malzemeMiktari FROM frUretimEmriTuketim WHERE malzemeID = " + un));
+            Assert.Equal(3m, Ondalik("SELECT malzemeMiktari FROM frUretimEmriTuketim WHERE malzemeID = " + maya));
+            DataRow hareket = Genel.baglanti.dtVeriGoster("SELECT * FROM frMalzemeHareket WHERE malzemeID = " + un, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(25m, Convert.ToDecimal(hareket["miktar"]));
+            Assert.Equal(50m, Convert.ToDecimal(hareket["toplamTutar"]));
+            Assert.Null(hata);
+        }
+
         /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
         static long Bayi(string ad, long urun, decimal fiyat)
         {

@@ -30,7 +30,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUretimEmriDataTable : TipliTablo<frUretimEmriRow>
         {
-            public frUretimEmriDataTable() : base("frUretimEmri", "ID:long*, tarih:DateTime, subeKodu:string, depoKodu:string, urunID:long, birim:string, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimMiktar:decimal, uretimMiktar2Birim:decimal, uretimAgzi:long, uretildi:bool, aciklama:string") { }
+            public frUretimEmriDataTable() : base("frUretimEmri", "ID:long*, tarih:DateTime, subeKodu:string, depoKodu:string, urunID:long, birim:string, uretilecekMiktar:decimal, uretilecekMiktar2Birim:decimal, uretimMiktar:decimal, uretimMiktar2Birim:decimal, uretimAgzi:long, uretildi:bool, aciklama:string, ondalikHane:string") { }
         }
 
         public partial class frUretimEmriRow : DataRow
@@ -40,7 +40,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frUretimEmriTuketimDataTable : TipliTablo<frUretimEmriTuketimRow>
         {
-            public frUretimEmriTuketimDataTable() : base("frUretimEmriTuketim", "ID:long*, uretimEmriID:long, depo:string, birim:string, malzemeMiktari:decimal, malzemeID:long") { }
+            public frUretimEmriTuketimDataTable() : base("frUretimEmriTuketim", "ID:long*, uretimEmriID:long, depo:string, birim:string, malzemeMiktari:decimal, malzemeID:long, perakendeFiyati:decimal, ondalikHane:string") { }
         }
 
         public partial class frUretimEmriTuketimRow : DataRow
@@ -83,8 +83,8 @@ namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
             {
                 return new[]
                 {
-                    "SELECT e.*, u.urunAdi FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID WHERE (e.tarih = @tarih) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu) AND (e.birim = @birim)",
-                    "SELECT e.*, u.urunAdi FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID WHERE (e.tarih = @tarih) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu)"
+                    "SELECT e.*, u.urunAdi, ISNULL(sb.deger3, '') AS ondalikHane FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID LEFT OUTER JOIN frSabitler AS sb ON sb.sabitID = u.birim WHERE (CAST(e.tarih AS DATE) = CAST(@tarih AS DATE)) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu) AND (e.birim = @birim)",
+                    "SELECT e.*, u.urunAdi, ISNULL(sb.deger3, '') AS ondalikHane FROM frUretimEmri AS e LEFT OUTER JOIN frUrun AS u ON u.urunID = e.urunID LEFT OUTER JOIN frSabitler AS sb ON sb.sabitID = u.birim WHERE (CAST(e.tarih AS DATE) = CAST(@tarih AS DATE)) AND (e.uretimAgzi = @uretimAgzi) AND (e.subeKodu = @subeKodu) AND (e.depoKodu = @depoKodu)"
                 };
             }
         }
@@ -100,14 +100,17 @@ namespace DorneNo.FKMDataset.FKMUretimEmriTableAdapters
         protected override string Tablo { get { return "frUretimEmriTuketim"; } }
         protected override string Anahtar { get { return "ID*"; } }
         protected override string Kolonlar { get { return "uretimEmriID, depo, birim, malzemeMiktari, malzemeID"; } }
+        // a line's price (the material's branch price in its consumption unit, as tuketimOlustur prices it) and its unit's decimals
+        const string Fiyat = "(dbo.BIRIMDONUSTUR(u.urunID, CAST(t.birim AS BIGINT), u.birim, 1) * ISNULL(f.fiyat1, ISNULL(u.perakendeFiyati, 0))) AS perakendeFiyati, ISNULL(sb.deger3, '') AS ondalikHane";
+        const string Katilim = "LEFT OUTER JOIN frFiyat AS f ON f.urunID = t.malzemeID AND f.subeKodu = e.subeKodu LEFT OUTER JOIN frSabitler AS sb ON sb.sabitID = t.birim";
         protected override string[] Sorgular
         {
             get
             {
                 return new[]
                 {
-                    "SELECT t.*, u.urunAdi FROM frUretimEmriTuketim AS t LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID WHERE (t.uretimEmriID = @uretimEmriID)",
-                    "SELECT t.*, u.urunAdi FROM frUretimEmriTuketim AS t INNER JOIN frUretimEmri AS e ON e.ID = t.uretimEmriID LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID WHERE (e.tarih = @tarih) AND (t.birim = @birim)"
+                    "SELECT t.*, u.urunAdi, " + Fiyat + " FROM frUretimEmriTuketim AS t INNER JOIN frUretimEmri AS e ON e.ID = t.uretimEmriID LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID " + Katilim + " WHERE (t.uretimEmriID = @uretimEmriID)",
+                    "SELECT t.*, u.urunAdi, " + Fiyat + " FROM frUretimEmriTuketim AS t INNER JOIN frUretimEmri AS e ON e.ID = t.uretimEmriID LEFT OUTER JOIN frUrun AS u ON u.urunID = t.malzemeID " + Katilim + " WHERE (CAST(e.tarih AS DATE) = CAST(@tarih AS DATE)) AND (t.birim = @birim)"
                 };
             }
         }

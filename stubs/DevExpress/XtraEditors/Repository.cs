@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
+        /// <summary>Raised when an editor made from these settings (in a grid cell or on a bar) is clicked.</summary>
+        public event EventHandler Click;
         /// <summary>Raised when a setting that changes what the editor shows is set.</summary>
         public event EventHandler PropertiesChanged;
 
@@ -55,6 +57,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             var e = CreateEditorCore();
             e.SetProperties(this);
+            e.Click += (s, a) => Click?.Invoke(s, a);
             return e;
         }
         protected virtual BaseEdit CreateEditorCore() { return new TextEdit(); }

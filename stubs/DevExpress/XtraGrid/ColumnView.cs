@@ -155,6 +155,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded && IsAttached) { Attach(); return; }
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
+            // Rows filled in or taken away move the focus (to the first row, or to none) as in DevExpress.
+            if (IsAttached && !settingValue && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted)) SyncFocus();
         }
 
         internal IList List { get { return list; } }

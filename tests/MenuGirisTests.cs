@@ -63,14 +63,7 @@ namespace Tests
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
+            Giris("MERKEZ");
             var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
             Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
             fkm.GetField("MasterVeriTabani").SetValue(null, Master);
@@ -99,6 +92,20 @@ namespace Tests
             Genel.baglantiServer = baglantilar[2];
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
             GlobalDegiskenler.Master = false;
+        }
+
+        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
+        static void Giris(string sube)
+        {
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
+                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
         }
 
         static T Alan<T>(object o, string ad)
@@ -355,6 +362,46 @@ namespace Tests
             DataRow hareket = Genel.baglanti.dtVeriGoster("SELECT * FROM frMalzemeHareket WHERE malzemeID = " + un, null, false).Rows.Cast<DataRow>().Single();
             Assert.Equal(25m, Convert.ToDecimal(hareket["miktar"]));
             Assert.Equal(50m, Convert.ToDecimal(hareket["toplamTutar"]));
+            Assert.Null(hata);
+        }
+
+        // A branch transfer ("Şubeye Ürün Çıkışı", then "Şubeden Ürün Girişi" at the receiving
+        // branch): the product, receiving branch and amount typed into the new line give its
+        // depot, price and total, the line is saved when left; logged in at the receiving branch,
+        // the user ticks the line as accepted, which is saved with the time it was accepted.
+        [SchemaFact]
+        public void ABranchTransferTypedAtTheSenderIsAcceptedAtTheReceivingBranch()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frFiyat(urunID, subeKodu, fiyat4) VALUES(" + ekmek + ", 'SUBE2', 4.5)");
+            var ana = AnaMenu();
+
+            var gonder = (frmSubeTransfer)MenudenAc(ana, "Şubeye Ürün Çıkışı");
+            Assert.Equal("Şubeden Ürün Transferi", gonder.Text);
+            GridView v = Alan<GridView>(gonder, "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", ekmek);
+                Yaz(v, 0, "hedefSube", "SUBE2");
+                Yaz(v, 0, "miktar", 20m);
+                Assert.Equal(90m, Convert.ToDecimal(v.GetRowCellValue(0, "gridTutar")));
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            }));
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { ekmek, "MERKEZ", "ANA", "SUBE2", "ANA", 20m, false },
+                new[] { r["urunMalzemeID"], r["kaynakSube"], r["kaynakDepo"], r["hedefSube"], r["hedefDepo"], r["miktar"], r["kabulOnay"] }.Select(x => x is decimal d ? (object)Convert.ToDecimal(d.ToString("0.##")) : x));
+
+            Giris("SUBE2");
+            var kabul = (frmSubeTransferKabul)MenudenAc(ana, "Şubeden Ürün Girişi");
+            GridView k = Alan<GridView>(kabul, "gridSubeTransferView");
+            Assert.Equal(1, k.RowCount);
+            k.FocusedRowHandle = 0;
+            k.SetRowCellValue(0, "kabulOnay", true);
+            Assert.Empty(Cevapla(() => kabul.Close()));
+            r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
+            Assert.True(Convert.ToBoolean(r["kabulOnay"]));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(r["hedefTarih"]).Date);
             Assert.Null(hata);
         }
 

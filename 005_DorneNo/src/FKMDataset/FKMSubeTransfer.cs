@@ -26,7 +26,7 @@ namespace DorneNo.FKMDataset
 
         public partial class frSubeTransferDataTable : TipliTablo<frSubeTransferRow>
         {
-            public frSubeTransferDataTable() : base("frSubeTransfer", "ID:long*, kaynakSube:string, kaynakDepo:string, kaynakTarih:DateTime, kaynakKullanici:string, hedefSube:string, hedefDepo:string, hedefTarih:DateTime, hedefKullanici:string, hedefID:long, urunMalzeme:string, urunMalzemeID:long, miktar:decimal, siparisMiktari:decimal, siparisMiktari2Birim:decimal, islemTipi:string, servisNo:int, kabulOnay:bool, yazdirildi:bool, aciklama:string, transferID:long") { }
+            public frSubeTransferDataTable() : base("frSubeTransfer", "ID:long*, kaynakSube:string, kaynakDepo:string, kaynakTarih:DateTime, kaynakKullanici:string, hedefSube:string, hedefDepo:string, hedefTarih:DateTime, hedefKullanici:string, hedefID:long, urunMalzeme:string, urunMalzemeID:long, miktar:decimal, siparisMiktari:decimal, siparisMiktari2Birim:decimal, islemTipi:string, servisNo:int, kabulOnay:bool, yazdirildi:bool, aciklama:string, transferID:long, perakendeFiyati:decimal") { }
         }
 
         public partial class frSubeTransferRow : DataRow
@@ -60,6 +60,10 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
 
     public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<FKMSubeTransfer.frSubeTransferDataTable>
     {
+        // a line's price: the receiving branch's fourth price of the product, else its retail price (as the transfer window prices a line)
+        const string Fiyat = "(SELECT ISNULL(f.fiyat4, ISNULL(u.perakendeFiyati, 0)) FROM frUrun AS u LEFT JOIN frFiyat AS f ON f.urunID = u.urunID AND f.subeKodu = frSubeTransfer.hedefSube " +
+            "WHERE u.urunID = frSubeTransfer.urunMalzemeID) AS perakendeFiyati";
+
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSubeTransfer"; } }
         protected override string Anahtar { get { return "ID*"; } }
@@ -70,19 +74,19 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
-                    "SELECT * FROM frSubeTransfer WHERE (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo) AND (siparisMiktari <> 0)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)"
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo) AND (siparisMiktari <> 0)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo)"
                 };
             }
         }

@@ -92,7 +92,7 @@ namespace DevExpress.XtraLayout
             {
                 if (item is LayoutControlGroup g) { Place(g, o, dw, dh); continue; }
                 var ci = item as LayoutControlItem;
-                if (ci?.Control == null) continue;
+                if (ci?.Control == null || ci.Control.IsDisposed) { if (ci?.Caption != null) ci.Caption.Visible = false; continue; }
                 var r = new Rectangle(o.X + ci.Location.X, o.Y + ci.Location.Y, ci.Size.Width, ci.Size.Height);
                 if (r.Right >= root.Size.Width - 1) r.Width = Math.Max(1, r.Width + dw);
                 if (r.Bottom >= root.Size.Height - 1) r.Height = Math.Max(1, r.Height + dh);
@@ -115,7 +115,8 @@ namespace DevExpress.XtraLayout
                     }
                 }
                 else if (ci.Caption != null) ci.Caption.Visible = false;
-                if (ci.Control.Parent != this) Controls.Add(ci.Control);
+                // (a control its form disposes leaves the layout: Mono keeps a disposed child in its parent)
+                if (ci.Control.Parent != this) { Controls.Add(ci.Control); ci.Control.Disposed += (s, e) => { if (!IsDisposed) Controls.Remove((Control)s); }; }
                 ci.Control.Bounds = r;
             }
         }

@@ -405,6 +405,36 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // A depot transfer of two lines ("Depolar Arası Ürün Transferi"): each line is typed into
+        // the grid's new item row, amount first, then product and receiving depot; it gets its
+        // price and total and is saved when left. The row being added keeps the new item row's
+        // focus until it is posted, so the focused-row handler never reads a line without its product.
+        [SchemaFact]
+        public void ADepotTransferOfTwoTypedLinesIsSaved()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            var ana = AnaMenu();
+
+            var depo = (frmDepoTransfer)MenudenAc(ana, "Depolar Arası Ürün Transferi");
+            GridView v = Alan<GridView>(depo, "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                foreach (var (urun, miktar) in new[] { (ekmek, 10m), (simit, 4m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "miktar", miktar);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "urunMalzemeID", urun);
+                    Yaz(v, satir, "hedefDepo", "YAN");
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal(new[] { 12m, 50m }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, "gridTutar"))).OrderBy(x => x));
+            }));
+            Assert.Equal(new[] { "Ekmek ANA YAN 10", "Simit ANA YAN 4" }, Genel.baglanti.dtVeriGoster("SELECT u.urunAdi, t.kaynakDepo, t.hedefDepo, t.miktar FROM frSubeTransfer t JOIN frUrun u ON u.urunID = t.urunMalzemeID ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " " + Convert.ToDecimal(r[3]).ToString("0.##")));
+            Assert.Null(hata);
+        }
+
         /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
         static long Bayi(string ad, long urun, decimal fiyat)
         {

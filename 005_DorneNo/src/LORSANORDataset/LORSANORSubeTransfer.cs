@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frSubeTransferDataTable : TipliTablo<frSubeTransferRow>
         {
-            public frSubeTransferDataTable() : base("frSubeTransfer", "ID:long*, kaynakSube:string, kaynakDepo:string, kaynakTarih:DateTime, kaynakKullanici:string, hedefSube:string, hedefDepo:string, hedefTarih:DateTime, hedefKullanici:string, hedefID:long, urunMalzeme:string, urunMalzemeID:long, miktar:decimal, siparisMiktari:decimal, siparisMiktari2Birim:decimal, islemTipi:string, servisNo:int, kabulOnay:bool, yazdirildi:bool, aciklama:string, transferID:long") { }
+            public frSubeTransferDataTable() : base("frSubeTransfer", "ID:long*, kaynakSube:string, kaynakDepo:string, kaynakTarih:DateTime, kaynakKullanici:string, hedefSube:string, hedefDepo:string, hedefTarih:DateTime, hedefKullanici:string, hedefID:long, urunMalzeme:string, urunMalzemeID:long, miktar:decimal, siparisMiktari:decimal, siparisMiktari2Birim:decimal, islemTipi:string, servisNo:int, kabulOnay:bool, yazdirildi:bool, aciklama:string, transferID:long, perakendeFiyati:decimal") { }
         }
 
         public partial class frSubeTransferRow : DataRow
@@ -28,6 +28,11 @@ namespace DorneNo.LORSANORDataset.LORSANORSubeTransferTableAdapters
 {
     public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<LORSANORSubeTransfer.frSubeTransferDataTable>
     {
+        // a depot transfer stays in its branch (hedefSube = kaynakSube); a line's price is the branch's fourth price of the
+        // product, else its retail price (as the depot transfer window prices a line)
+        const string Fiyat = "(SELECT ISNULL(f.fiyat4, ISNULL(u.perakendeFiyati, 0)) FROM frUrun AS u LEFT JOIN frFiyat AS f ON f.urunID = u.urunID AND f.subeKodu = frSubeTransfer.kaynakSube " +
+            "WHERE u.urunID = frSubeTransfer.urunMalzemeID) AS perakendeFiyati";
+
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSubeTransfer"; } }
         protected override string Anahtar { get { return "ID*"; } }
@@ -38,8 +43,8 @@ namespace DorneNo.LORSANORDataset.LORSANORSubeTransferTableAdapters
             {
                 return new[]
                 {
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (islemTipi = 'Depo')",
-                    "SELECT * FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakDepo = @kaynakDepo) AND (islemTipi = 'Depo')"
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = kaynakSube)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (kaynakSube = @kaynakSube) AND (urunMalzeme = @urunMalzeme) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakDepo = @kaynakDepo) AND (hedefSube = kaynakSube)"
                 };
             }
         }

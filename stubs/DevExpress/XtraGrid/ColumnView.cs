@@ -67,6 +67,9 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly HashSet<object> dirtyItems = new HashSet<object>();
         // The row Mono's grid adds to the list when its new row (the new item row) becomes current: no data row until a value is typed into it.
         object newItem;
+        // The row typed into the new item row, until it is posted: DevExpress keeps the new item row's handle
+        // focused for it meanwhile, and moves the focus to the row (FocusedRowChanged) once it holds its values.
+        object addingItem;
         string activeFilterString = "";
 
         public ColumnView()
@@ -147,6 +150,7 @@ namespace DevExpress.XtraGrid.Views.Base
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             dirtyItems.Clear();
+            addingItem = null;
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -156,7 +160,7 @@ namespace DevExpress.XtraGrid.Views.Base
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
             // Rows filled in or taken away move the focus (to the first row, or to none) as in DevExpress.
-            if (IsAttached && !settingValue && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted)) SyncFocus();
+            if (IsAttached && !settingValue && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)) SyncFocus();
         }
 
         internal IList List { get { return list; } }
@@ -460,6 +464,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void SyncFocus()
         {
             int h = FocusedRowHandle;
+            if (addingItem != null && InRange(h) && list[h] == addingItem) h = GridControl.NewItemRowHandle;
             if (h != lastFocusedRow) { int prev = lastFocusedRow; lastFocusedRow = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
             if (grid != null && bound && grid.CurrentCell != null)
             {
@@ -579,6 +584,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void TakeNewItem()
         {
             dirtyItems.Add(newItem);
+            addingItem = newItem;
             newItem = null;
             grid.AllowUserToAddRows = AllowUserToAddRows;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(RowCount - 1));
@@ -634,6 +640,7 @@ namespace DevExpress.XtraGrid.Views.Base
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
             int nh = list == null ? -1 : list.IndexOf(item);
+            if (item == addingItem) { addingItem = null; SyncFocus(); }
             RowUpdated?.Invoke(this, new RowObjectEventArgs(nh < 0 ? h : nh, item));
         }
 

@@ -505,5 +505,59 @@ namespace Tests
             Assert.Equal(50m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal));
             Assert.Null(hata);
         }
+    
+
+        /// <summary>A supplier of the branch (bayiCinsiID 3, "Tedarikçi").</summary>
+        static long Tedarikci(string ad)
+        {
+            return Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, servisSira) VALUES('" + ad + "', '" + ad + " A.Ş.', 3, 1, 'MERKEZ', 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        // A purchase invoice ("Satınalma Fatura Girişi"): Yeni opens the header, the supplier is
+        // picked, series and number typed, "İrsaliyesiz Fatura" saves the header and opens the lines;
+        // a product picked on the new line takes its purchase price, unit and VAT rate, the quantity
+        // typed works out the line's amount, VAT and total, and the line is saved with its stock
+        // entry (the invoice total) when it is left; Kaydet closes the invoice.
+        [SchemaFact]
+        public void APurchaseInvoiceTypedInItsWindowSavesItsLinesWithAmountsAndVat()
+        {
+            Calistir("DELETE FROM frGelenFaturaHeader; DELETE FROM frGelenFaturaDetay; DELETE FROM frMalzemeHareket; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frBayiFirinFabrika");
+            long un = Urun("Un", 20m, 8m, "M"), maya = Urun("Maya", 5m, 18m, "M");
+            long tedarikci = Tedarikci("Değirmen");
+            var ana = AnaMenu();
+
+            var f = (frmGelenFaturaGirisi)MenudenAc(ana, "Satınalma Fatura Girişi");
+            Assert.Equal("Satınalma Fatura Girişi", f.Text);
+            GridView v = Alan<GridView>(f, "gridFatura");
+            Assert.Empty(Cevapla(() =>
+            {
+                BarTikla(f, "Yeni");
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "DG";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "1001";
+                Tikla(f, "İrsaliyesiz Fatura");
+                Assert.True(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Visible);
+                foreach (var (urun, miktar) in new[] { (un, 10m), (maya, 4m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "adet", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal("239,60", v.Columns["kdvliTutar"].SummaryText);
+                BarTikla(f, "Kaydet");
+            }));
+            Assert.Contains("Önceki Bakiye", Alan<DevExpress.XtraBars.BarStaticItem>(f, "staticBayiBakiye").Caption);
+
+            DataRow h = Genel.baglanti.dtVeriGoster("SELECT * FROM frGelenFaturaHeader", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(tedarikci, Convert.ToInt64(h["firmaID"]));
+            Assert.Equal("DG1001", h["fatureSeri"].ToString().Trim() + h["faturaNo"].ToString().Trim());
+            Assert.Equal(new[] { "Maya 4 5 20 3,6 23,6", "Un 10 20 200 16 216" },
+                Genel.baglanti.dtVeriGoster("SELECT u.urunAdi, d.adet, d.birimFiyat, d.tutar, d.kdvTutari, d.kdvliTutar FROM frGelenFaturaDetay d JOIN frUrun u ON u.urunID = d.malzemeID WHERE d.gelenFaturaID = " + h["ID"] + " ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + string.Join(" ", Enumerable.Range(1, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##")))));
+            // the stock entries of the invoice hold its total
+            Assert.Equal(239.6m, Ondalik("SELECT SUM(toplamTutar) FROM frMalzemeHareket WHERE kaynakTipi = 'Fatura' AND islemTipi = 'Giriş' AND irsaliyeID = " + h["ID"]));
+            Assert.Null(hata);
+        }
     }
 }

@@ -1,12 +1,64 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// A purchase invoice (or, opened as a return, a return to the supplier): the header (supplier,
+// series and number, dates) on top, enabled by Yeni; its lines below, typed into gridFatura over
+// frGelenFaturaDetay, where gridFatura_CellValueChanged prices a picked product and works out the
+// line's amount, discounts and VAT; or, in their place, the supplier's waybills to invoice.
 namespace DorneNo
 {
     partial class frmGelenFaturaGirisi
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DevExpress.XtraEditors.LabelControl lblSenaryo;
+
+        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.Name = ad;
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 80;
+            v.Columns.Add(c);
+            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
+
+        private void Dugme(System.Windows.Forms.ToolStripButton b, string ad, string baslik)
+        {
+            b.Name = ad;
+            b.Text = baslik;
+            b.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStrip1.Items.Add(b);
+        }
+
+        private static void Dugme(System.Windows.Forms.Control kap, System.Windows.Forms.Control b, string ad, string baslik, int x, int y, int genislik)
+        {
+            b.Name = ad;
+            b.Text = baslik;
+            b.SetBounds(x, y, genislik, 25);
+            kap.Controls.Add(b);
+        }
+
+        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
+        {
+            l.Name = ad;
+            l.Text = baslik;
+            l.Location = new System.Drawing.Point(x, y);
+            l.AutoSize = true;
+            kap.Controls.Add(l);
+        }
+
+        private static void Yerlestir(System.Windows.Forms.Control kap, System.Windows.Forms.Control k, string ad, int x, int y, int genislik)
+        {
+            k.Name = ad;
+            k.SetBounds(x, y, genislik, 22);
+            kap.Controls.Add(k);
+        }
+
+        private void SonAlis(DevExpress.XtraEditors.LabelControl tarih, string tarihAdi, DevExpress.XtraEditors.LabelControl fiyat, string fiyatAdi, int y)
+        {
+            // filled by Altbilgi with an earlier purchase's date and unit price of the focused product
+            Etiket(this.groupControl1, tarih, tarihAdi, "", 8, y);
+            Etiket(this.groupControl1, fiyat, fiyatAdi, "", 110, y);
+        }
 
         private void InitializeComponent()
         {
@@ -150,7 +202,7 @@ namespace DorneNo
             this.repositoryItemTextEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtFaturaSeri = new DevExpress.XtraEditors.TextEdit();
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblSenaryo = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).BeginInit();
@@ -194,498 +246,351 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFaturaSeri)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
-            // barManager1
+            // tool strip: the invoice's own commands, the settings drop-down holds the grid's layout
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
+            Dugme(this.newToolStripButton, "newToolStripButton", "Yeni");
+            Dugme(this.openToolStripButton, "openToolStripButton", "Aç");
+            Dugme(this.saveToolStripButton, "saveToolStripButton", "Kaydet");
+            this.toolStripSeparator.Name = "toolStripSeparator";
+            this.toolStrip1.Items.Add(this.toolStripSeparator);
+            Dugme(this.toolStripSil, "toolStripSil", "Sil");
+            Dugme(this.btnYazdir, "btnYazdir", "Yazdır");
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStrip1.Items.Add(this.toolStripSeparator1);
+            Dugme(this.btnEFatura, "btnEFatura", "e-Fatura Gönder");
+            this.btnEFatura.Visible = false;
+            this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
+            this.toolStripDropDownButton1.Text = "Ayarlar";
+            this.toolStripDropDownButton1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStrip1.Items.Add(this.toolStripDropDownButton1);
+            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
+            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
+            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
+            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm Ayarları";
+            this.sütunEkleToolStripMenuItem.Name = "sütunEkleToolStripMenuItem";
+            this.sütunEkleToolStripMenuItem.Text = "Sütun Ekle";
+            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
+            this.yedekleToolStripMenuItem.Text = "Yerleşimi Yedekle";
+            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
+            this.geriYükleToolStripMenuItem.Text = "Yedekten Geri Yükle";
+            this.toolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.yerleşimiSıfırlaToolStripMenuItem, this.görünümAyarlarıToolStripMenuItem, this.sütunEkleToolStripMenuItem,
+                this.yedekleToolStripMenuItem, this.geriYükleToolStripMenuItem });
+
+            // status bar: the supplier's balance before this invoice (lkFirma_EditValueChanged writes it)
             this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar3 });
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.staticBayiBakiye });
+            this.barManager1.StatusBar = this.bar3;
             this.barManager1.Form = this;
-            this.bar3.BarName = "bar3";
+            this.barManager1.MaxItemId = 1;
+            this.bar3.BarName = "Durum";
+            this.bar3.Text = "Durum";
+            this.bar3.DockCol = 0;
             this.bar3.DockRow = 0;
-            this.bar3.Text = "bar3";
-            this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {  });
+            this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
             this.bar3.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.staticBayiBakiye) });
-            this.staticBayiBakiye.Caption = "staticBayiBakiye";
+            this.staticBayiBakiye.Caption = "Önceki Bakiye :";
             this.staticBayiBakiye.Id = 0;
             this.staticBayiBakiye.Name = "staticBayiBakiye";
-            this.barManager1.MaxItemId = 1;
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            // gridControl1 shows the invoice lines (gridFatura, frGelenFaturaDetay); gridControlIrsaliye the
-            // supplier's waybills not invoiced yet (gridIrsaliye with its SEC column, frGelenIrsaliye)
+
+            // panelControl1: the invoice header, enabled by Yeni (or by opening an invoice); the supplier,
+            // series and number, dates, note, VAT-inclusive prices and discount, and the ways to its lines
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Height = 128;
+            Etiket(this.panelControl1, this.labelControl1, "labelControl1", "Firma :", 8, 10);
+            Yerlestir(this.panelControl1, this.lkFirma, "lkFirma", 100, 6, 260);
+            Etiket(this.panelControl1, this.labelControl7, "labelControl7", "Firma Ara :", 372, 10);
+            Yerlestir(this.panelControl1, this.textEdit1, "textEdit1", 450, 6, 120);
+            this.button6.Name = "button6";
+            this.button6.Text = "Bul";
+            this.button6.SetBounds(576, 5, 50, 24);
+            this.panelControl1.Controls.Add(this.button6);
+            Etiket(this.panelControl1, this.labelControl4, "labelControl4", "Seri / No :", 8, 40);
+            Yerlestir(this.panelControl1, this.txtFaturaSeri, "txtFaturaSeri", 100, 36, 60);
+            Yerlestir(this.panelControl1, this.txtFaturaNo, "txtFaturaNo", 166, 36, 120);
+            Etiket(this.panelControl1, this.labelControl3, "labelControl3", "Fatura Tarihi :", 300, 40);
+            this.dtaFaturaTarihi.Name = "dtaFaturaTarihi";
+            this.dtaFaturaTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtaFaturaTarihi.SetBounds(400, 36, 110, 22);
+            this.panelControl1.Controls.Add(this.dtaFaturaTarihi);
+            Etiket(this.panelControl1, this.labelControl8, "labelControl8", "Vade Tarihi :", 520, 40);
+            this.dtaVadeTarihi.Name = "dtaVadeTarihi";
+            this.dtaVadeTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtaVadeTarihi.SetBounds(610, 36, 110, 22);
+            this.panelControl1.Controls.Add(this.dtaVadeTarihi);
+            Etiket(this.panelControl1, this.labelControl2, "labelControl2", "Açıklama :", 8, 70);
+            Yerlestir(this.panelControl1, this.txtAciklama, "txtAciklama", 100, 66, 410);
+            this.checkEdit1.Name = "checkEdit1";
+            this.checkEdit1.Text = "KDV Dahil";
+            this.checkEdit1.SetBounds(520, 66, 90, 22);
+            this.panelControl1.Controls.Add(this.checkEdit1);
+            Etiket(this.panelControl1, this.labelControl6, "labelControl6", "İskonto % :", 620, 70);
+            this.spinEdit1.EditValue = 0m;
+            Yerlestir(this.panelControl1, this.spinEdit1, "spinEdit1", 700, 66, 60);
+            Etiket(this.panelControl1, this.lblSenaryo, "lblSenaryo", "e-Fatura Senaryosu :", 770, 70);
+            this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "TEMELFATURA", "TICARIFATURA" });
+            this.comboBoxEdit1.EditValue = "TEMELFATURA";
+            Yerlestir(this.panelControl1, this.comboBoxEdit1, "comboBoxEdit1", 890, 66, 110);
+            Dugme(this.panelControl1, this.btnIrsaliyesizFatura, "btnIrsaliyesizFatura", "İrsaliyesiz Fatura", 100, 96, 140);
+            Dugme(this.panelControl1, this.simpleButton2, "simpleButton2", "İrsaliye Ara", 246, 96, 110);
+            Dugme(this.panelControl1, this.simpleButton1, "simpleButton1", "Siparişten Getir", 362, 96, 120);
+
+            // panelControl3: working on the lines: the waybills picked are invoiced, products are searched,
+            // made or scanned onto a line, a line is given a sub-dealer, the notes list is kept
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl3.Height = 34;
+            Dugme(this.panelControl3, this.btnFaturalastir, "btnFaturalastir", "Faturalaştır", 4, 4, 100);
+            Dugme(this.panelControl3, this.btnUrunAra, "btnUrunAra", "Ürün Ara", 110, 4, 90);
+            Dugme(this.panelControl3, this.simpleButton7, "simpleButton7", "Yeni Ürün", 206, 4, 90);
+            Dugme(this.panelControl3, this.simpleButton8, "simpleButton8", "Yeni Malzeme", 302, 4, 100);
+            Dugme(this.panelControl3, this.simpleButton3, "simpleButton3", "Alt Bayi Seç", 408, 4, 100);
+            this.simpleButton3.Visible = false;
+            Etiket(this.panelControl3, this.lblBarkod, "lblBarkod", "Barkod :", 516, 8);
+            this.lblBarkod.Visible = false;
+            Yerlestir(this.panelControl3, this.txtBarkod, "txtBarkod", 570, 5, 140);
+            this.txtBarkod.Visible = false;
+            Dugme(this.panelControl3, this.simpleButton6, "simpleButton6", "Açıklama Listesi", 716, 4, 120);
+            Dugme(this.panelControl3, this.simpleButton4, "simpleButton4", "Stok Hareketlerini Yeniden Oluştur", 842, 4, 210);
+
+            // panelControl4 (right): the product's last purchases and sending the lines to another branch
+            this.panelControl4.Name = "panelControl4";
+            this.panelControl4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panelControl4.Width = 210;
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Text = "Son Alışlar";
+            this.groupControl1.SetBounds(4, 4, 200, 130);
+            this.panelControl4.Controls.Add(this.groupControl1);
+            SonAlis(this.lblSon3AlisTarih, "lblSon3AlisTarih", this.lblSon3AlisFiyat, "lblSon3AlisFiyat", 26);
+            SonAlis(this.lblSon2AlisTarih, "lblSon2AlisTarih", this.lblSon2AlisFiyat, "lblSon2AlisFiyat", 50);
+            SonAlis(this.lblSon1AlisTarih, "lblSon1AlisTarih", this.lblSon1AlisFiyat, "lblSon1AlisFiyat", 74);
+            SonAlis(this.lblSon0AlisTarih, "lblSon0AlisTarih", this.lblSon0AlisFiyat, "lblSon0AlisFiyat", 98);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Text = "Şubeye Transfer";
+            this.groupControl2.SetBounds(4, 140, 200, 100);
+            this.panelControl4.Controls.Add(this.groupControl2);
+            Etiket(this.groupControl2, this.labelControl5, "labelControl5", "Karşı Şube :", 8, 30);
+            Yerlestir(this.groupControl2, this.cbKarsiSube, "cbKarsiSube", 86, 26, 106);
+            Dugme(this.groupControl2, this.simpleButton5, "simpleButton5", "Şubeye Aktar", 86, 58, 106);
+
+            // panelControl2: the invoice lines (gridControl1: gridFatura over frGelenFaturaDetay) or, in
+            // their place, the supplier's waybills not invoiced yet (gridControlIrsaliye: gridIrsaliye
+            // over frGelenIrsaliye, picked with SEC)
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridFatura;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridFatura });
-            this.gridFatura.GridControl = this.gridControl1;
             this.gridControl1.DataSource = this.frGelenFaturaDetayBindingSource;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(600, 300);
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+                this.lkMalzeme, this.lkBirim, this.repositoryItemTextEdit1, this.repositoryItemTextEdit2, this.repositoryItemTextEdit3,
+                this.repositoryItemTextEdit4, this.repositoryItemComboBox1, this.repositoryItemComboBox2 });
+            this.panelControl2.Controls.Add(this.gridControl1);
+            this.gridFatura.GridControl = this.gridControl1;
+            this.gridFatura.Name = "gridFatura";
+            this.gridFatura.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridFatura.OptionsView.ShowGroupPanel = false;
+            this.gridFatura.OptionsView.ShowFooter = true;
+            this.gridControlIrsaliye.Name = "gridControlIrsaliye";
+            this.gridControlIrsaliye.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControlIrsaliye.Visible = false;
             this.gridControlIrsaliye.MainView = this.gridIrsaliye;
             this.gridControlIrsaliye.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridIrsaliye });
-            this.gridIrsaliye.GridControl = this.gridControlIrsaliye;
             this.gridControlIrsaliye.DataSource = this.frGelenIrsaliyeBindingSource;
-            this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;
-            // the supplier shows by its title (ReadBayiFirinFabrika orders the list by it)
-            this.lkFirma.Properties.DisplayMember = "unvan";
-            this.lkFirma.Properties.ValueMember = "ID";
+            this.panelControl2.Controls.Add(this.gridControlIrsaliye);
+            this.gridIrsaliye.GridControl = this.gridControlIrsaliye;
+            this.gridIrsaliye.Name = "gridIrsaliye";
+            this.gridIrsaliye.OptionsView.ShowGroupPanel = false;
+
+            // the line's product and unit pick from the product list and the units; the depot from the
+            // branch's depots and the content from the saved notes (both filled by Load)
+            this.lkMalzeme.Name = "lkMalzeme";
             this.lkMalzeme.DataSource = this.frUrunBindingSource;
             this.lkMalzeme.DisplayMember = "urunAdi";
             this.lkMalzeme.ValueMember = "urunID";
+            this.lkMalzeme.NullText = "";
+            this.lkMalzeme.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("urunAdi", "Ürün / Malzeme") });
+            this.lkBirim.Name = "lkBirim";
             this.lkBirim.DataSource = this.frSabitlerBindingSource;
             this.lkBirim.DisplayMember = "deger1";
             this.lkBirim.ValueMember = "sabitID";
+            this.lkBirim.NullText = "";
+            this.lkBirim.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("deger1", "Birim") });
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            this.repositoryItemComboBox2.Name = "repositoryItemComboBox2";
+            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
+            this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
+            this.repositoryItemTextEdit4.Name = "repositoryItemTextEdit4";
+
+            // the invoice lines: what is bought, how much, at what price, the discounts and VAT worked out
+            // by gridFatura_CellValueChanged (hesapla); the line's total summed in the footer
+            Kolon(this.gridFatura, this.colID, "colID", "ID", "ID", false, false);
+            Kolon(this.gridFatura, this.colgelenFaturaID, "colgelenFaturaID", "gelenFaturaID", "Fatura No", false, false);
+            Kolon(this.gridFatura, this.colmalzemeID, "colmalzemeID", "malzemeID", "Ürün / Malzeme", true, true);
             this.colmalzemeID.ColumnEdit = this.lkMalzeme;
+            this.colmalzemeID.Width = 200;
+            Kolon(this.gridFatura, this.colEkBilgi, "colEkBilgi", "colEkBilgi", "Ek Bilgiden Ara", false, true);
+            this.colEkBilgi.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            Kolon(this.gridFatura, this.colicerik, "colicerik", "icerik", "İçerik", true, true);
+            this.colicerik.ColumnEdit = this.repositoryItemComboBox2;
+            Kolon(this.gridFatura, this.colaltBayi, "colaltBayi", "colaltBayi", "Alt Bayi", true, false);
+            this.colaltBayi.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            Kolon(this.gridFatura, this.coldepo, "coldepo", "depo", "Depo", true, true);
+            this.coldepo.ColumnEdit = this.repositoryItemComboBox1;
+            Kolon(this.gridFatura, this.coladet2birim, "coladet2birim", "adet2birim", "2. Birim Miktarı", true, true);
+            Kolon(this.gridFatura, this.coladet, "coladet", "adet", "Miktar", true, true);
+            Kolon(this.gridFatura, this.colbirim, "colbirim", "birim", "Birim", true, true);
             this.colbirim.ColumnEdit = this.lkBirim;
-            this.gridControlIrsaliye.Name = "gridControlIrsaliye";
-            this.gridControlIrsaliye.Size = new System.Drawing.Size(600, 300);
-            this.gridControlIrsaliye.Visible = false;
-            this.gridControl1.RepositoryItems.Add(this.lkMalzeme);
-            this.gridControl1.RepositoryItems.Add(this.lkBirim);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit4);
-            this.colID.Caption = "iD";
-            this.colID.FieldName = "ID";
-            this.colID.Name = "colID";
-            this.colID.Visible = true;
-            this.gridFatura.Columns.Add(this.colID);
-            this.colgelenFaturaID.Caption = "gelenFaturaID";
-            this.colgelenFaturaID.FieldName = "gelenFaturaID";
-            this.colgelenFaturaID.Name = "colgelenFaturaID";
-            this.colgelenFaturaID.Visible = true;
-            this.gridFatura.Columns.Add(this.colgelenFaturaID);
-            this.colmalzemeID.Caption = "malzemeID";
-            this.colmalzemeID.FieldName = "malzemeID";
-            this.colmalzemeID.Name = "colmalzemeID";
-            this.colmalzemeID.Visible = true;
-            this.gridFatura.Columns.Add(this.colmalzemeID);
-            this.colicerik.Caption = "icerik";
-            this.colicerik.FieldName = "icerik";
-            this.colicerik.Name = "colicerik";
-            this.colicerik.Visible = true;
-            this.gridFatura.Columns.Add(this.colicerik);
-            this.coladet.Caption = "adet";
-            this.coladet.FieldName = "adet";
-            this.coladet.Name = "coladet";
-            this.coladet.Visible = true;
-            this.gridFatura.Columns.Add(this.coladet);
-            this.colbirim.Caption = "birim";
-            this.colbirim.FieldName = "birim";
-            this.colbirim.Name = "colbirim";
-            this.colbirim.Visible = true;
-            this.gridFatura.Columns.Add(this.colbirim);
-            this.coltutar.Caption = "tutar";
-            this.coltutar.FieldName = "tutar";
-            this.coltutar.Name = "coltutar";
-            this.coltutar.Visible = true;
-            this.gridFatura.Columns.Add(this.coltutar);
-            this.colbirimFiyat.Caption = "birimFiyat";
-            this.colbirimFiyat.FieldName = "birimFiyat";
-            this.colbirimFiyat.Name = "colbirimFiyat";
-            this.colbirimFiyat.Visible = true;
-            this.gridFatura.Columns.Add(this.colbirimFiyat);
-            this.colkdvOrani.Caption = "kdvOrani";
-            this.colkdvOrani.FieldName = "kdvOrani";
-            this.colkdvOrani.Name = "colkdvOrani";
-            this.colkdvOrani.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvOrani);
-            this.colID1.Caption = "iD1";
-            this.colID1.FieldName = "ID";
-            this.colID1.Name = "colID1";
-            this.colID1.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colID1);
-            this.colfirmaID.Caption = "firmaID";
-            this.colfirmaID.FieldName = "firmaID";
-            this.colfirmaID.Name = "colfirmaID";
-            this.colfirmaID.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colfirmaID);
-            this.colirsaliyeTarihi.Caption = "irsaliyeTarihi";
-            this.colirsaliyeTarihi.FieldName = "irsaliyeTarihi";
-            this.colirsaliyeTarihi.Name = "colirsaliyeTarihi";
-            this.colirsaliyeTarihi.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colirsaliyeTarihi);
-            this.colirsaliyeSeriNo.Caption = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.FieldName = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Name = "colirsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colirsaliyeSeriNo);
-            this.colirsaliyeNo.Caption = "irsaliyeNo";
-            this.colirsaliyeNo.FieldName = "irsaliyeNo";
-            this.colirsaliyeNo.Name = "colirsaliyeNo";
-            this.colirsaliyeNo.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colirsaliyeNo);
-            this.colirsaliyeSevkTarihi.Caption = "irsaliyeSevkTarihi";
-            this.colirsaliyeSevkTarihi.FieldName = "irsaliyeSevkTarihi";
-            this.colirsaliyeSevkTarihi.Name = "colirsaliyeSevkTarihi";
-            this.colirsaliyeSevkTarihi.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colirsaliyeSevkTarihi);
-            this.colfaturaID.Caption = "faturaID";
-            this.colfaturaID.FieldName = "faturaID";
-            this.colfaturaID.Name = "colfaturaID";
-            this.colfaturaID.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colfaturaID);
-            this.colkdvTutari.Caption = "kdvTutari";
-            this.colkdvTutari.FieldName = "kdvTutari";
-            this.colkdvTutari.Name = "colkdvTutari";
-            this.colkdvTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvTutari);
-            this.colkdvliTutar.Caption = "kdvliTutar";
-            this.colkdvliTutar.FieldName = "kdvliTutar";
-            this.colkdvliTutar.Name = "colkdvliTutar";
-            this.colkdvliTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvliTutar);
-            this.colSEC.Caption = "sEC";
-            this.colSEC.FieldName = "SEC";
-            this.colSEC.Name = "colSEC";
-            this.colSEC.Visible = true;
-            this.gridIrsaliye.Columns.Add(this.colSEC);
-            this.coliskOrani.Caption = "iskOrani";
-            this.coliskOrani.FieldName = "iskOrani";
-            this.coliskOrani.Name = "coliskOrani";
-            this.coliskOrani.Visible = true;
-            this.gridFatura.Columns.Add(this.coliskOrani);
-            this.coliskTutari.Caption = "iskTutari";
-            this.coliskTutari.FieldName = "iskTutari";
-            this.coliskTutari.Name = "coliskTutari";
-            this.coliskTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coliskTutari);
-            this.coliskliTutar.Caption = "iskliTutar";
-            this.coliskliTutar.FieldName = "iskliTutar";
-            this.coliskliTutar.Name = "coliskliTutar";
-            this.coliskliTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.coliskliTutar);
-            this.coldepo.Caption = "depo";
-            this.coldepo.FieldName = "depo";
-            this.coldepo.Name = "coldepo";
-            this.coldepo.Visible = true;
-            this.gridFatura.Columns.Add(this.coldepo);
-            this.coliade.Caption = "iade";
-            this.coliade.FieldName = "iade";
-            this.coliade.Name = "coliade";
-            this.coliade.Visible = true;
-            this.gridFatura.Columns.Add(this.coliade);
-            this.colkdvDahil.Caption = "kdvDahil";
-            this.colkdvDahil.FieldName = "kdvDahil";
-            this.colkdvDahil.Name = "colkdvDahil";
-            this.colkdvDahil.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvDahil);
-            this.colaltBayi.Caption = "altBayi";
-            this.colaltBayi.FieldName = "altBayi";
-            this.colaltBayi.Name = "colaltBayi";
-            this.colaltBayi.Visible = true;
-            this.gridFatura.Columns.Add(this.colaltBayi);
-            this.coladet2birim.Caption = "adet2birim";
-            this.coladet2birim.FieldName = "adet2birim";
-            this.coladet2birim.Name = "coladet2birim";
-            this.coladet2birim.Visible = true;
-            this.gridFatura.Columns.Add(this.coladet2birim);
-            this.colisk1Orani.Caption = "isk1Orani";
-            this.colisk1Orani.FieldName = "isk1Orani";
-            this.colisk1Orani.Name = "colisk1Orani";
-            this.colisk1Orani.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk1Orani);
-            this.colisk1Tutari.Caption = "isk1Tutari";
-            this.colisk1Tutari.FieldName = "isk1Tutari";
-            this.colisk1Tutari.Name = "colisk1Tutari";
-            this.colisk1Tutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk1Tutari);
-            this.colisk1liTutar.Caption = "isk1liTutar";
-            this.colisk1liTutar.FieldName = "isk1liTutar";
-            this.colisk1liTutar.Name = "colisk1liTutar";
-            this.colisk1liTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk1liTutar);
-            this.colisk2Orani.Caption = "isk2Orani";
-            this.colisk2Orani.FieldName = "isk2Orani";
-            this.colisk2Orani.Name = "colisk2Orani";
-            this.colisk2Orani.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk2Orani);
-            this.colisk2Tutari.Caption = "isk2Tutari";
-            this.colisk2Tutari.FieldName = "isk2Tutari";
-            this.colisk2Tutari.Name = "colisk2Tutari";
-            this.colisk2Tutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk2Tutari);
-            this.colisk2liTutar.Caption = "isk2liTutar";
-            this.colisk2liTutar.FieldName = "isk2liTutar";
-            this.colisk2liTutar.Name = "colisk2liTutar";
-            this.colisk2liTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk2liTutar);
-            this.colisk3Orani.Caption = "isk3Orani";
-            this.colisk3Orani.FieldName = "isk3Orani";
-            this.colisk3Orani.Name = "colisk3Orani";
-            this.colisk3Orani.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk3Orani);
-            this.colisk3Tutari.Caption = "isk3Tutari";
-            this.colisk3Tutari.FieldName = "isk3Tutari";
-            this.colisk3Tutari.Name = "colisk3Tutari";
-            this.colisk3Tutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk3Tutari);
-            this.colisk3liTutar.Caption = "isk3liTutar";
-            this.colisk3liTutar.FieldName = "isk3liTutar";
-            this.colisk3liTutar.Name = "colisk3liTutar";
-            this.colisk3liTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk3liTutar);
-            this.colEkBilgi.Caption = "ekBilgi";
-            this.colEkBilgi.FieldName = "ekBilgi";
-            this.colEkBilgi.Name = "colEkBilgi";
-            this.colEkBilgi.Visible = true;
-            this.gridFatura.Columns.Add(this.colEkBilgi);
-            this.colSertifika.Caption = "sertifika";
-            this.colSertifika.FieldName = "sertifika";
-            this.colSertifika.Name = "colSertifika";
-            this.colSertifika.Visible = true;
-            this.gridFatura.Columns.Add(this.colSertifika);
-            this.newToolStripButton.Name = "newToolStripButton";
-            this.newToolStripButton.Text = "Yeni";
-            this.toolStrip1.Items.Add(this.newToolStripButton);
-            this.openToolStripButton.Name = "openToolStripButton";
-            this.openToolStripButton.Text = "Aç";
-            this.toolStrip1.Items.Add(this.openToolStripButton);
-            this.saveToolStripButton.Name = "saveToolStripButton";
-            this.saveToolStripButton.Text = "Kaydet";
-            this.toolStrip1.Items.Add(this.saveToolStripButton);
-            this.toolStripSeparator.Name = "toolStripSeparator";
-            this.toolStripSeparator.Text = "toolStripSeparator";
-            this.toolStrip1.Items.Add(this.toolStripSeparator);
-            this.toolStripSil.Name = "toolStripSil";
-            this.toolStripSil.Text = "Sil";
-            this.toolStrip1.Items.Add(this.toolStripSil);
-            this.btnYazdir.Name = "btnYazdir";
-            this.btnYazdir.Text = "Yazdır";
-            this.toolStrip1.Items.Add(this.btnYazdir);
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Text = "toolStripSeparator1";
-            this.toolStrip1.Items.Add(this.toolStripSeparator1);
-            this.btnEFatura.Name = "btnEFatura";
-            this.btnEFatura.Text = "e-Fatura";
-            this.toolStrip1.Items.Add(this.btnEFatura);
-            this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
-            this.toolStripDropDownButton1.Text = "Ayarlar";
-            this.toolStrip1.Items.Add(this.toolStripDropDownButton1);
-            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
-            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
-            this.toolStrip1.Items.Add(this.yerleşimiSıfırlaToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
-            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm Ayarları";
-            this.toolStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem);
-            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
-            this.yedekleToolStripMenuItem.Text = "Yedekle";
-            this.toolStrip1.Items.Add(this.yedekleToolStripMenuItem);
-            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
-            this.geriYükleToolStripMenuItem.Text = "Geri Yükle";
-            this.toolStrip1.Items.Add(this.geriYükleToolStripMenuItem);
-            this.sütunEkleToolStripMenuItem.Name = "sütunEkleToolStripMenuItem";
-            this.sütunEkleToolStripMenuItem.Text = "Sütun Ekle";
-            this.toolStrip1.Items.Add(this.sütunEkleToolStripMenuItem);
+            Kolon(this.gridFatura, this.colbirimFiyat, "colbirimFiyat", "birimFiyat", "Birim Fiyatı", true, true);
+            Kolon(this.gridFatura, this.coltutar, "coltutar", "tutar", "Tutar", true, false);
+            Kolon(this.gridFatura, this.colisk1Orani, "colisk1Orani", "isk1Orani", "1. İskonto %", true, true);
+            Kolon(this.gridFatura, this.colisk1Tutari, "colisk1Tutari", "isk1Tutari", "1. İskonto Tutarı", true, true);
+            Kolon(this.gridFatura, this.colisk1liTutar, "colisk1liTutar", "isk1liTutar", "1. İskontolu Tutar", false, false);
+            Kolon(this.gridFatura, this.colisk2Orani, "colisk2Orani", "isk2Orani", "2. İskonto %", false, true);
+            Kolon(this.gridFatura, this.colisk2Tutari, "colisk2Tutari", "isk2Tutari", "2. İskonto Tutarı", false, true);
+            Kolon(this.gridFatura, this.colisk2liTutar, "colisk2liTutar", "isk2liTutar", "2. İskontolu Tutar", false, false);
+            Kolon(this.gridFatura, this.colisk3Orani, "colisk3Orani", "isk3Orani", "3. İskonto %", false, true);
+            Kolon(this.gridFatura, this.colisk3Tutari, "colisk3Tutari", "isk3Tutari", "3. İskonto Tutarı", false, true);
+            Kolon(this.gridFatura, this.colisk3liTutar, "colisk3liTutar", "isk3liTutar", "3. İskontolu Tutar", false, false);
+            Kolon(this.gridFatura, this.coliskOrani, "coliskOrani", "iskOrani", "Genel İskonto %", true, true);
+            Kolon(this.gridFatura, this.coliskTutari, "coliskTutari", "iskTutari", "Genel İskonto Tutarı", true, false);
+            Kolon(this.gridFatura, this.coliskliTutar, "coliskliTutar", "iskliTutar", "İskontolu Tutar", true, false);
+            Kolon(this.gridFatura, this.colkdvOrani, "colkdvOrani", "kdvOrani", "KDV %", true, true);
+            Kolon(this.gridFatura, this.colkdvTutari, "colkdvTutari", "kdvTutari", "KDV Tutarı", true, false);
+            Kolon(this.gridFatura, this.colkdvliTutar, "colkdvliTutar", "kdvliTutar", "KDV'li Tutar", true, false);
+            Kolon(this.gridFatura, this.colkdvDahil, "colkdvDahil", "kdvDahil", "KDV Dahil", false, false);
+            Kolon(this.gridFatura, this.coliade, "coliade", "iade", "İade", false, false);
+            Kolon(this.gridFatura, this.colSertifika, "colSertifika", "Sertifika", "Sertifika", false, true);
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.coladet2birim, this.coladet, this.colbirimFiyat, this.coltutar,
+                this.colisk1Tutari, this.colisk1liTutar, this.colisk2Tutari, this.colisk2liTutar, this.colisk3Tutari, this.colisk3liTutar,
+                this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar })
+            {
+                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c.DisplayFormat.FormatString = "n2";
+            }
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.coltutar, this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar })
+            {
+                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                c.SummaryItem.DisplayFormat = "{0:n2}";
+            }
+
+            // the supplier's waybills not invoiced yet: the ones picked (SEC) are invoiced by Faturalaştır
+            Kolon(this.gridIrsaliye, this.colSEC, "colSEC", "SEC", "Seç", true, true);
+            Kolon(this.gridIrsaliye, this.colID1, "colID1", "ID", "ID", false, false);
+            Kolon(this.gridIrsaliye, this.colfirmaID, "colfirmaID", "firmaID", "Firma", false, false);
+            Kolon(this.gridIrsaliye, this.colirsaliyeSeriNo, "colirsaliyeSeriNo", "irsaliyeSeriNo", "İrsaliye Seri", true, false);
+            Kolon(this.gridIrsaliye, this.colirsaliyeNo, "colirsaliyeNo", "irsaliyeNo", "İrsaliye No", true, false);
+            Kolon(this.gridIrsaliye, this.colirsaliyeTarihi, "colirsaliyeTarihi", "irsaliyeTarihi", "İrsaliye Tarihi", true, false);
+            Kolon(this.gridIrsaliye, this.colirsaliyeSevkTarihi, "colirsaliyeSevkTarihi", "irsaliyeSevkTarihi", "Sevk Tarihi", true, false);
+            Kolon(this.gridIrsaliye, this.colfaturaID, "colfaturaID", "faturaID", "Fatura", false, false);
+
+            // the supplier picks from the branch's suppliers (ReadBayiFirinFabrika) by title
+            this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;
+            this.lkFirma.Properties.DisplayMember = "unvan";
+            this.lkFirma.Properties.ValueMember = "ID";
+            this.lkFirma.Properties.NullText = "";
+            this.lkFirma.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("unvan", "Ünvan"),
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("vergiNumarasi", "Vergi No") });
+
             this.frBayiFirinFabrikaBindingSource.DataMember = "frBayiFirinFabrika";
             this.frBayiFirinFabrikaBindingSource.DataSource = this.fKMBayiMasterDataSet;
+            this.frBayiFirinFabrikaBindingSource1.DataMember = "frBayiFirinFabrika";
+            this.frBayiFirinFabrikaBindingSource1.DataSource = this.fKMBayiMasterDataSet;
             this.frSabitlerBindingSource.DataMember = "frSabitler";
             this.frSabitlerBindingSource.DataSource = this.fKMSabitler;
+            this.frSabitlerBindingSource1.DataMember = "frSabitler";
+            this.frSabitlerBindingSource1.DataSource = this.fKMSabitler;
             this.frGelenFaturaDetayBindingSource.DataMember = "frGelenFaturaDetay";
             this.frGelenFaturaDetayBindingSource.DataSource = this.fKMGelenFaturaDetay;
             this.frUrunBindingSource.DataMember = "frUrun";
             this.frUrunBindingSource.DataSource = this.fKMMalzeme;
-            this.frSabitlerBindingSource1.DataMember = "frSabitler";
-            this.frSabitlerBindingSource1.DataSource = this.fKMSabitler;
             this.frGelenFaturaHeaderBindingSource.DataMember = "frGelenFaturaHeader";
             this.frGelenFaturaHeaderBindingSource.DataSource = this.fKMGelenFaturaHeader;
             this.frGelenIrsaliyeBindingSource.DataMember = "frGelenIrsaliye";
             this.frGelenIrsaliyeBindingSource.DataSource = this.fKMGelenIrsaliye;
-            this.frBayiFirinFabrikaBindingSource1.DataMember = "frBayiFirinFabrika";
-            this.frBayiFirinFabrikaBindingSource1.DataSource = this.fKMBayiMasterDataSet;
             this.fKMBayiMasterDataSet.DataSetName = "FKMBayiMasterDataSet";
             this.fKMSabitler.DataSetName = "FKMSabitler";
             this.fKMGelenFaturaDetay.DataSetName = "FKMGelenFaturaDetay";
             this.fKMMalzeme.DataSetName = "FKMMalzeme";
             this.fKMGelenFaturaHeader.DataSetName = "FKMGelenFaturaHeader";
             this.fKMGelenIrsaliye.DataSetName = "FKMGelenIrsaliye";
-            this.panelControl2.Name = "panelControl2";
-            this.yerlesimPaneli.Controls.Add(this.panelControl2);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "Firma :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl1);
-            this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Text = "Fatura Tarihi :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl3);
-            this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Text = "Seri / No :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl4);
-            this.lkFirma.Name = "lkFirma";
-            this.yerlesimPaneli.Controls.Add(this.lkFirma);
-            this.btnIrsaliyesizFatura.Name = "btnIrsaliyesizFatura";
-            this.btnIrsaliyesizFatura.Text = "İrsaliyesiz Fatura";
-            this.yerlesimPaneli.Controls.Add(this.btnIrsaliyesizFatura);
-            this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Text = "İrsaliye Ara";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton2);
-            this.panelControl1.Name = "panelControl1";
-            this.yerlesimPaneli.Controls.Add(this.panelControl1);
-            this.btnFaturalastir.Name = "btnFaturalastir";
-            this.btnFaturalastir.Text = "Faturalaştır";
-            this.yerlesimPaneli.Controls.Add(this.btnFaturalastir);
-            this.dtaFaturaTarihi.Name = "dtaFaturaTarihi";
-            this.yerlesimPaneli.Controls.Add(this.dtaFaturaTarihi);
-            this.txtFaturaNo.Name = "txtFaturaNo";
-            this.yerlesimPaneli.Controls.Add(this.txtFaturaNo);
-            this.txtAciklama.Name = "txtAciklama";
-            this.yerlesimPaneli.Controls.Add(this.txtAciklama);
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "labelControl2";
-            this.yerlesimPaneli.Controls.Add(this.labelControl2);
-            this.checkEdit1.Name = "checkEdit1";
-            this.checkEdit1.Text = "KDV Dahil";
-            this.yerlesimPaneli.Controls.Add(this.checkEdit1);
-            this.panelControl3.Name = "panelControl3";
-            this.yerlesimPaneli.Controls.Add(this.panelControl3);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Text = "Siparişten Getir";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton1);
-            this.panelControl4.Name = "panelControl4";
-            this.yerlesimPaneli.Controls.Add(this.panelControl4);
-            this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Text = "Son Alışlar";
-            this.yerlesimPaneli.Controls.Add(this.groupControl1);
-            this.lblSon1AlisFiyat.Name = "lblSon1AlisFiyat";
-            this.lblSon1AlisFiyat.Text = "lblSon1AlisFiyat";
-            this.yerlesimPaneli.Controls.Add(this.lblSon1AlisFiyat);
-            this.lblSon1AlisTarih.Name = "lblSon1AlisTarih";
-            this.lblSon1AlisTarih.Text = "lblSon1AlisTarih";
-            this.yerlesimPaneli.Controls.Add(this.lblSon1AlisTarih);
-            this.lblSon2AlisFiyat.Name = "lblSon2AlisFiyat";
-            this.lblSon2AlisFiyat.Text = "lblSon2AlisFiyat";
-            this.yerlesimPaneli.Controls.Add(this.lblSon2AlisFiyat);
-            this.lblSon2AlisTarih.Name = "lblSon2AlisTarih";
-            this.lblSon2AlisTarih.Text = "lblSon2AlisTarih";
-            this.yerlesimPaneli.Controls.Add(this.lblSon2AlisTarih);
-            this.lblSon3AlisFiyat.Name = "lblSon3AlisFiyat";
-            this.lblSon3AlisFiyat.Text = "lblSon3AlisFiyat";
-            this.yerlesimPaneli.Controls.Add(this.lblSon3AlisFiyat);
-            this.lblSon3AlisTarih.Name = "lblSon3AlisTarih";
-            this.lblSon3AlisTarih.Text = "lblSon3AlisTarih";
-            this.yerlesimPaneli.Controls.Add(this.lblSon3AlisTarih);
-            this.lblSon0AlisFiyat.Name = "lblSon0AlisFiyat";
-            this.lblSon0AlisFiyat.Text = "lblSon0AlisFiyat";
-            this.yerlesimPaneli.Controls.Add(this.lblSon0AlisFiyat);
-            this.lblSon0AlisTarih.Name = "lblSon0AlisTarih";
-            this.lblSon0AlisTarih.Text = "lblSon0AlisTarih";
-            this.yerlesimPaneli.Controls.Add(this.lblSon0AlisTarih);
-            this.btnUrunAra.Name = "btnUrunAra";
-            this.btnUrunAra.Text = "Ürün Ara";
-            this.yerlesimPaneli.Controls.Add(this.btnUrunAra);
-            this.simpleButton3.Name = "simpleButton3";
-            this.simpleButton3.Text = "Alt Bayi";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton3);
-            this.simpleButton4.Name = "simpleButton4";
-            this.simpleButton4.Text = "Hareketler";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton4);
-            this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Text = "Şube";
-            this.yerlesimPaneli.Controls.Add(this.groupControl2);
-            this.simpleButton5.Name = "simpleButton5";
-            this.simpleButton5.Text = "Şubeye Aktar";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton5);
-            this.cbKarsiSube.Name = "cbKarsiSube";
-            this.yerlesimPaneli.Controls.Add(this.cbKarsiSube);
-            this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Text = "labelControl5";
-            this.yerlesimPaneli.Controls.Add(this.labelControl5);
-            this.simpleButton6.Name = "simpleButton6";
-            this.simpleButton6.Text = "Barkod";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton6);
-            this.spinEdit1.Name = "spinEdit1";
-            this.yerlesimPaneli.Controls.Add(this.spinEdit1);
-            this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "labelControl6";
-            this.yerlesimPaneli.Controls.Add(this.labelControl6);
-            this.txtBarkod.Name = "txtBarkod";
-            this.yerlesimPaneli.Controls.Add(this.txtBarkod);
-            this.lblBarkod.Name = "lblBarkod";
-            this.lblBarkod.Text = "lblBarkod";
-            this.yerlesimPaneli.Controls.Add(this.lblBarkod);
-            this.simpleButton7.Name = "simpleButton7";
-            this.simpleButton7.Text = "Yeni Ürün";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton7);
-            this.simpleButton8.Name = "simpleButton8";
-            this.simpleButton8.Text = "Yeni Malzeme";
-            this.yerlesimPaneli.Controls.Add(this.simpleButton8);
-            this.button6.Name = "button6";
-            this.button6.Text = "Bul";
-            this.yerlesimPaneli.Controls.Add(this.button6);
-            this.textEdit1.Name = "textEdit1";
-            this.yerlesimPaneli.Controls.Add(this.textEdit1);
-            this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Text = "labelControl7";
-            this.yerlesimPaneli.Controls.Add(this.labelControl7);
-            this.dtaVadeTarihi.Name = "dtaVadeTarihi";
-            this.yerlesimPaneli.Controls.Add(this.dtaVadeTarihi);
-            this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Text = "labelControl8";
-            this.yerlesimPaneli.Controls.Add(this.labelControl8);
-            this.comboBoxEdit1.Name = "comboBoxEdit1";
-            this.yerlesimPaneli.Controls.Add(this.comboBoxEdit1);
-            this.txtFaturaSeri.Name = "txtFaturaSeri";
-            this.yerlesimPaneli.Controls.Add(this.txtFaturaSeri);
-            this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            this.gridControlIrsaliye.Name = "gridControlIrsaliye";
-            this.yerlesimPaneli.Controls.Add(this.gridControlIrsaliye);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
+
+            // handlers
             this.Load += new System.EventHandler(this.frmGelenFaturaGirisi_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmGelenFaturaGirisi_FormClosed);
+            this.newToolStripButton.Click += new System.EventHandler(this.newToolStripButton_Click);
+            this.openToolStripButton.Click += new System.EventHandler(this.openToolStripButton_Click);
+            this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
+            this.toolStripSil.Click += new System.EventHandler(this.toolStripSil_Click);
+            this.btnYazdir.Click += new System.EventHandler(this.btnYazdir_Click);
+            this.btnEFatura.Click += new System.EventHandler(this.btnEFatura_Click);
+            // toolStripButton1_Click ("GeriYukle": the layout saved when the window opened) is the reset
+            this.yerleşimiSıfırlaToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.görünümAyarlarıToolStripMenuItem.Click += new System.EventHandler(this.görünümAyarlarıToolStripMenuItem_Click);
+            this.sütunEkleToolStripMenuItem.Click += new System.EventHandler(this.sütunEkleToolStripMenuItem_Click);
+            this.yedekleToolStripMenuItem.Click += new System.EventHandler(this.yedekleToolStripMenuItem_Click);
+            this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
+            this.lkFirma.EditValueChanged += new System.EventHandler(this.lkFirma_EditValueChanged);
+            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.txtFaturaNo.EditValueChanged += new System.EventHandler(this.txtFaturaNo_EditValueChanged);
+            this.txtFaturaNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFaturaNo_KeyPress);
+            this.dtaFaturaTarihi.ValueChanged += new System.EventHandler(this.dtaFaturaTarihi_ValueChanged);
+            this.dtaVadeTarihi.ValueChanged += new System.EventHandler(this.dtaVadeTarihi_ValueChanged);
+            this.checkEdit1.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
+            this.spinEdit1.EditValueChanged += new System.EventHandler(this.spinEdit1_EditValueChanged);
             // simpleButton1_Click and simpleButton3_Click carry the names of earlier buttons: they are the
-            // line entry (btnIrsaliyesizFatura) and the product search (btnUrunAra)
+            // line entry without a waybill (btnIrsaliyesizFatura) and the product search (btnUrunAra)
             this.btnIrsaliyesizFatura.Click += new System.EventHandler(this.simpleButton1_Click);
             this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
-            this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
-            this.btnFaturalastir.Click += new System.EventHandler(this.btnFaturalastir_Click);
-            this.txtFaturaNo.EditValueChanged += new System.EventHandler(this.txtFaturaNo_EditValueChanged);
-            this.openToolStripButton.Click += new System.EventHandler(this.openToolStripButton_Click);
-            this.toolStripSil.Click += new System.EventHandler(this.toolStripSil_Click);
-            this.newToolStripButton.Click += new System.EventHandler(this.newToolStripButton_Click);
-            this.gridFatura.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridFatura_InitNewRow);
-            this.gridFatura.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridFatura_RowUpdated);
-            this.gridFatura.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridFatura_ValidateRow);
-            this.gridFatura.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridFatura_InvalidRowException);
-            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click_1);
-            this.gridFatura.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridFatura_FocusedRowChanged);
+            this.btnFaturalastir.Click += new System.EventHandler(this.btnFaturalastir_Click);
             this.btnUrunAra.Click += new System.EventHandler(this.simpleButton3_Click);
             this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click_1);
-            this.gridFatura.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridFatura_CustomUnboundColumnData);
-            this.btnYazdir.Click += new System.EventHandler(this.btnYazdir_Click);
             this.simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
             this.simpleButton5.Click += new System.EventHandler(this.simpleButton5_Click);
             this.simpleButton6.Click += new System.EventHandler(this.simpleButton6_Click);
-            this.btnEFatura.Click += new System.EventHandler(this.btnEFatura_Click);
-            this.spinEdit1.EditValueChanged += new System.EventHandler(this.spinEdit1_EditValueChanged);
-            this.görünümAyarlarıToolStripMenuItem.Click += new System.EventHandler(this.görünümAyarlarıToolStripMenuItem_Click);
-            this.yedekleToolStripMenuItem.Click += new System.EventHandler(this.yedekleToolStripMenuItem_Click);
-            this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
-            this.txtBarkod.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBarkod_KeyPress);
-            this.sütunEkleToolStripMenuItem.Click += new System.EventHandler(this.sütunEkleToolStripMenuItem_Click);
             this.simpleButton7.Click += new System.EventHandler(this.simpleButton7_Click);
             this.simpleButton8.Click += new System.EventHandler(this.simpleButton8_Click);
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.txtBarkod.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBarkod_KeyPress);
+            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
+            this.gridFatura.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridFatura_InitNewRow);
+            this.gridFatura.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridFatura_CellValueChanged);
             this.gridFatura.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gridFatura_ValidatingEditor);
-            this.txtFaturaNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtFaturaNo_KeyPress);
-            this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.gridFatura.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridFatura_ValidateRow);
+            this.gridFatura.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridFatura_InvalidRowException);
+            this.gridFatura.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridFatura_RowUpdated);
+            this.gridFatura.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridFatura_FocusedRowChanged);
+            this.gridFatura.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridFatura_CustomUnboundColumnData);
+
+            this.ClientSize = new System.Drawing.Size(1180, 680);
+            this.Controls.Add(this.panelControl2);
+            this.Controls.Add(this.panelControl4);
+            this.Controls.Add(this.panelControl3);
+            this.Controls.Add(this.panelControl1);
             this.Controls.Add(this.toolStrip1);
-            this.Controls.Add(this.barDockControlTop);
-            this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
             this.Name = "frmGelenFaturaGirisi";
-            this.Text = "frmGelenFaturaGirisi";
+            // the caption of the menu item that opens it (a return sets its own in the constructor)
+            this.Text = "Satınalma Fatura Girişi";
             ((System.ComponentModel.ISupportInitialize)(this.txtFaturaSeri)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit4)).EndInit();
@@ -729,7 +634,6 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

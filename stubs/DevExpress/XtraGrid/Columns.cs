@@ -112,6 +112,8 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; private set; }
+        /// <summary>The text of the column's footer cell (its summary in its display format), "" without a summary.</summary>
+        public string SummaryText { get { return View == null || SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.None ? "" : View.SummaryText(SummaryItem); } }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; View?.OnColumnEditChanged(this); } }

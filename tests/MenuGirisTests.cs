@@ -490,7 +490,7 @@ namespace Tests
             Assert.StartsWith("Sevkiyat Satış Girişi - [Araç 1]", baslik);
             mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
             Assert.Equal(1, mesajlar.Count(m => m.Contains("F") && m.Contains("100 Sıra nolu Faturanın Takılı")));
-            Assert.Equal(1, mesajlar.Count);
+            Assert.Single(mesajlar);
 
             DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE frBayiNo = " + bakkal, null, false).Rows.Cast<DataRow>().Single();
             Assert.Equal(10m, Convert.ToDecimal(r["satisMiktari"]));
@@ -557,6 +557,57 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + string.Join(" ", Enumerable.Range(1, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##")))));
             // the stock entries of the invoice hold its total
             Assert.Equal(239.6m, Ondalik("SELECT SUM(toplamTutar) FROM frMalzemeHareket WHERE kaynakTipi = 'Fatura' AND islemTipi = 'Giriş' AND irsaliyeID = " + h["ID"]));
+            Assert.Null(hata);
+        }
+    
+
+        // A free sales invoice ("Satış Faturası Düzenleme"): the branch's default invoice series
+        // and its next number are filled in, the dealer is picked, "Fatura Satırları" shows the
+        // lines; a product picked by name on the new line takes the dealer's price and the
+        // product's unit and VAT rate, the quantity typed works out its amount, VAT and total; the
+        // line is saved with the dealer, the invoice's series and number, and the dealer's debt
+        // grows by its total.
+        [SchemaFact]
+        public void AFreeSalesInvoiceTypedInItsWindowSavesItsLinesWithDealerPriceAndVat()
+        {
+            Calistir("DELETE FROM frSevkiyat; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri; DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frBakiye; " +
+                     "DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
+            long pasta = Urun("Pasta", 100m, 10m), kurabiye = Urun("Kurabiye", 20m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pasta + ", 'MERKEZ', 'ANA'), (" + kurabiye + ", 'MERKEZ', 'ANA')");
+            long kafe = Bayi("Kafe", pasta, 90m);
+            var ana = AnaMenu();
+
+            var f = (frmSerbestFaturaGirisi)MenudenAc(ana, "Satış Faturası Düzenleme");
+            Assert.Equal("Satış Faturası Düzenleme", f.Text);
+            GridView v = Alan<GridView>(f, "gridFatura");
+            Assert.Empty(Cevapla(() =>
+            {
+                var no = Alan<TextEdit>(f, "txtFaturaNo");
+                Assert.Equal("SF500", Alan<ComboBox>(f, "cmbFaturaSeri").Text + no.Text);
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = kafe;
+                // picking the dealer reads the series again; Mono's ComboBox raises no TextChanged
+                // going from the empty item to the series, so the number it cleared is typed in
+                Assert.Equal("SF", Alan<ComboBox>(f, "cmbFaturaSeri").Text);
+                f.ActiveControl = no;
+                no.Text = "500";
+                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
+                Tikla(f, "Fatura Satırları");
+                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
+                foreach (var (urun, miktar) in new[] { ("Pasta", 3m), ("Kurabiye", 5m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "satisMiktari", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal("398,00", v.Columns["toplamTutar"].SummaryText);
+                BarTikla(f, "Kaydet");
+            }));
+
+            Assert.Equal(new[] { "Kafe SF 500 Kurabiye 5 20 100 1 101", "Kafe SF 500 Pasta 3 90 270 27 297" },
+                Genel.baglanti.dtVeriGoster("SELECT s.frBayiAdi, s.faturaSeriNo, s.faturaSiraNo, u.urunAdi, s.satisMiktari, s.ondalikFiyati, s.malToplami, s.kdvTutari, s.toplamTutar FROM frSevkiyat s JOIN frUrun u ON u.urunID = s.urunNO WHERE s.frBayiNo = " + kafe + " ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));
+            Assert.Equal(398m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + kafe));
             Assert.Null(hata);
         }
     }

@@ -1,12 +1,60 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// A free sales invoice ("Satış Faturası Düzenleme"): the header (dealer, series and number, dates,
+// VAT-inclusive, e-archive, discount, withholding, e-document choices) on top; "Fatura Satırları"
+// shows the lines, typed into gridFatura over frSevkiyat, where gridFatura_CellValueChanged prices
+// the product picked by name and hesapla works out the line's amounts, VAT and total; the dealer's
+// open waybills can be listed and invoiced instead.
 namespace DorneNo
 {
     partial class frmSerbestFaturaGirisi
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
+        private DevExpress.XtraEditors.LabelControl lblProfil;
+        private DevExpress.XtraEditors.LabelControl lblGonderim;
+        private DevExpress.XtraEditors.LabelControl lblFaturaTipi;
+
+        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.Name = ad;
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 80;
+            v.Columns.Add(c);
+            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
+
+        private void Dugme(System.Windows.Forms.ToolStripButton b, string ad, string baslik)
+        {
+            b.Name = ad;
+            b.Text = baslik;
+            b.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStrip1.Items.Add(b);
+        }
+
+        private static void Dugme(System.Windows.Forms.Control kap, System.Windows.Forms.Control b, string ad, string baslik, int x, int y, int genislik)
+        {
+            b.Name = ad;
+            b.Text = baslik;
+            b.SetBounds(x, y, genislik, 25);
+            kap.Controls.Add(b);
+        }
+
+        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
+        {
+            l.Name = ad;
+            l.Text = baslik;
+            l.Location = new System.Drawing.Point(x, y);
+            l.AutoSize = true;
+            kap.Controls.Add(l);
+        }
+
+        private static void Yerlestir(System.Windows.Forms.Control kap, System.Windows.Forms.Control k, string ad, int x, int y, int genislik)
+        {
+            k.Name = ad;
+            k.SetBounds(x, y, genislik, 22);
+            kap.Controls.Add(k);
+        }
 
         private void InitializeComponent()
         {
@@ -149,7 +197,9 @@ namespace DorneNo
             this.lblOzelKod = new DevExpress.XtraEditors.LabelControl();
             this.colIrsaliyeTarihi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cmbFaturaSeri = new System.Windows.Forms.ComboBox();
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblProfil = new DevExpress.XtraEditors.LabelControl();
+            this.lblGonderim = new DevExpress.XtraEditors.LabelControl();
+            this.lblFaturaTipi = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).BeginInit();
@@ -189,383 +239,251 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSiparisNo)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
-            // gridControl1 shows the invoice lines (gridFatura, frSevkiyat); gridIrsaliyeSec the dealer's
-            // open waybills to pick (gridView1 with its "sec" column, vwSerbestIrsaliyeler)
-            this.gridIrsaliyeSec.MainView = this.gridView1;
-            this.gridIrsaliyeSec.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
-            this.gridView1.GridControl = this.gridIrsaliyeSec;
-            this.gridIrsaliyeSec.DataSource = this.vwSerbestIrsaliyelerBindingSource;
-            this.gridIrsaliyeSec.Name = "gridIrsaliyeSec";
-            this.gridIrsaliyeSec.Size = new System.Drawing.Size(600, 300);
-            this.gridIrsaliyeSec.Visible = false;
+            // tool strip: the invoice's commands and the exchange rates the currency lines price by
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
+            Dugme(this.newToolStripButton, "newToolStripButton", "Yeni");
+            Dugme(this.openToolStripButton, "openToolStripButton", "Aç");
+            Dugme(this.saveToolStripButton, "saveToolStripButton", "Kaydet");
+            this.toolStripSeparator.Name = "toolStripSeparator";
+            this.toolStrip1.Items.Add(this.toolStripSeparator);
+            Dugme(this.toolStripButton1, "toolStripButton1", "Sil");
+            Dugme(this.toolStripButton2, "toolStripButton2", "Döviz Kurları");
+            // the rate types in the order of dftipleri (the column of frDovizKur the index picks)
+            this.cbDovizFiyatTipi.Name = "cbDovizFiyatTipi";
+            this.cbDovizFiyatTipi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDovizFiyatTipi.ToolTipText = "Döviz Kuru Tipi";
+            this.cbDovizFiyatTipi.Items.AddRange(new object[] { "Alış", "Satış", "Efektif Alış", "Efektif Satış" });
+            this.toolStrip1.Items.Add(this.cbDovizFiyatTipi);
+
+            // panelControl1: the invoice header: the dealer (picked, searched), series and number (the
+            // series offered by the document kind, its next number filled in), dates, order number and
+            // special code, VAT-inclusive prices, e-archive, discount and withholding for every line,
+            // the e-document choices; and the ways to the lines and the printouts
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Height = 160;
+            Etiket(this.panelControl1, this.labelControl1, "labelControl1", "Firma :", 8, 10);
+            Yerlestir(this.panelControl1, this.lkFirma, "lkFirma", 100, 6, 240);
+            Etiket(this.panelControl1, this.lblBayiAdi, "lblBayiAdi", "", 346, 10);
+            Etiket(this.panelControl1, this.labelControl2, "labelControl2", "Ara :", 520, 10);
+            Yerlestir(this.panelControl1, this.textEdit1, "textEdit1", 560, 6, 120);
+            Dugme(this.panelControl1, this.button6, "button6", "Bul", 686, 5, 50);
+            Dugme(this.panelControl1, this.button5, "button5", "Cari Ara", 742, 5, 80);
+            Etiket(this.panelControl1, this.labelControl4, "labelControl4", "Seri / No :", 8, 40);
+            this.cmbFaturaSeri.Name = "cmbFaturaSeri";
+            this.cmbFaturaSeri.SetBounds(100, 36, 70, 22);
+            this.panelControl1.Controls.Add(this.cmbFaturaSeri);
+            Yerlestir(this.panelControl1, this.txtFaturaNo, "txtFaturaNo", 176, 36, 110);
+            Etiket(this.panelControl1, this.labelControl3, "labelControl3", "Fatura Tarihi :", 300, 40);
+            this.dtaFaturaTarihi.Name = "dtaFaturaTarihi";
+            this.dtaFaturaTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtaFaturaTarihi.SetBounds(400, 36, 110, 22);
+            this.panelControl1.Controls.Add(this.dtaFaturaTarihi);
+            Etiket(this.panelControl1, this.labelControl7, "labelControl7", "Vade Tarihi :", 520, 40);
+            this.dtaVadeTarihi.Name = "dtaVadeTarihi";
+            this.dtaVadeTarihi.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtaVadeTarihi.SetBounds(610, 36, 110, 22);
+            this.panelControl1.Controls.Add(this.dtaVadeTarihi);
+            Etiket(this.panelControl1, this.lblSiparisNo, "lblSiparisNo", "Sipariş No :", 8, 70);
+            Yerlestir(this.panelControl1, this.txtSiparisNo, "txtSiparisNo", 100, 66, 186);
+            Etiket(this.panelControl1, this.lblOzelKod, "lblOzelKod", "Özel Kod :", 300, 70);
+            this.txtOzelKod.Name = "txtOzelKod";
+            this.txtOzelKod.SetBounds(400, 66, 120, 22);
+            this.panelControl1.Controls.Add(this.txtOzelKod);
+            this.checkEdit1.Name = "checkEdit1";
+            this.checkEdit1.Text = "KDV Dahil";
+            this.checkEdit1.EditValue = false;
+            this.checkEdit1.SetBounds(530, 66, 90, 22);
+            this.panelControl1.Controls.Add(this.checkEdit1);
+            this.chkeArsiv.Name = "chkeArsiv";
+            this.chkeArsiv.Text = "e-Arşiv";
+            this.chkeArsiv.SetBounds(626, 66, 80, 22);
+            this.panelControl1.Controls.Add(this.chkeArsiv);
+            Etiket(this.panelControl1, this.labelControl6, "labelControl6", "İskonto % :", 8, 100);
+            this.spinEdit1.EditValue = 0m;
+            Yerlestir(this.panelControl1, this.spinEdit1, "spinEdit1", 100, 96, 70);
+            Etiket(this.panelControl1, this.labelControl5, "labelControl5", "Tevkifat :", 180, 100);
+            // withholding as a share of the VAT: the first figure tenths (tevkifatCombo_EditValueChanged)
+            this.tevkifatCombo.Properties.Items.AddRange(new object[] { "", "2/10", "3/10", "4/10", "5/10", "7/10", "9/10", "10/10" });
+            Yerlestir(this.panelControl1, this.tevkifatCombo, "tevkifatCombo", 240, 96, 70);
+            // e-documents: the e-invoice profile, the e-archive's delivery, the invoice type
+            Etiket(this.panelControl1, this.lblProfil, "lblProfil", "e-Fatura Profili :", 320, 100);
+            this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "TEMELFATURA", "TICARIFATURA" });
+            Yerlestir(this.panelControl1, this.comboBoxEdit1, "comboBoxEdit1", 420, 96, 110);
+            Etiket(this.panelControl1, this.lblGonderim, "lblGonderim", "Gönderim Şekli :", 540, 100);
+            this.comboBoxEdit2.Properties.Items.AddRange(new object[] { "KAGIT", "ELEKTRONIK" });
+            Yerlestir(this.panelControl1, this.comboBoxEdit2, "comboBoxEdit2", 640, 96, 100);
+            Etiket(this.panelControl1, this.lblFaturaTipi, "lblFaturaTipi", "Fatura Tipi :", 750, 100);
+            this.comboBoxEdit3.Properties.Items.AddRange(new object[] { "SATIS", "IADE", "TEVKIFAT", "ISTISNA", "OZELMATRAH", "IHRACKAYITLI" });
+            Yerlestir(this.panelControl1, this.comboBoxEdit3, "comboBoxEdit3", 830, 96, 110);
+            Dugme(this.panelControl1, this.btnFaturaSatirlari, "btnFaturaSatirlari", "Fatura Satırları", 100, 128, 130);
+            // button2 lists the dealer's waybills, then invoices the ones picked (its caption says which);
+            // button3 gives that up
+            Dugme(this.panelControl1, this.button2, "button2", "İrsaliyeleri Göster", 236, 128, 240);
+            Dugme(this.panelControl1, this.button3, "button3", "Vazgeç", 482, 128, 80);
+            this.button3.Visible = false;
+            Dugme(this.panelControl1, this.button1, "button1", "Fatura Yazdır", 568, 128, 120);
+            Dugme(this.panelControl1, this.button7, "button7", "e-Arşiv Yazdır", 694, 128, 110);
+            Dugme(this.panelControl1, this.button8, "button8", "Faturayı Kopyala", 810, 128, 130);
+
+            // panelControl2 (shown by Fatura Satırları): the invoice lines typed into gridFatura over
+            // frSevkiyat, a product found by its extra information added by button4
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl3.Height = 32;
+            Dugme(this.panelControl3, this.button4, "button4", "Ek Bilgiden Ara", 4, 3, 130);
+            this.panelControl2.Controls.Add(this.gridControl1);
+            this.panelControl2.Controls.Add(this.panelControl3);
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridFatura;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridFatura });
-            this.gridFatura.GridControl = this.gridControl1;
             this.gridControl1.DataSource = this.frSevkiyatBindingSource;
-            this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;
-            this.lkFirma.Properties.DisplayMember = "firinBayi";
-            this.lkFirma.Properties.ValueMember = "ID";
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+                this.lkMalzeme, this.repositoryItemComboBox1, this.repositoryItemLookUpEdit1, this.repositoryItemComboBox2, this.repositoryItemButtonEdit1,
+                this.repositoryItemTextEdit1, this.repositoryItemTextEdit2, this.repositoryItemTextEdit3, this.repositoryItemTextEdit4,
+                this.repositoryItemTextEdit5, this.repositoryItemTextEdit6 });
+            this.gridFatura.GridControl = this.gridControl1;
+            this.gridFatura.Name = "gridFatura";
+            this.gridFatura.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridFatura.OptionsView.ShowGroupPanel = false;
+            this.gridFatura.OptionsView.ShowFooter = true;
+            this.gridFatura.OptionsView.ColumnAutoWidth = false;
+
+            // gridIrsaliyeSec (over the lines while shown): the dealer's open waybills, picked with "sec"
+            this.gridIrsaliyeSec.Name = "gridIrsaliyeSec";
+            this.gridIrsaliyeSec.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridIrsaliyeSec.Visible = false;
+            this.gridIrsaliyeSec.MainView = this.gridView1;
+            this.gridIrsaliyeSec.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.gridIrsaliyeSec.DataSource = this.vwSerbestIrsaliyelerBindingSource;
+            this.gridView1.GridControl = this.gridIrsaliyeSec;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            Kolon(this.gridView1, this.colsec, "colsec", "sec", "Seç", true, true);
+            Kolon(this.gridView1, this.colirsaliyeSeriNo1, "colirsaliyeSeriNo1", "irsaliyeSeriNo", "İrsaliye Seri", true, false);
+            Kolon(this.gridView1, this.colirsaliyeSiraNo1, "colirsaliyeSiraNo1", "irsaliyeSiraNo", "İrsaliye No", true, false);
+            Kolon(this.gridView1, this.colfrBayiAdi2, "colfrBayiAdi2", "frBayiAdi", "Bayi", true, false);
+            Kolon(this.gridView1, this.coldagitimBirimiId1, "coldagitimBirimiId1", "dagitimBirimiId", "Dağıtım Birimi", false, false);
+
+            // the line's product is picked by its name (gridFatura_CellValueChanged prices it from the
+            // card and the dealer's price list); the unit from the units, the depot and currency from
+            // the lists Load fills; the supplier of a line is picked with its button (repositoryItemButtonEdit1)
+            this.lkMalzeme.Name = "lkMalzeme";
             this.lkMalzeme.DataSource = this.frUrunBindingSource;
             this.lkMalzeme.DisplayMember = "urunAdi";
-            this.lkMalzeme.ValueMember = "urunID";
+            this.lkMalzeme.ValueMember = "urunAdi";
+            this.lkMalzeme.NullText = "";
+            this.lkMalzeme.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("urunAdi", "Ürün") });
+            this.repositoryItemLookUpEdit1.Name = "repositoryItemLookUpEdit1";
             this.repositoryItemLookUpEdit1.DataSource = this.frSabitlerBindingSource;
             this.repositoryItemLookUpEdit1.DisplayMember = "deger1";
             this.repositoryItemLookUpEdit1.ValueMember = "sabitID";
-            this.colurunNO.ColumnEdit = this.lkMalzeme;
+            this.repositoryItemLookUpEdit1.NullText = "";
+            this.repositoryItemLookUpEdit1.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("deger1", "Birim") });
+            this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            this.repositoryItemComboBox2.Name = "repositoryItemComboBox2";
+            this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
+            this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
+            this.repositoryItemButtonEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+
+            // the invoice lines: product, quantities, price, discounts, VAT, withholding and total (hesapla);
+            // the delivery's bookkeeping columns hidden (the code still reads and writes them)
+            Kolon(this.gridFatura, this.colurunAdi, "colurunAdi", "urunAdi", "Ürün", true, true);
+            this.colurunAdi.ColumnEdit = this.lkMalzeme;
+            this.colurunAdi.Width = 180;
+            Kolon(this.gridFatura, this.colEkBilgi, "colEkBilgi", "colEkBilgi", "Ek Bilgiden Ara", false, true);
+            this.colEkBilgi.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            Kolon(this.gridFatura, this.colurunNO, "colurunNO", "urunNO", "Ürün No", false, false);
+            Kolon(this.gridFatura, this.coldepo, "coldepo", "depo", "Depo", true, true);
+            this.coldepo.ColumnEdit = this.repositoryItemComboBox1;
+            Kolon(this.gridFatura, this.colsatisMiktari2Birim, "colsatisMiktari2Birim", "satisMiktari2Birim", "2. Birim Miktarı", true, true);
+            Kolon(this.gridFatura, this.colsatisMiktari, "colsatisMiktari", "satisMiktari", "Miktar", true, true);
+            Kolon(this.gridFatura, this.colbirimID, "colbirimID", "birimID", "Birim", true, true);
             this.colbirimID.ColumnEdit = this.repositoryItemLookUpEdit1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(980, 330);
-            this.gridControl1.RepositoryItems.Add(this.lkMalzeme);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit6);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit5);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemButtonEdit1);
-            this.coldagitimBirimiId1.Caption = "dagitimBirimiId1";
-            this.coldagitimBirimiId1.FieldName = "dagitimBirimiId";
-            this.coldagitimBirimiId1.Name = "coldagitimBirimiId1";
-            this.coldagitimBirimiId1.Visible = true;
-            this.gridView1.Columns.Add(this.coldagitimBirimiId1);
-            this.colfrBayiAdi2.Caption = "frBayiAdi2";
-            this.colfrBayiAdi2.FieldName = "frBayiAdi";
-            this.colfrBayiAdi2.Name = "colfrBayiAdi2";
-            this.colfrBayiAdi2.Visible = true;
-            this.gridView1.Columns.Add(this.colfrBayiAdi2);
-            this.colirsaliyeSeriNo1.Caption = "irsaliyeSeriNo1";
-            this.colirsaliyeSeriNo1.FieldName = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo1.Name = "colirsaliyeSeriNo1";
-            this.colirsaliyeSeriNo1.Visible = true;
-            this.gridView1.Columns.Add(this.colirsaliyeSeriNo1);
-            this.colirsaliyeSiraNo1.Caption = "irsaliyeSiraNo1";
-            this.colirsaliyeSiraNo1.FieldName = "irsaliyeSiraNo";
-            this.colirsaliyeSiraNo1.Name = "colirsaliyeSiraNo1";
-            this.colirsaliyeSiraNo1.Visible = true;
-            this.gridView1.Columns.Add(this.colirsaliyeSiraNo1);
-            this.colsec.Caption = "sec";
-            this.colsec.FieldName = "sec";
-            this.colsec.Name = "colsec";
-            this.colsec.Visible = true;
-            this.gridView1.Columns.Add(this.colsec);
-            this.colServis_ID.Caption = "servis_ID";
-            this.colServis_ID.FieldName = "servis_ID";
-            this.colServis_ID.Name = "colServis_ID";
-            this.colServis_ID.Visible = true;
-            this.gridFatura.Columns.Add(this.colServis_ID);
-            this.colservisTarihi.Caption = "servisTarihi";
-            this.colservisTarihi.FieldName = "servisTarihi";
-            this.colservisTarihi.Name = "colservisTarihi";
-            this.colservisTarihi.Visible = true;
-            this.gridFatura.Columns.Add(this.colservisTarihi);
-            this.colservisNo.Caption = "servisNo";
-            this.colservisNo.FieldName = "servisNo";
-            this.colservisNo.Name = "colservisNo";
-            this.colservisNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colservisNo);
-            this.coldagitimBirimiId.Caption = "dagitimBirimiId";
-            this.coldagitimBirimiId.FieldName = "dagitimBirimiId";
-            this.coldagitimBirimiId.Name = "coldagitimBirimiId";
-            this.coldagitimBirimiId.Visible = true;
-            this.gridFatura.Columns.Add(this.coldagitimBirimiId);
-            this.colDagitimBirimiAdi.Caption = "dagitimBirimiAdi";
-            this.colDagitimBirimiAdi.FieldName = "dagitimBirimiAdi";
-            this.colDagitimBirimiAdi.Name = "colDagitimBirimiAdi";
-            this.colDagitimBirimiAdi.Visible = true;
-            this.gridFatura.Columns.Add(this.colDagitimBirimiAdi);
-            this.colfrBayiNo.Caption = "frBayiNo";
-            this.colfrBayiNo.FieldName = "frBayiNo";
-            this.colfrBayiNo.Name = "colfrBayiNo";
-            this.colfrBayiNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colfrBayiNo);
-            this.colfrBayiAdi.Caption = "frBayiAdi";
-            this.colfrBayiAdi.FieldName = "frBayiAdi";
-            this.colfrBayiAdi.Name = "colfrBayiAdi";
-            this.colfrBayiAdi.Visible = true;
-            this.gridFatura.Columns.Add(this.colfrBayiAdi);
-            this.colurunNO.Caption = "urunNO";
-            this.colurunNO.FieldName = "urunNO";
-            this.colurunNO.Name = "colurunNO";
-            this.colurunNO.Visible = true;
-            this.gridFatura.Columns.Add(this.colurunNO);
-            this.colurunAdi.Caption = "urunAdi";
-            this.colurunAdi.FieldName = "urunAdi";
-            this.colurunAdi.Name = "colurunAdi";
-            this.colurunAdi.Visible = true;
-            this.gridFatura.Columns.Add(this.colurunAdi);
-            this.coldepo.Caption = "depo";
-            this.coldepo.FieldName = "depo";
-            this.coldepo.Name = "coldepo";
-            this.coldepo.Visible = true;
-            this.gridFatura.Columns.Add(this.coldepo);
-            this.colbirimID.Caption = "birimID";
-            this.colbirimID.FieldName = "birimID";
-            this.colbirimID.Name = "colbirimID";
-            this.colbirimID.Visible = true;
-            this.gridFatura.Columns.Add(this.colbirimID);
-            this.colsatisMiktari.Caption = "satisMiktari";
-            this.colsatisMiktari.FieldName = "satisMiktari";
-            this.colsatisMiktari.Name = "colsatisMiktari";
-            this.colsatisMiktari.Visible = true;
-            this.gridFatura.Columns.Add(this.colsatisMiktari);
-            this.colsatisMiktari2Birim.Caption = "satisMiktari2Birim";
-            this.colsatisMiktari2Birim.FieldName = "satisMiktari2Birim";
-            this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";
-            this.colsatisMiktari2Birim.Visible = true;
-            this.gridFatura.Columns.Add(this.colsatisMiktari2Birim);
-            this.colperakendeFiyati.Caption = "perakendeFiyati";
-            this.colperakendeFiyati.FieldName = "perakendeFiyati";
-            this.colperakendeFiyati.Name = "colperakendeFiyati";
-            this.colperakendeFiyati.Visible = true;
-            this.gridFatura.Columns.Add(this.colperakendeFiyati);
-            this.coldovizTipi.Caption = "dovizTipi";
-            this.coldovizTipi.FieldName = "dovizTipi";
-            this.coldovizTipi.Name = "coldovizTipi";
-            this.coldovizTipi.Visible = true;
-            this.gridFatura.Columns.Add(this.coldovizTipi);
-            this.coldovizKuru.Caption = "dovizKuru";
-            this.coldovizKuru.FieldName = "dovizKuru";
-            this.coldovizKuru.Name = "coldovizKuru";
-            this.coldovizKuru.Visible = true;
-            this.gridFatura.Columns.Add(this.coldovizKuru);
-            this.coldovizFiyati.Caption = "dovizFiyati";
-            this.coldovizFiyati.FieldName = "dovizFiyati";
-            this.coldovizFiyati.Name = "coldovizFiyati";
-            this.coldovizFiyati.Visible = true;
-            this.gridFatura.Columns.Add(this.coldovizFiyati);
-            this.colondalikFiyati.Caption = "ondalikFiyati";
-            this.colondalikFiyati.FieldName = "ondalikFiyati";
-            this.colondalikFiyati.Name = "colondalikFiyati";
-            this.colondalikFiyati.Visible = true;
-            this.gridFatura.Columns.Add(this.colondalikFiyati);
-            this.colmalToplami.Caption = "malToplami";
-            this.colmalToplami.FieldName = "malToplami";
-            this.colmalToplami.Name = "colmalToplami";
-            this.colmalToplami.Visible = true;
-            this.gridFatura.Columns.Add(this.colmalToplami);
-            this.coliskOrani.Caption = "iskOrani";
-            this.coliskOrani.FieldName = "iskOrani";
-            this.coliskOrani.Name = "coliskOrani";
-            this.coliskOrani.Visible = true;
-            this.gridFatura.Columns.Add(this.coliskOrani);
-            this.coliskTutari.Caption = "iskTutari";
-            this.coliskTutari.FieldName = "iskTutari";
-            this.coliskTutari.Name = "coliskTutari";
-            this.coliskTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coliskTutari);
-            this.colisk2Orani.Caption = "isk2Orani";
-            this.colisk2Orani.FieldName = "isk2Orani";
-            this.colisk2Orani.Name = "colisk2Orani";
-            this.colisk2Orani.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk2Orani);
-            this.colisk2Tutari.Caption = "isk2Tutari";
-            this.colisk2Tutari.FieldName = "isk2Tutari";
-            this.colisk2Tutari.Name = "colisk2Tutari";
-            this.colisk2Tutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colisk2Tutari);
-            this.colkdvMatrahi.Caption = "kdvMatrahi";
-            this.colkdvMatrahi.FieldName = "kdvMatrahi";
-            this.colkdvMatrahi.Name = "colkdvMatrahi";
-            this.colkdvMatrahi.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvMatrahi);
-            this.colkdvDurumu.Caption = "kdvDurumu";
-            this.colkdvDurumu.FieldName = "kdvDurumu";
-            this.colkdvDurumu.Name = "colkdvDurumu";
-            this.colkdvDurumu.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvDurumu);
-            this.colkdvTutari.Caption = "kdvTutari";
-            this.colkdvTutari.FieldName = "kdvTutari";
-            this.colkdvTutari.Name = "colkdvTutari";
-            this.colkdvTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvTutari);
-            this.colkdvOrani.Caption = "kdvOrani";
-            this.colkdvOrani.FieldName = "kdvOrani";
-            this.colkdvOrani.Name = "colkdvOrani";
-            this.colkdvOrani.Visible = true;
-            this.gridFatura.Columns.Add(this.colkdvOrani);
-            this.coltevkifatTuru.Caption = "tevkifatTuru";
-            this.coltevkifatTuru.FieldName = "tevkifatTuru";
-            this.coltevkifatTuru.Name = "coltevkifatTuru";
-            this.coltevkifatTuru.Visible = true;
-            this.gridFatura.Columns.Add(this.coltevkifatTuru);
-            this.coltevkifatOrani.Caption = "tevkifatOrani";
-            this.coltevkifatOrani.FieldName = "tevkifatOrani";
-            this.coltevkifatOrani.Name = "coltevkifatOrani";
-            this.coltevkifatOrani.Visible = true;
-            this.gridFatura.Columns.Add(this.coltevkifatOrani);
-            this.coltevkifatTutari.Caption = "tevkifatTutari";
-            this.coltevkifatTutari.FieldName = "tevkifatTutari";
-            this.coltevkifatTutari.Name = "coltevkifatTutari";
-            this.coltevkifatTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coltevkifatTutari);
-            this.coltoplamTutar.Caption = "toplamTutar";
-            this.coltoplamTutar.FieldName = "toplamTutar";
-            this.coltoplamTutar.Name = "coltoplamTutar";
-            this.coltoplamTutar.Visible = true;
-            this.gridFatura.Columns.Add(this.coltoplamTutar);
-            this.coldovizTutari.Caption = "dovizTutari";
-            this.coldovizTutari.FieldName = "dovizTutari";
-            this.coldovizTutari.Name = "coldovizTutari";
-            this.coldovizTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coldovizTutari);
-            this.coltoplamIadeTutari.Caption = "toplamIadeTutari";
-            this.coltoplamIadeTutari.FieldName = "toplamIadeTutari";
-            this.coltoplamIadeTutari.Name = "coltoplamIadeTutari";
-            this.coltoplamIadeTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coltoplamIadeTutari);
-            this.coltahsilatTutari.Caption = "tahsilatTutari";
-            this.coltahsilatTutari.FieldName = "tahsilatTutari";
-            this.coltahsilatTutari.Name = "coltahsilatTutari";
-            this.coltahsilatTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coltahsilatTutari);
-            this.colcreateDate.Caption = "createDate";
-            this.colcreateDate.FieldName = "createDate";
-            this.colcreateDate.Name = "colcreateDate";
-            this.colcreateDate.Visible = true;
-            this.gridFatura.Columns.Add(this.colcreateDate);
-            this.colcreateUser.Caption = "createUser";
-            this.colcreateUser.FieldName = "createUser";
-            this.colcreateUser.Name = "colcreateUser";
-            this.colcreateUser.Visible = true;
-            this.gridFatura.Columns.Add(this.colcreateUser);
-            this.colchangeDate.Caption = "changeDate";
-            this.colchangeDate.FieldName = "changeDate";
-            this.colchangeDate.Name = "colchangeDate";
-            this.colchangeDate.Visible = true;
-            this.gridFatura.Columns.Add(this.colchangeDate);
-            this.colchangeUser.Caption = "changeUser";
-            this.colchangeUser.FieldName = "changeUser";
-            this.colchangeUser.Name = "colchangeUser";
-            this.colchangeUser.Visible = true;
-            this.gridFatura.Columns.Add(this.colchangeUser);
-            this.coliadeMiktari.Caption = "iadeMiktari";
-            this.coliadeMiktari.FieldName = "iadeMiktari";
-            this.coliadeMiktari.Name = "coliadeMiktari";
-            this.coliadeMiktari.Visible = true;
-            this.gridFatura.Columns.Add(this.coliadeMiktari);
-            this.colfaturaSeriNo.Caption = "faturaSeriNo";
-            this.colfaturaSeriNo.FieldName = "faturaSeriNo";
-            this.colfaturaSeriNo.Name = "colfaturaSeriNo";
-            this.colfaturaSeriNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colfaturaSeriNo);
-            this.colfaturaSiraNo.Caption = "faturaSiraNo";
-            this.colfaturaSiraNo.FieldName = "faturaSiraNo";
-            this.colfaturaSiraNo.Name = "colfaturaSiraNo";
-            this.colfaturaSiraNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colfaturaSiraNo);
-            this.colsubeKodu.Caption = "subeKodu";
-            this.colsubeKodu.FieldName = "subeKodu";
-            this.colsubeKodu.Name = "colsubeKodu";
-            this.colsubeKodu.Visible = true;
-            this.gridFatura.Columns.Add(this.colsubeKodu);
-            this.colirsaliyeSeriNo.Caption = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.FieldName = "irsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Name = "colirsaliyeSeriNo";
-            this.colirsaliyeSeriNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colirsaliyeSeriNo);
-            this.colirsaliyeSiraNo.Caption = "irsaliyeSiraNo";
-            this.colirsaliyeSiraNo.FieldName = "irsaliyeSiraNo";
-            this.colirsaliyeSiraNo.Name = "colirsaliyeSiraNo";
-            this.colirsaliyeSiraNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colirsaliyeSiraNo);
-            this.coltahsilatTipi.Caption = "tahsilatTipi";
-            this.coltahsilatTipi.FieldName = "tahsilatTipi";
-            this.coltahsilatTipi.Name = "coltahsilatTipi";
-            this.coltahsilatTipi.Visible = true;
-            this.gridFatura.Columns.Add(this.coltahsilatTipi);
-            this.coltahsilatBelgeID.Caption = "tahsilatBelgeID";
-            this.coltahsilatBelgeID.FieldName = "tahsilatBelgeID";
-            this.coltahsilatBelgeID.Name = "coltahsilatBelgeID";
-            this.coltahsilatBelgeID.Visible = true;
-            this.gridFatura.Columns.Add(this.coltahsilatBelgeID);
-            this.colfrBayiAdi1.Caption = "frBayiAdi1";
-            this.colfrBayiAdi1.FieldName = "frBayiAdi1";
-            this.colfrBayiAdi1.Name = "colfrBayiAdi1";
-            this.colfrBayiAdi1.Visible = true;
-            this.gridFatura.Columns.Add(this.colfrBayiAdi1);
-            this.colsiparisMiktari.Caption = "siparisMiktari";
-            this.colsiparisMiktari.FieldName = "siparisMiktari";
-            this.colsiparisMiktari.Name = "colsiparisMiktari";
-            this.colsiparisMiktari.Visible = true;
-            this.gridFatura.Columns.Add(this.colsiparisMiktari);
-            this.colteslimTarihi.Caption = "teslimTarihi";
-            this.colteslimTarihi.FieldName = "teslimTarihi";
-            this.colteslimTarihi.Name = "colteslimTarihi";
-            this.colteslimTarihi.Visible = true;
-            this.gridFatura.Columns.Add(this.colteslimTarihi);
-            this.colfaturaTarihi.Caption = "faturaTarihi";
-            this.colfaturaTarihi.FieldName = "faturaTarihi";
-            this.colfaturaTarihi.Name = "colfaturaTarihi";
-            this.colfaturaTarihi.Visible = true;
-            this.gridFatura.Columns.Add(this.colfaturaTarihi);
-            this.colservisSira.Caption = "servisSira";
-            this.colservisSira.FieldName = "servisSira";
-            this.colservisSira.Name = "colservisSira";
-            this.colservisSira.Visible = true;
-            this.gridFatura.Columns.Add(this.colservisSira);
-            this.colbayatIadeMiktari.Caption = "bayatIadeMiktari";
-            this.colbayatIadeMiktari.FieldName = "bayatIadeMiktari";
-            this.colbayatIadeMiktari.Name = "colbayatIadeMiktari";
-            this.colbayatIadeMiktari.Visible = true;
-            this.gridFatura.Columns.Add(this.colbayatIadeMiktari);
-            this.coltoplamBayatIadeTutari.Caption = "toplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.FieldName = "toplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.Name = "coltoplamBayatIadeTutari";
-            this.coltoplamBayatIadeTutari.Visible = true;
-            this.gridFatura.Columns.Add(this.coltoplamBayatIadeTutari);
-            this.colaciklama.Caption = "aciklama";
-            this.colaciklama.FieldName = "aciklama";
-            this.colaciklama.Name = "colaciklama";
-            this.colaciklama.Visible = true;
-            this.gridFatura.Columns.Add(this.colaciklama);
-            this.colTedarikci.Caption = "tedarikci";
-            this.colTedarikci.FieldName = "tedarikci";
-            this.colTedarikci.Name = "colTedarikci";
-            this.colTedarikci.Visible = true;
-            this.gridFatura.Columns.Add(this.colTedarikci);
-            this.colEkBilgi.Caption = "ekBilgi";
-            this.colEkBilgi.FieldName = "ekBilgi";
-            this.colEkBilgi.Name = "colEkBilgi";
-            this.colEkBilgi.Visible = true;
-            this.gridFatura.Columns.Add(this.colEkBilgi);
-            this.colSiparisNo.Caption = "siparisNo";
-            this.colSiparisNo.FieldName = "siparisNo";
-            this.colSiparisNo.Name = "colSiparisNo";
-            this.colSiparisNo.Visible = true;
-            this.gridFatura.Columns.Add(this.colSiparisNo);
-            this.colIrsaliyeTarihi.Caption = "irsaliyeTarihi";
-            this.colIrsaliyeTarihi.FieldName = "irsaliyeTarihi";
-            this.colIrsaliyeTarihi.Name = "colIrsaliyeTarihi";
-            this.colIrsaliyeTarihi.Visible = true;
-            this.gridFatura.Columns.Add(this.colIrsaliyeTarihi);
-            this.newToolStripButton.Name = "newToolStripButton";
-            this.newToolStripButton.Text = "Yeni";
-            this.toolStrip1.Items.Add(this.newToolStripButton);
-            this.openToolStripButton.Name = "openToolStripButton";
-            this.openToolStripButton.Text = "Aç";
-            this.toolStrip1.Items.Add(this.openToolStripButton);
-            this.saveToolStripButton.Name = "saveToolStripButton";
-            this.saveToolStripButton.Text = "Kaydet";
-            this.toolStrip1.Items.Add(this.saveToolStripButton);
-            this.toolStripSeparator.Name = "toolStripSeparator";
-            this.toolStripSeparator.Text = "toolStripSeparator";
-            this.toolStrip1.Items.Add(this.toolStripSeparator);
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Text = "Sil";
-            this.toolStrip1.Items.Add(this.toolStripButton1);
-            this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Text = "Döviz Kurları";
-            this.toolStrip1.Items.Add(this.toolStripButton2);
-            // the rate types in the order of dftipleri (the column of frDovizKur the index picks)
-            this.cbDovizFiyatTipi.Items.AddRange(new object[] { "Alış", "Satış", "Efektif Alış", "Efektif Satış" });
-            this.cbDovizFiyatTipi.Name = "cbDovizFiyatTipi";
-            this.cbDovizFiyatTipi.Text = "cbDovizFiyatTipi";
-            this.toolStrip1.Items.Add(this.cbDovizFiyatTipi);
+            Kolon(this.gridFatura, this.colperakendeFiyati, "colperakendeFiyati", "perakendeFiyati", "Liste Fiyatı", false, false);
+            Kolon(this.gridFatura, this.colondalikFiyati, "colondalikFiyati", "ondalikFiyati", "Birim Fiyatı", true, true);
+            Kolon(this.gridFatura, this.coldovizTipi, "coldovizTipi", "dovizTipi", "Döviz", true, true);
+            this.coldovizTipi.ColumnEdit = this.repositoryItemComboBox2;
+            Kolon(this.gridFatura, this.coldovizKuru, "coldovizKuru", "dovizKuru", "Döviz Kuru", true, true);
+            Kolon(this.gridFatura, this.coldovizFiyati, "coldovizFiyati", "dovizFiyati", "Döviz Fiyatı", true, true);
+            Kolon(this.gridFatura, this.coldovizTutari, "coldovizTutari", "dovizTutari", "Döviz Tutarı", true, false);
+            Kolon(this.gridFatura, this.colmalToplami, "colmalToplami", "malToplami", "Mal Toplamı", true, false);
+            Kolon(this.gridFatura, this.coliskOrani, "coliskOrani", "iskOrani", "İskonto %", true, true);
+            Kolon(this.gridFatura, this.coliskTutari, "coliskTutari", "iskTutari", "İskonto Tutarı", true, false);
+            Kolon(this.gridFatura, this.colisk2Orani, "colisk2Orani", "isk2Orani", "2. İskonto %", true, true);
+            Kolon(this.gridFatura, this.colisk2Tutari, "colisk2Tutari", "isk2Tutari", "2. İskonto Tutarı", true, false);
+            Kolon(this.gridFatura, this.colkdvMatrahi, "colkdvMatrahi", "kdvMatrahi", "KDV Matrahı", true, false);
+            Kolon(this.gridFatura, this.colkdvDurumu, "colkdvDurumu", "kdvDurumu", "KDV Dahil", false, false);
+            Kolon(this.gridFatura, this.colkdvOrani, "colkdvOrani", "kdvOrani", "KDV %", true, true);
+            Kolon(this.gridFatura, this.colkdvTutari, "colkdvTutari", "kdvTutari", "KDV Tutarı", true, false);
+            Kolon(this.gridFatura, this.coltevkifatTuru, "coltevkifatTuru", "tevkifatTuru", "Tevkifat", false, false);
+            Kolon(this.gridFatura, this.coltevkifatOrani, "coltevkifatOrani", "tevkifatOrani", "Tevkifat %", false, false);
+            Kolon(this.gridFatura, this.coltevkifatTutari, "coltevkifatTutari", "tevkifatTutari", "Tevkifat Tutarı", false, false);
+            Kolon(this.gridFatura, this.coltoplamTutar, "coltoplamTutar", "toplamTutar", "Toplam Tutar", true, false);
+            Kolon(this.gridFatura, this.colaciklama, "colaciklama", "aciklama", "Açıklama", true, true);
+            Kolon(this.gridFatura, this.colTedarikci, "colTedarikci", "colTedarikci", "Tedarikçi", true, true);
+            this.colTedarikci.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colTedarikci.ColumnEdit = this.repositoryItemButtonEdit1;
+            Kolon(this.gridFatura, this.colSiparisNo, "colSiparisNo", "SiparisNo", "Sipariş No", false, false);
+            Kolon(this.gridFatura, this.colIrsaliyeTarihi, "colIrsaliyeTarihi", "colIrsaliyeTarihi", "İrsaliye Tarihi", false, false);
+            this.colIrsaliyeTarihi.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            Kolon(this.gridFatura, this.colServis_ID, "colServis_ID", "Servis_ID", "Kayıt No", false, false);
+            Kolon(this.gridFatura, this.colservisTarihi, "colservisTarihi", "servisTarihi", "Servis Tarihi", false, false);
+            Kolon(this.gridFatura, this.colservisNo, "colservisNo", "servisNo", "Servis No", false, false);
+            Kolon(this.gridFatura, this.coldagitimBirimiId, "coldagitimBirimiId", "dagitimBirimiId", "Dağıtım Birimi No", false, false);
+            Kolon(this.gridFatura, this.colDagitimBirimiAdi, "colDagitimBirimiAdi", "DagitimBirimiAdi", "Dağıtım Birimi", false, false);
+            Kolon(this.gridFatura, this.colfrBayiNo, "colfrBayiNo", "frBayiNo", "Bayi No", false, false);
+            Kolon(this.gridFatura, this.colfrBayiAdi, "colfrBayiAdi", "frBayiAdi", "Bayi", false, false);
+            Kolon(this.gridFatura, this.colfrBayiAdi1, "colfrBayiAdi1", "frBayiAdi1", "Ünvan", false, false);
+            Kolon(this.gridFatura, this.colfaturaSeriNo, "colfaturaSeriNo", "faturaSeriNo", "Fatura Seri", false, false);
+            Kolon(this.gridFatura, this.colfaturaSiraNo, "colfaturaSiraNo", "faturaSiraNo", "Fatura No", false, false);
+            Kolon(this.gridFatura, this.colfaturaTarihi, "colfaturaTarihi", "faturaTarihi", "Fatura Tarihi", false, false);
+            Kolon(this.gridFatura, this.colirsaliyeSeriNo, "colirsaliyeSeriNo", "irsaliyeSeriNo", "İrsaliye Seri", false, false);
+            Kolon(this.gridFatura, this.colirsaliyeSiraNo, "colirsaliyeSiraNo", "irsaliyeSiraNo", "İrsaliye No", false, false);
+            Kolon(this.gridFatura, this.colsiparisMiktari, "colsiparisMiktari", "siparisMiktari", "Sipariş Miktarı", false, false);
+            Kolon(this.gridFatura, this.colteslimTarihi, "colteslimTarihi", "teslimTarihi", "Teslim Tarihi", false, false);
+            Kolon(this.gridFatura, this.coliadeMiktari, "coliadeMiktari", "iadeMiktari", "İade Miktarı", false, false);
+            Kolon(this.gridFatura, this.colbayatIadeMiktari, "colbayatIadeMiktari", "bayatIadeMiktari", "Bayat İade Miktarı", false, false);
+            Kolon(this.gridFatura, this.coltoplamIadeTutari, "coltoplamIadeTutari", "toplamIadeTutari", "İade Tutarı", false, false);
+            Kolon(this.gridFatura, this.coltoplamBayatIadeTutari, "coltoplamBayatIadeTutari", "toplamBayatIadeTutari", "Bayat İade Tutarı", false, false);
+            Kolon(this.gridFatura, this.coltahsilatTutari, "coltahsilatTutari", "tahsilatTutari", "Tahsilat", false, false);
+            Kolon(this.gridFatura, this.coltahsilatTipi, "coltahsilatTipi", "tahsilatTipi", "Tahsilat Tipi", false, false);
+            Kolon(this.gridFatura, this.coltahsilatBelgeID, "coltahsilatBelgeID", "tahsilatBelgeID", "Tahsilat Belgesi", false, false);
+            Kolon(this.gridFatura, this.colservisSira, "colservisSira", "servisSira", "Servis Sırası", false, false);
+            Kolon(this.gridFatura, this.colsubeKodu, "colsubeKodu", "subeKodu", "Şube", false, false);
+            Kolon(this.gridFatura, this.colcreateDate, "colcreateDate", "createDate", "Oluşturma Tarihi", false, false);
+            Kolon(this.gridFatura, this.colcreateUser, "colcreateUser", "createUser", "Oluşturan", false, false);
+            Kolon(this.gridFatura, this.colchangeDate, "colchangeDate", "changeDate", "Değiştirme Tarihi", false, false);
+            Kolon(this.gridFatura, this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false);
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.colsatisMiktari2Birim, this.colsatisMiktari, this.colondalikFiyati, this.coldovizKuru,
+                this.coldovizFiyati, this.coldovizTutari, this.colmalToplami, this.coliskTutari, this.colisk2Tutari, this.colkdvMatrahi, this.colkdvTutari,
+                this.coltevkifatTutari, this.coltoplamTutar })
+            {
+                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c.DisplayFormat.FormatString = "n2";
+            }
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.colmalToplami, this.coliskTutari, this.colkdvMatrahi, this.colkdvTutari, this.coltevkifatTutari, this.coltoplamTutar })
+            {
+                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                c.SummaryItem.DisplayFormat = "{0:n2}";
+            }
+
+            // the dealer picks from the branch's dealers by name (its title shows beside it)
+            this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;
+            this.lkFirma.Properties.DisplayMember = "firinBayi";
+            this.lkFirma.Properties.ValueMember = "ID";
+            this.lkFirma.Properties.NullText = "";
+            this.lkFirma.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("firinBayi", "Bayi"),
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo("unvan", "Ünvan") });
+
             this.frBayiFirinFabrikaBindingSource.DataMember = "frBayiFirinFabrika";
             this.frBayiFirinFabrikaBindingSource.DataSource = this.fKMBayiMasterDataSet;
             this.frSabitlerBindingSource.DataMember = "frSabitler";
@@ -581,162 +499,54 @@ namespace DorneNo
             this.fKMUrun.DataSetName = "FKMUrun";
             this.fKMSevkiyat.DataSetName = "FKMSevkiyat";
             this.dsSerbestFaturalar.DataSetName = "dsSerbestFaturalar";
-            this.panelControl2.Name = "panelControl2";
-            this.yerlesimPaneli.Controls.Add(this.panelControl2);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Text = "Firma :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl1);
-            this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Text = "Fatura Tarihi :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl3);
-            this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Text = "Seri / No :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl4);
-            this.lkFirma.Name = "lkFirma";
-            this.yerlesimPaneli.Controls.Add(this.lkFirma);
-            this.panelControl1.Name = "panelControl1";
-            this.yerlesimPaneli.Controls.Add(this.panelControl1);
-            this.dtaFaturaTarihi.Name = "dtaFaturaTarihi";
-            this.yerlesimPaneli.Controls.Add(this.dtaFaturaTarihi);
-            this.txtFaturaNo.Name = "txtFaturaNo";
-            this.yerlesimPaneli.Controls.Add(this.txtFaturaNo);
-            this.btnFaturaSatirlari.Name = "btnFaturaSatirlari";
-            this.btnFaturaSatirlari.Text = "Fatura Satırları";
-            this.btnFaturaSatirlari.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.btnFaturaSatirlari);
-            this.button1.Name = "button1";
-            this.button1.Text = "Fatura Yazdır";
-            this.button1.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button1);
-            this.checkEdit1.Name = "checkEdit1";
-            this.checkEdit1.Text = "KDV Dahil";
-            this.yerlesimPaneli.Controls.Add(this.checkEdit1);
-            this.panelControl3.Name = "panelControl3";
-            this.yerlesimPaneli.Controls.Add(this.panelControl3);
-            this.button2.Name = "button2";
-            this.button2.Text = "İrsaliyeleri Göster";
-            this.button2.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button2);
-            this.button3.Name = "button3";
-            this.button3.Text = "Vazgeç";
-            this.button3.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button3);
-            this.button4.Name = "button4";
-            this.button4.Text = "Ek Bilgiden Ara";
-            this.button4.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button4);
-            this.lblBayiAdi.Name = "lblBayiAdi";
-            this.lblBayiAdi.Text = "";
-            this.yerlesimPaneli.Controls.Add(this.lblBayiAdi);
-            this.button5.Name = "button5";
-            this.button5.Text = "Cari Ara";
-            this.button5.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button5);
-            this.button6.Name = "button6";
-            this.button6.Text = "Bul";
-            this.button6.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button6);
-            this.textEdit1.Name = "textEdit1";
-            this.yerlesimPaneli.Controls.Add(this.textEdit1);
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Text = "Ara :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl2);
-            this.spinEdit1.Name = "spinEdit1";
-            this.yerlesimPaneli.Controls.Add(this.spinEdit1);
-            this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "İskonto % :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl6);
-            this.button7.Name = "button7";
-            this.button7.Text = "e-Arşiv Yazdır";
-            this.button7.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button7);
-            this.tevkifatCombo.Name = "tevkifatCombo";
-            this.yerlesimPaneli.Controls.Add(this.tevkifatCombo);
-            this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Text = "Tevkifat :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl5);
-            this.button8.Name = "button8";
-            this.button8.Text = "Faturayı Kopyala";
-            this.button8.AutoSize = true;
-            this.yerlesimPaneli.Controls.Add(this.button8);
-            this.dtaVadeTarihi.Name = "dtaVadeTarihi";
-            this.yerlesimPaneli.Controls.Add(this.dtaVadeTarihi);
-            this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Text = "Vade Tarihi :";
-            this.yerlesimPaneli.Controls.Add(this.labelControl7);
-            this.chkeArsiv.Name = "chkeArsiv";
-            this.chkeArsiv.Text = "e-Arşiv";
-            this.yerlesimPaneli.Controls.Add(this.chkeArsiv);
-            this.comboBoxEdit1.Name = "comboBoxEdit1";
-            this.yerlesimPaneli.Controls.Add(this.comboBoxEdit1);
-            this.comboBoxEdit2.Name = "comboBoxEdit2";
-            this.yerlesimPaneli.Controls.Add(this.comboBoxEdit2);
-            this.comboBoxEdit3.Name = "comboBoxEdit3";
-            this.yerlesimPaneli.Controls.Add(this.comboBoxEdit3);
-            this.lblSiparisNo.Name = "lblSiparisNo";
-            this.lblSiparisNo.Text = "Sipariş No :";
-            this.yerlesimPaneli.Controls.Add(this.lblSiparisNo);
-            this.txtSiparisNo.Name = "txtSiparisNo";
-            this.yerlesimPaneli.Controls.Add(this.txtSiparisNo);
-            this.txtOzelKod.Name = "txtOzelKod";
-            this.yerlesimPaneli.Controls.Add(this.txtOzelKod);
-            this.lblOzelKod.Name = "lblOzelKod";
-            this.lblOzelKod.Text = "Özel Kod :";
-            this.yerlesimPaneli.Controls.Add(this.lblOzelKod);
-            this.cmbFaturaSeri.Name = "cmbFaturaSeri";
-            this.yerlesimPaneli.Controls.Add(this.cmbFaturaSeri);
-            this.gridIrsaliyeSec.Name = "gridIrsaliyeSec";
-            this.yerlesimPaneli.Controls.Add(this.gridIrsaliyeSec);
-            this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            // the invoice lines show the product, quantities, prices, discounts, VAT and totals; the
-            // shipment's bookkeeping columns stay hidden (the code still reads and writes them)
-            this.gridFatura.OptionsView.ColumnAutoWidth = false;
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new DevExpress.XtraGrid.Columns.GridColumn[] { this.colServis_ID, this.colservisTarihi, this.colservisNo,
-                this.coldagitimBirimiId, this.colDagitimBirimiAdi, this.colfrBayiNo, this.colfrBayiAdi, this.colfrBayiAdi1, this.colcreateDate, this.colcreateUser,
-                this.colchangeDate, this.colchangeUser, this.colsubeKodu, this.colfaturaSeriNo, this.colfaturaSiraNo, this.colirsaliyeSeriNo, this.colirsaliyeSiraNo,
-                this.coltahsilatTipi, this.coltahsilatBelgeID, this.coltahsilatTutari, this.colteslimTarihi, this.colfaturaTarihi, this.colservisSira,
-                this.colsiparisMiktari, this.coliadeMiktari, this.colbayatIadeMiktari, this.coltoplamIadeTutari, this.coltoplamBayatIadeTutari, this.colperakendeFiyati })
-                c.Visible = false;
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in this.gridFatura.Columns) c.Width = c == this.colurunNO || c == this.colurunAdi || c == this.colaciklama ? 160 : 80;
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
+
+            // handlers (cmbFaturaSeri.TextChanged and txtFaturaNo's TextChanged/Leave are hooked by the
+            // code itself, when the document kind's series are read: eFaturaeArsivcheckBox_CheckedChanged)
             this.Load += new System.EventHandler(this.frmGelenFaturaGirisi_Load);
-            this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
-            this.txtFaturaNo.Enter += new System.EventHandler(this.txtFaturaNo_Enter);
-            this.openToolStripButton.Click += new System.EventHandler(this.openToolStripButton_Click);
             this.newToolStripButton.Click += new System.EventHandler(this.newToolStripButton_Click);
-            this.gridFatura.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridFatura_InitNewRow);
-            this.gridFatura.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridFatura_RowUpdated);
-            this.gridFatura.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridFatura_ValidateRow);
-            this.gridFatura.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridFatura_InvalidRowException);
-            this.btnFaturaSatirlari.Click += new System.EventHandler(this.btnFaturaSatirlari_Click);
-            this.dtaFaturaTarihi.ValueChanged += new System.EventHandler(this.dtaFaturaTarihi_ValueChanged);
-            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.openToolStripButton.Click += new System.EventHandler(this.openToolStripButton_Click);
+            this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
             this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
-            this.checkEdit1.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
-            this.gridFatura.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gridFatura_ValidatingEditor);
-            this.button2.Click += new System.EventHandler(this.button2_Click);
-            this.button3.Click += new System.EventHandler(this.button3_Click);
-            this.gridFatura.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridFatura_CustomUnboundColumnData);
-            this.button4.Click += new System.EventHandler(this.button4_Click);
-            this.panelControl2.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             this.cbDovizFiyatTipi.SelectedIndexChanged += new System.EventHandler(this.cbDovizFiyatTipi_SelectedIndexChanged);
+            this.lkFirma.EditValueChanged += new System.EventHandler(this.lkFirma_EditValueChanged);
             this.button5.Click += new System.EventHandler(this.button5_Click);
             this.button6.Click += new System.EventHandler(this.button6_Click);
-            this.gridFatura.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridFatura_ShowingEditor);
-            this.button7.Click += new System.EventHandler(this.button7_Click);
+            this.txtFaturaNo.Enter += new System.EventHandler(this.txtFaturaNo_Enter);
+            this.dtaFaturaTarihi.ValueChanged += new System.EventHandler(this.dtaFaturaTarihi_ValueChanged);
+            this.checkEdit1.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
+            // the e-archive box picks the document kind whose series are offered
+            this.chkeArsiv.CheckedChanged += new System.EventHandler(this.eFaturaeArsivcheckBox_CheckedChanged);
+            this.spinEdit1.EditValueChanged += new System.EventHandler(this.spinEdit1_EditValueChanged);
             this.tevkifatCombo.EditValueChanged += new System.EventHandler(this.tevkifatCombo_EditValueChanged);
+            this.btnFaturaSatirlari.Click += new System.EventHandler(this.btnFaturaSatirlari_Click);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.button7.Click += new System.EventHandler(this.button7_Click);
             this.button8.Click += new System.EventHandler(this.button8_Click);
             this.panelControl1.Paint += new System.Windows.Forms.PaintEventHandler(this.panelControl1_Paint);
-            this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.panelControl2.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
+            this.repositoryItemButtonEdit1.Click += new System.EventHandler(this.repositoryItemButtonEdit1_Click);
+            this.gridControl1.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gridControl1_ProcessGridKey);
+            this.gridFatura.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridFatura_InitNewRow);
+            this.gridFatura.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridFatura_CellValueChanged);
+            this.gridFatura.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.gridFatura_ShowingEditor);
+            this.gridFatura.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(this.gridFatura_ValidatingEditor);
+            this.gridFatura.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridFatura_ValidateRow);
+            this.gridFatura.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridFatura_InvalidRowException);
+            this.gridFatura.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridFatura_RowUpdated);
+            this.gridFatura.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridFatura_CustomUnboundColumnData);
+
+            this.ClientSize = new System.Drawing.Size(1100, 680);
+            this.Controls.Add(this.gridIrsaliyeSec);
+            this.Controls.Add(this.panelControl2);
+            this.Controls.Add(this.panelControl1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "frmSerbestFaturaGirisi";
-            this.Text = "frmSerbestFaturaGirisi";
+            // the caption of the menu item that opens it
+            this.Text = "Satış Faturası Düzenleme";
             ((System.ComponentModel.ISupportInitialize)(this.txtSiparisNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboBoxEdit2)).EndInit();
@@ -776,7 +586,6 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.frSabitlerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fKMBayiMasterDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.frBayiFirinFabrikaBindingSource)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

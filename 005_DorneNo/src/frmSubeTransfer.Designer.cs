@@ -310,6 +310,11 @@ namespace DorneNo
             Kolon(this.gridSubeTransferView, this.colKategori, "colKategori", "colKategori", "Kategori", false, false);
             Kolon(this.gridSubeTransferView, this.colUrunBirim, "colUrunBirim", "colUrunBirim", "Birim", false, false);
             Kolon(this.gridSubeTransferView, this.colUrunBirim2, "colUrunBirim2", "colUrunBirim2", "2. Birim", false, false);
+            // the product's category and units are not in frSubeTransfer: CustomUnboundColumnData reads them
+            this.colKategori.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colUrunBirim.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.colUrunBirim2.UnboundType = DevExpress.Data.UnboundColumnType.String;
+            this.gridSubeTransferView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridSubeTransferView_CustomUnboundColumnData);
             Kolon(this.gridSubeTransferView, this.colhedefSube1, "colhedefSube1", "colhedefSube1", "Hedef Şube Adı", false, false);
             this.gridSubeTransferView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridSubeTransferView_InitNewRow);
             this.gridSubeTransferView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridSubeTransferView_RowUpdated);
@@ -464,6 +469,12 @@ namespace DorneNo
             this.Name = "frmSubeTransfer";
             this.Text = "Şubeye Ürün Çıkışı";
             this.Load += new System.EventHandler(this.frmSubeTransfer_Load);
+            // the shared scale (shown by simpleButton4) brings its weighings to the focused line through
+            // OnTartim while this window is open
+            BeldenoTerazi.SevkiyatBaslat();
+            GlobalDegiskenler.beldenoTerazi.OnTartim += new BeldenoTerazi.Tartim(this.beldenoTerazi_OnTartim);
+            BeldenoTerazi terazi = GlobalDegiskenler.beldenoTerazi;
+            this.Disposed += delegate { terazi.OnTartim -= new BeldenoTerazi.Tartim(this.beldenoTerazi_OnTartim); };
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSubeTransfer_FormClosed);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmSubeTransfer_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();

@@ -767,6 +767,8 @@ namespace DorneNo.PersonelIslemleri
             this.geriYükleToolStripMenuItem.Click += new System.EventHandler(this.geriYükleToolStripMenuItem_Click);
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             this.gridView1.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanging);
+            // a typed entry or exit time keeps the day the cell held (CellValueChanging keeps it)
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridHakedis.DoubleClick += new System.EventHandler(this.gridHakedis_DoubleClick);
             this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick);
             this.frPuantajBindingSource.CurrentChanged += new System.EventHandler(this.frPuantajBindingSource_CurrentChanged);

@@ -247,8 +247,13 @@ namespace Tests
                     Application.DoEvents();
                     // the monthly staff
                     Alan<RadioButton>(f, "radioButton1").Checked = true;
-                    var personel = Alan<DorneNo.FKMDataset.FKMPersonel>(f, "fKMPersonel").frPersonel;
-                    Assert.Equal(new object[] { "Ali" }, Sutun(personel, "adi"));
+                    // the staff grid lists the employee, the timesheet grid the focused one's days
+                    var hakedis = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridHakedis");
+                    Assert.Equal(new object[] { "Ali" }, Enumerable.Range(0, hakedis.RowCount).Select(i => hakedis.GetRowCellValue(i, "adi")));
+                    Alan<DevExpress.XtraBars.BarEditItem>(f, "barEditItem1").EditValue = Gun;
+                    Alan<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = Gun.AddDays(2);
+                    var puantaj = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                    Assert.Equal(new[] { "8 True", "8 True", "8 True" }, Enumerable.Range(0, puantaj.RowCount).Select(i => Convert.ToDecimal(puantaj.GetRowCellValue(i, "NC")).ToString("0.##") + " " + puantaj.GetRowCellValue(i, "geldiGelmedi")));
                 }
             });
             Assert.Empty(mesajlar);

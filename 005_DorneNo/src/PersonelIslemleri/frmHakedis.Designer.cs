@@ -1,13 +1,69 @@
 // Designer part written for the build: the form's own designer file was not among the sources.
-// It creates the controls the form's code declares, sets them out plainly (a scrolling panel;
-// bar items on one bar; grid columns on the view whose code names them) and wires the handlers
-// the code holds to the events their names tell.
+// Staff payroll ("Personel Hakediş"): the pay type's staff with their earnings for the period
+// (gridHakedis over frPersonel) above the focused employee's timesheet (gridView1 over frPuantaj)
+// and cash payments (gridView2 over frKasaHareketleri); the tool bar holds the period, payments,
+// leave and printouts; the bulk payment panel pays the listed payments in one go.
 namespace DorneNo.PersonelIslemleri
 {
     partial class frmHakedis
     {
-        private System.Windows.Forms.FlowLayoutPanel yerlesimPaneli;
         private DorneNo.FKMDataset.FKMPersonel lorsaNorPersonel;
+        private DevExpress.XtraGrid.Columns.GridColumn colSonHakedis;
+
+        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik)
+        {
+            oge.Name = ad;
+            oge.Caption = baslik;
+            oge.Id = this.barManager1.Items.Count;
+            this.barManager1.Items.Add(oge);
+        }
+
+        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
+        {
+            c.Name = ad;
+            c.FieldName = alan;
+            c.Caption = baslik;
+            c.OptionsColumn.AllowEdit = duzenlenir;
+            c.Width = 80;
+            v.Columns.Add(c);
+            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
+            c.Visible = gorunur;
+        }
+
+        private static void Tutarlar(params DevExpress.XtraGrid.Columns.GridColumn[] kolonlar)
+        {
+            foreach (var c in kolonlar)
+            {
+                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c.DisplayFormat.FormatString = "n2";
+            }
+        }
+
+        private static void Toplam(params DevExpress.XtraGrid.Columns.GridColumn[] kolonlar)
+        {
+            foreach (var c in kolonlar)
+            {
+                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                c.SummaryItem.DisplayFormat = "{0:n2}";
+            }
+        }
+
+        private static void Secenek(System.Windows.Forms.Control kap, System.Windows.Forms.RadioButton r, string ad, string baslik, int x)
+        {
+            r.Name = ad;
+            r.Text = baslik;
+            r.SetBounds(x, 4, 86, 22);
+            kap.Controls.Add(r);
+        }
+
+        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
+        {
+            l.Name = ad;
+            l.Text = baslik;
+            l.Location = new System.Drawing.Point(x, y);
+            l.AutoSize = true;
+            kap.Controls.Add(l);
+        }
 
         private void InitializeComponent()
         {
@@ -28,6 +84,7 @@ namespace DorneNo.PersonelIslemleri
             this.gridHakedis = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.repositoryItemLookUpEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.colpersonel_ID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSonHakedis = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coltcKimlikNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coladi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colsoyadi = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -179,7 +236,6 @@ namespace DorneNo.PersonelIslemleri
             this.radioGroup1 = new DevExpress.XtraEditors.RadioGroup();
             this.barButtonItem11 = new DevExpress.XtraBars.BarButtonItem();
             this.lorsaNorPersonel = this.fKMPersonel;
-            this.yerlesimPaneli = new System.Windows.Forms.FlowLayoutPanel();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).BeginInit();
@@ -233,423 +289,273 @@ namespace DorneNo.PersonelIslemleri
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).BeginInit();
-            this.yerlesimPaneli.SuspendLayout();
             this.SuspendLayout();
-            // barManager1
+            // tool bar: the payroll's output, payments, periods, leave and the timesheet's printouts
             this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar4, this.bar3, this.bar2 });
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.DockControls.Add(this.barDockControl1);
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barPDF, this.barExcel, this.barYazıcı, this.barButtonItem2, this.barButtonItem1, this.barButtonItem4, this.barButtonItem5, this.barButtonItem6, this.barButtonItem3, this.barCheckItem1, this.barButtonItem7, this.barButtonItem8, this.barButtonItem9, this.barButtonItem10, this.barButtonItem11, this.barEditItem1, this.barEditItem2, this.konsolideItem });
             this.barManager1.Form = this;
-            this.bar1.BarName = "bar1";
+            this.bar1.BarName = "Hakediş";
+            this.bar1.Text = "Hakediş";
             this.bar1.DockRow = 0;
-            this.bar1.Text = "bar1";
             this.bar4.BarName = "bar4";
+            this.bar4.Text = "Dönem";
             this.bar4.DockRow = 1;
-            this.bar4.Text = "bar4";
+            this.bar4.Visible = false;
             this.bar3.BarName = "bar3";
+            this.bar3.Text = "İzin";
             this.bar3.DockRow = 2;
-            this.bar3.Text = "bar3";
+            this.bar3.Visible = false;
             this.bar2.BarName = "bar2";
+            this.bar2.Text = "Yazdır";
             this.bar2.DockRow = 3;
-            this.bar2.Text = "bar2";
-            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new DevExpress.XtraBars.LinkPersistInfo(this.barPDF), new DevExpress.XtraBars.LinkPersistInfo(this.barExcel), new DevExpress.XtraBars.LinkPersistInfo(this.barYazıcı), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem2), new DevExpress.XtraBars.LinkPersistInfo(this.konsolideItem) });
-            this.barPDF.Caption = "barPDF";
-            this.barPDF.Id = 0;
-            this.barPDF.Name = "barPDF";
-            this.barExcel.Caption = "barExcel";
-            this.barExcel.Id = 1;
-            this.barExcel.Name = "barExcel";
-            this.barYazıcı.Caption = "barYazıcı";
-            this.barYazıcı.Id = 2;
-            this.barYazıcı.Name = "barYazıcı";
-            this.barButtonItem2.Caption = "barButtonItem2";
-            this.barButtonItem2.Id = 3;
-            this.barButtonItem2.Name = "barButtonItem2";
-            this.barButtonItem1.Caption = "barButtonItem1";
-            this.barButtonItem1.Id = 4;
-            this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem4.Caption = "barButtonItem4";
-            this.barButtonItem4.Id = 5;
-            this.barButtonItem4.Name = "barButtonItem4";
-            this.barButtonItem5.Caption = "barButtonItem5";
-            this.barButtonItem5.Id = 6;
-            this.barButtonItem5.Name = "barButtonItem5";
-            this.barButtonItem6.Caption = "barButtonItem6";
-            this.barButtonItem6.Id = 7;
-            this.barButtonItem6.Name = "barButtonItem6";
-            this.barButtonItem3.Caption = "barButtonItem3";
-            this.barButtonItem3.Id = 8;
-            this.barButtonItem3.Name = "barButtonItem3";
-            this.barCheckItem1.Caption = "barCheckItem1";
-            this.barCheckItem1.Id = 9;
-            this.barCheckItem1.Name = "barCheckItem1";
-            this.barButtonItem7.Caption = "barButtonItem7";
-            this.barButtonItem7.Id = 10;
-            this.barButtonItem7.Name = "barButtonItem7";
-            this.barButtonItem8.Caption = "barButtonItem8";
-            this.barButtonItem8.Id = 11;
-            this.barButtonItem8.Name = "barButtonItem8";
-            this.barButtonItem9.Caption = "barButtonItem9";
-            this.barButtonItem9.Id = 12;
-            this.barButtonItem9.Name = "barButtonItem9";
-            this.barButtonItem10.Caption = "barButtonItem10";
-            this.barButtonItem10.Id = 13;
-            this.barButtonItem10.Name = "barButtonItem10";
-            this.barButtonItem11.Caption = "barButtonItem11";
-            this.barButtonItem11.Id = 14;
-            this.barButtonItem11.Name = "barButtonItem11";
-            this.barEditItem1.Caption = "barEditItem1";
-            this.barEditItem1.Id = 15;
-            this.barEditItem1.Name = "barEditItem1";
-            this.barEditItem2.Caption = "barEditItem2";
-            this.barEditItem2.Id = 16;
-            this.barEditItem2.Name = "barEditItem2";
-            this.konsolideItem.Caption = "konsolideItem";
-            this.konsolideItem.Id = 17;
-            this.konsolideItem.Name = "konsolideItem";
-            this.barManager1.MaxItemId = 18;
+            this.bar2.Visible = false;
+            Oge(this.barEditItem1, "barEditItem1", "Başlangıç");
             this.barEditItem1.Edit = this.repositoryItemDateEdit6;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemDateEdit6);
+            this.barEditItem1.Width = 100;
+            Oge(this.barEditItem2, "barEditItem2", "Bitiş");
             this.barEditItem2.Edit = this.repositoryItemDateEdit7;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemDateEdit7);
+            this.barEditItem2.Width = 100;
+            Oge(this.konsolideItem, "konsolideItem", "Tüm Şubeler");
             this.konsolideItem.Edit = this.repositoryItemCheckEdit1;
-            this.barManager1.RepositoryItems.Add(this.repositoryItemCheckEdit1);
+            Oge(this.barButtonItem4, "barButtonItem4", "Önceki Dönem");
+            Oge(this.barButtonItem5, "barButtonItem5", "Bu Dönem");
+            Oge(this.barButtonItem6, "barButtonItem6", "Sonraki Dönem");
+            Oge(this.barButtonItem2, "barButtonItem2", "Toplu Ödeme");
+            Oge(this.barButtonItem9, "barButtonItem9", "Ödemeye Bankaya Yatacakları Yaz");
+            Oge(this.barButtonItem11, "barButtonItem11", "Karttaki Bilgileri Yaz");
+            Oge(this.barCheckItem1, "barCheckItem1", "Toplu Puantaj");
+            Oge(this.barButtonItem7, "barButtonItem7", "Toplu İzin Ver");
+            Oge(this.barButtonItem8, "barButtonItem8", "Personele İzin Ver");
+            Oge(this.barButtonItem1, "barButtonItem1", "Avans Fişi");
+            Oge(this.barYazıcı, "barYazıcı", "Hakedişleri Yazdır");
+            Oge(this.barButtonItem10, "barButtonItem10", "Puantajı Yazdır");
+            Oge(this.barButtonItem3, "barButtonItem3", "Ödemeleri Yazdır");
+            Oge(this.barExcel, "barExcel", "Excel'e Aktar");
+            Oge(this.barPDF, "barPDF", "PDF'e Aktar");
+            this.barManager1.MaxItemId = this.barManager1.Items.Count;
+            this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit6, this.repositoryItemDateEdit7, this.repositoryItemCheckEdit1 });
+            this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+                new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1), new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem2),
+                new DevExpress.XtraBars.LinkPersistInfo(this.konsolideItem), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem4, true),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem5), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem6),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem2, true), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1, true),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem7), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem8),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem1, true), new DevExpress.XtraBars.LinkPersistInfo(this.barYazıcı),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem3),
+                new DevExpress.XtraBars.LinkPersistInfo(this.barExcel), new DevExpress.XtraBars.LinkPersistInfo(this.barPDF) });
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+
+            // panel1: the pay type listed (radioButton1..4, MT) and whether those who left are listed too
+            this.panel1.Name = "panel1";
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Height = 30;
+            Secenek(this.panel1, this.radioButton1, "radioButton1", "Aylık", 8);
+            this.radioButton1.Checked = true;
+            Secenek(this.panel1, this.radioButton2, "radioButton2", "Haftalık", 90);
+            Secenek(this.panel1, this.radioButton3, "radioButton3", "Günlük", 180);
+            Secenek(this.panel1, this.radioButton4, "radioButton4", "Saatlik", 270);
+            this.panel2.Name = "panel2";
+            this.panel2.SetBounds(380, 0, 300, 28);
+            this.panel1.Controls.Add(this.panel2);
+            Secenek(this.panel2, this.radioButton8, "radioButton8", "Çalışanlar", 4);
+            this.radioButton8.Checked = true;
+            Secenek(this.panel2, this.radioButton7, "radioButton7", "İşten Çıkanlar Dahil", 100);
+            this.radioButton7.Width = 160;
+
+            // splitContainer1: the staff of the pay type with their earnings (gridHakedis over frPersonel)
+            // above the focused one's timesheet (gridView1 over frPuantaj) and cash payments (gridView2
+            // over frKasaHareketleri) on two tabs
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer1.Panel1.Controls.Add(this.gridControl1);
+            this.splitContainer1.Panel2.Controls.Add(this.xtraTabControl1);
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl1.MainView = this.gridHakedis;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridHakedis });
+            this.gridControl1.DataSource = this.frPersonelBindingSource;
+            this.gridControl1.ContextMenuStrip = this.contextMenuStrip1;
+            this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpEdit1, this.rpsHesaplamaBitisTarihi });
             this.gridHakedis.GridControl = this.gridControl1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(600, 300);
+            this.gridHakedis.Name = "gridHakedis";
+            this.gridHakedis.OptionsView.ShowGroupPanel = false;
+            this.gridHakedis.OptionsView.ShowFooter = true;
+            this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Text = "Puantaj";
+            this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Text = "Ödemeler";
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2 });
+            this.xtraTabPage1.Controls.Add(this.gridControl2);
+            this.xtraTabPage2.Controls.Add(this.gridControl3);
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl2.MainView = this.gridView1;
             this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
+            this.gridControl2.DataSource = this.frPuantajBindingSource;
+            this.gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpEdit5, this.repositoryItemTimeEdit1, this.repositoryItemTimeEdit2 });
             this.gridView1.GridControl = this.gridControl2;
-            this.gridControl2.Name = "gridControl2";
-            this.gridControl2.Size = new System.Drawing.Size(600, 300);
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.OptionsView.ShowFooter = true;
+            this.gridControl3.Name = "gridControl3";
+            this.gridControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControl3.MainView = this.gridView2;
             this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView2 });
+            this.gridControl3.DataSource = this.frKasaHareketleriBindingSource;
             this.gridView2.GridControl = this.gridControl3;
-            this.gridControl3.Name = "gridControl3";
-            this.gridControl3.Size = new System.Drawing.Size(600, 300);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit2);
-            this.gridControl1.RepositoryItems.Add(this.rpsHesaplamaBitisTarihi);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit5);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit5);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTimeEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTimeEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit8);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit9);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit6);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTimeEdit3);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTimeEdit4);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit7);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit8);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit9);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemLookUpEdit10);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit10);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemDateEdit11);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemComboBox2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit1);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit2);
-            this.gridControl1.RepositoryItems.Add(this.repositoryItemTextEdit3);
-            this.colpersonel_ID.Caption = "personel_ID";
-            this.colpersonel_ID.FieldName = "personel_ID";
-            this.colpersonel_ID.Name = "colpersonel_ID";
-            this.colpersonel_ID.Visible = true;
-            this.gridHakedis.Columns.Add(this.colpersonel_ID);
-            this.coltcKimlikNo.Caption = "tcKimlikNo";
-            this.coltcKimlikNo.FieldName = "tcKimlikNo";
-            this.coltcKimlikNo.Name = "coltcKimlikNo";
-            this.coltcKimlikNo.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltcKimlikNo);
-            this.coladi.Caption = "adi";
-            this.coladi.FieldName = "adi";
-            this.coladi.Name = "coladi";
-            this.coladi.Visible = true;
-            this.gridHakedis.Columns.Add(this.coladi);
-            this.colsoyadi.Caption = "soyadi";
-            this.colsoyadi.FieldName = "soyadi";
-            this.colsoyadi.Name = "colsoyadi";
-            this.colsoyadi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colsoyadi);
-            this.coladresi.Caption = "adresi";
-            this.coladresi.FieldName = "adresi";
-            this.coladresi.Name = "coladresi";
-            this.coladresi.Visible = true;
-            this.gridHakedis.Columns.Add(this.coladresi);
-            this.coltelefon1.Caption = "telefon1";
-            this.coltelefon1.FieldName = "telefon1";
-            this.coltelefon1.Name = "coltelefon1";
-            this.coltelefon1.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltelefon1);
-            this.coltelefon2.Caption = "telefon2";
-            this.coltelefon2.FieldName = "telefon2";
-            this.coltelefon2.Name = "coltelefon2";
-            this.coltelefon2.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltelefon2);
-            this.colgorevi.Caption = "gorevi";
-            this.colgorevi.FieldName = "gorevi";
-            this.colgorevi.Name = "colgorevi";
-            this.colgorevi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colgorevi);
-            this.colmaas.Caption = "maas";
-            this.colmaas.FieldName = "maas";
-            this.colmaas.Name = "colmaas";
-            this.colmaas.Visible = true;
-            this.gridHakedis.Columns.Add(this.colmaas);
-            this.colmaasTipiID.Caption = "maasTipiID";
-            this.colmaasTipiID.FieldName = "maasTipiID";
-            this.colmaasTipiID.Name = "colmaasTipiID";
-            this.colmaasTipiID.Visible = true;
-            this.gridHakedis.Columns.Add(this.colmaasTipiID);
-            this.colfazlaMesaiOrani.Caption = "fazlaMesaiOrani";
-            this.colfazlaMesaiOrani.FieldName = "fazlaMesaiOrani";
-            this.colfazlaMesaiOrani.Name = "colfazlaMesaiOrani";
-            this.colfazlaMesaiOrani.Visible = true;
-            this.gridHakedis.Columns.Add(this.colfazlaMesaiOrani);
-            this.colID.Caption = "iD";
-            this.colID.FieldName = "iD";
-            this.colID.Name = "colID";
-            this.colID.Visible = true;
-            this.gridHakedis.Columns.Add(this.colID);
-            this.coltarih.Caption = "tarih";
-            this.coltarih.FieldName = "tarih";
-            this.coltarih.Name = "coltarih";
-            this.coltarih.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltarih);
-            this.colgiris.Caption = "giris";
-            this.colgiris.FieldName = "giris";
-            this.colgiris.Name = "colgiris";
-            this.colgiris.Visible = true;
-            this.gridHakedis.Columns.Add(this.colgiris);
-            this.colcikis.Caption = "cikis";
-            this.colcikis.FieldName = "cikis";
-            this.colcikis.Name = "colcikis";
-            this.colcikis.Visible = true;
-            this.gridHakedis.Columns.Add(this.colcikis);
-            this.colgeldiGelmedi.Caption = "geldiGelmedi";
-            this.colgeldiGelmedi.FieldName = "geldiGelmedi";
-            this.colgeldiGelmedi.Name = "colgeldiGelmedi";
-            this.colgeldiGelmedi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colgeldiGelmedi);
-            this.colvardiya.Caption = "vardiya";
-            this.colvardiya.FieldName = "vardiya";
-            this.colvardiya.Name = "colvardiya";
-            this.colvardiya.Visible = true;
-            this.gridHakedis.Columns.Add(this.colvardiya);
-            this.colNC.Caption = "nC";
-            this.colNC.FieldName = "nC";
-            this.colNC.Name = "colNC";
-            this.colNC.Visible = true;
-            this.gridHakedis.Columns.Add(this.colNC);
-            this.colFM.Caption = "fM";
-            this.colFM.FieldName = "fM";
-            this.colFM.Name = "colFM";
-            this.colFM.Visible = true;
-            this.gridHakedis.Columns.Add(this.colFM);
-            this.colNC1.Caption = "nC1";
-            this.colNC1.FieldName = "nC1";
-            this.colNC1.Name = "colNC1";
-            this.colNC1.Visible = true;
-            this.gridHakedis.Columns.Add(this.colNC1);
-            this.colNCTutari.Caption = "nCTutari";
-            this.colNCTutari.FieldName = "nCTutari";
-            this.colNCTutari.Name = "colNCTutari";
-            this.colNCTutari.Visible = true;
-            this.gridHakedis.Columns.Add(this.colNCTutari);
-            this.colFM1.Caption = "fM1";
-            this.colFM1.FieldName = "fM1";
-            this.colFM1.Name = "colFM1";
-            this.colFM1.Visible = true;
-            this.gridHakedis.Columns.Add(this.colFM1);
-            this.colFMTutari.Caption = "fMTutari";
-            this.colFMTutari.FieldName = "fMTutari";
-            this.colFMTutari.Name = "colFMTutari";
-            this.colFMTutari.Visible = true;
-            this.gridHakedis.Columns.Add(this.colFMTutari);
-            this.coltoplamAvans.Caption = "toplamAvans";
-            this.coltoplamAvans.FieldName = "toplamAvans";
-            this.coltoplamAvans.Name = "coltoplamAvans";
-            this.coltoplamAvans.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltoplamAvans);
-            this.colkalan.Caption = "kalan";
-            this.colkalan.FieldName = "kalan";
-            this.colkalan.Name = "colkalan";
-            this.colkalan.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkalan);
-            this.colodeme.Caption = "odeme";
-            this.colodeme.FieldName = "odeme";
-            this.colodeme.Name = "colodeme";
-            this.colodeme.Visible = true;
-            this.gridHakedis.Columns.Add(this.colodeme);
-            this.coltarih1.Caption = "tarih1";
-            this.coltarih1.FieldName = "tarih1";
-            this.coltarih1.Name = "coltarih1";
-            this.coltarih1.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltarih1);
-            this.colaciklama.Caption = "aciklama";
-            this.colaciklama.FieldName = "aciklama";
-            this.colaciklama.Name = "colaciklama";
-            this.colaciklama.Visible = true;
-            this.gridHakedis.Columns.Add(this.colaciklama);
-            this.coltutar.Caption = "tutar";
-            this.coltutar.FieldName = "tutar";
-            this.coltutar.Name = "coltutar";
-            this.coltutar.Visible = true;
-            this.gridHakedis.Columns.Add(this.coltutar);
-            this.colislendi.Caption = "islendi";
-            this.colislendi.FieldName = "islendi";
-            this.colislendi.Name = "colislendi";
-            this.colislendi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colislendi);
-            this.colkhID.Caption = "khID";
-            this.colkhID.FieldName = "khID";
-            this.colkhID.Name = "colkhID";
-            this.colkhID.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhID);
-            this.colkhIslemKaynagiId.Caption = "khIslemKaynagiId";
-            this.colkhIslemKaynagiId.FieldName = "khIslemKaynagiId";
-            this.colkhIslemKaynagiId.Name = "colkhIslemKaynagiId";
-            this.colkhIslemKaynagiId.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemKaynagiId);
-            this.colkhIslemKaynagiText.Caption = "khIslemKaynagiText";
-            this.colkhIslemKaynagiText.FieldName = "khIslemKaynagiText";
-            this.colkhIslemKaynagiText.Name = "colkhIslemKaynagiText";
-            this.colkhIslemKaynagiText.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemKaynagiText);
-            this.colkhIslemKaynagiTipi.Caption = "khIslemKaynagiTipi";
-            this.colkhIslemKaynagiTipi.FieldName = "khIslemKaynagiTipi";
-            this.colkhIslemKaynagiTipi.Name = "colkhIslemKaynagiTipi";
-            this.colkhIslemKaynagiTipi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemKaynagiTipi);
-            this.colkhIslemTarihi.Caption = "khIslemTarihi";
-            this.colkhIslemTarihi.FieldName = "khIslemTarihi";
-            this.colkhIslemTarihi.Name = "colkhIslemTarihi";
-            this.colkhIslemTarihi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemTarihi);
-            this.colkhIslemTipi.Caption = "khIslemTipi";
-            this.colkhIslemTipi.FieldName = "khIslemTipi";
-            this.colkhIslemTipi.Name = "colkhIslemTipi";
-            this.colkhIslemTipi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemTipi);
-            this.colkhIslemTuru.Caption = "khIslemTuru";
-            this.colkhIslemTuru.FieldName = "khIslemTuru";
-            this.colkhIslemTuru.Name = "colkhIslemTuru";
-            this.colkhIslemTuru.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhIslemTuru);
-            this.colkhKasa.Caption = "khKasa";
-            this.colkhKasa.FieldName = "khKasa";
-            this.colkhKasa.Name = "colkhKasa";
-            this.colkhKasa.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhKasa);
-            this.colkhKasaTipi.Caption = "khKasaTipi";
-            this.colkhKasaTipi.FieldName = "khKasaTipi";
-            this.colkhKasaTipi.Name = "colkhKasaTipi";
-            this.colkhKasaTipi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhKasaTipi);
-            this.colkhSubeKodu.Caption = "khSubeKodu";
-            this.colkhSubeKodu.FieldName = "khSubeKodu";
-            this.colkhSubeKodu.Name = "colkhSubeKodu";
-            this.colkhSubeKodu.Visible = true;
-            this.gridHakedis.Columns.Add(this.colkhSubeKodu);
-            this.colasgariGecimIndirimi.Caption = "asgariGecimIndirimi";
-            this.colasgariGecimIndirimi.FieldName = "asgariGecimIndirimi";
-            this.colasgariGecimIndirimi.Name = "colasgariGecimIndirimi";
-            this.colasgariGecimIndirimi.Visible = true;
-            this.gridHakedis.Columns.Add(this.colasgariGecimIndirimi);
-            this.colekKazanc.Caption = "ekKazanc";
-            this.colekKazanc.FieldName = "ekKazanc";
-            this.colekKazanc.Name = "colekKazanc";
-            this.colekKazanc.Visible = true;
-            this.gridHakedis.Columns.Add(this.colekKazanc);
-            this.coldevir.Caption = "devir";
-            this.coldevir.FieldName = "devir";
-            this.coldevir.Name = "coldevir";
-            this.coldevir.Visible = true;
-            this.gridHakedis.Columns.Add(this.coldevir);
-            this.coladi1.Caption = "adi1";
-            this.coladi1.FieldName = "adi1";
-            this.coladi1.Name = "coladi1";
-            this.coladi1.Visible = true;
-            this.gridHakedis.Columns.Add(this.coladi1);
-            this.colsoyadi1.Caption = "soyadi1";
-            this.colsoyadi1.FieldName = "soyadi1";
-            this.colsoyadi1.Name = "colsoyadi1";
-            this.colsoyadi1.Visible = true;
-            this.gridHakedis.Columns.Add(this.colsoyadi1);
-            this.colizinli.Caption = "izinli";
-            this.colizinli.FieldName = "izinli";
-            this.colizinli.Name = "colizinli";
-            this.colizinli.Visible = true;
-            this.gridHakedis.Columns.Add(this.colizinli);
-            this.colaciklama1.Caption = "aciklama1";
-            this.colaciklama1.FieldName = "aciklama1";
-            this.colaciklama1.Name = "colaciklama1";
-            this.colaciklama1.Visible = true;
-            this.gridHakedis.Columns.Add(this.colaciklama1);
-            this.colgun.Caption = "gun";
-            this.colgun.FieldName = "gun";
-            this.colgun.Name = "colgun";
-            this.colgun.Visible = true;
-            this.gridHakedis.Columns.Add(this.colgun);
-            this.colbankayaYatacakMiktar.Caption = "bankayaYatacakMiktar";
-            this.colbankayaYatacakMiktar.FieldName = "bankayaYatacakMiktar";
-            this.colbankayaYatacakMiktar.Name = "colbankayaYatacakMiktar";
-            this.colbankayaYatacakMiktar.Visible = true;
-            this.gridHakedis.Columns.Add(this.colbankayaYatacakMiktar);
-            this.colsubeKodu.Caption = "subeKodu";
-            this.colsubeKodu.FieldName = "subeKodu";
-            this.colsubeKodu.Name = "colsubeKodu";
-            this.colsubeKodu.Visible = true;
-            this.gridHakedis.Columns.Add(this.colsubeKodu);
-            this.xtraTabPage1.Text = "xtraTabPage1";
-            this.xtraTabPage1.Name = "xtraTabPage1";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
-            this.xtraTabPage2.Text = "xtraTabPage2";
-            this.xtraTabPage2.Name = "xtraTabPage2";
-            this.xtraTabControl1.TabPages.Add(this.xtraTabPage2);
-            this.xtraTabControl1.Size = new System.Drawing.Size(600, 300);
-            this.pDFeAktarToolStripMenuItem.Name = "pDFeAktarToolStripMenuItem";
-            this.pDFeAktarToolStripMenuItem.Text = "pDFeAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.pDFeAktarToolStripMenuItem);
-            this.exceleAktarToolStripMenuItem.Name = "exceleAktarToolStripMenuItem";
-            this.exceleAktarToolStripMenuItem.Text = "exceleAktarToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.exceleAktarToolStripMenuItem);
-            this.yazıcıyaGönderToolStripMenuItem.Name = "yazıcıyaGönderToolStripMenuItem";
-            this.yazıcıyaGönderToolStripMenuItem.Text = "yazıcıyaGönderToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yazıcıyaGönderToolStripMenuItem);
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Text = "toolStripSeparator1";
-            this.contextMenuStrip1.Items.Add(this.toolStripSeparator1);
-            this.yerleşimiSıfırlaToolStripMenuItem.Name = "yerleşimiSıfırlaToolStripMenuItem";
-            this.yerleşimiSıfırlaToolStripMenuItem.Text = "yerleşimiSıfırlaToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yerleşimiSıfırlaToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem.Name = "görünümAyarlarıToolStripMenuItem";
-            this.görünümAyarlarıToolStripMenuItem.Text = "görünümAyarlarıToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem);
-            this.görünümAyarlarıToolStripMenuItem1.Name = "görünümAyarlarıToolStripMenuItem1";
-            this.görünümAyarlarıToolStripMenuItem1.Text = "görünümAyarlarıToolStripMenuItem1";
-            this.contextMenuStrip1.Items.Add(this.görünümAyarlarıToolStripMenuItem1);
-            this.yedekleToolStripMenuItem.Name = "yedekleToolStripMenuItem";
-            this.yedekleToolStripMenuItem.Text = "yedekleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.yedekleToolStripMenuItem);
-            this.geriYükleToolStripMenuItem.Name = "geriYükleToolStripMenuItem";
-            this.geriYükleToolStripMenuItem.Text = "geriYükleToolStripMenuItem";
-            this.contextMenuStrip1.Items.Add(this.geriYükleToolStripMenuItem);
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.OptionsView.ShowFooter = true;
+            this.gridView2.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+
+            // the pay type by its name, the shift by its description; the exit time as a time (checkBox1 shows its date too)
+            this.repositoryItemLookUpEdit1.DataSource = this.frSabitlerBindingSource;
+            this.repositoryItemLookUpEdit1.DisplayMember = "deger1";
+            this.repositoryItemLookUpEdit1.ValueMember = "sabitID";
+            this.repositoryItemLookUpEdit1.NullText = "";
+            this.bindingSource1.DataSource = this.fKMPersonel;
+            this.bindingSource1.DataMember = "frVardiya";
+            this.repositoryItemLookUpEdit5.DataSource = this.bindingSource1;
+            this.repositoryItemLookUpEdit5.DisplayMember = "aciklama";
+            this.repositoryItemLookUpEdit5.ValueMember = "ID";
+            this.repositoryItemLookUpEdit5.NullText = "";
+            this.repositoryItemTimeEdit1.EditMask = "t";
+            this.repositoryItemTimeEdit2.EditMask = "t";
+
+            // the staff and their earnings for the period (hesapla); AGİ, extra earnings and the payment are typed
+            Kolon(this.gridHakedis, this.colpersonel_ID, "colpersonel_ID", "personel_ID", "Personel No", false, false);
+            Kolon(this.gridHakedis, this.coltcKimlikNo, "coltcKimlikNo", "tcKimlikNo", "TC Kimlik No", false, false);
+            Kolon(this.gridHakedis, this.coladi, "coladi", "adi", "Adı", true, false);
+            Kolon(this.gridHakedis, this.colsoyadi, "colsoyadi", "soyadi", "Soyadı", true, false);
+            Kolon(this.gridHakedis, this.colgorevi, "colgorevi", "gorevi", "Görevi", true, false);
+            Kolon(this.gridHakedis, this.coladresi, "coladresi", "adresi", "Adresi", false, false);
+            Kolon(this.gridHakedis, this.coltelefon1, "coltelefon1", "telefon1", "Telefon 1", false, false);
+            Kolon(this.gridHakedis, this.coltelefon2, "coltelefon2", "telefon2", "Telefon 2", false, false);
+            Kolon(this.gridHakedis, this.colmaasTipiID, "colmaasTipiID", "maasTipiID", "Maaş Tipi", false, false);
+            this.colmaasTipiID.ColumnEdit = this.repositoryItemLookUpEdit1;
+            Kolon(this.gridHakedis, this.colmaas, "colmaas", "maas", "Maaş", true, false);
+            Kolon(this.gridHakedis, this.colfazlaMesaiOrani, "colfazlaMesaiOrani", "fazlaMesaiOrani", "Fazla Mesai Oranı", false, false);
+            Kolon(this.gridHakedis, this.colgun, "colgun", "calismaSaati", "Günlük Çalışma Saati", false, false);
+            Kolon(this.gridHakedis, this.colNC1, "colNC1", "NC", "Normal Çalışma", true, false);
+            Kolon(this.gridHakedis, this.colNCTutari, "colNCTutari", "NCTutari", "Normal Çalışma Tutarı", true, false);
+            Kolon(this.gridHakedis, this.colFM1, "colFM1", "FM", "Fazla Mesai", true, false);
+            Kolon(this.gridHakedis, this.colFMTutari, "colFMTutari", "FMTutari", "Fazla Mesai Tutarı", true, false);
+            Kolon(this.gridHakedis, this.coldevir, "coldevir", "devir", "Devir", true, false);
+            Kolon(this.gridHakedis, this.colasgariGecimIndirimi, "colasgariGecimIndirimi", "asgariGecimIndirimi", "AGİ", true, true);
+            Kolon(this.gridHakedis, this.colekKazanc, "colekKazanc", "ekKazanc", "Ek Kazanç", true, true);
+            Kolon(this.gridHakedis, this.coltoplamAvans, "coltoplamAvans", "toplamAvans", "Avans", true, false);
+            Kolon(this.gridHakedis, this.colkalan, "colkalan", "kalan", "Kalan", true, false);
+            Kolon(this.gridHakedis, this.colbankayaYatacakMiktar, "colbankayaYatacakMiktar", "bankayaYatacakMiktar", "Bankaya Yatacak", true, false);
+            Kolon(this.gridHakedis, this.colodeme, "colodeme", "odeme", "Ödeme", true, true);
+            Kolon(this.gridHakedis, this.colSonHakedis, "colSonHakedis", "gridSonHakedisHesaplamaTarihi", "Son Hakediş Tarihi", false, false);
+            this.colSonHakedis.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.colSonHakedis.ColumnEdit = this.rpsHesaplamaBitisTarihi;
+            Kolon(this.gridHakedis, this.colsubeKodu, "colsubeKodu", "subeKodu", "Şube", false, false);
+            Tutarlar(this.colmaas, this.colNC1, this.colNCTutari, this.colFM1, this.colFMTutari, this.coldevir, this.colasgariGecimIndirimi, this.colekKazanc,
+                this.coltoplamAvans, this.colkalan, this.colbankayaYatacakMiktar, this.colodeme);
+            Toplam(this.colNCTutari, this.colFMTutari, this.coltoplamAvans, this.colkalan, this.colbankayaYatacakMiktar, this.colodeme);
+
+            // the focused employee's days: entry and exit typed (a typed time keeps the row's day), came or not, the shift
+            Kolon(this.gridView1, this.colID, "colID", "ID", "ID", false, false);
+            Kolon(this.gridView1, this.coladi1, "coladi1", "adi", "Adı", false, false);
+            Kolon(this.gridView1, this.colsoyadi1, "colsoyadi1", "soyadi", "Soyadı", false, false);
+            Kolon(this.gridView1, this.coltarih, "coltarih", "tarih", "Tarih", true, false);
+            Kolon(this.gridView1, this.colgeldiGelmedi, "colgeldiGelmedi", "geldiGelmedi", "Geldi", true, true);
+            Kolon(this.gridView1, this.colgiris, "colgiris", "giris", "Giriş", true, true);
+            this.colgiris.ColumnEdit = this.repositoryItemTimeEdit2;
+            Kolon(this.gridView1, this.colcikis, "colcikis", "cikis", "Çıkış", true, true);
+            this.colcikis.ColumnEdit = this.repositoryItemTimeEdit1;
+            Kolon(this.gridView1, this.colvardiya, "colvardiya", "vardiya", "Vardiya", true, true);
+            this.colvardiya.ColumnEdit = this.repositoryItemLookUpEdit5;
+            Kolon(this.gridView1, this.colNC, "colNC", "NC", "Normal Çalışma", true, false);
+            Kolon(this.gridView1, this.colFM, "colFM", "FM", "Fazla Mesai", true, false);
+            Kolon(this.gridView1, this.colizinli, "colizinli", "izinli", "İzinli", false, false);
+            Kolon(this.gridView1, this.colaciklama1, "colaciklama1", "aciklama", "Açıklama", false, false);
+            Tutarlar(this.colNC, this.colFM);
+            Toplam(this.colNC, this.colFM);
+
+            // the focused employee's cash payments (advances), a new one typed on the new row
+            Kolon(this.gridView2, this.colkhID, "colkhID", "khID", "ID", false, false);
+            Kolon(this.gridView2, this.coltarih1, "coltarih1", "khIslemTarihi", "İşlem Tarihi", true, false);
+            Kolon(this.gridView2, this.colkhKasa, "colkhKasa", "khKasa", "Kasa", true, false);
+            Kolon(this.gridView2, this.colaciklama, "colaciklama", "khAciklama", "Açıklama", true, true);
+            Kolon(this.gridView2, this.coltutar, "coltutar", "khIslemTutari", "Tutar", true, true);
+            Kolon(this.gridView2, this.colkhKasaTipi, "colkhKasaTipi", "khKasaTipi", "Kasa Tipi", false, false);
+            Kolon(this.gridView2, this.colkhIslemTipi, "colkhIslemTipi", "khIslemTipi", "İşlem Tipi", false, false);
+            Kolon(this.gridView2, this.colkhIslemTuru, "colkhIslemTuru", "khIslemTuru", "İşlem Türü", false, false);
+            Kolon(this.gridView2, this.colkhIslemTarihi, "colkhIslemTarihi", "khIslemTarihi", "İşlem Tarihi (Metin)", false, false);
+            Kolon(this.gridView2, this.colkhIslemKaynagiTipi, "colkhIslemKaynagiTipi", "khIslemKaynagiTipi", "Kaynak Tipi", false, false);
+            Kolon(this.gridView2, this.colkhIslemKaynagiId, "colkhIslemKaynagiId", "khIslemKaynagiId", "Personel No", false, false);
+            Kolon(this.gridView2, this.colkhIslemKaynagiText, "colkhIslemKaynagiText", "khIslemKaynagiText", "Personel", false, false);
+            Kolon(this.gridView2, this.colkhSubeKodu, "colkhSubeKodu", "khSubeKodu", "Şube", false, false);
+            Kolon(this.gridView2, this.colislendi, "colislendi", "islendi", "İşlendi", false, false);
+            Tutarlar(this.coltutar);
+            Toplam(this.coltutar);
+
+            // panelControl1 (Toplu Ödeme): the listed payments' total paid in one go, with its date, note and till
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl1.Height = 70;
+            this.panelControl1.Visible = false;
+            Etiket(this.panelControl1, this.label1, "label1", "Açıklama :", 8, 10);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.SetBounds(90, 6, 240, 22);
+            this.panelControl1.Controls.Add(this.textBox1);
+            Etiket(this.panelControl1, this.label2, "label2", "Tarih :", 340, 10);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.SetBounds(390, 6, 110, 22);
+            this.panelControl1.Controls.Add(this.dateTimePicker1);
+            Etiket(this.panelControl1, this.label3, "label3", "Toplam :", 8, 40);
+            Etiket(this.panelControl1, this.label4, "label4", "", 90, 40);
+            this.radioGroup1.Name = "radioGroup1";
+            this.radioGroup1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                new DevExpress.XtraEditors.Controls.RadioGroupItem("Günlük Kasa", "Günlük Kasa"), new DevExpress.XtraEditors.Controls.RadioGroupItem("Banka", "Banka") });
+            this.radioGroup1.EditValue = "Günlük Kasa";
+            this.radioGroup1.SetBounds(510, 4, 200, 56);
+            this.panelControl1.Controls.Add(this.radioGroup1);
+            this.button1.Name = "button1";
+            this.button1.Text = "Öde";
+            this.button1.SetBounds(720, 6, 90, 25);
+            this.panelControl1.Controls.Add(this.button1);
+            this.button2.Name = "button2";
+            this.button2.Text = "Vazgeç";
+            this.button2.SetBounds(720, 36, 90, 25);
+            this.panelControl1.Controls.Add(this.button2);
+
+            // panel3: the timesheet's exit time shown as time, or as date and time
+            this.panel3.Name = "panel3";
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel3.Height = 26;
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Text = "Çıkış Formatı Saat";
+            this.checkBox1.SetBounds(8, 3, 260, 20);
+            this.panel3.Controls.Add(this.checkBox1);
+
+            // the grid's right-click menu: output and layout
+            this.pDFeAktarToolStripMenuItem.Text = "PDF'e Aktar";
+            this.exceleAktarToolStripMenuItem.Text = "Excel'e Aktar";
+            this.yazıcıyaGönderToolStripMenuItem.Text = "Yazıcıya Gönder";
+            this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
+            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm";
+            this.görünümAyarlarıToolStripMenuItem1.Text = "Görünüm Ayarları";
+            this.yedekleToolStripMenuItem.Text = "Yerleşimi Yedekle";
+            this.geriYükleToolStripMenuItem.Text = "Yedekten Geri Yükle";
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.pDFeAktarToolStripMenuItem, this.exceleAktarToolStripMenuItem,
+                this.yazıcıyaGönderToolStripMenuItem, this.toolStripSeparator1, this.yerleşimiSıfırlaToolStripMenuItem, this.görünümAyarlarıToolStripMenuItem1,
+                this.yedekleToolStripMenuItem, this.geriYükleToolStripMenuItem });
+
             this.frSabitlerBindingSource.DataMember = "frSabitler";
             this.frSabitlerBindingSource.DataSource = this.fKMSabitler;
             this.frPersonelBindingSource.DataMember = "frPersonel";
@@ -658,78 +564,14 @@ namespace DorneNo.PersonelIslemleri
             this.frPuantajBindingSource.DataSource = this.fKMPersonel;
             this.frKasaHareketleriBindingSource.DataMember = "frKasaHareketleri";
             this.frKasaHareketleriBindingSource.DataSource = this.fKMPersonel;
-            this.fKMSabitler.DataSetName = "FKMSabitler";
-            this.fKMPersonel.DataSetName = "FKMPersonel";
-            this.panel1.Name = "panel1";
-            this.yerlesimPaneli.Controls.Add(this.panel1);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Text = "radioButton4";
-            this.yerlesimPaneli.Controls.Add(this.radioButton4);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Text = "radioButton3";
-            this.yerlesimPaneli.Controls.Add(this.radioButton3);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Text = "radioButton2";
-            this.yerlesimPaneli.Controls.Add(this.radioButton2);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Text = "radioButton1";
-            this.yerlesimPaneli.Controls.Add(this.radioButton1);
-            this.splitContainer1.Name = "splitContainer1";
-            this.yerlesimPaneli.Controls.Add(this.splitContainer1);
-            this.panelControl1.Name = "panelControl1";
-            this.yerlesimPaneli.Controls.Add(this.panelControl1);
-            this.button2.Name = "button2";
-            this.button2.Text = "button2";
-            this.yerlesimPaneli.Controls.Add(this.button2);
-            this.button1.Name = "button1";
-            this.button1.Text = "button1";
-            this.yerlesimPaneli.Controls.Add(this.button1);
-            this.label4.Name = "label4";
-            this.label4.Text = "label4";
-            this.yerlesimPaneli.Controls.Add(this.label4);
-            this.label3.Name = "label3";
-            this.label3.Text = "label3";
-            this.yerlesimPaneli.Controls.Add(this.label3);
-            this.dateTimePicker1.Name = "dateTimePicker1";
-            this.yerlesimPaneli.Controls.Add(this.dateTimePicker1);
-            this.label2.Name = "label2";
-            this.label2.Text = "label2";
-            this.yerlesimPaneli.Controls.Add(this.label2);
-            this.textBox1.Name = "textBox1";
-            this.yerlesimPaneli.Controls.Add(this.textBox1);
-            this.label1.Name = "label1";
-            this.label1.Text = "label1";
-            this.yerlesimPaneli.Controls.Add(this.label1);
-            this.panel3.Name = "panel3";
-            this.yerlesimPaneli.Controls.Add(this.panel3);
-            this.radioButton7.Name = "radioButton7";
-            this.radioButton7.Text = "radioButton7";
-            this.yerlesimPaneli.Controls.Add(this.radioButton7);
-            this.radioButton8.Name = "radioButton8";
-            this.radioButton8.Text = "radioButton8";
-            this.yerlesimPaneli.Controls.Add(this.radioButton8);
-            this.panel2.Name = "panel2";
-            this.yerlesimPaneli.Controls.Add(this.panel2);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Text = "checkBox1";
-            this.yerlesimPaneli.Controls.Add(this.checkBox1);
-            this.radioGroup1.Name = "radioGroup1";
-            this.yerlesimPaneli.Controls.Add(this.radioGroup1);
-            this.gridControl1.Name = "gridControl1";
-            this.yerlesimPaneli.Controls.Add(this.gridControl1);
-            this.gridControl2.Name = "gridControl2";
-            this.yerlesimPaneli.Controls.Add(this.gridControl2);
-            this.gridControl3.Name = "gridControl3";
-            this.yerlesimPaneli.Controls.Add(this.gridControl3);
-            this.xtraTabControl1.Name = "xtraTabControl1";
-            this.yerlesimPaneli.Controls.Add(this.xtraTabControl1);
-            this.yerlesimPaneli.AutoScroll = true;
-            this.yerlesimPaneli.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.yerlesimPaneli.Name = "yerlesimPaneli";
             this.Load += new System.EventHandler(this.frmHakedis_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmHakedis_FormClosed);
             this.gridHakedis.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.gridHakedis_CustomUnboundColumnData);
+            // the pay type's buttons reload the list for the one turned on (radioButton1_CheckedChanged)
             this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton3.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton4.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
             this.gridHakedis.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridHakedis_FocusedRowChanged);
             this.gridHakedis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridHakedis_CellValueChanged);
             this.xtraTabControl1.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.xtraTabControl1_SelectedPageChanged);
@@ -773,14 +615,18 @@ namespace DorneNo.PersonelIslemleri
             this.barButtonItem11.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick);
             this.frPuantajBindingSource.CurrentChanged += new System.EventHandler(this.frPuantajBindingSource_CurrentChanged);
             this.ClientSize = new System.Drawing.Size(1000, 650);
-            this.Controls.Add(this.yerlesimPaneli);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.panel1);
             this.Controls.Add(this.barDockControlTop);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControl1);
             this.Name = "frmHakedis";
-            this.Text = "frmHakedis";
+            // the caption of the menu item that opens it
+            this.Text = "Personel Hakediş";
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();
@@ -834,7 +680,6 @@ namespace DorneNo.PersonelIslemleri
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
-            this.yerlesimPaneli.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

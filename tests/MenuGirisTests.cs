@@ -184,6 +184,25 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Every caption the window shows (its title, labels, buttons, check boxes, group boxes, tab
+        /// pages, tool strip and bar items, the grid columns shown) says what it is: none is the name
+        /// of one of its controls.
+        /// </summary>
+        static void AdlarDegil(Form f)
+        {
+            var adlar = new HashSet<string>(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Select(x => x.Name), StringComparer.OrdinalIgnoreCase) { f.GetType().Name };
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            var yazilar = new List<string> { f.Text };
+            yazilar.AddRange(Alti(f).Where(c => c is Label || c is ButtonBase || c is GroupBox || c is TabPage || c is CheckEdit).Select(c => c.Text));
+            yazilar.AddRange(Alti(f).OfType<ToolStrip>().SelectMany(t => Ogeler(t.Items)).Where(i => !(i is ToolStripSeparator) && !(i is ToolStripControlHost)).Select(i => i.Text));
+            yazilar.AddRange(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Where(x => typeof(GridView).IsAssignableFrom(x.FieldType)).Select(x => (GridView)x.GetValue(f)).Where(v => v != null)
+                .SelectMany(v => v.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()).Where(c => c.Visible).Select(c => c.Caption));
+            Assert.Empty(yazilar.Where(y => y != null && adlar.Contains(y.Trim().TrimEnd(':').Trim())));
+        }
+
         static int Satir(GridView v, string alan, object deger)
         {
             return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
@@ -242,6 +261,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            AdlarDegil(kart);
             BarTikla(kart, "Yeni");
             Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = "Köşe Bakkal";
             Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = "Köşe Bakkal Ltd.";
@@ -298,6 +318,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var uretim = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            AdlarDegil(uretim);
             Assert.Equal("Günlük Üretimler", uretim.Text);
             GridView v = Alan<GridView>(uretim, "gridUretim");
             Assert.Equal(new[] { "Ekmek", "Simit" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "uretimUrunAdi").ToString()).OrderBy(x => x));
@@ -337,6 +358,7 @@ namespace Tests
             gunluk.UpdateCurrentRow();
 
             var emirler = (DorneNo.UretimIslemleri.frmUretimEmri)MenudenAc(ana, "Üretim İş Emirleri");
+            AdlarDegil(emirler);
             Assert.Equal("Üretim İş Emirleri", emirler.Text);
             GridView v = emirler.gridEmir, t = emirler.gridTuketim;
             int satir = Satir(v, "urunID", ekmek);
@@ -378,6 +400,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var gonder = (frmSubeTransfer)MenudenAc(ana, "Şubeye Ürün Çıkışı");
+            AdlarDegil(gonder);
             Assert.Equal("Şubeden Ürün Transferi", gonder.Text);
             GridView v = Alan<GridView>(gonder, "gridSubeTransferView");
             Assert.Empty(Cevapla(() =>
@@ -467,6 +490,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
+            AdlarDegil(sevkiyat);
             Assert.Equal("Sevkiyat", sevkiyat.Text);
             var pivot = sevkiyat.pivotGridControl1;
             var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
@@ -479,6 +503,7 @@ namespace Tests
             {
                 if (!(d is frmSatis)) return false;
                 baslik = d.Text;
+                AdlarDegil(d);
                 GridView v = Alan<GridView>(d, "gridSatis");
                 int s = Satir(v, "urunAdi", "Ekmek");
                 Yaz(v, s, "satisMiktari", 10m);
@@ -527,6 +552,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var f = (frmGelenFaturaGirisi)MenudenAc(ana, "Satınalma Fatura Girişi");
+            AdlarDegil(f);
             Assert.Equal("Satınalma Fatura Girişi", f.Text);
             GridView v = Alan<GridView>(f, "gridFatura");
             Assert.Empty(Cevapla(() =>
@@ -578,6 +604,7 @@ namespace Tests
             var ana = AnaMenu();
 
             var f = (frmSerbestFaturaGirisi)MenudenAc(ana, "Satış Faturası Düzenleme");
+            AdlarDegil(f);
             Assert.Equal("Satış Faturası Düzenleme", f.Text);
             GridView v = Alan<GridView>(f, "gridFatura");
             Assert.Empty(Cevapla(() =>

@@ -81,7 +81,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; private set; }
         public GridColumnSortInfoCollection SortInfo { get; private set; }
         public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisible()); } }
-        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; ApplyFilter(); } }
+        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; ApplyFilter(); OnColumnFilterChanged(); } }
+        /// <summary>Raised when the view's filter (ActiveFilterString or a column's FilterInfo) is set.</summary>
+        public event EventHandler ColumnFilterChanged;
+        internal void OnColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
 
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;

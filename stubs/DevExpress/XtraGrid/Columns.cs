@@ -120,7 +120,7 @@ namespace DevExpress.XtraGrid.Columns
         public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; View?.OnColumnEditChanged(this); } }
         public string UnboundExpression { get { return unboundExpression; } set { unboundExpression = value ?? ""; View?.OnColumnEditChanged(this); } }
         internal bool IsUnbound { get { return unboundType != UnboundColumnType.Bound; } }
-        public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? new ColumnFilterInfo(); View?.ApplyFilter(); } }
+        public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? new ColumnFilterInfo(); View?.ApplyFilter(); View?.OnColumnFilterChanged(); } }
         public ColumnSortMode SortMode { get; set; }
         public FixedStyle Fixed { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }

@@ -67,6 +67,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewInfo GetViewInfo() { return new GridViewInfo(this); }
 
         public event RowCellClickEventHandler RowCellClick;
+        /// <summary>Drawing of a group row: the replacement shows no group rows (IsGroupRow is false for every row), so it never raises this.</summary>
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow { add { } remove { } }
         internal override void RaiseRowCellClick(int rowHandle, GridColumn column, MouseEventArgs e) { RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column)); }
     }
 

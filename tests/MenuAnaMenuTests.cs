@@ -421,7 +421,10 @@ namespace Tests
             Application.DoEvents();
             var uretim = Assert.IsType<frmUretimYeni>(ana.ActiveMdiChild);
             string baslik = Alan<DevExpress.XtraBars.BarItem>(uretim, "barButtonItem10").Caption;
-            var mesajlar = Yanitla(() => Kontroller<ToolStrip>(uretim).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == baslik).PerformClick());
+            // the item sits in its menu of the tool bar
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            var mesajlar = Yanitla(() => Kontroller<ToolStrip>(uretim).SelectMany(t => Ogeler(t.Items)).First(i => i.Text == baslik).PerformClick());
             Assert.Equal(new[] { "İşlem tamamlandı." }, mesajlar.Select(m => m.Trim()));
             Assert.Equal(new[] { "Somun:30" }, db.dtVeriGoster("SELECT uretimUrunAdi, uretimMiktari FROM frGunlukUretim WHERE uretimTarihi LIKE '" + gun + "%'")
                 .Rows.Cast<DataRow>().Select(r => r["uretimUrunAdi"] + ":" + Convert.ToDecimal(r["uretimMiktari"]).ToString("0")));

@@ -402,6 +402,8 @@ namespace Tests
             using (var f = new frmGelenFaturaGirisi(false))
             {
                 Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
+                // Yeni opens the header for a new invoice
+                Alan<ToolStripButton>(f, "newToolStripButton").PerformClick();
                 Alan<LookUpEdit>(f, "lkFirma").EditValue = 3L;
                 Alan<TextEdit>(f, "txtFaturaSeri").Text = "GF";
                 Alan<TextEdit>(f, "txtFaturaNo").Text = "12";

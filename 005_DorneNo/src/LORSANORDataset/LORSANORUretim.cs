@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frGunlukUretimDataTable : TipliTablo<frGunlukUretimRow>
         {
-            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, dunden:decimal, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
+            public frGunlukUretimDataTable() : base("frGunlukUretim", "uretimID:long*, uretimTarihi:string, uretimUrunId:long, uretimUrunAdi:string, uretimDepo:string, subeKodu:string, siraNo:long, uretimBirimFiyat:decimal, uretimMiktari:decimal, uretimBayat:decimal, uretimPersonel:decimal, uretimBedelsiz:decimal, uretimFire:decimal, uretimEldeKalan:decimal, uretimTezgah:decimal, disaridan:decimal, disariya:decimal, depodan:decimal, depoya:decimal, subeden:decimal, subeye:decimal, iade:decimal, aractanIade:decimal, toptan:decimal, aracaYuklenen:decimal, soforAcigi:decimal, tezgahSatis:decimal, tezgahSatisTutari:decimal, dunden:decimal, ondalikHane:string, createDate:string, createUser:string, changeDate:string, changeUser:string, transferID:long") { }
         }
 
         public partial class frGunlukUretimRow : DataRow
@@ -37,6 +37,8 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
         const string Dunden = "ISNULL((SELECT TOP 1 (CASE WHEN @eldeKalanOtomatik = 1 AND gu2.uretimEldeKalan = 0 THEN gu2.uretimTezgah ELSE gu2.uretimEldeKalan END) " +
             "FROM frGunlukUretim AS gu2 WHERE gu2.uretimTarihi < @uretimTarihi AND gu2.uretimUrunId = g.uretimUrunId AND gu2.subeKodu = g.subeKodu AND gu2.uretimDepo = g.uretimDepo " +
             "ORDER BY gu2.uretimTarihi DESC), 0) AS dunden";
+        // ondalikHane: the decimals of the product's unit (frSabitler.deger3), the sheet's cells show its quantities with
+        const string OndalikHane = "ISNULL((SELECT sb.deger3 FROM frUrun AS u JOIN frSabitler AS sb ON sb.sabitID = u.birim WHERE u.urunID = g.uretimUrunId), '') AS ondalikHane";
 
         protected override string[] Sorgular
         {
@@ -44,8 +46,8 @@ namespace DorneNo.LORSANORDataset.LORSANORUretimTableAdapters
             {
                 return new[]
                 {
-                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%')) SELECT g.*, " + Dunden + " FROM g ORDER BY siraNo",
-                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo)) SELECT g.*, " + Dunden + " FROM g ORDER BY siraNo"
+                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (uretimTarihi LIKE @uretimTarihi + '%')) SELECT g.*, " + Dunden + ", " + OndalikHane + " FROM g ORDER BY siraNo",
+                    "WITH g AS (SELECT * FROM frGunlukUretim WHERE (subeKodu = @subeKodu) AND (uretimTarihi LIKE @uretimTarihi + '%') AND (uretimDepo = @uretimDepo)) SELECT g.*, " + Dunden + ", " + OndalikHane + " FROM g ORDER BY siraNo"
                 };
             }
         }

@@ -67,6 +67,9 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly HashSet<object> dirtyItems = new HashSet<object>();
         // The row Mono's grid adds to the list when its new row (the new item row) becomes current: no data row until a value is typed into it.
         object newItem;
+        // The row typed into the new item row, until it is posted: DevExpress keeps the new item row's handle
+        // focused for it meanwhile, and moves the focus to the row (FocusedRowChanged) once it holds its values.
+        object addingItem;
         string activeFilterString = "";
 
         public ColumnView()
@@ -78,7 +81,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnCollection Columns { get; private set; }
         public GridColumnSortInfoCollection SortInfo { get; private set; }
         public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisible()); } }
-        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; ApplyFilter(); } }
+        public string ActiveFilterString { get { return activeFilterString; } set { activeFilterString = value ?? ""; ApplyFilter(); OnColumnFilterChanged(); } }
+        /// <summary>Raised when the view's filter (ActiveFilterString or a column's FilterInfo) is set.</summary>
+        public event EventHandler ColumnFilterChanged;
+        internal void OnColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
 
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
@@ -150,6 +156,7 @@ namespace DevExpress.XtraGrid.Views.Base
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             dirtyItems.Clear();
+            addingItem = null;
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -158,6 +165,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded && IsAttached) { Attach(); return; }
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
+            // Rows filled in or taken away move the focus (to the first row, or to none) as in DevExpress.
+            if (IsAttached && !settingValue && (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)) SyncFocus();
         }
 
         internal IList List { get { return list; } }
@@ -466,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void SyncFocus()
         {
             int h = FocusedRowHandle;
+            if (addingItem != null && InRange(h) && list[h] == addingItem) h = GridControl.NewItemRowHandle;
             if (h != lastFocusedRow) { int prev = lastFocusedRow; lastFocusedRow = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
             if (grid != null && bound && grid.CurrentCell != null)
             {
@@ -585,6 +595,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void TakeNewItem()
         {
             dirtyItems.Add(newItem);
+            addingItem = newItem;
             newItem = null;
             grid.AllowUserToAddRows = AllowUserToAddRows;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(RowCount - 1));
@@ -640,6 +651,7 @@ namespace DevExpress.XtraGrid.Views.Base
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
             int nh = list == null ? -1 : list.IndexOf(item);
+            if (item == addingItem) { addingItem = null; SyncFocus(); }
             RowUpdated?.Invoke(this, new RowObjectEventArgs(nh < 0 ? h : nh, item));
         }
 
@@ -777,6 +789,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- DataGridView events ----
 
+        /// <summary>A click on a data cell (GridView's RowCellClick).</summary>
+        internal virtual void RaiseRowCellClick(int rowHandle, GridColumn column, MouseEventArgs e) { }
+
         void Hook(GridDataView g)
         {
             GridControl.Footer.Paint += PaintFooter;
@@ -815,6 +830,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     tb.TextChanged += (s2, e2) => { if (Active && userEditing && grid.EditingControl == tb && grid.CurrentCell != null) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, ColumnOf(grid.CurrentCell.ColumnIndex), tb.Text)); };
                 RaiseShownEditor();
             };
+            g.CellMouseClick += (s, e) => { if (Active && InRange(e.RowIndex)) RaiseRowCellClick(e.RowIndex, ColumnOf(e.ColumnIndex), e); };
             g.Click += (s, e) => { if (Active) RaiseClick(e); };
             g.DoubleClick += (s, e) => { if (Active) RaiseDoubleClick(e); };
             g.KeyDown += (s, e) => { if (Active) RaiseKeyDown(e); };

@@ -112,13 +112,15 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; private set; }
+        /// <summary>The text of the column's footer cell (its summary in its display format), "" without a summary.</summary>
+        public string SummaryText { get { return View == null || SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.None ? "" : View.SummaryText(SummaryItem); } }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; View?.OnColumnEditChanged(this); } }
         public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; View?.OnColumnEditChanged(this); } }
         public string UnboundExpression { get { return unboundExpression; } set { unboundExpression = value ?? ""; View?.OnColumnEditChanged(this); } }
         internal bool IsUnbound { get { return unboundType != UnboundColumnType.Bound; } }
-        public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? new ColumnFilterInfo(); View?.ApplyFilter(); } }
+        public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? new ColumnFilterInfo(); View?.ApplyFilter(); View?.OnColumnFilterChanged(); } }
         public ColumnSortMode SortMode { get; set; }
         public FixedStyle Fixed { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }

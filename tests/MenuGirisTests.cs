@@ -1,0 +1,641 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // The entry windows as a user works them: the main window behind the licence check (globals as
+    // Program.Main leaves them, login through frmLogin2), each window opened from its menu item or
+    // nav button, values typed into its grids and editors, its save buttons clicked; what is saved
+    // is read back from the company database (SQL\FIRMA.sql through the SQL Server replacement).
+    public class MenuGirisTests : IDisposable
+    {
+        const string Master = "GirisMaster";
+        const string Firma = "GirisFirma";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Giriş Fırını') " +
+                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'SUBE2', 'İkinci Şube') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA'), ('" + Firma + "', 'MERKEZ', 'YAN'), ('" + Firma + "', 'SUBE2', 'ANA') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly List<Form> acilan = new List<Form>();
+        readonly DateTime bugun = DateTime.Today;
+        string hata;
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
+
+        public MenuGirisTests()
+        {
+            bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
+            AyarlariKaydet.ProgramAdi = "MenuGirisTests";
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", Master);
+            AyarlariKaydet.AyarYaz("Firma", Firma);
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = Master;
+            Genel.baglanti.HariciVeriTabani = "EPADTEST";
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Giris("MERKEZ");
+            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+            fkm.GetField("MasterVeriTabani").SetValue(null, Master);
+            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
+            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
+            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
+            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            DorneNo.Logo.Logo_TigerPlus.Oku();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = false;
+        }
+
+        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
+        static void Giris(string sube)
+        {
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
+                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+        }
+
+        static T Alan<T>(object o, string ad)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(ad);
+        }
+
+        static object Deger(string sql) { return Genel.baglanti.TekDeger(sql, null, false); }
+        static void Calistir(string sql) { Genel.baglanti.Kaydet(sql, null, false); }
+        static decimal Ondalik(string sql) { return Convert.ToDecimal(Deger(sql)); }
+
+        static IEnumerable<Control> Alti(Control c)
+        {
+            yield return c;
+            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
+        }
+
+        frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
+        }
+
+        /// <summary>Clicks the main menu's item with this caption (wherever it sits) and gives the window it opened.</summary>
+        static Form MenudenAc(frmAnaMenu ana, string baslik)
+        {
+            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection c) =>
+                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Ogeler(i.DropDownItems)));
+            Alti(ana).OfType<MenuStrip>().SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Opens the nav bar's group and clicks its button with this caption.</summary>
+        static Form DugmedenAc(frmAnaMenu ana, string grup, string baslik)
+        {
+            Alti(ana).OfType<Button>().First(b => b.Text == grup && b.Parent is DevExpress.XtraNavBar.NavBarControl).PerformClick();
+            Application.DoEvents();
+            Alti(ana).OfType<SimpleButton>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
+        static void BarTikla(Form f, string baslik)
+        {
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
+            Application.DoEvents();
+        }
+
+        static void Tikla(Form f, string baslik)
+        {
+            Alti(f).OfType<Button>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
+        static void Yaz(GridView v, int satir, string alan, object deger)
+        {
+            v.FocusedRowHandle = satir;
+            v.FocusedColumn = v.Columns[alan];
+            v.ShowEditor();
+            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
+            else v.EditingValue = Convert.ToString(deger, System.Globalization.CultureInfo.CurrentCulture);
+            v.CloseEditor();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Every caption the window shows (its title, labels, buttons, check boxes, group boxes, tab
+        /// pages, tool strip and bar items, the grid columns shown) says what it is: none is the name
+        /// of one of its controls.
+        /// </summary>
+        static void AdlarDegil(Form f)
+        {
+            var adlar = new HashSet<string>(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Select(x => x.Name), StringComparer.OrdinalIgnoreCase) { f.GetType().Name };
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            var yazilar = new List<string> { f.Text };
+            yazilar.AddRange(Alti(f).Where(c => c is Label || c is ButtonBase || c is GroupBox || c is TabPage || c is CheckEdit).Select(c => c.Text));
+            yazilar.AddRange(Alti(f).OfType<ToolStrip>().SelectMany(t => Ogeler(t.Items)).Where(i => !(i is ToolStripSeparator) && !(i is ToolStripControlHost)).Select(i => i.Text));
+            yazilar.AddRange(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Where(x => typeof(GridView).IsAssignableFrom(x.FieldType)).Select(x => (GridView)x.GetValue(f)).Where(v => v != null)
+                .SelectMany(v => v.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()).Where(c => c.Visible).Select(c => c.Caption));
+            Assert.Empty(yazilar.Where(y => y != null && adlar.Contains(y.Trim().TrimEnd(':').Trim())));
+        }
+
+        static int Satir(GridView v, string alan, object deger)
+        {
+            return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
+        }
+
+        /// <summary>
+        /// Runs a job while the dialogs it opens are answered: a message box gets its default button
+        /// (its text kept), any other new window is handed to cevap (which closes it).
+        /// </summary>
+        static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
+        {
+            var mesajlar = new List<string>();
+            var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var bekci = new Timer { Interval = 150 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (onceki.Contains(d) || !d.Visible) continue;
+                        // (a window being answered can open others: the tick runs again inside it)
+                        onceki.Add(d);
+                        if (d is MesajKutusu)
+                        {
+                            mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
+                            ((IButtonControl)d.AcceptButton).PerformClick();
+                        }
+                        else if (cevap == null || !cevap(d)) onceki.Remove(d);
+                    }
+                };
+                bekci.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
+        static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
+        {
+            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
+                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
+            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
+                fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        // A dealer card typed into the dealer window (nav "Bayiler"): the new card is active, the
+        // unit picked in the search dialog puts it on today's route, and the price typed for a
+        // product makes it a line of the day's order sheet ("Sipariş Girişi"), where the order
+        // typed for it is saved with the dealer's price and the product's VAT rate.
+        [SchemaFact]
+        public void ANewDealerIsActiveAndItsOrderIsTakenOnTheDaysSheet()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var ana = AnaMenu();
+
+            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            AdlarDegil(kart);
+            BarTikla(kart, "Yeni");
+            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = "Köşe Bakkal";
+            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = "Köşe Bakkal Ltd.";
+            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
+            {
+                if (!(d is frmSearch)) return false;
+                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
+                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
+                return true;
+            });
+            Assert.Equal("Araç 1", Alan<SolviRo.eoTxtBox>(kart, "txtDagitimBirimi").Text);
+            GridView alis = Alan<GridView>(kart, "gridUrunAlis");
+            int satir = Satir(alis, "urunAdi", "Ekmek");
+            mesajlar.AddRange(Cevapla(() =>
+            {
+                alis.FocusedRowHandle = satir;
+                alis.SetRowCellValue(satir, "SEC", true);
+                Yaz(alis, satir, "alisFiyati", 4.5m);
+                alis.FocusedRowHandle = 1 - satir;
+                BarTikla(kart, "Kaydet");
+            }));
+            Assert.Equal(new[] { "Güncelleme  islemini onayliyor", "Köşe Bakkal Ltd. güncellendi" }, mesajlar.Select(m => m.Contains("onayliyor") ? "Güncelleme  islemini onayliyor" : m.Contains("güncellendi") ? "Köşe Bakkal Ltd. güncellendi" : m));
+            DataRow bayi = Genel.baglanti.dtVeriGoster("SELECT * FROM frBayiFirinFabrika", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Köşe Bakkal", bayi["firinBayi"]);
+            Assert.True(Convert.ToBoolean(bayi["aktifPasif"]));
+            Assert.Equal(4.5m, Ondalik("SELECT alisFiyati FROM frBayiAlis WHERE aktif = 1 AND urunIDFK = " + ekmek));
+
+            var siparis = (frmSevkiyatSip)MenudenAc(ana, "Sipariş Girişi");
+            GridView v = Alan<GridView>(siparis, "gridView1");
+            satir = Satir(v, "urunAdi", "Ekmek");
+            Assert.Equal("Köşe Bakkal", v.GetRowCellValue(satir, "frBayiAdi"));
+            Yaz(v, satir, "siparisMiktari", 12m);
+            Assert.Empty(Cevapla(() => Tikla(siparis, "Kaydet")));
+            DataRow sevk = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE urunNO = " + ekmek, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(12m, Convert.ToDecimal(sevk["siparisMiktari"]));
+            Assert.Equal(4.5m, Convert.ToDecimal(sevk["ondalikFiyati"]));
+            Assert.Equal(1m, Convert.ToDecimal(sevk["kdvOrani"]));
+            Assert.Equal(Convert.ToInt64(bayi["ID"]), Convert.ToInt64(sevk["frBayiNo"]));
+            Assert.Null(hata);
+        }
+
+        // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
+        // with what was left from the day before, what was made and the waste typed in; the
+        // counter stock and its cash are worked out from them, and leaving the row saves the line.
+        [SchemaFact]
+        public void TheDailyProductionSheetSavesTheTypedProductionAndItsCounterStock()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
+            // yesterday's sheet left 7 loaves
+            Calistir("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimEldeKalan, uretimTezgah) VALUES('" +
+                DateTime.Today.AddDays(-1).ToString("yyyyMMdd") + "080000', " + ekmek + ", 'Ekmek', 'ANA', 'MERKEZ', 7, 7)");
+            var ana = AnaMenu();
+
+            var uretim = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            AdlarDegil(uretim);
+            Assert.Equal("Günlük Üretimler", uretim.Text);
+            GridView v = Alan<GridView>(uretim, "gridUretim");
+            Assert.Equal(new[] { "Ekmek", "Simit" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "uretimUrunAdi").ToString()).OrderBy(x => x));
+            int satir = Satir(v, "uretimUrunAdi", "Ekmek");
+            Assert.Equal(7m, Convert.ToDecimal(v.GetRowCellValue(satir, "dunden")));
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, satir, "uretimMiktari", 100m);
+                Yaz(v, satir, "uretimFire", 5m);
+                Assert.Equal(102m, Convert.ToDecimal(v.GetRowCellValue(satir, "uretimTezgah")));
+                Assert.Equal(510m, Convert.ToDecimal(v.GetRowCellValue(satir, "colTezgahKasasi")));
+                v.FocusedRowHandle = 1 - satir;
+            });
+            Assert.Empty(mesajlar);
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + DateTime.Today.ToString("yyyyMMdd") + "%'", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(100m, Convert.ToDecimal(r["uretimMiktari"]));
+            Assert.Equal(5m, Convert.ToDecimal(r["uretimFire"]));
+            Assert.Equal(102m, Convert.ToDecimal(r["uretimTezgah"]));
+            Assert.Null(hata);
+        }
+
+        // A production order with its consumption ("Üretim İş Emirleri"): the bread made on the
+        // day's sheet is the day's order, whose recipe gives the consumption below it; the amount
+        // produced typed again moves the day's sheet and rebuilds the consumption, and a consumed
+        // amount typed in is saved with its stock movement priced at the material's price.
+        [SchemaFact]
+        public void AProductionOrderTypedInTheOrderWindowMovesTheSheetAndItsConsumption()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            long ekmek = Urun("Ekmek", 5m, 1m), un = Urun("Un", 2m, 1m, "M"), maya = Urun("Maya", 10m, 1m, "M");
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            Calistir("INSERT INTO frUrunRecete(urunID, malzemeID, uretimIcınMiktar, tuketimMiktari, tuketimBirim) VALUES(" + ekmek + ", " + un + ", 10, 4, 1), (" + ekmek + ", " + maya + ", 10, 0.5, 1)");
+            var ana = AnaMenu();
+            var sayfa = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            GridView gunluk = Alan<GridView>(sayfa, "gridUretim");
+            Yaz(gunluk, 0, "uretimMiktari", 50m);
+            gunluk.UpdateCurrentRow();
+
+            var emirler = (DorneNo.UretimIslemleri.frmUretimEmri)MenudenAc(ana, "Üretim İş Emirleri");
+            AdlarDegil(emirler);
+            Assert.Equal("Üretim İş Emirleri", emirler.Text);
+            GridView v = emirler.gridEmir, t = emirler.gridTuketim;
+            int satir = Satir(v, "urunID", ekmek);
+            v.FocusedRowHandle = satir;
+            Func<string[]> tuketim = () => Enumerable.Range(0, t.RowCount).Select(i => t.GetRowCellValue(i, "urunAdi") + " " + Convert.ToDecimal(t.GetRowCellValue(i, "malzemeMiktari")).ToString("0.##")).OrderBy(x => x).ToArray();
+            Assert.Equal(new[] { "Maya 2,5", "Un 20" }, tuketim());
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, satir, "uretimMiktar", 60m);
+                v.UpdateCurrentRow();
+                v.FocusedRowHandle = Satir(v, "urunID", ekmek);
+                Assert.Equal(new[] { "Maya 3", "Un 24" }, tuketim());
+                int s = Satir(t, "urunAdi", "Un");
+                Assert.Equal(48m, Convert.ToDecimal(t.GetRowCellValue(s, "colTutar")));
+                Yaz(t, s, "malzemeMiktari", 25m);
+                t.UpdateCurrentRow();
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(60m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE urunID = " + ekmek));
+            Assert.Equal(60m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Equal(25m, Ondalik("SELECT malzemeMiktari FROM frUretimEmriTuketim WHERE malzemeID = " + un));
+            Assert.Equal(3m, Ondalik("SELECT malzemeMiktari FROM frUretimEmriTuketim WHERE malzemeID = " + maya));
+            DataRow hareket = Genel.baglanti.dtVeriGoster("SELECT * FROM frMalzemeHareket WHERE malzemeID = " + un, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(25m, Convert.ToDecimal(hareket["miktar"]));
+            Assert.Equal(50m, Convert.ToDecimal(hareket["toplamTutar"]));
+            Assert.Null(hata);
+        }
+
+        // A branch transfer ("Şubeye Ürün Çıkışı", then "Şubeden Ürün Girişi" at the receiving
+        // branch): the product, receiving branch and amount typed into the new line give its
+        // depot, price and total, the line is saved when left; logged in at the receiving branch,
+        // the user ticks the line as accepted, which is saved with the time it was accepted.
+        [SchemaFact]
+        public void ABranchTransferTypedAtTheSenderIsAcceptedAtTheReceivingBranch()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frFiyat(urunID, subeKodu, fiyat4) VALUES(" + ekmek + ", 'SUBE2', 4.5)");
+            var ana = AnaMenu();
+
+            var gonder = (frmSubeTransfer)MenudenAc(ana, "Şubeye Ürün Çıkışı");
+            AdlarDegil(gonder);
+            Assert.Equal("Şubeden Ürün Transferi", gonder.Text);
+            GridView v = Alan<GridView>(gonder, "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", ekmek);
+                Yaz(v, 0, "hedefSube", "SUBE2");
+                Yaz(v, 0, "miktar", 20m);
+                Assert.Equal(90m, Convert.ToDecimal(v.GetRowCellValue(0, "gridTutar")));
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            }));
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { ekmek, "MERKEZ", "ANA", "SUBE2", "ANA", 20m, false },
+                new[] { r["urunMalzemeID"], r["kaynakSube"], r["kaynakDepo"], r["hedefSube"], r["hedefDepo"], r["miktar"], r["kabulOnay"] }.Select(x => x is decimal d ? (object)Convert.ToDecimal(d.ToString("0.##")) : x));
+
+            Giris("SUBE2");
+            var kabul = (frmSubeTransferKabul)MenudenAc(ana, "Şubeden Ürün Girişi");
+            GridView k = Alan<GridView>(kabul, "gridSubeTransferView");
+            Assert.Equal(1, k.RowCount);
+            k.FocusedRowHandle = 0;
+            k.SetRowCellValue(0, "kabulOnay", true);
+            Assert.Empty(Cevapla(() => kabul.Close()));
+            r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
+            Assert.True(Convert.ToBoolean(r["kabulOnay"]));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(r["hedefTarih"]).Date);
+            Assert.Null(hata);
+        }
+
+        // A depot transfer of two lines ("Depolar Arası Ürün Transferi"): each line is typed into
+        // the grid's new item row, amount first, then product and receiving depot; it gets its
+        // price and total and is saved when left. The row being added keeps the new item row's
+        // focus until it is posted, so the focused-row handler never reads a line without its product.
+        [SchemaFact]
+        public void ADepotTransferOfTwoTypedLinesIsSaved()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            var ana = AnaMenu();
+
+            var depo = (frmDepoTransfer)MenudenAc(ana, "Depolar Arası Ürün Transferi");
+            GridView v = Alan<GridView>(depo, "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                foreach (var (urun, miktar) in new[] { (ekmek, 10m), (simit, 4m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "miktar", miktar);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "urunMalzemeID", urun);
+                    Yaz(v, satir, "hedefDepo", "YAN");
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal(new[] { 12m, 50m }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToDecimal(v.GetRowCellValue(i, "gridTutar"))).OrderBy(x => x));
+            }));
+            Assert.Equal(new[] { "Ekmek ANA YAN 10", "Simit ANA YAN 4" }, Genel.baglanti.dtVeriGoster("SELECT u.urunAdi, t.kaynakDepo, t.hedefDepo, t.miktar FROM frSubeTransfer t JOIN frUrun u ON u.urunID = t.urunMalzemeID ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " " + Convert.ToDecimal(r[3]).ToString("0.##")));
+            Assert.Null(hata);
+        }
+
+        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
+        static long Bayi(string ad, long urun, decimal fiyat)
+        {
+            object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
+            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
+            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
+                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
+                        Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
+            return bayi;
+        }
+
+        // A delivery run from the main window ("Sevkiyat (F12)"): the day's sheet is made from the
+        // routes, the unit's run opened from the pivot (double click) in the sales window
+        // (frmSatis), where the quantity sold and the payment are typed in; the line's VAT and total
+        // are worked out and saved, the waybill printed and numbered, the unit's invoice printed
+        // and numbered from the delivery window.
+        [SchemaFact]
+        public void ADeliveryTypedInTheSalesWindowGetsItsAmountsWaybillAndInvoice()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun; DELETE FROM frBakiye; " +
+                     "DELETE FROM frSabitler WHERE SabitTipi IN ('irsaliye', 'fatura'); INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'A', '7'), ('fatura', 'F', '100')");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            long bakkal = Bayi("Bakkal", ekmek, 11m);
+            string irsaliye = System.IO.Path.GetTempFileName(), fatura = System.IO.Path.GetTempFileName();
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeYazici", irsaliye);
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaYazici", fatura);
+            var ana = AnaMenu();
+
+            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
+            AdlarDegil(sevkiyat);
+            Assert.Equal("Sevkiyat", sevkiyat.Text);
+            var pivot = sevkiyat.pivotGridControl1;
+            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
+            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
+            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            string baslik = null;
+            var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+            {
+                if (!(d is frmSatis)) return false;
+                baslik = d.Text;
+                AdlarDegil(d);
+                GridView v = Alan<GridView>(d, "gridSatis");
+                int s = Satir(v, "urunAdi", "Ekmek");
+                Yaz(v, s, "satisMiktari", 10m);
+                Yaz(v, s, "tahsilatTutari", 60m);
+                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
+                d.Close();
+                return true;
+            });
+            Assert.StartsWith("Sevkiyat Satış Girişi - [Araç 1]", baslik);
+            mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
+            Assert.Equal(1, mesajlar.Count(m => m.Contains("F") && m.Contains("100 Sıra nolu Faturanın Takılı")));
+            Assert.Single(mesajlar);
+
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE frBayiNo = " + bakkal, null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(10m, Convert.ToDecimal(r["satisMiktari"]));
+            Assert.Equal(10m, Convert.ToDecimal(r["kdvTutari"]));
+            Assert.Equal(110m, Convert.ToDecimal(r["toplamTutar"]));
+            Assert.Equal(60m, Convert.ToDecimal(r["tahsilatTutari"]));
+            Assert.Equal("A7", r["irsaliyeSeriNo"].ToString() + r["irsaliyeSiraNo"]);
+            Assert.Equal("F100", r["faturaSeriNo"].ToString() + r["faturaSiraNo"]);
+            Assert.Contains("Bakkal", System.IO.File.ReadAllText(irsaliye, System.Text.Encoding.GetEncoding(1254)));
+            Assert.Contains("Bakkal", System.IO.File.ReadAllText(fatura, System.Text.Encoding.GetEncoding(1254)));
+            // the dealer's debt grew by the sale and its credit by the payment
+            Assert.Equal(50m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal));
+            Assert.Null(hata);
+        }
+    
+
+        /// <summary>A supplier of the branch (bayiCinsiID 3, "Tedarikçi").</summary>
+        static long Tedarikci(string ad)
+        {
+            return Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, servisSira) VALUES('" + ad + "', '" + ad + " A.Ş.', 3, 1, 'MERKEZ', 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        // A purchase invoice ("Satınalma Fatura Girişi"): Yeni opens the header, the supplier is
+        // picked, series and number typed, "İrsaliyesiz Fatura" saves the header and opens the lines;
+        // a product picked on the new line takes its purchase price, unit and VAT rate, the quantity
+        // typed works out the line's amount, VAT and total, and the line is saved with its stock
+        // entry (the invoice total) when it is left; Kaydet closes the invoice.
+        [SchemaFact]
+        public void APurchaseInvoiceTypedInItsWindowSavesItsLinesWithAmountsAndVat()
+        {
+            Calistir("DELETE FROM frGelenFaturaHeader; DELETE FROM frGelenFaturaDetay; DELETE FROM frMalzemeHareket; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frBayiFirinFabrika");
+            long un = Urun("Un", 20m, 8m, "M"), maya = Urun("Maya", 5m, 18m, "M");
+            long tedarikci = Tedarikci("Değirmen");
+            var ana = AnaMenu();
+
+            var f = (frmGelenFaturaGirisi)MenudenAc(ana, "Satınalma Fatura Girişi");
+            AdlarDegil(f);
+            Assert.Equal("Satınalma Fatura Girişi", f.Text);
+            GridView v = Alan<GridView>(f, "gridFatura");
+            Assert.Empty(Cevapla(() =>
+            {
+                BarTikla(f, "Yeni");
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "DG";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "1001";
+                Tikla(f, "İrsaliyesiz Fatura");
+                Assert.True(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Visible);
+                foreach (var (urun, miktar) in new[] { (un, 10m), (maya, 4m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "adet", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal("239,60", v.Columns["kdvliTutar"].SummaryText);
+                BarTikla(f, "Kaydet");
+            }));
+            Assert.Contains("Önceki Bakiye", Alan<DevExpress.XtraBars.BarStaticItem>(f, "staticBayiBakiye").Caption);
+
+            DataRow h = Genel.baglanti.dtVeriGoster("SELECT * FROM frGelenFaturaHeader", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(tedarikci, Convert.ToInt64(h["firmaID"]));
+            Assert.Equal("DG1001", h["fatureSeri"].ToString().Trim() + h["faturaNo"].ToString().Trim());
+            Assert.Equal(new[] { "Maya 4 5 20 3,6 23,6", "Un 10 20 200 16 216" },
+                Genel.baglanti.dtVeriGoster("SELECT u.urunAdi, d.adet, d.birimFiyat, d.tutar, d.kdvTutari, d.kdvliTutar FROM frGelenFaturaDetay d JOIN frUrun u ON u.urunID = d.malzemeID WHERE d.gelenFaturaID = " + h["ID"] + " ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + string.Join(" ", Enumerable.Range(1, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##")))));
+            // the stock entries of the invoice hold its total
+            Assert.Equal(239.6m, Ondalik("SELECT SUM(toplamTutar) FROM frMalzemeHareket WHERE kaynakTipi = 'Fatura' AND islemTipi = 'Giriş' AND irsaliyeID = " + h["ID"]));
+            Assert.Null(hata);
+        }
+    
+
+        // A free sales invoice ("Satış Faturası Düzenleme"): the branch's default invoice series
+        // and its next number are filled in, the dealer is picked, "Fatura Satırları" shows the
+        // lines; a product picked by name on the new line takes the dealer's price and the
+        // product's unit and VAT rate, the quantity typed works out its amount, VAT and total; the
+        // line is saved with the dealer, the invoice's series and number, and the dealer's debt
+        // grows by its total.
+        [SchemaFact]
+        public void AFreeSalesInvoiceTypedInItsWindowSavesItsLinesWithDealerPriceAndVat()
+        {
+            Calistir("DELETE FROM frSevkiyat; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri; DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frBakiye; " +
+                     "DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
+            long pasta = Urun("Pasta", 100m, 10m), kurabiye = Urun("Kurabiye", 20m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pasta + ", 'MERKEZ', 'ANA'), (" + kurabiye + ", 'MERKEZ', 'ANA')");
+            long kafe = Bayi("Kafe", pasta, 90m);
+            var ana = AnaMenu();
+
+            var f = (frmSerbestFaturaGirisi)MenudenAc(ana, "Satış Faturası Düzenleme");
+            AdlarDegil(f);
+            Assert.Equal("Satış Faturası Düzenleme", f.Text);
+            GridView v = Alan<GridView>(f, "gridFatura");
+            Assert.Empty(Cevapla(() =>
+            {
+                var no = Alan<TextEdit>(f, "txtFaturaNo");
+                Assert.Equal("SF500", Alan<ComboBox>(f, "cmbFaturaSeri").Text + no.Text);
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = kafe;
+                // picking the dealer reads the series again; Mono's ComboBox raises no TextChanged
+                // going from the empty item to the series, so the number it cleared is typed in
+                Assert.Equal("SF", Alan<ComboBox>(f, "cmbFaturaSeri").Text);
+                f.ActiveControl = no;
+                no.Text = "500";
+                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
+                Tikla(f, "Fatura Satırları");
+                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
+                foreach (var (urun, miktar) in new[] { ("Pasta", 3m), ("Kurabiye", 5m) })
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
+                    int satir = v.FocusedRowHandle;
+                    Yaz(v, satir, "satisMiktari", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                Assert.Equal("398,00", v.Columns["toplamTutar"].SummaryText);
+                BarTikla(f, "Kaydet");
+            }));
+
+            Assert.Equal(new[] { "Kafe SF 500 Kurabiye 5 20 100 1 101", "Kafe SF 500 Pasta 3 90 270 27 297" },
+                Genel.baglanti.dtVeriGoster("SELECT s.frBayiAdi, s.faturaSeriNo, s.faturaSiraNo, u.urunAdi, s.satisMiktari, s.ondalikFiyati, s.malToplami, s.kdvTutari, s.toplamTutar FROM frSevkiyat s JOIN frUrun u ON u.urunID = s.urunNO WHERE s.frBayiNo = " + kafe + " ORDER BY u.urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));
+            Assert.Equal(398m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + kafe));
+            Assert.Null(hata);
+        }
+    }
+}

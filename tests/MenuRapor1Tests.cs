@@ -60,7 +60,7 @@ namespace Tests
                      "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
                      "VALUES('20260310120000', 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gider', 'Masraf', 0, 'Elektrik', 30, 'S1')");
             c.Kaydet("INSERT INTO frSubeTransfer(kaynakSube, kaynakDepo, kaynakTarih, kaynakKullanici, hedefSube, hedefDepo, urunMalzeme, urunMalzemeID, miktar, islemTipi, kabulOnay) " +
-                     "VALUES('S1', 'D1', '2026-03-10 09:00', 'kasa1', 'S1', 'D2', 'U', 1, 7, 'Depo', 1) " +
+                     "VALUES('S1', 'D1', '2026-03-10 09:00', 'kasa1', 'S1', 'D2', 'U', 1, 7, 'Transfer', 1), ('S1', 'D1', '2026-03-10 09:30', 'kasa1', 'S2', 'D9', 'U', 1, 4, 'Transfer', 1) " +
                      "INSERT INTO STOK_SERI(urunID, urunAdi, miktar, girisSube, girisDepo, girisTarihi) VALUES(1, 'Ekmek', 2, 'S1', 'D1', '2026-03-10') " +
                      "INSERT INTO STOK_SERI(urunID, urunAdi, miktar, girisSube, girisDepo, girisTarihi, cikisSube, cikisDepo, cikisTarihi) VALUES(1, 'Ekmek', 3, 'S1', 'D1', '2026-03-10', 'S1', 'D1', '2026-03-12') " +
                      "INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, miktar, toplamTutar, subeKodu) VALUES(2, 'D1', '2026-03-10', 'Giriş', 50, 100, 'S1') " +

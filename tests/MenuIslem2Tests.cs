@@ -118,7 +118,7 @@ namespace Tests
             GlobalDegiskenler.LOGODB = "";
             AyarlariKaydet.AyarYaz("LOGO", "0");
             AyarlariKaydet.AyarYaz("Yemeksepeti", "False");
-            SysaVo.Sifre.FirmaBilgileri.Ozellik16 = false;
+            SysaVo.Sifre.FirmaBilgileri.Ozellik16 = SysaVo.Sifre.FirmaBilgileri.Ozellik7 = false;
         }
 
         static T Alan<T>(object o, string ad)
@@ -326,28 +326,34 @@ namespace Tests
         }
 
         // "Depozito Takibi Raporu": per customer the year's opening, the deposits given in the range,
-        // those brought back and what is out, as the opening window and the deposit list booked them.
+        // those brought back and what is out, as the opening window, the counter sale screen
+        // ("Tezgah Satış", the crate's button touched for the customer picked) and the deposit list
+        // booked them.
         [SchemaFact]
         public void TheDepositReportTotalsOpeningGivenBackAndOutPerCustomer()
         {
-            c.Kaydet("DELETE FROM frBakiye DELETE FROM frGunlukTezgahSatis DELETE FROM frTezgahSatis");
+            c.Kaydet("DELETE FROM frBakiye DELETE FROM frGunlukTezgahSatis DELETE FROM frTezgahSatis DELETE FROM frResim WHERE baglantiTipi IN (1, 2)");
             long kasa = Ambalaj("Rapor Kasası");
+            long kategori = Ekle("INSERT INTO frSabitler(SabitTipi, deger1) OUTPUT INSERTED.sabitID INTO @RETID VALUES('urunSatisKategoriKodu', 'KASALAR')");
+            c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, @k, 1, 'KASALAR', 'Tezgah', 'MERKEZ', 0) " +
+                "INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk) VALUES(1, @u, 1, 'Rapor Kasası', 'KASALAR', 'Tezgah', 'MERKEZ', 0, 1, 'ADET', 0)",
+                c.SetParameter("@k", SqlDbType.BigInt, kategori), c.SetParameter("@u", SqlDbType.BigInt, kasa));
             long ali = Kart("Ali Depozito", 7), veli = Kart("Veli Depozito", 7);
-            Depozito(kasa, ali, 2);
-            Depozito(kasa, ali, 3);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik7 = true;
             var ana = Ana();
+            Booking2.TezgahSatisi(ana, "Ali Depozito", kasa, 5);
             DepozitoAcilisi(ana, ali, 5m);
             DepozitoAcilisi(ana, veli, 4m);
             Form takip = Menu(ana, "Depozito Takibi");
-            Liste(takip).FocusedRowHandle = Enumerable.Range(0, Liste(takip).RowCount).Single(i => D(Liste(takip).GetDataRow(i)["miktar"]) == 2m);
+            Liste(takip).FocusedRowHandle = 0;
             Dugme(takip, "Geldi");
 
             Form f = Menu(ana, "Depozito Takibi Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmDepozitoTakibiRaporu>(f);
             DataTable t = Rapor(f, bugun.AddDays(-1), bugun);
-            Assert.Equal(new[] { "Ali Depozito 5 5 2 8", "Veli Depozito 4 0 0 4" },
+            Assert.Equal(new[] { "Ali Depozito 5 5 1 9", "Veli Depozito 4 0 0 4" },
                 t.Rows.Cast<DataRow>().Select(r => r["musteri"] + " " + D(r["acilis"]).ToString("0") + " " + D(r["verilen"]).ToString("0") + " " + D(r["gelen"]).ToString("0") + " " + D(r["kalan"]).ToString("0")));
-            Assert.Equal(12m, t.Rows.Cast<DataRow>().Sum(r => D(r["kalan"])));
+            Assert.Equal(13m, t.Rows.Cast<DataRow>().Sum(r => D(r["kalan"])));
             Assert.Equal("Veli Depozito", Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
         }
 
@@ -378,30 +384,6 @@ namespace Tests
             Assert.Equal(10m, D(r["toplamIadeTutari"]));
             Assert.Equal("SI7", r["irsaliyeSeriNo"].ToString() + r["irsaliyeSiraNo"]);
             Assert.Equal(10m, D(Deger("SELECT bPeriod" + bugun.Month.ToString("00") + "Alacak FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)));
-        }
-
-        // "Sevkiyat İade Raporu": the returns booked on the branch's deliveries (Sevkiyat İade slips
-        // here), line by line with their amounts, of all cards or the chosen one; sales are left out.
-        [SchemaFact]
-        public void TheReturnReportListsTheReturnedLinesWithTheirAmounts()
-        {
-            c.Kaydet("DELETE FROM frSevkiyat");
-            long a = Kart("Rapor Bakkal A", 1), b = Kart("Rapor Bakkal B", 1), pogaca = Urun("Rapor Poğaça");
-            c.Kaydet("INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, subeKodu) " +
-                "VALUES(@t, 1, 1, 'Araç 1', @b, 'Rapor Bakkal A', @u, 'Rapor Poğaça', 10, 3, 30, 'MERKEZ')",
-                c.SetParameter("@t", SqlDbType.VarChar, Fonksiyonlar.gettrh(DateTime.Now)), c.SetParameter("@b", SqlDbType.BigInt, a), c.SetParameter("@u", SqlDbType.BigInt, pogaca));
-            var ana = Ana();
-            Form iade = Menu(ana, "Sevkiyat İade");
-            IadeFisi(iade, a, "SI", "8", pogaca, 4m, 3m);
-            IadeFisi(iade, b, "SI", "9", pogaca, 1m, 3.5m);
-
-            Form f = Menu(ana, "Sevkiyat İade Raporu");
-            Assert.IsType<DorneNo.FKMRaporlar.frmSevkiyatIadeRaporu>(f);
-            DataTable t = Rapor(f, bugun, bugun);
-            Assert.Equal(new[] { "Rapor Bakkal A SI8 4 12", "Rapor Bakkal B SI9 1 3,5" },
-                t.Rows.Cast<DataRow>().Select(r => r["frBayiAdi"] + " " + r["belgeNo"] + " " + D(r["iadeMiktari"]).ToString("0.##", new System.Globalization.CultureInfo("tr-TR")) + " " + D(r["iadeTutari"]).ToString("0.##", new System.Globalization.CultureInfo("tr-TR"))).OrderBy(x => x));
-            Assert.Equal(15.5m, t.Rows.Cast<DataRow>().Sum(r => D(r["iadeTutari"])));
-            Assert.Equal("SI9", Rapor(f, bugun, bugun, b).Rows.Cast<DataRow>().Single()["belgeNo"]);
         }
 
         // "Satınalma İrsaliye Girişi": a supplier's delivery note is kept with its lines and each

@@ -147,14 +147,6 @@ namespace Tests
                 Assert.Equal(23m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["tutar"]));
                 Assert.Equal("Bakkal", dt.Rows[0]["musteri"]);
             }
-            // Siparişler (dealer orders) by dealer: today's only
-            using (var f = new DorneNo.FKMRaporlar.frmSiparisRaporlari())
-            {
-                Alan<RadioGroup>(f, "rgGrup").EditValue = 1;
-                DataTable dt = Listele(f);
-                Assert.Equal(10m, Toplam(dt, "miktar", "bayi = 'Bakkal'"));
-                Assert.Equal(5m, Toplam(dt, "miktar", "bayi = 'Merkez Bayi'"));
-            }
             // Sipariş Listesi (Raporlar): one dealer's lines
             using (var f = new DorneNo.FKMRaporlar.frmSiparisler())
             {

@@ -531,7 +531,8 @@ namespace DorneNo
             }
 
 
-            GridColumn column = new GridColumn();
+            // the grid's own certificate column, shown with certificate tracking on, whatever layout was restored
+            GridColumn column = colSertifika;
             column.Caption = "Sertifika";
             column.FieldName = "Sertifika";
             if (GlobalDegiskenler.Certifica == true)

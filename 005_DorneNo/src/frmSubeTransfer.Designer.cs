@@ -272,7 +272,9 @@ namespace DorneNo
             this.colurunMalzemeID.ColumnEdit = this.repositoryItemGridLookUpEdit1;
             Kolon(this.gridSubeTransferView, this.colislemTipi, "colislemTipi", "islemTipi", "İşlem Tipi", true, true);
             this.colislemTipi.ColumnEdit = this.repositoryItemComboBox2;
-            Kolon(this.gridSubeTransferView, this.colkaynakSube, "colkaynakSube", "kaynakSube", "Gönderen Şube", true, false);
+            // (shown in order mode only: the branch the order is placed with, picked like the target branch)
+            Kolon(this.gridSubeTransferView, this.colkaynakSube, "colkaynakSube", "kaynakSube", "Gönderen Şube", true, true);
+            this.colkaynakSube.ColumnEdit = this.lookHedefSube;
             Kolon(this.gridSubeTransferView, this.colkaynakDepo, "colkaynakDepo", "kaynakDepo", "Gönderen Depo", true, true);
             this.colkaynakDepo.ColumnEdit = this.repositoryItemComboBox1;
             Kolon(this.gridSubeTransferView, this.colhedefSube, "colhedefSube", "hedefSube", "Hedef Şube", true, true);

@@ -7,8 +7,10 @@ using SolviRo;
 
 namespace DorneNo.FKMRaporlar
 {
-    // "Siparişler" (Raporlar > Siparişler): the dealers' orders (frSiparis) of a date range summed by
-    // product, by dealer and product, or by distribution unit and product.
+    // "Siparişler" (Raporlar > Siparişler): the dealers' orders of the branch's delivery sheets
+    // (frSevkiyat.siparisMiktari, as Sipariş Girişi writes them and the day's sheet takes them from
+    // frSiparis) of a date range summed by product, by dealer and product, or by distribution unit and
+    // product.
     public class frmSiparisRaporlari : RaporFormu
     {
         private RadioGroup rgGrup;
@@ -27,12 +29,12 @@ namespace DorneNo.FKMRaporlar
         protected override void Listele(DataTable dt)
         {
             int grup = Convert.ToInt32(rgGrup.EditValue);
-            string alan = grup == 1 ? "b.firinBayi AS bayi, " : grup == 2 ? "s.dagitimBirimi, " : "";
-            string grupla = grup == 1 ? "b.firinBayi, " : grup == 2 ? "s.dagitimBirimi, " : "";
-            Genel.baglanti.dtVeriDoldur(dt, "SELECT " + alan + @"s.urunID, u.urunAdi, SUM(s.miktar) AS miktar
-                FROM frSiparis AS s LEFT OUTER JOIN frUrun AS u ON u.urunID = s.urunID LEFT OUTER JOIN frBayiFirinFabrika AS b ON b.ID = s.bayiID
-                WHERE dbo.KISATARIH(s.tarih) BETWEEN @ilkTarih AND @sonTarih
-                GROUP BY " + grupla + "s.urunID, u.urunAdi ORDER BY " + grupla + "u.urunAdi", Parametreler());
+            string alan = grup == 1 ? "s.frBayiAdi AS bayi, " : grup == 2 ? "s.DagitimBirimiAdi AS dagitimBirimi, " : "";
+            string grupla = grup == 1 ? "s.frBayiAdi, " : grup == 2 ? "s.DagitimBirimiAdi, " : "";
+            Genel.baglanti.dtVeriDoldur(dt, "SELECT " + alan + @"s.urunNO AS urunID, s.urunAdi, SUM(s.siparisMiktari) AS miktar
+                FROM frSevkiyat AS s
+                WHERE s.subeKodu = @subeKodu AND ISNULL(s.siparisMiktari, 0) <> 0 AND dbo.KISATARIH(dbo.TARIHDONUSTUR(s.servisTarihi)) BETWEEN @ilkTarih AND @sonTarih
+                GROUP BY " + grupla + "s.urunNO, s.urunAdi ORDER BY " + grupla + "s.urunAdi", Parametreler());
         }
     }
 }

@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+using static Tests.Booking2;
+
+namespace Tests
+{
+    // Reports of the "Raporlar" menu on the business typed into the program's own entry windows:
+    // the main window behind the licence check (globals as Program.Main leaves them, login through
+    // frmLogin2) on a company database of SQL\FIRMA.sql, the cards set up as master data, the day's
+    // business booked through its windows (Booking2), the report opened from its menu item and its
+    // rows and totals checked against what was typed.
+    public class MenuRapor4Tests : IDisposable
+    {
+        const string Master = "Rapor4Master", Firma = "Rapor4Firma";
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Rapor Fırını') " +
+                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'SAHIL', 'Sahil Şubesi') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA'), ('" + Firma + "', 'MERKEZ', 'YAN'), ('" + Firma + "', 'SAHIL', 'ANA') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
+            return true;
+        });
+
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly string masterAyari = DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString;
+        readonly List<Form> acilan = new List<Form>();
+        readonly DateTime bugun = DateTime.Today;
+        string hata;
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
+
+        public MenuRapor4Tests()
+        {
+            bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
+            AyarlariKaydet.ProgramAdi = "MenuRapor4Tests";
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", Master);
+            AyarlariKaydet.AyarYaz("Firma", Firma);
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = Master;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Giris("MERKEZ");
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            Calistir("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
+                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
+                "DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = masterAyari;
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = GlobalDegiskenler.Certifica = false;
+            AyarlariKaydet.AyarYaz("Certifika", "0");
+        }
+
+        frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
+        }
+
+        // A report on FKMRaporlar.RaporFormu: its range today, the picker set, "Listele"; its rows.
+        static List<DataRow> Listele(Form f, object secim = null)
+        {
+            Alan<DateEdit>(f, "dateEdit1").EditValue = DateTime.Today;
+            Alan<DateEdit>(f, "dateEdit2").EditValue = DateTime.Today;
+            if (secim != null) Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secim;
+            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+            return ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().ToList();
+        }
+
+        static string Metin(DataRow r, params string[] alanlar)
+        {
+            return string.Join(" ", alanlar.Select(a => r[a] is decimal d ? d.ToString("0.##") : r[a].ToString().Trim()));
+        }
+
+        // Servis Defteri: the unit picked, its first round's deliveries typed in the sales window,
+        // then, with the round picker, the second round's.
+        [SchemaFact]
+        public void TheServiceBookListsTheRoundPickedOfTheUnitPicked()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Bayi("Bakkal", ekmek, 5m);
+            Bayi("Büfe", simit, 2m, 2);
+            var ana = AnaMenu();
+            Teslimat(ana, "Araç 1", 1, ("Bakkal", "Ekmek", 10m, 0m));
+            Teslimat(ana, "Araç 1", 2, ("Büfe", "Simit", 4m, 0m));
+
+            Form f = MenudenAc(ana, "Servis Defteri");
+            Alan<LookUpEdit>(f, "lookUpDagitimBirimi").EditValue = Convert.ToInt64(Deger("SELECT ID FROM frDagitimBirimleri"));
+            Func<string> defter = () => string.Join(", ", ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>()
+                .Select(r => Metin(r, "frBayiAdi", "urunAdi", "satisMiktari", "toplamTutar")));
+            Assert.Equal("Bakkal Ekmek 10 50", defter());
+            Alan<SpinEdit>(f, "spinServisNo").EditValue = 2m;
+            Assert.Equal("Büfe Simit 4 8", defter());
+            Assert.Null(hata);
+        }
+
+        // Ana Bayilere Göre Hareketler: the main dealer picked, its own and its sub-dealer's
+        // deliveries and the payment typed in the sales window.
+        [SchemaFact]
+        public void TheMainDealerMovementsTakeTheSubDealersIn()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            long merkez = Bayi("Merkez Bayi", ekmek, 5m);
+            Bayi("Bakkal", ekmek, 5m, anaBayi: merkez);
+            Bayi("Büfe", ekmek, 5m);
+            var ana = AnaMenu();
+            Teslimat(ana, "Araç 1", 1, ("Merkez Bayi", "Ekmek", 10m, 0m), ("Bakkal", "Ekmek", 4m, 15m), ("Büfe", "Ekmek", 3m, 0m));
+
+            Form f = MenudenAc(ana, "Ana Bayilere Göre Hareketler");
+            Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
+            Alan<BarEditItem>(f, "barBitis").EditValue = bugun;
+            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = merkez;
+            List<DataRow> ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
+            Assert.Equal(70m, ekstre.Sum(r => r.Field<decimal>("tutar")));
+            Assert.Equal(15m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
+            Assert.Null(hata);
+        }
+
+        // Sipariş Toplamları: the orders typed in Sipariş Girişi, summed per product.
+        [SchemaFact]
+        public void TheOrderTotalsSumTheOrdersPerProduct()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Bayi("Bakkal", ekmek, 5m);
+            Alis(Bayi("Büfe", ekmek, 5m), simit, 3m);
+            var ana = AnaMenu();
+            Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Büfe", "Ekmek", 5m), ("Büfe", "Simit", 3m));
+            Assert.Equal(new[] { "Ekmek 15", "Simit 3" }, Listele(MenudenAc(ana, "Sipariş Toplamları")).Select(r => Metin(r, "urunAdi", "miktar")));
+            Assert.Null(hata);
+        }
+
+        // Tedarikçi İcmali Kalemleri: the lines of the purchase invoice typed in Satınalma Fatura
+        // Girişi, with the supplier, quantity and amount.
+        [SchemaFact]
+        public void TheSupplierSummaryLinesListThePurchaseInvoiceLines()
+        {
+            long un = Urun("Un", 6m, 1m, "M"), maya = Urun("Maya", 5m, 1m, "M");
+            long degirmen = Tedarikci("Değirmen");
+            var ana = AnaMenu();
+            AlisFaturasi(ana, degirmen, "GF", "1", (un, 50m, null), (maya, 4m, null));
+
+            Form f = MenudenAc(ana, "Tedarikçi İcmali Kalemleri");
+            Alan<BarEditItem>(f, "barBaslangicTarihi").EditValue = bugun;
+            Assert.Equal(new[] { "Maya Değirmen A.Ş. 4 20", "Un Değirmen A.Ş. 50 300" }, Alan<DorneNo.LORSANORRaporlar.MalzemeRaporuDataSet>(f, "malzemeRaporuDataSet").frGelenFaturaDetay
+                .Rows.Cast<DataRow>().Select(r => Metin(r, "urunAdi", "firmaUnvan", "adet", "tutar")).OrderBy(x => x));
+            Assert.Null(hata);
+        }
+
+        // Depo Ürün Takip and Depo Malzeme Takip Raporu: per depot, the bread made on the production
+        // sheet and sent to the other depot; the flour bought on a purchase invoice and consumed on
+        // the bread's production order.
+        [SchemaFact]
+        public void TheDepotTrackingReportsListProductsAndMaterialsPerDepot()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), un = Urun("Un", 6m, 1m, "M");
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1); DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; " +
+                "INSERT INTO frUrunRecete(urunID, malzemeID, uretimIcınMiktar, tuketimMiktari, tuketimBirim) VALUES(" + ekmek + ", " + un + ", 10, 4, 1)");
+            var ana = AnaMenu();
+            AlisFaturasi(ana, Tedarikci("Değirmen"), "GF", "1", (un, 50m, null));
+            DepoTransferi(ana, (ekmek, 7m, "YAN"));
+            GunlukUretim(ana, ("Ekmek", "uretimMiktari", 100m));
+            Tuketim(ana, ekmek, "Un", 40m);
+
+            Assert.Equal("ANA Ekmek 100 7", Metin(Listele(MenudenAc(ana, "Depo Ürün Takip Raporu")).Single(), "depo", "urunAdi", "uretim", "depoya"));
+            Assert.Equal("ANA Un 50 40 10", Metin(Listele(MenudenAc(ana, "Depo Malzeme Takip Raporu")).Single(), "depo", "malzemeAdi", "giris", "cikis", "fark"));
+            Assert.Null(hata);
+        }
+
+        // Detaylı Şube Sipariş Raporu: the bread this branch ordered from the other branch in the
+        // branch order window, the part the other branch sent against it in its transfer window, and
+        // what is open; a transfer sent with no order is no order line.
+        [SchemaFact]
+        public void TheDetailedBranchOrderReportListsTheOrderLines()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            var ana = AnaMenu();
+            Form siparis = MenudenAc(ana, "Şube Ürün & Malzeme Siparişi");
+            Alan<ComboBoxEdit>(siparis, "comboBoxEdit3").EditValue = "MERKEZ";
+            GridView v = Alan<GridView>(siparis, "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", ekmek);
+                Yaz(v, v.FocusedRowHandle, "kaynakSube", "SAHIL");
+                Yaz(v, v.FocusedRowHandle, "siparisMiktari", 10m);
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            }, d => { d.Close(); return true; }));
+            Giris("SAHIL");
+            // the sending branch picked in the window, which opens on the branch picked last
+            Form cikis = MenudenAc(ana, "Şube Ürün & Malzeme Çıkışı");
+            Alan<ComboBoxEdit>(cikis, "comboBoxEdit3").EditValue = "SAHIL";
+            cikis.Close();
+            v = Alan<GridView>(MenudenAc(ana, "Şube Ürün & Malzeme Çıkışı"), "gridSubeTransferView");
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, Satir(v, "urunMalzemeID", ekmek), "miktar", 6m);
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", simit);
+                Yaz(v, v.FocusedRowHandle, "hedefSube", "MERKEZ");
+                Yaz(v, v.FocusedRowHandle, "miktar", 5m);
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            }));
+            Giris("MERKEZ");
+            Assert.Equal("MERKEZ SAHIL Ekmek 10 6 4", Metin(Listele(MenudenAc(ana, "Detaylı Şube Sipariş Raporu")).Single(),
+                "siparisVerenSube", "siparisAlanSube", "urunAdi", "siparisMiktari", "gonderilenMiktar", "kalanMiktar"));
+            Assert.Null(hata);
+        }
+
+        // Depo Sayım Raporu: the products counted in the depot window ("Malzeme Depo", stock type
+        // Ürün) against the stock left on the day's production sheet, the differences posted with
+        // "Sayım Miktarlarını Onayla": a shortage and a surplus with their value.
+        [SchemaFact]
+        public void TheDepotCountReportListsThePostedCountDifferences()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
+            var ana = AnaMenu();
+            GunlukUretim(ana, ("Ekmek", "uretimMiktari", 100m), ("Ekmek", "uretimEldeKalan", 20m));
+            Form f = MenudenAc(ana, "Malzeme Depo");
+            ((BarEditItemLink)Alan<BarEditItem>(f, "barEditItem3").links[0]).Editor.EditValue = "U";
+            GridView v = Alan<GridView>(f, "gridMalzemeler");
+            Assert.Equal(20m, Convert.ToDecimal(v.GetRowCellValue(Satir(v, "urunAdi", "Ekmek"), "miktar")));
+            Yaz(v, Satir(v, "urunAdi", "Ekmek"), "sayim", 18m);
+            Yaz(v, Satir(v, "urunAdi", "Simit"), "sayim", 4m);
+            Assert.Single(Cevapla(() => BarTikla(f, "Sayım Miktarlarını Onayla"), hayir: true));
+            Assert.Equal(new[] { "Ekmek -2 -10", "Simit 4 12" }, Listele(MenudenAc(ana, "Depo Sayım Raporu")).Select(r => Metin(r, "urunAdi", "sayimFarki", "farkTutari")));
+            Assert.Null(hata);
+        }
+
+        // Sertifika Raporu: with certificate tracking on (the parameter "Sertifika takibi"), the
+        // honey bought under a certificate on a purchase invoice, the part sold on a free sales
+        // invoice, and what remains.
+        [SchemaFact]
+        public void TheCertificateReportListsWhatCameInAndWentOut()
+        {
+            AyarlariKaydet.AyarYaz("Certifika", "1");
+            GlobalDegiskenler.BarkodOku();
+            long bal = Urun("Bal", 6m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + bal + ", 'MERKEZ', 'ANA'); DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; " +
+                "INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
+            long kafe = Bayi("Kafe", bal, 9m);
+            var ana = AnaMenu();
+            AlisFaturasi(ana, Tedarikci("Arıcı"), "GF", "1", (bal, 50m, "TS-1"));
+            SatisFaturasi(ana, kafe, "500", ("Bal", 20m));
+            Assert.Equal("Bal 50 20 30", Metin(Listele(MenudenAc(ana, "Sertifika Raporu")).Single(), "urunAdi", "giris", "cikis", "kalan"));
+            Assert.Equal("TS-1", Deger("SELECT sertifika FROM frSertifika WHERE durum = 1"));
+            Assert.Null(hata);
+        }
+
+        // Sevkiyat İade Raporu: the returns typed as return slips in Sevkiyat İade, line by line with
+        // their amounts, of all cards or the one picked; the delivery typed in the sales window is no
+        // return.
+        [SchemaFact]
+        public void TheReturnReportListsTheReturnedLinesWithTheirAmounts()
+        {
+            long pogaca = Urun("Poğaça", 3m, 1m);
+            long a = Bayi("Bakkal A", pogaca, 3m), b = Bayi("Bakkal B", pogaca, 3.5m);
+            var ana = AnaMenu();
+            Teslimat(ana, "Araç 1", 1, ("Bakkal A", "Poğaça", 10m, 0m));
+            Iade(ana, a, "SI", "8", (pogaca, 4m, 3m));
+            Iade(ana, b, "SI", "9", (pogaca, 1m, 3.5m));
+            Form f = MenudenAc(ana, "Sevkiyat İade Raporu");
+            Assert.Equal(new[] { "Bakkal A SI8 4 12", "Bakkal B SI9 1 3,5" }, Listele(f).Select(r => Metin(r, "frBayiAdi", "belgeNo", "iadeMiktari", "iadeTutari")).OrderBy(x => x));
+            Assert.Equal("SI9", Listele(f, b).Single()["belgeNo"]);
+            Assert.Null(hata);
+        }
+    }
+}

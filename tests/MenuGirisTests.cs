@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -94,40 +95,6 @@ namespace Tests
             GlobalDegiskenler.Master = false;
         }
 
-        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
-        static void Giris(string sube)
-        {
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
-        }
-
-        static T Alan<T>(object o, string ad)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new ArgumentException(ad);
-        }
-
-        static object Deger(string sql) { return Genel.baglanti.TekDeger(sql, null, false); }
-        static void Calistir(string sql) { Genel.baglanti.Kaydet(sql, null, false); }
-        static decimal Ondalik(string sql) { return Convert.ToDecimal(Deger(sql)); }
-
-        static IEnumerable<Control> Alti(Control c)
-        {
-            yield return c;
-            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
-        }
-
         frmAnaMenu AnaMenu()
         {
             var ana = new frmAnaMenu();
@@ -135,53 +102,6 @@ namespace Tests
             ana.Show();
             Application.DoEvents();
             return ana;
-        }
-
-        /// <summary>Clicks the main menu's item with this caption (wherever it sits) and gives the window it opened.</summary>
-        static Form MenudenAc(frmAnaMenu ana, string baslik)
-        {
-            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection c) =>
-                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Ogeler(i.DropDownItems)));
-            Alti(ana).OfType<MenuStrip>().SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
-            Application.DoEvents();
-            return ana.ActiveMdiChild;
-        }
-
-        /// <summary>Opens the nav bar's group and clicks its button with this caption.</summary>
-        static Form DugmedenAc(frmAnaMenu ana, string grup, string baslik)
-        {
-            Alti(ana).OfType<Button>().First(b => b.Text == grup && b.Parent is DevExpress.XtraNavBar.NavBarControl).PerformClick();
-            Application.DoEvents();
-            Alti(ana).OfType<SimpleButton>().First(b => b.Text == baslik && b.Visible).PerformClick();
-            Application.DoEvents();
-            return ana.ActiveMdiChild;
-        }
-
-        /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
-        static void BarTikla(Form f, string baslik)
-        {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
-            Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Tikla(Form f, string baslik)
-        {
-            Alti(f).OfType<Button>().First(b => b.Text == baslik && b.Visible).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
-        static void Yaz(GridView v, int satir, string alan, object deger)
-        {
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns[alan];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.EditingValue = Convert.ToString(deger, System.Globalization.CultureInfo.CurrentCulture);
-            v.CloseEditor();
-            Application.DoEvents();
         }
 
         /// <summary>
@@ -201,50 +121,6 @@ namespace Tests
                 .Where(x => typeof(GridView).IsAssignableFrom(x.FieldType)).Select(x => (GridView)x.GetValue(f)).Where(v => v != null)
                 .SelectMany(v => v.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()).Where(c => c.Visible).Select(c => c.Caption));
             Assert.Empty(yazilar.Where(y => y != null && adlar.Contains(y.Trim().TrimEnd(':').Trim())));
-        }
-
-        static int Satir(GridView v, string alan, object deger)
-        {
-            return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
-        }
-
-        /// <summary>
-        /// Runs a job while the dialogs it opens are answered: a message box gets its default button
-        /// (its text kept), any other new window is handed to cevap (which closes it).
-        /// </summary>
-        static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
-        {
-            var mesajlar = new List<string>();
-            var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var bekci = new Timer { Interval = 150 })
-            {
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (onceki.Contains(d) || !d.Visible) continue;
-                        // (a window being answered can open others: the tick runs again inside it)
-                        onceki.Add(d);
-                        if (d is MesajKutusu)
-                        {
-                            mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
-                            ((IButtonControl)d.AcceptButton).PerformClick();
-                        }
-                        else if (cevap == null || !cevap(d)) onceki.Remove(d);
-                    }
-                };
-                bekci.Start();
-                is_();
-            }
-            return mesajlar;
-        }
-
-        static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
-        {
-            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
-                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
-            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
-                fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
         }
 
         // A dealer card typed into the dealer window (nav "Bayiler"): the new card is active, the
@@ -458,18 +334,6 @@ namespace Tests
             Assert.Null(hata);
         }
 
-        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
-        static long Bayi(string ad, long urun, decimal fiyat)
-        {
-            object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
-            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
-            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
-                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
-                        Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
-            return bayi;
-        }
-
         // A delivery run from the main window ("Sevkiyat (F12)"): the day's sheet is made from the
         // routes, the unit's run opened from the pivot (double click) in the sales window
         // (frmSatis), where the quantity sold and the payment are typed in; the line's VAT and total
@@ -531,12 +395,6 @@ namespace Tests
             Assert.Null(hata);
         }
     
-
-        /// <summary>A supplier of the branch (bayiCinsiID 3, "Tedarikçi").</summary>
-        static long Tedarikci(string ad)
-        {
-            return Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, servisSira) VALUES('" + ad + "', '" + ad + " A.Ş.', 3, 1, 'MERKEZ', 1) SELECT SCOPE_IDENTITY()"));
-        }
 
         // A purchase invoice ("Satınalma Fatura Girişi"): Yeni opens the header, the supplier is
         // picked, series and number typed, "İrsaliyesiz Fatura" saves the header and opens the lines;

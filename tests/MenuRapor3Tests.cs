@@ -7,9 +7,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -70,18 +72,13 @@ namespace Tests
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
+            Giris("MERKEZ");
             GlobalDegiskenler.ParametreOku();
             Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
             Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri");
+                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
+                "DELETE FROM frServisDuzenleme; DELETE FROM frBayiAlis");
         }
 
         public void Dispose()
@@ -117,6 +114,15 @@ namespace Tests
                 if (i is ToolStripDropDownItem d)
                     foreach (ToolStripItem a in Ogeler(d.DropDownItems)) yield return a;
             }
+        }
+
+        frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
         }
 
         // The main window opened, the item of that caption on its menu or tool bar clicked; the
@@ -184,93 +190,107 @@ namespace Tests
             new clsBakiyeIslemleriZT().BorcDonemTutarArttir("Tedarikçi", 3, bugun.Year, bugun.Month.ToString(), 100);
         }
 
-        // Depo Durum Raporu: each depot's last remainder on the production sheet up to the day,
-        // and their sum.
+        // Depo Durum Raporu: what each depot has left, typed as "Elde Kalan" on its production
+        // sheet (the depot picked in the main window; yesterday's sheet, then today's), the last
+        // one up to the day, and their sum.
         [SchemaFact]
         public void TheDepotStateReportSumsTheDepotsLastRemainders()
         {
-            string sql = "INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimMiktari, uretimEldeKalan, uretimTezgah) VALUES(@p0, 1, 'Ekmek', @p1, 'MERKEZ', @p2, @p3, @p3)";
-            Kaydet(sql, T(dun, 6), "ANA", 100m, 30m);
-            Kaydet(sql, T(bugun, 6), "ANA", 80m, 12m);
-            Kaydet(sql, T(bugun, 6), "YAN", 20m, 5m);
-            Form f = Menuden("Depo Durum Raporu");
-            DataTable dt = Alan<PisirmeDataSet>(f, "pisirmeDataSet").DepoDurumu;
-            DataRow ekmek = dt.Rows.Cast<DataRow>().Single(r => r["urunAdi"].ToString() == "Ekmek");
-            Assert.Equal(17m, Convert.ToDecimal(ekmek["miktar"]));
-            Assert.Equal(new[] { 12m, 5m }, dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("__miktar")).Select(c => Convert.ToDecimal(ekmek[c])).OrderByDescending(x => x));
-            Assert.Equal(0m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single(r => r["urunAdi"].ToString() == "Simit")["miktar"]));
+            long lavas = Urun("Lavaş", 4m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + lavas + ", 'MERKEZ', 'ANA', 1), (" + lavas + ", 'MERKEZ', 'YAN', 1)");
+            var ana = AnaMenu();
+            foreach (var (depo, gun, kalan) in new[] { ("ANA", dun, 30m), ("ANA", bugun, 12m), ("YAN", bugun, 5m) })
+            {
+                Alan<BarEditItem>(ana, "depoSecimiEditItem").EditValue = depo;
+                Form sayfa = MenudenAc(ana, "Günlük Üretimler");
+                Alan<BarEditItem>(sayfa, "barUretimTarihi").EditValue = gun;
+                GridView v = Alan<GridView>(sayfa, "gridUretim");
+                Yaz(v, Satir(v, "uretimUrunId", lavas), "uretimEldeKalan", kalan);
+                v.UpdateCurrentRow();
+                sayfa.Close();
+            }
+            DataTable dt = Alan<PisirmeDataSet>(MenudenAc(ana, "Depo Durum Raporu"), "pisirmeDataSet").DepoDurumu;
+            DataRow r = dt.Rows.Cast<DataRow>().Single(x => Convert.ToInt64(x["urunID"]) == lavas);
+            Assert.Equal(17m, Convert.ToDecimal(r["miktar"]));
+            Assert.Equal(new[] { 12m, 5m }, dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("__miktar")).Select(c => Convert.ToDecimal(r[c])).OrderByDescending(x => x));
+            Assert.True(hata == null, hata);
         }
 
-        // Tedarikçi Hareketleri and Tedarikçi Fatura Listesi: the invoice is the supplier's credit,
-        // the payment its debit; the closing balance what is still owed.
+        // The supplier's business: 50 kg of flour at 6 (VAT 8 %) on a purchase invoice typed in its
+        // window, 100 paid to it from the daily till's cash book.
+        static long TedarikciIsleri(frmAnaMenu ana)
+        {
+            long un = Urun("Çavdar Unu", 6m, 8m, "M"), tedarikci = Tedarikci("Çavdar Değirmeni");
+            GelenFatura(ana, tedarikci, "CD", "1", (un, 50m));
+            Assert.Empty(KasaHareketi(ana, "Gider", "Tedarikçi", tedarikci, 100m));
+            return tedarikci;
+        }
+
+        // Tedarikçi Hareketleri, Tedarikçi Fatura Listesi and the branch statements (Tedarikçi Şube
+        // Hareketleri, Tedarikçi Şube Fatura Listesi, before a branch is picked: every branch): the
+        // invoice is the supplier's credit, the payment its debit, the closing balance what is still
+        // owed.
         [SchemaFact]
         public void TheSupplierStatementsListTheInvoiceAndThePayment()
         {
-            TedarikciHareketleri();
-            foreach (string baslik in new[] { "Tedarikçi Hareketleri", "Tedarikçi Fatura Listesi" })
+            var ana = AnaMenu();
+            long tedarikci = TedarikciIsleri(ana);
+            foreach (string baslik in new[] { "Tedarikçi Hareketleri", "Tedarikçi Fatura Listesi", "Tedarikçi Şube Hareketleri", "Tedarikçi Şube Fatura Listesi" })
             {
-                Form f = Menuden(baslik);
-                List<DataRow> ekstre = Ekstre(f, "barbslTarih", "barBtsTarih", 3);
-                Assert.True(hata == null, hata);
-                Assert.Equal(300m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
-                Assert.Equal(100m, ekstre.Sum(r => r.Field<decimal>("tutar")));
-                Assert.Equal(-200m, ekstre.Last().Field<decimal>("sonBakiye"));
+                List<DataRow> ekstre = Ekstre(MenudenAc(ana, baslik), "barbslTarih", "barBtsTarih", tedarikci);
+                Assert.True(hata == null, baslik + ": " + hata);
+                Assert.Equal(new[] { 324m, 100m, -224m }, new[] { ekstre.Sum(r => r.Field<decimal>("tahsilat")), ekstre.Sum(r => r.Field<decimal>("tutar")), ekstre.Last().Field<decimal>("sonBakiye") });
             }
         }
 
-        // Tedarikçi Şube Hareketleri and Tedarikçi Şube Fatura Listesi: with no branch picked the
-        // statement is of every branch, and the same rows as the statements above.
-        [SchemaFact]
-        public void TheSupplierBranchStatementsListEveryBranchBeforeOneIsPicked()
-        {
-            TedarikciHareketleri();
-            foreach (string baslik in new[] { "Tedarikçi Şube Hareketleri", "Tedarikçi Şube Fatura Listesi" })
-            {
-                Form f = Menuden(baslik);
-                List<DataRow> ekstre = Ekstre(f, "barbslTarih", "barBtsTarih", 3);
-                Assert.True(hata == null, hata);
-                Assert.Equal(300m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
-                Assert.Equal(100m, ekstre.Sum(r => r.Field<decimal>("tutar")));
-                Assert.Equal(-200m, ekstre.Last().Field<decimal>("sonBakiye"));
-            }
-        }
-
-        // Takvim, Rapor page: the counter customers' box sums the deliveries of counter
-        // customers only, and their payments in the cash book.
+        // Takvim, Rapor page: the counter customers' box takes the invoices of counter customers
+        // only ("Satış Faturası Düzenleme": a counter customer's, a dealer's) and their payments into
+        // the cash book, not the counter takings booked without a card (as the POS screen books a sale
+        // to no customer).
         [SchemaFact]
         public void TheCalendarsCounterCustomerBoxSumsCounterCustomersOnly()
         {
-            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, tahsilatTutari, subeKodu) VALUES(@p0, 1, @p1, @p2, 1, 'Ekmek', @p3, 5, @p4, @p5, 'MERKEZ')";
-            Kaydet(sql, T(bugun, 8), 2L, "Bakkal", 10m, 50m, 0m);
-            Kaydet(sql, T(bugun, 9), 4L, "Ayşe Hanım", 6m, 30m, 10m);
-            Kaydet(sql, T(dun, 9), 5L, "Can Bey", 2m, 10m, 0m);
-            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
-                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gelir', 'POS Müşterisi', 5, 'Can Bey', 4, 'MERKEZ')", T(bugun, 12));
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
+            long pogaca = Urun("Poğaça", 5m, 1m), bakkal = Bayi("Poğaçacı", pogaca, 4m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pogaca + ", 'MERKEZ', 'ANA')");
+            long musteri = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('Zehra Hanım', 'Zehra Hanım', 7, 1, 'MERKEZ') SELECT SCOPE_IDENTITY()"));
+            var ana = AnaMenu();
+            SatisFaturasi(ana, musteri, ("Poğaça", 6m));
+            SatisFaturasi(ana, bakkal, ("Poğaça", 10m));
+            Assert.Empty(KasaHareketi(ana, "Gelir", "POS Müşterisi", musteri, 14m));
+            Assert.Empty(KasaHareketi(ana, "Gelir", "POS Müşterisi", 0, 25m));
             // the report page comes with the licence's feature 3
             SysaVo.Sifre.FirmaBilgileri.Ozellik3 = true;
             Form f;
-            try { f = Menuden("Takvim"); }
+            try { f = MenudenAc(ana, "Takvim"); }
             finally { SysaVo.Sifre.FirmaBilgileri.Ozellik3 = false; }
             var ribbon = Alan<DevExpress.XtraBars.Ribbon.RibbonControl>(f, "ribbonControl1");
             ribbon.SelectedPage = Alan<DevExpress.XtraBars.Ribbon.RibbonPage>(f, "ribbonPage3");
             Application.DoEvents();
             Assert.True(hata == null, hata);
-            Assert.Equal(new[] { 30m, 14m, 16m }, new[] { "txtPOSBorc", "txtPOSAlacak", "txtPOSBakiye" }.Select(k => Convert.ToDecimal(Alan<TextEdit>(f, k).Text)));
+            Assert.Equal(new[] { 30.3m, 14m, 16.3m }, new[] { "txtPOSBorc", "txtPOSAlacak", "txtPOSBakiye" }.Select(k => Convert.ToDecimal(Alan<TextEdit>(f, k).Text)));
         }
 
-        // Tahsilat Raporu: the collections taken on the branch's deliveries and the payments the
-        // dealers made into the cash book, the other branch's left out.
+        // Tahsilat Raporu and Faturalı Tahsilat Raporu: the collection taken on an invoiced delivery
+        // and a dealer's payment into the branch's cash book; a payment into the other branch's
+        // cash book is left out.
         [SchemaFact]
-        public void TheCollectionReportTakesTheCashBookPaymentsOfTheBranch()
+        public void TheCollectionReportsTakeTheDeliveriesAndTheCashBookOfTheBranch()
         {
-            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, tahsilatTutari, tahsilatTipi, subeKodu) VALUES(@p0, 1, 2, 'Bakkal', 1, 'Ekmek', 10, 5, 50, @p1, 'Nakit', @p2)";
-            Kaydet(sql, T(bugun, 8), 20m, "MERKEZ");
-            Kaydet(sql, T(bugun, 8), 7m, "SAHIL");
-            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
-                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gelir', 'Bayi', 2, 'Bakkal', 50, 'MERKEZ')", T(dun, 17));
-            DataTable dt = Listele(Menuden("Tahsilat Raporu"));
-            Assert.Equal(new[] { 50m, 20m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["tahsilatTutari"])));
-            Assert.Equal(new[] { dun, bugun }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["tarih"])));
+            long simit = Urun("Susamlı Simit", 5m, 1m), bayi = Bayi("Simitçi", simit, 5m);
+            long sahil = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('Sahil Bakkal', 'Sahil Bakkal', 1, 1, 'SAHIL') SELECT SCOPE_IDENTITY()"));
+            var ana = AnaMenu();
+            Teslimat(ana, d => Sat(d, bayi, simit, 10m, 20m), System.IO.Path.GetTempFileName(), System.IO.Path.GetTempFileName());
+            Assert.Empty(KasaHareketi(ana, "Gelir", "Bayi", bayi, 30m));
+            Giris("SAHIL");
+            Assert.Empty(KasaHareketi(ana, "Gelir", "Bayi", sahil, 7m));
+            Giris("MERKEZ");
+            foreach (string baslik in new[] { "Tahsilat Raporu", "Faturalı Tahsilat Raporu" })
+            {
+                DataTable dt = Listele(MenudenAc(ana, baslik));
+                Assert.Equal(new[] { "Simitçi 20", "Simitçi 30" }, dt.Rows.Cast<DataRow>().Select(r => r["bayi"] + " " + Convert.ToDecimal(r["tahsilatTutari"]).ToString("0.##")).OrderBy(x => x));
+            }
+            Assert.True(hata == null, hata);
         }
 
         // Servis Defteri: the unit picked, the first round's lines, then the second round's.
@@ -377,17 +397,19 @@ namespace Tests
             Assert.Equal(new object[] { "Un", 50m, 20m, 30m }, new object[] { r["urunAdi"], Convert.ToDecimal(r["giris"]), Convert.ToDecimal(r["cikis"]), Convert.ToDecimal(r["kalan"]) });
         }
 
-        // İrsaliye İcmali: the waybills per dealer with their totals, as it opens.
+        // İrsaliye İcmali: the waybill of a delivery typed in the sales window, with its net, VAT
+        // and total, as the window opens.
         [SchemaFact]
-        public void TheWaybillSummaryListsTheWaybills()
+        public void TheWaybillSummaryListsTheWaybillOfADelivery()
         {
-            string sql = "INSERT INTO frSevkiyat(servisTarihi, servisNo, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) VALUES(@p0, 1, 'Araç 1', 2, 'Bakkal', @p1, 'Ekmek', 2, 5, @p2, @p3, 'IR', @p4, '', '', 'MERKEZ')";
-            Kaydet(sql, T(bugun, 8), 1L, 1m, 10m, "7");
-            Kaydet(sql, T(bugun, 8), 2L, 1m, 11m, "7");
-            Kaydet(sql, T(dun, 8), 1L, 0m, 99m, "6");
-            Form f = Menuden("İrsaliye İcmali");
-            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Single(x => x["irsaliyeSiraNo"].ToString() == "7");
-            Assert.Equal(new object[] { "7", "Bakkal", 21m, 2m }, new object[] { r["irsaliyeSiraNo"], r["firinBayi"], Convert.ToDecimal(r["toplamYekun"]), Convert.ToDecimal(r["kdvTutari"]) });
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'irsaliye'; INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'IR', '7')");
+            long pide = Urun("Pide", 12m, 10m), pideci = Bayi("Pideci", pide, 11m);
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => Sat(d, pideci, pide, 10m), System.IO.Path.GetTempFileName()));
+            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(MenudenAc(ana, "İrsaliye İcmali"), "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "IR", "7", "Pideci", 100m, 10m, 110m }, new object[] { r["irsaliyeSeriNo"], r["irsaliyeSiraNo"], r["firinBayi"],
+                Convert.ToDecimal(r["toplamTutar"]), Convert.ToDecimal(r["kdvTutari"]), Convert.ToDecimal(r["toplamYekun"]) });
+            Assert.True(hata == null, hata);
         }
     }
 }

@@ -187,7 +187,7 @@ namespace SolviRo
         private static void Kasa(string kimler, long id, string bTip, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak)
         {
             string sql = "SELECT ISNULL(SUM(khIslemTutari), 0) FROM frKasaHareketleri WHERE khIslemKaynagiTipi = @bTip AND " +
-                "(@id = 0 OR khIslemKaynagiID IN (" + kimler + ")) AND khIslemTarihi BETWEEN @t1 AND @t2 AND khIslemTuru = ";
+                "khIslemKaynagiID IN (" + Kartlar(kimler, id, bTip) + ") AND khIslemTarihi BETWEEN @t1 AND @t2 AND khIslemTuru = ";
             borc += Toplam(sql + "'Gider'", id, bTip, t1, t2);
             alacak += Toplam(sql + "'Gelir'", id, bTip, t1, t2);
         }
@@ -198,13 +198,21 @@ namespace SolviRo
         public static readonly string[] KartTipleri = { "Bayi", "Firma", "Tedarikçi", "Şube", "Özel", "Banka", "POS Müşterisi" };
 
         /// <summary>
+        /// The cards whose movements count: kimler, or for id 0 every card of the kind (not a
+        /// movement of no card, as a counter sale to no customer is booked).
+        /// </summary>
+        private static string Kartlar(string kimler, long id, string bTip)
+        {
+            return id == 0 ? "SELECT ID FROM frBayiFirinFabrika WHERE bayiCinsiID = " + (Array.IndexOf(KartTipleri, bTip) + 1) : kimler;
+        }
+
+        /// <summary>
         /// Deliveries of the dealers: sales are debit, returns and collections on delivery are
         /// credit. faturali counts only invoiced deliveries. Id 0 takes every card of the kind.
         /// </summary>
         private static void Sevkiyat(string kimler, bool faturali, bool subesiz, long id, string bTip, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak)
         {
-            if (id == 0) kimler = "SELECT ID FROM frBayiFirinFabrika WHERE bayiCinsiID = " + (Array.IndexOf(KartTipleri, bTip) + 1);
-            string kosul = " FROM frSevkiyat WHERE frBayiNo IN (" + kimler + ") AND servisTarihi BETWEEN @t1 AND @t2" +
+            string kosul = " FROM frSevkiyat WHERE frBayiNo IN (" + Kartlar(kimler, id, bTip) + ") AND servisTarihi BETWEEN @t1 AND @t2" +
                 (subesiz ? "" : " AND subeKodu = @subeKodu") + (faturali ? " AND ISNULL(faturaSiraNo, '') <> ''" : "");
             borc += Toplam("SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0)" + kosul, id, bTip, t1, t2);
             alacak += Toplam("SELECT ISNULL(SUM(ISNULL(toplamIadeTutari, 0) + ISNULL(toplamBayatIadeTutari, 0) + ISNULL(tahsilatTutari, 0)), 0)" + kosul, id, bTip, t1, t2);

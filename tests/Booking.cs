@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DorneNo;
+using SolviRo;
+using Xunit;
+
+namespace Tests
+{
+    // What the tests that work the program's windows share (used with "using static"): the login,
+    // finding a window's controls, opening a window from the main window's menu or nav bar, typing
+    // into grids and answering the dialogs a job opens, the master data the entry windows need,
+    // and the business booked through the entry windows themselves.
+    public static class Booking
+    {
+        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
+        public static void Giris(string sube)
+        {
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
+                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+        }
+
+        public static T Alan<T>(object o, string ad)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(ad);
+        }
+
+        public static object Deger(string sql) { return Genel.baglanti.TekDeger(sql, null, false); }
+        public static void Calistir(string sql) { Genel.baglanti.Kaydet(sql, null, false); }
+        public static decimal Ondalik(string sql) { return Convert.ToDecimal(Deger(sql)); }
+
+        public static IEnumerable<Control> Alti(Control c)
+        {
+            yield return c;
+            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
+        }
+
+        /// <summary>
+        /// Clicks the main window's item with this caption (wherever it sits in the menu, else on a
+        /// tool bar) and gives the window it opened.
+        /// </summary>
+        public static Form MenudenAc(frmAnaMenu ana, string baslik)
+        {
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            Alti(ana).OfType<ToolStrip>().OrderBy(m => m is MenuStrip ? 0 : 1).SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Opens the nav bar's group and clicks its button with this caption.</summary>
+        public static Form DugmedenAc(frmAnaMenu ana, string grup, string baslik)
+        {
+            Alti(ana).OfType<Button>().First(b => b.Text == grup && b.Parent is DevExpress.XtraNavBar.NavBarControl).PerformClick();
+            Application.DoEvents();
+            Alti(ana).OfType<SimpleButton>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+            return ana.ActiveMdiChild;
+        }
+
+        /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
+        public static void BarTikla(Form f, string baslik)
+        {
+            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Tikla(Form f, string baslik)
+        {
+            Alti(f).OfType<Button>().First(b => b.Text == baslik && b.Visible).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
+        public static void Yaz(GridView v, int satir, string alan, object deger)
+        {
+            v.FocusedRowHandle = satir;
+            v.FocusedColumn = v.Columns[alan];
+            v.ShowEditor();
+            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
+            else v.EditingValue = Convert.ToString(deger, System.Globalization.CultureInfo.CurrentCulture);
+            v.CloseEditor();
+            Application.DoEvents();
+        }
+
+        public static int Satir(GridView v, string alan, object deger)
+        {
+            return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
+        }
+
+        /// <summary>
+        /// Runs a job while the dialogs it opens are answered: a message box gets its default button
+        /// (its text kept), any other new window is handed to cevap (which closes it).
+        /// </summary>
+        public static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
+        {
+            var mesajlar = new List<string>();
+            var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            using (var bekci = new Timer { Interval = 150 })
+            {
+                bekci.Tick += (s, e) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (onceki.Contains(d) || !d.Visible) continue;
+                        // (a window being answered can open others: the tick runs again inside it)
+                        onceki.Add(d);
+                        if (d is MesajKutusu)
+                        {
+                            mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
+                            ((IButtonControl)d.AcceptButton).PerformClick();
+                        }
+                        else if (cevap == null || !cevap(d)) onceki.Remove(d);
+                    }
+                };
+                bekci.Start();
+                is_();
+            }
+            return mesajlar;
+        }
+
+        public static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
+        {
+            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
+                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
+            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
+                fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
+        public static long Bayi(string ad, long urun, decimal fiyat)
+        {
+            object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
+            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
+            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
+                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
+                        Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
+            return bayi;
+        }
+
+        /// <summary>A supplier of the branch (bayiCinsiID 3, "Tedarikçi").</summary>
+        public static long Tedarikci(string ad)
+        {
+            return Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, servisSira) VALUES('" + ad + "', '" + ad + " A.Ş.', 3, 1, 'MERKEZ', 1) SELECT SCOPE_IDENTITY()"));
+        }
+
+        /// <summary>
+        /// A delivery run of unit "Araç 1" from the nav button "Sevkiyat (F12)": the day's sheet is
+        /// made from the routes, the unit's run opened from the pivot (double click) in the sales
+        /// window (frmSatis), where satis types the lines; the priced waybill is printed into the
+        /// file irsaliye and the window closed; with a file fatura, the unit's invoices are printed
+        /// into it from the delivery window. The messages the job showed.
+        /// </summary>
+        public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null)
+        {
+            string ayar = Genel.FirmaKodu + "_" + Genel.SubeKodu + "-";
+            AyarlariKaydet.AyarYaz(ayar + "IrsaliyeDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(ayar + "IrsaliyeYazici", irsaliye);
+            AyarlariKaydet.AyarYaz(ayar + "FaturaDosyayaYazdir", "1");
+            AyarlariKaydet.AyarYaz(ayar + "FaturaYazici", fatura ?? "");
+            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
+            var pivot = sevkiyat.pivotGridControl1;
+            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
+            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
+            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+            {
+                if (!(d is frmSatis)) return false;
+                satis(d);
+                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
+                d.Close();
+                return true;
+            });
+            if (fatura != null) mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
+            return mesajlar;
+        }
+
+        /// <summary>Types into the sales window (frmSatis) the quantity sold to the dealer and the payment taken on that line.</summary>
+        public static void Sat(Form satis, long bayi, long urun, decimal miktar, decimal tahsilat = 0)
+        {
+            GridView v = Alan<GridView>(satis, "gridSatis");
+            int s = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "frBayiNo")) == bayi && Convert.ToInt64(v.GetRowCellValue(i, "urunNO")) == urun);
+            Yaz(v, s, "satisMiktari", miktar);
+            if (tahsilat != 0) Yaz(v, s, "tahsilatTutari", tahsilat);
+        }
+
+        /// <summary>
+        /// A purchase invoice typed into "Satınalma Fatura Girişi": Yeni opens the header, the
+        /// supplier is picked, series and number typed, "İrsaliyesiz Fatura" saves the header and
+        /// opens the lines; each material is picked on the new line and its quantity typed; the
+        /// lines' footer total is taken before Kaydet closes the invoice. The window and that total.
+        /// </summary>
+        public static (Form, string) GelenFatura(frmAnaMenu ana, long tedarikci, string seri, string no, params (long urun, decimal miktar)[] kalemler)
+        {
+            Form f = MenudenAc(ana, "Satınalma Fatura Girişi");
+            GridView v = Alan<GridView>(f, "gridFatura");
+            string toplam = null;
+            Assert.Empty(Cevapla(() =>
+            {
+                BarTikla(f, "Yeni");
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = seri;
+                Alan<TextEdit>(f, "txtFaturaNo").Text = no;
+                Tikla(f, "İrsaliyesiz Fatura");
+                Assert.True(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Visible);
+                foreach (var (urun, miktar) in kalemler)
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
+                    Yaz(v, v.FocusedRowHandle, "adet", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                toplam = v.Columns["kdvliTutar"].SummaryText;
+                BarTikla(f, "Kaydet");
+            }));
+            return (f, toplam);
+        }
+
+        /// <summary>A double click on the grid (its view's DoubleClick).</summary>
+        public static void CiftTikla(GridView v)
+        {
+            DataGridView g = Alti(v.GridControl).OfType<DataGridView>().First();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A movement typed into the daily till's cash book ("Günlük Kasa"): on the new line income
+        /// or expense and the source type are picked, a double click on the source opens the list
+        /// of cards of that type, where the card is picked (double click; none for kart 0), the amount
+        /// is typed, and Kaydet saves it. The messages the job showed.
+        /// </summary>
+        public static List<string> KasaHareketi(frmAnaMenu ana, string turu, string kaynakTipi, long kart, decimal tutar)
+        {
+            Form f = MenudenAc(ana, "Günlük Kasa");
+            GridView v = Alan<GridView>(f, "gridView1");
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "khIslemTuru", turu);
+                int s = v.FocusedRowHandle;
+                Yaz(v, s, "khIslemKaynagiTipi", kaynakTipi);
+                v.FocusedColumn = v.Columns["khIslemKaynagiText"];
+                if (kart != 0) CiftTikla(v);
+                Yaz(v, s, "khIslemTutari", tutar);
+                Tikla(f, "Kaydet");
+            }, d =>
+            {
+                if (!(d is DorneNo.Tanimlamalar.frmBayiList)) return false;
+                GridView l = Alan<GridView>(d, "gridBayiList");
+                l.FocusedRowHandle = Satir(l, "ID", kart);
+                CiftTikla(l);
+                return true;
+            });
+            f.Close();
+            return mesajlar;
+        }
+
+        /// <summary>
+        /// A free sales invoice typed into "Satış Faturası Düzenleme": the card is picked (the number
+        /// the branch's series gave, which picking a card clears, typed back), "Fatura Satırları"
+        /// shows the lines, each product is picked by name on the new line and its quantity typed;
+        /// the lines' footer total is taken before Kaydet saves the invoice and the window is
+        /// closed. The window and that total.
+        /// </summary>
+        public static (Form, string) SatisFaturasi(frmAnaMenu ana, long kart, params (string urun, decimal miktar)[] kalemler)
+        {
+            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+            GridView v = Alan<GridView>(f, "gridFatura");
+            string toplam = null;
+            Assert.Empty(Cevapla(() =>
+            {
+                var no = Alan<TextEdit>(f, "txtFaturaNo");
+                string sira = no.Text;
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = kart;
+                // Mono's ComboBox raises no TextChanged going from the empty item to the series,
+                // so the number picking the card cleared is typed in again
+                f.ActiveControl = no;
+                no.Text = sira;
+                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
+                Tikla(f, "Fatura Satırları");
+                foreach (var (urun, miktar) in kalemler)
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
+                    Yaz(v, v.FocusedRowHandle, "satisMiktari", miktar);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }
+                toplam = v.Columns["toplamTutar"].SummaryText;
+                BarTikla(f, "Kaydet");
+            }));
+            f.Close();
+            return (f, toplam);
+        }
+    }
+}

@@ -280,8 +280,7 @@ namespace Tests
         /// A free sales invoice typed into "Satış Faturası Düzenleme": the card is picked (the number
         /// the branch's series gave, which picking a card clears, typed back), "Fatura Satırları"
         /// shows the lines, each product is picked by name on the new line and its quantity typed;
-        /// the lines' footer total is taken before Kaydet saves the invoice and the window is
-        /// closed. The window and that total.
+        /// the lines' footer total is taken before Kaydet saves the invoice. The window and that total.
         /// </summary>
         public static (Form, string) SatisFaturasi(frmAnaMenu ana, long kart, params (string urun, decimal miktar)[] kalemler)
         {
@@ -299,6 +298,7 @@ namespace Tests
                 no.Text = sira;
                 f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
                 Tikla(f, "Fatura Satırları");
+                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
                 foreach (var (urun, miktar) in kalemler)
                 {
                     Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
@@ -308,7 +308,6 @@ namespace Tests
                 toplam = v.Columns["toplamTutar"].SummaryText;
                 BarTikla(f, "Kaydet");
             }));
-            f.Close();
             return (f, toplam);
         }
     }

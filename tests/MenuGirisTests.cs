@@ -347,37 +347,19 @@ namespace Tests
             long ekmek = Urun("Ekmek", 12m, 10m);
             long bakkal = Bayi("Bakkal", ekmek, 11m);
             string irsaliye = System.IO.Path.GetTempFileName(), fatura = System.IO.Path.GetTempFileName();
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeYazici", irsaliye);
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaYazici", fatura);
             var ana = AnaMenu();
 
-            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
-            AdlarDegil(sevkiyat);
-            Assert.Equal("Sevkiyat", sevkiyat.Text);
-            var pivot = sevkiyat.pivotGridControl1;
-            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
-            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
-            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
-            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
             string baslik = null;
-            var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+            var mesajlar = Teslimat(ana, d =>
             {
-                if (!(d is frmSatis)) return false;
                 baslik = d.Text;
                 AdlarDegil(d);
-                GridView v = Alan<GridView>(d, "gridSatis");
-                int s = Satir(v, "urunAdi", "Ekmek");
-                Yaz(v, s, "satisMiktari", 10m);
-                Yaz(v, s, "tahsilatTutari", 60m);
-                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
-                d.Close();
-                return true;
-            });
+                Sat(d, bakkal, ekmek, 10m, 60m);
+            }, irsaliye, fatura);
+            var sevkiyat = ana.ActiveMdiChild;
+            AdlarDegil(sevkiyat);
+            Assert.Equal("Sevkiyat", sevkiyat.Text);
             Assert.StartsWith("Sevkiyat Satış Girişi - [Araç 1]", baslik);
-            mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
             Assert.Equal(1, mesajlar.Count(m => m.Contains("F") && m.Contains("100 Sıra nolu Faturanın Takılı")));
             Assert.Single(mesajlar);
 
@@ -409,28 +391,10 @@ namespace Tests
             long tedarikci = Tedarikci("Değirmen");
             var ana = AnaMenu();
 
-            var f = (frmGelenFaturaGirisi)MenudenAc(ana, "Satınalma Fatura Girişi");
+            var (f, toplam) = GelenFatura(ana, tedarikci, "DG", "1001", (un, 10m), (maya, 4m));
             AdlarDegil(f);
             Assert.Equal("Satınalma Fatura Girişi", f.Text);
-            GridView v = Alan<GridView>(f, "gridFatura");
-            Assert.Empty(Cevapla(() =>
-            {
-                BarTikla(f, "Yeni");
-                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
-                Alan<TextEdit>(f, "txtFaturaSeri").Text = "DG";
-                Alan<TextEdit>(f, "txtFaturaNo").Text = "1001";
-                Tikla(f, "İrsaliyesiz Fatura");
-                Assert.True(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Visible);
-                foreach (var (urun, miktar) in new[] { (un, 10m), (maya, 4m) })
-                {
-                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
-                    int satir = v.FocusedRowHandle;
-                    Yaz(v, satir, "adet", miktar);
-                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                }
-                Assert.Equal("239,60", v.Columns["kdvliTutar"].SummaryText);
-                BarTikla(f, "Kaydet");
-            }));
+            Assert.Equal("239,60", toplam);
             Assert.Contains("Önceki Bakiye", Alan<DevExpress.XtraBars.BarStaticItem>(f, "staticBayiBakiye").Caption);
 
             DataRow h = Genel.baglanti.dtVeriGoster("SELECT * FROM frGelenFaturaHeader", null, false).Rows.Cast<DataRow>().Single();
@@ -461,34 +425,10 @@ namespace Tests
             long kafe = Bayi("Kafe", pasta, 90m);
             var ana = AnaMenu();
 
-            var f = (frmSerbestFaturaGirisi)MenudenAc(ana, "Satış Faturası Düzenleme");
+            var (f, toplam) = SatisFaturasi(ana, kafe, ("Pasta", 3m), ("Kurabiye", 5m));
             AdlarDegil(f);
             Assert.Equal("Satış Faturası Düzenleme", f.Text);
-            GridView v = Alan<GridView>(f, "gridFatura");
-            Assert.Empty(Cevapla(() =>
-            {
-                var no = Alan<TextEdit>(f, "txtFaturaNo");
-                Assert.Equal("SF500", Alan<ComboBox>(f, "cmbFaturaSeri").Text + no.Text);
-                Alan<LookUpEdit>(f, "lkFirma").EditValue = kafe;
-                // picking the dealer reads the series again; Mono's ComboBox raises no TextChanged
-                // going from the empty item to the series, so the number it cleared is typed in
-                Assert.Equal("SF", Alan<ComboBox>(f, "cmbFaturaSeri").Text);
-                f.ActiveControl = no;
-                no.Text = "500";
-                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
-                Tikla(f, "Fatura Satırları");
-                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
-                foreach (var (urun, miktar) in new[] { ("Pasta", 3m), ("Kurabiye", 5m) })
-                {
-                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
-                    int satir = v.FocusedRowHandle;
-                    Yaz(v, satir, "satisMiktari", miktar);
-                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                }
-                Assert.Equal("398,00", v.Columns["toplamTutar"].SummaryText);
-                BarTikla(f, "Kaydet");
-            }));
-
+            Assert.Equal("398,00", toplam);
             Assert.Equal(new[] { "Kafe SF 500 Kurabiye 5 20 100 1 101", "Kafe SF 500 Pasta 3 90 270 27 297" },
                 Genel.baglanti.dtVeriGoster("SELECT s.frBayiAdi, s.faturaSeriNo, s.faturaSiraNo, u.urunAdi, s.satisMiktari, s.ondalikFiyati, s.malToplami, s.kdvTutari, s.toplamTutar FROM frSevkiyat s JOIN frUrun u ON u.urunID = s.urunNO WHERE s.frBayiNo = " + kafe + " ORDER BY u.urunAdi", null, false)
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -17,9 +16,10 @@ namespace Tests
 {
     // Reports of the "Raporlar" menu clicked in the main window behind the licence check (the
     // globals as Program.Main leaves them: login through frmLogin2 on a master database of
-    // SQL\SCRIPT.sql and a company database of SQL\FIRMA.sql): two days of business (yesterday and
-    // today) on two dealers, a supplier, two products and two depots of branch MERKEZ, each report's
-    // rows and totals read back from its window.
+    // SQL\SCRIPT.sql and a company database of SQL\FIRMA.sql, branches MERKEZ with depots ANA and
+    // YAN, and SAHIL): the business a report reads is booked through the program's own entry
+    // windows (tests/Booking.cs), then the report is opened from its menu item and its rows and
+    // totals are read back from its window.
     public class MenuRapor3Tests : IDisposable
     {
         const string Master = "Rapor3Master", Firma = "Rapor3Firma";
@@ -96,26 +96,6 @@ namespace Tests
             GlobalDegiskenler.Master = false;
         }
 
-        static T Alan<T>(object o, string ad)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(ad);
-        }
-
-        static IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection items)
-        {
-            foreach (ToolStripItem i in items)
-            {
-                yield return i;
-                if (i is ToolStripDropDownItem d)
-                    foreach (ToolStripItem a in Ogeler(d.DropDownItems)) yield return a;
-            }
-        }
-
         frmAnaMenu AnaMenu()
         {
             var ana = new frmAnaMenu();
@@ -129,24 +109,10 @@ namespace Tests
         // window it opened.
         Form Menuden(string baslik)
         {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            Kontroller<ToolStrip>(ana).SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
-            Application.DoEvents();
+            Form f = MenudenAc(AnaMenu(), baslik);
             Assert.True(hata == null, hata);
-            Assert.NotNull(ana.ActiveMdiChild);
-            return ana.ActiveMdiChild;
-        }
-
-        static IEnumerable<T> Kontroller<T>(Control c)
-        {
-            foreach (Control alt in c.Controls)
-            {
-                if (alt is T t) yield return t;
-                foreach (T a in Kontroller<T>(alt)) yield return a;
-            }
+            Assert.NotNull(f);
+            return f;
         }
 
         // A report on FKMRaporlar.RaporFormu: its range yesterday..today, the picker set, "Listele".
@@ -255,8 +221,8 @@ namespace Tests
             Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pogaca + ", 'MERKEZ', 'ANA')");
             long musteri = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('Zehra Hanım', 'Zehra Hanım', 7, 1, 'MERKEZ') SELECT SCOPE_IDENTITY()"));
             var ana = AnaMenu();
-            SatisFaturasi(ana, musteri, ("Poğaça", 6m));
-            SatisFaturasi(ana, bakkal, ("Poğaça", 10m));
+            foreach (var (kart, miktar) in new[] { (musteri, 6m), (bakkal, 10m) })
+                SatisFaturasi(ana, kart, ("Poğaça", miktar)).Item1.Close();
             Assert.Empty(KasaHareketi(ana, "Gelir", "POS Müşterisi", musteri, 14m));
             Assert.Empty(KasaHareketi(ana, "Gelir", "POS Müşterisi", 0, 25m));
             // the report page comes with the licence's feature 3

@@ -2,7 +2,7 @@
 # Starts the e-document service under mono-service (absolute path), with PostgreSQL, the SQL Server
 # replacement and the integrator stand-ins (stubs/Services) running. --debug keeps it in the foreground.
 # C:\BELDENO is 002_eEvrak/bin/Debug/BELDENO (setting BELDENO in eEvrak.exe.config): the .ini files the
-# service reads go into its Config folder (README, section 002_eEvrak).
+# service reads go into its Config folder (README, section "E-documents").
 set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"; cd "$ROOT"
 export MONO_IOMAP=all LANG=tr_TR.UTF-8

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the main program: PostgreSQL and the SQL Server replacement when they are not running,
+# Starts the main program: PostgreSQL, the SQL Server replacement and the service stand-ins when they are not running,
 # then `mono DorneNo.exe` (under xvfb-run when there is no display). It stops at the licence prompt.
 set -u
 ROOT="$(cd "$(dirname "$0")" && pwd)"; cd "$ROOT"

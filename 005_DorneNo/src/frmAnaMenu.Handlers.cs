@@ -7,7 +7,7 @@ namespace DorneNo
 {
     // The menu handlers that the designer parts wire but that no other part holds. Each opens the
     // form its twin item, nav button or calendar link opens. The ones left empty have no form in
-    // the program that does their job (README, 005_DorneNo).
+    // the program that does their job (README, "Main window items").
     public partial class frmAnaMenu : XtraForm
     {
         #region İşlemler

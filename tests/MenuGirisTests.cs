@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -94,40 +95,6 @@ namespace Tests
             GlobalDegiskenler.Master = false;
         }
 
-        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
-        static void Giris(string sube)
-        {
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
-        }
-
-        static T Alan<T>(object o, string ad)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new ArgumentException(ad);
-        }
-
-        static object Deger(string sql) { return Genel.baglanti.TekDeger(sql, null, false); }
-        static void Calistir(string sql) { Genel.baglanti.Kaydet(sql, null, false); }
-        static decimal Ondalik(string sql) { return Convert.ToDecimal(Deger(sql)); }
-
-        static IEnumerable<Control> Alti(Control c)
-        {
-            yield return c;
-            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
-        }
-
         frmAnaMenu AnaMenu()
         {
             var ana = new frmAnaMenu();
@@ -135,53 +102,6 @@ namespace Tests
             ana.Show();
             Application.DoEvents();
             return ana;
-        }
-
-        /// <summary>Clicks the main menu's item with this caption (wherever it sits) and gives the window it opened.</summary>
-        static Form MenudenAc(frmAnaMenu ana, string baslik)
-        {
-            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection c) =>
-                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Ogeler(i.DropDownItems)));
-            Alti(ana).OfType<MenuStrip>().SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
-            Application.DoEvents();
-            return ana.ActiveMdiChild;
-        }
-
-        /// <summary>Opens the nav bar's group and clicks its button with this caption.</summary>
-        static Form DugmedenAc(frmAnaMenu ana, string grup, string baslik)
-        {
-            Alti(ana).OfType<Button>().First(b => b.Text == grup && b.Parent is DevExpress.XtraNavBar.NavBarControl).PerformClick();
-            Application.DoEvents();
-            Alti(ana).OfType<SimpleButton>().First(b => b.Text == baslik && b.Visible).PerformClick();
-            Application.DoEvents();
-            return ana.ActiveMdiChild;
-        }
-
-        /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
-        static void BarTikla(Form f, string baslik)
-        {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
-            Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
-            Application.DoEvents();
-        }
-
-        static void Tikla(Form f, string baslik)
-        {
-            Alti(f).OfType<Button>().First(b => b.Text == baslik && b.Visible).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
-        static void Yaz(GridView v, int satir, string alan, object deger)
-        {
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns[alan];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.EditingValue = Convert.ToString(deger, System.Globalization.CultureInfo.CurrentCulture);
-            v.CloseEditor();
-            Application.DoEvents();
         }
 
         /// <summary>
@@ -201,50 +121,6 @@ namespace Tests
                 .Where(x => typeof(GridView).IsAssignableFrom(x.FieldType)).Select(x => (GridView)x.GetValue(f)).Where(v => v != null)
                 .SelectMany(v => v.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()).Where(c => c.Visible).Select(c => c.Caption));
             Assert.Empty(yazilar.Where(y => y != null && adlar.Contains(y.Trim().TrimEnd(':').Trim())));
-        }
-
-        static int Satir(GridView v, string alan, object deger)
-        {
-            return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
-        }
-
-        /// <summary>
-        /// Runs a job while the dialogs it opens are answered: a message box gets its default button
-        /// (its text kept), any other new window is handed to cevap (which closes it).
-        /// </summary>
-        static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
-        {
-            var mesajlar = new List<string>();
-            var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var bekci = new Timer { Interval = 150 })
-            {
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (onceki.Contains(d) || !d.Visible) continue;
-                        // (a window being answered can open others: the tick runs again inside it)
-                        onceki.Add(d);
-                        if (d is MesajKutusu)
-                        {
-                            mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
-                            ((IButtonControl)d.AcceptButton).PerformClick();
-                        }
-                        else if (cevap == null || !cevap(d)) onceki.Remove(d);
-                    }
-                };
-                bekci.Start();
-                is_();
-            }
-            return mesajlar;
-        }
-
-        static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
-        {
-            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
-                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
-            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
-                fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
         }
 
         // A dealer card typed into the dealer window (nav "Bayiler"): the new card is active, the
@@ -458,18 +334,6 @@ namespace Tests
             Assert.Null(hata);
         }
 
-        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
-        static long Bayi(string ad, long urun, decimal fiyat)
-        {
-            object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
-            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
-            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
-                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
-                        Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
-            return bayi;
-        }
-
         // A delivery run from the main window ("Sevkiyat (F12)"): the day's sheet is made from the
         // routes, the unit's run opened from the pivot (double click) in the sales window
         // (frmSatis), where the quantity sold and the payment are typed in; the line's VAT and total
@@ -483,37 +347,19 @@ namespace Tests
             long ekmek = Urun("Ekmek", 12m, 10m);
             long bakkal = Bayi("Bakkal", ekmek, 11m);
             string irsaliye = System.IO.Path.GetTempFileName(), fatura = System.IO.Path.GetTempFileName();
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-IrsaliyeYazici", irsaliye);
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(Genel.FirmaKodu + "_" + Genel.SubeKodu + "-FaturaYazici", fatura);
             var ana = AnaMenu();
 
-            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
-            AdlarDegil(sevkiyat);
-            Assert.Equal("Sevkiyat", sevkiyat.Text);
-            var pivot = sevkiyat.pivotGridControl1;
-            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
-            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
-            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
-            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
             string baslik = null;
-            var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+            var mesajlar = Teslimat(ana, d =>
             {
-                if (!(d is frmSatis)) return false;
                 baslik = d.Text;
                 AdlarDegil(d);
-                GridView v = Alan<GridView>(d, "gridSatis");
-                int s = Satir(v, "urunAdi", "Ekmek");
-                Yaz(v, s, "satisMiktari", 10m);
-                Yaz(v, s, "tahsilatTutari", 60m);
-                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
-                d.Close();
-                return true;
-            });
+                Sat(d, bakkal, ekmek, 10m, 60m);
+            }, irsaliye, fatura);
+            var sevkiyat = ana.ActiveMdiChild;
+            AdlarDegil(sevkiyat);
+            Assert.Equal("Sevkiyat", sevkiyat.Text);
             Assert.StartsWith("Sevkiyat Satış Girişi - [Araç 1]", baslik);
-            mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
             Assert.Equal(1, mesajlar.Count(m => m.Contains("F") && m.Contains("100 Sıra nolu Faturanın Takılı")));
             Assert.Single(mesajlar);
 
@@ -532,12 +378,6 @@ namespace Tests
         }
     
 
-        /// <summary>A supplier of the branch (bayiCinsiID 3, "Tedarikçi").</summary>
-        static long Tedarikci(string ad)
-        {
-            return Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, servisSira) VALUES('" + ad + "', '" + ad + " A.Ş.', 3, 1, 'MERKEZ', 1) SELECT SCOPE_IDENTITY()"));
-        }
-
         // A purchase invoice ("Satınalma Fatura Girişi"): Yeni opens the header, the supplier is
         // picked, series and number typed, "İrsaliyesiz Fatura" saves the header and opens the lines;
         // a product picked on the new line takes its purchase price, unit and VAT rate, the quantity
@@ -551,28 +391,10 @@ namespace Tests
             long tedarikci = Tedarikci("Değirmen");
             var ana = AnaMenu();
 
-            var f = (frmGelenFaturaGirisi)MenudenAc(ana, "Satınalma Fatura Girişi");
+            var (f, toplam) = GelenFatura(ana, tedarikci, "DG", "1001", (un, 10m), (maya, 4m));
             AdlarDegil(f);
             Assert.Equal("Satınalma Fatura Girişi", f.Text);
-            GridView v = Alan<GridView>(f, "gridFatura");
-            Assert.Empty(Cevapla(() =>
-            {
-                BarTikla(f, "Yeni");
-                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
-                Alan<TextEdit>(f, "txtFaturaSeri").Text = "DG";
-                Alan<TextEdit>(f, "txtFaturaNo").Text = "1001";
-                Tikla(f, "İrsaliyesiz Fatura");
-                Assert.True(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Visible);
-                foreach (var (urun, miktar) in new[] { (un, 10m), (maya, 4m) })
-                {
-                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
-                    int satir = v.FocusedRowHandle;
-                    Yaz(v, satir, "adet", miktar);
-                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                }
-                Assert.Equal("239,60", v.Columns["kdvliTutar"].SummaryText);
-                BarTikla(f, "Kaydet");
-            }));
+            Assert.Equal("239,60", toplam);
             Assert.Contains("Önceki Bakiye", Alan<DevExpress.XtraBars.BarStaticItem>(f, "staticBayiBakiye").Caption);
 
             DataRow h = Genel.baglanti.dtVeriGoster("SELECT * FROM frGelenFaturaHeader", null, false).Rows.Cast<DataRow>().Single();
@@ -603,34 +425,10 @@ namespace Tests
             long kafe = Bayi("Kafe", pasta, 90m);
             var ana = AnaMenu();
 
-            var f = (frmSerbestFaturaGirisi)MenudenAc(ana, "Satış Faturası Düzenleme");
+            var (f, toplam) = SatisFaturasi(ana, kafe, ("Pasta", 3m), ("Kurabiye", 5m));
             AdlarDegil(f);
             Assert.Equal("Satış Faturası Düzenleme", f.Text);
-            GridView v = Alan<GridView>(f, "gridFatura");
-            Assert.Empty(Cevapla(() =>
-            {
-                var no = Alan<TextEdit>(f, "txtFaturaNo");
-                Assert.Equal("SF500", Alan<ComboBox>(f, "cmbFaturaSeri").Text + no.Text);
-                Alan<LookUpEdit>(f, "lkFirma").EditValue = kafe;
-                // picking the dealer reads the series again; Mono's ComboBox raises no TextChanged
-                // going from the empty item to the series, so the number it cleared is typed in
-                Assert.Equal("SF", Alan<ComboBox>(f, "cmbFaturaSeri").Text);
-                f.ActiveControl = no;
-                no.Text = "500";
-                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
-                Tikla(f, "Fatura Satırları");
-                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
-                foreach (var (urun, miktar) in new[] { ("Pasta", 3m), ("Kurabiye", 5m) })
-                {
-                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
-                    int satir = v.FocusedRowHandle;
-                    Yaz(v, satir, "satisMiktari", miktar);
-                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                }
-                Assert.Equal("398,00", v.Columns["toplamTutar"].SummaryText);
-                BarTikla(f, "Kaydet");
-            }));
-
+            Assert.Equal("398,00", toplam);
             Assert.Equal(new[] { "Kafe SF 500 Kurabiye 5 20 100 1 101", "Kafe SF 500 Pasta 3 90 270 27 297" },
                 Genel.baglanti.dtVeriGoster("SELECT s.frBayiAdi, s.faturaSeriNo, s.faturaSiraNo, u.urunAdi, s.satisMiktari, s.ondalikFiyati, s.malToplami, s.kdvTutari, s.toplamTutar FROM frSevkiyat s JOIN frUrun u ON u.urunID = s.urunNO WHERE s.frBayiNo = " + kafe + " ORDER BY u.urunAdi", null, false)
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));

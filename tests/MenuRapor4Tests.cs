@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 using static Tests.Booking2;
 
 namespace Tests
@@ -116,11 +117,10 @@ namespace Tests
         public void TheServiceBookListsTheRoundPickedOfTheUnitPicked()
         {
             long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
-            Bayi("Bakkal", ekmek, 5m);
-            Bayi("Büfe", simit, 2m, 2);
+            long bakkal = Bayi("Bakkal", ekmek, 5m), bufe = Bayi("Büfe", simit, 2m, 2);
             var ana = AnaMenu();
-            Teslimat(ana, "Araç 1", 1, ("Bakkal", "Ekmek", 10m, 0m));
-            Teslimat(ana, "Araç 1", 2, ("Büfe", "Simit", 4m, 0m));
+            Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, ekmek, 10m), System.IO.Path.GetTempFileName()));
+            Assert.Empty(Teslimat(ana, d => Sat(d, bufe, simit, 4m), System.IO.Path.GetTempFileName(), servisNo: 2));
 
             Form f = MenudenAc(ana, "Servis Defteri");
             Alan<LookUpEdit>(f, "lookUpDagitimBirimi").EditValue = Convert.ToInt64(Deger("SELECT ID FROM frDagitimBirimleri"));
@@ -139,10 +139,9 @@ namespace Tests
         {
             long ekmek = Urun("Ekmek", 5m, 1m);
             long merkez = Bayi("Merkez Bayi", ekmek, 5m);
-            Bayi("Bakkal", ekmek, 5m, anaBayi: merkez);
-            Bayi("Büfe", ekmek, 5m);
+            long bakkal = Bayi("Bakkal", ekmek, 5m, anaBayi: merkez), bufe = Bayi("Büfe", ekmek, 5m);
             var ana = AnaMenu();
-            Teslimat(ana, "Araç 1", 1, ("Merkez Bayi", "Ekmek", 10m, 0m), ("Bakkal", "Ekmek", 4m, 15m), ("Büfe", "Ekmek", 3m, 0m));
+            Assert.Empty(Teslimat(ana, d => { Sat(d, merkez, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
 
             Form f = MenudenAc(ana, "Ana Bayilere Göre Hareketler");
             Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
@@ -175,7 +174,7 @@ namespace Tests
             long un = Urun("Un", 6m, 1m, "M"), maya = Urun("Maya", 5m, 1m, "M");
             long degirmen = Tedarikci("Değirmen");
             var ana = AnaMenu();
-            AlisFaturasi(ana, degirmen, "GF", "1", (un, 50m, null), (maya, 4m, null));
+            GelenFatura(ana, degirmen, "GF", "1", (un, 50m), (maya, 4m));
 
             Form f = MenudenAc(ana, "Tedarikçi İcmali Kalemleri");
             Alan<BarEditItem>(f, "barBaslangicTarihi").EditValue = bugun;
@@ -194,7 +193,7 @@ namespace Tests
             Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1); DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; " +
                 "INSERT INTO frUrunRecete(urunID, malzemeID, uretimIcınMiktar, tuketimMiktari, tuketimBirim) VALUES(" + ekmek + ", " + un + ", 10, 4, 1)");
             var ana = AnaMenu();
-            AlisFaturasi(ana, Tedarikci("Değirmen"), "GF", "1", (un, 50m, null));
+            GelenFatura(ana, Tedarikci("Değirmen"), "GF", "1", (un, 50m));
             DepoTransferi(ana, (ekmek, 7m, "YAN"));
             GunlukUretim(ana, ("Ekmek", "uretimMiktari", 100m));
             Tuketim(ana, ekmek, "Un", 40m);
@@ -276,8 +275,8 @@ namespace Tests
                 "INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
             long kafe = Bayi("Kafe", bal, 9m);
             var ana = AnaMenu();
-            AlisFaturasi(ana, Tedarikci("Arıcı"), "GF", "1", (bal, 50m, "TS-1"));
-            SatisFaturasi(ana, kafe, "500", ("Bal", 20m));
+            GelenFatura(ana, Tedarikci("Arıcı"), "GF", "1", "TS-1", (bal, 50m));
+            SatisFaturasi(ana, kafe, ("Bal", 20m));
             Assert.Equal("Bal 50 20 30", Metin(Listele(MenudenAc(ana, "Sertifika Raporu")).Single(), "urunAdi", "giris", "cikis", "kalan"));
             Assert.Equal("TS-1", Deger("SELECT sertifika FROM frSertifika WHERE durum = 1"));
             Assert.Null(hata);
@@ -292,7 +291,7 @@ namespace Tests
             long pogaca = Urun("Poğaça", 3m, 1m);
             long a = Bayi("Bakkal A", pogaca, 3m), b = Bayi("Bakkal B", pogaca, 3.5m);
             var ana = AnaMenu();
-            Teslimat(ana, "Araç 1", 1, ("Bakkal A", "Poğaça", 10m, 0m));
+            Assert.Empty(Teslimat(ana, d => Sat(d, a, pogaca, 10m), System.IO.Path.GetTempFileName()));
             Iade(ana, a, "SI", "8", (pogaca, 4m, 3m));
             Iade(ana, b, "SI", "9", (pogaca, 1m, 3.5m));
             Form f = MenudenAc(ana, "Sevkiyat İade Raporu");

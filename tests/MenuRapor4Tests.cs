@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -18,7 +17,7 @@ namespace Tests
     // Reports of the "Raporlar" menu on the business typed into the program's own entry windows:
     // the main window behind the licence check (globals as Program.Main leaves them, login through
     // frmLogin2) on a company database of SQL\FIRMA.sql, the cards set up as master data, the day's
-    // business booked through its windows (Booking2), the report opened from its menu item and its
+    // business booked through its windows (Booking, Booking2), the report opened from its menu item and its
     // rows and totals checked against what was typed.
     public class MenuRapor4Tests : IDisposable
     {

@@ -268,7 +268,7 @@ namespace Tests
         public void TheCertificateReportListsWhatCameInAndWentOut()
         {
             AyarlariKaydet.AyarYaz("Certifika", "1");
-            GlobalDegiskenler.BarkodOku();
+            GlobalDegiskenler.ParametreOku();
             long bal = Urun("Bal", 6m, 1m);
             Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + bal + ", 'MERKEZ', 'ANA'); DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; " +
                 "INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");

@@ -109,9 +109,10 @@ namespace Tests
 
         /// <summary>
         /// Runs a job while the dialogs it opens are answered: a message box gets its default button
-        /// (its text kept), any other new window is handed to cevap (which closes it).
+        /// (its cancel button with hayir; its text kept), any other new window is handed to cevap
+        /// (which closes it).
         /// </summary>
-        public static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null)
+        public static List<string> Cevapla(Action is_, Func<Form, bool> cevap = null, bool hayir = false)
         {
             var mesajlar = new List<string>();
             var onceki = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -127,7 +128,7 @@ namespace Tests
                         if (d is MesajKutusu)
                         {
                             mesajlar.Add(string.Join(" ", Alti(d).Select(x => x.Text)));
-                            ((IButtonControl)d.AcceptButton).PerformClick();
+                            ((IButtonControl)(hayir ? d.CancelButton : d.AcceptButton)).PerformClick();
                         }
                         else if (cevap == null || !cevap(d)) onceki.Remove(d);
                     }
@@ -146,14 +147,17 @@ namespace Tests
                 fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
         }
 
-        /// <summary>A dealer on route 1 of unit "Araç 1" that buys the product at this price (VAT included).</summary>
-        public static long Bayi(string ad, long urun, decimal fiyat)
+        /// <summary>
+        /// A dealer on this route (round) of unit "Araç 1" that buys the product at this price (VAT
+        /// included); the sub-dealer of anaBayi when one is given.
+        /// </summary>
+        public static long Bayi(string ad, long urun, decimal fiyat, int servisNo = 1, long anaBayi = 0)
         {
             object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, " + anaBayi + ", 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
             Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
-            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(1, @birim, @bayi, 'MERKEZ', @bas, @bit)",
-                new[] { Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
+            Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(@servis, @birim, @bayi, 'MERKEZ', @bas, @bit)",
+                new[] { Genel.baglanti.SetParameter("@servis", SqlDbType.Int, servisNo), Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
                         Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);
             return bayi;
         }
@@ -166,12 +170,12 @@ namespace Tests
 
         /// <summary>
         /// A delivery run of unit "Araç 1" from the nav button "Sevkiyat (F12)": the day's sheet is
-        /// made from the routes, the unit's run opened from the pivot (double click) in the sales
-        /// window (frmSatis), where satis types the lines; the priced waybill is printed into the
-        /// file irsaliye and the window closed; with a file fatura, the unit's invoices are printed
-        /// into it from the delivery window. The messages the job showed.
+        /// made from the routes, the unit's run (round servisNo) opened from the pivot (double click)
+        /// in the sales window (frmSatis), where satis types the lines; the priced waybill is printed
+        /// into the file irsaliye and the window closed; with a file fatura, the unit's invoices are
+        /// printed into it from the delivery window. The messages the job showed.
         /// </summary>
-        public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null)
+        public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null, int servisNo = 1)
         {
             string ayar = Genel.FirmaKodu + "_" + Genel.SubeKodu + "-";
             AyarlariKaydet.AyarYaz(ayar + "IrsaliyeDosyayaYazdir", "1");
@@ -181,7 +185,8 @@ namespace Tests
             var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
             var pivot = sevkiyat.pivotGridControl1;
             var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
-            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1"));
+            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1")
+                && Convert.ToInt32(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "servisNo"))) == servisNo);
             pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
             DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
             var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -214,6 +219,12 @@ namespace Tests
         /// </summary>
         public static (Form, string) GelenFatura(frmAnaMenu ana, long tedarikci, string seri, string no, params (long urun, decimal miktar)[] kalemler)
         {
+            return GelenFatura(ana, tedarikci, seri, no, null, kalemler);
+        }
+
+        /// <summary>The same, with this certificate typed into each line's "Sertifika" (certificate tracking on).</summary>
+        public static (Form, string) GelenFatura(frmAnaMenu ana, long tedarikci, string seri, string no, string sertifika, params (long urun, decimal miktar)[] kalemler)
+        {
             Form f = MenudenAc(ana, "Satınalma Fatura Girişi");
             GridView v = Alan<GridView>(f, "gridFatura");
             string toplam = null;
@@ -229,6 +240,7 @@ namespace Tests
                 {
                     Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", urun);
                     Yaz(v, v.FocusedRowHandle, "adet", miktar);
+                    if (sertifika != null) Yaz(v, v.FocusedRowHandle, "Sertifika", sertifika);
                     v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
                 }
                 toplam = v.Columns["kdvliTutar"].SummaryText;

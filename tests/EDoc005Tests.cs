@@ -5,17 +5,19 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using SolviRo;
 using DorneNo;
 using Xunit;
 
 namespace Tests
 {
-    // The main program's own e-document senders, as the free invoice screen's e-invoice and e-archive
-    // buttons call them (frmSerbestFaturaGirisi.EFaturaKaydet / EArsivKaydet), on a company database of
-    // SQL\FIRMA.sql after the login: each path numbers the invoice at the integrator stand-in
-    // (stubs/Services) and GarteVia's writes its PDF. They run in an AppDomain with DorneNo.exe's own
-    // config, its setting BELDENO (C:\BELDENO) pointed at a temp folder that frmAnaMenu's Load lays out.
+    // The main program's own e-documents as a user sends them: an invoice typed into "Satış Faturası
+    // Düzenleme" (opened from the main menu after the login) and its own button pressed: "E-Fatura
+    // Kaydet" for a dealer that is an e-invoice taxpayer, "Fatura Yazdır" with e-Arşiv ticked for the
+    // others, on a company database of SQL\FIRMA.sql. Each path numbers the invoice at the integrator
+    // stand-in (stubs/Services) and writes its PDF where the provider gives one. It all runs in an
+    // AppDomain with DorneNo.exe's own config, its setting BELDENO (C:\BELDENO) pointed at a temp folder.
     public class EDoc005Tests
     {
         const string VT = "EDoc005Test", Master = "EDoc005TestMaster";
@@ -27,176 +29,217 @@ namespace Tests
             c.Kaydet("INSERT INTO [" + Master + "].dbo.frFirmalar (firmaKodu, firmaUnvani, adres, binaNo, daireNo, il, ilce, telefon, vergiDairesi, vergiNumarasi, ePosta, webAdresi) " +
                      "VALUES ('" + VT + "', 'Beldeno Fırın Ltd', 'Bağdat Cad. 1', '5', '2', 'İstanbul', 'Kadıköy', '2160000000', 'Kadıköy', '9876543210', 'info@beldeno.test', 'beldeno.test') " +
                      "INSERT INTO [" + Master + "].dbo.frSubeler (firmaKodu, subeKodu, subeUnvani) VALUES ('" + VT + "', 'MERKEZ', 'Merkez') " +
+                     "INSERT INTO [" + Master + "].dbo.frDepo (firmaKodu, subeKodu, depoKodu) VALUES ('" + VT + "', 'MERKEZ', 'ANA') " +
                      "INSERT INTO [" + Master + "].dbo.frUser (firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES ('" + VT + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi) VALUES ('Anadolu Gıda A.Ş.', 'Merkez', '1234567890', '', 'Üsküdar')");
+            // an e-invoice taxpayer (its card's extra information EFatura = 1) and a dealer that is not
+            c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, bayiCinsiID, aktifPasif, subeKodu) " +
+                     "VALUES ('Anadolu Gıda A.Ş.', 'Anadolu', '1234567890', '', 'Üsküdar', 1, 1, 'MERKEZ'), ('Çarşı Büfe', 'Büfe', '2222222222', '', 'Kadıköy', 1, 1, 'MERKEZ')");
             c.Kaydet("INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) SELECT ID, 'Çarşı Sok. 3', '4', 'Üsküdar', 'İstanbul', 1, 1 FROM frBayiFirinFabrika");
-            c.Kaydet("INSERT INTO frSabitler (SabitTipi, deger1) VALUES ('birim', 'ADET')");
-            c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim) SELECT 'Ekmek', 'U', sabitID FROM frSabitler WHERE SabitTipi = 'birim'");
+            c.Kaydet("INSERT INTO frEkBilgi (tabloAdi, alan, ID, deger) SELECT 'frBayiFirinFabrika', 'EFatura', ID, '1' FROM frBayiFirinFabrika WHERE firinBayi = 'Anadolu'");
+            c.Kaydet("SET IDENTITY_INSERT frSabitler ON INSERT INTO frSabitler (sabitID, SabitTipi, deger1) VALUES (1, 'birim', 'ADET'), (2, 'kdvOrani', '18') SET IDENTITY_INSERT frSabitler OFF");
+            c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif) VALUES ('Ekmek', 'U', 1, 10, 2, 1)");
+            c.Kaydet("INSERT INTO frSubeUrunleri (urunID, subeKodu, depoKodu) SELECT urunID, 'MERKEZ', 'ANA' FROM frUrun");
+            // the series the invoice screen offers for each kind of invoice, with their next numbers
+            c.Kaydet("INSERT INTO frSabitler (SabitTipi, deger1, deger2, deger3, subeKodu) VALUES ('eFatura', 'EFA', '1', 'True', 'MERKEZ'), ('eArşiv', 'EAR', '1', 'True', 'MERKEZ'), ('Fatura', 'FAT', '1', 'True', 'MERKEZ')");
             return true;
         });
-        static int sira;
 
-        /// <summary>Invoice FAT/n, one line (10 loaves at 11.80 with 18% VAT in the price) for the dealer, as the invoice screen saves it.</summary>
-        static string Fatura()
+        static DataRow Fatura(string seri, string no)
         {
-            Assert.True(hazir.Value);
-            string no = System.Threading.Interlocked.Increment(ref sira).ToString();
-            using (var c = new SqlConnection(SchemaDb.Baglanti(VT)))
-            {
-                c.Open();
-                var cmd = new SqlCommand(@"INSERT INTO frSevkiyat (faturaSeriNo, faturaSiraNo, irsaliyeSeriNo, irsaliyeSiraNo, SiparisNo, frBayiNo, urunNO, urunAdi,
-                    satisMiktari, iadeMiktari, ondalikFiyati, kdvDurumu, kdvOrani, iskOrani, faturaTarihi, servisTarihi)
-                    SELECT 'FAT', @sira, '', '', 'S1', b.ID, u.urunID, 'Ekmek', 10, 0, 11.8, 1, 18, 0, '2024-11-05 14:30', '20241105143000' FROM frBayiFirinFabrika b, frUrun u", c);
-                cmd.Parameters.AddWithValue("@sira", no);
-                cmd.ExecuteNonQuery();
-            }
-            return no;
-        }
-
-        static string Numara(string no)
-        {
-            var cmd = new SqlCommand("SELECT eFaturaeArsivNo FROM frSevkiyat WHERE faturaSeriNo = 'FAT' AND faturaSiraNo = @sira", new SqlConnection(SchemaDb.Baglanti(VT)));
+            var cmd = new SqlCommand("SELECT eFaturaeArsivNo, Hata, satisMiktari, ondalikFiyati, toplamTutar FROM frSevkiyat WHERE faturaSeriNo = @seri AND faturaSiraNo = @sira", new SqlConnection(SchemaDb.Baglanti(VT)));
+            cmd.Parameters.AddWithValue("@seri", seri);
             cmd.Parameters.AddWithValue("@sira", no);
             var dt = new DataTable();
             new SqlDataAdapter(cmd).Fill(dt);
-            return dt.Rows[0][0].ToString();
-        }
-
-        /// <summary>
-        /// Logs in and sends invoice no with the provider (GARTEVIA, or 4 for eLogo) in the domain with
-        /// DorneNo.exe's config; returns the folder that stands for C:\BELDENO and the screen's message.
-        /// </summary>
-        static string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no, out string mesaj)
-        {
-            string m = null;
-            string kok = Alanda(g => m = g.Gonder(saglayici, arsiv, arsivMukellefi, no));
-            mesaj = m;
-            return kok;
+            return dt.Rows.Cast<DataRow>().Single();
         }
 
         // one domain for the class, C:\BELDENO under one temp folder
-        static readonly Lazy<(Gonderici gonderici, string kok)> alan = new Lazy<(Gonderici, string)>(() =>
+        static readonly Lazy<(Program program, string kok)> alan = new Lazy<(Program, string)>(() =>
         {
+            Assert.True(hazir.Value);
             string kok = Path.Combine(Path.GetTempPath(), "edoc005-" + Guid.NewGuid().ToString("N"));
-            string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
-            string config = kok + ".config";
-            File.WriteAllText(config, Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />"));
-            AppDomain domain = AppDomain.CreateDomain("edoc005", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = config });
-            return ((Gonderici)domain.CreateInstanceAndUnwrap(typeof(Gonderici).Assembly.FullName, typeof(Gonderici).FullName), kok);
+            return (ProgramAlani.Ac<Program>(kok), kok);
         });
 
-        static string Alanda(Action<Gonderici> is_)
+        /// <summary>
+        /// The invoice typed and sent in the domain: provider (GARTEVIA, or 4 for eLogo), e-archive or
+        /// e-invoice, the archive-taxpayer setting; gives series, number and the messages shown.
+        /// </summary>
+        static string[] Gonder(string saglayici, bool arsiv, bool arsivMukellefi, out string kok)
         {
-            is_(alan.Value.gonderici);
-            return alan.Value.kok;
+            kok = alan.Value.kok;
+            return alan.Value.program.FaturaGonder(saglayici, arsiv, arsivMukellefi);
         }
 
-        public class Gonderici : MarshalByRefObject
+        /// <summary>The main program in a domain with DorneNo.exe's config, C:\BELDENO at the folder given.</summary>
+        public static class ProgramAlani
         {
-            public override object InitializeLifetimeService() => null;
-
-            public string Gonder(string saglayici, bool arsiv, bool arsivMukellefi, string no)
+            public static T Ac<T>(string kok) where T : MarshalByRefObject
             {
-                Hazirla(saglayici, arsivMukellefi);
-                DorneNo.AD_Global.Message = "";
-                if (arsiv)
-                    DorneNo.frmSerbestFaturaGirisi.EArsivKaydet("FAT", no, false, "", "", "EARSIVFATURA", "ELEKTRONIK", "SATIS", "S1", "");
-                else
-                    DorneNo.frmSerbestFaturaGirisi.EFaturaKaydet("FAT", no, false, "", "", "TEMELFATURA", "ELEKTRONIK", "SATIS", "S1", "");
-                return DorneNo.AD_Global.Message;
+                string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
+                string config = kok + ".config";
+                File.WriteAllText(config, Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />"));
+                AppDomain domain = AppDomain.CreateDomain("dorneno-" + Path.GetFileName(kok), null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = config });
+                return (T)domain.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
             }
 
-            /// <summary>"eFatura Mükellefleri" from the main menu, refreshed with its button: the tax numbers it lists.</summary>
-            public string[] Mukellefler()
+            /// <summary>
+            /// The connection settings the VTBAGLAN dialog saves, Program.Main behind the licence check, the
+            /// login of admin into the company's branch MERKEZ, the settings read as Program.Main reads them.
+            /// </summary>
+            public static void GirisYap(string programAdi, string master, string firma)
             {
-                Hazirla("GARTEVIA", false);
-                using (var ana = new DorneNo.frmAnaMenu())
-                {
-                    ana.Show();
-                    System.Windows.Forms.Application.DoEvents();
-                    var items = Kontroller<System.Windows.Forms.MenuStrip>(ana).Single().Items;
-                    System.Windows.Forms.ToolStripMenuItem oge = null;
-                    foreach (string baslik in new[] { "İşlemler", "Aktarım İşlemleri", "eFatura Mükellefleri" })
-                    {
-                        oge = items.OfType<System.Windows.Forms.ToolStripMenuItem>().First(i => i.Text.Trim() == baslik);
-                        items = oge.DropDownItems;
-                    }
-                    oge.PerformClick();
-                    System.Windows.Forms.Application.DoEvents();
-                    var f = Assert.IsType<DorneNo.frmEFaturaMukellefler>(ana.ActiveMdiChild);
-                    string mesaj = null;
-                    using (var bekci = new System.Windows.Forms.Timer { Interval = 200 })
-                    {
-                        // a message (the list not refreshed) is closed and handed back instead of the list
-                        bekci.Tick += (s, e) => { foreach (var m in System.Windows.Forms.Application.OpenForms.OfType<MesajKutusu>().ToArray()) { mesaj += string.Join(" ", Kontroller<System.Windows.Forms.Label>(m).Select(l => l.Text)); m.Close(); } };
-                        bekci.Start();
-                        Kontroller<DevExpress.XtraEditors.SimpleButton>(f).Single(b => b.Text == "Entegratörden Güncelle").PerformClick();
-                    }
-                    if (mesaj != null) return new[] { mesaj };
-                    var grid = Kontroller<DevExpress.XtraGrid.GridControl>(f).Single();
-                    return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["vergiNumarasi"] + " " + r["postaKutusu"]).ToArray();
-                }
-            }
-
-            static System.Collections.Generic.IEnumerable<T> Kontroller<T>(System.Windows.Forms.Control c)
-            {
-                foreach (System.Windows.Forms.Control alt in c.Controls)
-                {
-                    if (alt is T t) yield return t;
-                    foreach (T a in Kontroller<T>(alt)) yield return a;
-                }
-            }
-
-            void Hazirla(string saglayici, bool arsivMukellefi)
-            {
-                // the connection settings the VTBAGLAN dialog saves, Program.Main behind the licence check, the login
-                AyarlariKaydet.ProgramAdi = "EDoc005Tests";
+                AyarlariKaydet.ProgramAdi = programAdi;
                 AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
                 AyarlariKaydet.AyarYaz("Tumlesik", "0");
                 AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
                 AyarlariKaydet.AyarYaz("Parola", "sa");
-                AyarlariKaydet.AyarYaz("VeriTabani", Master);
-                AyarlariKaydet.AyarYaz("Firma", VT);
+                AyarlariKaydet.AyarYaz("VeriTabani", master);
+                AyarlariKaydet.AyarYaz("Firma", firma);
                 Yetkilendirme.YetkiListesiOlustur();
                 Genel.baglanti = VTBAGLAN.Bagla();
                 Assert.True(Genel.baglanti.Open());
-                Genel.baglanti.MasterVeriTabani = Master;
+                Genel.baglanti.MasterVeriTabani = master;
                 var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
-                Type fkm = typeof(DorneNo.frmAnaMenu).Assembly.GetType("Global.FKM");
-                fkm.GetField("MasterCon").SetValue(null, typeof(DorneNo.frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
-                    .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
-                fkm.GetField("MasterVeriTabani").SetValue(null, Master);
-                DorneNo.GlobalDegiskenler.logindatetime = new System.Windows.Forms.DateTimePicker { Value = DateTime.Now };
-                using (var login = new DorneNo.frmLogin2(true))
+                Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+                fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                    .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, master }));
+                fkm.GetField("MasterVeriTabani").SetValue(null, master);
+                GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+                using (var login = new frmLogin2(true))
                 {
                     login.Show();
-                    ((DevExpress.XtraEditors.TextEdit)typeof(DorneNo.frmLogin2).GetField("txtKullanici", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(login)).Text = "admin";
-                    typeof(DorneNo.frmLogin2).GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                    Booking.Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
+                    Booking.Alan<DevExpress.XtraEditors.LookUpEdit>(login, "lkSube").EditValue = "MERKEZ";
+                    typeof(frmLogin2).GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, login.DialogResult);
                 }
-                // the parameter screen's e-document settings
-                DorneNo.GlobalDegiskenler.EFaturaTipi = (CreateXML.Enums.FaturaFirma)(saglayici == "GARTEVIA" ? 2 : 4);
-                DorneNo.GlobalDegiskenler.EFaturaKullanici = "kullanici";
-                DorneNo.GlobalDegiskenler.EFaturaPassword = "sifre";
-                DorneNo.GlobalDegiskenler.eArsivMukellefi = arsivMukellefi;
-                DorneNo.GlobalDegiskenler.eArsivMukellefiKullanici = "arsiv";
-                DorneNo.GlobalDegiskenler.eArsivMukellefiPassword = "sifre";
-                // the main window's Load (AD_Global.Con, the C:\BELDENO folders)
-                using (var ana = new DorneNo.frmAnaMenu())
-                    typeof(DorneNo.frmAnaMenu).GetMethod("frmAnaMenu_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
+                GlobalDegiskenler.ParametreOku();
+                Yazici.YaziciOku();
+            }
+        }
+
+        public class Program : MarshalByRefObject
+        {
+            public override object InitializeLifetimeService() => null;
+
+            /// <summary>
+            /// The company's e-document settings as the parameter screen keeps them, the e-invoice module of
+            /// the licence (the test's own call), invoices printed to a file; then the login.
+            /// </summary>
+            static void Ayarla(string saglayici, bool arsivMukellefi)
+            {
+                AyarlariKaydet.ProgramAdi = "EDoc005Tests";
+                AyarlariKaydet.AyarYaz(VT + "EFaturaTipi", saglayici == "GARTEVIA" ? "2" : "4");
+                AyarlariKaydet.AyarYaz(VT + "EFaturaKullanici", "kullanici");
+                AyarlariKaydet.AyarYaz(VT + "EFaturaPassword", "sifre");
+                AyarlariKaydet.AyarYaz("eArsivMukellefi", arsivMukellefi ? "1" : "0");
+                AyarlariKaydet.AyarYaz(VT + "eArsivMukellefiKullanici", "arsiv");
+                AyarlariKaydet.AyarYaz(VT + "eArsivMukellefiPassword", "sifre");
+                AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaDosyayaYazdir", "1");
+                AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaYazici", Path.GetTempFileName());
+                SysaVo.Sifre.FirmaBilgileri.Ozellik13 = true;
+                ProgramAlani.GirisYap("EDoc005Tests", Master, VT);
+            }
+
+            public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi)
+            {
+                Ayarla(saglayici, arsivMukellefi);
+                using (var ana = new frmAnaMenu())
+                {
+                    ana.Show();
+                    Application.DoEvents();
+                    var f = (frmSerbestFaturaGirisi)Booking.MenudenAc(ana, "Satış Faturası Düzenleme");
+                    string seri = null, no = null;
+                    var mesajlar = Booking.Cevapla(() =>
+                    {
+                        Booking.Alan<DevExpress.XtraEditors.LookUpEdit>(f, "lkFirma").EditValue =
+                            Convert.ToInt64(Genel.baglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = '" + (arsiv ? "Büfe" : "Anadolu") + "'", null, false));
+                        if (arsiv) Booking.Alan<DevExpress.XtraEditors.CheckEdit>(f, "chkeArsiv").Checked = true;
+                        var txtNo = Booking.Alan<DevExpress.XtraEditors.TextEdit>(f, "txtFaturaNo");
+                        seri = Booking.Alan<ComboBox>(f, "cmbFaturaSeri").Text;
+                        if (txtNo.Text == "")
+                        {
+                            // the e-invoice dealer's handler reads the series twice, and Mono's ComboBox raises no
+                            // TextChanged when it is set back to the text it had: the user types the series' number
+                            f.ActiveControl = txtNo;
+                            txtNo.Text = Genel.baglanti.TekDeger("SELECT deger2 FROM frSabitler WHERE deger1 = '" + seri + "'", null, false).ToString();
+                            f.ActiveControl = Booking.Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSiparisNo");
+                        }
+                        no = txtNo.Text;
+                        Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit1").EditValue = "TEMELFATURA";
+                        Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit2").EditValue = "ELEKTRONIK";
+                        Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").EditValue = "SATIS";
+                        Booking.Tikla(f, "Fatura Satırları");
+                        var v = Booking.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridFatura");
+                        Booking.Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", "Ekmek");
+                        Booking.Yaz(v, v.FocusedRowHandle, "satisMiktari", 10m);
+                        v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                        Application.DoEvents();
+                        Booking.Tikla(f, arsiv ? "Fatura Yazdır" : "E-Fatura Kaydet");
+                    });
+                    return new[] { seri, no }.Concat(mesajlar).ToArray();
+                }
+            }
+
+            /// <summary>"eFatura Mükellefleri" from the main menu, refreshed with its button: the tax numbers it lists, or the messages shown.</summary>
+            public string[] Mukellefler()
+            {
+                Ayarla("GARTEVIA", false);
+                using (var ana = new frmAnaMenu())
+                {
+                    ana.Show();
+                    Application.DoEvents();
+                    var f = Assert.IsType<frmEFaturaMukellefler>(Booking.MenudenAc(ana, "eFatura Mükellefleri"));
+                    var mesajlar = Booking.Cevapla(() => Booking.Alti(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Entegratörden Güncelle").PerformClick());
+                    if (mesajlar.Count > 0) return mesajlar.ToArray();
+                    var grid = Booking.Alti(f).OfType<DevExpress.XtraGrid.GridControl>().Single();
+                    return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["vergiNumarasi"] + " " + r["postaKutusu"]).ToArray();
+                }
+            }
+        }
+
+        // GarteVia: the e-invoice to a taxpayer dealer and the e-archive invoice to another are numbered
+        // by the integrator and their PDFs written
+        [SchemaFact]
+        public void GarteviaInvoiceAndArchiveInvoiceTypedInTheInvoiceWindowGetTheirNumberAndPdf()
+        {
+            foreach (bool arsiv in new[] { false, true })
+            {
+                string[] s = Gonder("GARTEVIA", arsiv, false, out string kok);
+                DataRow r = Fatura(s[0], s[1]);
+                Match m = Regex.Match(r["eFaturaeArsivNo"].ToString(), "^(" + (arsiv ? "EAR" : "EFA") + DateTime.Now.Year + "[0-9]{9})#[0-9a-f-]{36}$");
+                Assert.True(m.Success, string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(kok, "eFaturaeArsivPdf", m.Groups[1].Value + ".pdf")));
             }
         }
 
         [SchemaFact]
-        public void GarteviaInvoiceAndArchiveInvoiceGetTheirNumberAndPdf()
+        public void ELogoInvoiceAndArchiveInvoiceTypedInTheInvoiceWindowGetTheirNumber()
         {
             foreach (bool arsiv in new[] { false, true })
             {
-                string no = Fatura();
-                string kok = Gonder("GARTEVIA", arsiv, false, no, out string mesaj);
-                Match m = Regex.Match(Numara(no), "^(FAT2024[0-9]{9})#[0-9a-f-]{36}$");
-                Assert.True(m.Success, Numara(no) + " / " + mesaj);
-                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(kok, "eFaturaeArsivPdf", m.Groups[1].Value + ".pdf")));
+                string[] s = Gonder("LOGO", arsiv, false, out string kok);
+                DataRow r = Fatura(s[0], s[1]);
+                Assert.True((arsiv ? "EAR" : "EFA") + DateTime.Now.Year + s[1].PadLeft(9, '0') == r["eFaturaeArsivNo"].ToString(), string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
             }
+        }
+
+        // an archive taxpayer (eArsivMukellefi): GarteVia's archive service, after its login, takes the
+        // invoice under the screen's number and gives its own (both shown; the program keeps neither);
+        // eLogo's, with its 2FA code, numbers it and the number is written back
+        [SchemaFact]
+        public void AnArchiveTaxpayersInvoiceTypedInTheInvoiceWindowIsNumberedByBothProviders()
+        {
+            string[] s = Gonder("GARTEVIA", true, true, out string kok);
+            string numara = "EAR" + DateTime.Now.Year + s[1].PadLeft(9, '0');
+            string mesaj = string.Join(" | ", s);
+            Assert.Contains("Gönderildi : EAR" + s[1] + "-" + numara + "\n", mesaj);
+            Assert.Matches("\nEAR" + DateTime.Now.Year + "[0-9]{9}\n", mesaj);
+            s = Gonder("LOGO", true, true, out kok);
+            DataRow r = Fatura(s[0], s[1]);
+            Assert.True("EAR" + DateTime.Now.Year + s[1].PadLeft(9, '0') == r["eFaturaeArsivNo"].ToString(), string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
         }
 
         // eFatura Mükellefleri (İşlemler > Aktarım İşlemleri) refreshes its list from GarteVia: the dealer
@@ -204,34 +247,8 @@ namespace Tests
         [SchemaFact]
         public void TheTaxpayerListIsRefreshedFromTheIntegrator()
         {
-            string no = Fatura();
-            Gonder("GARTEVIA", false, false, no, out string mesaj);
-            string[] liste = null;
-            Alanda(g => liste = g.Mukellefler());
-            Assert.Contains("1234567890 urn:mail:defaultpk@1234567890", liste);
-        }
-
-        [SchemaFact]
-        public void ELogoInvoiceAndArchiveInvoiceGetTheirNumber()
-        {
-            foreach (bool arsiv in new[] { false, true })
-            {
-                string no = Fatura();
-                Gonder("LOGO", arsiv, false, no, out string mesaj);
-                Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
-            }
-        }
-
-        // an archive taxpayer (eArsivMukellefi): GarteVia's archive service after its login, eLogo's with its 2FA code
-        [SchemaFact]
-        public void AnArchiveTaxpayersArchiveInvoiceIsSavedByBothProviders()
-        {
-            string no = Fatura();
-            Gonder("GARTEVIA", true, true, no, out string mesaj);
-            Assert.Contains("Gönderildi : FAT" + no, mesaj);
-            no = Fatura();
-            Gonder("LOGO", true, true, no, out mesaj);
-            Assert.True("FAT2024" + no.PadLeft(9, '0') == Numara(no), Numara(no) + " / " + mesaj);
+            Gonder("GARTEVIA", false, false, out string kok);
+            Assert.Contains("1234567890 urn:mail:defaultpk@1234567890", alan.Value.program.Mukellefler());
         }
     }
 }

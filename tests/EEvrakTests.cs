@@ -26,6 +26,9 @@ namespace Tests
                 c.Open();
                 Run(c, "INSERT INTO [" + Master + @"].dbo.frFirmalar (firmaKodu, vergiNumarasi, firmaUnvani, il, ilce, adres, daireNo, binaNo, ePosta, telefon, fax, webAdresi, vergiDairesi, Iban, TicaretSicilNo, MersisNo)
                     VALUES (@p0, '9876543210', N'Beldeno Fırın Ltd', N'İstanbul', N'Kadıköy', N'Bağdat Cad. 1', '2', '5', 'info@beldeno.test', '2160000000', '', 'beldeno.test', N'Kadıköy', 'TR000000000000000000000001', '1', '2')", Db);
+                // the branch and the user the program logs in with to write the service's settings
+                Run(c, "INSERT INTO [" + Master + "].dbo.frSubeler (firmaKodu, subeKodu, subeUnvani) VALUES (@p0, 'MERKEZ', 'Merkez') " +
+                    "INSERT INTO [" + Master + "].dbo.frUser (firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES (@p0, '', 'admin', '', N'Yönetici', @p1)", Db, DorneNo.Yetkilendirme.TamYetki);
                 // dealer 10 (a main dealer: its own main dealer) and 30 (its branch) have a tax number; 20 has none (the integrators refuse it)
                 Run(c, @"SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika (ID, anaBayiID, unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, kamu)
                     VALUES (10, 10, N'Anadolu Gıda A.Ş.', N'Merkez', '1234567890', '', N'Üsküdar', 0), (20, 0, N'Adsız Bayi', N'Şube', '', '', N'Üsküdar', 0),
@@ -80,9 +83,7 @@ namespace Tests
                 Directory.CreateDirectory(Path.Combine(root, dir));
             File.WriteAllText(Path.Combine(root, Db, "Dizayn", "eFatura.xslt"), "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'/>");
             File.WriteAllText(Path.Combine(root, Db, "Dizayn", "eArşiv.xslt"), "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'/>");
-            File.WriteAllLines(Path.Combine(root, "Config", "eEvrakConfig.ini"), new[] { "60000", Db + ".ini" });
-            File.WriteAllLines(Path.Combine(root, "Config", Db + ".ini"), new[] { Db, "kullanici", "sifre", "GONDER", provider, "127.0.0.1," + TestDb.Port, "sa", "sa",
-                Master, "OLDGARTEVIA", "EFATURAUNVAN", "EEVRAKIADEDAHIL", "", "", "" });
+            EDoc005Tests.ProgramAlani.Ac<Parametreler>(root).Yaz(provider);
 
             string exe = typeof(eEvrak.eEvrak).Assembly.Location;
             string config = Path.Combine(root, "eEvrak.exe.config");
@@ -94,6 +95,39 @@ namespace Tests
             }
             finally { AppDomain.Unload(domain); }
             return root;
+        }
+
+        /// <summary>
+        /// The main program (C:\BELDENO at the test's folder): after the login, Parametreler from the main
+        /// window, the e-document settings typed and its "e-Evrak servisi" button pressed, which writes the
+        /// .ini files (Mono has no service control: the message that says so is answered).
+        /// </summary>
+        public class Parametreler : MarshalByRefObject
+        {
+            public void Yaz(string saglayici)
+            {
+                EDoc005Tests.ProgramAlani.GirisYap("EEvrakTests", Master, Db);
+                using (var ana = new DorneNo.frmAnaMenu())
+                {
+                    ana.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    Booking.Cevapla(() => Booking.MenudenAc(ana, "Parametreler"), f =>
+                    {
+                        if (!(f is DorneNo.frmParametreler)) return false;
+                        Booking.Alan<System.Windows.Forms.TextBox>(f, "txtEFKullanici").Text = "kullanici";
+                        Booking.Alan<System.Windows.Forms.TextBox>(f, "txteFaturaSifre").Text = "sifre";
+                        Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbEFGonderim").EditValue = "GÖNDER";
+                        Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbEFSaglayici").EditValue = saglayici;
+                        Booking.Alan<System.Windows.Forms.CheckBox>(f, "chkNewGartevia").Checked = false;
+                        Booking.Alan<System.Windows.Forms.CheckBox>(f, "chkEfaturaUnvan").Checked = true;
+                        Booking.Alan<System.Windows.Forms.CheckBox>(f, "chkeEvrakIadeDahil").Checked = true;
+                        Booking.Alan<System.Windows.Forms.TextBox>(f, "txteEvrakTimer").Text = "60";
+                        // pressed from the window's own loop, so that the message it shows is answered
+                        f.BeginInvoke((Action)(() => { Booking.Alan<System.Windows.Forms.Button>(f, "btneEvrakServis").PerformClick(); f.Close(); }));
+                        return true;
+                    });
+                }
+            }
         }
 
         public class Servis : MarshalByRefObject

@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -69,11 +69,6 @@ namespace Tests
             DorneNo.AD_Global.Con = adCon;
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-        }
-
-        static T Alan<T>(object o, string ad)
-        {
-            return (T)o.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
         // Shows the form as the menu does, sets the period and picks the card in the bar's lookup

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -31,15 +32,6 @@ namespace Tests
             Genel.BaslangicYili = 0;
             GlobalDegiskenler.Master = false;
             Yetkilendirme.YetkiListesiOlustur();
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
         }
 
         static T Ac<T>(T form) where T : Form

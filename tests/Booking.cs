@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,7 +19,22 @@ namespace Tests
     // and the business booked through the entry windows themselves.
     public static class Booking
     {
-        /// <summary>The login window (frmLogin2): user admin into the given branch of the company.</summary>
+        /// <summary>
+        /// The program's name (under which its settings are kept), the connection settings the
+        /// VTBAGLAN dialog saves, and the last company.
+        /// </summary>
+        public static void Ayarlar(string program, string master, string firma)
+        {
+            AyarlariKaydet.ProgramAdi = program;
+            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
+            AyarlariKaydet.AyarYaz("Tumlesik", "0");
+            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
+            AyarlariKaydet.AyarYaz("Parola", "sa");
+            AyarlariKaydet.AyarYaz("VeriTabani", master);
+            AyarlariKaydet.AyarYaz("Firma", firma);
+        }
+
+        /// <summary>The login window (frmLogin2): user admin into the given branch of the company (null: the branch the window offers).</summary>
         public static void Giris(string sube)
         {
             using (var login = new frmLogin2(true))
@@ -26,7 +42,7 @@ namespace Tests
                 login.Show();
                 Application.DoEvents();
                 Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
+                if (sube != null) Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
                 login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }
@@ -321,6 +337,99 @@ namespace Tests
                 BarTikla(f, "Kaydet");
             }));
             return (f, toplam);
+        }
+    }
+
+    /// <summary>
+    /// The base of a test class that works the main window behind the licence check: its
+    /// constructor takes Program.Main's steps after the check (the settings here, then Baglan, the
+    /// login, Oku), Dispose puts the globals back and disposes the windows it opened (acilan);
+    /// what a window throws on Mono's message loop (its Load) is handed to ThreadException and kept
+    /// in hata.
+    /// </summary>
+    public abstract class Oturum : IDisposable
+    {
+        readonly string programAdi = AyarlariKaydet.ProgramAdi;
+        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly System.Threading.ThreadExceptionEventHandler hataAl;
+        readonly string master;
+        protected readonly List<Form> acilan = new List<Form>();
+        protected string hata;
+
+        /// <summary>The class's databases (hazir), then the settings of the program named.</summary>
+        protected Oturum(Lazy<bool> hazir, string program, string master, string firma)
+        {
+            bool h = hazir.Value;
+            hataAl = (s, e) => hata += e.Exception + "; ";
+            Application.ThreadException += hataAl;
+            Booking.Ayarlar(program, master, firma);
+            this.master = master;
+        }
+
+        /// <summary>
+        /// Program.Main's connection: the rights list, the connections, the master database, with
+        /// harici the external one (EPADTEST; with hariciAyari its connection setting too), the
+        /// login's date.
+        /// </summary>
+        protected void Baglan(bool harici, bool hariciAyari)
+        {
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = master;
+            if (harici) Genel.baglanti.HariciVeriTabani = "EPADTEST";
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(master).DorneNoConnectionString;
+            if (hariciAyari) DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
+            GlobalDegiskenler.sistemTarihi = DateTime.Now;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+        }
+
+        /// <summary>
+        /// Program.Main's steps 11 and 15 after the login: the Global classes' master connection
+        /// (Global.FKM and Global.SQL are named again by eEvrak's copy: DorneNo's are reached by
+        /// name), the parameters, printers, barcode and LOGO settings read.
+        /// </summary>
+        protected void Oku()
+        {
+            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
+            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
+            fkm.GetField("MasterVeriTabani").SetValue(null, master);
+            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
+            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
+            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
+            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
+                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, master }));
+            GlobalDegiskenler.ParametreOku();
+            Yazici.YaziciOku();
+            GlobalDegiskenler.BarkodOku();
+            DorneNo.Logo.Logo_TigerPlus.Oku();
+        }
+
+        /// <summary>The main window, as Application.Run gets it.</summary>
+        protected frmAnaMenu AnaMenu()
+        {
+            var ana = new frmAnaMenu();
+            acilan.Add(ana);
+            ana.Show();
+            Application.DoEvents();
+            return ana;
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in acilan) f.Dispose();
+            Application.ThreadException -= hataAl;
+            AyarlariKaydet.ProgramAdi = programAdi;
+            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
+            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            Yetkilendirme.YetkiListesiOlustur();
+            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
+            Genel.baglanti = baglantilar[0];
+            Genel.baglantiPOS = baglantilar[1];
+            Genel.baglantiServer = baglantilar[2];
+            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            GlobalDegiskenler.Master = false;
         }
     }
 }

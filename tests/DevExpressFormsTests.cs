@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -11,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -49,11 +49,6 @@ namespace Tests
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = "";
         }
 
-        static T Alan<T>(object form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static object Deger(string sql) { return Genel.baglanti.TekDeger(sql); }
 
         // A message box the code shows is closed and kept, so a failing job ends the test instead of waiting.
@@ -79,12 +74,6 @@ namespace Tests
             ToolStripItem t = form.Controls.Cast<Control>().SelectMany(Alti).OfType<ToolStrip>()
                 .SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == item.Caption);
             t.PerformClick();
-        }
-
-        static IEnumerable<Control> Alti(Control c)
-        {
-            yield return c;
-            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
         }
 
         // Opening balances (frmAcilisBakiyesiOlustur, for dealers): the year's list gets a row for

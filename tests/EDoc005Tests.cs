@@ -90,13 +90,7 @@ namespace Tests
             /// </summary>
             public static void GirisYap(string programAdi, string master, string firma)
             {
-                AyarlariKaydet.ProgramAdi = programAdi;
-                AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-                AyarlariKaydet.AyarYaz("Tumlesik", "0");
-                AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-                AyarlariKaydet.AyarYaz("Parola", "sa");
-                AyarlariKaydet.AyarYaz("VeriTabani", master);
-                AyarlariKaydet.AyarYaz("Firma", firma);
+                Booking.Ayarlar(programAdi, master, firma);
                 Yetkilendirme.YetkiListesiOlustur();
                 Genel.baglanti = VTBAGLAN.Bagla();
                 Assert.True(Genel.baglanti.Open());
@@ -107,14 +101,7 @@ namespace Tests
                     .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, master }));
                 fkm.GetField("MasterVeriTabani").SetValue(null, master);
                 GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-                using (var login = new frmLogin2(true))
-                {
-                    login.Show();
-                    Booking.Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
-                    Booking.Alan<DevExpress.XtraEditors.LookUpEdit>(login, "lkSube").EditValue = "MERKEZ";
-                    typeof(frmLogin2).GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                    Assert.Equal(DialogResult.OK, login.DialogResult);
-                }
+                Booking.Giris("MERKEZ");
                 GlobalDegiskenler.ParametreOku();
                 Yazici.YaziciOku();
             }

@@ -6,13 +6,13 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using IxriRio;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -121,11 +121,6 @@ namespace Tests
             }
             using (var fs = File.Create(dosya)) wb.Write(fs);
             return dosya;
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static IEnumerable<T> Bul<T>(Control c) where T : Control

@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
     // The main window behind the licence check: the globals as Program.Main leaves them after the
     // check (master and company databases through the SQL Server replacement, login through
     // frmLogin2, step 15's readers), then frmAnaMenu as Application.Run gets it.
-    public class MenuAnaMenuTests : IDisposable
+    public class MenuAnaMenuTests : Oturum
     {
         const string Master = "AnaMenuMaster";
         const string Firma = "AnaMenuFirma";
@@ -33,86 +33,15 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
-        readonly List<Form> acilan = new List<Form>();
-        // an exception a window's Load throws (Mono hands it here instead of ending the program)
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
-
-        public MenuAnaMenuTests()
+        public MenuAnaMenuTests() : base(hazir, "MenuAnaMenuTests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuAnaMenuTests";
-            // the connection settings the VTBAGLAN dialog saves, and the last company
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
             // Program.Main steps 6-12
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
-            Genel.baglanti.HariciVeriTabani = "EPADTEST";
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Genel.baglanti.MasterVeriTabani).DorneNoConnectionString;
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla(Genel.baglanti.HariciVeriTabani).DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Baglan(harici: true, hariciAyari: true);
             // a new process: the Global classes' company connection is what the login sets
             typeof(frmAnaMenu).Assembly.GetType("Global.FKM").GetField("Con").SetValue(null, null);
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
+            Giris(null);
             // steps 11 and 15
-            // (Global.FKM and Global.SQL are named again by eEvrak's copy: DorneNo's are reached by name)
-            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
-            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
-            fkm.GetField("MasterVeriTabani").SetValue(null, Genel.baglanti.MasterVeriTabani);
-            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
-            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
-            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
-            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
-                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Genel.baglanti.MasterVeriTabani }));
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            DorneNo.Logo.Logo_TigerPlus.Oku();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
-            Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = false;
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
+            Oku();
         }
 
         T Ac<T>(T form) where T : Form

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,7 +17,7 @@ namespace Tests
     // Program.Main leaves them, login through frmLogin2), each window opened from its menu item or
     // nav button, values typed into its grids and editors, its save buttons clicked; what is saved
     // is read back from the company database (SQL\FIRMA.sql through the SQL Server replacement).
-    public class MenuGirisTests : IDisposable
+    public class MenuGirisTests : Oturum
     {
         const string Master = "GirisMaster";
         const string Firma = "GirisFirma";
@@ -35,73 +34,13 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
-        readonly List<Form> acilan = new List<Form>();
         readonly DateTime bugun = DateTime.Today;
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
 
-        public MenuGirisTests()
+        public MenuGirisTests() : base(hazir, "MenuGirisTests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuGirisTests";
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = Master;
-            Genel.baglanti.HariciVeriTabani = "EPADTEST";
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Baglan(harici: true, hariciAyari: true);
             Giris("MERKEZ");
-            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
-            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
-            fkm.GetField("MasterVeriTabani").SetValue(null, Master);
-            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
-            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
-            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
-            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
-                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            DorneNo.Logo.Logo_TigerPlus.Oku();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
-            Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = false;
-        }
-
-        frmAnaMenu AnaMenu()
-        {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            return ana;
+            Oku();
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -19,7 +20,7 @@ namespace Tests
     // the licence check (globals as Program.Main leaves them, login through frmLogin2), each item
     // clicked in its menu, its window worked through its own controls, the result read back from
     // the company database of SQL\FIRMA.sql or the window's grid.
-    public class MenuIslem2Tests : IDisposable
+    public class MenuIslem2Tests : Oturum
     {
         const string Master = "Islem2Master";
         const string Firma = "Islem2Firma";
@@ -36,112 +37,38 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
         readonly ClassSqlSrvBaglan c;
-        readonly List<Form> acilan = new List<Form>();
         readonly DateTime bugun = DateTime.Today;
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
 
-        public MenuIslem2Tests()
+        public MenuIslem2Tests() : base(hazir, "MenuIslem2Tests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuIslem2Tests";
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
             AyarlariKaydet.AyarYaz("Dil", "TR");
             // Program.Main after the licence check: connections, login, step 15's readers
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = Master;
-            Genel.baglanti.HariciVeriTabani = "EPADTEST";
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            Giris();
-            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
-            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
-            fkm.GetField("MasterVeriTabani").SetValue(null, Master);
-            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
-            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
-            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
-            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
-                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Master }));
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            DorneNo.Logo.Logo_TigerPlus.Oku();
+            Baglan(harici: true, hariciAyari: false);
+            Giris(null);
+            Oku();
             c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
         }
 
-        static void Giris()
+        public override void Dispose()
         {
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
+            base.Dispose();
             AD_Global.Lang = lang;
             Genel.Dil = dil;
             AD_Global.dtTranslates = new DataTable();
             DorneNo.Properties.Settings.Default["enderConn"] = enderConn;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
-            Yetkilendirme.YetkiListesiOlustur();
             c.Close();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = GlobalDegiskenler.LOGO = GlobalDegiskenler.Yemeksepeti = false;
+            GlobalDegiskenler.LOGO = GlobalDegiskenler.Yemeksepeti = false;
             GlobalDegiskenler.LOGODB = "";
             AyarlariKaydet.AyarYaz("LOGO", "0");
             AyarlariKaydet.AyarYaz("Yemeksepeti", "False");
             SysaVo.Sifre.FirmaBilgileri.Ozellik16 = SysaVo.Sifre.FirmaBilgileri.Ozellik7 = false;
         }
 
-        static T Alan<T>(object o, string ad)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-        }
-
-        static IEnumerable<Control> Hepsi(Control k)
-        {
-            foreach (Control x in k.Controls)
-            {
-                yield return x;
-                foreach (Control y in Hepsi(x)) yield return y;
-            }
-        }
-
         static void Dugme(Form f, string yazi)
         {
-            Hepsi(f).OfType<SimpleButton>().First(b => b.Text == yazi).PerformClick();
+            Alti(f).OfType<SimpleButton>().First(b => b.Text == yazi).PerformClick();
             Application.DoEvents();
         }
 
@@ -153,15 +80,6 @@ namespace Tests
         object Deger(string sql)
         {
             return c.TekDeger(sql);
-        }
-
-        frmAnaMenu Ana()
-        {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            return ana;
         }
 
         // The main menu's item of that caption (wherever it sits), clicked as a user clicks it; the
@@ -176,7 +94,7 @@ namespace Tests
                     foreach (ToolStripMenuItem a in Ogeler(i.DropDownItems)) yield return a;
                 }
             }
-            ToolStripMenuItem oge = Ogeler(Hepsi(ana).OfType<MenuStrip>().Single().Items).Single(i => i.Text.Trim() == baslik);
+            ToolStripMenuItem oge = Ogeler(Alti(ana).OfType<MenuStrip>().Single().Items).Single(i => i.Text.Trim() == baslik);
             Assert.True(oge.Available, baslik);
             oge.PerformClick();
             Application.DoEvents();
@@ -197,7 +115,7 @@ namespace Tests
                     foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
                         if (d is MesajKutusu && d.Visible)
                         {
-                            mesajlar.Add(string.Join(" ", Hepsi(d).OfType<Label>().Select(x => x.Text)).Trim());
+                            mesajlar.Add(string.Join(" ", Alti(d).OfType<Label>().Select(x => x.Text)).Trim());
                             ((IButtonControl)d.AcceptButton).PerformClick();
                         }
                         else if (pencere != null && d.Modal && d.Visible && gorulen.Add(d))
@@ -292,7 +210,7 @@ namespace Tests
         {
             c.Kaydet("DELETE FROM frBakiye");
             long musteri = Kart("Açılış Müşterisi", 7);
-            var ana = Ana();
+            var ana = AnaMenu();
             DepozitoAcilisi(ana, musteri, 5m);
             Assert.Equal("Depozito Takibi Açılış", ana.ActiveMdiChild.Text);
             Assert.Equal(5m, D(Deger("SELECT bAcilisBorc FROM frBakiye WHERE bTip = 'Depozito' AND bTipId = " + musteri + " AND bIslemYili = " + bugun.Year)));
@@ -311,7 +229,7 @@ namespace Tests
             Depozito(kasa, musteri, 1, kapali: true);
             Depozito(ekmek, musteri, 6);
             Depozito(kasa, 0, 1);
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Depozito Takibi");
             Assert.IsType<frmDepozitoTakibi>(f);
             DataTable t = Tablo(f);
@@ -340,7 +258,7 @@ namespace Tests
                 c.SetParameter("@k", SqlDbType.BigInt, kategori), c.SetParameter("@u", SqlDbType.BigInt, kasa));
             long ali = Kart("Ali Depozito", 7), veli = Kart("Veli Depozito", 7);
             SysaVo.Sifre.FirmaBilgileri.Ozellik7 = true;
-            var ana = Ana();
+            var ana = AnaMenu();
             Booking2.TezgahSatisi(ana, "Ali Depozito", kasa, 5);
             DepozitoAcilisi(ana, ali, 5m);
             DepozitoAcilisi(ana, veli, 4m);
@@ -373,7 +291,7 @@ namespace Tests
         public void AReturnSlipBooksTheReturnedGoodsAndCreditsTheDealer()
         {
             long bayi = Kart("İade Bakkalı", 1), simit = Urun("İade Simidi");
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Sevkiyat İade");
             Assert.IsType<frmSevkiyatIade>(f);
             IadeFisi(f, bayi, "SI", "7", simit, 4m, 2.5m);
@@ -392,7 +310,7 @@ namespace Tests
         public void APurchaseNoteIsKeptWithItsStockAndListedUninvoiced()
         {
             long ted = Kart("İrsaliye Tedarikçisi", 3), un = Urun("İrsaliye Unu", "M");
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Satınalma İrsaliye Girişi");
             Assert.IsType<DorneNo.GelenIrsaliyeFatura.frmSatinAlmaIrsaliyeGirisi>(f);
             Alan<LookUpEdit>(f, "lkFirma").EditValue = ted;
@@ -442,7 +360,7 @@ namespace Tests
             File.Delete(dosya);
             AyarlariKaydet.AyarYaz(Firma + "_MERKEZ-FaturaDosyayaYazdir", "1");
             AyarlariKaydet.AyarYaz(Firma + "_MERKEZ-FaturaYazici", dosya);
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Dağıtım Birimi ve Bayiye Göre Fatura Kes");
             Assert.IsType<frmFaturaKesDagitimBayi>(f);
             Alan<LookUpEdit>(f, "lkDagitim").EditValue = "Araç 1";
@@ -469,7 +387,7 @@ namespace Tests
             Teslim("Araç 1", bakkal, "Detay Bakkal", ekmek, 10, 5, "F", "51");
             Teslim("Araç 1", bakkal, "Detay Bakkal", simit, 4, 2, "F", "51");
             Teslim("SERBEST", bakkal, "Detay Bakkal", simit, 1, 2, "S", "7", 99);
-            var ana = Ana();
+            var ana = AnaMenu();
             Form detay = null;
             Cevapla(() => detay = Menu(ana, "Fatura Detay Görüntüle"), lst =>
             {
@@ -491,7 +409,7 @@ namespace Tests
             long yag = Urun("Depo Yağı", "M");
             c.Kaydet("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, miktar, toplamTutar, subeKodu) VALUES(@u, 'ANA', @t, 'Giriş', 'İrsaliye', 20, 200, 'MERKEZ')",
                 c.SetParameter("@u", SqlDbType.BigInt, yag), c.SetParameter("@t", SqlDbType.DateTime, bugun));
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Depo Takibi");
             Assert.IsType<frmDepoTakibi>(f);
             Alan<ComboBoxEdit>(f, "cmbTur").SelectedIndex = 1;
@@ -534,7 +452,7 @@ namespace Tests
             SysaVo.Sifre.FirmaBilgileri.Ozellik16 = true;
             c.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('UrunKategori', 'Ekmekler') INSERT INTO frSabitler(SabitTipi, deger1) VALUES('UrunKategori', 'Tatlılar')");
             long ekmek = GrupUrunu("Grup Ekmeği", "Ekmekler", 5), pide = GrupUrunu("Grup Pidesi", "Ekmekler", 8), baklava = GrupUrunu("Grup Baklavası", "Tatlılar", 50);
-            var ana = Ana();
+            var ana = AnaMenu();
             GrupUretimi(ana, "Ekmekler", (ekmek, 120m), (pide, 40m));
             Assert.Equal(new[] { ekmek, pide }.OrderBy(x => x), Tablo(ana.ActiveMdiChild).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["uretimUrunId"])).OrderBy(x => x));
             string gun = bugun.ToString("yyyyMMdd") + "%";
@@ -554,7 +472,7 @@ namespace Tests
             c.Kaydet("DELETE FROM frGunlukUretim DELETE FROM frSabitler WHERE SabitTipi = 'UrunKategori' " +
                 "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('UrunKategori', 'Pastalar') INSERT INTO frSabitler(SabitTipi, deger1) VALUES('UrunKategori', 'Börekler')");
             long yas = GrupUrunu("Yaş Pasta", "Pastalar", 200), kuru = GrupUrunu("Kuru Pasta", "Pastalar", 100), borek = GrupUrunu("Su Böreği", "Börekler", 150);
-            var ana = Ana();
+            var ana = AnaMenu();
             GrupUretimi(ana, "Pastalar", (yas, 3m), (kuru, 5m));
             GrupUretimi(ana, "Börekler", (borek, 2m));
 
@@ -604,7 +522,7 @@ namespace Tests
         public void TheLogoTransferPullsLogosCardsLinkedByTheirCode()
         {
             LogoVeritabani();
-            var ana = Ana();
+            var ana = AnaMenu();
             LogoAktarimi(ana);
             long market = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE unvan = 'Logo Market'"));
             Assert.Equal("120.05", Deger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'LOGO KODU' AND ID = " + market));
@@ -619,7 +537,7 @@ namespace Tests
         {
             string logo = LogoVeritabani();
             c.Kaydet("DELETE FROM frSevkiyat");
-            var ana = Ana();
+            var ana = AnaMenu();
             LogoAktarimi(ana);
             long market = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE unvan = 'Logo Market'"));
             long francala = Convert.ToInt64(Deger("SELECT urunID FROM frUrun WHERE urunAdi = 'Logo Francalası'"));
@@ -649,7 +567,7 @@ namespace Tests
         [SchemaFact]
         public void ATypedTranslationAndTheLanguageAreKeptAndPutOnTheMenu()
         {
-            var ana = Ana();
+            var ana = AnaMenu();
             Form f = Menu(ana, "Dil Ayarları");
             Assert.IsType<frmDilAyarlari>(f);
             Tablo(f).Rows.Add(DBNull.Value, "frmAnaMenu", "barButtonItem303", "EN", "Deposit Tracking");
@@ -661,8 +579,8 @@ namespace Tests
             Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(ana, "barButtonItem303").Caption);
 
             AD_Global.dtTranslates = new DataTable();
-            Giris();
-            Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(Ana(), "barButtonItem303").Caption);
+            Giris(null);
+            Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(AnaMenu(), "barButtonItem303").Caption);
         }
 
         // "Yemeksepeti" (the tool bar button, shown once the setting is on): the platform's new
@@ -675,9 +593,9 @@ namespace Tests
             YemekSepeti.Siparisler.Add("YS-9101");
             YemekSepeti.Siparisler.Add("YS-9102");
             AyarlariKaydet.AyarYaz("Yemeksepeti", "True");
-            var ana = Ana();
+            var ana = AnaMenu();
             var dugme = Alan<DevExpress.XtraBars.BarItem>(ana, "yeneksepeti");
-            ToolStripItem arac = Hepsi(ana).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Yemeksepeti");
+            ToolStripItem arac = Alti(ana).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Yemeksepeti");
             Assert.True(arac.Available);
             arac.PerformClick();
             Application.DoEvents();

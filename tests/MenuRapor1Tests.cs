@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -10,6 +9,7 @@ using DorneNo;
 using DorneNo.FKMRaporlar;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -104,11 +104,6 @@ namespace Tests
             Genel.baglantiServer = baglantilar[2];
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-        }
-
-        static T Alan<T>(Form f, string ad)
-        {
-            return (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         // The form shown, its range set, the picker set when secim is given, "Listele" pressed; the

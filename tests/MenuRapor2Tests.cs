@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -83,16 +84,6 @@ namespace Tests
             GlobalDegiskenler.Certifica = false;
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-        }
-
-        static T Alan<T>(object o, string ad)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(ad);
         }
 
         static void Cagir(object o, string ad)

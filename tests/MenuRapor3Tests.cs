@@ -20,7 +20,7 @@ namespace Tests
     // YAN, and SAHIL): the business a report reads is booked through the program's own entry
     // windows (tests/Booking.cs), then the report is opened from its menu item and its rows and
     // totals are read back from its window.
-    public class MenuRapor3Tests : IDisposable
+    public class MenuRapor3Tests : Oturum
     {
         const string Master = "Rapor3Master", Firma = "Rapor3Firma";
         static readonly DateTime dun = DateTime.Today.AddDays(-1), bugun = DateTime.Today;
@@ -46,32 +46,9 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string masterAyari = DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString;
-        readonly List<Form> acilan = new List<Form>();
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
-
-        public MenuRapor3Tests()
+        public MenuRapor3Tests() : base(hazir, "MenuRapor3Tests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuRapor3Tests";
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = Master;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
             GlobalDegiskenler.ParametreOku();
             Yazici.YaziciOku();
@@ -79,30 +56,6 @@ namespace Tests
             Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
                 "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
                 "DELETE FROM frServisDuzenleme; DELETE FROM frBayiAlis");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = masterAyari;
-            Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = false;
-        }
-
-        frmAnaMenu AnaMenu()
-        {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            return ana;
         }
 
         // The main window opened, the item of that caption on its menu or tool bar clicked; the

@@ -19,7 +19,7 @@ namespace Tests
     // frmLogin2) on a company database of SQL\FIRMA.sql, the cards set up as master data, the day's
     // business booked through its windows (Booking, Booking2), the report opened from its menu item and its
     // rows and totals checked against what was typed.
-    public class MenuRapor4Tests : IDisposable
+    public class MenuRapor4Tests : Oturum
     {
         const string Master = "Rapor4Master", Firma = "Rapor4Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
@@ -35,33 +35,11 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string masterAyari = DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString;
-        readonly List<Form> acilan = new List<Form>();
         readonly DateTime bugun = DateTime.Today;
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
 
-        public MenuRapor4Tests()
+        public MenuRapor4Tests() : base(hazir, "MenuRapor4Tests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuRapor4Tests";
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = Master;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Master).DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
             GlobalDegiskenler.ParametreOku();
             Yazici.YaziciOku();
@@ -70,29 +48,11 @@ namespace Tests
                 "DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri");
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = masterAyari;
-            Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = GlobalDegiskenler.Certifica = false;
+            base.Dispose();
+            GlobalDegiskenler.Certifica = false;
             AyarlariKaydet.AyarYaz("Certifika", "0");
-        }
-
-        frmAnaMenu AnaMenu()
-        {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            return ana;
         }
 
         // A report on FKMRaporlar.RaporFormu: its range today, the picker set, "Listele"; its rows.

@@ -10,6 +10,7 @@ using DorneNo;
 using DorneNo.SatisSevkiyatTransfer;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -72,11 +73,6 @@ namespace Tests
                     c.SetParameter("@sip", SqlDbType.Decimal, siparis), c.SetParameter("@fiyat", SqlDbType.Decimal, fiyat),
                     c.SetParameter("@tutar", SqlDbType.Decimal, satis * fiyat), c.SetParameter("@sube", SqlDbType.VarChar, sube),
                     c.SetParameter("@sira", SqlDbType.Int, (int)bayiNo) });
-        }
-
-        static T Alan<T>(object o, string ad)
-        {
-            return (T)o.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
         }
 
         static DataTable Tablo(Form f)

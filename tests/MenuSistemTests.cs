@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -62,15 +63,6 @@ namespace Tests
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
             GlobalDegiskenler.Master = false;
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
         }
 
         static T Ac<T>(T form) where T : Form

@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
     // The definition, entry and link items of the main menu (issue 18) on a new company (a database
     // made from SQL\FIRMA.sql, nothing in it): the main window behind the licence check as
     // MenuAnaMenuTests opens it, each item clicked as a user clicks it and its window typed into.
-    public class MenuTanimTests : IDisposable
+    public class MenuTanimTests : Oturum
     {
         const string Master = "MenuTanimMaster";
         const string Firma = "MenuTanimFirma";
@@ -31,81 +31,14 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
-        readonly List<Form> acilan = new List<Form>();
         readonly List<string> mesajlar = new List<string>();
-        string hata;
-        readonly System.Threading.ThreadExceptionEventHandler hataAl;
 
-        public MenuTanimTests()
+        public MenuTanimTests() : base(hazir, "MenuTanimTests", Master, Firma)
         {
-            bool h = hazir.Value;
-            hataAl = (s, e) => hata += e.Exception + "; ";
-            Application.ThreadException += hataAl;
-            AyarlariKaydet.ProgramAdi = "MenuTanimTests";
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", Master);
-            AyarlariKaydet.AyarYaz("Firma", Firma);
             // Program.Main after the licence check: connection, login, step 15's readers
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
-            Assert.True(Genel.baglanti.Open());
-            Genel.baglanti.MasterVeriTabani = AyarlariKaydet.AyarGetir("VeriTabani");
-            Genel.baglanti.HariciVeriTabani = "EPADTEST";
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(Genel.baglanti.MasterVeriTabani).DorneNoConnectionString;
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla(Genel.baglanti.HariciVeriTabani).DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            using (var login = new frmLogin2(true))
-            {
-                login.Show();
-                Application.DoEvents();
-                Alan<DevExpress.XtraEditors.TextEdit>(login, "txtKullanici").Text = "admin";
-                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
-                Assert.Equal(DialogResult.OK, login.DialogResult);
-            }
-            var cs = new SqlConnectionStringBuilder(Genel.baglanti.con.ConnectionString);
-            Type fkm = typeof(frmAnaMenu).Assembly.GetType("Global.FKM");
-            fkm.GetField("MasterVeriTabani").SetValue(null, Genel.baglanti.MasterVeriTabani);
-            fkm.GetField("SQLServer").SetValue(null, cs.DataSource);
-            fkm.GetField("SQLUserName").SetValue(null, cs.UserID);
-            fkm.GetField("SqlPassword").SetValue(null, cs.Password);
-            fkm.GetField("MasterCon").SetValue(null, typeof(frmAnaMenu).Assembly.GetType("Global.SQL").GetMethod("MakeConnectionString")
-                .Invoke(null, new object[] { cs.Password, cs.UserID, cs.DataSource, Genel.baglanti.MasterVeriTabani }));
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            DorneNo.Logo.Logo_TigerPlus.Oku();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in acilan) f.Dispose();
-            Application.ThreadException -= hataAl;
-            AyarlariKaydet.ProgramAdi = programAdi;
-            DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
-            DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
-            Yetkilendirme.YetkiListesiOlustur();
-            if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
-            GlobalDegiskenler.Master = false;
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
+            Baglan(harici: true, hariciAyari: true);
+            Giris(null);
+            Oku();
         }
 
         static IEnumerable<T> Kontroller<T>(Control c)
@@ -115,15 +48,6 @@ namespace Tests
                 if (alt is T t) yield return t;
                 foreach (T a in Kontroller<T>(alt)) yield return a;
             }
-        }
-
-        frmAnaMenu AnaMenu()
-        {
-            var ana = new frmAnaMenu();
-            acilan.Add(ana);
-            ana.Show();
-            Application.DoEvents();
-            return ana;
         }
 
         /// <summary>

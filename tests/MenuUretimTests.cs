@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -52,17 +53,6 @@ namespace Tests
         {
             return Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kategoriKodu, rafOmru, barkodNo, aktifPasif) VALUES('" + ad + "', '" + um + "', 1, " +
                 fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", '" + kategori + "', 3, 869000001, 1) SELECT SCOPE_IDENTITY()"));
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static IEnumerable<Control> Alti(Control c)
-        {
-            yield return c;
-            foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
         }
 
         // A button clicks only on a form that shows.

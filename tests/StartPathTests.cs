@@ -8,6 +8,7 @@ using DorneNo;
 using DorneNo.Kiosk;
 using SolviRo;
 using Xunit;
+using static Tests.Booking;
 
 namespace Tests
 {
@@ -32,15 +33,6 @@ namespace Tests
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
             GlobalDegiskenler.POS = false;
             Yetkilendirme.YetkiListesiOlustur();
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
         }
 
         /// <summary>

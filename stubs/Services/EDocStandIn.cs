@@ -23,21 +23,17 @@ namespace Services
             // the eLogo hash is MD5 bytes read as text, so control characters come as character references
             using (var reader = System.Xml.XmlReader.Create(context.Request.InputStream, new System.Xml.XmlReaderSettings { CheckCharacters = false }))
                 operation = XDocument.Load(reader).Descendants(Soap + "Body").Elements().First();
-            // each answer whole (its length given) on a connection closed after it: Mono's clients now and then
+            // each answer whole (Reply gives its length) on a connection closed after it: Mono's clients now and then
             // lost a chunked answer on a reused connection and waited until their timeout
             context.Response.KeepAlive = false;
             XElement result = Answer(operation.Name.LocalName, operation);
             if (result == null)
             {
-                string fault = Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"),
-                    new XElement("faultstring", "Unknown operation " + operation.Name.LocalName)));
-                context.Response.ContentLength64 = Encoding.UTF8.GetByteCount(fault);
-                Reply(context, fault, status: 500);
+                Reply(context, Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"),
+                    new XElement("faultstring", "Unknown operation " + operation.Name.LocalName))), status: 500);
                 return;
             }
-            string answer = Envelope(result);
-            context.Response.ContentLength64 = Encoding.UTF8.GetByteCount(answer);
-            Reply(context, answer);
+            Reply(context, Envelope(result));
         }
 
         /// <summary>The operation's answer (its Response element), or null for an operation this stand-in does not have.</summary>

@@ -536,9 +536,11 @@ sealed partial class Session
         if (own.Count > 0)
             Scalar("INSERT INTO public._names SELECT * FROM unnest($1::text[], $2::text[]) ON CONFLICT (lname) DO UPDATE SET name = excluded.name",
                 own.Select(p => p.Item1).ToArray(), own.Select(p => p.Item2).ToArray());
-        foreach (var n in cols.Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value))
-            if (n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n))
-                Scalar("INSERT INTO public._names VALUES ($1, $2) ON CONFLICT DO NOTHING", n.ToLowerInvariant(), n);
+        var mixed = cols.Select(c => c.ColumnIdentifier.Value).Append(table.BaseIdentifier.Value)
+            .Where(n => n != n.ToLowerInvariant() && Program.Names.TryAdd(n.ToLowerInvariant(), n)).ToList();
+        if (mixed.Count > 0)
+            Scalar("INSERT INTO public._names SELECT * FROM unnest($1::text[], $2::text[]) ON CONFLICT DO NOTHING",
+                mixed.Select(n => n.ToLowerInvariant()).ToArray(), mixed.ToArray());
     }
 
     void Select(Frame f, SelectStatement sel)

@@ -84,7 +84,7 @@ sealed partial class Session
                 switch (type)
                 {
                     case 0x12: PreLogin(p); break;
-                    case 0x10 when Sspi(p): sspiLogin = p; SspiChallenge(p); break;
+                    case 0x10 when Sspi(p): sspiLogin = p; if (!SspiChallenge(p)) return false; break;
                     case 0x10 or 0x11:
                         if (type == 0x11) { if (sspiLogin == null || Ntlm(p, 3) < 0) return false; p = sspiLogin; sspiLogin = null; }
                         if (!Login(p)) return false; packetSize = w.PacketSize; if (mars) return true; break;
@@ -166,12 +166,13 @@ sealed partial class Session
         return -1;
     }
 
-    void SspiChallenge(byte[] login7)
+    /// <summary>Sends the NTLM CHALLENGE for an integrated login; false (the login failed, the session ends) where it carries no NTLM.</summary>
+    bool SspiChallenge(byte[] login7)
     {
         int off = BitConverter.ToUInt16(login7, 78), len = BitConverter.ToUInt16(login7, 80);
         var blob = login7.AsSpan(off, len).ToArray();
         int n = Ntlm(blob, 1);
-        if (n < 0) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return; }
+        if (n < 0) { w.Error(18452, 14, "Login failed. The login is from an untrusted domain and cannot be used with Integrated authentication."); w.Done(0xFD, 2, 0, 0); w.Flush(); return false; }
         uint flags = (BitConverter.ToUInt32(blob, n + 12) & 0xE2088235u) | 0x00820000u; // client's flags we keep + TARGET_INFO, TARGET_TYPE_SERVER
         var host = Encoding.Unicode.GetBytes(Dns.GetHostName().ToUpperInvariant());
         var info = new MemoryStream();
@@ -188,6 +189,7 @@ sealed partial class Session
         if (n > 0)   // SPNEGO NegTokenResp: accept-incomplete, mech NTLMSSP, the challenge
             token = Der(0xA1, Der(0x30, Der(0xA0, new byte[] { 0x0A, 1, 1 }), Der(0xA1, new byte[] { 6, 10, 0x2B, 6, 1, 4, 1, 0x82, 0x37, 2, 2, 10 }), Der(0xA2, Der(0x04, token))));
         w.B(0xED); w.U16(token.Length); w.Bytes(token); w.Flush();
+        return true;
     }
 
     static byte[] Der(byte tag, params byte[][] parts)

@@ -120,8 +120,12 @@ namespace DevExpress.XtraGrid.Views.Base
             // Columns made from the list's properties follow it: a column a fill adds to the table gets one too.
             if (Columns.Count == 0) autoColumns = props != null;
             if (autoColumns && props != null)
+            {
+                bound = false;   // the columns are built once below, not at each one added
                 foreach (PropertyDescriptor p in props)
-                    if (Columns[p.Name] == null) { var c = new GridColumn { FieldName = p.Name, Name = "col" + p.Name }; Columns.Add(c); c.Visible = true; autoColumns = true; }
+                    if (Columns[p.Name] == null) { var c = new GridColumn { FieldName = p.Name, Name = "col" + p.Name }; Columns.Add(c); c.Visible = true; }
+                autoColumns = true;   // still made from the list: Columns.Add took them for the program's own
+            }
             bound = true;
             BuildColumns();
             ApplyListView();

@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.RowTexts.Add(cols.Select(c => GetRowCellDisplayText(h, c)).ToArray());
             }
             if (ShowFooter && cols.Any(c => c.SummaryItem.SummaryType != SummaryItemType.None))
-                t.Footer = cols.Select(c => c.SummaryItem.SummaryType == SummaryItemType.None ? "" : SummaryText(c.SummaryItem)).ToArray();
+                t.Footer = cols.Select(c => c.SummaryText).ToArray();
             return t;
         }
 

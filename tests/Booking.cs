@@ -68,14 +68,16 @@ namespace Tests
             foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
         }
 
+        /// <summary>The items of a menu or tool bar, each followed by those of its drop-down (depth first).</summary>
+        public static IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+            c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
         /// <summary>
         /// Clicks the main window's item with this caption (wherever it sits in the menu, else on a
         /// tool bar) and gives the window it opened.
         /// </summary>
         public static Form MenudenAc(frmAnaMenu ana, string baslik)
         {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
             Alti(ana).OfType<ToolStrip>().OrderBy(m => m is MenuStrip ? 0 : 1).SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
             Application.DoEvents();
             return ana.ActiveMdiChild;
@@ -94,8 +96,6 @@ namespace Tests
         /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
         public static void BarTikla(Form f, string baslik)
         {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
             Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
             Application.DoEvents();
         }

@@ -21,9 +21,9 @@ namespace Tests
     {
         /// <summary>
         /// The program's name (under which its settings are kept), the connection settings the
-        /// VTBAGLAN dialog saves, and the last company.
+        /// VTBAGLAN dialog saves, and the last company (none written when firma is null).
         /// </summary>
-        public static void Ayarlar(string program, string master, string firma)
+        public static void Ayarlar(string program, string master, string firma = null)
         {
             AyarlariKaydet.ProgramAdi = program;
             AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
@@ -31,7 +31,7 @@ namespace Tests
             AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
             AyarlariKaydet.AyarYaz("Parola", "sa");
             AyarlariKaydet.AyarYaz("VeriTabani", master);
-            AyarlariKaydet.AyarYaz("Firma", firma);
+            if (firma != null) AyarlariKaydet.AyarYaz("Firma", firma);
         }
 
         /// <summary>The login window (frmLogin2): user admin into the given branch of the company (null: the branch the window offers).</summary>

@@ -357,6 +357,9 @@ namespace Tests
         protected readonly List<Form> acilan = new List<Form>();
         protected string hata;
 
+        /// <summary>The login's day (the date the program books on), set by Baglan.</summary>
+        protected DateTime bugun => GlobalDegiskenler.logindatetime.Value.Date;
+
         /// <summary>The class's databases (hazir), then the settings of the program named.</summary>
         protected Oturum(Lazy<bool> hazir, string program, string master, string firma)
         {
@@ -381,8 +384,9 @@ namespace Tests
             if (harici) Genel.baglanti.HariciVeriTabani = "EPADTEST";
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(master).DorneNoConnectionString;
             if (hariciAyari) DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            DateTime simdi = DateTime.Now;
+            GlobalDegiskenler.sistemTarihi = simdi;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = simdi };
         }
 
         /// <summary>

@@ -351,7 +351,7 @@ namespace Tests
     {
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString, DorneNo.Properties.Settings.Default.enderConn };
         readonly System.Threading.ThreadExceptionEventHandler hataAl;
         readonly string master;
         protected readonly List<Form> acilan = new List<Form>();
@@ -427,6 +427,7 @@ namespace Tests
             AyarlariKaydet.ProgramAdi = programAdi;
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            DorneNo.Properties.Settings.Default.enderConn = ayarlar[2];
             Yetkilendirme.YetkiListesiOlustur();
             if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
             Genel.baglanti = baglantilar[0];

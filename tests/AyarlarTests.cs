@@ -85,16 +85,6 @@ namespace Tests
             });
         }
 
-        static void SqlAyarlari(string programAdi, string master)
-        {
-            AyarlariKaydet.ProgramAdi = programAdi;
-            AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
-            AyarlariKaydet.AyarYaz("Tumlesik", "0");
-            AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
-            AyarlariKaydet.AyarYaz("Parola", "sa");
-            AyarlariKaydet.AyarYaz("VeriTabani", master);
-        }
-
         static void Sil(params string[] vtler)
         {
             ClassSqlSrvBaglan m = VTBAGLAN.Bagla("master");
@@ -120,7 +110,7 @@ namespace Tests
             AyarlariKaydet.ProgramAdi = "AyarlarIlkCalistirma";
             foreach (string a in new[] { "AyarlarYapildi", "Sunucu", "Tumlesik", "KullaniciAdi", "Parola", "VeriTabani" })
                 AyarlariKaydet.AyarYaz(a, "");
-            SqlAyarlari("AyarlarIlkCalistirmaSil", "");
+            Ayarlar("AyarlarIlkCalistirmaSil", "");
             Sil("DorneNoMaster", "BELDENO FIRIN 2011");
             AyarlariKaydet.ProgramAdi = "AyarlarIlkCalistirma";
 
@@ -153,7 +143,7 @@ namespace Tests
         public void ACompanyMadeInFirmaTanimlamaCarriesOverToTheNewYear()
         {
             const string Master = "AyarlarMaster", Firma = "AyarlarFirma", Yeni = "AyarlarFirma2027";
-            SqlAyarlari("AyarlarTests", Master);
+            Ayarlar("AyarlarTests", Master);
             Sil(Firma, Firma + "_H", Yeni, Yeni + "_H");
             SchemaDb.Olustur(Master, "SCRIPT.sql");
             Genel.baglanti = VTBAGLAN.Bagla();
@@ -218,7 +208,7 @@ namespace Tests
         ClassSqlSrvBaglan Giris(string programAdi)
         {
             bool h = prmHazir.Value;
-            SqlAyarlari(programAdi, PrmMaster);
+            Ayarlar(programAdi, PrmMaster);
             Genel.baglanti = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", PrmFirma, "sa", "sa")) { AktifVeriTabani = PrmFirma, MasterVeriTabani = PrmMaster };
             Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "IF NOT EXISTS(SELECT * FROM frFirmalar WHERE firmaKodu = '01') " +
                 "INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('01', 'Parametre Fırını') " +
@@ -227,17 +217,6 @@ namespace Tests
             Genel.SubeKodu = "S1";
             Genel.User = "admin";
             return Genel.baglanti;
-        }
-
-        static Control Kutu(Control ust, Func<Control, bool> kosul)
-        {
-            foreach (Control c in ust.Controls)
-            {
-                if (kosul(c)) return c;
-                Control k = Kutu(c, kosul);
-                if (k != null) return k;
-            }
-            return null;
         }
 
         // "Parametreler": the window shows the parameters the start read, each under its caption,
@@ -251,13 +230,13 @@ namespace Tests
             using (var f = Ac(new frmParametreler()))
             {
                 Assert.Equal(new[] { "S1", "S2" }, Alan<ComboBoxEdit>(f, "SubeSecimiComboBox").Properties.Items.Cast<object>().Select(Convert.ToString));
-                Assert.Null(Kutu(f, c => (c is CheckBox || c is Button) && c.Text == c.Name));
-                CheckBox kasa = (CheckBox)Kutu(f, c => c is CheckBox && c.Text == "Kasada bakiye");
+                Assert.Null(Alti(f).FirstOrDefault(c => (c is CheckBox || c is Button) && c.Text == c.Name));
+                CheckBox kasa = (CheckBox)Alti(f).FirstOrDefault(c => c is CheckBox && c.Text == "Kasada bakiye");
                 Assert.Equal(kasadaBakiye, kasa.Checked);
                 kasa.Checked = !kasadaBakiye;
-                Kutu(f, c => c.Name == "prmGarsonIptalSuresi").Text = "7";
+                Alti(f).FirstOrDefault(c => c.Name == "prmGarsonIptalSuresi").Text = "7";
                 Alan<CheckBox>(f, "checkBox1").Checked = true;
-                Kutu(f, c => c.Name == "prmKartPortu").Text = "COM4";
+                Alti(f).FirstOrDefault(c => c.Name == "prmKartPortu").Text = "COM4";
                 Tikla(f, "btnKaydet_Click");
             }
             Assert.Contains("Parametreler kaydedildi.", Assert.Single(mesajlar));

@@ -75,14 +75,14 @@ namespace Tests
 
         void Tikla(Form form, string handler)
         {
-            Yanitla(() =>
+            mesajlar.AddRange(Cevapla(() =>
             {
                 for (Type t = form.GetType(); ; t = t.BaseType)
                 {
                     MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
                     if (m != null) { m.Invoke(form, new object[] { null, EventArgs.Empty }); break; }
                 }
-            });
+            }));
         }
 
         static void Sil(params string[] vtler)

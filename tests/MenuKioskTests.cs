@@ -309,20 +309,15 @@ namespace Tests
             SimpleButton dugme = Tumu(masalar).OfType<SimpleButton>().Single(b => b.Text == "Teras 5");
 
             KioskTezgahSatis satis = null;
-            using (var bekci = new Timer { Interval = 200 })
+            Assert.Empty(Booking.Cevapla(() => dugme.PerformClick(), d =>
             {
-                bekci.Tick += (s, e) =>
-                {
-                    satis = Application.OpenForms.OfType<KioskTezgahSatis>().FirstOrDefault();
-                    if (satis == null) return;
-                    bekci.Stop();
-                    var urunPanel = (Control)typeof(KioskTezgahSatis).GetField("urunPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
-                    urunPanel.Controls.OfType<DorneNo.Controls.UrunButton>().Single(b => b.ID == urun).PerformClick();
-                    satis.Close();
-                };
-                bekci.Start();
-                dugme.PerformClick();
-            }
+                if (!(d is KioskTezgahSatis)) return false;
+                satis = (KioskTezgahSatis)d;
+                var urunPanel = (Control)typeof(KioskTezgahSatis).GetField("urunPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(satis);
+                urunPanel.Controls.OfType<DorneNo.Controls.UrunButton>().Single(b => b.ID == urun).PerformClick();
+                satis.Close();
+                return true;
+            }));
 
             Assert.NotNull(satis);
             DataRow satir = c.dtVeriGoster("SELECT * FROM frGunlukTezgahSatis WHERE masaID = " + masa).Rows.Cast<DataRow>().Single();

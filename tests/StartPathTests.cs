@@ -218,20 +218,15 @@ namespace Tests
             AD_Global.Lang = null;
             Assert.False(POSDevir.Kontrol());
             string dil = "";
-            bool acildi;
-            using (var bekci = new Timer { Interval = 200 })
+            bool acildi = false;
+            Assert.Empty(Cevapla(() => acildi = Program.POSGiris(), frm =>
             {
-                bekci.Tick += (s, e) =>
-                {
-                    POSDevir frm = Application.OpenForms.OfType<POSDevir>().FirstOrDefault();
-                    if (frm == null) return;
-                    dil = AD_Global.Lang;
-                    Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
-                    Tikla(frm, "btnTamam_Click");
-                };
-                bekci.Start();
-                acildi = Program.POSGiris();
-            }
+                if (!(frm is POSDevir)) return false;
+                dil = AD_Global.Lang;
+                Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtTutar").Text = "150";
+                Tikla(frm, "btnTamam_Click");
+                return true;
+            }));
             Assert.True(acildi);
             Assert.Equal(Genel.Dil, dil);   // the POS screen reads it; no login ran
             Assert.Equal("kasiyer", Genel.User);

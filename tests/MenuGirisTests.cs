@@ -34,8 +34,6 @@ namespace Tests
             return true;
         });
 
-        readonly DateTime bugun = DateTime.Today;
-
         public MenuGirisTests() : base(hazir, "MenuGirisTests", Master, Firma)
         {
             Baglan(harici: true, hariciAyari: true);
@@ -51,8 +49,6 @@ namespace Tests
         static void AdlarDegil(Form f)
         {
             var adlar = new HashSet<string>(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Select(x => x.Name), StringComparer.OrdinalIgnoreCase) { f.GetType().Name };
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
             var yazilar = new List<string> { f.Text };
             yazilar.AddRange(Alti(f).Where(c => c is Label || c is ButtonBase || c is GroupBox || c is TabPage || c is CheckEdit).Select(c => c.Text));
             yazilar.AddRange(Alti(f).OfType<ToolStrip>().SelectMany(t => Ogeler(t.Items)).Where(i => !(i is ToolStripSeparator) && !(i is ToolStripControlHost)).Select(i => i.Text));
@@ -129,7 +125,7 @@ namespace Tests
             Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
             // yesterday's sheet left 7 loaves
             Calistir("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimUrunAdi, uretimDepo, subeKodu, uretimEldeKalan, uretimTezgah) VALUES('" +
-                DateTime.Today.AddDays(-1).ToString("yyyyMMdd") + "080000', " + ekmek + ", 'Ekmek', 'ANA', 'MERKEZ', 7, 7)");
+                bugun.AddDays(-1).ToString("yyyyMMdd") + "080000', " + ekmek + ", 'Ekmek', 'ANA', 'MERKEZ', 7, 7)");
             var ana = AnaMenu();
 
             var uretim = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
@@ -148,7 +144,7 @@ namespace Tests
                 v.FocusedRowHandle = 1 - satir;
             });
             Assert.Empty(mesajlar);
-            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + DateTime.Today.ToString("yyyyMMdd") + "%'", null, false).Rows.Cast<DataRow>().Single();
+            DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + bugun.ToString("yyyyMMdd") + "%'", null, false).Rows.Cast<DataRow>().Single();
             Assert.Equal(100m, Convert.ToDecimal(r["uretimMiktari"]));
             Assert.Equal(5m, Convert.ToDecimal(r["uretimFire"]));
             Assert.Equal(102m, Convert.ToDecimal(r["uretimTezgah"]));
@@ -239,7 +235,7 @@ namespace Tests
             Assert.Empty(Cevapla(() => kabul.Close()));
             r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
             Assert.True(Convert.ToBoolean(r["kabulOnay"]));
-            Assert.Equal(DateTime.Today, Convert.ToDateTime(r["hedefTarih"]).Date);
+            Assert.Equal(bugun, Convert.ToDateTime(r["hedefTarih"]).Date);
             Assert.Null(hata);
         }
 

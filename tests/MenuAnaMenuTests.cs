@@ -75,14 +75,6 @@ namespace Tests
             return bulunan;
         }
 
-        /// <summary>A main menu item found by its caption anywhere in the menu, as a user finds it.</summary>
-        static ToolStripMenuItem MenudeBul(Form f, string baslik)
-        {
-            IEnumerable<ToolStripMenuItem> Alti(ToolStripItemCollection c) =>
-                c.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Alti(i.DropDownItems)));
-            return Alti(Kontroller<MenuStrip>(f).Single().Items).First(i => i.Text.Replace("&&", "&").Trim() == baslik);
-        }
-
         static void Olay(Control c, string ad)
         {
             typeof(Control).GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
@@ -237,22 +229,16 @@ namespace Tests
                 "INSERT INTO frPOSKasa(firmaKodu, subeKodu, kasaKodu) VALUES('" + Firma + "', 'MERKEZ', 'K2') SELECT SCOPE_IDENTITY()"));
             m.Close();
             AyarlariKaydet.AyarYaz("POS_?", "0");
-            var ana = Ac(new frmAnaMenu());
-            ToolStripMenuItem oge = MenudeBul(ana, "POS Olarak Tanımla");
+            var ana = AnaMenu();
             string[] kasalar = null;
-            using (var bekci = new Timer { Interval = 100 })
+            Assert.Empty(Cevapla(() => MenudenAc(ana, "POS Olarak Tanımla"), d =>
             {
-                bekci.Tick += (s, e) =>
-                {
-                    var secim = Application.OpenForms.OfType<DorneNo.UretimIslemleri.frmKasaSecimi>().FirstOrDefault();
-                    if (secim == null) return;
-                    kasalar = secim.comboBox1.Items.Cast<string>().ToArray();
-                    secim.comboBox1.SelectedItem = "K2";
-                    Kontroller<DevExpress.XtraEditors.SimpleButton>(secim).Single(b => b.DialogResult == DialogResult.OK).PerformClick();
-                };
-                bekci.Start();
-                oge.PerformClick();
-            }
+                if (!(d is DorneNo.UretimIslemleri.frmKasaSecimi secim)) return false;
+                kasalar = secim.comboBox1.Items.Cast<string>().ToArray();
+                secim.comboBox1.SelectedItem = "K2";
+                Kontroller<DevExpress.XtraEditors.SimpleButton>(secim).Single(b => b.DialogResult == DialogResult.OK).PerformClick();
+                return true;
+            }));
             try
             {
                 Assert.Equal(new[] { "K1", "K2" }, kasalar);
@@ -271,16 +257,12 @@ namespace Tests
         [SchemaFact]
         public void APriceTypedWithADecimalCommaIsSavedAsSevenAndAHalf()
         {
-            var ana = Ac(new frmAnaMenu());
+            var ana = AnaMenu();
             var db = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
             // the card's lists, defined as a user defines them first
             db.Kaydet("DELETE FROM frSabitler WHERE SabitTipi IN ('KDV', 'birim', 'UrunKategori', 'urunSatisKategoriKodu', 'ImalatYeri') " +
                 "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8'), ('birim', 'ADET'), ('UrunKategori', 'HAMUR'), ('urunSatisKategoriKodu', 'TEZGAH'), ('ImalatYeri', 'FIRIN')");
-            // (the nav bar's group is folded away: its button is clicked as its Click event)
-            Olay(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Ürünler"), "OnClick");
-            Application.DoEvents();
-            var kart = Assert.IsType<frmUrun>(ana.ActiveMdiChild);
-            void Dugme(string baslik) => Kontroller<ToolStrip>(kart).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == baslik).PerformClick();
+            var kart = Assert.IsType<frmUrun>(DugmedenAc(ana, "Kartlar", "Ürünler"));
             void Yaz(TextBox kutu, string metin)
             {
                 Olay(kutu, "OnGotFocus");
@@ -293,10 +275,10 @@ namespace Tests
                 }
                 Olay(kutu, "OnLostFocus");
             }
-            Dugme("Yeni");
+            BarTikla(kart, "Yeni");
             Yaz(Alan<TextBox>(kart, "txtUrunAdi"), "POĞAÇA");
             Yaz(Alan<TextBox>(kart, "txtParekendeFiyati"), "7,5");
-            string mesaj = string.Join("; ", Yanitla(() => Dugme("Kaydet")));
+            string mesaj = string.Join("; ", Cevapla(() => BarTikla(kart, "Kaydet")));
             Assert.Contains("kaydedildi", mesaj);
             object id = db.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = 'POĞAÇA'");
             Assert.Equal(7.5m, Convert.ToDecimal(db.TekDeger("SELECT perakendeFiyati FROM frUrun WHERE urunID = " + id)));
@@ -311,26 +293,26 @@ namespace Tests
         public void ProductionFromSalesMakesOnlyTheChosenPlacesProducts()
         {
             var db = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
-            string gun = DateTime.Today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            string gun = bugun.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
             db.Kaydet("DELETE FROM frSevkiyat DELETE FROM frGunlukUretim DELETE FROM frSabitler WHERE SabitTipi IN ('ImalatYeri', 'SatistanUretilecek') " +
                 "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('ImalatYeri', 'FIRIN'), ('ImalatYeri', 'PASTANE') " +
                 "INSERT INTO frUrun(urunAdi, urunMalzeme, imalatYeri, perakendeFiyati, aktifPasif) VALUES('Somun', 'U', 'FIRIN', 5, 1), ('Yaş Pasta', 'U', 'PASTANE', 40, 1) " +
                 "INSERT INTO frSevkiyat(servisTarihi, subeKodu, urunNO, urunAdi, satisMiktari) SELECT '" + gun + "060000', 'MERKEZ', urunID, urunAdi, " +
                 "CASE WHEN imalatYeri = 'FIRIN' THEN 30 ELSE 4 END FROM frUrun WHERE urunAdi IN ('Somun', 'Yaş Pasta')");
-            var ana = Ac(new frmAnaMenu());
-            Yanitla(() => MenudeBul(ana, "Satıştan Üretilecek İmalat Birimleri").PerformClick(), f =>
+            var ana = AnaMenu();
+            Cevapla(() => MenudenAc(ana, "Satıştan Üretilecek İmalat Birimleri"), f =>
             {
+                if (!f.Modal) return false;
                 var yerler = Alan<CheckedListBox>(f, "clbImalatYerleri");
                 yerler.SetItemChecked(yerler.Items.IndexOf("FIRIN"), true);
                 Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
+                return true;
             });
             Olay(Kontroller<DevExpress.XtraEditors.SimpleButton>(ana).Single(b => b.Text == "Günlük Üretim"), "OnClick");
             Application.DoEvents();
             var uretim = Assert.IsType<frmUretimYeni>(ana.ActiveMdiChild);
             string baslik = Alan<DevExpress.XtraBars.BarItem>(uretim, "barButtonItem10").Caption;
-            // the item sits in its menu of the tool bar
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+            // the item sits in its menu of the tool bar (the message's label alone is compared)
             var mesajlar = Yanitla(() => Kontroller<ToolStrip>(uretim).SelectMany(t => Ogeler(t.Items)).First(i => i.Text == baslik).PerformClick());
             Assert.Equal(new[] { "İşlem tamamlandı." }, mesajlar.Select(m => m.Trim()));
             Assert.Equal(new[] { "Somun:30" }, db.dtVeriGoster("SELECT uretimUrunAdi, uretimMiktari FROM frGunlukUretim WHERE uretimTarihi LIKE '" + gun + "%'")
@@ -348,13 +330,15 @@ namespace Tests
                 wc.UploadString(adres, "PUT", "Mail_Sunucu=posta.fırın.test\r\nMail_Port=587\r\n");
             IxriRio.Properties.Settings.Default["WebAktarimAdresi"] = adres;
             AyarlariKaydet.AyarYaz("Mail_Sunucu", "");
-            var ana = Ac(new frmAnaMenu());
+            var ana = AnaMenu();
             string durum = null;
-            var mesajlar = Yanitla(() => MenudeBul(ana, "Web Aktarım").PerformClick(), f =>
+            var mesajlar = Cevapla(() => MenudenAc(ana, "Web Aktarım"), f =>
             {
+                if (!f.Modal) return false;
                 Kontroller<Button>(f).Single(b => b.Text == "Başlat").PerformClick();
                 durum = Alan<Label>(f, "label1").Text;
                 f.Close();
+                return true;
             });
             Assert.Equal("Bitti...", durum);
             Assert.Single(mesajlar); // the warning

@@ -41,22 +41,13 @@ namespace Tests
             Oku();
         }
 
-        static IEnumerable<T> Kontroller<T>(Control c)
-        {
-            foreach (Control alt in c.Controls)
-            {
-                if (alt is T t) yield return t;
-                foreach (T a in Kontroller<T>(alt)) yield return a;
-            }
-        }
-
         /// <summary>
         /// Clicks the main menu's item under the path of captions. A dialog it opens (a picker) is
         /// handed to secim, and a message box is answered Yes/OK with its text kept.
         /// </summary>
         void Tikla(Form ana, Action<Form> secim, params string[] yol)
         {
-            ToolStripItemCollection items = Kontroller<MenuStrip>(ana).Single().Items;
+            ToolStripItemCollection items = Alti(ana).OfType<MenuStrip>().Single().Items;
             ToolStripMenuItem oge = null;
             foreach (string baslik in yol)
             {
@@ -79,8 +70,8 @@ namespace Tests
                         gorulen.Add(f);
                         if (f is MesajKutusu)
                         {
-                            mesajlar.Add(string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)));
-                            Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+                            mesajlar.Add(string.Join(" ", Alti(f).OfType<Label>().Select(l => l.Text)));
+                            Alti(f).OfType<Button>().First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
                         }
                         else secim?.Invoke(f);
                     }
@@ -89,12 +80,6 @@ namespace Tests
                 is_();
                 Application.DoEvents();
             }
-        }
-
-        static void Nav(frmAnaMenu ana, string handler)
-        {
-            typeof(frmAnaMenu).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
-            Application.DoEvents();
         }
 
         /// <summary>Clicks the main menu's item and gives the window of type T it opened.</summary>
@@ -107,13 +92,13 @@ namespace Tests
         /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...).</summary>
         void Dugme(Form f, string yazi)
         {
-            Calistir(() => Kontroller<ToolStrip>(f).SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Text == yazi && i.Available).PerformClick());
+            Calistir(() => Alti(f).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Text == yazi && i.Available).PerformClick());
         }
 
         /// <summary>Clicks a window's own button.</summary>
         void Tus(Form f, string yazi, Action<Form> secim = null)
         {
-            Calistir(() => Kontroller<Button>(f).First(b => b.Text == yazi && b.Visible).PerformClick(), secim);
+            Calistir(() => Alti(f).OfType<Button>().First(b => b.Text == yazi && b.Visible).PerformClick(), secim);
         }
 
         static void Sec(ComboBox c, string yazi)
@@ -143,19 +128,14 @@ namespace Tests
 
         static DevExpress.XtraGrid.Views.Grid.GridView Izgara(Form f)
         {
-            return (DevExpress.XtraGrid.Views.Grid.GridView)Kontroller<DevExpress.XtraGrid.GridControl>(f).Single().MainView;
-        }
-
-        static object Deger(string sql)
-        {
-            return Genel.baglanti.TekDeger(sql);
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Alti(f).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
         }
 
         /// <summary>Sabit Değerler: the values typed for the kind picked, saved with Kaydet.</summary>
         void Sabitler(frmAnaMenu ana, string tip, params string[] degerler)
         {
             var f = Ac<DorneNo.Tanimlamalar.frmSabitDegerler>(ana, "Tanımlamalar", "Sabit Değerler");
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = tip;
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = tip;
             Application.DoEvents();
             foreach (string d in degerler) YeniSatir(f, "deger1", d);
             Tus(f, "Kaydet");
@@ -171,11 +151,11 @@ namespace Tests
             Sabitler(ana, "Satış Kategorileri", "FIRIN");
         }
 
-        /// <summary>A product ("Ürünler", button14) or material ("Malzemeler", button7) card saved through frmUrun.</summary>
+        /// <summary>A product ("Ürünler") or material ("Malzemeler") card saved through frmUrun.</summary>
         long Kart(frmAnaMenu ana, bool malzeme, string ad, string barkod = "")
         {
             UrunSabitleri(ana);
-            Nav(ana, malzeme ? "button7_Click_1" : "button14_Click");
+            DugmedenAc(ana, "Kartlar", malzeme ? "Malzemeler" : "Ürünler");
             var urun = ana.MdiChildren.OfType<frmUrun>().Last();
             Dugme(urun, "Yeni");
             Alan<Control>(urun, "txtUrunAdi").Text = ad;
@@ -196,7 +176,7 @@ namespace Tests
         {
             var f = Ac<DorneNo.Tanimlamalar.frmDagitimBirimleri>(ana, "Tanımlamalar", "Dağıtım Birimi");
             Tus(f, "Yeni");
-            Kontroller<DevExpress.XtraEditors.TextEdit>(f).First().Text = ad;
+            Alti(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = ad;
             Tus(f, "Kaydet");
         }
 
@@ -212,16 +192,16 @@ namespace Tests
             DagitimBirimi(ana, "ARAÇ 1");
             long urun = Kart(ana, false, "Somun", "8690001");
 
-            Nav(ana, "button9_Click");
+            DugmedenAc(ana, "Kartlar", "Bayiler");
             var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
             Dugme(bayi, "Yeni");
             Alan<Control>(bayi, "txtAdi").Text = "Bakkal Ali";
             Alan<Control>(bayi, "txtUnvan").Text = "Ali Gıda";
             Calistir(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
             {
-                var lv = Kontroller<ListView>(f).Single();
+                var lv = Alti(f).OfType<ListView>().Single();
                 lv.Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 1").Selected = true;
-                Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
+                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
             });
             Dugme(bayi, "Kaydet");
             Assert.Null(hata);
@@ -254,12 +234,12 @@ namespace Tests
             v.FocusedRowHandle = 0;
             Yaz(v, "deger1", "BODRUM");
             Tus(f, "Kaydet");
-            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "deger1")) == "ÜST KAT");
+            v.FocusedRowHandle = Satir(v, "deger1", "ÜST KAT");
             Tus(f, "Sil");
             Tus(f, "Kaydet");
             Assert.Equal(new[] { "BODRUM" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
             Assert.Equal("ImalatYeri|BODRUM|MERKEZ", Deger("SELECT SabitTipi + '|' + deger1 + '|' + subeKodu FROM frSabitler WHERE SabitTipi = 'ImalatYeri'"));
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Maaş Tipleri";
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = "Maaş Tipleri";
             Application.DoEvents();
             Assert.DoesNotContain("BODRUM", Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
             Assert.Null(hata);
@@ -273,7 +253,7 @@ namespace Tests
             var ana = AnaMenu();
             long simit = Kart(ana, false, "Simit"), un = Kart(ana, true, "Un"), susam = Kart(ana, true, "Susam");
             var f = Ac<DorneNo.Tanimlamalar.frmUrunReceteleri>(ana, "Tanımlamalar", "Ürün Reçeteleri");
-            Kontroller<DevExpress.XtraEditors.LookUpEdit>(f).Single().EditValue = simit;
+            Alti(f).OfType<DevExpress.XtraEditors.LookUpEdit>().Single().EditValue = simit;
             Application.DoEvents();
             var v = Izgara(f);
             long kg = Convert.ToInt64(Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'KG'"));
@@ -299,7 +279,7 @@ namespace Tests
             Func<string[]> satirlar = () => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "urunAdi") + ":" + v.GetRowCellValue(i, "deger")).ToArray();
             Assert.Contains("Poğaça:8690002", satirlar());
             Assert.Contains("Açma:8690003", satirlar());
-            Kontroller<DevExpress.XtraEditors.TextEdit>(f).Single().Text = "8690003";
+            Alti(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "8690003";
             Tus(f, "Listele");
             Assert.Equal(new[] { "Açma:8690003" }, satirlar());
         }
@@ -318,19 +298,15 @@ namespace Tests
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSoyadi").Text = "Kaya";
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtGorev").Text = "Şoför";
                 Sec(Alan<ComboBox>(f, "cmbMaasTipi"), "Aylık");
-                Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
+                Alti(f).OfType<Button>().Single(b => b.Text == "Kaydet").PerformClick();
             }, "Tanımlamalar", "Personel");
             long ayse = Convert.ToInt64(Deger("SELECT personel_ID FROM frPersonel WHERE adi = 'Ayşe'"));
             var a = Ac<frmAcilisBakiyesiOlustur>(ana, "Açılış İşlemleri", "Personel Açılış Bakiyeleri");
             int yil = Convert.ToInt32(Alan<NumericUpDown>(a, "numericUpDown1").Value);
             var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(a, "gridBakiye");
-            int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ayse);
+            int satir = Satir(v, "bTipId", ayse);
             Assert.Equal("Şoför", v.GetRowCellValue(satir, "gridUnvan"));
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns["bAcilisAlacak"];
-            v.ShowEditor();
-            v.ActiveEditor.EditValue = 300m;
-            v.CloseEditor();
+            Booking.Yaz(v, satir, "bAcilisAlacak", 300m);
             v.UpdateCurrentRow();
             Application.DoEvents();
             Assert.Null(hata);
@@ -350,8 +326,8 @@ namespace Tests
             {
                 Tikla(ana, f =>
                 {
-                    Kontroller<ListView>(f).Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
-                    Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
+                    Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
+                    Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
                 }, "Merkezi İşlemler", "Şubeler Hesap Bağlama");
                 return (frmHesapBaglama)ana.ActiveMdiChild;
             };
@@ -388,7 +364,7 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0")));
             Assert.Equal(2, v.RowCount);
             Assert.Equal(70m, f.Kalan);
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Ana Kasa";
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = "Ana Kasa";
             Application.DoEvents();
             Assert.Equal(0, v.RowCount);
         }
@@ -401,7 +377,7 @@ namespace Tests
             var ana = AnaMenu();
             foreach (string ad in new[] { "Resmi Un", "Un Deposu" })
             {
-                Nav(ana, "button10_Click");
+                DugmedenAc(ana, "Kartlar", "Tedarikçiler");
                 var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
                 Dugme(kart, "Yeni");
                 Alan<Control>(kart, "txtAdi").Text = ad;
@@ -412,7 +388,7 @@ namespace Tests
             long depo = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu'"));
             var b = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Bayi Hesap Eşleştirme");
             var v = Izgara(b);
-            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Un Deposu");
+            v.FocusedRowHandle = Satir(v, "ad", "Un Deposu");
             v.FocusedColumn = v.Columns["resmiID"];
             v.ShowEditor();
             v.EditingValue = resmi;
@@ -424,7 +400,7 @@ namespace Tests
             var u = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Ürün Hesap Eşleştirme");
             Assert.NotSame(b, u);
             v = Izgara(u);
-            Func<int> kekSatiri = () => Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Kek");
+            Func<int> kekSatiri = () => Satir(v, "ad", "Kek");
             v.FocusedRowHandle = kekSatiri();
             v.FocusedColumn = v.Columns["resmiID"];
             v.ShowEditor();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DorneNo;
 using SolviRo;
@@ -41,64 +40,16 @@ namespace Tests
             Oku();
         }
 
-        /// <summary>
-        /// Clicks the main menu's item under the path of captions. A dialog it opens (a picker) is
-        /// handed to secim, and a message box is answered Yes/OK with its text kept.
-        /// </summary>
-        void Tikla(Form ana, Action<Form> secim, params string[] yol)
-        {
-            ToolStripItemCollection items = Alti(ana).OfType<MenuStrip>().Single().Items;
-            ToolStripMenuItem oge = null;
-            foreach (string baslik in yol)
-            {
-                oge = items.OfType<ToolStripMenuItem>().First(i => i.Text.Replace("&&", "&").Trim() == baslik);
-                items = oge.DropDownItems;
-            }
-            Calistir(() => oge.PerformClick(), secim);
-        }
-
-        /// <summary>Runs the action; a picker dialog goes to secim, a message box is answered Yes/OK.</summary>
-        void Calistir(Action is_, Action<Form> secim = null)
-        {
-            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var bekci = new Timer { Interval = 150 })
-            {
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !gorulen.Contains(f)).ToArray())
-                    {
-                        gorulen.Add(f);
-                        if (f is MesajKutusu)
-                        {
-                            mesajlar.Add(string.Join(" ", Alti(f).OfType<Label>().Select(l => l.Text)));
-                            Alti(f).OfType<Button>().First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
-                        }
-                        else secim?.Invoke(f);
-                    }
-                };
-                bekci.Start();
-                is_();
-                Application.DoEvents();
-            }
-        }
-
-        /// <summary>Clicks the main menu's item and gives the window of type T it opened.</summary>
-        T Ac<T>(frmAnaMenu ana, params string[] yol) where T : Form
-        {
-            Tikla(ana, null, yol);
-            return ana.MdiChildren.OfType<T>().Last();
-        }
-
-        /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...).</summary>
+        /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...); a message box is answered Yes/OK with its text kept.</summary>
         void Dugme(Form f, string yazi)
         {
-            Calistir(() => Alti(f).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Text == yazi && i.Available).PerformClick());
+            mesajlar.AddRange(Cevapla(() => BarTikla(f, yazi)));
         }
 
-        /// <summary>Clicks a window's own button.</summary>
-        void Tus(Form f, string yazi, Action<Form> secim = null)
+        /// <summary>Clicks a window's own button; a message box is answered Yes/OK with its text kept.</summary>
+        void Tus(Form f, string yazi)
         {
-            Calistir(() => Alti(f).OfType<Button>().First(b => b.Text == yazi && b.Visible).PerformClick(), secim);
+            mesajlar.AddRange(Cevapla(() => Tikla(f, yazi)));
         }
 
         static void Sec(ComboBox c, string yazi)
@@ -112,18 +63,7 @@ namespace Tests
         {
             Tus(f, "Yeni");
             var v = Izgara(f);
-            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, (string)degerler[i], degerler[i + 1]);
-        }
-
-        /// <summary>Types the value into the column of the focused row.</summary>
-        static void Yaz(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger)
-        {
-            v.FocusedColumn = v.Columns[kolon];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.EditingValue = deger;
-            v.CloseEditor();
-            Application.DoEvents();
+            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, v.FocusedRowHandle, (string)degerler[i], degerler[i + 1]);
         }
 
         static DevExpress.XtraGrid.Views.Grid.GridView Izgara(Form f)
@@ -134,7 +74,7 @@ namespace Tests
         /// <summary>Sabit Değerler: the values typed for the kind picked, saved with Kaydet.</summary>
         void Sabitler(frmAnaMenu ana, string tip, params string[] degerler)
         {
-            var f = Ac<DorneNo.Tanimlamalar.frmSabitDegerler>(ana, "Tanımlamalar", "Sabit Değerler");
+            var f = (DorneNo.Tanimlamalar.frmSabitDegerler)MenudenAc(ana, "Sabit Değerler");
             Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = tip;
             Application.DoEvents();
             foreach (string d in degerler) YeniSatir(f, "deger1", d);
@@ -174,7 +114,7 @@ namespace Tests
         /// <summary>Dağıtım Birimi: a new unit of the login branch.</summary>
         void DagitimBirimi(frmAnaMenu ana, string ad)
         {
-            var f = Ac<DorneNo.Tanimlamalar.frmDagitimBirimleri>(ana, "Tanımlamalar", "Dağıtım Birimi");
+            var f = (DorneNo.Tanimlamalar.frmDagitimBirimleri)MenudenAc(ana, "Dağıtım Birimi");
             Tus(f, "Yeni");
             Alti(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = ad;
             Tus(f, "Kaydet");
@@ -197,12 +137,14 @@ namespace Tests
             Dugme(bayi, "Yeni");
             Alan<Control>(bayi, "txtAdi").Text = "Bakkal Ali";
             Alan<Control>(bayi, "txtUnvan").Text = "Ali Gıda";
-            Calistir(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
+            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
             {
+                if (!f.Modal) return false;
                 var lv = Alti(f).OfType<ListView>().Single();
                 lv.Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 1").Selected = true;
                 Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
-            });
+                return true;
+            }));
             Dugme(bayi, "Kaydet");
             Assert.Null(hata);
             Assert.Contains(mesajlar, m => m.Contains("Somun kaydedildi"));
@@ -231,8 +173,7 @@ namespace Tests
             var f = ana.MdiChildren.OfType<DorneNo.Tanimlamalar.frmSabitDegerler>().Single();
             var v = Izgara(f);
             Assert.Equal(new[] { "ALT KAT", "ÜST KAT" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
-            v.FocusedRowHandle = 0;
-            Yaz(v, "deger1", "BODRUM");
+            Yaz(v, 0, "deger1", "BODRUM");
             Tus(f, "Kaydet");
             v.FocusedRowHandle = Satir(v, "deger1", "ÜST KAT");
             Tus(f, "Sil");
@@ -252,7 +193,7 @@ namespace Tests
         {
             var ana = AnaMenu();
             long simit = Kart(ana, false, "Simit"), un = Kart(ana, true, "Un"), susam = Kart(ana, true, "Susam");
-            var f = Ac<DorneNo.Tanimlamalar.frmUrunReceteleri>(ana, "Tanımlamalar", "Ürün Reçeteleri");
+            var f = (DorneNo.Tanimlamalar.frmUrunReceteleri)MenudenAc(ana, "Ürün Reçeteleri");
             Alti(f).OfType<DevExpress.XtraEditors.LookUpEdit>().Single().EditValue = simit;
             Application.DoEvents();
             var v = Izgara(f);
@@ -274,7 +215,7 @@ namespace Tests
             var ana = AnaMenu();
             Kart(ana, false, "Poğaça", "8690002");
             Kart(ana, false, "Açma", "8690003");
-            var f = Ac<DorneNo.Tanimlamalar.frmUrunBarkodListesi>(ana, "Tanımlamalar", "Ürün Barkod Listesi");
+            var f = (DorneNo.Tanimlamalar.frmUrunBarkodListesi)MenudenAc(ana, "Ürün Barkod Listesi");
             var v = Izgara(f);
             Func<string[]> satirlar = () => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "urunAdi") + ":" + v.GetRowCellValue(i, "deger")).ToArray();
             Assert.Contains("Poğaça:8690002", satirlar());
@@ -292,21 +233,23 @@ namespace Tests
         {
             var ana = AnaMenu();
             Sabitler(ana, "Maaş Tipleri", "Aylık");
-            Tikla(ana, f =>
+            mesajlar.AddRange(Cevapla(() => MenudenAc(ana, "Personel"), f =>
             {
+                if (!f.Modal) return false;
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtAdi").Text = "Ayşe";
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSoyadi").Text = "Kaya";
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtGorev").Text = "Şoför";
                 Sec(Alan<ComboBox>(f, "cmbMaasTipi"), "Aylık");
                 Alti(f).OfType<Button>().Single(b => b.Text == "Kaydet").PerformClick();
-            }, "Tanımlamalar", "Personel");
+                return true;
+            }));
             long ayse = Convert.ToInt64(Deger("SELECT personel_ID FROM frPersonel WHERE adi = 'Ayşe'"));
-            var a = Ac<frmAcilisBakiyesiOlustur>(ana, "Açılış İşlemleri", "Personel Açılış Bakiyeleri");
+            var a = (frmAcilisBakiyesiOlustur)MenudenAc(ana, "Personel Açılış Bakiyeleri");
             int yil = Convert.ToInt32(Alan<NumericUpDown>(a, "numericUpDown1").Value);
             var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(a, "gridBakiye");
             int satir = Satir(v, "bTipId", ayse);
             Assert.Equal("Şoför", v.GetRowCellValue(satir, "gridUnvan"));
-            Booking.Yaz(v, satir, "bAcilisAlacak", 300m);
+            Yaz(v, satir, "bAcilisAlacak", 300m);
             v.UpdateCurrentRow();
             Application.DoEvents();
             Assert.Null(hata);
@@ -324,11 +267,13 @@ namespace Tests
             DagitimBirimi(ana, "HB ARAÇ");
             Func<string, frmHesapBaglama> ac = sube =>
             {
-                Tikla(ana, f =>
+                mesajlar.AddRange(Cevapla(() => MenudenAc(ana, "Şubeler Hesap Bağlama"), f =>
                 {
+                    if (!f.Modal) return false;
                     Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
                     Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
-                }, "Merkezi İşlemler", "Şubeler Hesap Bağlama");
+                    return true;
+                }));
                 return (frmHesapBaglama)ana.ActiveMdiChild;
             };
             Func<frmHesapBaglama, string[]> birimler = h => ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(h, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["dagitimBirimi"])).ToArray();
@@ -347,7 +292,7 @@ namespace Tests
         public void TheAllBranchesCashBookKeepsEachBranchsMovements()
         {
             var ana = AnaMenu();
-            var f = Ac<frmTumSubelerKasa>(ana, "Merkezi İşlemler", "Tüm Şubeler Kasa İşlemleri");
+            var f = (frmTumSubelerKasa)MenudenAc(ana, "Tüm Şubeler Kasa İşlemleri");
             var v = Izgara(f);
             // (the cash book's new item row)
             foreach (var satir in new[] { new object[] { "khSubeKodu", "TEPE", "khIslemTuru", "Gelir", "khIslemTutari", 100m, "khAciklama", "Tepe satışı" },
@@ -355,7 +300,7 @@ namespace Tests
             {
                 v.FocusedColumn = v.Columns[(string)satir[0]];
                 v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                for (int i = 0; i < satir.Length; i += 2) Yaz(v, (string)satir[i], satir[i + 1]);
+                for (int i = 0; i < satir.Length; i += 2) Yaz(v, v.FocusedRowHandle, (string)satir[i], satir[i + 1]);
                 v.FocusedRowHandle = 0;
             }
             Tus(f, "Kaydet");
@@ -386,33 +331,20 @@ namespace Tests
             }
             long resmi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Resmi Un'"));
             long depo = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu'"));
-            var b = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Bayi Hesap Eşleştirme");
+            var b = (DorneNo.ResmiIslemler.frmHesapEslestirme)MenudenAc(ana, "Bayi Hesap Eşleştirme");
             var v = Izgara(b);
-            v.FocusedRowHandle = Satir(v, "ad", "Un Deposu");
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = resmi;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Un Deposu"), "resmiID", resmi);
             Tus(b, "Kaydet");
             Assert.Equal(resmi, Convert.ToInt64(Deger("SELECT resmiBayiNo FROM frBayiEslestirme WHERE gayriResmiBayiNo = " + depo)));
 
             long kek = Kart(ana, false, "Kek");
-            var u = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Ürün Hesap Eşleştirme");
+            var u = (DorneNo.ResmiIslemler.frmHesapEslestirme)MenudenAc(ana, "Ürün Hesap Eşleştirme");
             Assert.NotSame(b, u);
             v = Izgara(u);
-            Func<int> kekSatiri = () => Satir(v, "ad", "Kek");
-            v.FocusedRowHandle = kekSatiri();
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = kek;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Kek"), "resmiID", kek);
             Tus(u, "Kaydet");
             Assert.Equal(kek, Convert.ToInt64(Deger("SELECT ResmiUrunId FROM frUrunEslestir WHERE gayriResmiUrunId = " + kek)));
-            v.FocusedRowHandle = kekSatiri();
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = DBNull.Value;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Kek"), "resmiID", DBNull.Value);
             Tus(u, "Kaydet");
             Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frUrunEslestir")));
             Assert.Null(hata);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DorneNo;
 using SolviRo;
@@ -41,79 +40,16 @@ namespace Tests
             Oku();
         }
 
-        static IEnumerable<T> Kontroller<T>(Control c)
-        {
-            foreach (Control alt in c.Controls)
-            {
-                if (alt is T t) yield return t;
-                foreach (T a in Kontroller<T>(alt)) yield return a;
-            }
-        }
-
-        /// <summary>
-        /// Clicks the main menu's item under the path of captions. A dialog it opens (a picker) is
-        /// handed to secim, and a message box is answered Yes/OK with its text kept.
-        /// </summary>
-        void Tikla(Form ana, Action<Form> secim, params string[] yol)
-        {
-            ToolStripItemCollection items = Kontroller<MenuStrip>(ana).Single().Items;
-            ToolStripMenuItem oge = null;
-            foreach (string baslik in yol)
-            {
-                oge = items.OfType<ToolStripMenuItem>().First(i => i.Text.Replace("&&", "&").Trim() == baslik);
-                items = oge.DropDownItems;
-            }
-            Calistir(() => oge.PerformClick(), secim);
-        }
-
-        /// <summary>Runs the action; a picker dialog goes to secim, a message box is answered Yes/OK.</summary>
-        void Calistir(Action is_, Action<Form> secim = null)
-        {
-            var gorulen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            using (var bekci = new Timer { Interval = 150 })
-            {
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !gorulen.Contains(f)).ToArray())
-                    {
-                        gorulen.Add(f);
-                        if (f is MesajKutusu)
-                        {
-                            mesajlar.Add(string.Join(" ", Kontroller<Label>(f).Select(l => l.Text)));
-                            Kontroller<Button>(f).First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
-                        }
-                        else secim?.Invoke(f);
-                    }
-                };
-                bekci.Start();
-                is_();
-                Application.DoEvents();
-            }
-        }
-
-        static void Nav(frmAnaMenu ana, string handler)
-        {
-            typeof(frmAnaMenu).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ana, new object[] { null, EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>Clicks the main menu's item and gives the window of type T it opened.</summary>
-        T Ac<T>(frmAnaMenu ana, params string[] yol) where T : Form
-        {
-            Tikla(ana, null, yol);
-            return ana.MdiChildren.OfType<T>().Last();
-        }
-
-        /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...).</summary>
+        /// <summary>Clicks the button of a card's tool bar (frmBase's Yeni/Kaydet...); a message box is answered Yes/OK with its text kept.</summary>
         void Dugme(Form f, string yazi)
         {
-            Calistir(() => Kontroller<ToolStrip>(f).SelectMany(t => t.Items.OfType<ToolStripItem>()).First(i => i.Text == yazi && i.Available).PerformClick());
+            mesajlar.AddRange(Cevapla(() => BarTikla(f, yazi)));
         }
 
-        /// <summary>Clicks a window's own button.</summary>
-        void Tus(Form f, string yazi, Action<Form> secim = null)
+        /// <summary>Clicks a window's own button; a message box is answered Yes/OK with its text kept.</summary>
+        void Tus(Form f, string yazi)
         {
-            Calistir(() => Kontroller<Button>(f).First(b => b.Text == yazi && b.Visible).PerformClick(), secim);
+            mesajlar.AddRange(Cevapla(() => Tikla(f, yazi)));
         }
 
         static void Sec(ComboBox c, string yazi)
@@ -127,35 +63,19 @@ namespace Tests
         {
             Tus(f, "Yeni");
             var v = Izgara(f);
-            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, (string)degerler[i], degerler[i + 1]);
-        }
-
-        /// <summary>Types the value into the column of the focused row.</summary>
-        static void Yaz(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger)
-        {
-            v.FocusedColumn = v.Columns[kolon];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.EditingValue = deger;
-            v.CloseEditor();
-            Application.DoEvents();
+            for (int i = 0; i < degerler.Length; i += 2) Yaz(v, v.FocusedRowHandle, (string)degerler[i], degerler[i + 1]);
         }
 
         static DevExpress.XtraGrid.Views.Grid.GridView Izgara(Form f)
         {
-            return (DevExpress.XtraGrid.Views.Grid.GridView)Kontroller<DevExpress.XtraGrid.GridControl>(f).Single().MainView;
-        }
-
-        static object Deger(string sql)
-        {
-            return Genel.baglanti.TekDeger(sql);
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Alti(f).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
         }
 
         /// <summary>Sabit Değerler: the values typed for the kind picked, saved with Kaydet.</summary>
         void Sabitler(frmAnaMenu ana, string tip, params string[] degerler)
         {
-            var f = Ac<DorneNo.Tanimlamalar.frmSabitDegerler>(ana, "Tanımlamalar", "Sabit Değerler");
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = tip;
+            var f = (DorneNo.Tanimlamalar.frmSabitDegerler)MenudenAc(ana, "Sabit Değerler");
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = tip;
             Application.DoEvents();
             foreach (string d in degerler) YeniSatir(f, "deger1", d);
             Tus(f, "Kaydet");
@@ -171,11 +91,11 @@ namespace Tests
             Sabitler(ana, "Satış Kategorileri", "FIRIN");
         }
 
-        /// <summary>A product ("Ürünler", button14) or material ("Malzemeler", button7) card saved through frmUrun.</summary>
+        /// <summary>A product ("Ürünler") or material ("Malzemeler") card saved through frmUrun.</summary>
         long Kart(frmAnaMenu ana, bool malzeme, string ad, string barkod = "")
         {
             UrunSabitleri(ana);
-            Nav(ana, malzeme ? "button7_Click_1" : "button14_Click");
+            DugmedenAc(ana, "Kartlar", malzeme ? "Malzemeler" : "Ürünler");
             var urun = ana.MdiChildren.OfType<frmUrun>().Last();
             Dugme(urun, "Yeni");
             Alan<Control>(urun, "txtUrunAdi").Text = ad;
@@ -194,9 +114,9 @@ namespace Tests
         /// <summary>Dağıtım Birimi: a new unit of the login branch.</summary>
         void DagitimBirimi(frmAnaMenu ana, string ad)
         {
-            var f = Ac<DorneNo.Tanimlamalar.frmDagitimBirimleri>(ana, "Tanımlamalar", "Dağıtım Birimi");
+            var f = (DorneNo.Tanimlamalar.frmDagitimBirimleri)MenudenAc(ana, "Dağıtım Birimi");
             Tus(f, "Yeni");
-            Kontroller<DevExpress.XtraEditors.TextEdit>(f).First().Text = ad;
+            Alti(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = ad;
             Tus(f, "Kaydet");
         }
 
@@ -212,17 +132,19 @@ namespace Tests
             DagitimBirimi(ana, "ARAÇ 1");
             long urun = Kart(ana, false, "Somun", "8690001");
 
-            Nav(ana, "button9_Click");
+            DugmedenAc(ana, "Kartlar", "Bayiler");
             var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
             Dugme(bayi, "Yeni");
             Alan<Control>(bayi, "txtAdi").Text = "Bakkal Ali";
             Alan<Control>(bayi, "txtUnvan").Text = "Ali Gıda";
-            Calistir(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
+            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
             {
-                var lv = Kontroller<ListView>(f).Single();
+                if (!f.Modal) return false;
+                var lv = Alti(f).OfType<ListView>().Single();
                 lv.Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 1").Selected = true;
-                Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
-            });
+                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
+                return true;
+            }));
             Dugme(bayi, "Kaydet");
             Assert.Null(hata);
             Assert.Contains(mesajlar, m => m.Contains("Somun kaydedildi"));
@@ -251,15 +173,14 @@ namespace Tests
             var f = ana.MdiChildren.OfType<DorneNo.Tanimlamalar.frmSabitDegerler>().Single();
             var v = Izgara(f);
             Assert.Equal(new[] { "ALT KAT", "ÜST KAT" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
-            v.FocusedRowHandle = 0;
-            Yaz(v, "deger1", "BODRUM");
+            Yaz(v, 0, "deger1", "BODRUM");
             Tus(f, "Kaydet");
-            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "deger1")) == "ÜST KAT");
+            v.FocusedRowHandle = Satir(v, "deger1", "ÜST KAT");
             Tus(f, "Sil");
             Tus(f, "Kaydet");
             Assert.Equal(new[] { "BODRUM" }, Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
             Assert.Equal("ImalatYeri|BODRUM|MERKEZ", Deger("SELECT SabitTipi + '|' + deger1 + '|' + subeKodu FROM frSabitler WHERE SabitTipi = 'ImalatYeri'"));
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Maaş Tipleri";
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = "Maaş Tipleri";
             Application.DoEvents();
             Assert.DoesNotContain("BODRUM", Enumerable.Range(0, v.RowCount).Select(i => Convert.ToString(v.GetRowCellValue(i, "deger1"))));
             Assert.Null(hata);
@@ -272,8 +193,8 @@ namespace Tests
         {
             var ana = AnaMenu();
             long simit = Kart(ana, false, "Simit"), un = Kart(ana, true, "Un"), susam = Kart(ana, true, "Susam");
-            var f = Ac<DorneNo.Tanimlamalar.frmUrunReceteleri>(ana, "Tanımlamalar", "Ürün Reçeteleri");
-            Kontroller<DevExpress.XtraEditors.LookUpEdit>(f).Single().EditValue = simit;
+            var f = (DorneNo.Tanimlamalar.frmUrunReceteleri)MenudenAc(ana, "Ürün Reçeteleri");
+            Alti(f).OfType<DevExpress.XtraEditors.LookUpEdit>().Single().EditValue = simit;
             Application.DoEvents();
             var v = Izgara(f);
             long kg = Convert.ToInt64(Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'KG'"));
@@ -294,12 +215,12 @@ namespace Tests
             var ana = AnaMenu();
             Kart(ana, false, "Poğaça", "8690002");
             Kart(ana, false, "Açma", "8690003");
-            var f = Ac<DorneNo.Tanimlamalar.frmUrunBarkodListesi>(ana, "Tanımlamalar", "Ürün Barkod Listesi");
+            var f = (DorneNo.Tanimlamalar.frmUrunBarkodListesi)MenudenAc(ana, "Ürün Barkod Listesi");
             var v = Izgara(f);
             Func<string[]> satirlar = () => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "urunAdi") + ":" + v.GetRowCellValue(i, "deger")).ToArray();
             Assert.Contains("Poğaça:8690002", satirlar());
             Assert.Contains("Açma:8690003", satirlar());
-            Kontroller<DevExpress.XtraEditors.TextEdit>(f).Single().Text = "8690003";
+            Alti(f).OfType<DevExpress.XtraEditors.TextEdit>().Single().Text = "8690003";
             Tus(f, "Listele");
             Assert.Equal(new[] { "Açma:8690003" }, satirlar());
         }
@@ -312,25 +233,23 @@ namespace Tests
         {
             var ana = AnaMenu();
             Sabitler(ana, "Maaş Tipleri", "Aylık");
-            Tikla(ana, f =>
+            mesajlar.AddRange(Cevapla(() => MenudenAc(ana, "Personel"), f =>
             {
+                if (!f.Modal) return false;
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtAdi").Text = "Ayşe";
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtSoyadi").Text = "Kaya";
                 Alan<DevExpress.XtraEditors.TextEdit>(f, "txtGorev").Text = "Şoför";
                 Sec(Alan<ComboBox>(f, "cmbMaasTipi"), "Aylık");
-                Kontroller<Button>(f).Single(b => b.Text == "Kaydet").PerformClick();
-            }, "Tanımlamalar", "Personel");
+                Alti(f).OfType<Button>().Single(b => b.Text == "Kaydet").PerformClick();
+                return true;
+            }));
             long ayse = Convert.ToInt64(Deger("SELECT personel_ID FROM frPersonel WHERE adi = 'Ayşe'"));
-            var a = Ac<frmAcilisBakiyesiOlustur>(ana, "Açılış İşlemleri", "Personel Açılış Bakiyeleri");
+            var a = (frmAcilisBakiyesiOlustur)MenudenAc(ana, "Personel Açılış Bakiyeleri");
             int yil = Convert.ToInt32(Alan<NumericUpDown>(a, "numericUpDown1").Value);
             var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(a, "gridBakiye");
-            int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetRowCellValue(i, "bTipId")) == ayse);
+            int satir = Satir(v, "bTipId", ayse);
             Assert.Equal("Şoför", v.GetRowCellValue(satir, "gridUnvan"));
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns["bAcilisAlacak"];
-            v.ShowEditor();
-            v.ActiveEditor.EditValue = 300m;
-            v.CloseEditor();
+            Yaz(v, satir, "bAcilisAlacak", 300m);
             v.UpdateCurrentRow();
             Application.DoEvents();
             Assert.Null(hata);
@@ -348,11 +267,13 @@ namespace Tests
             DagitimBirimi(ana, "HB ARAÇ");
             Func<string, frmHesapBaglama> ac = sube =>
             {
-                Tikla(ana, f =>
+                mesajlar.AddRange(Cevapla(() => MenudenAc(ana, "Şubeler Hesap Bağlama"), f =>
                 {
-                    Kontroller<ListView>(f).Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
-                    Kontroller<Button>(f).First(b => b.Text == "Seç").PerformClick();
-                }, "Merkezi İşlemler", "Şubeler Hesap Bağlama");
+                    if (!f.Modal) return false;
+                    Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == sube).Selected = true;
+                    Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
+                    return true;
+                }));
                 return (frmHesapBaglama)ana.ActiveMdiChild;
             };
             Func<frmHesapBaglama, string[]> birimler = h => ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(h, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["dagitimBirimi"])).ToArray();
@@ -371,7 +292,7 @@ namespace Tests
         public void TheAllBranchesCashBookKeepsEachBranchsMovements()
         {
             var ana = AnaMenu();
-            var f = Ac<frmTumSubelerKasa>(ana, "Merkezi İşlemler", "Tüm Şubeler Kasa İşlemleri");
+            var f = (frmTumSubelerKasa)MenudenAc(ana, "Tüm Şubeler Kasa İşlemleri");
             var v = Izgara(f);
             // (the cash book's new item row)
             foreach (var satir in new[] { new object[] { "khSubeKodu", "TEPE", "khIslemTuru", "Gelir", "khIslemTutari", 100m, "khAciklama", "Tepe satışı" },
@@ -379,7 +300,7 @@ namespace Tests
             {
                 v.FocusedColumn = v.Columns[(string)satir[0]];
                 v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                for (int i = 0; i < satir.Length; i += 2) Yaz(v, (string)satir[i], satir[i + 1]);
+                for (int i = 0; i < satir.Length; i += 2) Yaz(v, v.FocusedRowHandle, (string)satir[i], satir[i + 1]);
                 v.FocusedRowHandle = 0;
             }
             Tus(f, "Kaydet");
@@ -388,7 +309,7 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0")));
             Assert.Equal(2, v.RowCount);
             Assert.Equal(70m, f.Kalan);
-            Kontroller<DevExpress.XtraEditors.ComboBoxEdit>(f).Single().EditValue = "Ana Kasa";
+            Alti(f).OfType<DevExpress.XtraEditors.ComboBoxEdit>().Single().EditValue = "Ana Kasa";
             Application.DoEvents();
             Assert.Equal(0, v.RowCount);
         }
@@ -401,7 +322,7 @@ namespace Tests
             var ana = AnaMenu();
             foreach (string ad in new[] { "Resmi Un", "Un Deposu" })
             {
-                Nav(ana, "button10_Click");
+                DugmedenAc(ana, "Kartlar", "Tedarikçiler");
                 var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
                 Dugme(kart, "Yeni");
                 Alan<Control>(kart, "txtAdi").Text = ad;
@@ -410,33 +331,20 @@ namespace Tests
             }
             long resmi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Resmi Un'"));
             long depo = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu'"));
-            var b = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Bayi Hesap Eşleştirme");
+            var b = (DorneNo.ResmiIslemler.frmHesapEslestirme)MenudenAc(ana, "Bayi Hesap Eşleştirme");
             var v = Izgara(b);
-            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Un Deposu");
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = resmi;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Un Deposu"), "resmiID", resmi);
             Tus(b, "Kaydet");
             Assert.Equal(resmi, Convert.ToInt64(Deger("SELECT resmiBayiNo FROM frBayiEslestirme WHERE gayriResmiBayiNo = " + depo)));
 
             long kek = Kart(ana, false, "Kek");
-            var u = Ac<DorneNo.ResmiIslemler.frmHesapEslestirme>(ana, "Ayarlar", "Aktarımlar - Eşleştirmeler", "Ürün Hesap Eşleştirme");
+            var u = (DorneNo.ResmiIslemler.frmHesapEslestirme)MenudenAc(ana, "Ürün Hesap Eşleştirme");
             Assert.NotSame(b, u);
             v = Izgara(u);
-            Func<int> kekSatiri = () => Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, "ad")) == "Kek");
-            v.FocusedRowHandle = kekSatiri();
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = kek;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Kek"), "resmiID", kek);
             Tus(u, "Kaydet");
             Assert.Equal(kek, Convert.ToInt64(Deger("SELECT ResmiUrunId FROM frUrunEslestir WHERE gayriResmiUrunId = " + kek)));
-            v.FocusedRowHandle = kekSatiri();
-            v.FocusedColumn = v.Columns["resmiID"];
-            v.ShowEditor();
-            v.EditingValue = DBNull.Value;
-            v.CloseEditor();
+            Yaz(v, Satir(v, "ad", "Kek"), "resmiID", DBNull.Value);
             Tus(u, "Kaydet");
             Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frUrunEslestir")));
             Assert.Null(hata);

@@ -112,7 +112,7 @@ namespace Tests
         /// <summary>A return slip typed in "Sevkiyat İade": the card picked, series and number typed, each line's product, quantity and price typed into the new line, Kaydet.</summary>
         public static void Iade(frmAnaMenu ana, long bayi, string seri, string no, params (long urun, decimal miktar, decimal fiyat)[] satirlar)
         {
-            Form f = MenudenAc(ana, "Sevkiyat İade");
+            Form f = Assert.IsType<frmSevkiyatIade>(MenudenAc(ana, "Sevkiyat İade"));
             GridView v = Alan<GridView>(f, "gridKalemlerView");
             Alan<LookUpEdit>(f, "lkFirma").EditValue = bayi;
             Alan<TextEdit>(f, "txtSeri").Text = seri;
@@ -124,7 +124,8 @@ namespace Tests
                 Yaz(v, v.FocusedRowHandle, "ondalikFiyati", fiyat);
                 v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             }
-            Assert.Contains(seri + no + " nolu belge kaydedildi.", Cevapla(() => Tikla(f, "Kaydet")).Single());
+            // the message box's words: the message and its one button
+            Assert.Equal(seri + no + " nolu belge kaydedildi. Tamam", string.Join(" ", Cevapla(() => Tikla(f, "Kaydet")).Single().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
             f.Close();
         }
     }

@@ -66,20 +66,9 @@ namespace Tests
             SysaVo.Sifre.FirmaBilgileri.Ozellik16 = SysaVo.Sifre.FirmaBilgileri.Ozellik7 = false;
         }
 
-        static void Dugme(Form f, string yazi)
-        {
-            Alti(f).OfType<SimpleButton>().First(b => b.Text == yazi).PerformClick();
-            Application.DoEvents();
-        }
-
         long Ekle(string sql, params SqlParameter[] p)
         {
             return Convert.ToInt64(c.TekDeger("DECLARE @RETID TABLE (ID BIGINT) " + sql + " SELECT ID FROM @RETID", p));
-        }
-
-        object Deger(string sql)
-        {
-            return c.TekDeger(sql);
         }
 
         // The main menu's item of that caption (wherever it sits), clicked as a user clicks it; the
@@ -137,15 +126,10 @@ namespace Tests
             return Alan<GridView>(f, "liste");
         }
 
-        // a cell typed into a window's grid as a user does: focus, editor, value, leave
+        // a cell typed into a window's grid as a user does (Booking.Yaz), the row then left
         static void Yaz(GridView v, int satir, string kolon, object deger)
         {
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns[kolon];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.SetRowCellValue(satir, kolon, deger);
-            v.CloseEditor();
+            Booking.Yaz(v, satir, kolon, deger);
             v.UpdateCurrentRow();
         }
 
@@ -237,7 +221,7 @@ namespace Tests
             GridView v = Liste(f);
             v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => v.GetDataRow(i)["kaynak"].ToString() == "G" && v.GetDataRow(i)["musteri"].ToString() == "Takip Müşterisi");
             Assert.Equal("G", v.GetDataRow(v.FocusedRowHandle)["kaynak"]);
-            Assert.Empty(Cevapla(() => Dugme(f, "Geldi")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Geldi")));
             Assert.Equal(1m, D(t.Rows.Cast<DataRow>().Single(r => r["musteri"].ToString() == "Takip Müşterisi")["miktar"]));
             Assert.True(Convert.ToBoolean(Deger("SELECT geldi FROM frGunlukTezgahSatis WHERE urunID = " + kasa + " AND musteriID = " + musteri)));
             Assert.False(Convert.ToBoolean(Deger("SELECT geldi FROM frTezgahSatis WHERE urunID = " + kasa + " AND musteriID = " + musteri)));
@@ -264,7 +248,7 @@ namespace Tests
             DepozitoAcilisi(ana, veli, 4m);
             Form takip = Menu(ana, "Depozito Takibi");
             Liste(takip).FocusedRowHandle = 0;
-            Dugme(takip, "Geldi");
+            Tikla(takip, "Geldi");
 
             Form f = Menu(ana, "Depozito Takibi Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmDepozitoTakibiRaporu>(f);
@@ -275,15 +259,6 @@ namespace Tests
             Assert.Equal("Veli Depozito", Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
         }
 
-        void IadeFisi(Form f, long bayi, string seri, string no, long urun, decimal miktar, decimal fiyat)
-        {
-            Alan<LookUpEdit>(f, "lkFirma").EditValue = bayi;
-            Alan<TextEdit>(f, "txtSeri").Text = seri;
-            Alan<TextEdit>(f, "txtNo").Text = no;
-            Alan<DataTable>(f, "dtKalemler").Rows.Add(urun, miktar, fiyat, 0);
-            Assert.Equal(seri + no + " nolu belge kaydedildi.", Cevapla(() => Dugme(f, "Kaydet")).Single().Trim());
-        }
-
         // "Sevkiyat İade": goods a dealer brings back, typed as a return slip, are booked on
         // frSevkiyat as returned quantity and amount under the slip's number, and the dealer's credit
         // of the month grows by the amount.
@@ -292,9 +267,8 @@ namespace Tests
         {
             long bayi = Kart("İade Bakkalı", 1), simit = Urun("İade Simidi");
             var ana = AnaMenu();
-            Form f = Menu(ana, "Sevkiyat İade");
-            Assert.IsType<frmSevkiyatIade>(f);
-            IadeFisi(f, bayi, "SI", "7", simit, 4m, 2.5m);
+            Booking2.Iade(ana, bayi, "SI", "7", (simit, 4m, 2.5m));
+            Assert.True(hata == null, hata);
             DataRow r = c.dtVeriGoster("SELECT * FROM frSevkiyat WHERE frBayiNo = " + bayi).Rows.Cast<DataRow>().Single();
             Assert.Equal(simit, Convert.ToInt64(r["urunNO"]));
             Assert.Equal(4m, D(r["iadeMiktari"]));
@@ -317,7 +291,7 @@ namespace Tests
             Alan<TextEdit>(f, "txtSeri").Text = "AI";
             Alan<TextEdit>(f, "txtNo").Text = "12";
             Alan<DataTable>(f, "dtKalemler").Rows.Add(un, "ANA", 10m, 4m, 10m);
-            Assert.Equal("AI12 nolu irsaliye kaydedildi.", Cevapla(() => Dugme(f, "Kaydet")).Single().Trim());
+            Assert.Equal("AI12 nolu irsaliye kaydedildi.", Cevapla(() => Tikla(f, "Kaydet")).Single().Trim());
 
             DataRow i = c.dtVeriGoster("SELECT * FROM frGelenIrsaliye WHERE firmaID = " + ted).Rows.Cast<DataRow>().Single();
             Assert.Equal(0L, Convert.ToInt64(i["faturaID"]));
@@ -364,9 +338,9 @@ namespace Tests
             Form f = Menu(ana, "Dağıtım Birimi ve Bayiye Göre Fatura Kes");
             Assert.IsType<frmFaturaKesDagitimBayi>(f);
             Alan<LookUpEdit>(f, "lkDagitim").EditValue = "Araç 1";
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             Assert.Equal(new[] { "Fatura Bakkal 60", "Fatura Market 100" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["frBayiAdi"] + " " + D(r["toplamTutar"]).ToString("0")));
-            List<string> mesajlar = Cevapla(() => Dugme(f, "Fatura Kes"));
+            List<string> mesajlar = Cevapla(() => Tikla(f, "Fatura Kes"));
             Assert.Contains("F", mesajlar.Single());
             Assert.Contains("41", mesajlar.Single());
             Assert.Equal(new[] { "Fatura Bakkal F41", "Fatura Bakkal F41", "Fatura Büfe ", "Fatura Market F42" },
@@ -413,12 +387,12 @@ namespace Tests
             Form f = Menu(ana, "Depo Takibi");
             Assert.IsType<frmDepoTakibi>(f);
             Alan<ComboBoxEdit>(f, "cmbTur").SelectedIndex = 1;
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             GridView v = Liste(f);
             int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetDataRow(i)["urunMalzemeID"]) == yag);
             Assert.Equal(20m, D(v.GetDataRow(satir)["stok"]));
             Yaz(v, satir, "sayimMiktar", 18m);
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
             DataRow d = c.dtVeriGoster("SELECT d.* FROM frDepoStokTakipDetay d INNER JOIN frDepoStokTakip t ON t.ID = d.ID WHERE t.urunMalzemeID = " + yag).Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { 18m, 2m }, new[] { D(d["sayimMiktar"]), D(d["sayimFarki"]) });
             DataRow r = Tablo(f).Rows.Cast<DataRow>().Single(x => Convert.ToInt64(x["urunMalzemeID"]) == yag);
@@ -432,11 +406,11 @@ namespace Tests
             Form f = Menu(ana, "Grup Üretimler");
             Assert.IsType<DorneNo.UretimIslemleri.frmGrupUretim>(f);
             Alan<ComboBoxEdit>(f, "cmbGrup").EditValue = grup;
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             GridView v = Liste(f);
             foreach (var (urun, miktar) in uretim)
                 Yaz(v, Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetDataRow(i)["uretimUrunId"]) == urun), "uretimMiktari", miktar);
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
         }
 
         long GrupUrunu(string ad, string grup, decimal fiyat)
@@ -550,8 +524,8 @@ namespace Tests
             Form f = Menu(ana, "LOGO Faturaları");
             Assert.IsType<DorneNo.Logo.LogoFaturalari>(f);
             Assert.Equal(new[] { "L1 60 False", "L2 5 False" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["faturaSeriNo"] + "" + r["faturaSiraNo"] + " " + D(r["toplamTutar"]).ToString("0") + " " + r["logoda"]));
-            Assert.Equal("2 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
-            Assert.Equal("0 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
+            Assert.Equal("2 fatura LOGO'ya aktarıldı.", Cevapla(() => Tikla(f, "LOGO'ya Aktar")).Single());
+            Assert.Equal("0 fatura LOGO'ya aktarıldı.", Cevapla(() => Tikla(f, "LOGO'ya Aktar")).Single());
             Assert.All(Tablo(f).Rows.Cast<DataRow>(), r => Assert.True(Convert.ToBoolean(r["logoda"])));
 
             var l = new ClassSqlSrvBaglan(TestDb.For(logo));
@@ -572,7 +546,7 @@ namespace Tests
             Assert.IsType<frmDilAyarlari>(f);
             Tablo(f).Rows.Add(DBNull.Value, "frmAnaMenu", "barButtonItem303", "EN", "Deposit Tracking");
             Alan<ComboBoxEdit>(f, "cmbDil").EditValue = "EN";
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
             Assert.Equal("EN", AyarlariKaydet.AyarGetir("Dil"));
             Assert.Equal("EN", AD_Global.Lang);
             Assert.Equal("Deposit Tracking", new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master)).TekDeger("SELECT Metin FROM frCeviri WHERE KontrolAdi = 'barButtonItem303' AND Dil = 'EN'"));
@@ -601,14 +575,14 @@ namespace Tests
             Application.DoEvents();
             Form f = ana.ActiveMdiChild;
             Assert.IsType<frmYemeksepeti>(f);
-            Dugme(f, "Yenile");
+            Tikla(f, "Yenile");
             Assert.Equal(new[] { "YS-9101 Yeni", "YS-9102 Yeni" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["OrderId"] + " " + r["Status"]).OrderBy(x => x));
             Assert.Same(DorneNo.Properties.Resources.YemeksepetiDolu, dugme.Glyph);
             GridView v = Liste(f);
             foreach (var (no, dugmeAdi) in new[] { ("YS-9101", "Onayla"), ("YS-9102", "İptal") })
             {
                 v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => v.GetDataRow(i)["OrderId"].ToString() == no);
-                Assert.Empty(Cevapla(() => Dugme(f, dugmeAdi)));
+                Assert.Empty(Cevapla(() => Tikla(f, dugmeAdi)));
             }
             Assert.Equal(new[] { "YS-9101 Onaylandı", "YS-9102 İptal" }, c.dtVeriGoster("SELECT OrderId, Status FROM ysOrders ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r["OrderId"] + " " + r["Status"]));
             Assert.Contains("Accept;YS-9101", YemekSepeti.Islemler);

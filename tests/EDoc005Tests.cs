@@ -23,14 +23,11 @@ namespace Tests
         const string VT = "EDoc005Test", Master = "EDoc005TestMaster";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(VT, "FIRMA.sql");
+            SchemaDb.Firma(Master, VT, "Beldeno Fırın Ltd", new[] { ("MERKEZ", "Merkez") }, ("MERKEZ", "ANA"));
             var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
-            c.Kaydet("INSERT INTO [" + Master + "].dbo.frFirmalar (firmaKodu, firmaUnvani, adres, binaNo, daireNo, il, ilce, telefon, vergiDairesi, vergiNumarasi, ePosta, webAdresi) " +
-                     "VALUES ('" + VT + "', 'Beldeno Fırın Ltd', 'Bağdat Cad. 1', '5', '2', 'İstanbul', 'Kadıköy', '2160000000', 'Kadıköy', '9876543210', 'info@beldeno.test', 'beldeno.test') " +
-                     "INSERT INTO [" + Master + "].dbo.frSubeler (firmaKodu, subeKodu, subeUnvani) VALUES ('" + VT + "', 'MERKEZ', 'Merkez') " +
-                     "INSERT INTO [" + Master + "].dbo.frDepo (firmaKodu, subeKodu, depoKodu) VALUES ('" + VT + "', 'MERKEZ', 'ANA') " +
-                     "INSERT INTO [" + Master + "].dbo.frUser (firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES ('" + VT + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            // the company's address and tax office, which the e-documents carry
+            c.Kaydet("UPDATE [" + Master + "].dbo.frFirmalar SET adres = 'Bağdat Cad. 1', binaNo = '5', daireNo = '2', il = 'İstanbul', ilce = 'Kadıköy', telefon = '2160000000', " +
+                     "vergiDairesi = 'Kadıköy', vergiNumarasi = '9876543210', ePosta = 'info@beldeno.test', webAdresi = 'beldeno.test' WHERE firmaKodu = '" + VT + "'");
             // an e-invoice taxpayer (its card's extra information EFatura = 1) and a dealer that is not
             c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, bayiCinsiID, aktifPasif, subeKodu) " +
                      "VALUES ('Anadolu Gıda A.Ş.', 'Anadolu', '1234567890', '', 'Üsküdar', 1, 1, 'MERKEZ'), ('Çarşı Büfe', 'Büfe', '2222222222', '', 'Kadıköy', 1, 1, 'MERKEZ')");

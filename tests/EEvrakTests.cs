@@ -19,16 +19,13 @@ namespace Tests
         static readonly string Cs = SchemaDb.Baglanti(Db);
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Db, "FIRMA.sql");
+            // the company, its branch and the user the program logs in with to write the service's settings
+            SchemaDb.Firma(Master, Db, "Beldeno Fırın Ltd", new[] { ("MERKEZ", "Merkez") });
             using (var c = new SqlConnection(Cs))
             {
                 c.Open();
-                Run(c, "INSERT INTO [" + Master + @"].dbo.frFirmalar (firmaKodu, vergiNumarasi, firmaUnvani, il, ilce, adres, daireNo, binaNo, ePosta, telefon, fax, webAdresi, vergiDairesi, Iban, TicaretSicilNo, MersisNo)
-                    VALUES (@p0, '9876543210', N'Beldeno Fırın Ltd', N'İstanbul', N'Kadıköy', N'Bağdat Cad. 1', '2', '5', 'info@beldeno.test', '2160000000', '', 'beldeno.test', N'Kadıköy', 'TR000000000000000000000001', '1', '2')", Db);
-                // the branch and the user the program logs in with to write the service's settings
-                Run(c, "INSERT INTO [" + Master + "].dbo.frSubeler (firmaKodu, subeKodu, subeUnvani) VALUES (@p0, 'MERKEZ', 'Merkez') " +
-                    "INSERT INTO [" + Master + "].dbo.frUser (firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES (@p0, '', 'admin', '', N'Yönetici', @p1)", Db, DorneNo.Yetkilendirme.TamYetki);
+                Run(c, "UPDATE [" + Master + @"].dbo.frFirmalar SET vergiNumarasi = '9876543210', il = N'İstanbul', ilce = N'Kadıköy', adres = N'Bağdat Cad. 1', daireNo = '2', binaNo = '5', ePosta = 'info@beldeno.test',
+                    telefon = '2160000000', fax = '', webAdresi = 'beldeno.test', vergiDairesi = N'Kadıköy', Iban = 'TR000000000000000000000001', TicaretSicilNo = '1', MersisNo = '2' WHERE firmaKodu = @p0", Db);
                 // dealer 10 (a main dealer: its own main dealer) and 30 (its branch) have a tax number; 20 has none (the integrators refuse it)
                 Run(c, @"SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika (ID, anaBayiID, unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, kamu)
                     VALUES (10, 10, N'Anadolu Gıda A.Ş.', N'Merkez', '1234567890', '', N'Üsküdar', 0), (20, 0, N'Adsız Bayi', N'Şube', '', '', N'Üsküdar', 0),

@@ -26,14 +26,7 @@ namespace Tests
         const string Firma = "Islem2Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Firma, "FIRMA.sql");
-            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
-            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'İşlem Fırını') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
-                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            m.Close();
+            SchemaDb.Firma(Master, Firma, "İşlem Fırını", new[] { ("MERKEZ", "Merkez") }, ("MERKEZ", "ANA"));
             return true;
         });
 

@@ -24,14 +24,7 @@ namespace Tests
         const string Master = "Rapor4Master", Firma = "Rapor4Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Firma, "FIRMA.sql");
-            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
-            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Rapor Fırını') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'SAHIL', 'Sahil Şubesi') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA'), ('" + Firma + "', 'MERKEZ', 'YAN'), ('" + Firma + "', 'SAHIL', 'ANA') " +
-                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            m.Close();
+            SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("MERKEZ", "Merkez"), ("SAHIL", "Sahil Şubesi") }, ("MERKEZ", "ANA"), ("MERKEZ", "YAN"), ("SAHIL", "ANA"));
             return true;
         });
 

@@ -237,6 +237,28 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A master database of SCRIPT.sql and a company database of FIRMA.sql: the company in the
+        /// master's frFirmalar with its branches (code, title) and their depots (branch, depot), and
+        /// its user admin with every right.
+        /// </summary>
+        public static void Firma(string master, string firma, string unvan, (string kod, string unvan)[] subeler, params (string sube, string depo)[] depolar)
+        {
+            Olustur(master, "SCRIPT.sql");
+            Olustur(firma, "FIRMA.sql");
+            using (var c = new SqlConnection(Baglanti(master)))
+            {
+                c.Open();
+                Calistir(c, "INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES(@f, @u)", new SqlParameter("@f", firma), new SqlParameter("@u", unvan));
+                foreach (var (kod, subeUnvani) in subeler)
+                    Calistir(c, "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES(@f, @s, @u)", new SqlParameter("@f", firma), new SqlParameter("@s", kod), new SqlParameter("@u", subeUnvani));
+                foreach (var (sube, depo) in depolar)
+                    Calistir(c, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES(@f, @s, @d)", new SqlParameter("@f", firma), new SqlParameter("@s", sube), new SqlParameter("@d", depo));
+                Calistir(c, "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES(@f, '', 'admin', '', 'Yönetici', @y)",
+                    new SqlParameter("@f", firma), new SqlParameter("@y", DorneNo.Yetkilendirme.TamYetki));
+            }
+        }
+
         public static int Calistir(SqlConnection c, string sql, params SqlParameter[] p)
         {
             using (var k = new SqlCommand(sql, c))

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
@@ -107,6 +110,32 @@ namespace Tests
                 return satildi = true;
             }));
             Assert.True(satildi);
+        }
+
+        /// <summary>
+        /// A report on FKMRaporlar.RaporFormu: its range typed, its picker set to secilen (null:
+        /// none), "Listele" pressed; the rows it lists.
+        /// </summary>
+        public static DataTable Rapor(Form f, DateTime ilk, DateTime son, object secilen = null)
+        {
+            Alan<DateEdit>(f, "dateEdit1").EditValue = ilk;
+            Alan<DateEdit>(f, "dateEdit2").EditValue = son;
+            Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secilen;
+            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+            Application.DoEvents();
+            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
+        }
+
+        /// <summary>
+        /// A statement window: the period typed into the bar's date items named (ilk to son), the
+        /// card picked in the bar's lookup; the statement's rows.
+        /// </summary>
+        public static List<DataRow> Ekstre(Form f, string baslangic, DateTime ilk, string bitis, DateTime son, long kart)
+        {
+            Alan<BarEditItem>(f, baslangic).EditValue = ilk;
+            Alan<BarEditItem>(f, bitis).EditValue = son;
+            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = kart;
+            return Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
         }
 
         /// <summary>A return slip typed in "Sevkiyat İade": the card picked, series and number typed, each line's product, quantity and price typed into the new line, Kaydet.</summary>

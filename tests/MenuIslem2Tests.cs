@@ -126,17 +126,6 @@ namespace Tests
             v.UpdateCurrentRow();
         }
 
-        // the report's range and picker set, "Listele" pressed, its rows read back from the grid
-        static DataTable Rapor(Form f, DateTime ilk, DateTime son, object secilen = null)
-        {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = ilk;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = son;
-            Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secilen;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            Application.DoEvents();
-            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
-        }
-
         static decimal D(object o) { return Convert.ToDecimal(o); }
 
         long Kart(string ad, int cins)
@@ -245,11 +234,11 @@ namespace Tests
 
             Form f = Menu(ana, "Depozito Takibi Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmDepozitoTakibiRaporu>(f);
-            DataTable t = Rapor(f, bugun.AddDays(-1), bugun);
+            DataTable t = Booking2.Rapor(f, bugun.AddDays(-1), bugun);
             Assert.Equal(new[] { "Ali Depozito 5 5 1 9", "Veli Depozito 4 0 0 4" },
                 t.Rows.Cast<DataRow>().Select(r => r["musteri"] + " " + D(r["acilis"]).ToString("0") + " " + D(r["verilen"]).ToString("0") + " " + D(r["gelen"]).ToString("0") + " " + D(r["kalan"]).ToString("0")));
             Assert.Equal(13m, t.Rows.Cast<DataRow>().Sum(r => D(r["kalan"])));
-            Assert.Equal("Veli Depozito", Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
+            Assert.Equal("Veli Depozito", Booking2.Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
         }
 
         // "Sevkiyat İade": goods a dealer brings back, typed as a return slip, are booked on
@@ -294,7 +283,7 @@ namespace Tests
             Assert.Equal("Giriş İrsaliye ANA 10", h["islemTipi"] + " " + h["kaynakTipi"] + " " + h["depo"] + " " + D(h["miktar"]).ToString("0"));
 
             Form rapor = Menu(ana, "Satın Alma İrsaliye Raporu(Faturasızlar)");
-            DataRow r = Rapor(rapor, bugun, bugun).Rows.Cast<DataRow>().Single(x => x["firma"].ToString() == "İrsaliye Tedarikçisi");
+            DataRow r = Booking2.Rapor(rapor, bugun, bugun).Rows.Cast<DataRow>().Single(x => x["firma"].ToString() == "İrsaliye Tedarikçisi");
             Assert.Equal("AI 12 İrsaliye Unu 10 40", r["irsaliyeSeriNo"] + " " + r["irsaliyeNo"] + " " + r["urunAdi"] + " " + D(r["miktar"]).ToString("0") + " " + D(r["tutar"]).ToString("0"));
         }
 
@@ -445,11 +434,11 @@ namespace Tests
 
             Form f = Menu(ana, "Grup Üretim Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmGrupUretimRaporu>(f);
-            DataTable t = Rapor(f, bugun, bugun);
+            DataTable t = Booking2.Rapor(f, bugun, bugun);
             Assert.Equal(new[] { "Börekler Su Böreği 2 300", "Pastalar Kuru Pasta 5 500", "Pastalar Yaş Pasta 3 600" },
                 t.Rows.Cast<DataRow>().Select(r => r["grup"] + " " + r["urunAdi"] + " " + D(r["uretimMiktari"]).ToString("0") + " " + D(r["tutar"]).ToString("0")));
             Assert.Equal(1400m, t.Rows.Cast<DataRow>().Sum(r => D(r["tutar"])));
-            Assert.Equal(8m, Rapor(f, bugun, bugun, "Pastalar").Rows.Cast<DataRow>().Sum(r => D(r["uretimMiktari"])));
+            Assert.Equal(8m, Booking2.Rapor(f, bugun, bugun, "Pastalar").Rows.Cast<DataRow>().Sum(r => D(r["uretimMiktari"])));
         }
 
         // LOGO's database on this server (the link's settings point at it): its current accounts

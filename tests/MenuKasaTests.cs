@@ -88,16 +88,11 @@ namespace Tests
             }
             return null;
         }
-        // A report of FKMRaporlar.RaporFormu: the range and the picker set, then "Listele".
+        // A report of FKMRaporlar.RaporFormu, shown (as the menu shows it), listed by Booking2.Rapor.
         static DataTable Rapor(DorneNo.FKMRaporlar.RaporFormu f, DateTime d1, DateTime d2, object secilen = null)
         {
-            Func<string, object> alan = ad => typeof(DorneNo.FKMRaporlar.RaporFormu).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             f.Show();
-            ((DevExpress.XtraEditors.DateEdit)alan("dateEdit1")).EditValue = d1;
-            ((DevExpress.XtraEditors.DateEdit)alan("dateEdit2")).EditValue = d2;
-            if (secilen != null) ((DevExpress.XtraEditors.LookUpEdit)alan("lookUpEdit1")).EditValue = secilen;
-            ((Button)alan("simpleButton1")).PerformClick();
-            return Grid(f);
+            return Booking2.Rapor(f, d1, d2, secilen);
         }
 
         // A message box the code shows is closed and kept, so a job that asks ends instead of waiting.

@@ -59,26 +59,6 @@ namespace Tests
             return f;
         }
 
-        // A report on FKMRaporlar.RaporFormu: its range yesterday..today, the picker set, "Listele".
-        static DataTable Listele(Form f, object secim = null)
-        {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = dun;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = bugun;
-            if (secim != null) Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secim;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
-        }
-
-        // A statement window: the period yesterday..today, the card picked in the bar's lookup;
-        // the statement's rows.
-        static List<DataRow> Ekstre(Form f, string baslangic, string bitis, long kart)
-        {
-            Alan<BarEditItem>(f, baslangic).EditValue = dun;
-            Alan<BarEditItem>(f, bitis).EditValue = bugun;
-            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = kart;
-            return Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
-        }
-
         static void Kaydet(string sql, params object[] degerler)
         {
             Genel.baglanti.Kaydet(sql, degerler.Select((d, i) => new SqlParameter("@p" + i, d)).ToArray(), false);
@@ -147,7 +127,7 @@ namespace Tests
             long tedarikci = TedarikciIsleri(ana);
             foreach (string baslik in new[] { "Tedarikçi Hareketleri", "Tedarikçi Fatura Listesi", "Tedarikçi Şube Hareketleri", "Tedarikçi Şube Fatura Listesi" })
             {
-                List<DataRow> ekstre = Ekstre(MenudenAc(ana, baslik), "barbslTarih", "barBtsTarih", tedarikci);
+                List<DataRow> ekstre = Booking2.Ekstre(MenudenAc(ana, baslik), "barbslTarih", dun, "barBtsTarih", bugun, tedarikci);
                 Assert.True(hata == null, baslik + ": " + hata);
                 Assert.Equal(new[] { 324m, 100m, -224m }, new[] { ekstre.Sum(r => r.Field<decimal>("tahsilat")), ekstre.Sum(r => r.Field<decimal>("tutar")), ekstre.Last().Field<decimal>("sonBakiye") });
             }
@@ -197,7 +177,7 @@ namespace Tests
             Giris("MERKEZ");
             foreach (string baslik in new[] { "Tahsilat Raporu", "Faturalı Tahsilat Raporu" })
             {
-                DataTable dt = Listele(MenudenAc(ana, baslik));
+                DataTable dt = Booking2.Rapor(MenudenAc(ana, baslik), dun, bugun);
                 Assert.Equal(new[] { "Simitçi 20", "Simitçi 30" }, dt.Rows.Cast<DataRow>().Select(r => r["bayi"] + " " + Convert.ToDecimal(r["tahsilatTutari"]).ToString("0.##")).OrderBy(x => x));
             }
             Assert.True(hata == null, hata);

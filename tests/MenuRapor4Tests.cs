@@ -48,14 +48,10 @@ namespace Tests
             AyarlariKaydet.AyarYaz("Certifika", "0");
         }
 
-        // A report on FKMRaporlar.RaporFormu: its range today, the picker set, "Listele"; its rows.
+        // A report on FKMRaporlar.RaporFormu (Booking2.Rapor) over today; its rows.
         static List<DataRow> Listele(Form f, object secim = null)
         {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = DateTime.Today;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = DateTime.Today;
-            if (secim != null) Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secim;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            return ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().ToList();
+            return Rapor(f, DateTime.Today, DateTime.Today, secim).Rows.Cast<DataRow>().ToList();
         }
 
         static string Metin(DataRow r, params string[] alanlar)
@@ -95,11 +91,7 @@ namespace Tests
             var ana = AnaMenu();
             Assert.Empty(Teslimat(ana, d => { Sat(d, merkez, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
 
-            Form f = MenudenAc(ana, "Ana Bayilere Göre Hareketler");
-            Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
-            Alan<BarEditItem>(f, "barBitis").EditValue = bugun;
-            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = merkez;
-            List<DataRow> ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
+            List<DataRow> ekstre = Ekstre(MenudenAc(ana, "Ana Bayilere Göre Hareketler"), "barBaslangic", bugun, "barBitis", bugun, merkez);
             Assert.Equal(70m, ekstre.Sum(r => r.Field<decimal>("tutar")));
             Assert.Equal(15m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
             Assert.Null(hata);

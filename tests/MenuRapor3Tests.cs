@@ -24,16 +24,9 @@ namespace Tests
     {
         const string Master = "Rapor3Master", Firma = "Rapor3Firma";
         static readonly DateTime dun = DateTime.Today.AddDays(-1), bugun = DateTime.Today;
-        static string T(DateTime d, int saat) { return d.AddHours(saat).ToString("yyyyMMddHHmmss"); }
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
             SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("MERKEZ", "Merkez"), ("SAHIL", "Sahil Şubesi") }, ("MERKEZ", "ANA"), ("MERKEZ", "YAN"));
-            var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
-            // cards: 1, 2 dealers (2 a sub-dealer of 1), 3 a supplier, 4, 5 counter customers
-            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, subeKodu) VALUES " +
-                     "(1, 'Merkez Bayi', 'Merkez Bayi Ltd', 1, 1, 1, 'MERKEZ'), (2, 'Bakkal', 'Bakkal Ali', 1, 1, 1, 'MERKEZ'), (3, 'Değirmen', 'Değirmen AŞ', 3, 0, 1, 'MERKEZ'), " +
-                     "(4, 'Ayşe Hanım', 'Ayşe Hanım', 7, 0, 1, 'MERKEZ'), (5, 'Can Bey', 'Can Bey', 7, 0, 1, 'MERKEZ') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
-            c.Kaydet("SET IDENTITY_INSERT frUrun ON INSERT INTO frUrun(urunID, urunAdi, urunMalzeme, aktifPasif) VALUES(1, 'Ekmek', 'U', 1), (2, 'Simit', 'U', 1), (3, 'Un', 'M', 1) SET IDENTITY_INSERT frUrun OFF");
             return true;
         });
 
@@ -47,37 +40,6 @@ namespace Tests
             Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
                 "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
                 "DELETE FROM frServisDuzenleme; DELETE FROM frBayiAlis");
-        }
-
-        // The main window opened, the item of that caption on its menu or tool bar clicked; the
-        // window it opened.
-        Form Menuden(string baslik)
-        {
-            Form f = MenudenAc(AnaMenu(), baslik);
-            Assert.True(hata == null, hata);
-            Assert.NotNull(f);
-            return f;
-        }
-
-        static void Kaydet(string sql, params object[] degerler)
-        {
-            Genel.baglanti.Kaydet(sql, degerler.Select((d, i) => new SqlParameter("@p" + i, d)).ToArray(), false);
-        }
-
-        // The supplier's two days: 50 kg of flour on a purchase invoice yesterday (as
-        // frmGelenFaturaGirisi writes it: header, line, material movement, balance), 100 paid to it
-        // from the daily till today.
-        static void TedarikciHareketleri()
-        {
-            long fatura = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, iade, tutar) " +
-                "VALUES(3, 'Değirmen AŞ', 'GF', 1, @p0, 0, 300) SELECT SCOPE_IDENTITY()", new SqlParameter[] { new SqlParameter("@p0", dun) }, false));
-            Kaydet("INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, depo, adet, birimFiyat, tutar, kdvTutari, kdvliTutar, iade) VALUES(@p0, 3, 'ANA', 50, 6, 300, 0, 300, 0)", fatura);
-            Kaydet("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu, irsaliyeID) " +
-                "VALUES(3, 'ANA', @p0, 'Giriş', 'Fatura', 3, 50, 6, 300, '', 'GF-1', 'MERKEZ', @p1)", dun, fatura);
-            new clsBakiyeIslemleriZT().AlacakDonemTutarArttir("Tedarikçi", 3, dun.Year, dun.Month.ToString(), 300);
-            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
-                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gider', 'Tedarikçi', 3, 'Değirmen', 100, 'MERKEZ')", T(bugun, 11));
-            new clsBakiyeIslemleriZT().BorcDonemTutarArttir("Tedarikçi", 3, bugun.Year, bugun.Month.ToString(), 100);
         }
 
         // Depo Durum Raporu: what each depot has left, typed as "Elde Kalan" on its production

@@ -113,6 +113,17 @@ namespace Tests
         }
 
         /// <summary>
+        /// The business earlier tests of the class booked deleted from the company database
+        /// (deliveries, cash book, production, stock, purchase invoices, orders, transfers,
+        /// certificates, balances, units, routes, dealers' prices), and the tables named.
+        /// </summary>
+        public static void IsleriSil(params string[] tablolar)
+        {
+            Calistir(string.Join("; ", new[] { "frSevkiyat", "frKasaHareketleri", "frGunlukUretim", "frMalzemeHareket", "frGelenFaturaHeader", "frGelenFaturaDetay", "frSiparis",
+                "frSubeTransfer", "frSertifika", "frBakiye", "frDagitimBirimleri", "frServisDuzenleme", "frBayiAlis" }.Concat(tablolar).Select(t => "DELETE FROM " + t)));
+        }
+
+        /// <summary>
         /// A report on FKMRaporlar.RaporFormu: its range typed, its picker set to secilen (null:
         /// none), "Listele" pressed; the rows it lists.
         /// </summary>

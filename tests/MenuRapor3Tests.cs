@@ -34,12 +34,8 @@ namespace Tests
         {
             Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
-                "DELETE FROM frServisDuzenleme; DELETE FROM frBayiAlis");
+            Oku();
+            Booking2.IsleriSil();
         }
 
         // Depo Durum Raporu: what each depot has left, typed as "Elde Kalan" on its production

@@ -34,11 +34,8 @@ namespace Tests
         {
             Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            Calistir("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
-                "DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri");
+            Oku();
+            IsleriSil("frBayiFirinFabrika", "frUrun", "frFiyat", "frSubeUrunleri");
         }
 
         public override void Dispose()

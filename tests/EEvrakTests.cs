@@ -140,12 +140,12 @@ namespace Tests
         /// Marks, for one provider, e-dispatch notes of both dealers, an e-invoice of dealer 10 and one of
         /// its branch 30 to the main dealer, an e-archive invoice of 30, and a note and an archive invoice of
         /// dealer 20 (no VKN/TCKN); one tick sends them. Returns the numbers written back by row, the refused
-        /// rows checked here.
+        /// rows checked here; no gives the rows' own numbers.
         /// </summary>
-        static string[] Gonder(string saglayici, string irs, string fat, string ars, out string root)
+        static string[] Gonder(string saglayici, string irs, string fat, string ars, out string root, out string[] no)
         {
             Assert.True(hazir.Value);
-            string[] no = { Next(), Next(), Next(), Next(), Next(), Next(), Next() };
+            no = new[] { Next(), Next(), Next(), Next(), Next(), Next(), Next() };
             Rows(irs, no[0], "NEW", "", "", "", 10);
             Rows(irs, no[1], "NEW", "", "", "", 30);
             Rows(irs, no[2], "NEW", "", "", "", 20);
@@ -183,7 +183,7 @@ namespace Tests
         {
             string[] seriler = { "GI", "GI", "GF", "GF", "GA" };
             string[] klasor = { "eIrsaliyePdf", "eIrsaliyePdf", "eFaturaeArsivPdf", "eFaturaeArsivPdf", "eFaturaeArsivPdf" };
-            string[] sonuc = Gonder("GARTEVIA", "GI", "GF", "GA", out string root);
+            string[] sonuc = Gonder("GARTEVIA", "GI", "GF", "GA", out string root, out _);
             for (int i = 0; i < sonuc.Length; i++)
             {
                 Match m = Regex.Match(sonuc[i], "^(" + seriler[i] + "2024[0-9]{9})#[0-9a-f-]{36} / $");
@@ -195,12 +195,11 @@ namespace Tests
         [SchemaFact]
         public void ELogoSendsNotesInvoicesAndArchiveInvoicesOfTwoDealersAndRefusesTheOneWithoutVkn()
         {
-            string[] sonuc = Gonder("LOGO", "LI", "LF", "LA", out string root);
+            string[] sonuc = Gonder("LOGO", "LI", "LF", "LA", out string root, out string[] no);
             string[] beklenen = { "LI", "LI", "LF", "LF", "LA" };
             int[] satir = { 0, 1, 3, 4, 5 };
-            int ilk = sira - 7 + 1;
             for (int i = 0; i < sonuc.Length; i++)
-                Assert.Equal(beklenen[i] + "2024" + (ilk + satir[i]).ToString().PadLeft(9, '0') + " / ", sonuc[i]);
+                Assert.Equal(beklenen[i] + "2024" + no[satir[i]].PadLeft(9, '0') + " / ", sonuc[i]);
         }
     }
 }

@@ -32,7 +32,6 @@ namespace Tests
 
         readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
         readonly ClassSqlSrvBaglan c;
-        readonly DateTime bugun = DateTime.Today;
 
         public MenuIslem2Tests() : base(hazir, "MenuIslem2Tests", Master, Firma)
         {

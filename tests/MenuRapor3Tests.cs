@@ -23,7 +23,7 @@ namespace Tests
     public class MenuRapor3Tests : Oturum
     {
         const string Master = "Rapor3Master", Firma = "Rapor3Firma";
-        static readonly DateTime dun = DateTime.Today.AddDays(-1), bugun = DateTime.Today;
+        DateTime dun => bugun.AddDays(-1);
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
             SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("MERKEZ", "Merkez"), ("SAHIL", "Sahil Şubesi") }, ("MERKEZ", "ANA"), ("MERKEZ", "YAN"));

@@ -28,8 +28,6 @@ namespace Tests
             return true;
         });
 
-        readonly DateTime bugun = DateTime.Today;
-
         public MenuRapor4Tests() : base(hazir, "MenuRapor4Tests", Master, Firma)
         {
             Baglan(harici: false, hariciAyari: false);
@@ -45,10 +43,10 @@ namespace Tests
             AyarlariKaydet.AyarYaz("Certifika", "0");
         }
 
-        // A report on FKMRaporlar.RaporFormu (Booking2.Rapor) over today; its rows.
-        static List<DataRow> Listele(Form f, object secim = null)
+        // A report on FKMRaporlar.RaporFormu (Booking2.Rapor) over the login's day; its rows.
+        List<DataRow> Listele(Form f, object secim = null)
         {
-            return Rapor(f, DateTime.Today, DateTime.Today, secim).Rows.Cast<DataRow>().ToList();
+            return Rapor(f, bugun, bugun, secim).Rows.Cast<DataRow>().ToList();
         }
 
         static string Metin(DataRow r, params string[] alanlar)

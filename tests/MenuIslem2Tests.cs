@@ -30,7 +30,7 @@ namespace Tests
             return true;
         });
 
-        readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
+        readonly string lang = AD_Global.Lang, dil = Genel.Dil;
         readonly ClassSqlSrvBaglan c;
 
         public MenuIslem2Tests() : base(hazir, "MenuIslem2Tests", Master, Firma)
@@ -49,7 +49,6 @@ namespace Tests
             AD_Global.Lang = lang;
             Genel.Dil = dil;
             AD_Global.dtTranslates = new DataTable();
-            DorneNo.Properties.Settings.Default["enderConn"] = enderConn;
             c.Close();
             GlobalDegiskenler.LOGO = GlobalDegiskenler.Yemeksepeti = false;
             GlobalDegiskenler.LOGODB = "";
@@ -67,15 +66,7 @@ namespace Tests
         // window it opened (the active MDI child).
         Form Menu(frmAnaMenu ana, string baslik)
         {
-            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection items)
-            {
-                foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
-                {
-                    yield return i;
-                    foreach (ToolStripMenuItem a in Ogeler(i.DropDownItems)) yield return a;
-                }
-            }
-            ToolStripMenuItem oge = Ogeler(Alti(ana).OfType<MenuStrip>().Single().Items).Single(i => i.Text.Trim() == baslik);
+            ToolStripMenuItem oge = Ogeler(Alti(ana).OfType<MenuStrip>().Single().Items).OfType<ToolStripMenuItem>().Single(i => i.Text.Trim() == baslik);
             Assert.True(oge.Available, baslik);
             oge.PerformClick();
             Application.DoEvents();

@@ -26,20 +26,12 @@ namespace Tests
         const string Firma = "Islem2Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Firma, "FIRMA.sql");
-            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
-            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'İşlem Fırını') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
-                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            m.Close();
+            SchemaDb.Firma(Master, Firma, "İşlem Fırını", new[] { ("MERKEZ", "Merkez") }, ("MERKEZ", "ANA"));
             return true;
         });
 
-        readonly string lang = AD_Global.Lang, dil = Genel.Dil, enderConn = DorneNo.Properties.Settings.Default.enderConn;
+        readonly string lang = AD_Global.Lang, dil = Genel.Dil;
         readonly ClassSqlSrvBaglan c;
-        readonly DateTime bugun = DateTime.Today;
 
         public MenuIslem2Tests() : base(hazir, "MenuIslem2Tests", Master, Firma)
         {
@@ -57,7 +49,6 @@ namespace Tests
             AD_Global.Lang = lang;
             Genel.Dil = dil;
             AD_Global.dtTranslates = new DataTable();
-            DorneNo.Properties.Settings.Default["enderConn"] = enderConn;
             c.Close();
             GlobalDegiskenler.LOGO = GlobalDegiskenler.Yemeksepeti = false;
             GlobalDegiskenler.LOGODB = "";
@@ -66,35 +57,16 @@ namespace Tests
             SysaVo.Sifre.FirmaBilgileri.Ozellik16 = SysaVo.Sifre.FirmaBilgileri.Ozellik7 = false;
         }
 
-        static void Dugme(Form f, string yazi)
-        {
-            Alti(f).OfType<SimpleButton>().First(b => b.Text == yazi).PerformClick();
-            Application.DoEvents();
-        }
-
         long Ekle(string sql, params SqlParameter[] p)
         {
             return Convert.ToInt64(c.TekDeger("DECLARE @RETID TABLE (ID BIGINT) " + sql + " SELECT ID FROM @RETID", p));
-        }
-
-        object Deger(string sql)
-        {
-            return c.TekDeger(sql);
         }
 
         // The main menu's item of that caption (wherever it sits), clicked as a user clicks it; the
         // window it opened (the active MDI child).
         Form Menu(frmAnaMenu ana, string baslik)
         {
-            IEnumerable<ToolStripMenuItem> Ogeler(ToolStripItemCollection items)
-            {
-                foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
-                {
-                    yield return i;
-                    foreach (ToolStripMenuItem a in Ogeler(i.DropDownItems)) yield return a;
-                }
-            }
-            ToolStripMenuItem oge = Ogeler(Alti(ana).OfType<MenuStrip>().Single().Items).Single(i => i.Text.Trim() == baslik);
+            ToolStripMenuItem oge = Ogeler(Alti(ana).OfType<MenuStrip>().Single().Items).OfType<ToolStripMenuItem>().Single(i => i.Text.Trim() == baslik);
             Assert.True(oge.Available, baslik);
             oge.PerformClick();
             Application.DoEvents();
@@ -137,27 +109,11 @@ namespace Tests
             return Alan<GridView>(f, "liste");
         }
 
-        // a cell typed into a window's grid as a user does: focus, editor, value, leave
+        // a cell typed into a window's grid as a user does (Booking.Yaz), the row then left
         static void Yaz(GridView v, int satir, string kolon, object deger)
         {
-            v.FocusedRowHandle = satir;
-            v.FocusedColumn = v.Columns[kolon];
-            v.ShowEditor();
-            if (v.ActiveEditor != null) v.ActiveEditor.EditValue = deger;
-            else v.SetRowCellValue(satir, kolon, deger);
-            v.CloseEditor();
+            Booking.Yaz(v, satir, kolon, deger);
             v.UpdateCurrentRow();
-        }
-
-        // the report's range and picker set, "Listele" pressed, its rows read back from the grid
-        static DataTable Rapor(Form f, DateTime ilk, DateTime son, object secilen = null)
-        {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = ilk;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = son;
-            Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secilen;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            Application.DoEvents();
-            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
         }
 
         static decimal D(object o) { return Convert.ToDecimal(o); }
@@ -237,7 +193,7 @@ namespace Tests
             GridView v = Liste(f);
             v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => v.GetDataRow(i)["kaynak"].ToString() == "G" && v.GetDataRow(i)["musteri"].ToString() == "Takip Müşterisi");
             Assert.Equal("G", v.GetDataRow(v.FocusedRowHandle)["kaynak"]);
-            Assert.Empty(Cevapla(() => Dugme(f, "Geldi")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Geldi")));
             Assert.Equal(1m, D(t.Rows.Cast<DataRow>().Single(r => r["musteri"].ToString() == "Takip Müşterisi")["miktar"]));
             Assert.True(Convert.ToBoolean(Deger("SELECT geldi FROM frGunlukTezgahSatis WHERE urunID = " + kasa + " AND musteriID = " + musteri)));
             Assert.False(Convert.ToBoolean(Deger("SELECT geldi FROM frTezgahSatis WHERE urunID = " + kasa + " AND musteriID = " + musteri)));
@@ -264,24 +220,15 @@ namespace Tests
             DepozitoAcilisi(ana, veli, 4m);
             Form takip = Menu(ana, "Depozito Takibi");
             Liste(takip).FocusedRowHandle = 0;
-            Dugme(takip, "Geldi");
+            Tikla(takip, "Geldi");
 
             Form f = Menu(ana, "Depozito Takibi Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmDepozitoTakibiRaporu>(f);
-            DataTable t = Rapor(f, bugun.AddDays(-1), bugun);
+            DataTable t = Booking2.Rapor(f, bugun.AddDays(-1), bugun);
             Assert.Equal(new[] { "Ali Depozito 5 5 1 9", "Veli Depozito 4 0 0 4" },
                 t.Rows.Cast<DataRow>().Select(r => r["musteri"] + " " + D(r["acilis"]).ToString("0") + " " + D(r["verilen"]).ToString("0") + " " + D(r["gelen"]).ToString("0") + " " + D(r["kalan"]).ToString("0")));
             Assert.Equal(13m, t.Rows.Cast<DataRow>().Sum(r => D(r["kalan"])));
-            Assert.Equal("Veli Depozito", Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
-        }
-
-        void IadeFisi(Form f, long bayi, string seri, string no, long urun, decimal miktar, decimal fiyat)
-        {
-            Alan<LookUpEdit>(f, "lkFirma").EditValue = bayi;
-            Alan<TextEdit>(f, "txtSeri").Text = seri;
-            Alan<TextEdit>(f, "txtNo").Text = no;
-            Alan<DataTable>(f, "dtKalemler").Rows.Add(urun, miktar, fiyat, 0);
-            Assert.Equal(seri + no + " nolu belge kaydedildi.", Cevapla(() => Dugme(f, "Kaydet")).Single().Trim());
+            Assert.Equal("Veli Depozito", Booking2.Rapor(f, bugun.AddDays(-1), bugun, veli).Rows.Cast<DataRow>().Single()["musteri"]);
         }
 
         // "Sevkiyat İade": goods a dealer brings back, typed as a return slip, are booked on
@@ -292,9 +239,8 @@ namespace Tests
         {
             long bayi = Kart("İade Bakkalı", 1), simit = Urun("İade Simidi");
             var ana = AnaMenu();
-            Form f = Menu(ana, "Sevkiyat İade");
-            Assert.IsType<frmSevkiyatIade>(f);
-            IadeFisi(f, bayi, "SI", "7", simit, 4m, 2.5m);
+            Booking2.Iade(ana, bayi, "SI", "7", (simit, 4m, 2.5m));
+            Assert.True(hata == null, hata);
             DataRow r = c.dtVeriGoster("SELECT * FROM frSevkiyat WHERE frBayiNo = " + bayi).Rows.Cast<DataRow>().Single();
             Assert.Equal(simit, Convert.ToInt64(r["urunNO"]));
             Assert.Equal(4m, D(r["iadeMiktari"]));
@@ -317,7 +263,7 @@ namespace Tests
             Alan<TextEdit>(f, "txtSeri").Text = "AI";
             Alan<TextEdit>(f, "txtNo").Text = "12";
             Alan<DataTable>(f, "dtKalemler").Rows.Add(un, "ANA", 10m, 4m, 10m);
-            Assert.Equal("AI12 nolu irsaliye kaydedildi.", Cevapla(() => Dugme(f, "Kaydet")).Single().Trim());
+            Assert.Equal("AI12 nolu irsaliye kaydedildi.", Cevapla(() => Tikla(f, "Kaydet")).Single().Trim());
 
             DataRow i = c.dtVeriGoster("SELECT * FROM frGelenIrsaliye WHERE firmaID = " + ted).Rows.Cast<DataRow>().Single();
             Assert.Equal(0L, Convert.ToInt64(i["faturaID"]));
@@ -327,7 +273,7 @@ namespace Tests
             Assert.Equal("Giriş İrsaliye ANA 10", h["islemTipi"] + " " + h["kaynakTipi"] + " " + h["depo"] + " " + D(h["miktar"]).ToString("0"));
 
             Form rapor = Menu(ana, "Satın Alma İrsaliye Raporu(Faturasızlar)");
-            DataRow r = Rapor(rapor, bugun, bugun).Rows.Cast<DataRow>().Single(x => x["firma"].ToString() == "İrsaliye Tedarikçisi");
+            DataRow r = Booking2.Rapor(rapor, bugun, bugun).Rows.Cast<DataRow>().Single(x => x["firma"].ToString() == "İrsaliye Tedarikçisi");
             Assert.Equal("AI 12 İrsaliye Unu 10 40", r["irsaliyeSeriNo"] + " " + r["irsaliyeNo"] + " " + r["urunAdi"] + " " + D(r["miktar"]).ToString("0") + " " + D(r["tutar"]).ToString("0"));
         }
 
@@ -364,9 +310,9 @@ namespace Tests
             Form f = Menu(ana, "Dağıtım Birimi ve Bayiye Göre Fatura Kes");
             Assert.IsType<frmFaturaKesDagitimBayi>(f);
             Alan<LookUpEdit>(f, "lkDagitim").EditValue = "Araç 1";
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             Assert.Equal(new[] { "Fatura Bakkal 60", "Fatura Market 100" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["frBayiAdi"] + " " + D(r["toplamTutar"]).ToString("0")));
-            List<string> mesajlar = Cevapla(() => Dugme(f, "Fatura Kes"));
+            List<string> mesajlar = Cevapla(() => Tikla(f, "Fatura Kes"));
             Assert.Contains("F", mesajlar.Single());
             Assert.Contains("41", mesajlar.Single());
             Assert.Equal(new[] { "Fatura Bakkal F41", "Fatura Bakkal F41", "Fatura Büfe ", "Fatura Market F42" },
@@ -413,12 +359,12 @@ namespace Tests
             Form f = Menu(ana, "Depo Takibi");
             Assert.IsType<frmDepoTakibi>(f);
             Alan<ComboBoxEdit>(f, "cmbTur").SelectedIndex = 1;
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             GridView v = Liste(f);
             int satir = Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetDataRow(i)["urunMalzemeID"]) == yag);
             Assert.Equal(20m, D(v.GetDataRow(satir)["stok"]));
             Yaz(v, satir, "sayimMiktar", 18m);
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
             DataRow d = c.dtVeriGoster("SELECT d.* FROM frDepoStokTakipDetay d INNER JOIN frDepoStokTakip t ON t.ID = d.ID WHERE t.urunMalzemeID = " + yag).Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { 18m, 2m }, new[] { D(d["sayimMiktar"]), D(d["sayimFarki"]) });
             DataRow r = Tablo(f).Rows.Cast<DataRow>().Single(x => Convert.ToInt64(x["urunMalzemeID"]) == yag);
@@ -432,11 +378,11 @@ namespace Tests
             Form f = Menu(ana, "Grup Üretimler");
             Assert.IsType<DorneNo.UretimIslemleri.frmGrupUretim>(f);
             Alan<ComboBoxEdit>(f, "cmbGrup").EditValue = grup;
-            Dugme(f, "Listele");
+            Tikla(f, "Listele");
             GridView v = Liste(f);
             foreach (var (urun, miktar) in uretim)
                 Yaz(v, Enumerable.Range(0, v.RowCount).Single(i => Convert.ToInt64(v.GetDataRow(i)["uretimUrunId"]) == urun), "uretimMiktari", miktar);
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
         }
 
         long GrupUrunu(string ad, string grup, decimal fiyat)
@@ -478,11 +424,11 @@ namespace Tests
 
             Form f = Menu(ana, "Grup Üretim Raporu");
             Assert.IsType<DorneNo.FKMRaporlar.frmGrupUretimRaporu>(f);
-            DataTable t = Rapor(f, bugun, bugun);
+            DataTable t = Booking2.Rapor(f, bugun, bugun);
             Assert.Equal(new[] { "Börekler Su Böreği 2 300", "Pastalar Kuru Pasta 5 500", "Pastalar Yaş Pasta 3 600" },
                 t.Rows.Cast<DataRow>().Select(r => r["grup"] + " " + r["urunAdi"] + " " + D(r["uretimMiktari"]).ToString("0") + " " + D(r["tutar"]).ToString("0")));
             Assert.Equal(1400m, t.Rows.Cast<DataRow>().Sum(r => D(r["tutar"])));
-            Assert.Equal(8m, Rapor(f, bugun, bugun, "Pastalar").Rows.Cast<DataRow>().Sum(r => D(r["uretimMiktari"])));
+            Assert.Equal(8m, Booking2.Rapor(f, bugun, bugun, "Pastalar").Rows.Cast<DataRow>().Sum(r => D(r["uretimMiktari"])));
         }
 
         // LOGO's database on this server (the link's settings point at it): its current accounts
@@ -550,8 +496,8 @@ namespace Tests
             Form f = Menu(ana, "LOGO Faturaları");
             Assert.IsType<DorneNo.Logo.LogoFaturalari>(f);
             Assert.Equal(new[] { "L1 60 False", "L2 5 False" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["faturaSeriNo"] + "" + r["faturaSiraNo"] + " " + D(r["toplamTutar"]).ToString("0") + " " + r["logoda"]));
-            Assert.Equal("2 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
-            Assert.Equal("0 fatura LOGO'ya aktarıldı.", Cevapla(() => Dugme(f, "LOGO'ya Aktar")).Single());
+            Assert.Equal("2 fatura LOGO'ya aktarıldı.", Cevapla(() => Tikla(f, "LOGO'ya Aktar")).Single());
+            Assert.Equal("0 fatura LOGO'ya aktarıldı.", Cevapla(() => Tikla(f, "LOGO'ya Aktar")).Single());
             Assert.All(Tablo(f).Rows.Cast<DataRow>(), r => Assert.True(Convert.ToBoolean(r["logoda"])));
 
             var l = new ClassSqlSrvBaglan(TestDb.For(logo));
@@ -572,7 +518,7 @@ namespace Tests
             Assert.IsType<frmDilAyarlari>(f);
             Tablo(f).Rows.Add(DBNull.Value, "frmAnaMenu", "barButtonItem303", "EN", "Deposit Tracking");
             Alan<ComboBoxEdit>(f, "cmbDil").EditValue = "EN";
-            Assert.Empty(Cevapla(() => Dugme(f, "Kaydet")));
+            Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
             Assert.Equal("EN", AyarlariKaydet.AyarGetir("Dil"));
             Assert.Equal("EN", AD_Global.Lang);
             Assert.Equal("Deposit Tracking", new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master)).TekDeger("SELECT Metin FROM frCeviri WHERE KontrolAdi = 'barButtonItem303' AND Dil = 'EN'"));
@@ -601,14 +547,14 @@ namespace Tests
             Application.DoEvents();
             Form f = ana.ActiveMdiChild;
             Assert.IsType<frmYemeksepeti>(f);
-            Dugme(f, "Yenile");
+            Tikla(f, "Yenile");
             Assert.Equal(new[] { "YS-9101 Yeni", "YS-9102 Yeni" }, Tablo(f).Rows.Cast<DataRow>().Select(r => r["OrderId"] + " " + r["Status"]).OrderBy(x => x));
             Assert.Same(DorneNo.Properties.Resources.YemeksepetiDolu, dugme.Glyph);
             GridView v = Liste(f);
             foreach (var (no, dugmeAdi) in new[] { ("YS-9101", "Onayla"), ("YS-9102", "İptal") })
             {
                 v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).Single(i => v.GetDataRow(i)["OrderId"].ToString() == no);
-                Assert.Empty(Cevapla(() => Dugme(f, dugmeAdi)));
+                Assert.Empty(Cevapla(() => Tikla(f, dugmeAdi)));
             }
             Assert.Equal(new[] { "YS-9101 Onaylandı", "YS-9102 İptal" }, c.dtVeriGoster("SELECT OrderId, Status FROM ysOrders ORDER BY OrderId").Rows.Cast<DataRow>().Select(r => r["OrderId"] + " " + r["Status"]));
             Assert.Contains("Accept;YS-9101", YemekSepeti.Islemler);

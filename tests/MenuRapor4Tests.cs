@@ -24,28 +24,16 @@ namespace Tests
         const string Master = "Rapor4Master", Firma = "Rapor4Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Firma, "FIRMA.sql");
-            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
-            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Rapor Fırını') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez'), ('" + Firma + "', 'SAHIL', 'Sahil Şubesi') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA'), ('" + Firma + "', 'MERKEZ', 'YAN'), ('" + Firma + "', 'SAHIL', 'ANA') " +
-                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            m.Close();
+            SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("MERKEZ", "Merkez"), ("SAHIL", "Sahil Şubesi") }, ("MERKEZ", "ANA"), ("MERKEZ", "YAN"), ("SAHIL", "ANA"));
             return true;
         });
-
-        readonly DateTime bugun = DateTime.Today;
 
         public MenuRapor4Tests() : base(hazir, "MenuRapor4Tests", Master, Firma)
         {
             Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            Calistir("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
-                "DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri");
+            Oku();
+            IsleriSil("frBayiFirinFabrika", "frUrun", "frFiyat", "frSubeUrunleri");
         }
 
         public override void Dispose()
@@ -55,14 +43,10 @@ namespace Tests
             AyarlariKaydet.AyarYaz("Certifika", "0");
         }
 
-        // A report on FKMRaporlar.RaporFormu: its range today, the picker set, "Listele"; its rows.
-        static List<DataRow> Listele(Form f, object secim = null)
+        // A report on FKMRaporlar.RaporFormu (Booking2.Rapor) over the login's day; its rows.
+        List<DataRow> Listele(Form f, object secim = null)
         {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = DateTime.Today;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = DateTime.Today;
-            if (secim != null) Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secim;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            return ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().ToList();
+            return Rapor(f, bugun, bugun, secim).Rows.Cast<DataRow>().ToList();
         }
 
         static string Metin(DataRow r, params string[] alanlar)
@@ -102,11 +86,7 @@ namespace Tests
             var ana = AnaMenu();
             Assert.Empty(Teslimat(ana, d => { Sat(d, merkez, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
 
-            Form f = MenudenAc(ana, "Ana Bayilere Göre Hareketler");
-            Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
-            Alan<BarEditItem>(f, "barBitis").EditValue = bugun;
-            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = merkez;
-            List<DataRow> ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
+            List<DataRow> ekstre = Ekstre(MenudenAc(ana, "Ana Bayilere Göre Hareketler"), "barBaslangic", bugun, "barBitis", bugun, merkez);
             Assert.Equal(70m, ekstre.Sum(r => r.Field<decimal>("tutar")));
             Assert.Equal(15m, ekstre.Sum(r => r.Field<decimal>("tahsilat")));
             Assert.Null(hata);

@@ -163,6 +163,12 @@ namespace Tests
                 fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
         }
 
+        /// <summary>The dealer buys this product, at this price (VAT included).</summary>
+        public static void Alis(long bayi, long urun, decimal fiyat)
+        {
+            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
+        }
+
         /// <summary>
         /// A dealer on this route (round) of unit "Araç 1" that buys the product at this price (VAT
         /// included); the sub-dealer of anaBayi when one is given.
@@ -171,7 +177,7 @@ namespace Tests
         {
             object birim = Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'Araç 1'") ?? Deger("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') SELECT SCOPE_IDENTITY()");
             long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, subeKodu, dagitimBirimi, servisSira) VALUES('" + ad + "', '" + ad + " Ltd.', 1, " + anaBayi + ", 1, 'MERKEZ', 'Araç 1', 1) SELECT SCOPE_IDENTITY()"));
-            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
+            Alis(bayi, urun, fiyat);
             Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, subeKodu, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(@servis, @birim, @bayi, 'MERKEZ', @bas, @bit)",
                 new[] { Genel.baglanti.SetParameter("@servis", SqlDbType.Int, servisNo), Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, birim), Genel.baglanti.SetParameter("@bayi", SqlDbType.BigInt, bayi),
                         Genel.baglanti.SetParameter("@bas", SqlDbType.DateTime, DateTime.Today.AddDays(-30)), Genel.baglanti.SetParameter("@bit", SqlDbType.DateTime, DateTime.Today.AddYears(1)) }, false);

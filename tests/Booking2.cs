@@ -12,17 +12,12 @@ using static Tests.Booking;
 
 namespace Tests
 {
-    // More business booked through the entry windows (beside Booking, whose helpers these use): a
-    // dealer's further product, the order sheet, the depot transfer, the production sheet and its
-    // production order, the counter sale screen and the return slip.
+    // More business booked through the entry windows (beside Booking, whose helpers these use): the
+    // order sheet, the depot transfer, the production sheet and its production order, the counter sale
+    // screen and the return slip; and the steps of the report tests (the day's business cleared, a report
+    // or a statement listed).
     public static class Booking2
     {
-        /// <summary>The dealer buys this product too, at this price (VAT included).</summary>
-        public static void Alis(long bayi, long urun, decimal fiyat)
-        {
-            Calistir("INSERT INTO frBayiAlis(bayiID, urunIDFK, alisFiyati, urunPerakendeFiyat, kdvDahil, aktif, siparis) VALUES(" + bayi + ", " + urun + ", " + fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", 0, 1, 1, 1)");
-        }
-
         /// <summary>The orders typed on the day's sheet ("Sipariş Girişi") into the lines of the dealer and product named, and saved.</summary>
         public static void Siparis(frmAnaMenu ana, params (string bayi, string urun, decimal miktar)[] satirlar)
         {

@@ -28,7 +28,7 @@ namespace DorneNo.Logo
         }
 
         // a table of the firm (cards: LG_001_CLCARD) or of its period 01 (documents: LG_001_01_INVOICE)
-        private static string Tablo(string ad)
+        internal static string Tablo(string ad)
         {
             string firma = GlobalDegiskenler.LOGOCompany.Trim().PadLeft(3, '0');
             bool kart = ad == "CLCARD" || ad == "ITEMS";

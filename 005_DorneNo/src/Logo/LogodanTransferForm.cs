@@ -27,12 +27,6 @@ namespace DorneNo.Logo
             lblBaglanti.Text = "LOGO: " + GlobalDegiskenler.LOGODB + " / " + GlobalDegiskenler.LOGOCompany;
         }
 
-        private string Tablo(string ad)
-        {
-            string firma = GlobalDegiskenler.LOGOCompany.Trim().PadLeft(3, '0');
-            return "[" + GlobalDegiskenler.LOGODB.Replace("]", "]]") + "].dbo.[LG_" + firma.Replace("]", "]]") + "_" + ad + "]";
-        }
-
         private void btnAktar_Click(object sender, EventArgs e)
         {
             if (GlobalDegiskenler.LOGODB == "")
@@ -46,7 +40,7 @@ namespace DorneNo.Logo
                 if (chkCariKartlar.Checked)
                 {
                     DataTable dt = new DataTable();
-                    Genel.baglanti.dtVeriDoldur(dt, "SELECT CODE, DEFINITION_, TAXNR, TAXOFFICE, CARDTYPE, ACTIVE FROM " + Tablo("CLCARD"));
+                    Genel.baglanti.dtVeriDoldur(dt, "SELECT CODE, DEFINITION_, TAXNR, TAXOFFICE, CARDTYPE, ACTIVE FROM " + LogoFaturalari.Tablo("CLCARD"));
                     foreach (DataRow r in dt.Rows)
                     {
                         // LOGO card types: 1 buyer, 2 seller, 3 both
@@ -61,7 +55,7 @@ namespace DorneNo.Logo
                 if (chkMalzemeKartlari.Checked)
                 {
                     DataTable dt = new DataTable();
-                    Genel.baglanti.dtVeriDoldur(dt, "SELECT CODE, NAME, CARDTYPE, ACTIVE FROM " + Tablo("ITEMS"));
+                    Genel.baglanti.dtVeriDoldur(dt, "SELECT CODE, NAME, CARDTYPE, ACTIVE FROM " + LogoFaturalari.Tablo("ITEMS"));
                     foreach (DataRow r in dt.Rows)
                     {
                         // LOGO item type 10 is raw material; the others are sold

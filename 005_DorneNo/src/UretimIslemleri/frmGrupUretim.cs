@@ -37,7 +37,7 @@ namespace DorneNo.UretimIslemleri
             if (frmAnaMenu.anamenu != null) frmAnaMenu.anamenu.statusBarOlustur();
             new FrUretim().tezgahGuncelle2(false);
             Doldur(Genel.baglanti, BaglantiTipi.Aktif,
-                "SELECT g.uretimUrunAdi, g.uretimMiktari, g.uretimTezgah, g.uretimID, g.uretimUrunId FROM frGunlukUretim g INNER JOIN frUrun u ON u.urunID = g.uretimUrunId " +
+                "SELECT g.uretimUrunAdi, g.uretimMiktari, g.uretimTezgah, g.uretimID, g.uretimUrunId, u.imalatYeri FROM frGunlukUretim g INNER JOIN frUrun u ON u.urunID = g.uretimUrunId " +
                 "WHERE g.uretimTarihi LIKE @gun AND g.subeKodu = @subeKodu AND g.uretimDepo = @depo AND u.kategoriKodu = @grup ORDER BY g.siraNo, g.uretimUrunAdi",
                 Genel.baglanti.SetParameter("@gun", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
@@ -45,7 +45,7 @@ namespace DorneNo.UretimIslemleri
                 Genel.baglanti.SetParameter("@grup", SqlDbType.VarChar, cmbGrup.Text));
             foreach (GridColumn c in liste.Columns)
                 c.OptionsColumn.AllowEdit = c.FieldName == "uretimMiktari";
-            foreach (string k in new[] { "uretimID", "uretimUrunId" })
+            foreach (string k in new[] { "uretimID", "uretimUrunId", "imalatYeri" })
                 if (liste.Columns[k] != null) liste.Columns[k].Visible = false;
         }
 
@@ -61,9 +61,7 @@ namespace DorneNo.UretimIslemleri
                     Genel.baglanti.SetParameter("@changeUser", SqlDbType.VarChar, Genel.User ?? ""),
                     Genel.baglanti.SetParameter("@uretimID", SqlDbType.BigInt, r["uretimID"]));
                 long urunID = Convert.ToInt64(r["uretimUrunId"]);
-                string imalatYeri = Fonksiyonlar.DBValue(Genel.baglanti.TekDeger("SELECT imalatYeri FROM frUrun WHERE urunID = @urunID",
-                    Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, urunID)), "").ToString();
-                frmUretimEmri.uret(dtaTarih.DateTime.Date, imalatYeri, urunID, miktar, 0);
+                frmUretimEmri.uret(dtaTarih.DateTime.Date, Fonksiyonlar.DBValue(r["imalatYeri"], "").ToString(), urunID, miktar, 0);
             }
         }
     }

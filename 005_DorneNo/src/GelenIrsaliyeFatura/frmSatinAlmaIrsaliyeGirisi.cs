@@ -25,7 +25,7 @@ namespace DorneNo.GelenIrsaliyeFatura
         private SimpleButton btnYeni, btnKaydet;
         private GridControl gridKalemler;
         private GridView gridKalemlerView;
-        private DataTable dtKalemler = new DataTable();
+        private DataTable dtKalemler = new DataTable(), malzemeler = new DataTable();
 
         public frmSatinAlmaIrsaliyeGirisi()
         {
@@ -63,8 +63,7 @@ namespace DorneNo.GelenIrsaliyeFatura
             gridKalemler.MainView = gridKalemlerView;
             gridKalemlerView.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             gridKalemler.DataSource = dtKalemler;
-            DataTable malzemeler = new DataTable();
-            Genel.baglanti.dtVeriDoldur(malzemeler, "SELECT urunID, urunAdi FROM frUrun ORDER BY urunAdi");
+            Genel.baglanti.dtVeriDoldur(malzemeler, "SELECT urunID, urunAdi, birim FROM frUrun ORDER BY urunAdi");
             RepositoryItemLookUpEdit lkMalzeme = new RepositoryItemLookUpEdit { DataSource = malzemeler, DisplayMember = "urunAdi", ValueMember = "urunID" };
             gridKalemler.RepositoryItems.Add(lkMalzeme);
             gridKalemlerView.Columns["malzemeID"].ColumnEdit = lkMalzeme;
@@ -102,7 +101,8 @@ namespace DorneNo.GelenIrsaliyeFatura
             {
                 decimal miktar = Convert.ToDecimal(r["miktar"]), fiyat = Convert.ToDecimal(Fonksiyonlar.DBValue(r["birimFiyat"], 0)), kdvOrani = Convert.ToDecimal(Fonksiyonlar.DBValue(r["kdvOrani"], 0));
                 decimal tutar = miktar * fiyat, kdvTutari = tutar * kdvOrani / 100;
-                object birim = Genel.baglanti.TekDeger("SELECT birim FROM frUrun WHERE urunID = @id", new SqlParameter[] { new SqlParameter("@id", r["malzemeID"]) }, false);
+                DataRow[] malzeme = malzemeler.Select("urunID = " + Convert.ToInt64(r["malzemeID"]));
+                object birim = malzeme.Length > 0 ? malzeme[0]["birim"] : null;
                 string depo = Fonksiyonlar.DBValue(r["depo"], "").ToString();
                 Genel.baglanti.Kaydet(@"INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar, miktar2birim, birimFiyat, tutar, kdvOrani, kdvTutari, kdvliTutar)
                     VALUES(@irsaliyeID, @malzemeID, @depo, @birim, @miktar, 0, @fiyat, @tutar, @kdvOrani, @kdvTutari, @kdvliTutar)",

@@ -53,14 +53,7 @@ namespace DorneNo
                 MesajKutusu.Goster("Depo stokları alınamadı (sayım veritabanı bağlantısı): " + ex.Message);
                 return;
             }
-            tablo.Clear();
-            tablo.Merge(dt);
-            tablo.AcceptChanges();
-            if (liste.Columns.Count == 0)
-            {
-                grid.DataSource = null;
-                grid.DataSource = tablo;
-            }
+            Doldur(dt);
             foreach (GridColumn c in liste.Columns)
                 c.OptionsColumn.AllowEdit = c.FieldName == "sayimMiktar";
             foreach (string k in new[] { "ID", "urunMalzemeID", "mevcutDurum" })

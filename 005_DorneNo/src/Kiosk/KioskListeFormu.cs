@@ -51,8 +51,16 @@ namespace DorneNo.Kiosk
         /// <summary>Fills tablo from the query (the grid takes the columns of the first fill).</summary>
         protected void Doldur(ClassSqlSrvBaglan baglanti, BaglantiTipi tip, string sql, params SqlParameter[] prms)
         {
+            DataTable dt = new DataTable();
+            baglanti.dtVeriDoldur(tip, dt, sql, prms);
+            Doldur(dt);
+        }
+
+        /// <summary>Fills tablo with the rows of dt (the grid takes the columns of the first fill).</summary>
+        protected void Doldur(DataTable dt)
+        {
             tablo.Clear();
-            baglanti.dtVeriDoldur(tip, tablo, sql, prms);
+            tablo.Merge(dt);
             tablo.AcceptChanges();
             if (liste.Columns.Count == 0)
             {

@@ -158,13 +158,7 @@ namespace DorneNo
             personel.Properties.DisplayMember = "adSoyad";
             DataTable dt;
             new FrGarson().personelAdiIleListele(out dt);
-            tablo.Clear();
-            tablo.Merge(dt);
-            if (liste.Columns.Count == 0)
-            {
-                grid.DataSource = null;
-                grid.DataSource = tablo;
-            }
+            Doldur(dt);
         }
 
         private void Kart(FrGarson g)

@@ -63,15 +63,9 @@ namespace DorneNo.Tanimlamalar
             sofor.Properties.DataSource = personeller;
             sofor.Properties.ValueMember = "personel_ID";
             sofor.Properties.DisplayMember = "adSoyad";
-            tablo.Clear();
-            tablo.Merge(FrDagitimBirimleri.SubeDagitimBirimleri());
-            if (liste.Columns.Count == 0)
-            {
-                grid.DataSource = null;
-                grid.DataSource = tablo;
-                liste.Columns["ID"].Visible = false;
-                liste.Columns["dagitimBirimi"].Caption = "Dağıtım Birimi";
-            }
+            Doldur(FrDagitimBirimleri.SubeDagitimBirimleri());
+            liste.Columns["ID"].Visible = false;
+            liste.Columns["dagitimBirimi"].Caption = "Dağıtım Birimi";
         }
 
         private void Kart(FrDagitimBirimleri d)

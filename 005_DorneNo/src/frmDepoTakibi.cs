@@ -33,8 +33,7 @@ namespace DorneNo
             ust.Controls.Add(lkDepo);
             cmbTur = SecimEkle("Tür:", "Ürün", "Malzeme");
             dtaTarih = TarihEkle("Sayım Tarihi:", GlobalDegiskenler.logindatetime != null ? GlobalDegiskenler.logindatetime.Value.Date : DateTime.Today);
-            DugmeEkle("Listele", delegate { Listele(); });
-            DugmeEkle("Kaydet", delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); Kaydet(); Listele(); });
+            TanimDugmeleri(Kaydet, false);
         }
 
         private string Depo { get { return Convert.ToString(lkDepo.EditValue); } }

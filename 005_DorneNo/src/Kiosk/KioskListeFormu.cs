@@ -115,12 +115,12 @@ namespace DorneNo.Kiosk
             return c;
         }
 
-        /// <summary>Listele, Kaydet and Sil buttons of a definition form.</summary>
-        protected void TanimDugmeleri(Action kaydet)
+        /// <summary>Listele, Kaydet and (unless sil is false) Sil buttons of a definition form.</summary>
+        protected void TanimDugmeleri(Action kaydet, bool sil = true)
         {
             DugmeEkle(Yazi("Listele", "List"), delegate { Listele(); });
             DugmeEkle(Yazi("Kaydet", "Save"), delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); kaydet(); Listele(); });
-            DugmeEkle(Yazi("Sil", "Delete"), delegate
+            if (sil) DugmeEkle(Yazi("Sil", "Delete"), delegate
             {
                 DataRow r = liste.GetDataRow(liste.FocusedRowHandle);
                 if (r != null && MesajKutusu.Goster(Yazi("Seçili satır silinsin mi?", "Delete the selected row?"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

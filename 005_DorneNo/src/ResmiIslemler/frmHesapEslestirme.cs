@@ -18,8 +18,7 @@ namespace DorneNo.ResmiIslemler
         public frmHesapEslestirme(bool urun) : base(urun ? "Ürün Hesap Eşleştirme" : "Bayi Hesap Eşleştirme", true)
         {
             this.urun = urun;
-            DugmeEkle("Listele", delegate { Listele(); });
-            DugmeEkle("Kaydet", delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); Kaydet(); Listele(); });
+            TanimDugmeleri(Kaydet, false);
         }
 
         private string Tablo { get { return urun ? "frUrunEslestir" : "frBayiEslestirme"; } }

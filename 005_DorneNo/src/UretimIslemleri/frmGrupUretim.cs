@@ -27,8 +27,7 @@ namespace DorneNo.UretimIslemleri
             string[] adlar = new string[gruplar.Rows.Count];
             for (int i = 0; i < adlar.Length; i++) adlar[i] = gruplar.Rows[i]["deger1"].ToString();
             cmbGrup = SecimEkle("Grup:", adlar);
-            DugmeEkle("Listele", delegate { Listele(); });
-            DugmeEkle("Kaydet", delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); Kaydet(); Listele(); });
+            TanimDugmeleri(Kaydet, false);
         }
 
         protected override void Listele()

@@ -10,7 +10,12 @@ namespace DorneNo
     {
         private readonly clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
 
-        public frmIadeFaturaGirisi() : base("Satış İade Faturası", true, true)
+        public frmIadeFaturaGirisi() : this("Satış İade Faturası", true)
+        {
+        }
+
+        // a return under another title, numbered as invoice (fatura) or as waybill (Sevkiyat İade)
+        protected frmIadeFaturaGirisi(string baslik, bool fatura) : base(baslik, true, fatura)
         {
         }
 

@@ -1,23 +1,13 @@
-using System;
-using SolviRo;
-
 namespace DorneNo
 {
     // "Sevkiyat İade": goods delivered to a card and brought back, booked as the sales return
     // invoice and the counter's return book them: frSevkiyat lines with the returned quantity and
     // amount (iadeMiktari / toplamIadeTutari) under the return slip's series/number (as a waybill
     // number, no invoice); the card's credit for the month grows by the total.
-    public class frmSevkiyatIade : SevkiyatBelgesiFormu
+    public class frmSevkiyatIade : frmIadeFaturaGirisi
     {
-        private readonly clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
-
-        public frmSevkiyatIade() : base("Sevkiyat İade", true, false)
+        public frmSevkiyatIade() : base("Sevkiyat İade", false)
         {
-        }
-
-        protected override void Kaydedildi(long bayiNo, long bayiCinsi, DateTime tarih, decimal toplam)
-        {
-            bakiye.AlacakDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsi), bayiNo, tarih.Year, tarih.Month.ToString().PadLeft(2, '0'), toplam);
         }
     }
 }

@@ -631,10 +631,7 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@kullaniciKodu", SqlDbType.VarChar, Genel.User),
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.NVarChar, Genel.FirmaKodu),
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
-            string yetkiAlani = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["yetkiAlani"]) : "";
-            GlobalDegiskenler.etki = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["etkiAlani"]) : "";
-            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
-            Yetkilendirme.YetkileriYukle(Genel.User, Genel.FirmaKodu, Genel.SubeKodu, yetkiAlani);
+            frmLogin2.Yetkiler(dt.Rows.Count > 0 ? dt.Rows[0] : null);
 
             DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
             return pdv.ShowDialog() == DialogResult.OK;

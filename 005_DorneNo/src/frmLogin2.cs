@@ -100,10 +100,7 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu));
             Genel.BaslangicYili = baslangicYili == null || baslangicYili == DBNull.Value ? 0 : Convert.ToInt32(baslangicYili);
 
-            GlobalDegiskenler.etki = Convert.ToString(dt.Rows[0]["etkiAlani"]);
-            string yetkiAlani = Convert.ToString(dt.Rows[0]["yetkiAlani"]);
-            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
-            Yetkilendirme.YetkileriYukle(kullanici, firmaKodu, subeKodu, yetkiAlani);
+            Yetkiler(dt.Rows[0]);
             AD_Global.Lang = Genel.Dil = Convert.ToString(cmbDil.EditValue);
             frmDilAyarlari.Yukle();
             TarihAyarla(dateIslem.DateTime);
@@ -114,6 +111,18 @@ namespace DorneNo
             AyarlariKaydet.AyarYaz("FaturaSirket", GlobalDegiskenler.FaturaSirket);
             AyarlariKaydet.AyarYaz("Dil", AD_Global.Lang);
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The role (etkiAlani) and rights (yetkiAlani) of the frUser row of Genel.User in Genel's
+        /// company and branch; no row gives no role and no rights.
+        /// </summary>
+        internal static void Yetkiler(DataRow kullanici)
+        {
+            GlobalDegiskenler.etki = kullanici != null ? Convert.ToString(kullanici["etkiAlani"]) : "";
+            string yetkiAlani = kullanici != null ? Convert.ToString(kullanici["yetkiAlani"]) : "";
+            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
+            Yetkilendirme.YetkileriYukle(Genel.User, Genel.FirmaKodu, Genel.SubeKodu, yetkiAlani);
         }
 
         /// <summary>

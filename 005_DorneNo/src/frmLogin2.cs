@@ -28,7 +28,7 @@ namespace DorneNo
 
         private void frmLogin2_Load(object sender, EventArgs e)
         {
-            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dtFirmalar, "SELECT firmaKodu, firmaUnvani FROM frFirmalar ORDER BY firmaKodu");
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dtFirmalar, "SELECT firmaKodu, firmaUnvani, baslangicYili FROM frFirmalar ORDER BY firmaKodu");
             lkFirma.Properties.DataSource = dtFirmalar;
             string firma = AyarlariKaydet.AyarGetir("Firma");
             if (firma != "" && dtFirmalar.Select("firmaKodu = '" + firma.Replace("'", "''") + "'").Length > 0)
@@ -92,13 +92,12 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu),
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu));
             Genel.DepoKodu = depo == null || depo == DBNull.Value ? "" : Convert.ToString(depo);
-            GlobalDegiskenler.FirmaUnvani = Convert.ToString(dtFirmalar.Select("firmaKodu = '" + firmaKodu.Replace("'", "''") + "'")[0]["firmaUnvani"]);
+            DataRow firma = dtFirmalar.Select("firmaKodu = '" + firmaKodu.Replace("'", "''") + "'")[0];
+            GlobalDegiskenler.FirmaUnvani = Convert.ToString(firma["firmaUnvani"]);
             GlobalDegiskenler.FaturaSirket = Convert.ToString(rgFaturaSirket.EditValue);
 
             // the company's start year (the opening balances and statements begin there)
-            object baslangicYili = Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT baslangicYili FROM frFirmalar WHERE firmaKodu = @firmaKodu",
-                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu));
-            Genel.BaslangicYili = baslangicYili == null || baslangicYili == DBNull.Value ? 0 : Convert.ToInt32(baslangicYili);
+            Genel.BaslangicYili = firma["baslangicYili"] == DBNull.Value ? 0 : Convert.ToInt32(firma["baslangicYili"]);
 
             Yetkiler(dt.Rows[0]);
             AD_Global.Lang = Genel.Dil = Convert.ToString(cmbDil.EditValue);

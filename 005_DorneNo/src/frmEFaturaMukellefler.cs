@@ -13,7 +13,6 @@ namespace DorneNo
     public class frmEFaturaMukellefler : XtraForm
     {
         private GridView gridMukellef;
-        internal DataTable mukellefler = new DataTable();
 
         public frmEFaturaMukellefler()
         {
@@ -28,7 +27,7 @@ namespace DorneNo
 
         private void Yenile()
         {
-            mukellefler = new DataTable();
+            DataTable mukellefler = new DataTable();
             Genel.baglanti.dtVeriDoldur(mukellefler, "SELECT vergiNumarasi, unvan, postaKutusu, kayitTarihi FROM frEFaturaMukellefler ORDER BY unvan", null, false);
             MenuFormu.Doldur(gridMukellef, mukellefler);
         }

@@ -108,18 +108,29 @@ namespace DorneNo.Kiosk
             decimal tutar = Sayi(txtTutar.Text);
             if (MusteriID <= 0 || tutar <= 0) return false;
             DateTime simdi = DateTime.Now;
-            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID) " +
-                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gelir', 'POS Müşterisi', @musteriID, @unvan, @tutar, 'Kart Tahsilat', @subeKodu, @kasa, @kasiyerID)",
-                Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(simdi)),
-                Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
-                Genel.baglantiPOS.SetParameter("@musteriID", SqlDbType.BigInt, MusteriID),
-                Genel.baglantiPOS.SetParameter("@unvan", SqlDbType.VarChar, lblMusteri.Text),
-                Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar),
-                Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
-                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()));
+            KasaGeliri(simdi, MusteriID, lblMusteri.Text, tutar, "Kart Tahsilat", DBNull.Value);
             long bayiCinsiID = Convert.ToInt64(Fonksiyonlar.DBValue(Genel.baglantiPOS.TekDeger("SELECT bayiCinsiID FROM frBayiFirinFabrika WHERE ID = @ID", Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, MusteriID)), 0));
             new clsBakiyeIslemleriZT().AlacakDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), MusteriID, simdi.Year, simdi.Month.ToString().PadLeft(2, '0'), tutar);
             return true;
+        }
+
+        /// <summary>
+        /// The cash income of a POS customer in the till (frKasaHareketleri): a card top-up, a coupon
+        /// sale; kasiyerAdi is the cashier's name kept with the row (DBNull: none).
+        /// </summary>
+        internal static void KasaGeliri(DateTime tarih, long musteriID, string unvan, decimal tutar, string aciklama, object kasiyerAdi)
+        {
+            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID, khKasiyerAdi) " +
+                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gelir', 'POS Müşterisi', @musteriID, @unvan, @tutar, @aciklama, @subeKodu, @kasa, @kasiyerID, @kasiyerAdi)",
+                Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(tarih)),
+                Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
+                Genel.baglantiPOS.SetParameter("@musteriID", SqlDbType.BigInt, musteriID),
+                Genel.baglantiPOS.SetParameter("@unvan", SqlDbType.VarChar, unvan),
+                Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar),
+                Genel.baglantiPOS.SetParameter("@aciklama", SqlDbType.VarChar, aciklama),
+                Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
+                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()),
+                Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, kasiyerAdi));
         }
     }
 }

@@ -71,16 +71,7 @@ namespace DorneNo.Kiosk
                 Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, ID),
                 Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.DateTime, DateTime.Now),
                 Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar));
-            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID, khKasiyerAdi) " +
-                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gelir', 'POS Müşterisi', @ID, @unvan, @tutar, 'Kupon Satış', @subeKodu, @kasa, @kasiyerID, @kasiyerAdi)",
-                Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(DateTime.Now)),
-                Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
-                Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, ID),
-                Genel.baglantiPOS.SetParameter("@unvan", SqlDbType.VarChar, Unvan ?? ""),
-                Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar),
-                Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
-                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()),
-                Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User ?? ""));
+            KartTahsilat.KasaGeliri(DateTime.Now, ID, Unvan ?? "", tutar, "Kupon Satış", Genel.User ?? "");
             return true;
         }
     }

@@ -61,7 +61,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
     public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<FKMSubeTransfer.frSubeTransferDataTable>
     {
         // a line's price: the receiving branch's fourth price of the product, else its retail price (as the transfer window prices a line)
-        const string Fiyat = "(SELECT ISNULL(f.fiyat4, ISNULL(u.perakendeFiyati, 0)) FROM frUrun AS u LEFT JOIN frFiyat AS f ON f.urunID = u.urunID AND f.subeKodu = frSubeTransfer.hedefSube " +
+        internal const string Fiyat = "(SELECT ISNULL(f.fiyat4, ISNULL(u.perakendeFiyati, 0)) FROM frUrun AS u LEFT JOIN frFiyat AS f ON f.urunID = u.urunID AND f.subeKodu = frSubeTransfer.hedefSube " +
             "WHERE u.urunID = frSubeTransfer.urunMalzemeID) AS perakendeFiyati";
 
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }

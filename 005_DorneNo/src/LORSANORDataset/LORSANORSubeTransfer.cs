@@ -28,10 +28,9 @@ namespace DorneNo.LORSANORDataset.LORSANORSubeTransferTableAdapters
 {
     public partial class frSubeTransferTableAdapter : TipliTabloAdaptoru<LORSANORSubeTransfer.frSubeTransferDataTable>
     {
-        // a depot transfer stays in its branch (hedefSube = kaynakSube); a line's price is the branch's fourth price of the
-        // product, else its retail price (as the depot transfer window prices a line)
-        const string Fiyat = "(SELECT ISNULL(f.fiyat4, ISNULL(u.perakendeFiyati, 0)) FROM frUrun AS u LEFT JOIN frFiyat AS f ON f.urunID = u.urunID AND f.subeKodu = frSubeTransfer.kaynakSube " +
-            "WHERE u.urunID = frSubeTransfer.urunMalzemeID) AS perakendeFiyati";
+        // a depot transfer stays in its branch (hedefSube = kaynakSube), so a line's price is the branch transfer's: the
+        // branch's fourth price of the product, else its retail price (as the depot transfer window prices a line)
+        const string Fiyat = FKMDataset.FKMSubeTransferTableAdapters.frSubeTransferTableAdapter.Fiyat;
 
         protected override VeriTabani Veritabani { get { return VeriTabani.Sirket; } }
         protected override string Tablo { get { return "frSubeTransfer"; } }

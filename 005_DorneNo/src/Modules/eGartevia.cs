@@ -1031,9 +1031,7 @@ namespace DorneNo.Modules
             AD_Global.Savelog("FKM Database Config Okunmus");
 
             // Ensures the per-database temp folder exists before Path points to it.
-            if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\")))
-                Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"));
-            Path = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
+            Path = TempKlasoru();
             if (Operation == "eIrsaliye")
             {
                 try
@@ -1256,6 +1254,14 @@ namespace DorneNo.Modules
                 return false;
         }
 
+        // the active database's temp folder (made when missing), where the documents are written and read
+        static string TempKlasoru()
+        {
+            string yol = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
+            if (!Directory.Exists(yol)) Directory.CreateDirectory(yol);
+            return yol;
+        }
+
         /// <summary>
         /// A single entry point for provider queries, chosen by Operation. Parametre1 is the VKN or
         /// document id, and Parametre2 is the PDF file name.
@@ -1280,9 +1286,7 @@ namespace DorneNo.Modules
             GarteviaPassword = GlobalDegiskenler.EFaturaPassword;
             AD_Global.Savelog("FKM Database Config Okunmus");
 
-            if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\")))
-                Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\"));
-            Path = Global.Islem.Yol("C:\\BELDENO\\" + baglanti.AktifVeriTabani + "\\Temp\\");
+            Path = TempKlasoru();
             if (Operation == "GetList")
             {
                 try

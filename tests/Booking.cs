@@ -21,9 +21,9 @@ namespace Tests
     {
         /// <summary>
         /// The program's name (under which its settings are kept), the connection settings the
-        /// VTBAGLAN dialog saves, and the last company.
+        /// VTBAGLAN dialog saves, and the last company (none written when firma is null).
         /// </summary>
-        public static void Ayarlar(string program, string master, string firma)
+        public static void Ayarlar(string program, string master, string firma = null)
         {
             AyarlariKaydet.ProgramAdi = program;
             AyarlariKaydet.AyarYaz("Sunucu", SchemaDb.Sunucu);
@@ -31,7 +31,7 @@ namespace Tests
             AyarlariKaydet.AyarYaz("KullaniciAdi", "sa");
             AyarlariKaydet.AyarYaz("Parola", "sa");
             AyarlariKaydet.AyarYaz("VeriTabani", master);
-            AyarlariKaydet.AyarYaz("Firma", firma);
+            if (firma != null) AyarlariKaydet.AyarYaz("Firma", firma);
         }
 
         /// <summary>The login window (frmLogin2): user admin into the given branch of the company (null: the branch the window offers).</summary>
@@ -68,14 +68,16 @@ namespace Tests
             foreach (Control k in c.Controls) foreach (Control a in Alti(k)) yield return a;
         }
 
+        /// <summary>The items of a menu or tool bar, each followed by those of its drop-down (depth first).</summary>
+        public static IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
+            c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
         /// <summary>
         /// Clicks the main window's item with this caption (wherever it sits in the menu, else on a
         /// tool bar) and gives the window it opened.
         /// </summary>
         public static Form MenudenAc(frmAnaMenu ana, string baslik)
         {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
             Alti(ana).OfType<ToolStrip>().OrderBy(m => m is MenuStrip ? 0 : 1).SelectMany(m => Ogeler(m.Items)).First(i => i.Text.Replace("&&", "&").Trim() == baslik).PerformClick();
             Application.DoEvents();
             return ana.ActiveMdiChild;
@@ -94,8 +96,6 @@ namespace Tests
         /// <summary>Clicks the form's bar item (menu or tool bar) with this caption.</summary>
         public static void BarTikla(Form f, string baslik)
         {
-            IEnumerable<ToolStripItem> Ogeler(ToolStripItemCollection c) =>
-                c.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Ogeler(d.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
             Alti(f).OfType<ToolStrip>().SelectMany(s => Ogeler(s.Items)).First(i => i.Text == baslik && i.Enabled).PerformClick();
             Application.DoEvents();
         }
@@ -351,11 +351,14 @@ namespace Tests
     {
         readonly string programAdi = AyarlariKaydet.ProgramAdi;
         readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString };
+        readonly string[] ayarlar = { DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString, DorneNo.Properties.Settings.Default.EPADTESTConnectionString, DorneNo.Properties.Settings.Default.enderConn };
         readonly System.Threading.ThreadExceptionEventHandler hataAl;
         readonly string master;
         protected readonly List<Form> acilan = new List<Form>();
         protected string hata;
+
+        /// <summary>The login's day (the date the program books on), set by Baglan.</summary>
+        protected DateTime bugun => GlobalDegiskenler.logindatetime.Value.Date;
 
         /// <summary>The class's databases (hazir), then the settings of the program named.</summary>
         protected Oturum(Lazy<bool> hazir, string program, string master, string firma)
@@ -381,8 +384,9 @@ namespace Tests
             if (harici) Genel.baglanti.HariciVeriTabani = "EPADTEST";
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = VTBAGLAN.Bagla(master).DorneNoConnectionString;
             if (hariciAyari) DorneNo.Properties.Settings.Default.EPADTESTConnectionString = VTBAGLAN.Bagla("EPADTEST").DorneNoConnectionString;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
+            DateTime simdi = DateTime.Now;
+            GlobalDegiskenler.sistemTarihi = simdi;
+            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = simdi };
         }
 
         /// <summary>
@@ -423,6 +427,7 @@ namespace Tests
             AyarlariKaydet.ProgramAdi = programAdi;
             DorneNo.Properties.Settings.Default.DorneNoMasterConnectionString = ayarlar[0];
             DorneNo.Properties.Settings.Default.EPADTESTConnectionString = ayarlar[1];
+            DorneNo.Properties.Settings.Default.enderConn = ayarlar[2];
             Yetkilendirme.YetkiListesiOlustur();
             if (Genel.baglanti != baglantilar[0]) Genel.baglanti.Close();
             Genel.baglanti = baglantilar[0];

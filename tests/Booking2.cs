@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
@@ -109,10 +112,47 @@ namespace Tests
             Assert.True(satildi);
         }
 
+        /// <summary>
+        /// The business earlier tests of the class booked deleted from the company database
+        /// (deliveries, cash book, production, stock, purchase invoices, orders, transfers,
+        /// certificates, balances, units, routes, dealers' prices), and the tables named.
+        /// </summary>
+        public static void IsleriSil(params string[] tablolar)
+        {
+            Calistir(string.Join("; ", new[] { "frSevkiyat", "frKasaHareketleri", "frGunlukUretim", "frMalzemeHareket", "frGelenFaturaHeader", "frGelenFaturaDetay", "frSiparis",
+                "frSubeTransfer", "frSertifika", "frBakiye", "frDagitimBirimleri", "frServisDuzenleme", "frBayiAlis" }.Concat(tablolar).Select(t => "DELETE FROM " + t)));
+        }
+
+        /// <summary>
+        /// A report on FKMRaporlar.RaporFormu: its range typed, its picker set to secilen (null:
+        /// none), "Listele" pressed; the rows it lists.
+        /// </summary>
+        public static DataTable Rapor(Form f, DateTime ilk, DateTime son, object secilen = null)
+        {
+            Alan<DateEdit>(f, "dateEdit1").EditValue = ilk;
+            Alan<DateEdit>(f, "dateEdit2").EditValue = son;
+            Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secilen;
+            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
+            Application.DoEvents();
+            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
+        }
+
+        /// <summary>
+        /// A statement window: the period typed into the bar's date items named (ilk to son), the
+        /// card picked in the bar's lookup; the statement's rows.
+        /// </summary>
+        public static List<DataRow> Ekstre(Form f, string baslangic, DateTime ilk, string bitis, DateTime son, long kart)
+        {
+            Alan<BarEditItem>(f, baslangic).EditValue = ilk;
+            Alan<BarEditItem>(f, bitis).EditValue = son;
+            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = kart;
+            return Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
+        }
+
         /// <summary>A return slip typed in "Sevkiyat İade": the card picked, series and number typed, each line's product, quantity and price typed into the new line, Kaydet.</summary>
         public static void Iade(frmAnaMenu ana, long bayi, string seri, string no, params (long urun, decimal miktar, decimal fiyat)[] satirlar)
         {
-            Form f = MenudenAc(ana, "Sevkiyat İade");
+            Form f = Assert.IsType<frmSevkiyatIade>(MenudenAc(ana, "Sevkiyat İade"));
             GridView v = Alan<GridView>(f, "gridKalemlerView");
             Alan<LookUpEdit>(f, "lkFirma").EditValue = bayi;
             Alan<TextEdit>(f, "txtSeri").Text = seri;
@@ -124,7 +164,8 @@ namespace Tests
                 Yaz(v, v.FocusedRowHandle, "ondalikFiyati", fiyat);
                 v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             }
-            Assert.Contains(seri + no + " nolu belge kaydedildi.", Cevapla(() => Tikla(f, "Kaydet")).Single());
+            // the message box's words: the message and its one button
+            Assert.Equal(seri + no + " nolu belge kaydedildi. Tamam", string.Join(" ", Cevapla(() => Tikla(f, "Kaydet")).Single().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)));
             f.Close();
         }
     }

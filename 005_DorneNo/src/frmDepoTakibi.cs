@@ -33,8 +33,7 @@ namespace DorneNo
             ust.Controls.Add(lkDepo);
             cmbTur = SecimEkle("Tür:", "Ürün", "Malzeme");
             dtaTarih = TarihEkle("Sayım Tarihi:", GlobalDegiskenler.logindatetime != null ? GlobalDegiskenler.logindatetime.Value.Date : DateTime.Today);
-            DugmeEkle("Listele", delegate { Listele(); });
-            DugmeEkle("Kaydet", delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); Kaydet(); Listele(); });
+            TanimDugmeleri(Kaydet, false);
         }
 
         private string Depo { get { return Convert.ToString(lkDepo.EditValue); } }
@@ -53,14 +52,7 @@ namespace DorneNo
                 MesajKutusu.Goster("Depo stokları alınamadı (sayım veritabanı bağlantısı): " + ex.Message);
                 return;
             }
-            tablo.Clear();
-            tablo.Merge(dt);
-            tablo.AcceptChanges();
-            if (liste.Columns.Count == 0)
-            {
-                grid.DataSource = null;
-                grid.DataSource = tablo;
-            }
+            Doldur(dt);
             foreach (GridColumn c in liste.Columns)
                 c.OptionsColumn.AllowEdit = c.FieldName == "sayimMiktar";
             foreach (string k in new[] { "ID", "urunMalzemeID", "mevcutDurum" })

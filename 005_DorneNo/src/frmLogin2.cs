@@ -28,7 +28,7 @@ namespace DorneNo
 
         private void frmLogin2_Load(object sender, EventArgs e)
         {
-            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dtFirmalar, "SELECT firmaKodu, firmaUnvani FROM frFirmalar ORDER BY firmaKodu");
+            Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, dtFirmalar, "SELECT firmaKodu, firmaUnvani, baslangicYili FROM frFirmalar ORDER BY firmaKodu");
             lkFirma.Properties.DataSource = dtFirmalar;
             string firma = AyarlariKaydet.AyarGetir("Firma");
             if (firma != "" && dtFirmalar.Select("firmaKodu = '" + firma.Replace("'", "''") + "'").Length > 0)
@@ -92,18 +92,14 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu),
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu));
             Genel.DepoKodu = depo == null || depo == DBNull.Value ? "" : Convert.ToString(depo);
-            GlobalDegiskenler.FirmaUnvani = Convert.ToString(dtFirmalar.Select("firmaKodu = '" + firmaKodu.Replace("'", "''") + "'")[0]["firmaUnvani"]);
+            DataRow firma = dtFirmalar.Select("firmaKodu = '" + firmaKodu.Replace("'", "''") + "'")[0];
+            GlobalDegiskenler.FirmaUnvani = Convert.ToString(firma["firmaUnvani"]);
             GlobalDegiskenler.FaturaSirket = Convert.ToString(rgFaturaSirket.EditValue);
 
             // the company's start year (the opening balances and statements begin there)
-            object baslangicYili = Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT baslangicYili FROM frFirmalar WHERE firmaKodu = @firmaKodu",
-                Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, firmaKodu));
-            Genel.BaslangicYili = baslangicYili == null || baslangicYili == DBNull.Value ? 0 : Convert.ToInt32(baslangicYili);
+            Genel.BaslangicYili = firma["baslangicYili"] == DBNull.Value ? 0 : Convert.ToInt32(firma["baslangicYili"]);
 
-            GlobalDegiskenler.etki = Convert.ToString(dt.Rows[0]["etkiAlani"]);
-            string yetkiAlani = Convert.ToString(dt.Rows[0]["yetkiAlani"]);
-            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
-            Yetkilendirme.YetkileriYukle(kullanici, firmaKodu, subeKodu, yetkiAlani);
+            Yetkiler(dt.Rows[0]);
             AD_Global.Lang = Genel.Dil = Convert.ToString(cmbDil.EditValue);
             frmDilAyarlari.Yukle();
             TarihAyarla(dateIslem.DateTime);
@@ -114,6 +110,18 @@ namespace DorneNo
             AyarlariKaydet.AyarYaz("FaturaSirket", GlobalDegiskenler.FaturaSirket);
             AyarlariKaydet.AyarYaz("Dil", AD_Global.Lang);
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The role (etkiAlani) and rights (yetkiAlani) of the frUser row of Genel.User in Genel's
+        /// company and branch; no row gives no role and no rights.
+        /// </summary>
+        internal static void Yetkiler(DataRow kullanici)
+        {
+            GlobalDegiskenler.etki = kullanici != null ? Convert.ToString(kullanici["etkiAlani"]) : "";
+            string yetkiAlani = kullanici != null ? Convert.ToString(kullanici["yetkiAlani"]) : "";
+            GlobalDegiskenler.Master = yetkiAlani == Yetkilendirme.TamYetki;
+            Yetkilendirme.YetkileriYukle(Genel.User, Genel.FirmaKodu, Genel.SubeKodu, yetkiAlani);
         }
 
         /// <summary>

@@ -51,8 +51,16 @@ namespace DorneNo.Kiosk
         /// <summary>Fills tablo from the query (the grid takes the columns of the first fill).</summary>
         protected void Doldur(ClassSqlSrvBaglan baglanti, BaglantiTipi tip, string sql, params SqlParameter[] prms)
         {
+            DataTable dt = new DataTable();
+            baglanti.dtVeriDoldur(tip, dt, sql, prms);
+            Doldur(dt);
+        }
+
+        /// <summary>Fills tablo with the rows of dt (the grid takes the columns of the first fill).</summary>
+        protected void Doldur(DataTable dt)
+        {
             tablo.Clear();
-            baglanti.dtVeriDoldur(tip, tablo, sql, prms);
+            tablo.Merge(dt);
             tablo.AcceptChanges();
             if (liste.Columns.Count == 0)
             {
@@ -107,12 +115,12 @@ namespace DorneNo.Kiosk
             return c;
         }
 
-        /// <summary>Listele, Kaydet and Sil buttons of a definition form.</summary>
-        protected void TanimDugmeleri(Action kaydet)
+        /// <summary>Listele, Kaydet and (unless sil is false) Sil buttons of a definition form.</summary>
+        protected void TanimDugmeleri(Action kaydet, bool sil = true)
         {
             DugmeEkle(Yazi("Listele", "List"), delegate { Listele(); });
             DugmeEkle(Yazi("Kaydet", "Save"), delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); kaydet(); Listele(); });
-            DugmeEkle(Yazi("Sil", "Delete"), delegate
+            if (sil) DugmeEkle(Yazi("Sil", "Delete"), delegate
             {
                 DataRow r = liste.GetDataRow(liste.FocusedRowHandle);
                 if (r != null && MesajKutusu.Goster(Yazi("Seçili satır silinsin mi?", "Delete the selected row?"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

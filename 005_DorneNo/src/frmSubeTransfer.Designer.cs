@@ -472,9 +472,11 @@ namespace DorneNo
             this.Text = "Şubeye Ürün Çıkışı";
             this.Load += new System.EventHandler(this.frmSubeTransfer_Load);
             // the shared scale (shown by simpleButton4) brings its weighings to the focused line through
-            // OnTartim while this window is open
+            // OnTartim while this window is open; in touch mode without a POS scale port the Load
+            // subscribes the handler itself, so it is added here only otherwise (once either way)
             BeldenoTerazi.SevkiyatBaslat();
-            GlobalDegiskenler.beldenoTerazi.OnTartim += new BeldenoTerazi.Tartim(this.beldenoTerazi_OnTartim);
+            if (!GlobalDegiskenler.SubeTransferDokunmatik || GlobalDegiskenler.POSTeraziPortu != "")
+                GlobalDegiskenler.beldenoTerazi.OnTartim += new BeldenoTerazi.Tartim(this.beldenoTerazi_OnTartim);
             BeldenoTerazi terazi = GlobalDegiskenler.beldenoTerazi;
             this.Disposed += delegate { terazi.OnTartim -= new BeldenoTerazi.Tartim(this.beldenoTerazi_OnTartim); };
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSubeTransfer_FormClosed);

@@ -2,6 +2,7 @@
 // The card's fields sit in group boxes on the top panel (the box each field's code hides with it);
 // the tabs hold the purchase prices (frBayiAlis), contacts (frBayiIletisim), addresses
 // (frBayiAdres) and e-invoice settings; each grid is bound to the binding source its code reads.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmBayiAdresNew
@@ -15,18 +16,6 @@ namespace DorneNo
         {
             if (disposing && (components != null)) components.Dispose();
             base.Dispose(disposing);
-        }
-
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView view, DevExpress.XtraGrid.Columns.GridColumn c, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.Name = "col" + alan;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 90;
-            view.Columns.Add(c);
-            c.VisibleIndex = gorunur ? view.Columns.Count : -1;
-            c.Visible = gorunur;
         }
 
         private static void Yerlestir(System.Windows.Forms.Control ust, System.Windows.Forms.Control c, string metin, int x, int y, int genislik)
@@ -254,18 +243,18 @@ namespace DorneNo
             this.gridUrunAlis.GridControl = this.gridControl3;
             this.gridUrunAlis.Name = "gridUrunAlis";
             this.gridUrunAlis.OptionsView.ShowGroupPanel = false;
-            Kolon(this.gridUrunAlis, this.colSEC, "SEC", "Seç", true, true);
-            Kolon(this.gridUrunAlis, this.colSIP, "SIP", "Sipariş", true, true);
-            Kolon(this.gridUrunAlis, this.colurunAdi, "urunAdi", "Ürün", true, false);
-            Kolon(this.gridUrunAlis, this.colkategori, "kategori", "Kategori", true, false);
-            Kolon(this.gridUrunAlis, this.colurunPerakendeFiyat, "urunPerakendeFiyat", "Perakende Fiyatı", true, false);
-            Kolon(this.gridUrunAlis, this.colalisFiyati, "alisFiyati", "Alış Fiyatı", true, true);
-            Kolon(this.gridUrunAlis, this.colkdvDahil, "kdvDahil", "KDV Dahil", true, true);
-            Kolon(this.gridUrunAlis, this.colondalik, "ondalik", "Ondalık", true, false);
-            Kolon(this.gridUrunAlis, this.colgecerlilikBaslangic, "gecerlilikBaslangic", "Geçerlilik Başlangıcı", true, true);
-            Kolon(this.gridUrunAlis, this.colgecerlilikBitis, "gecerlilikBitis", "Geçerlilik Bitişi", true, true);
-            Kolon(this.gridUrunAlis, this.colID1, "ID", "Ürün No", false, false);
-            Kolon(this.gridUrunAlis, this.colbayiID, "bayiID", "Bayi No", false, false);
+            Kolon(this.gridUrunAlis, this.colSEC, "colSEC", "SEC", "Seç", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colSIP, "colSIP", "SIP", "Sipariş", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colurunAdi, "colurunAdi", "urunAdi", "Ürün", true, false, 90);
+            Kolon(this.gridUrunAlis, this.colkategori, "colkategori", "kategori", "Kategori", true, false, 90);
+            Kolon(this.gridUrunAlis, this.colurunPerakendeFiyat, "colurunPerakendeFiyat", "urunPerakendeFiyat", "Perakende Fiyatı", true, false, 90);
+            Kolon(this.gridUrunAlis, this.colalisFiyati, "colalisFiyati", "alisFiyati", "Alış Fiyatı", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colkdvDahil, "colkdvDahil", "kdvDahil", "KDV Dahil", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colondalik, "colondalik", "ondalik", "Ondalık", true, false, 90);
+            Kolon(this.gridUrunAlis, this.colgecerlilikBaslangic, "colgecerlilikBaslangic", "gecerlilikBaslangic", "Geçerlilik Başlangıcı", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colgecerlilikBitis, "colgecerlilikBitis", "gecerlilikBitis", "Geçerlilik Bitişi", true, true, 90);
+            Kolon(this.gridUrunAlis, this.colID1, "colID", "ID", "Ürün No", false, false, 90);
+            Kolon(this.gridUrunAlis, this.colbayiID, "colbayiID", "bayiID", "Bayi No", false, false, 90);
             this.gridUrunAlis.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUrunAlis_RowUpdated);
             this.gridUrunAlis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUrunAlis_CellValueChanged);
             this.gridUrunAlis.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridUrunAlis_ValidateRow);
@@ -285,12 +274,12 @@ namespace DorneNo
             this.gridIletisimView.Name = "gridIletisimView";
             this.gridIletisimView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridIletisimView.OptionsView.ShowGroupPanel = false;
-            Kolon(this.gridIletisimView, this.colsabitIDFK, "sabitIDFK", "İletişim Tipi", true, true);
+            Kolon(this.gridIletisimView, this.colsabitIDFK, "colsabitIDFK", "sabitIDFK", "İletişim Tipi", true, true, 90);
             this.colsabitIDFK.ColumnEdit = this.rpsLookUpIletisimTip;
-            Kolon(this.gridIletisimView, this.coliletisim, "iletisim", "İletişim", true, true);
-            Kolon(this.gridIletisimView, this.colozelNot, "ozelNot", "Özel Not", true, true);
-            Kolon(this.gridIletisimView, this.colID, "ID", "No", false, false);
-            Kolon(this.gridIletisimView, this.colbayiFirinID, "bayiFirinID", "Bayi No", false, false);
+            Kolon(this.gridIletisimView, this.coliletisim, "coliletisim", "iletisim", "İletişim", true, true, 90);
+            Kolon(this.gridIletisimView, this.colozelNot, "colozelNot", "ozelNot", "Özel Not", true, true, 90);
+            Kolon(this.gridIletisimView, this.colID, "colID", "ID", "No", false, false, 90);
+            Kolon(this.gridIletisimView, this.colbayiFirinID, "colbayiFirinID", "bayiFirinID", "Bayi No", false, false, 90);
             this.gridIletisimView.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridIletisimView_RowUpdated);
             this.gridIletisimView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridIletisimView_CellValueChanged);
             this.gridIletisimView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridIletisimView_InitNewRow);
@@ -307,14 +296,14 @@ namespace DorneNo
             this.gridAdres.Name = "gridAdres";
             this.gridAdres.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridAdres.OptionsView.ShowGroupPanel = false;
-            Kolon(this.gridAdres, this.colAdres, "Adres", "Adres", true, true);
-            Kolon(this.gridAdres, this.colSemt, "Semt", "Semt", true, true);
-            Kolon(this.gridAdres, this.colIlce, "Ilce", "İlçe", true, true);
-            Kolon(this.gridAdres, this.colSehir, "Sehir", "Şehir", true, true);
-            Kolon(this.gridAdres, this.colfatura, "fatura", "Fatura Adresi", true, true);
-            Kolon(this.gridAdres, this.colirsaliye, "irsaliye", "İrsaliye Adresi", true, true);
-            Kolon(this.gridAdres, this.coladresID, "ID", "No", false, false);
-            Kolon(this.gridAdres, this.colbayiIDFK, "bayiIDFK", "Bayi No", false, false);
+            Kolon(this.gridAdres, this.colAdres, "colAdres", "Adres", "Adres", true, true, 90);
+            Kolon(this.gridAdres, this.colSemt, "colSemt", "Semt", "Semt", true, true, 90);
+            Kolon(this.gridAdres, this.colIlce, "colIlce", "Ilce", "İlçe", true, true, 90);
+            Kolon(this.gridAdres, this.colSehir, "colSehir", "Sehir", "Şehir", true, true, 90);
+            Kolon(this.gridAdres, this.colfatura, "colfatura", "fatura", "Fatura Adresi", true, true, 90);
+            Kolon(this.gridAdres, this.colirsaliye, "colirsaliye", "irsaliye", "İrsaliye Adresi", true, true, 90);
+            Kolon(this.gridAdres, this.coladresID, "colID", "ID", "No", false, false, 90);
+            Kolon(this.gridAdres, this.colbayiIDFK, "colbayiIDFK", "bayiIDFK", "Bayi No", false, false, 90);
             this.gridView1.GridControl = this.gridControl2;
             this.gridView1.Name = "gridView1";
             this.gridAdres.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gridAdres_InitNewRow);

@@ -3,55 +3,12 @@
 // series and number, dates) on top, enabled by Yeni; its lines below, typed into gridFatura over
 // frGelenFaturaDetay, where gridFatura_CellValueChanged prices a picked product and works out the
 // line's amount, discounts and VAT; or, in their place, the supplier's waybills to invoice.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmGelenFaturaGirisi
     {
         private DevExpress.XtraEditors.LabelControl lblSenaryo;
-
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 80;
-            v.Columns.Add(c);
-            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
-
-        private void Dugme(System.Windows.Forms.ToolStripButton b, string ad, string baslik)
-        {
-            b.Name = ad;
-            b.Text = baslik;
-            b.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStrip1.Items.Add(b);
-        }
-
-        private static void Dugme(System.Windows.Forms.Control kap, System.Windows.Forms.Control b, string ad, string baslik, int x, int y, int genislik)
-        {
-            b.Name = ad;
-            b.Text = baslik;
-            b.SetBounds(x, y, genislik, 25);
-            kap.Controls.Add(b);
-        }
-
-        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
-        {
-            l.Name = ad;
-            l.Text = baslik;
-            l.Location = new System.Drawing.Point(x, y);
-            l.AutoSize = true;
-            kap.Controls.Add(l);
-        }
-
-        private static void Yerlestir(System.Windows.Forms.Control kap, System.Windows.Forms.Control k, string ad, int x, int y, int genislik)
-        {
-            k.Name = ad;
-            k.SetBounds(x, y, genislik, 22);
-            kap.Controls.Add(k);
-        }
 
         private void SonAlis(DevExpress.XtraEditors.LabelControl tarih, string tarihAdi, DevExpress.XtraEditors.LabelControl fiyat, string fiyatAdi, int y)
         {
@@ -250,16 +207,16 @@ namespace DorneNo
             // tool strip: the invoice's own commands, the settings drop-down holds the grid's layout
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
-            Dugme(this.newToolStripButton, "newToolStripButton", "Yeni");
-            Dugme(this.openToolStripButton, "openToolStripButton", "Aç");
-            Dugme(this.saveToolStripButton, "saveToolStripButton", "Kaydet");
+            Dugme(this.toolStrip1, this.newToolStripButton, "newToolStripButton", "Yeni");
+            Dugme(this.toolStrip1, this.openToolStripButton, "openToolStripButton", "Aç");
+            Dugme(this.toolStrip1, this.saveToolStripButton, "saveToolStripButton", "Kaydet");
             this.toolStripSeparator.Name = "toolStripSeparator";
             this.toolStrip1.Items.Add(this.toolStripSeparator);
-            Dugme(this.toolStripSil, "toolStripSil", "Sil");
-            Dugme(this.btnYazdir, "btnYazdir", "Yazdır");
+            Dugme(this.toolStrip1, this.toolStripSil, "toolStripSil", "Sil");
+            Dugme(this.toolStrip1, this.btnYazdir, "btnYazdir", "Yazdır");
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStrip1.Items.Add(this.toolStripSeparator1);
-            Dugme(this.btnEFatura, "btnEFatura", "e-Fatura Gönder");
+            Dugme(this.toolStrip1, this.btnEFatura, "btnEFatura", "e-Fatura Gönder");
             this.btnEFatura.Visible = false;
             this.toolStripDropDownButton1.Name = "toolStripDropDownButton1";
             this.toolStripDropDownButton1.Text = "Ayarlar";
@@ -476,18 +433,10 @@ namespace DorneNo
             Kolon(this.gridFatura, this.colkdvDahil, "colkdvDahil", "kdvDahil", "KDV Dahil", false, false);
             Kolon(this.gridFatura, this.coliade, "coliade", "iade", "İade", false, false);
             Kolon(this.gridFatura, this.colSertifika, "colSertifika", "Sertifika", "Sertifika", false, true);
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.coladet2birim, this.coladet, this.colbirimFiyat, this.coltutar,
+            Tutarlar(this.coladet2birim, this.coladet, this.colbirimFiyat, this.coltutar,
                 this.colisk1Tutari, this.colisk1liTutar, this.colisk2Tutari, this.colisk2liTutar, this.colisk3Tutari, this.colisk3liTutar,
-                this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar })
-            {
-                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c.DisplayFormat.FormatString = "n2";
-            }
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.coltutar, this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar })
-            {
-                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                c.SummaryItem.DisplayFormat = "{0:n2}";
-            }
+                this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar);
+            Toplam(this.coltutar, this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar);
 
             // the supplier's waybills not invoiced yet: the ones picked (SEC) are invoiced by Faturalaştır
             Kolon(this.gridIrsaliye, this.colSEC, "colSEC", "SEC", "Seç", true, true);

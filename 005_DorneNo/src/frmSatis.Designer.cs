@@ -2,42 +2,11 @@
 // The run's lines (frSevkiyat, filled by girisEkrani) are typed into gridSatis: quantities,
 // returns and the collection; its events work out the amounts and save the row. The tool bar
 // holds the waybill, invoice and collection documents; bar2 shows yesterday's amounts.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmSatis
     {
-        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
-        {
-            oge.Name = ad;
-            oge.Caption = baslik;
-            oge.Id = this.barManager1.Items.Count;
-            this.barManager1.Items.Add(oge);
-            if (isle != null) oge.ItemClick += isle;
-        }
-
-        private void AltMenu(DevExpress.XtraBars.BarSubItem alt, string ad, string baslik, params DevExpress.XtraBars.BarItem[] ogeler)
-        {
-            Oge(alt, ad, baslik, null);
-            foreach (DevExpress.XtraBars.BarItem o in ogeler) alt.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(o));
-        }
-
-        private void Kolon(DevExpress.XtraGrid.Columns.GridColumn c, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 75;
-            this.gridSatis.Columns.Add(c);
-            c.VisibleIndex = gorunur ? this.gridSatis.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
-
-        private void Tutar(DevExpress.XtraGrid.Columns.GridColumn c, string bicim)
-        {
-            c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            c.DisplayFormat.FormatString = bicim;
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -228,114 +197,114 @@ namespace DorneNo
             this.gridSatis.OptionsView.ShowFooter = true;
             this.gridSatis.OptionsView.ShowGroupPanel = false;
             this.colservisSira.Name = "colservisSira";
-            Kolon(this.colservisSira, "servisSira", "Sıra", true, true);
+            Kolon(this.gridSatis, this.colservisSira, null, "servisSira", "Sıra", true, true, 75);
             this.colfrBayiAdi.Name = "colfrBayiAdi";
-            Kolon(this.colfrBayiAdi, "frBayiAdi", "Bayi", true, false);
+            Kolon(this.gridSatis, this.colfrBayiAdi, null, "frBayiAdi", "Bayi", true, false, 75);
             this.colurunAdi.Name = "colurunAdi";
-            Kolon(this.colurunAdi, "urunAdi", "Ürün", true, false);
+            Kolon(this.gridSatis, this.colurunAdi, null, "urunAdi", "Ürün", true, false, 75);
             this.colsiparisMiktari.Name = "colsiparisMiktari";
-            Kolon(this.colsiparisMiktari, "siparisMiktari", "Sipariş", true, false);
+            Kolon(this.gridSatis, this.colsiparisMiktari, null, "siparisMiktari", "Sipariş", true, false, 75);
             this.colsatisMiktari.Name = "colsatisMiktari";
-            Kolon(this.colsatisMiktari, "satisMiktari", "Satış", true, true);
+            Kolon(this.gridSatis, this.colsatisMiktari, null, "satisMiktari", "Satış", true, true, 75);
             this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";
-            Kolon(this.colsatisMiktari2Birim, "satisMiktari2Birim", "Satış (2. Birim)", false, true);
+            Kolon(this.gridSatis, this.colsatisMiktari2Birim, null, "satisMiktari2Birim", "Satış (2. Birim)", false, true, 75);
             this.colsiparisMiktari2Birim.Name = "colsiparisMiktari2Birim";
-            Kolon(this.colsiparisMiktari2Birim, "siparisMiktari2Birim", "Sipariş (2. Birim)", false, false);
+            Kolon(this.gridSatis, this.colsiparisMiktari2Birim, null, "siparisMiktari2Birim", "Sipariş (2. Birim)", false, false, 75);
             this.coliadeMiktari.Name = "coliadeMiktari";
-            Kolon(this.coliadeMiktari, "iadeMiktari", "İade", true, true);
+            Kolon(this.gridSatis, this.coliadeMiktari, null, "iadeMiktari", "İade", true, true, 75);
             this.colbayatIadeMiktari.Name = "colbayatIadeMiktari";
-            Kolon(this.colbayatIadeMiktari, "bayatIadeMiktari", "Bayat İade", true, true);
+            Kolon(this.gridSatis, this.colbayatIadeMiktari, null, "bayatIadeMiktari", "Bayat İade", true, true, 75);
             this.colondalikFiyati.Name = "colondalikFiyati";
-            Kolon(this.colondalikFiyati, "ondalikFiyati", "Fiyat", true, false);
-            Tutar(this.colondalikFiyati, "n2");
+            Kolon(this.gridSatis, this.colondalikFiyati, null, "ondalikFiyati", "Fiyat", true, false, 75);
+            Tutarlar(this.colondalikFiyati);
             this.colkdvDurumu.Name = "colkdvDurumu";
-            Kolon(this.colkdvDurumu, "kdvDurumu", "KDV Dahil", true, false);
+            Kolon(this.gridSatis, this.colkdvDurumu, null, "kdvDurumu", "KDV Dahil", true, false, 75);
             this.colkdvOrani.Name = "colkdvOrani";
-            Kolon(this.colkdvOrani, "kdvOrani", "KDV %", true, false);
+            Kolon(this.gridSatis, this.colkdvOrani, null, "kdvOrani", "KDV %", true, false, 75);
             this.colkdvTutari.Name = "colkdvTutari";
-            Kolon(this.colkdvTutari, "kdvTutari", "KDV Tutarı", true, false);
-            Tutar(this.colkdvTutari, "n2");
+            Kolon(this.gridSatis, this.colkdvTutari, null, "kdvTutari", "KDV Tutarı", true, false, 75);
+            Tutarlar(this.colkdvTutari);
             this.coltoplamTutar.Name = "coltoplamTutar";
-            Kolon(this.coltoplamTutar, "toplamTutar", "Satış Tutarı", true, false);
-            Tutar(this.coltoplamTutar, "n2");
+            Kolon(this.gridSatis, this.coltoplamTutar, null, "toplamTutar", "Satış Tutarı", true, false, 75);
+            Tutarlar(this.coltoplamTutar);
             this.coltoplamTutar.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.coltoplamTutar.SummaryItem.DisplayFormat = "{0:n2}";
             this.coltoplamIadeTutari.Name = "coltoplamIadeTutari";
-            Kolon(this.coltoplamIadeTutari, "toplamIadeTutari", "İade Tutarı", true, false);
-            Tutar(this.coltoplamIadeTutari, "n2");
+            Kolon(this.gridSatis, this.coltoplamIadeTutari, null, "toplamIadeTutari", "İade Tutarı", true, false, 75);
+            Tutarlar(this.coltoplamIadeTutari);
             this.coltoplamBayatIadeTutari.Name = "coltoplamBayatIadeTutari";
-            Kolon(this.coltoplamBayatIadeTutari, "toplamBayatIadeTutari", "Bayat İade Tutarı", true, false);
-            Tutar(this.coltoplamBayatIadeTutari, "n2");
+            Kolon(this.gridSatis, this.coltoplamBayatIadeTutari, null, "toplamBayatIadeTutari", "Bayat İade Tutarı", true, false, 75);
+            Tutarlar(this.coltoplamBayatIadeTutari);
             this.coltahsilatTutari.Name = "coltahsilatTutari";
-            Kolon(this.coltahsilatTutari, "tahsilatTutari", "Tahsilat", true, true);
-            Tutar(this.coltahsilatTutari, "n2");
+            Kolon(this.gridSatis, this.coltahsilatTutari, null, "tahsilatTutari", "Tahsilat", true, true, 75);
+            Tutarlar(this.coltahsilatTutari);
             this.coltahsilatTutari.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.coltahsilatTutari.SummaryItem.DisplayFormat = "{0:n2}";
             this.colcekToplami.Name = "colcekToplami";
-            Kolon(this.colcekToplami, "cekToplami", "Çek", true, false);
-            Tutar(this.colcekToplami, "n2");
+            Kolon(this.gridSatis, this.colcekToplami, null, "cekToplami", "Çek", true, false, 75);
+            Tutarlar(this.colcekToplami);
             this.gridBtnCek.Name = "gridBtnCek";
-            Kolon(this.gridBtnCek, "gridBtnCek", "Çek Ekle", true, true);
+            Kolon(this.gridSatis, this.gridBtnCek, null, "gridBtnCek", "Çek Ekle", true, true, 75);
             this.gridBtnCek.UnboundType = DevExpress.Data.UnboundColumnType.Object;
             this.gridBtnCek.ColumnEdit = this.rpsCekEkle;
             this.colKrediKarti.Name = "colKrediKarti";
-            Kolon(this.colKrediKarti, "colKrediKarti", "Kredi Kartı", true, false);
+            Kolon(this.gridSatis, this.colKrediKarti, null, "colKrediKarti", "Kredi Kartı", true, false, 75);
             this.colKrediKarti.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.colBakiye.Name = "colBakiye";
-            Kolon(this.colBakiye, "Bakiye", "Bakiye", true, false);
-            Tutar(this.colBakiye, "n2");
+            Kolon(this.gridSatis, this.colBakiye, null, "Bakiye", "Bakiye", true, false, 75);
+            Tutarlar(this.colBakiye);
             this.gridGunlukToplam.Name = "gridGunlukToplam";
-            Kolon(this.gridGunlukToplam, "gridGunlukToplam", "Günlük Toplam", true, false);
+            Kolon(this.gridSatis, this.gridGunlukToplam, null, "gridGunlukToplam", "Günlük Toplam", true, false, 75);
             this.gridGunlukToplam.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
-            Tutar(this.gridGunlukToplam, "n2");
+            Tutarlar(this.gridGunlukToplam);
             this.gridGunlukBakiye.Name = "gridGunlukBakiye";
-            Kolon(this.gridGunlukBakiye, "gridGunlukBakiye", "Günlük Bakiye", true, false);
+            Kolon(this.gridSatis, this.gridGunlukBakiye, null, "gridGunlukBakiye", "Günlük Bakiye", true, false, 75);
             this.gridGunlukBakiye.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
-            Tutar(this.gridGunlukBakiye, "n2");
+            Tutarlar(this.gridGunlukBakiye);
             this.gridDunkuBakiye.Name = "gridDunkuBakiye";
-            Kolon(this.gridDunkuBakiye, "gridDunkuBakiye", "Dünkü Bakiye", true, false);
+            Kolon(this.gridSatis, this.gridDunkuBakiye, null, "gridDunkuBakiye", "Dünkü Bakiye", true, false, 75);
             this.gridDunkuBakiye.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
-            Tutar(this.gridDunkuBakiye, "n2");
+            Tutarlar(this.gridDunkuBakiye);
             this.colirsaliyeSeriNo.Name = "colirsaliyeSeriNo";
-            Kolon(this.colirsaliyeSeriNo, "irsaliyeSeriNo", "İrs. Seri", true, true);
+            Kolon(this.gridSatis, this.colirsaliyeSeriNo, null, "irsaliyeSeriNo", "İrs. Seri", true, true, 75);
             this.colirsaliyeSiraNo.Name = "colirsaliyeSiraNo";
-            Kolon(this.colirsaliyeSiraNo, "irsaliyeSiraNo", "İrs. Sıra", true, true);
+            Kolon(this.gridSatis, this.colirsaliyeSiraNo, null, "irsaliyeSiraNo", "İrs. Sıra", true, true, 75);
             this.gridBtnIrs.Name = "gridBtnIrs";
-            Kolon(this.gridBtnIrs, "gridBtnIrs", "İrsaliye", true, true);
+            Kolon(this.gridSatis, this.gridBtnIrs, null, "gridBtnIrs", "İrsaliye", true, true, 75);
             this.gridBtnIrs.UnboundType = DevExpress.Data.UnboundColumnType.Object;
             this.gridBtnIrs.ColumnEdit = this.rpsBtnIRS;
             this.colfaturaSeriNo.Name = "colfaturaSeriNo";
-            Kolon(this.colfaturaSeriNo, "faturaSeriNo", "Fat. Seri", true, false);
+            Kolon(this.gridSatis, this.colfaturaSeriNo, null, "faturaSeriNo", "Fat. Seri", true, false, 75);
             this.colfaturaSiraNo.Name = "colfaturaSiraNo";
-            Kolon(this.colfaturaSiraNo, "faturaSiraNo", "Fat. Sıra", true, false);
+            Kolon(this.gridSatis, this.colfaturaSiraNo, null, "faturaSiraNo", "Fat. Sıra", true, false, 75);
             this.colaciklama.Name = "colaciklama";
-            Kolon(this.colaciklama, "aciklama", "Açıklama", true, true);
+            Kolon(this.gridSatis, this.colaciklama, null, "aciklama", "Açıklama", true, true, 75);
             this.gridKategori.Name = "gridKategori";
-            Kolon(this.gridKategori, "gridKategori", "Kategori", false, false);
+            Kolon(this.gridSatis, this.gridKategori, null, "gridKategori", "Kategori", false, false, 75);
             this.gridKategori.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.colServis_ID.Name = "colServis_ID";
-            Kolon(this.colServis_ID, "Servis_ID", "Satır No", false, false);
+            Kolon(this.gridSatis, this.colServis_ID, null, "Servis_ID", "Satır No", false, false, 75);
             this.colfrBayiNo.Name = "colfrBayiNo";
-            Kolon(this.colfrBayiNo, "frBayiNo", "Bayi No", false, false);
+            Kolon(this.gridSatis, this.colfrBayiNo, null, "frBayiNo", "Bayi No", false, false, 75);
             this.colfrBayiAdi1.Name = "colfrBayiAdi1";
-            Kolon(this.colfrBayiAdi1, "frBayiAdi1", "Bayi Unvanı", false, false);
+            Kolon(this.gridSatis, this.colfrBayiAdi1, null, "frBayiAdi1", "Bayi Unvanı", false, false, 75);
             this.colservisNo.Name = "colservisNo";
-            Kolon(this.colservisNo, "servisNo", "Servis", false, false);
+            Kolon(this.gridSatis, this.colservisNo, null, "servisNo", "Servis", false, false, 75);
             this.coldagitimBirimiId.Name = "coldagitimBirimiId";
-            Kolon(this.coldagitimBirimiId, "dagitimBirimiId", "Dağıtım Birimi No", false, false);
+            Kolon(this.gridSatis, this.coldagitimBirimiId, null, "dagitimBirimiId", "Dağıtım Birimi No", false, false, 75);
             this.colDagitimBirimiAdi.Name = "colDagitimBirimiAdi";
-            Kolon(this.colDagitimBirimiAdi, "DagitimBirimiAdi", "Dağıtım Birimi", false, false);
+            Kolon(this.gridSatis, this.colDagitimBirimiAdi, null, "DagitimBirimiAdi", "Dağıtım Birimi", false, false, 75);
             this.colurunNO.Name = "colurunNO";
-            Kolon(this.colurunNO, "urunNO", "Ürün No", false, false);
+            Kolon(this.gridSatis, this.colurunNO, null, "urunNO", "Ürün No", false, false, 75);
             this.colperakendeFiyati.Name = "colperakendeFiyati";
-            Kolon(this.colperakendeFiyati, "perakendeFiyati", "Perakende Fiyatı", false, false);
+            Kolon(this.gridSatis, this.colperakendeFiyati, null, "perakendeFiyati", "Perakende Fiyatı", false, false, 75);
             this.colbirim.Name = "colbirim";
-            Kolon(this.colbirim, "birimID", "Birim", false, false);
+            Kolon(this.gridSatis, this.colbirim, null, "birimID", "Birim", false, false, 75);
             this.colondalikHane.Name = "colondalikHane";
-            Kolon(this.colondalikHane, "ondalikHane", "Ondalık Hane", false, false);
+            Kolon(this.gridSatis, this.colondalikHane, null, "ondalikHane", "Ondalık Hane", false, false, 75);
             this.colondalikHane.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.coldepo.Name = "coldepo";
-            Kolon(this.coldepo, "depo", "Depo", false, false);
+            Kolon(this.gridSatis, this.coldepo, null, "depo", "Depo", false, false, 75);
             this.gridSatis.CellMerge += new DevExpress.XtraGrid.Views.Grid.CellMergeEventHandler(this.gridSatis_CellMerge);
             this.gridSatis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
             this.gridSatis.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanging);
@@ -365,60 +334,60 @@ namespace DorneNo
             this.barManager1.Form = this;
             this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemComboBox1, this.repositoryItemCheckEdit1 });
             this.barManager1.StatusBar = this.bar2;
-            Oge(this.barhizliFiyat, "barhizliFiyat", "Hızlı Fiyat Değişikliği", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
-            Oge(this.barSatis, "barSatis", "Tezgahtan Bayi Satışı", new DevExpress.XtraBars.ItemClickEventHandler(this.barSatis_ItemClick));
-            Oge(this.barButtonItem1, "barButtonItem1", "Dünkü Satışlar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_2));
-            Oge(this.barButtonItem7, "barButtonItem7", "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
-            Oge(this.barButtonItem6, "barButtonItem6", "Günlük Kasa", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
-            Oge(this.barButtonItem19, "barButtonItem19", "Yeni Bayi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
-            Oge(this.barButtonItem18, "barButtonItem18", "Terazi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
+            Oge(this.barManager1, this.barhizliFiyat, "barhizliFiyat", "Hızlı Fiyat Değişikliği", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
+            Oge(this.barManager1, this.barSatis, "barSatis", "Tezgahtan Bayi Satışı", new DevExpress.XtraBars.ItemClickEventHandler(this.barSatis_ItemClick));
+            Oge(this.barManager1, this.barButtonItem1, "barButtonItem1", "Dünkü Satışlar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_2));
+            Oge(this.barManager1, this.barButtonItem7, "barButtonItem7", "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
+            Oge(this.barManager1, this.barButtonItem6, "barButtonItem6", "Günlük Kasa", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barManager1, this.barButtonItem19, "barButtonItem19", "Yeni Bayi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
+            Oge(this.barManager1, this.barButtonItem18, "barButtonItem18", "Terazi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
             // waybills
-            Oge(this.barButtonItem10, "barButtonItem10", "Fiyatlı İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
-            Oge(this.barButtonItem12, "barButtonItem12", "Fiyatsız İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
-            Oge(this.barButtonItem8, "barButtonItem8", "Bayi İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
-            Oge(this.barButtonItem15, "barButtonItem15", "Bayi İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
-            Oge(this.barButtonItem11, "barButtonItem11", "Ürün İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
-            Oge(this.barButtonItem16, "barButtonItem16", "Ürün İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick));
-            Oge(this.barButtonItem23, "barButtonItem23", "Özel Çıkış İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
-            Oge(this.barButtonItem9, "barButtonItem9", "İrsaliye Numaralarını Temizle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
-            AltMenu(this.barSubItem1, "barSubItem1", "İrsaliye", this.barButtonItem10, this.barButtonItem12, this.barButtonItem8, this.barButtonItem15,
+            Oge(this.barManager1, this.barButtonItem10, "barButtonItem10", "Fiyatlı İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barManager1, this.barButtonItem12, "barButtonItem12", "Fiyatsız İrsaliye Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            Oge(this.barManager1, this.barButtonItem8, "barButtonItem8", "Bayi İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            Oge(this.barManager1, this.barButtonItem15, "barButtonItem15", "Bayi İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
+            Oge(this.barManager1, this.barButtonItem11, "barButtonItem11", "Ürün İrsaliyesi (Fiyatlı)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barManager1, this.barButtonItem16, "barButtonItem16", "Ürün İrsaliyesi (Fiyatsız)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem16_ItemClick));
+            Oge(this.barManager1, this.barButtonItem23, "barButtonItem23", "Özel Çıkış İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
+            Oge(this.barManager1, this.barButtonItem9, "barButtonItem9", "İrsaliye Numaralarını Temizle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            AltMenu(this.barManager1, this.barSubItem1, "barSubItem1", "İrsaliye", this.barButtonItem10, this.barButtonItem12, this.barButtonItem8, this.barButtonItem15,
                 this.barButtonItem11, this.barButtonItem16, this.barButtonItem23, this.barButtonItem9);
             // invoice and collections
-            Oge(this.barButtonItem22, "barButtonItem22", "Bayi Faturası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
-            Oge(this.barButtonItem20, "barButtonItem20", "Tahsilat Makbuzları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
-            Oge(this.barButtonItem21, "barButtonItem21", "Bayi Tahsilat Makbuzu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
-            Oge(this.barButtonItem17, "barButtonItem17", "Kredi Kartı Tahsilatı", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
-            AltMenu(this.barSubItem3, "barSubItem3", "Fatura / Tahsilat", this.barButtonItem22, this.barButtonItem20, this.barButtonItem21, this.barButtonItem17);
+            Oge(this.barManager1, this.barButtonItem22, "barButtonItem22", "Bayi Faturası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
+            Oge(this.barManager1, this.barButtonItem20, "barButtonItem20", "Tahsilat Makbuzları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
+            Oge(this.barManager1, this.barButtonItem21, "barButtonItem21", "Bayi Tahsilat Makbuzu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
+            Oge(this.barManager1, this.barButtonItem17, "barButtonItem17", "Kredi Kartı Tahsilatı", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
+            AltMenu(this.barManager1, this.barSubItem3, "barSubItem3", "Fatura / Tahsilat", this.barButtonItem22, this.barButtonItem20, this.barButtonItem21, this.barButtonItem17);
             // books and barcodes
-            Oge(this.barButtonItem14, "barButtonItem14", "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
-            Oge(this.barButtonItem26, "barButtonItem26", "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
-            Oge(this.barButtonItem27, "barButtonItem27", "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
-            Oge(this.barButtonItem13, "barButtonItem13", "Barkod Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
-            AltMenu(this.barSubItem4, "barSubItem4", "Servis Defteri / Barkod", this.barButtonItem14, this.barButtonItem26, this.barButtonItem27, this.barButtonItem13);
+            Oge(this.barManager1, this.barButtonItem14, "barButtonItem14", "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
+            Oge(this.barManager1, this.barButtonItem26, "barButtonItem26", "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
+            Oge(this.barManager1, this.barButtonItem27, "barButtonItem27", "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
+            Oge(this.barManager1, this.barButtonItem13, "barButtonItem13", "Barkod Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
+            AltMenu(this.barManager1, this.barSubItem4, "barSubItem4", "Servis Defteri / Barkod", this.barButtonItem14, this.barButtonItem26, this.barButtonItem27, this.barButtonItem13);
             // the grid's own output and layout
-            Oge(this.barButtonItem2, "barButtonItem2", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
-            Oge(this.barButtonItem3, "barButtonItem3", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
-            Oge(this.barButtonItem4, "barButtonItem4", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
-            Oge(this.barButtonItem5, "barButtonItem5", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
-            Oge(this.barButtonItem24, "barButtonItem24", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
-            Oge(this.barButtonItem28, "barButtonItem28", "Servis Sırasını Yeniden Numarala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
-            Oge(this.barKalinCizgi, "barKalinCizgi", "Kalın Çizgi", null);
+            Oge(this.barManager1, this.barButtonItem2, "barButtonItem2", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            Oge(this.barManager1, this.barButtonItem3, "barButtonItem3", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barManager1, this.barButtonItem4, "barButtonItem4", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
+            Oge(this.barManager1, this.barButtonItem5, "barButtonItem5", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barManager1, this.barButtonItem24, "barButtonItem24", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
+            Oge(this.barManager1, this.barButtonItem28, "barButtonItem28", "Servis Sırasını Yeniden Numarala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
+            Oge(this.barManager1, this.barKalinCizgi, "barKalinCizgi", "Kalın Çizgi", null);
             this.barKalinCizgi.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barKalinCizgi_CheckedChanged);
-            AltMenu(this.barSubItem2, "barSubItem2", "Görünüm", this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5,
+            AltMenu(this.barManager1, this.barSubItem2, "barSubItem2", "Görünüm", this.barButtonItem2, this.barButtonItem3, this.barButtonItem4, this.barButtonItem5,
                 this.barButtonItem24, this.barButtonItem28, this.barKalinCizgi);
             this.barEditItem1.Edit = this.repositoryItemComboBox1;
             this.barEditItem1.Width = 120;
-            Oge(this.barEditItem1, "barEditItem1", "Yerleşim", null);
+            Oge(this.barManager1, this.barEditItem1, "barEditItem1", "Yerleşim", null);
             this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
-            Oge(this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
+            Oge(this.barManager1, this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
             this.ceDunkuMiktar.Edit = this.repositoryItemCheckEdit1;
             this.ceDunkuMiktar.EditValue = false;
-            Oge(this.ceDunkuMiktar, "ceDunkuMiktar", "Dünkü Miktarlar", null);
+            Oge(this.barManager1, this.ceDunkuMiktar, "ceDunkuMiktar", "Dünkü Miktarlar", null);
             this.ceDunkuMiktar.EditValueChanged += new System.EventHandler(this.ceDunkuMiktar_EditValueChanged);
             // barCheckItem2 and barButtonItem25 have no handler: they are not placed
-            Oge(this.barCheckItem2, "barCheckItem2", "", null);
-            Oge(this.barButtonItem25, "barButtonItem25", "", null);
+            Oge(this.barManager1, this.barCheckItem2, "barCheckItem2", "", null);
+            Oge(this.barManager1, this.barButtonItem25, "barButtonItem25", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.Text = "Araçlar";
@@ -437,18 +406,18 @@ namespace DorneNo
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem1),
             new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.ceDunkuMiktar)});
-            Oge(this.barStaticItem1, "barStaticItem1", "Dünkü Satış:", null);
-            Oge(this.lblDunkuMiktar, "lblDunkuMiktar", "0", null);
-            Oge(this.lblDunkuTutar, "lblDunkuTutar", "0", null);
-            Oge(this.barStaticItem2, "barStaticItem2", "İade:", null);
-            Oge(this.lblDunkuIade, "lblDunkuIade", "0", null);
-            Oge(this.lblDunkuIadeTutar, "lblDunkuIadeTutar", "0", null);
-            Oge(this.barStaticItem4, "barStaticItem4", "Bayat İade:", null);
-            Oge(this.lblDunkuBayat, "lblDunkuBayat", "0", null);
-            Oge(this.lblDunkuBayatTutar, "lblDunkuBayatTutar", "0", null);
-            Oge(this.barStaticItem6, "barStaticItem6", "Toplam / Tahsilat:", null);
-            Oge(this.lblDunkuToplamTutar, "lblDunkuToplamTutar", "0", null);
-            Oge(this.lblDunkuTahsilat, "lblDunkuTahsilat", "0", null);
+            Oge(this.barManager1, this.barStaticItem1, "barStaticItem1", "Dünkü Satış:", null);
+            Oge(this.barManager1, this.lblDunkuMiktar, "lblDunkuMiktar", "0", null);
+            Oge(this.barManager1, this.lblDunkuTutar, "lblDunkuTutar", "0", null);
+            Oge(this.barManager1, this.barStaticItem2, "barStaticItem2", "İade:", null);
+            Oge(this.barManager1, this.lblDunkuIade, "lblDunkuIade", "0", null);
+            Oge(this.barManager1, this.lblDunkuIadeTutar, "lblDunkuIadeTutar", "0", null);
+            Oge(this.barManager1, this.barStaticItem4, "barStaticItem4", "Bayat İade:", null);
+            Oge(this.barManager1, this.lblDunkuBayat, "lblDunkuBayat", "0", null);
+            Oge(this.barManager1, this.lblDunkuBayatTutar, "lblDunkuBayatTutar", "0", null);
+            Oge(this.barManager1, this.barStaticItem6, "barStaticItem6", "Toplam / Tahsilat:", null);
+            Oge(this.barManager1, this.lblDunkuToplamTutar, "lblDunkuToplamTutar", "0", null);
+            Oge(this.barManager1, this.lblDunkuTahsilat, "lblDunkuTahsilat", "0", null);
             this.bar2.BarName = "Dünkü Miktarlar";
             this.bar2.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
             this.bar2.Text = "Dünkü Miktarlar";

@@ -4,6 +4,7 @@
 // shows the lines, typed into gridFatura over frSevkiyat, where gridFatura_CellValueChanged prices
 // the product picked by name and hesapla works out the line's amounts, VAT and total; the dealer's
 // open waybills can be listed and invoiced instead.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmSerbestFaturaGirisi
@@ -11,50 +12,6 @@ namespace DorneNo
         private DevExpress.XtraEditors.LabelControl lblProfil;
         private DevExpress.XtraEditors.LabelControl lblGonderim;
         private DevExpress.XtraEditors.LabelControl lblFaturaTipi;
-
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 80;
-            v.Columns.Add(c);
-            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
-
-        private void Dugme(System.Windows.Forms.ToolStripButton b, string ad, string baslik)
-        {
-            b.Name = ad;
-            b.Text = baslik;
-            b.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStrip1.Items.Add(b);
-        }
-
-        private static void Dugme(System.Windows.Forms.Control kap, System.Windows.Forms.Control b, string ad, string baslik, int x, int y, int genislik)
-        {
-            b.Name = ad;
-            b.Text = baslik;
-            b.SetBounds(x, y, genislik, 25);
-            kap.Controls.Add(b);
-        }
-
-        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
-        {
-            l.Name = ad;
-            l.Text = baslik;
-            l.Location = new System.Drawing.Point(x, y);
-            l.AutoSize = true;
-            kap.Controls.Add(l);
-        }
-
-        private static void Yerlestir(System.Windows.Forms.Control kap, System.Windows.Forms.Control k, string ad, int x, int y, int genislik)
-        {
-            k.Name = ad;
-            k.SetBounds(x, y, genislik, 22);
-            kap.Controls.Add(k);
-        }
 
         private void InitializeComponent()
         {
@@ -243,13 +200,13 @@ namespace DorneNo
             // tool strip: the invoice's commands and the exchange rates the currency lines price by
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
-            Dugme(this.newToolStripButton, "newToolStripButton", "Yeni");
-            Dugme(this.openToolStripButton, "openToolStripButton", "Aç");
-            Dugme(this.saveToolStripButton, "saveToolStripButton", "Kaydet");
+            Dugme(this.toolStrip1, this.newToolStripButton, "newToolStripButton", "Yeni");
+            Dugme(this.toolStrip1, this.openToolStripButton, "openToolStripButton", "Aç");
+            Dugme(this.toolStrip1, this.saveToolStripButton, "saveToolStripButton", "Kaydet");
             this.toolStripSeparator.Name = "toolStripSeparator";
             this.toolStrip1.Items.Add(this.toolStripSeparator);
-            Dugme(this.toolStripButton1, "toolStripButton1", "Sil");
-            Dugme(this.toolStripButton2, "toolStripButton2", "Döviz Kurları");
+            Dugme(this.toolStrip1, this.toolStripButton1, "toolStripButton1", "Sil");
+            Dugme(this.toolStrip1, this.toolStripButton2, "toolStripButton2", "Döviz Kurları");
             // the rate types in the order of dftipleri (the column of frDovizKur the index picks)
             this.cbDovizFiyatTipi.Name = "cbDovizFiyatTipi";
             this.cbDovizFiyatTipi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -462,18 +419,10 @@ namespace DorneNo
             Kolon(this.gridFatura, this.colcreateUser, "colcreateUser", "createUser", "Oluşturan", false, false);
             Kolon(this.gridFatura, this.colchangeDate, "colchangeDate", "changeDate", "Değiştirme Tarihi", false, false);
             Kolon(this.gridFatura, this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false);
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.colsatisMiktari2Birim, this.colsatisMiktari, this.colondalikFiyati, this.coldovizKuru,
+            Tutarlar(this.colsatisMiktari2Birim, this.colsatisMiktari, this.colondalikFiyati, this.coldovizKuru,
                 this.coldovizFiyati, this.coldovizTutari, this.colmalToplami, this.coliskTutari, this.colisk2Tutari, this.colkdvMatrahi, this.colkdvTutari,
-                this.coltevkifatTutari, this.coltoplamTutar })
-            {
-                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c.DisplayFormat.FormatString = "n2";
-            }
-            foreach (DevExpress.XtraGrid.Columns.GridColumn c in new[] { this.colmalToplami, this.coliskTutari, this.colkdvMatrahi, this.colkdvTutari, this.coltevkifatTutari, this.coltoplamTutar })
-            {
-                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                c.SummaryItem.DisplayFormat = "{0:n2}";
-            }
+                this.coltevkifatTutari, this.coltoplamTutar);
+            Toplam(this.colmalToplami, this.coliskTutari, this.colkdvMatrahi, this.colkdvTutari, this.coltevkifatTutari, this.coltoplamTutar);
 
             // the dealer picks from the branch's dealers by name (its title shows beside it)
             this.lkFirma.Properties.DataSource = this.frBayiFirinFabrikaBindingSource;

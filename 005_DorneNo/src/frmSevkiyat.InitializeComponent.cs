@@ -2,6 +2,7 @@
 // The day's delivery runs in a pivot (route and distribution unit by rows, the amounts summed),
 // bound to the source its code fills; the menu bar groups the actions of the focused run; each
 // item says what its handler does.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmSevkiyat
@@ -9,20 +10,6 @@ namespace DorneNo
         private DevExpress.XtraEditors.SimpleButton btnDagitim;
         private DevExpress.XtraEditors.SimpleButton btnScliTrhKopyala;
         private DevExpress.XtraEditors.SimpleButton btnSipKopyala;
-
-        private void Oge(DevExpress.XtraBars.BarItem oge, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
-        {
-            oge.Caption = baslik;
-            oge.Id = this.barManager1.Items.Count;
-            this.barManager1.Items.Add(oge);
-            if (isle != null) oge.ItemClick += isle;
-        }
-
-        private void AltMenu(DevExpress.XtraBars.BarSubItem alt, string baslik, params DevExpress.XtraBars.BarItem[] ogeler)
-        {
-            Oge(alt, baslik, null);
-            foreach (DevExpress.XtraBars.BarItem o in ogeler) alt.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(o));
-        }
 
         private void Alan(DevExpress.XtraPivotGrid.PivotGridField alan, string kaynak, string baslik, DevExpress.XtraPivotGrid.PivotArea yer, int sira)
         {
@@ -186,158 +173,158 @@ namespace DorneNo
             this.barTarih.Name = "barTarih";
             this.barTarih.Edit = this.repositoryItemDateEdit1;
             this.barTarih.Width = 110;
-            Oge(this.barTarih, "Tarih", null);
+            Oge(this.barManager1, this.barTarih, null, "Tarih", null);
             this.barKonsolide.Name = "barKonsolide";
             this.barKonsolide.Edit = this.rpsKonsolide;
             this.barKonsolide.EditValue = false;
-            Oge(this.barKonsolide, "Tüm Şubeler", null);
+            Oge(this.barManager1, this.barKonsolide, null, "Tüm Şubeler", null);
             this.barKonsolide.EditValueChanged += new System.EventHandler(this.barKonsolide_EditValueChanged);
             this.barEditItem1.Name = "barEditItem1";
             this.barEditItem1.Edit = this.repositoryItemCheckEdit3;
             this.barEditItem1.EditValue = false;
-            Oge(this.barEditItem1, "Servisleri Birleştir", null);
+            Oge(this.barManager1, this.barEditItem1, null, "Servisleri Birleştir", null);
             this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
             this.barButtonItem2.Name = "barButtonItem2";
-            Oge(this.barButtonItem2, "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            Oge(this.barManager1, this.barButtonItem2, null, "Dağıtım Kontrolü", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
             this.barButtonItem8.Name = "barButtonItem8";
-            Oge(this.barButtonItem8, "Bayi Sevkiyat Listesi (F12)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            Oge(this.barManager1, this.barButtonItem8, null, "Bayi Sevkiyat Listesi (F12)", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
             this.barButtonItem12.Name = "barButtonItem12";
-            Oge(this.barButtonItem12, "Yatay Satış", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            Oge(this.barManager1, this.barButtonItem12, null, "Yatay Satış", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
             this.barButtonItem10.Name = "barButtonItem10";
-            Oge(this.barButtonItem10, "Sevkiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barManager1, this.barButtonItem10, null, "Sevkiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
             this.barButtonItem15.Name = "barButtonItem15";
-            Oge(this.barButtonItem15, "Ürün Ortalama Fiyatları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
+            Oge(this.barManager1, this.barButtonItem15, null, "Ürün Ortalama Fiyatları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem15_ItemClick));
             // waybills
             this.barButtonItem3.Name = "barButtonItem3";
-            Oge(this.barButtonItem3, "Servis Dağıtım İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barManager1, this.barButtonItem3, null, "Servis Dağıtım İrsaliyesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
             this.barButtonItem4.Name = "barButtonItem4";
-            Oge(this.barButtonItem4, "Sözleşmeli İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1));
+            Oge(this.barManager1, this.barButtonItem4, null, "Sözleşmeli İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1));
             this.barButtonItem13.Name = "barButtonItem13";
-            Oge(this.barButtonItem13, "Dağıtım Birimi İrsaliyeleri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
+            Oge(this.barManager1, this.barButtonItem13, null, "Dağıtım Birimi İrsaliyeleri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem13_ItemClick));
             this.barButtonItem47.Name = "barButtonItem47";
-            Oge(this.barButtonItem47, "Toplu İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem47_ItemClick));
+            Oge(this.barManager1, this.barButtonItem47, null, "Toplu İrsaliye", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem47_ItemClick));
             this.barButtonItem45.Name = "barButtonItem45";
-            Oge(this.barButtonItem45, "İrsaliyeleri Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem45_ItemClick));
+            Oge(this.barManager1, this.barButtonItem45, null, "İrsaliyeleri Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem45_ItemClick));
             this.barSubItem1.Name = "barSubItem1";
-            AltMenu(this.barSubItem1, "İrsaliye", this.barButtonItem3, this.barButtonItem4, this.barButtonItem13, this.barButtonItem47, this.barButtonItem45);
+            AltMenu(this.barManager1, this.barSubItem1, null, "İrsaliye", this.barButtonItem3, this.barButtonItem4, this.barButtonItem13, this.barButtonItem47, this.barButtonItem45);
             // invoices
             this.barTumSatisFatura.Name = "barTumSatisFatura";
-            Oge(this.barTumSatisFatura, "Tüm Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barTumSatisFatura_ItemClick));
+            Oge(this.barManager1, this.barTumSatisFatura, null, "Tüm Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barTumSatisFatura_ItemClick));
             this.barDgtSatFatura.Name = "barDgtSatFatura";
-            Oge(this.barDgtSatFatura, "Dağıtım Birimi Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barDgtSatFatura_ItemClick));
+            Oge(this.barManager1, this.barDgtSatFatura, null, "Dağıtım Birimi Satış Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barDgtSatFatura_ItemClick));
             this.barButtonItem14.Name = "barButtonItem14";
-            Oge(this.barButtonItem14, "Servis Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
+            Oge(this.barManager1, this.barButtonItem14, null, "Servis Faturaları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem14_ItemClick));
             this.barSubItem3.Name = "barSubItem3";
-            AltMenu(this.barSubItem3, "Fatura", this.barTumSatisFatura, this.barDgtSatFatura, this.barButtonItem14);
+            AltMenu(this.barManager1, this.barSubItem3, null, "Fatura", this.barTumSatisFatura, this.barDgtSatFatura, this.barButtonItem14);
             // copies of the whole day
             this.barButtonItem5.Name = "barButtonItem5";
-            Oge(this.barButtonItem5, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barManager1, this.barButtonItem5, null, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
             this.barButtonItem6.Name = "barButtonItem6";
-            Oge(this.barButtonItem6, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barManager1, this.barButtonItem6, null, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
             this.barButtonItem7.Name = "barButtonItem7";
-            Oge(this.barButtonItem7, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
+            Oge(this.barManager1, this.barButtonItem7, null, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
             this.barButtonItem11.Name = "barButtonItem11";
-            Oge(this.barButtonItem11, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barManager1, this.barButtonItem11, null, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
             this.barButtonItem9.Name = "barButtonItem9";
-            Oge(this.barButtonItem9, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            Oge(this.barManager1, this.barButtonItem9, null, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
             this.barSubItem2.Name = "barSubItem2";
-            AltMenu(this.barSubItem2, "Kopyala", this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barButtonItem11, this.barButtonItem9);
+            AltMenu(this.barManager1, this.barSubItem2, null, "Kopyala", this.barButtonItem5, this.barButtonItem6, this.barButtonItem7, this.barButtonItem11, this.barButtonItem9);
             // copies of the focused unit
             this.barButtonItem31.Name = "barButtonItem31";
-            Oge(this.barButtonItem31, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem31_ItemClick));
+            Oge(this.barManager1, this.barButtonItem31, null, "Önceki Günden Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem31_ItemClick));
             this.barButtonItem32.Name = "barButtonItem32";
-            Oge(this.barButtonItem32, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem32_ItemClick));
+            Oge(this.barManager1, this.barButtonItem32, null, "Önceki Haftadan Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem32_ItemClick));
             this.barButtonItem33.Name = "barButtonItem33";
-            Oge(this.barButtonItem33, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem33_ItemClick));
+            Oge(this.barManager1, this.barButtonItem33, null, "Seçili Tarihten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem33_ItemClick));
             this.barButtonItem34.Name = "barButtonItem34";
-            Oge(this.barButtonItem34, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem34_ItemClick));
+            Oge(this.barManager1, this.barButtonItem34, null, "Siparişten Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem34_ItemClick));
             this.barButtonItem35.Name = "barButtonItem35";
-            Oge(this.barButtonItem35, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem35_ItemClick));
+            Oge(this.barManager1, this.barButtonItem35, null, "Resmiye Kopyala", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem35_ItemClick));
             this.barSubItem7.Name = "barSubItem7";
-            AltMenu(this.barSubItem7, "Dağıtım Birimini Kopyala", this.barButtonItem31, this.barButtonItem32, this.barButtonItem33, this.barButtonItem34, this.barButtonItem35);
+            AltMenu(this.barManager1, this.barSubItem7, null, "Dağıtım Birimini Kopyala", this.barButtonItem31, this.barButtonItem32, this.barButtonItem33, this.barButtonItem34, this.barButtonItem35);
             // barcodes
             this.barButtonItem27.Name = "barButtonItem27";
-            Oge(this.barButtonItem27, "Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
+            Oge(this.barManager1, this.barButtonItem27, null, "Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem27_ItemClick));
             this.barButtonItem28.Name = "barButtonItem28";
-            Oge(this.barButtonItem28, "Günün Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
+            Oge(this.barManager1, this.barButtonItem28, null, "Günün Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem28_ItemClick));
             this.barButtonItem29.Name = "barButtonItem29";
-            Oge(this.barButtonItem29, "Dağıtım Birimi Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem29_ItemClick));
+            Oge(this.barManager1, this.barButtonItem29, null, "Dağıtım Birimi Servis Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem29_ItemClick));
             this.barButtonItem30.Name = "barButtonItem30";
-            Oge(this.barButtonItem30, "Dağıtım Birimi Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem30_ItemClick));
+            Oge(this.barManager1, this.barButtonItem30, null, "Dağıtım Birimi Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem30_ItemClick));
             this.barSubItem4.Name = "barSubItem4";
-            AltMenu(this.barSubItem4, "Barkod Yazdır", this.barButtonItem27, this.barButtonItem28, this.barButtonItem29, this.barButtonItem30);
+            AltMenu(this.barManager1, this.barSubItem4, null, "Barkod Yazdır", this.barButtonItem27, this.barButtonItem28, this.barButtonItem29, this.barButtonItem30);
             // resets
             this.barButtonItem21.Name = "barButtonItem21";
-            Oge(this.barButtonItem21, "Dağıtım Biriminin Servisini Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
+            Oge(this.barManager1, this.barButtonItem21, null, "Dağıtım Biriminin Servisini Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem21_ItemClick));
             this.barButtonItem22.Name = "barButtonItem22";
-            Oge(this.barButtonItem22, "Servisi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
+            Oge(this.barManager1, this.barButtonItem22, null, "Servisi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick));
             this.barButtonItem23.Name = "barButtonItem23";
-            Oge(this.barButtonItem23, "Tüm Sevkiyatları Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
+            Oge(this.barManager1, this.barButtonItem23, null, "Tüm Sevkiyatları Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem23_ItemClick));
             this.barSubItem5.Name = "barSubItem5";
-            AltMenu(this.barSubItem5, "Sıfırla", this.barButtonItem21, this.barButtonItem22, this.barButtonItem23);
+            AltMenu(this.barManager1, this.barSubItem5, null, "Sıfırla", this.barButtonItem21, this.barButtonItem22, this.barButtonItem23);
             // reports
             this.barButtonItem24.Name = "barButtonItem24";
-            Oge(this.barButtonItem24, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
+            Oge(this.barManager1, this.barButtonItem24, null, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem24_ItemClick));
             this.barButtonItem25.Name = "barButtonItem25";
-            Oge(this.barButtonItem25, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem25_ItemClick));
+            Oge(this.barManager1, this.barButtonItem25, null, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem25_ItemClick));
             this.barButtonItem1.Name = "barButtonItem1";
-            Oge(this.barButtonItem1, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1));
+            Oge(this.barManager1, this.barButtonItem1, null, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1));
             this.barButtonItem26.Name = "barButtonItem26";
-            Oge(this.barButtonItem26, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
+            Oge(this.barManager1, this.barButtonItem26, null, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem26_ItemClick));
             this.barButtonItem36.Name = "barButtonItem36";
-            Oge(this.barButtonItem36, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem36_ItemClick));
+            Oge(this.barManager1, this.barButtonItem36, null, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem36_ItemClick));
             this.barButtonItem37.Name = "barButtonItem37";
-            Oge(this.barButtonItem37, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem37_ItemClick));
+            Oge(this.barManager1, this.barButtonItem37, null, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem37_ItemClick));
             this.barButtonItem38.Name = "barButtonItem38";
-            Oge(this.barButtonItem38, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem38_ItemClick));
+            Oge(this.barManager1, this.barButtonItem38, null, "Servis Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem38_ItemClick));
             this.barButtonItem39.Name = "barButtonItem39";
-            Oge(this.barButtonItem39, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem39_ItemClick));
+            Oge(this.barManager1, this.barButtonItem39, null, "Günlük Sevkiyat Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem39_ItemClick));
             this.barButtonItem40.Name = "barButtonItem40";
-            Oge(this.barButtonItem40, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem40_ItemClick));
+            Oge(this.barManager1, this.barButtonItem40, null, "Dağıtım Birimi Servis Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem40_ItemClick));
             this.barButtonItem41.Name = "barButtonItem41";
-            Oge(this.barButtonItem41, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem41_ItemClick));
+            Oge(this.barManager1, this.barButtonItem41, null, "Dağıtım Birimi Günlük Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem41_ItemClick));
             this.barButtonItem42.Name = "barButtonItem42";
-            Oge(this.barButtonItem42, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem42_ItemClick));
+            Oge(this.barManager1, this.barButtonItem42, null, "Servisin Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem42_ItemClick));
             this.barButtonItem43.Name = "barButtonItem43";
-            Oge(this.barButtonItem43, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem43_ItemClick));
+            Oge(this.barManager1, this.barButtonItem43, null, "Dağıtım Birimleri Raporu", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem43_ItemClick));
             this.barSubItem9.Name = "barSubItem9";
-            AltMenu(this.barSubItem9, "2. Birim Raporları", this.barButtonItem38, this.barButtonItem39, this.barButtonItem40, this.barButtonItem41, this.barButtonItem42, this.barButtonItem43);
+            AltMenu(this.barManager1, this.barSubItem9, null, "2. Birim Raporları", this.barButtonItem38, this.barButtonItem39, this.barButtonItem40, this.barButtonItem41, this.barButtonItem42, this.barButtonItem43);
             this.barButtonItem49.Name = "barButtonItem49";
-            Oge(this.barButtonItem49, "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem49_ItemClick));
+            Oge(this.barManager1, this.barButtonItem49, null, "Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem49_ItemClick));
             this.barButtonItem52.Name = "barButtonItem52";
-            Oge(this.barButtonItem52, "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem52_ItemClick));
+            Oge(this.barManager1, this.barButtonItem52, null, "Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem52_ItemClick));
             this.barButtonItem50.Name = "barButtonItem50";
-            Oge(this.barButtonItem50, "Yatay Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem50_ItemClick));
+            Oge(this.barManager1, this.barButtonItem50, null, "Yatay Servis Defteri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem50_ItemClick));
             this.barButtonItem51.Name = "barButtonItem51";
-            Oge(this.barButtonItem51, "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem51_ItemClick));
+            Oge(this.barManager1, this.barButtonItem51, null, "Yatay Servis Defteri 2", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem51_ItemClick));
             this.barSubItem8.Name = "barSubItem8";
-            AltMenu(this.barSubItem8, "Servis Defterleri", this.barButtonItem49, this.barButtonItem52, this.barButtonItem50, this.barButtonItem51);
+            AltMenu(this.barManager1, this.barSubItem8, null, "Servis Defterleri", this.barButtonItem49, this.barButtonItem52, this.barButtonItem50, this.barButtonItem51);
             this.barSubItem6.Name = "barSubItem6";
-            AltMenu(this.barSubItem6, "Raporlar", this.barButtonItem24, this.barButtonItem25, this.barButtonItem1, this.barButtonItem26, this.barButtonItem36, this.barButtonItem37,
+            AltMenu(this.barManager1, this.barSubItem6, null, "Raporlar", this.barButtonItem24, this.barButtonItem25, this.barButtonItem1, this.barButtonItem26, this.barButtonItem36, this.barButtonItem37,
                 this.barSubItem9, this.barSubItem8);
             // transfers to other programs and the day's postings
             this.barButtonItem44.Name = "barButtonItem44";
-            Oge(this.barButtonItem44, "ETA'ya Fatura Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem44_ItemClick));
+            Oge(this.barManager1, this.barButtonItem44, null, "ETA'ya Fatura Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem44_ItemClick));
             this.barButtonItem46.Name = "barButtonItem46";
-            Oge(this.barButtonItem46, "Başak İrsaliye Dosyası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem46_ItemClick));
+            Oge(this.barManager1, this.barButtonItem46, null, "Başak İrsaliye Dosyası", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem46_ItemClick));
             this.barButtonItem48.Name = "barButtonItem48";
-            Oge(this.barButtonItem48, "Satış ve Kasa Hareketlerini İşle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem48_ItemClick));
+            Oge(this.barManager1, this.barButtonItem48, null, "Satış ve Kasa Hareketlerini İşle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem48_ItemClick));
             this.barSubItem11.Name = "barSubItem11";
-            AltMenu(this.barSubItem11, "Aktarım", this.barButtonItem44, this.barButtonItem46, this.barButtonItem48);
+            AltMenu(this.barManager1, this.barSubItem11, null, "Aktarım", this.barButtonItem44, this.barButtonItem46, this.barButtonItem48);
             // the pivot's own output
             this.barButtonItem17.Name = "barButtonItem17";
-            Oge(this.barButtonItem17, "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
+            Oge(this.barManager1, this.barButtonItem17, null, "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem17_ItemClick));
             this.barButtonItem18.Name = "barButtonItem18";
-            Oge(this.barButtonItem18, "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
+            Oge(this.barManager1, this.barButtonItem18, null, "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem18_ItemClick));
             this.barButtonItem19.Name = "barButtonItem19";
-            Oge(this.barButtonItem19, "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
+            Oge(this.barManager1, this.barButtonItem19, null, "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem19_ItemClick));
             this.barButtonItem20.Name = "barButtonItem20";
-            Oge(this.barButtonItem20, "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
+            Oge(this.barManager1, this.barButtonItem20, null, "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem20_ItemClick));
             this.barSubItem10.Name = "barSubItem10";
-            AltMenu(this.barSubItem10, "Görünüm", this.barButtonItem17, this.barButtonItem18, this.barButtonItem19, this.barButtonItem20);
+            AltMenu(this.barManager1, this.barSubItem10, null, "Görünüm", this.barButtonItem17, this.barButtonItem18, this.barButtonItem19, this.barButtonItem20);
             // barButtonItem16 comes and goes with the consolidated view (Ozellik6); no code works it
             this.barButtonItem16.Name = "barButtonItem16";
-            Oge(this.barButtonItem16, "Konsolide", null);
+            Oge(this.barManager1, this.barButtonItem16, null, "Konsolide", null);
             this.bar1.BarName = "Ana Menü";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.Text = "Ana Menü";

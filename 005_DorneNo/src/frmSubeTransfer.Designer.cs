@@ -3,22 +3,11 @@
 // accepting window (frmSubeTransferKabul) binds its grid: product, receiving branch and depot,
 // amount, its price and total; the layout above holds the sending branch and, for touch entry,
 // the receiving branch, route, amount and barcode boxes with the category and product buttons.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmSubeTransfer
     {
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 80;
-            v.Columns.Add(c);
-            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
-
         private static void Oge(DevExpress.XtraLayout.LayoutControlItem oge, System.Windows.Forms.Control kontrol, string ad, string baslik, int x, int y, int genislik, int yukseklik)
         {
             oge.Name = ad;

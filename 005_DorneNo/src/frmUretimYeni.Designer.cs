@@ -3,33 +3,12 @@
 // what came in, went out and was made per product, the counter stock worked out from them; the
 // tool bar holds the sheet's calculations, transfers and output; the barcode panel adds scanned
 // products to the chosen quantity.
+using static DorneNo.Tasarim;
 namespace DorneNo
 {
     partial class frmUretimYeni
     {
         private DorneNo.LORSANORDataset.LORSANORUretim fKMUretim;
-
-        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
-        {
-            oge.Name = ad;
-            oge.Caption = baslik;
-            oge.Id = this.barManager1.Items.Count;
-            this.barManager1.Items.Add(oge);
-            if (isle != null) oge.ItemClick += isle;
-        }
-
-        private void Kolon(DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 70;
-            if (alan != "uretimUrunAdi" && alan != "uretimTarihi" && alan != "gridKategori") { c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric; c.DisplayFormat.FormatString = "n2"; }
-            this.gridUretim.Columns.Add(c);
-            c.VisibleIndex = gorunur ? this.gridUretim.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
 
         private void InitializeComponent()
         {
@@ -165,48 +144,54 @@ namespace DorneNo
             this.gridUretim.Name = "gridUretim";
             this.gridUretim.OptionsView.ShowFooter = true;
             this.gridUretim.OptionsView.ShowGroupPanel = false;
-            Kolon(this.colsiraNo, "colsiraNo", "siraNo", "Sıra", true, true);
-            Kolon(this.coluretimUrunAdi, "coluretimUrunAdi", "uretimUrunAdi", "Ürün", true, false);
-            Kolon(this.colDunden, "colDunden", "dunden", "Dünden Kalan", true, false);
-            Kolon(this.coluretimMiktari, "coluretimMiktari", "uretimMiktari", "Üretim", true, true);
-            Kolon(this.colDisaridan, "colDisaridan", "disaridan", "Dışarıdan Gelen", true, false);
-            Kolon(this.colSubeden, "colSubeden", "subeden", "Şubeden Gelen", true, false);
-            Kolon(this.coldepodan, "coldepodan", "depodan", "Depodan Gelen", true, false);
-            Kolon(this.colIade, "colIade", "iade", "İade", true, false);
-            Kolon(this.colaractanIade, "colaractanIade", "aractanIade", "Araçtan İade", true, false);
-            Kolon(this.colDisariya, "colDisariya", "disariya", "Dışarıya Giden", true, false);
-            Kolon(this.colSubeye, "colSubeye", "subeye", "Şubeye Giden", true, false);
-            Kolon(this.coldepoya, "coldepoya", "depoya", "Depoya Giden", true, false);
-            Kolon(this.colToptan, "colToptan", "toptan", "Toptan Satış", true, false);
-            Kolon(this.colaracaYuklenen, "colaracaYuklenen", "aracaYuklenen", "Araca Yüklenen", true, false);
-            Kolon(this.colSoforAcigi, "colSoforAcigi", "soforAcigi", "Şoför Açığı", true, false);
-            Kolon(this.coluretimPersonel, "coluretimPersonel", "uretimPersonel", "Personel", true, true);
-            Kolon(this.coluretimBedelsiz, "coluretimBedelsiz", "uretimBedelsiz", "Bedelsiz", true, true);
-            Kolon(this.coluretimFire, "coluretimFire", "uretimFire", "Fire", true, true);
-            Kolon(this.coluretimBayat, "coluretimBayat", "uretimBayat", "Bayat", true, true);
-            Kolon(this.coluretimEldeKalan, "coluretimEldeKalan", "uretimEldeKalan", "Elde Kalan", true, true);
-            Kolon(this.gridTeraziSatis, "gridTeraziSatis", "tezgahSatis", "Terazi Satışı", true, false);
-            Kolon(this.coluretimTezgah, "coluretimTezgah", "uretimTezgah", "Tezgah", true, false);
-            Kolon(this.coluretimBirimFiyat, "coluretimBirimFiyat", "uretimBirimFiyat", "Birim Fiyat", true, false);
-            Kolon(this.colTezgahKasasi, "colTezgahKasasi", "colTezgahKasasi", "Tezgah Kasası", true, false);
+            Kolon(this.gridUretim, this.colsiraNo, "colsiraNo", "siraNo", "Sıra", true, true, 70);
+            Kolon(this.gridUretim, this.coluretimUrunAdi, "coluretimUrunAdi", "uretimUrunAdi", "Ürün", true, false, 70);
+            Kolon(this.gridUretim, this.colDunden, "colDunden", "dunden", "Dünden Kalan", true, false, 70);
+            Kolon(this.gridUretim, this.coluretimMiktari, "coluretimMiktari", "uretimMiktari", "Üretim", true, true, 70);
+            Kolon(this.gridUretim, this.colDisaridan, "colDisaridan", "disaridan", "Dışarıdan Gelen", true, false, 70);
+            Kolon(this.gridUretim, this.colSubeden, "colSubeden", "subeden", "Şubeden Gelen", true, false, 70);
+            Kolon(this.gridUretim, this.coldepodan, "coldepodan", "depodan", "Depodan Gelen", true, false, 70);
+            Kolon(this.gridUretim, this.colIade, "colIade", "iade", "İade", true, false, 70);
+            Kolon(this.gridUretim, this.colaractanIade, "colaractanIade", "aractanIade", "Araçtan İade", true, false, 70);
+            Kolon(this.gridUretim, this.colDisariya, "colDisariya", "disariya", "Dışarıya Giden", true, false, 70);
+            Kolon(this.gridUretim, this.colSubeye, "colSubeye", "subeye", "Şubeye Giden", true, false, 70);
+            Kolon(this.gridUretim, this.coldepoya, "coldepoya", "depoya", "Depoya Giden", true, false, 70);
+            Kolon(this.gridUretim, this.colToptan, "colToptan", "toptan", "Toptan Satış", true, false, 70);
+            Kolon(this.gridUretim, this.colaracaYuklenen, "colaracaYuklenen", "aracaYuklenen", "Araca Yüklenen", true, false, 70);
+            Kolon(this.gridUretim, this.colSoforAcigi, "colSoforAcigi", "soforAcigi", "Şoför Açığı", true, false, 70);
+            Kolon(this.gridUretim, this.coluretimPersonel, "coluretimPersonel", "uretimPersonel", "Personel", true, true, 70);
+            Kolon(this.gridUretim, this.coluretimBedelsiz, "coluretimBedelsiz", "uretimBedelsiz", "Bedelsiz", true, true, 70);
+            Kolon(this.gridUretim, this.coluretimFire, "coluretimFire", "uretimFire", "Fire", true, true, 70);
+            Kolon(this.gridUretim, this.coluretimBayat, "coluretimBayat", "uretimBayat", "Bayat", true, true, 70);
+            Kolon(this.gridUretim, this.coluretimEldeKalan, "coluretimEldeKalan", "uretimEldeKalan", "Elde Kalan", true, true, 70);
+            Kolon(this.gridUretim, this.gridTeraziSatis, "gridTeraziSatis", "tezgahSatis", "Terazi Satışı", true, false, 70);
+            Kolon(this.gridUretim, this.coluretimTezgah, "coluretimTezgah", "uretimTezgah", "Tezgah", true, false, 70);
+            Kolon(this.gridUretim, this.coluretimBirimFiyat, "coluretimBirimFiyat", "uretimBirimFiyat", "Birim Fiyat", true, false, 70);
+            Kolon(this.gridUretim, this.colTezgahKasasi, "colTezgahKasasi", "colTezgahKasasi", "Tezgah Kasası", true, false, 70);
             this.colTezgahKasasi.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.colTezgahKasasi.UnboundExpression = "[uretimTezgah] * [uretimBirimFiyat]";
             this.colTezgahKasasi.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colTezgahKasasi.SummaryItem.DisplayFormat = "{0:n2}";
-            Kolon(this.colPOSKasasi, "colPOSKasasi", "tezgahSatisTutari", "POS Kasası", true, false);
+            Kolon(this.gridUretim, this.colPOSKasasi, "colPOSKasasi", "tezgahSatisTutari", "POS Kasası", true, false, 70);
             this.colPOSKasasi.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colPOSKasasi.SummaryItem.DisplayFormat = "{0:n2}";
-            Kolon(this.gridKategori, "gridKategori", "gridKategori", "Kategori", false, false);
+            Kolon(this.gridUretim, this.gridKategori, "gridKategori", "gridKategori", "Kategori", false, false, 70);
             this.gridKategori.UnboundType = DevExpress.Data.UnboundColumnType.String;
-            Kolon(this.colondalikHane, "colondalikHane", "ondalikHane", "Ondalık Hane", false, false);
-            Kolon(this.coluretimID, "coluretimID", "uretimID", "Üretim No", false, false);
-            Kolon(this.coluretimUrunId, "coluretimUrunId", "uretimUrunId", "Ürün No", false, false);
-            Kolon(this.coluretimTarihi, "coluretimTarihi", "uretimTarihi", "Üretim Tarihi", false, false);
-            Kolon(this.colsubeKodu, "colsubeKodu", "subeKodu", "Şube", false, false);
-            Kolon(this.colcreateUser, "colcreateUser", "createUser", "Kaydeden", false, false);
-            Kolon(this.colcreateDate, "colcreateDate", "createDate", "Kayıt Tarihi", false, false);
-            Kolon(this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false);
-            Kolon(this.colchangeDate, "colchangeDate", "changeDate", "Değişiklik Tarihi", false, false);
+            Kolon(this.gridUretim, this.colondalikHane, "colondalikHane", "ondalikHane", "Ondalık Hane", false, false, 70);
+            Kolon(this.gridUretim, this.coluretimID, "coluretimID", "uretimID", "Üretim No", false, false, 70);
+            Kolon(this.gridUretim, this.coluretimUrunId, "coluretimUrunId", "uretimUrunId", "Ürün No", false, false, 70);
+            Kolon(this.gridUretim, this.coluretimTarihi, "coluretimTarihi", "uretimTarihi", "Üretim Tarihi", false, false, 70);
+            Kolon(this.gridUretim, this.colsubeKodu, "colsubeKodu", "subeKodu", "Şube", false, false, 70);
+            Kolon(this.gridUretim, this.colcreateUser, "colcreateUser", "createUser", "Kaydeden", false, false, 70);
+            Kolon(this.gridUretim, this.colcreateDate, "colcreateDate", "createDate", "Kayıt Tarihi", false, false, 70);
+            Kolon(this.gridUretim, this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false, 70);
+            Kolon(this.gridUretim, this.colchangeDate, "colchangeDate", "changeDate", "Değişiklik Tarihi", false, false, 70);
+            Tutarlar(this.colsiraNo, this.colDunden, this.coluretimMiktari, this.colDisaridan, this.colSubeden, this.coldepodan, this.colIade,
+                this.colaractanIade, this.colDisariya, this.colSubeye, this.coldepoya, this.colToptan, this.colaracaYuklenen, this.colSoforAcigi,
+                this.coluretimPersonel, this.coluretimBedelsiz, this.coluretimFire, this.coluretimBayat, this.coluretimEldeKalan,
+                this.gridTeraziSatis, this.coluretimTezgah, this.coluretimBirimFiyat, this.colTezgahKasasi, this.colPOSKasasi, this.colondalikHane,
+                this.coluretimID, this.coluretimUrunId, this.colsubeKodu, this.colcreateUser, this.colcreateDate, this.colchangeUser,
+                this.colchangeDate);
             this.gridUretim.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUretim_RowUpdated);
             this.gridUretim.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanged);
             this.gridUretim.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanging);
@@ -231,30 +216,30 @@ namespace DorneNo
             this.barManager1.StatusBar = this.bar3;
             this.barUretimTarihi.Edit = this.repositoryItemDateEdit2;
             this.barUretimTarihi.Width = 110;
-            Oge(this.barUretimTarihi, "barUretimTarihi", "Üretim Tarihi", null);
+            Oge(this.barManager1, this.barUretimTarihi, "barUretimTarihi", "Üretim Tarihi", null);
             this.barEditItem1.Edit = this.repositoryItemCheckEdit1;
             this.barEditItem1.EditValue = false;
-            Oge(this.barEditItem1, "barEditItem1", "Tüm Şubeler", null);
+            Oge(this.barManager1, this.barEditItem1, "barEditItem1", "Tüm Şubeler", null);
             this.barEditItem1.EditValueChanged += new System.EventHandler(this.barEditItem1_EditValueChanged);
-            Oge(this.barButtonItem4, "barButtonItem4", "Üretim Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
-            Oge(this.barButtonUpdate, "barButtonUpdate", "Fiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonUpdate_ItemClick));
-            Oge(this.barButtonItem1, "barButtonItem1", "Tezgah Kasasını Kasaya Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
-            Oge(this.barButtonItem2, "barButtonItem2", "Ürün Maliyeti", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
-            Oge(this.barButtonItem5, "barButtonItem5", "Şube Ürünlerini Seç", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
-            Oge(this.barButtonItem6, "barButtonItem6", "Üretim Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
-            Oge(this.barButtonItem9, "barButtonItem9", "Fireyi Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
-            Oge(this.barButtonItem10, "barButtonItem10", "Satışlardan Üret", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
-            Oge(this.barButtonItem11, "barButtonItem11", "Tezgahtakileri Satışa Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
-            Oge(this.barButtonItem12, "barButtonItem12", "İlaveleri Depodan Düş", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            Oge(this.barManager1, this.barButtonItem4, "barButtonItem4", "Üretim Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
+            Oge(this.barManager1, this.barButtonUpdate, "barButtonUpdate", "Fiyatları Güncelle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonUpdate_ItemClick));
+            Oge(this.barManager1, this.barButtonItem1, "barButtonItem1", "Tezgah Kasasını Kasaya Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
+            Oge(this.barManager1, this.barButtonItem2, "barButtonItem2", "Ürün Maliyeti", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick));
+            Oge(this.barManager1, this.barButtonItem5, "barButtonItem5", "Şube Ürünlerini Seç", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barManager1, this.barButtonItem6, "barButtonItem6", "Üretim Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barManager1, this.barButtonItem9, "barButtonItem9", "Fireyi Hesapla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            Oge(this.barManager1, this.barButtonItem10, "barButtonItem10", "Satışlardan Üret", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barManager1, this.barButtonItem11, "barButtonItem11", "Tezgahtakileri Satışa Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barManager1, this.barButtonItem12, "barButtonItem12", "İlaveleri Depodan Düş", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
             this.barSubItem1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem11), new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem12)});
-            Oge(this.barSubItem1, "barSubItem1", "Gün Sonu İşlemleri", null);
-            Oge(this.barPDF, "barPDF", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barPDF_ItemClick));
-            Oge(this.barExcel, "barExcel", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barExcel_ItemClick));
-            Oge(this.barYazici, "barYazici", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick));
-            Oge(this.barButtonItem3, "barButtonItem3", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
-            Oge(this.barButtonItem8, "barButtonItem8", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            Oge(this.barManager1, this.barSubItem1, "barSubItem1", "Gün Sonu İşlemleri", null);
+            Oge(this.barManager1, this.barPDF, "barPDF", "PDF'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barPDF_ItemClick));
+            Oge(this.barManager1, this.barExcel, "barExcel", "Excel'e Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barExcel_ItemClick));
+            Oge(this.barManager1, this.barYazici, "barYazici", "Yazıcıya Gönder", new DevExpress.XtraBars.ItemClickEventHandler(this.barYazici_ItemClick));
+            Oge(this.barManager1, this.barButtonItem3, "barButtonItem3", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barManager1, this.barButtonItem8, "barButtonItem8", "Sütun Ekle", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
             this.repositoryItemComboBox2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus),
@@ -264,14 +249,14 @@ namespace DorneNo
             this.repositoryItemComboBox2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemComboBox2_ButtonClick);
             this.barEditItem3.Edit = this.repositoryItemComboBox2;
             this.barEditItem3.Width = 120;
-            Oge(this.barEditItem3, "barEditItem3", "Yerleşim", null);
+            Oge(this.barManager1, this.barEditItem3, "barEditItem3", "Yerleşim", null);
             this.barEditItem3.EditValueChanged += new System.EventHandler(this.barEditItem3_EditValueChanged);
-            Oge(this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
+            Oge(this.barManager1, this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
-            Oge(this.barCheckItem2, "barCheckItem2", "Barkodla Giriş", null);
+            Oge(this.barManager1, this.barCheckItem2, "barCheckItem2", "Barkodla Giriş", null);
             this.barCheckItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
             // barButtonItem7 has no handler: it is not placed
-            Oge(this.barButtonItem7, "barButtonItem7", "", null);
+            Oge(this.barManager1, this.barButtonItem7, "barButtonItem7", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.Text = "Araçlar";
@@ -293,11 +278,11 @@ namespace DorneNo
             new DevExpress.XtraBars.LinkPersistInfo(this.barEditItem3),
             new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem1, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.barCheckItem2)});
-            Oge(this.barStaticItem1, "barStaticItem1", "", null);
+            Oge(this.barManager1, this.barStaticItem1, "barStaticItem1", "", null);
             this.repositoryItemProgressBar1.Name = "repositoryItemProgressBar1";
             this.barEditItem2.Edit = this.repositoryItemProgressBar1;
             this.barEditItem2.Width = 200;
-            Oge(this.barEditItem2, "barEditItem2", "İlerleme", null);
+            Oge(this.barManager1, this.barEditItem2, "barEditItem2", "İlerleme", null);
             this.bar3.BarName = "Durum";
             this.bar3.DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom;
             this.bar3.Text = "Durum";

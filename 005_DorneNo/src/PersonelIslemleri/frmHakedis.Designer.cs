@@ -3,6 +3,7 @@
 // (gridHakedis over frPersonel) above the focused employee's timesheet (gridView1 over frPuantaj)
 // and cash payments (gridView2 over frKasaHareketleri); the tool bar holds the period, payments,
 // leave and printouts; the bulk payment panel pays the listed payments in one go.
+using static DorneNo.Tasarim;
 namespace DorneNo.PersonelIslemleri
 {
     partial class frmHakedis
@@ -10,59 +11,12 @@ namespace DorneNo.PersonelIslemleri
         private DorneNo.FKMDataset.FKMPersonel lorsaNorPersonel;
         private DevExpress.XtraGrid.Columns.GridColumn colSonHakedis;
 
-        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik)
-        {
-            oge.Name = ad;
-            oge.Caption = baslik;
-            oge.Id = this.barManager1.Items.Count;
-            this.barManager1.Items.Add(oge);
-        }
-
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 80;
-            v.Columns.Add(c);
-            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
-
-        private static void Tutarlar(params DevExpress.XtraGrid.Columns.GridColumn[] kolonlar)
-        {
-            foreach (var c in kolonlar)
-            {
-                c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c.DisplayFormat.FormatString = "n2";
-            }
-        }
-
-        private static void Toplam(params DevExpress.XtraGrid.Columns.GridColumn[] kolonlar)
-        {
-            foreach (var c in kolonlar)
-            {
-                c.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-                c.SummaryItem.DisplayFormat = "{0:n2}";
-            }
-        }
-
         private static void Secenek(System.Windows.Forms.Control kap, System.Windows.Forms.RadioButton r, string ad, string baslik, int x)
         {
             r.Name = ad;
             r.Text = baslik;
             r.SetBounds(x, 4, 86, 22);
             kap.Controls.Add(r);
-        }
-
-        private static void Etiket(System.Windows.Forms.Control kap, System.Windows.Forms.Control l, string ad, string baslik, int x, int y)
-        {
-            l.Name = ad;
-            l.Text = baslik;
-            l.Location = new System.Drawing.Point(x, y);
-            l.AutoSize = true;
-            kap.Controls.Add(l);
         }
 
         private void InitializeComponent()
@@ -313,29 +267,29 @@ namespace DorneNo.PersonelIslemleri
             this.bar2.Text = "Yazdır";
             this.bar2.DockRow = 3;
             this.bar2.Visible = false;
-            Oge(this.barEditItem1, "barEditItem1", "Başlangıç");
+            Oge(this.barManager1, this.barEditItem1, "barEditItem1", "Başlangıç");
             this.barEditItem1.Edit = this.repositoryItemDateEdit6;
             this.barEditItem1.Width = 100;
-            Oge(this.barEditItem2, "barEditItem2", "Bitiş");
+            Oge(this.barManager1, this.barEditItem2, "barEditItem2", "Bitiş");
             this.barEditItem2.Edit = this.repositoryItemDateEdit7;
             this.barEditItem2.Width = 100;
-            Oge(this.konsolideItem, "konsolideItem", "Tüm Şubeler");
+            Oge(this.barManager1, this.konsolideItem, "konsolideItem", "Tüm Şubeler");
             this.konsolideItem.Edit = this.repositoryItemCheckEdit1;
-            Oge(this.barButtonItem4, "barButtonItem4", "Önceki Dönem");
-            Oge(this.barButtonItem5, "barButtonItem5", "Bu Dönem");
-            Oge(this.barButtonItem6, "barButtonItem6", "Sonraki Dönem");
-            Oge(this.barButtonItem2, "barButtonItem2", "Toplu Ödeme");
-            Oge(this.barButtonItem9, "barButtonItem9", "Ödemeye Bankaya Yatacakları Yaz");
-            Oge(this.barButtonItem11, "barButtonItem11", "Karttaki Bilgileri Yaz");
-            Oge(this.barCheckItem1, "barCheckItem1", "Toplu Puantaj");
-            Oge(this.barButtonItem7, "barButtonItem7", "Toplu İzin Ver");
-            Oge(this.barButtonItem8, "barButtonItem8", "Personele İzin Ver");
-            Oge(this.barButtonItem1, "barButtonItem1", "Avans Fişi");
-            Oge(this.barYazıcı, "barYazıcı", "Hakedişleri Yazdır");
-            Oge(this.barButtonItem10, "barButtonItem10", "Puantajı Yazdır");
-            Oge(this.barButtonItem3, "barButtonItem3", "Ödemeleri Yazdır");
-            Oge(this.barExcel, "barExcel", "Excel'e Aktar");
-            Oge(this.barPDF, "barPDF", "PDF'e Aktar");
+            Oge(this.barManager1, this.barButtonItem4, "barButtonItem4", "Önceki Dönem");
+            Oge(this.barManager1, this.barButtonItem5, "barButtonItem5", "Bu Dönem");
+            Oge(this.barManager1, this.barButtonItem6, "barButtonItem6", "Sonraki Dönem");
+            Oge(this.barManager1, this.barButtonItem2, "barButtonItem2", "Toplu Ödeme");
+            Oge(this.barManager1, this.barButtonItem9, "barButtonItem9", "Ödemeye Bankaya Yatacakları Yaz");
+            Oge(this.barManager1, this.barButtonItem11, "barButtonItem11", "Karttaki Bilgileri Yaz");
+            Oge(this.barManager1, this.barCheckItem1, "barCheckItem1", "Toplu Puantaj");
+            Oge(this.barManager1, this.barButtonItem7, "barButtonItem7", "Toplu İzin Ver");
+            Oge(this.barManager1, this.barButtonItem8, "barButtonItem8", "Personele İzin Ver");
+            Oge(this.barManager1, this.barButtonItem1, "barButtonItem1", "Avans Fişi");
+            Oge(this.barManager1, this.barYazıcı, "barYazıcı", "Hakedişleri Yazdır");
+            Oge(this.barManager1, this.barButtonItem10, "barButtonItem10", "Puantajı Yazdır");
+            Oge(this.barManager1, this.barButtonItem3, "barButtonItem3", "Ödemeleri Yazdır");
+            Oge(this.barManager1, this.barExcel, "barExcel", "Excel'e Aktar");
+            Oge(this.barManager1, this.barPDF, "barPDF", "PDF'e Aktar");
             this.barManager1.MaxItemId = this.barManager1.Items.Count;
             this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemDateEdit6, this.repositoryItemDateEdit7, this.repositoryItemCheckEdit1 });
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {

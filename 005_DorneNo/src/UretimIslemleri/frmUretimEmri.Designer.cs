@@ -2,32 +2,12 @@
 // The day's production orders of the branch depot (frUretimEmri, gridEmir) over the consumption of
 // the focused order (frUretimEmriTuketim, gridTuketim); the tool bar holds the order's day, mouth
 // and unit, its printouts and production; pcSiparis takes the orders into the amounts.
+using static DorneNo.Tasarim;
 namespace DorneNo.UretimIslemleri
 {
     partial class frmUretimEmri
     {
         private DorneNo.FKMDataset.FKMUretimEmri lorsaNorUretimEmri;
-
-        private void Oge(DevExpress.XtraBars.BarItem oge, string ad, string baslik, DevExpress.XtraBars.ItemClickEventHandler isle)
-        {
-            oge.Name = ad;
-            oge.Caption = baslik;
-            oge.Id = this.barManager1.Items.Count;
-            this.barManager1.Items.Add(oge);
-            if (isle != null) oge.ItemClick += isle;
-        }
-
-        private static void Kolon(DevExpress.XtraGrid.Views.Grid.GridView v, DevExpress.XtraGrid.Columns.GridColumn c, string ad, string alan, string baslik, bool gorunur, bool duzenlenir)
-        {
-            c.Name = ad;
-            c.FieldName = alan;
-            c.Caption = baslik;
-            c.OptionsColumn.AllowEdit = duzenlenir;
-            c.Width = 80;
-            v.Columns.Add(c);
-            c.VisibleIndex = gorunur ? v.Columns.Count : -1;
-            c.Visible = gorunur;
-        }
 
         private void InitializeComponent()
         {
@@ -382,7 +362,7 @@ namespace DorneNo.UretimIslemleri
             this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rpsUretimTarihi, this.rpsTeslimTarihi, this.repositoryItemSpinEdit1, this.repositoryItemComboBox4 });
             this.barUretimTarihi.Edit = this.rpsUretimTarihi;
             this.barUretimTarihi.Width = 110;
-            Oge(this.barUretimTarihi, "barUretimTarihi", "Üretim Tarihi", null);
+            Oge(this.barManager1, this.barUretimTarihi, "barUretimTarihi", "Üretim Tarihi", null);
             this.repositoryItemSpinEdit1.MinValue = 1;
             this.repositoryItemSpinEdit1.MaxValue = 99;
             this.repositoryItemSpinEdit1.Name = "repositoryItemSpinEdit1";
@@ -390,14 +370,14 @@ namespace DorneNo.UretimIslemleri
             this.barUretimAgzi.Edit = this.repositoryItemSpinEdit1;
             this.barUretimAgzi.EditValue = 1;
             this.barUretimAgzi.Width = 60;
-            Oge(this.barUretimAgzi, "barUretimAgzi", "Üretim Ağzı", null);
-            Oge(this.barButtonItem9, "barButtonItem9", "Önceki Ağız", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
-            Oge(this.barButtonItem10, "barButtonItem10", "Sonraki Ağız", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
+            Oge(this.barManager1, this.barUretimAgzi, "barUretimAgzi", "Üretim Ağzı", null);
+            Oge(this.barManager1, this.barButtonItem9, "barButtonItem9", "Önceki Ağız", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem9_ItemClick));
+            Oge(this.barManager1, this.barButtonItem10, "barButtonItem10", "Sonraki Ağız", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem10_ItemClick));
             this.repositoryItemComboBox4.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.repositoryItemComboBox4.Name = "repositoryItemComboBox4";
             this.beImalatBirimi.Edit = this.repositoryItemComboBox4;
             this.beImalatBirimi.Width = 130;
-            Oge(this.beImalatBirimi, "beImalatBirimi", "İmalat Birimi", null);
+            Oge(this.barManager1, this.beImalatBirimi, "beImalatBirimi", "İmalat Birimi", null);
             this.rpsUretimTarihi.Name = "rpsUretimTarihi";
             this.rpsTeslimTarihi.Name = "rpsTeslimTarihi";
             this.bar3.BarName = "İş Emri Günü";
@@ -410,22 +390,22 @@ namespace DorneNo.UretimIslemleri
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem9),
             new DevExpress.XtraBars.LinkPersistInfo(this.barButtonItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.beImalatBirimi, true)});
-            Oge(this.barKopyala, "barKopyala", "Siparişlerden Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barKopyala_ItemClick));
-            Oge(this.barUret, "barUret", "Üret", new DevExpress.XtraBars.ItemClickEventHandler(this.barUret_ItemClick));
-            Oge(this.barButtonItem8, "barButtonItem8", "Üretilen Miktarları Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
-            Oge(this.barButtonItem12, "barButtonItem12", "Malzemeleri Depodan İste", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
-            Oge(this.barButtonItem11, "barButtonItem11", "Barkodla Üretim", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
-            Oge(this.barIsEmriBas, "barIsEmriBas", "İş Emri Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barIsEmriBas_ItemClick));
-            Oge(this.barButtonItem4, "barButtonItem4", "Günün İş Emirleri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
-            Oge(this.barButtonItem3, "barButtonItem3", "Üretim Listesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
-            Oge(this.barButtonItem7, "barButtonItem7", "Ürün Maliyeti", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
-            Oge(this.barButtonItem5, "barButtonItem5", "Üretim Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
-            Oge(this.barButtonItem6, "barButtonItem6", "Terazi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
-            Oge(this.barButtonItem1, "barButtonItem1", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
-            Oge(this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
+            Oge(this.barManager1, this.barKopyala, "barKopyala", "Siparişlerden Aktar", new DevExpress.XtraBars.ItemClickEventHandler(this.barKopyala_ItemClick));
+            Oge(this.barManager1, this.barUret, "barUret", "Üret", new DevExpress.XtraBars.ItemClickEventHandler(this.barUret_ItemClick));
+            Oge(this.barManager1, this.barButtonItem8, "barButtonItem8", "Üretilen Miktarları Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem8_ItemClick));
+            Oge(this.barManager1, this.barButtonItem12, "barButtonItem12", "Malzemeleri Depodan İste", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem12_ItemClick));
+            Oge(this.barManager1, this.barButtonItem11, "barButtonItem11", "Barkodla Üretim", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem11_ItemClick));
+            Oge(this.barManager1, this.barIsEmriBas, "barIsEmriBas", "İş Emri Yazdır", new DevExpress.XtraBars.ItemClickEventHandler(this.barIsEmriBas_ItemClick));
+            Oge(this.barManager1, this.barButtonItem4, "barButtonItem4", "Günün İş Emirleri", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick));
+            Oge(this.barManager1, this.barButtonItem3, "barButtonItem3", "Üretim Listesi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick));
+            Oge(this.barManager1, this.barButtonItem7, "barButtonItem7", "Ürün Maliyeti", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick));
+            Oge(this.barManager1, this.barButtonItem5, "barButtonItem5", "Üretim Barkodları", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick));
+            Oge(this.barManager1, this.barButtonItem6, "barButtonItem6", "Terazi", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick));
+            Oge(this.barManager1, this.barButtonItem1, "barButtonItem1", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
+            Oge(this.barManager1, this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
             // barButtonItem2 has no handler: it is not placed
-            Oge(this.barButtonItem2, "barButtonItem2", "", null);
+            Oge(this.barManager1, this.barButtonItem2, "barButtonItem2", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockRow = 1;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;

@@ -510,19 +510,6 @@ namespace DorneNo
             this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3, this.xtraTabPage4 });
             this.xtraTabControl1.Click += new System.EventHandler(this.xtraTabControl1_Click);
             // 
-            // left over from the card's first layout, not placed: no code of the card uses them
-            // 
-            this.eoTxtBox6.Name = "eoTxtBox6";
-            this.label1.Name = "label1";
-            this.label2.Name = "label2";
-            this.label17.Name = "label17";
-            this.lblUrunMalzemeAdi.Name = "lblUrunMalzemeAdi";
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton2.Name = "radioButton2";
-            this.simpleButton5.Name = "simpleButton5";
-            this.simpleButton6.Name = "simpleButton6";
-            this.simpleButton7.Name = "simpleButton7";
-            // 
             // frmBayiAdresNew
             // 
             this.ClientSize = new System.Drawing.Size(1000, 650);

@@ -385,9 +385,6 @@ namespace DorneNo
             this.ceDunkuMiktar.EditValue = false;
             Oge(this.barManager1, this.ceDunkuMiktar, "ceDunkuMiktar", "Dünkü Miktarlar", null);
             this.ceDunkuMiktar.EditValueChanged += new System.EventHandler(this.ceDunkuMiktar_EditValueChanged);
-            // barCheckItem2 and barButtonItem25 have no handler: they are not placed
-            Oge(this.barManager1, this.barCheckItem2, "barCheckItem2", "", null);
-            Oge(this.barManager1, this.barButtonItem25, "barButtonItem25", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.Text = "Araçlar";

@@ -24,7 +24,6 @@ namespace DorneNo
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.components = new System.ComponentModel.Container();
             this.fieldservisNo = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldDagitimBirimiAdi = new DevExpress.XtraPivotGrid.PivotGridField();
             this.pivotGridField1 = new DevExpress.XtraPivotGrid.PivotGridField();

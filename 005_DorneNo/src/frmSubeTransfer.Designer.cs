@@ -326,9 +326,6 @@ namespace DorneNo
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(110, 24);
             this.dateTimePicker1.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
-            this.panel2.Location = new System.Drawing.Point(205, 0);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(1, 1);
             var dugmeler = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Right, Width = 800, FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft };
             Dugme(dugmeler, this.simpleButton1, "simpleButton1", "Listeyi Yazdır");
             Dugme(dugmeler, this.simpleButton3, "simpleButton3", "Transfer Fişi Yazdır");
@@ -347,7 +344,6 @@ namespace DorneNo
             this.panel1.Controls.Add(dugmeler);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Controls.Add(this.dateTimePicker1);
-            this.panel1.Controls.Add(this.panel2);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(1000, 36);
@@ -399,13 +395,12 @@ namespace DorneNo
             Oge(this.layoutControlItem8, this.panelControl1, "layoutControlItem8", "", 425, 30, 575, 36);
             Oge(this.layoutControlItem2, this.buttonYerlesimiPanel2, "layoutControlItem2", "", 0, 70, 200, 130);
             Oge(this.layoutControlItem3, this.buttonYerlesimiPanel1, "layoutControlItem3", "", 205, 70, 795, 130);
-            Oge(this.layoutControlItem4, null, "layoutControlItem4", "", 0, 0, 0, 0);
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.GroupBordersVisible = false;
             this.layoutControlGroup1.Size = new System.Drawing.Size(1000, 200);
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem10, this.layoutControlItem1, this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem7,
-            this.layoutControlItem9, this.layoutControlItem8, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4});
+            this.layoutControlItem9, this.layoutControlItem8, this.layoutControlItem2, this.layoutControlItem3});
             this.layoutControl1.Root = this.layoutControlGroup1;
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.layoutControl1.Name = "layoutControl1";

@@ -255,8 +255,6 @@ namespace DorneNo
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
             Oge(this.barManager1, this.barCheckItem2, "barCheckItem2", "Barkodla Giriş", null);
             this.barCheckItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
-            // barButtonItem7 has no handler: it is not placed
-            Oge(this.barManager1, this.barButtonItem7, "barButtonItem7", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.Text = "Araçlar";

@@ -245,7 +245,7 @@ namespace DorneNo.PersonelIslemleri
             ((System.ComponentModel.ISupportInitialize)(this.radioGroup1)).BeginInit();
             this.SuspendLayout();
             // tool bar: the payroll's output, payments, periods, leave and the timesheet's printouts
-            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1, this.bar4, this.bar3, this.bar2 });
+            this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
             this.barManager1.DockControls.Add(this.barDockControlTop);
             this.barManager1.DockControls.Add(this.barDockControlBottom);
             this.barManager1.DockControls.Add(this.barDockControlLeft);
@@ -255,18 +255,6 @@ namespace DorneNo.PersonelIslemleri
             this.bar1.BarName = "Hakediş";
             this.bar1.Text = "Hakediş";
             this.bar1.DockRow = 0;
-            this.bar4.BarName = "bar4";
-            this.bar4.Text = "Dönem";
-            this.bar4.DockRow = 1;
-            this.bar4.Visible = false;
-            this.bar3.BarName = "bar3";
-            this.bar3.Text = "İzin";
-            this.bar3.DockRow = 2;
-            this.bar3.Visible = false;
-            this.bar2.BarName = "bar2";
-            this.bar2.Text = "Yazdır";
-            this.bar2.DockRow = 3;
-            this.bar2.Visible = false;
             Oge(this.barManager1, this.barEditItem1, "barEditItem1", "Başlangıç");
             this.barEditItem1.Edit = this.repositoryItemDateEdit6;
             this.barEditItem1.Width = 100;
@@ -502,7 +490,6 @@ namespace DorneNo.PersonelIslemleri
             this.exceleAktarToolStripMenuItem.Text = "Excel'e Aktar";
             this.yazıcıyaGönderToolStripMenuItem.Text = "Yazıcıya Gönder";
             this.yerleşimiSıfırlaToolStripMenuItem.Text = "Yerleşimi Sıfırla";
-            this.görünümAyarlarıToolStripMenuItem.Text = "Görünüm";
             this.görünümAyarlarıToolStripMenuItem1.Text = "Görünüm Ayarları";
             this.yedekleToolStripMenuItem.Text = "Yerleşimi Yedekle";
             this.geriYükleToolStripMenuItem.Text = "Yedekten Geri Yükle";

@@ -404,8 +404,6 @@ namespace DorneNo.UretimIslemleri
             Oge(this.barManager1, this.barButtonItem1, "barButtonItem1", "Yerleşimi Sıfırla", new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick));
             Oge(this.barManager1, this.barCheckItem1, "barCheckItem1", "Kiosk Modu", null);
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
-            // barButtonItem2 has no handler: it is not placed
-            Oge(this.barManager1, this.barButtonItem2, "barButtonItem2", "", null);
             this.bar1.BarName = "Araçlar";
             this.bar1.DockRow = 1;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;

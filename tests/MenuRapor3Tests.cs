@@ -23,26 +23,10 @@ namespace Tests
     public class MenuRapor3Tests : Oturum
     {
         const string Master = "Rapor3Master", Firma = "Rapor3Firma";
-        static readonly DateTime dun = DateTime.Today.AddDays(-1), bugun = DateTime.Today;
-        static string T(DateTime d, int saat) { return d.AddHours(saat).ToString("yyyyMMddHHmmss"); }
+        DateTime dun => bugun.AddDays(-1);
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(Master, "SCRIPT.sql");
-            SchemaDb.Olustur(Firma, "FIRMA.sql");
-            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Master));
-            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + Firma + "', 'Rapor Fırını') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'MERKEZ', 'Merkez') " +
-                     "INSERT INTO frSubeler(firmaKodu, subeKodu, subeUnvani) VALUES('" + Firma + "', 'SAHIL', 'Sahil Şubesi') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'ANA') " +
-                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + Firma + "', 'MERKEZ', 'YAN') " +
-                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
-            m.Close();
-            var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
-            // cards: 1, 2 dealers (2 a sub-dealer of 1), 3 a supplier, 4, 5 counter customers
-            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, aktifPasif, subeKodu) VALUES " +
-                     "(1, 'Merkez Bayi', 'Merkez Bayi Ltd', 1, 1, 1, 'MERKEZ'), (2, 'Bakkal', 'Bakkal Ali', 1, 1, 1, 'MERKEZ'), (3, 'Değirmen', 'Değirmen AŞ', 3, 0, 1, 'MERKEZ'), " +
-                     "(4, 'Ayşe Hanım', 'Ayşe Hanım', 7, 0, 1, 'MERKEZ'), (5, 'Can Bey', 'Can Bey', 7, 0, 1, 'MERKEZ') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
-            c.Kaydet("SET IDENTITY_INSERT frUrun ON INSERT INTO frUrun(urunID, urunAdi, urunMalzeme, aktifPasif) VALUES(1, 'Ekmek', 'U', 1), (2, 'Simit', 'U', 1), (3, 'Un', 'M', 1) SET IDENTITY_INSERT frUrun OFF");
+            SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("MERKEZ", "Merkez"), ("SAHIL", "Sahil Şubesi") }, ("MERKEZ", "ANA"), ("MERKEZ", "YAN"));
             return true;
         });
 
@@ -50,63 +34,8 @@ namespace Tests
         {
             Baglan(harici: false, hariciAyari: false);
             Giris("MERKEZ");
-            GlobalDegiskenler.ParametreOku();
-            Yazici.YaziciOku();
-            GlobalDegiskenler.BarkodOku();
-            Genel.baglanti.Kaydet("DELETE FROM frSevkiyat; DELETE FROM frKasaHareketleri; DELETE FROM frGunlukUretim; DELETE FROM frMalzemeHareket; DELETE FROM frGelenFaturaHeader; " +
-                "DELETE FROM frGelenFaturaDetay; DELETE FROM frSiparis; DELETE FROM frSubeTransfer; DELETE FROM frSertifika; DELETE FROM frBakiye; DELETE FROM frDagitimBirimleri; " +
-                "DELETE FROM frServisDuzenleme; DELETE FROM frBayiAlis");
-        }
-
-        // The main window opened, the item of that caption on its menu or tool bar clicked; the
-        // window it opened.
-        Form Menuden(string baslik)
-        {
-            Form f = MenudenAc(AnaMenu(), baslik);
-            Assert.True(hata == null, hata);
-            Assert.NotNull(f);
-            return f;
-        }
-
-        // A report on FKMRaporlar.RaporFormu: its range yesterday..today, the picker set, "Listele".
-        static DataTable Listele(Form f, object secim = null)
-        {
-            Alan<DateEdit>(f, "dateEdit1").EditValue = dun;
-            Alan<DateEdit>(f, "dateEdit2").EditValue = bugun;
-            if (secim != null) Alan<LookUpEdit>(f, "lookUpEdit1").EditValue = secim;
-            Alan<SimpleButton>(f, "simpleButton1").PerformClick();
-            return (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
-        }
-
-        // A statement window: the period yesterday..today, the card picked in the bar's lookup;
-        // the statement's rows.
-        static List<DataRow> Ekstre(Form f, string baslangic, string bitis, long kart)
-        {
-            Alan<BarEditItem>(f, baslangic).EditValue = dun;
-            Alan<BarEditItem>(f, bitis).EditValue = bugun;
-            ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = kart;
-            return Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
-        }
-
-        static void Kaydet(string sql, params object[] degerler)
-        {
-            Genel.baglanti.Kaydet(sql, degerler.Select((d, i) => new SqlParameter("@p" + i, d)).ToArray(), false);
-        }
-
-        // The supplier's two days: 50 kg of flour on a purchase invoice yesterday (as
-        // frmGelenFaturaGirisi writes it: header, line, material movement, balance), 100 paid to it
-        // from the daily till today.
-        static void TedarikciHareketleri()
-        {
-            long fatura = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, iade, tutar) " +
-                "VALUES(3, 'Değirmen AŞ', 'GF', 1, @p0, 0, 300) SELECT SCOPE_IDENTITY()", new SqlParameter[] { new SqlParameter("@p0", dun) }, false));
-            Kaydet("INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, depo, adet, birimFiyat, tutar, kdvTutari, kdvliTutar, iade) VALUES(@p0, 3, 'ANA', 50, 6, 300, 0, 300, 0)", fatura);
-            Kaydet("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu, irsaliyeID) " +
-                "VALUES(3, 'ANA', @p0, 'Giriş', 'Fatura', 3, 50, 6, 300, '', 'GF-1', 'MERKEZ', @p1)", dun, fatura);
-            new clsBakiyeIslemleriZT().AlacakDonemTutarArttir("Tedarikçi", 3, dun.Year, dun.Month.ToString(), 300);
-            Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khSubeKodu) " +
-                "VALUES(@p0, 'Günlük Kasa', 'Günlük Kasa', 'Nakit', 'Gider', 'Tedarikçi', 3, 'Değirmen', 100, 'MERKEZ')", T(bugun, 11));
-            new clsBakiyeIslemleriZT().BorcDonemTutarArttir("Tedarikçi", 3, bugun.Year, bugun.Month.ToString(), 100);
+            Oku();
+            Booking2.IsleriSil();
         }
 
         // Depo Durum Raporu: what each depot has left, typed as "Elde Kalan" on its production
@@ -156,7 +85,7 @@ namespace Tests
             long tedarikci = TedarikciIsleri(ana);
             foreach (string baslik in new[] { "Tedarikçi Hareketleri", "Tedarikçi Fatura Listesi", "Tedarikçi Şube Hareketleri", "Tedarikçi Şube Fatura Listesi" })
             {
-                List<DataRow> ekstre = Ekstre(MenudenAc(ana, baslik), "barbslTarih", "barBtsTarih", tedarikci);
+                List<DataRow> ekstre = Booking2.Ekstre(MenudenAc(ana, baslik), "barbslTarih", dun, "barBtsTarih", bugun, tedarikci);
                 Assert.True(hata == null, baslik + ": " + hata);
                 Assert.Equal(new[] { 324m, 100m, -224m }, new[] { ekstre.Sum(r => r.Field<decimal>("tahsilat")), ekstre.Sum(r => r.Field<decimal>("tutar")), ekstre.Last().Field<decimal>("sonBakiye") });
             }
@@ -206,7 +135,7 @@ namespace Tests
             Giris("MERKEZ");
             foreach (string baslik in new[] { "Tahsilat Raporu", "Faturalı Tahsilat Raporu" })
             {
-                DataTable dt = Listele(MenudenAc(ana, baslik));
+                DataTable dt = Booking2.Rapor(MenudenAc(ana, baslik), dun, bugun);
                 Assert.Equal(new[] { "Simitçi 20", "Simitçi 30" }, dt.Rows.Cast<DataRow>().Select(r => r["bayi"] + " " + Convert.ToDecimal(r["tahsilatTutari"]).ToString("0.##")).OrderBy(x => x));
             }
             Assert.True(hata == null, hata);

@@ -344,6 +344,30 @@ namespace Tests
         }
     
 
+        // A purchase invoice of two lines credits its supplier with its total once: each line
+        // saved takes back what the invoice had credited before and credits what it holds now.
+        [SchemaFact]
+        public void APurchaseInvoiceCreditsItsSupplierWithItsTotal()
+        {
+            Calistir("DELETE FROM frGelenFaturaHeader; DELETE FROM frGelenFaturaDetay; DELETE FROM frMalzemeHareket; DELETE FROM frUrun; DELETE FROM frBayiFirinFabrika; DELETE FROM frBakiye");
+            long un = Urun("Un", 22m, 0m, "M"), maya = Urun("Maya", 5m, 18m, "M");
+            long tedarikci = Tedarikci("Değirmen");
+            var (f, toplam) = GelenFatura(AnaMenu(), tedarikci, "DG", "1002", (un, 50m), (maya, 12.5m));
+            Assert.Equal("1.173,75", toplam);
+            Assert.Equal(1173.75m, Ondalik("SELECT SUM(bPeriod13ToplamAlacak) - SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Tedarikçi' AND bTipId = " + tedarikci));
+        }
+
+        // The grid's empty new line, moved to after the last line typed, is no line of the
+        // invoice: Kaydet saves the two lines typed and nothing beside them.
+        [SchemaFact]
+        public void ATwoLinePurchaseInvoiceSavesNoEmptyLine()
+        {
+            Calistir("DELETE FROM frGelenFaturaHeader; DELETE FROM frGelenFaturaDetay; DELETE FROM frMalzemeHareket; DELETE FROM frUrun; DELETE FROM frBayiFirinFabrika");
+            long un = Urun("Un", 20m, 8m, "M"), maya = Urun("Maya", 5m, 18m, "M");
+            GelenFatura(AnaMenu(), Tedarikci("Değirmen"), "DG", "1003", (un, 10m), (maya, 4m));
+            Assert.Equal(new[] { un, maya }, Genel.baglanti.dtVeriGoster("SELECT malzemeID FROM frGelenFaturaDetay ORDER BY ID", null, false).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0] is DBNull ? 0 : r[0])));
+        }
+
         // A free sales invoice ("Satış Faturası Düzenleme"): the branch's default invoice series
         // and its next number are filled in, the dealer is picked, "Fatura Satırları" shows the
         // lines; a product picked by name on the new line takes the dealer's price and the

@@ -232,7 +232,7 @@ namespace DorneNo
             {
                 //önce eski satır bilgileri çıkartılıyor
                 if (GelenFatura)
-                     bakiye.AlacakDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar * -1);
+                     bakiye.AlacakDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar);
                 else if (iade)
                     bakiye.BorcDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar);
                 else
@@ -274,6 +274,12 @@ namespace DorneNo
                     hareket.kaynakID = this.firmaID;
                     hareket.save();
                 }
+                // The movements just written are credited (a return debited) in their place.
+                decimal yeni = Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0) from frMalzemeHareket Where irsaliyeID=@irsaliyeID AND kaynakTipi in ('İrsaliye','Fatura') AND islemTipi='" + (iade ? "Çıkış" : "Giriş") + "'", new SqlParameter[] { Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, ID, 0) }, false));
+                if (GelenFatura || !iade)
+                    bakiye.AlacakDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);
+                else
+                    bakiye.BorcDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);
             }
         }
 

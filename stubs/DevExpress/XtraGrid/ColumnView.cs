@@ -167,6 +167,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             // A column added to the table (a fill that brings more columns) is bound like the others.
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded && IsAttached) { Attach(); return; }
+            // An untouched new item row is no data: posted by others (a binding source's EndEdit), it is taken back.
+            if (newItem is DataRowView nr && !nr.IsNew) { newItem = null; nr.Row.Delete(); grid.AllowUserToAddRows = AllowUserToAddRows; }
             summaryDirty = true;
             GridControl?.Footer.Invalidate();
             // Rows filled in or taken away move the focus (to the first row, or to none) as in DevExpress.

@@ -91,6 +91,18 @@ namespace Tests
             }
         }
 
+        // Tedarikçi Hareketleri: the bar's closing balance is the statement's last balance, the
+        // purchase invoice counted as in the rows.
+        [SchemaFact]
+        public void TheSupplierStatementsBarClosesAtItsLastBalance()
+        {
+            var ana = AnaMenu();
+            long tedarikci = TedarikciIsleri(ana);
+            Form f = MenudenAc(ana, "Tedarikçi Hareketleri");
+            decimal son = Booking2.Ekstre(f, "barbslTarih", dun, "barBtsTarih", bugun, tedarikci).Last().Field<decimal>("sonBakiye");
+            Assert.Equal(son, Convert.ToDecimal(Alan<BarEditItem>(f, "barKapanisBak").EditValue));
+        }
+
         // Takvim, Rapor page: the counter customers' box takes the invoices of counter customers
         // only ("Satış Faturası Düzenleme": a counter customer's, a dealer's) and their payments into
         // the cash book, not the counter takings booked without a card (as the POS screen books a sale

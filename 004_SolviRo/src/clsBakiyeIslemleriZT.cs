@@ -221,9 +221,14 @@ namespace SolviRo
         private const string Kendisi = "@id";
         private const string AltBayileri = "SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = @id AND ID <> @id";
 
+        /// <summary>
+        /// A card's deliveries and cash-book movements; a card other than a dealer or counter customer
+        /// (a supplier's statement) also has its purchase invoices, as FirinBakiyeHesapla counts them.
+        /// </summary>
         public static void BayiBakiyeHesapla(long id, string bTip, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak, bool subesiz = true)
         {
             Sevkiyat(Kendisi, false, subesiz, id, bTip, t1, t2, ref borc, ref alacak);
+            if (id != 0 && bTip != "Bayi" && bTip != "POS Müşterisi") Faturalar(id, t1, t2, ref borc, ref alacak);
             Kasa(Kendisi, id, bTip, t1, t2, ref borc, ref alacak);
         }
 
@@ -254,6 +259,12 @@ namespace SolviRo
         /// </summary>
         public static void FirinBakiyeHesapla(long id, string bTip, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak)
         {
+            Faturalar(id, t1, t2, ref borc, ref alacak);
+            Kasa(Kendisi, id, bTip, t1, t2, ref borc, ref alacak);
+        }
+
+        private static void Faturalar(long id, DateTime t1, DateTime t2, ref decimal borc, ref decimal alacak)
+        {
             string sql = "SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0) FROM frMalzemeHareket WHERE kaynakID = @id AND kaynakTipi = 'Fatura' AND " +
                 "islemTarihi >= @d1 AND islemTarihi < @d2 AND islemTipi = @islemTipi";
             foreach (string islemTipi in new[] { "Giriş", "Çıkış" })
@@ -262,7 +273,6 @@ namespace SolviRo
                     P("@d1", SqlDbType.DateTime, t1.Date), P("@d2", SqlDbType.DateTime, t2.Date.AddDays(1)), P("@islemTipi", SqlDbType.VarChar, islemTipi)), 0m));
                 if (islemTipi == "Giriş") alacak += tutar; else borc += tutar;
             }
-            Kasa(Kendisi, id, bTip, t1, t2, ref borc, ref alacak);
         }
 
         // Callers pass the totals with out as well as ref; the object parameter only tells the two apart.

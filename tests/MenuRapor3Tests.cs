@@ -103,6 +103,16 @@ namespace Tests
             Assert.Equal(son, Convert.ToDecimal(Alan<BarEditItem>(f, "barKapanisBak").EditValue));
         }
 
+        // BA Listesi: the supplier with its one purchase invoice and its amount before VAT.
+        [SchemaFact]
+        public void TheBaListShowsThePurchaseInvoicesAmount()
+        {
+            var ana = AnaMenu();
+            long tedarikci = TedarikciIsleri(ana);
+            DataRow r = Booking2.Rapor(MenudenAc(ana, "BA Listesi"), dun, bugun).Rows.Cast<DataRow>().Single();
+            Assert.Equal((tedarikci, 1, 300m), (Convert.ToInt64(r["ID"]), Convert.ToInt32(r["belgeSayisi"]), Convert.ToDecimal(r["tutar"])));
+        }
+
         // Takvim, Rapor page: the counter customers' box takes the invoices of counter customers
         // only ("Satış Faturası Düzenleme": a counter customer's, a dealer's) and their payments into
         // the cash book, not the counter takings booked without a card (as the POS screen books a sale

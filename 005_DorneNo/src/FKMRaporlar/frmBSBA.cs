@@ -6,7 +6,8 @@ namespace DorneNo.FKMRaporlar
 {
     // BS / BA list: per counter-party, the number of invoices and their amount before VAT in the
     // date range (one month, as the declaration is made). "BS": sales invoices to dealers
-    // (vwFaturaICMAL); "BA": purchase invoices from suppliers (frGelenFaturaHeader, returns left out).
+    // (vwFaturaICMAL); "BA": purchase invoices from suppliers (their lines in frGelenFaturaDetay,
+    // returns left out).
     public class frmBSBA : RaporFormu
     {
         private readonly string _tip;
@@ -22,8 +23,8 @@ namespace DorneNo.FKMRaporlar
             if (_tip == "BA")
                 Genel.baglanti.dtVeriDoldur(dt,
                     "SELECT h.firmaID AS ID, MAX(h.firmaUnvan) AS unvan, f.vergiDairesi, f.vergiNumarasi, f.tcKimlikNumarasi, " +
-                    "   COUNT(*) AS belgeSayisi, SUM(h.tutar) AS tutar " +
-                    "FROM frGelenFaturaHeader h LEFT JOIN frBayiFirinFabrika f ON f.ID = h.firmaID " +
+                    "   COUNT(DISTINCT h.ID) AS belgeSayisi, SUM(ISNULL(d.kdvliTutar, 0) - ISNULL(d.kdvTutari, 0)) AS tutar " +
+                    "FROM frGelenFaturaHeader h LEFT JOIN frGelenFaturaDetay d ON d.gelenFaturaID = h.ID LEFT JOIN frBayiFirinFabrika f ON f.ID = h.firmaID " +
                     "WHERE h.iade = 0 AND dbo.KISATARIH(h.faturaTarihi) BETWEEN @ilkTarih AND @sonTarih " +
                     "GROUP BY h.firmaID, f.vergiDairesi, f.vergiNumarasi, f.tcKimlikNumarasi ORDER BY unvan", Parametreler());
             else

@@ -141,6 +141,26 @@ namespace Tests
             Assert.Equal(new[] { 30.3m, 14m, 16.3m }, new[] { "txtPOSBorc", "txtPOSAlacak", "txtPOSBakiye" }.Select(k => Convert.ToDecimal(Alan<TextEdit>(f, k).Text)));
         }
 
+        // Müşteri Ekstresi and Borç Alacak Listesi: a counter customer's sales invoice typed in "Satış
+        // Faturası Düzenleme" is a row of its statement, and both balances take it less the payment
+        // into the cash book.
+        [SchemaFact]
+        public void TheCustomerStatementHoldsItsSalesInvoice()
+        {
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '600', 'True', 'MERKEZ')");
+            long pogaca = Urun("Poğaça", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pogaca + ", 'MERKEZ', 'ANA')");
+            long musteri = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('Nevin Hanım', 'Nevin Hanım', 7, 1, 'MERKEZ') SELECT SCOPE_IDENTITY()"));
+            var ana = AnaMenu();
+            SatisFaturasi(ana, musteri, ("Poğaça", 4m)).Item1.Close();
+            Assert.Empty(KasaHareketi(ana, "Gelir", "POS Müşterisi", musteri, 8m));
+            Form f = MenudenAc(ana, "Müşteri Ekstresi");
+            List<DataRow> ekstre = Booking2.Ekstre(f, "barBaslangic", dun, "barBitis", bugun, musteri);
+            Assert.Equal((20.2m, 8m, 12.2m), (ekstre.Sum(r => r.Field<decimal>("tutar")), ekstre.Sum(r => r.Field<decimal>("tahsilat")), ekstre.Last().Field<decimal>("sonBakiye")));
+            DataRow r0 = Booking2.Rapor(MenudenAc(ana, "Borç Alacak Listesi"), dun, bugun).Rows.Cast<DataRow>().Single();
+            Assert.Equal((musteri, 12.2m), (Convert.ToInt64(r0["ID"]), Convert.ToDecimal(r0["bakiye"])));
+        }
+
         // Tahsilat Raporu and Faturalı Tahsilat Raporu: the collection taken on an invoiced delivery
         // and a dealer's payment into the branch's cash book; a payment into the other branch's
         // cash book is left out.

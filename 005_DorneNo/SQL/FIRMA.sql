@@ -1603,7 +1603,8 @@ END
 GO
 
 -- Balance of a counter customer between two dates: counter sales on the customer's account less
--- receipt discounts, plus cash movements for the customer, less the money received ('Gelir').
+-- receipt discounts, plus its sales invoices (frSevkiyat, less returns and collections taken with
+-- them), plus cash movements for the customer, less the money received ('Gelir').
 CREATE FUNCTION [dbo].[BAKIYE] (@ID BIGINT, @TARIH1 DATETIME, @TARIH2 DATETIME)
 RETURNS DECIMAL(28, 8)
 AS
@@ -1627,6 +1628,10 @@ BEGIN
         SELECT MAX(ISNULL(iskontoTutari3, 0)) AS iskonto FROM frGunlukTezgahSatis WHERE musteriID = @ID AND iptal = 0
             AND dbo.KISATARIH(islemTarihi) BETWEEN dbo.KISATARIH(@TARIH1) AND dbo.KISATARIH(@TARIH2) GROUP BY fisID
     ) AS i
+
+    SELECT @satis = @satis + ISNULL(SUM(ISNULL(toplamTutar, 0) - ISNULL(toplamIadeTutari, 0) - ISNULL(toplamBayatIadeTutari, 0) - ISNULL(tahsilatTutari, 0)), 0)
+        FROM frSevkiyat WHERE frBayiNo = @ID
+            AND dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)) BETWEEN dbo.KISATARIH(@TARIH1) AND dbo.KISATARIH(@TARIH2)
 
     SELECT @kasa = ISNULL(SUM(CASE WHEN khIslemTuru = 'Gelir' THEN -khIslemTutari ELSE khIslemTutari END), 0)
         FROM frKasaHareketleri

@@ -312,6 +312,36 @@ namespace DorneNo.Tanimlamalar
         /// The same two reads as TezgahSatisOku, against frGunlukTezgahSatis. The sale lines here
         /// have no birimFiyat &gt; 0 filter, so zero-priced lines are listed.
         /// </summary>
+        /// <summary>
+        /// The customer's sales invoice lines ("Satış Faturası Düzenleme" books them in frSevkiyat):
+        /// the line's total is a sale, a collection taken with it a payment.
+        /// </summary>
+        private void FaturaOku()
+        {
+            System.Data.DataTable dtGelen = SolviRo.Genel.baglantiServer.dtVeriGoster("SELECT dbo.TARIHDONUSTUR(servisTarihi) AS tarih, ISNULL(faturaSeriNo, '') + ISNULL(faturaSiraNo, '') AS faturaNo, urunNO, urunAdi, DagitimBirimiAdi, ondalikFiyati, satisMiktari, toplamTutar, tahsilatTutari, subeKodu FROM frSevkiyat " +
+                "WHERE frBayiNo = @id AND dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)) BETWEEN dbo.KISATARIH(@tarih1) AND dbo.KISATARIH(@tarih2)" + (GlobalDegiskenler.POSMusterisiSubesiz ? "" : " AND subeKodu = @subeKodu"),
+                new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@id", System.Data.SqlDbType.BigInt, _BayiKodu, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, barBaslangic.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, barBitis.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.SubeKodu ?? "", 0) }, false);
+            foreach (System.Data.DataRow r in dtGelen.Rows)
+            {
+                System.Data.DataRow row = tmpTable.NewRow();
+                row["altBayiKodu"] = row["bayiKodu"] = _BayiKodu.ToString();
+                row["altBayiAdi"] = row["bayiAdi"] = _BayiAdi.ToString();
+                row["tarih"] = Convert.ToDateTime(r["tarih"]);
+                row["aciklama"] = r["faturaNo"] + " NOLU FATURA";
+                row["FaturaNo"] = r["faturaNo"];
+                row["urunKodu"] = r["urunNO"];
+                row["aciklama2"] = r["urunAdi"].ToString();
+                row["dagitimBirimi"] = r["DagitimBirimiAdi"].ToString();
+                row["fiyati"] = Convert.ToDecimal(Fonksiyonlar.DBValue(r["ondalikFiyati"], 0m));
+                row["verilenMiktar"] = Convert.ToDecimal(Fonksiyonlar.DBValue(r["satisMiktari"], 0m));
+                row["tutar"] = Convert.ToDecimal(Fonksiyonlar.DBValue(r["toplamTutar"], 0m));
+                row["tahsilat"] = Convert.ToDecimal(Fonksiyonlar.DBValue(r["tahsilatTutari"], 0m));
+                row["alinanMiktar"] = 0;
+                row["subeKodu"] = r["subeKodu"].ToString();
+                tmpTable.Rows.Add(row);
+            }
+        }
+
         private void GunlukTezgahSatisOku()
         {
             System.Data.DataTable dtGelen = SolviRo.Genel.baglantiServer.dtVeriGoster("select    frGunlukTezgahSatis.fisID,    frGunlukTezgahSatis.islemTarihi AS tarih,    frPersonel.adi + ' ' + frPersonel.soyadi AS garson,    frGunlukTezgahSatis.urunID,    frUrun.urunAdi,    frGunlukTezgahSatis.miktar,    frGunlukTezgahSatis.birimFiyat,    frGunlukTezgahSatis.tutar,    frGunlukTezgahSatis.subeKodu from frGunlukTezgahSatis LEFT JOIN frPersonel ON frPersonel.personel_ID = frGunlukTezgahSatis.garsonID LEFT JOIN frUrun ON frUrun.urunID = frGunlukTezgahSatis.urunID WHERE " + (GlobalDegiskenler.POSMusterisiSubesiz ? "" : "   frGunlukTezgahSatis.subeKodu = @subeKodu AND ") + "   frGunlukTezgahSatis.musteriID = " + long.Parse(_BayiKodu.ToString()).ToString() + " AND frGunlukTezgahSatis.iptal = 0 AND    dbo.KISATARIH(frGunlukTezgahSatis.islemTarihi) BETWEEN dbo.KISATARIH(@tarih1) AND dbo.KISATARIH(@tarih2) ", new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, barBaslangic.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, barBitis.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.SubeKodu ?? "", 0) }, false);
@@ -402,6 +432,7 @@ namespace DorneNo.Tanimlamalar
 
             TezgahSatisOku();
             GunlukTezgahSatisOku();
+            FaturaOku();
 
 
             // First pass: copies the string rows into the typed dtCariEkstresi so that "tarih"

@@ -61,7 +61,10 @@ namespace DorneNo.FKMDataset.FKMBakiyeDSTableAdapters
                 {
                     "SELECT * FROM frBakiye WHERE (bTip = @bTip) AND (subeKodu = @subeKodu) AND (bIslemYili = @bIslemYili)",
                     "SELECT b.*, f.unvan AS gercekUnvani FROM frBakiye AS b LEFT OUTER JOIN frBayiFirinFabrika AS f ON f.ID = b.bTipId WHERE (b.bTip = @bTip) AND (b.subeKodu = @subeKodu) AND (b.bIslemYili = @bIslemYili)",
-                    "SELECT b.*, f.unvan AS gercekUnvani FROM frBakiye AS b INNER JOIN frBayiFirinFabrika AS f ON f.ID = b.bTipId WHERE (b.bTip = @bTip) AND (b.subeKodu = @subeKodu) AND (b.bIslemYili = @bIslemYili) AND (f.anaBayiID = f.ID)",
+                    // each balance of a main dealer and of its sub-dealers, under the main dealer
+                    "SELECT b.bId, b.bTip, b.bIslemYili, b.bSonIslemTarihi, b.bPeriod01Borc, b.bPeriod01Alacak, b.bPeriod02Borc, b.bPeriod02Alacak, b.bPeriod03Borc, b.bPeriod03Alacak, b.bPeriod04Borc, b.bPeriod04Alacak, b.bPeriod05Borc, b.bPeriod05Alacak, b.bPeriod06Borc, b.bPeriod06Alacak, b.bPeriod07Borc, b.bPeriod07Alacak, b.bPeriod08Borc, b.bPeriod08Alacak, b.bPeriod09Borc, b.bPeriod09Alacak, b.bPeriod10Borc, b.bPeriod10Alacak, b.bPeriod11Borc, b.bPeriod11Alacak, b.bPeriod12Borc, b.bPeriod12Alacak, b.bPeriod13ToplamBorc, b.bPeriod13ToplamAlacak, b.bStatu, b.bUser, b.bChangeUser, b.bAcilisBorc, b.bAcilisAlacak, b.subeKodu, b.acilisTarihi, a.ID AS bTipId, a.unvan AS bTipText, a.unvan AS gercekUnvani FROM frBakiye AS b INNER JOIN frBayiFirinFabrika AS f ON f.ID = b.bTipId " +
+                    "INNER JOIN frBayiFirinFabrika AS a ON a.ID = CASE WHEN ISNULL(f.anaBayiID, 0) = 0 THEN f.ID ELSE f.anaBayiID END " +
+                    "WHERE (b.bTip = @bTip) AND (b.subeKodu = @subeKodu) AND (b.bIslemYili = @bIslemYili) AND a.ID IN (SELECT anaBayiID FROM frBayiFirinFabrika)",
                     "SELECT b.*, f.unvan AS gercekUnvani FROM frBakiye AS b INNER JOIN frBayiFirinFabrika AS f ON f.ID = b.bTipId WHERE (b.bTip = @bTip) AND (b.subeKodu = @subeKodu) AND (b.bIslemYili = @bIslemYili) AND (f.dagitimBirimi = @dagitimBirimi)"
                 };
             }

@@ -196,6 +196,34 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // Şube Ürün & Malzeme Siparişi: the window lists the orders of the branch picked as the
+        // ordering (receiving) one, not those another branch placed with it.
+        [SchemaFact]
+        public void TheBranchOrderWindowListsTheReceivingBranchsOrders()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            var ana = AnaMenu();
+            Form siparis = MenudenAc(ana, "Şube Ürün & Malzeme Siparişi");
+            GridView v = Alan<GridView>(siparis, "gridSubeTransferView");
+            foreach (var (sube, kaynak, urun) in new[] { ("MERKEZ", "SAHIL", ekmek), ("SAHIL", "MERKEZ", simit) })
+            {
+                Alan<ComboBoxEdit>(siparis, "comboBoxEdit3").EditValue = sube;
+                Assert.Empty(Cevapla(() =>
+                {
+                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", urun);
+                    Yaz(v, v.FocusedRowHandle, "kaynakSube", kaynak);
+                    Yaz(v, v.FocusedRowHandle, "siparisMiktari", 10m);
+                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                }, d => { d.Close(); return true; }));
+            }
+            // the window opens on the branch picked last
+            Alan<ComboBoxEdit>(siparis, "comboBoxEdit3").EditValue = "MERKEZ";
+            siparis.Close();
+            v = Alan<GridView>(MenudenAc(ana, "Şube Ürün & Malzeme Siparişi"), "gridSubeTransferView");
+            Assert.Equal(new[] { "SAHIL MERKEZ " + ekmek }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, "kaynakSube") + " " + v.GetRowCellValue(i, "hedefSube") + " " + v.GetRowCellValue(i, "urunMalzemeID")));
+            Assert.Null(hata);
+        }
+
         // Depo Sayım Raporu: the products counted in the depot window ("Malzeme Depo", stock type
         // Ürün) against the stock left on the day's production sheet, the differences posted with
         // "Sayım Miktarlarını Onayla": a shortage and a surplus with their value.

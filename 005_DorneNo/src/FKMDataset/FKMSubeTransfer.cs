@@ -75,7 +75,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
                 return new[]
                 {
                     "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih))",
-                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo) AND (siparisMiktari <> 0)",
+                    "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (hedefSube = @hedefSube) AND (servisNo = @servisNo) AND (siparisMiktari <> 0)",
                     "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube)",
                     "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (kaynakSube = @kaynakSube) AND (servisNo = @servisNo)",
                     "SELECT *, " + Fiyat + " FROM frSubeTransfer WHERE (hedefSube = @hedefSube) AND (CONVERT(date, kaynakTarih) = CONVERT(date, @tarih)) AND (servisNo = @servisNo)",
@@ -93,7 +93,7 @@ namespace DorneNo.FKMDataset.FKMSubeTransferTableAdapters
 
         public virtual int FillAllByHedef(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih) { return Doldur(0, dataTable, hedefSube, tarih); }
 
-        public virtual int FillAllByHedefForSiparis(FKMSubeTransfer.frSubeTransferDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube, global::System.Nullable<int> servisNo) { return Doldur(1, dataTable, tarih, kaynakSube, servisNo); }
+        public virtual int FillAllByHedefForSiparis(FKMSubeTransfer.frSubeTransferDataTable dataTable, global::System.Nullable<global::System.DateTime> tarih, string hedefSube, global::System.Nullable<int> servisNo) { return Doldur(1, dataTable, tarih, hedefSube, servisNo); }
 
         public virtual int FillAllByHedefKaynak(FKMSubeTransfer.frSubeTransferDataTable dataTable, string hedefSube, global::System.Nullable<global::System.DateTime> tarih, string kaynakSube) { return Doldur(2, dataTable, hedefSube, tarih, kaynakSube); }
 

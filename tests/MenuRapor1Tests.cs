@@ -14,18 +14,17 @@ using static Tests.Booking;
 namespace Tests
 {
     // The main menu's report forms of area rapor1, behind the licence check (globals as Program.Main
-    // sets them after it) on a company database of SQL\FIRMA.sql through the SQL Server replacement:
-    // each form opened as its menu item opens it, its range set to March 2026, "Listele" pressed, and
-    // the rows of the one day of business put in below read back from its grid.
-    public class MenuRapor1Tests : IDisposable
+    // leaves them, login through frmLogin2 into branch S1 of a master database of SQL\SCRIPT.sql)
+    // on a company database of SQL\FIRMA.sql through the SQL Server replacement: each form opened as
+    // its menu item opens it, its range set to March 2026, "Listele" pressed, and the rows of the one
+    // day of business put in below read back from its grid.
+    public class MenuRapor1Tests : Oturum
     {
-        const string VT = "MenuRapor1Test";
+        const string Master = "Rapor1Master", Firma = "Rapor1Firma";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(VT, "FIRMA.sql");
-            var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
-            c.Kaydet("CREATE TABLE frUser (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), kullaniciKodu VARCHAR(255)) " +
-                     "INSERT INTO frUser(firmaKodu, kullaniciKodu) VALUES('01', 'kasa1')");
+            SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("S1", "Birinci Şube"), ("S2", "İkinci Şube") }, ("S1", "D1"), ("S1", "D2"));
+            var c = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
             // products 1 Ekmek, 3 Simit; material 2 Un (1 unit of bread takes 0.5 Un at 2)
             c.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati) VALUES('Ekmek', 'U', 5) " +
                      "INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati) VALUES('Un', 'M', 2) " +
@@ -44,8 +43,9 @@ namespace Tests
                      "VALUES('20260310080000', 2, 2, 'Araç 2', 2, 'Market B', 1, 'Ekmek', 20, 6, 120, '7', 'S1') " +
                      "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, toplamTutar, subeKodu) " +
                      "VALUES('20260310080000', 1, 1, 'Araç 1', 1, 'Bakkal A', 3, 'Simit', 4, 2, 8, 'S1')");
-            c.Kaydet("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaNo, faturaTarihi, iade, tutar) VALUES(4, 'Un Tedarik AŞ', 1, '2026-03-10', 0, 300) " +
-                     "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaNo, faturaTarihi, iade, tutar) VALUES(4, 'Un Tedarik AŞ', 2, '2026-03-10', 1, 50)");
+            c.Kaydet("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaNo, faturaTarihi, iade) VALUES(4, 'Un Tedarik AŞ', 1, '2026-03-10', 0) " +
+                     "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaNo, faturaTarihi, iade) VALUES(4, 'Un Tedarik AŞ', 2, '2026-03-10', 1) " +
+                     "INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, adet, birimFiyat, tutar, kdvTutari, kdvliTutar, iade) VALUES(1, 2, 150, 2, 300, 24, 324, 0), (2, 2, 25, 2, 50, 4, 54, 1)");
             // counter sales: cashier 1 works the morning shift, cashier 2 the evening one
             c.Kaydet("INSERT INTO frVardiya(aciklama) VALUES('Sabah') INSERT INTO frVardiya(aciklama) VALUES('Akşam') " +
                      "INSERT INTO frPersonel(adi, vardiya) VALUES('Ali', 1) INSERT INTO frPersonel(adi, vardiya) VALUES('Veli', 2) " +
@@ -68,42 +68,18 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly string lang = AD_Global.Lang, dil = Genel.Dil;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
-        readonly ClassSqlSrvBaglan c;
-
-        public MenuRapor1Tests()
+        public MenuRapor1Tests() : base(hazir, "MenuRapor1Tests", Master, Firma)
         {
-            bool h = hazir.Value;
-            AyarlariKaydet.ProgramAdi = "MenuRapor1Tests";
-            c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            Genel.FirmaKodu = "01";
-            GlobalDegiskenler.FaturaSirket = "Sirket";
-            Genel.SubeKodu = "S1";
-            Genel.DepoKodu = "D1";
-            Genel.User = "kasa1";
-            AD_Global.Lang = Genel.Dil = "TR";
-            GlobalDegiskenler.ParametreOku();
-            Yetkilendirme.YetkileriYukle("kasa1", "01", "S1", Yetkilendirme.TamYetki);
+            Baglan(harici: false, hariciAyari: false);
+            Giris("S1");
+            Oku();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f is RaporFormu) f.Dispose();
-            AyarlariKaydet.ProgramAdi = programAdi;
-            AD_Global.Lang = lang;
-            Genel.Dil = dil;
-            Yetkilendirme.YetkiListesiOlustur();
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
-            c.Close();
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
+            base.Dispose();
         }
 
         // The form shown, its range set, the picker set when secim is given, "Listele" pressed; the

@@ -14,17 +14,18 @@ using static Tests.Booking;
 namespace Tests
 {
     // The order, invoice, purchase and statement forms of the menu (area rapor2), behind the licence
-    // check (globals as Program.Main and frmAnaMenu set them) on a company database of SQL\FIRMA.sql
+    // check (globals as Program.Main leaves them, login through frmLogin2 into branch S1 of a master
+    // database of SQL\SCRIPT.sql, the main window open) on a company database of SQL\FIRMA.sql
     // through the SQL Server replacement: each opened as its menu item (or calling form) opens it,
     // its main data path checked.
-    public class MenuRapor2Tests : IDisposable
+    public class MenuRapor2Tests : Oturum
     {
-        const string VT = "MenuRapor2Test";
-        static readonly string bugun = DateTime.Today.ToString("yyyyMMdd") + "101500";
+        const string Master = "Rapor2Master", Firma = "Rapor2Firma";
+        static new readonly string bugun = DateTime.Today.ToString("yyyyMMdd") + "101500";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            SchemaDb.Olustur(VT, "FIRMA.sql");
-            var k = new ClassSqlSrvBaglan(SchemaDb.Baglanti(VT)) { AktifVeriTabani = VT };
+            SchemaDb.Firma(Master, Firma, "Rapor Fırını", new[] { ("S1", "Birinci Şube"), ("S2", "İkinci Şube"), ("S3", "Üçüncü Şube") }, ("S1", "D1"));
+            var k = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
             // cards: a main dealer with its address, its sub-dealer, a supplier
             k.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES " +
                      "(1, 'Merkez Bayi', 'Merkez Bayi Ltd', 1, 0, 'S1'), (2, 'Bakkal', 'Bakkal Ali', 1, 1, 'S1'), (3, 'Degirmen', 'Degirmen AS', 3, 0, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
@@ -53,37 +54,22 @@ namespace Tests
             return true;
         });
 
-        readonly string programAdi = AyarlariKaydet.ProgramAdi;
-        readonly ClassSqlSrvBaglan[] baglantilar = { Genel.baglanti, Genel.baglantiPOS, Genel.baglantiServer };
         readonly System.Data.SqlClient.SqlConnection adCon = DorneNo.AD_Global.Con;
-        readonly ClassSqlSrvBaglan c;
+        ClassSqlSrvBaglan c => Genel.baglanti;
 
-        public MenuRapor2Tests()
+        public MenuRapor2Tests() : base(hazir, "MenuRapor2Tests", Master, Firma)
         {
-            bool h = hazir.Value;
-            AyarlariKaydet.ProgramAdi = "MenuRapor2Tests";
-            c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT };
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
-            DorneNo.AD_Global.Con = DorneNo.AD_Global.MakeConnectionString("sa", "sa", SchemaDb.Sunucu, VT);
-            GlobalDegiskenler.sistemTarihi = DateTime.Now;
-            GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            Genel.FirmaKodu = "01";
-            GlobalDegiskenler.FaturaSirket = "Sirket";
-            Genel.SubeKodu = "S1";
-            Genel.DepoKodu = "D1";
-            Genel.User = "muhasebe";
+            Baglan(harici: false, hariciAyari: false);
+            Giris("S1");
+            Oku();
+            AnaMenu();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            AyarlariKaydet.ProgramAdi = programAdi;
-            Genel.baglanti = baglantilar[0];
-            Genel.baglantiPOS = baglantilar[1];
-            Genel.baglantiServer = baglantilar[2];
+            base.Dispose();
             DorneNo.AD_Global.Con = adCon;
             GlobalDegiskenler.Certifica = false;
-            c.Close();
-            Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
         }
 
         static void Cagir(object o, string ad)
@@ -309,8 +295,6 @@ namespace Tests
             // as the menu item "Serbest Fatura" opens it; Open picks the invoice in lstSevkiyatFatura
             // the branch's invoice series (frSabitler) and depots (frDepo of the master database)
             c.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '102', 'True', 'S1')");
-            c.MasterVeriTabani = VT;
-            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
             using (var f = new frmSerbestFaturaGirisi())
             {
                 Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
@@ -377,9 +361,6 @@ namespace Tests
             long fisID = Convert.ToInt64(c.TekDeger("INSERT INTO frAlimSiparis(firmaID, siparisNo, siparisTarihi) VALUES(3, 'S-9', GETDATE()) SELECT SCOPE_IDENTITY()"));
             c.Kaydet("INSERT INTO frAlimSiparisKalemleri(fisID, urunMalzemeID, depo, birim, siparisMiktari, teslimMiktari, birimFiyat, tutar, kdvOrani, kdvTutari, kdvliTutar) " +
                      "VALUES(" + fisID + ", 2, 'D1', 1, 10, 4, 5, 30, 10, 3, 33)");
-            c.MasterVeriTabani = VT;
-            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
-            c.Kaydet("IF OBJECT_ID('frSubeler') IS NULL CREATE TABLE frSubeler (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255))");
 
             // as the menu item "Gelen Fatura" opens it; "Siparişten Getir" picks the order in lstSiparis
             using (var f = new frmGelenFaturaGirisi(false))
@@ -413,9 +394,6 @@ namespace Tests
             // the loaf's VAT rate (frSabitler 'kdv') gives the return line its rate
             long kdv = Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('kdv', '8', 'S1') SELECT SCOPE_IDENTITY()"));
             c.Kaydet("UPDATE frUrun SET kdvOranID = " + kdv + " WHERE urunID = 1");
-            c.MasterVeriTabani = VT;
-            c.Kaydet("IF OBJECT_ID('frDepo') IS NULL CREATE TABLE frDepo (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255), depoAciklama VARCHAR(255))");
-            c.Kaydet("IF OBJECT_ID('frSubeler') IS NULL CREATE TABLE frSubeler (ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255))");
 
             using (var f = new DorneNo.ResmiIslemler.AltBayiFatura())
             {

@@ -274,7 +274,7 @@ namespace DorneNo
                     hareket.kaynakID = this.firmaID;
                     hareket.save();
                 }
-                // The movements just written are credited (a return debited) in their place.
+                // What the movements just written hold goes back on the side the old ones were taken from.
                 decimal yeni = Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0) from frMalzemeHareket Where irsaliyeID=@irsaliyeID AND kaynakTipi in ('İrsaliye','Fatura') AND islemTipi='" + (iade ? "Çıkış" : "Giriş") + "'", new SqlParameter[] { Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, ID, 0) }, false));
                 if (GelenFatura || !iade)
                     bakiye.AlacakDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);

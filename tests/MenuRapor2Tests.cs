@@ -359,8 +359,6 @@ namespace Tests
                 Assert.Contains(metin, t => t.Contains(Math.Abs(kapanis).ToString("N2")));
 
                 // the many-dealer statement "Yazdır" previews: the statement rows with their totals
-                // (its preview is not opened here: on a machine without printers Mono's preview pane
-                // stops at a message box while it paints)
                 DataTable ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Copy();
                 var toplu = new DorneNo.FKMRaporlar.TopluBayiEkstre(ekstre, "(bugün)", "TÜM BAYİLER", 0m, kapanis);
                 toplu.CreateDocument();

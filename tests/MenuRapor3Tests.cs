@@ -142,7 +142,7 @@ namespace Tests
         }
 
         // İrsaliye İcmali: the waybill of a delivery typed in the sales window, with its net, VAT
-        // and total, as the window opens.
+        // and total, as the window opens; "Yazıcıya Gönder" previews its pages with no printer installed.
         [SchemaFact]
         public void TheWaybillSummaryListsTheWaybillOfADelivery()
         {
@@ -150,9 +150,21 @@ namespace Tests
             long pide = Urun("Pide", 12m, 10m), pideci = Bayi("Pideci", pide, 11m);
             var ana = AnaMenu();
             Assert.Empty(Teslimat(ana, d => Sat(d, pideci, pide, 10m), System.IO.Path.GetTempFileName()));
-            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(MenudenAc(ana, "İrsaliye İcmali"), "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
+            Form icmal = MenudenAc(ana, "İrsaliye İcmali");
+            DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(icmal, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "IR", "7", "Pideci", 100m, 10m, 110m }, new object[] { r["irsaliyeSeriNo"], r["irsaliyeSiraNo"], r["firinBayi"],
                 Convert.ToDecimal(r["toplamTutar"]), Convert.ToDecimal(r["kdvTutari"]), Convert.ToDecimal(r["toplamYekun"]) });
+            var acilan = new List<string>();
+            int sayfa = 0;
+            Assert.Empty(Cevapla(() => BarTikla(icmal, "Yazıcıya Gönder"), d =>
+            {
+                acilan.Add(d.GetType().Name);
+                sayfa = Alti(d).OfType<PictureBox>().Count(p => p.Image != null);
+                d.Close();
+                return true;
+            }));
+            Assert.Equal(new[] { "PrintPreviewFormEx" }, acilan);
+            Assert.True(sayfa > 0);
             Assert.True(hata == null, hata);
         }
     }

@@ -1,8 +1,9 @@
 // Replaces DevExpress XtraPrinting: PrintingSystem, PrintableComponentLink, page header/footer areas
-// and brick graphics, over a small page model that System.Drawing.Printing previews and prints.
+// and brick graphics, over a small page model that its own preview window shows and System.Drawing.Printing prints.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -81,9 +82,14 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>Shows the pages in a print preview window, or prints them to the named printer.</summary>
+        /// <summary>Shows the pages in the preview window (no printer needed), or prints them to the named printer.</summary>
         public void Output(PaperKind paperKind, bool landscape, Margins margins, string printerName, bool preview, string title)
         {
+            if (preview)
+            {
+                using (var f = new Preview.PrintPreviewFormEx(this, margins, title, () => Output(paperKind, landscape, margins, printerName, false, title))) f.ShowDialog();
+                return;
+            }
             var pd = new PrintDocument { DocumentName = title ?? "" };
             if (printerName != null) pd.PrinterSettings.PrinterName = printerName;
             pd.DefaultPageSettings.Landscape = landscape;
@@ -94,8 +100,7 @@ namespace DevExpress.XtraPrinting
             int page = 0;
             pd.BeginPrint += (s, e) => page = 0;
             pd.PrintPage += (s, e) => { Draw(e.Graphics, page, new PointF(e.MarginBounds.Left, e.MarginBounds.Top)); page++; e.HasMorePages = page < Pages.Count; };
-            if (!preview) { pd.Print(); return; }
-            using (var dlg = new PrintPreviewDialog { Document = pd, Text = title ?? "", Width = 900, Height = 700 }) dlg.ShowDialog();
+            pd.Print();
         }
 
         public static SizeF ContentSize(PaperKind kind, bool landscape, Margins m)
@@ -265,6 +270,44 @@ namespace DevExpress.XtraPrinting
 }
 
 namespace DevExpress.XtraPrinting.Native { internal static class NamespaceOfDxGrid { } }
-namespace DevExpress.XtraPrinting.Preview { internal static class NamespaceOfDxGrid { } }
+namespace DevExpress.XtraPrinting.Preview
+{
+    /// <summary>
+    /// The preview window: each page drawn onto a page image as it is drawn for printing (so no
+    /// printer is needed to see it); "Yazdır" sends the pages to the printer.
+    /// </summary>
+    public class PrintPreviewFormEx : Form
+    {
+        internal PrintPreviewFormEx(PageDocument doc, Margins margins, string title, Action print)
+        {
+            Text = title ?? ""; Width = 900; Height = 700; StartPosition = FormStartPosition.CenterScreen;
+            var m = margins ?? new Margins(0, 0, 0, 0);
+            var sayfalar = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+            for (int i = 0; i < doc.Pages.Count; i++)
+            {
+                // one pixel a hundredth of an inch, the unit the pages are laid out in
+                var sayfa = new Bitmap((int)(doc.PageSize.Width + m.Left + m.Right), (int)(doc.PageSize.Height + m.Top + m.Bottom));
+                sayfa.SetResolution(100, 100);
+                using (var g = Graphics.FromImage(sayfa)) { g.Clear(Color.White); g.PageUnit = GraphicsUnit.Pixel; doc.Draw(g, i, new PointF(m.Left, m.Top)); }
+                sayfalar.Controls.Add(new PictureBox { Image = sayfa, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
+            }
+            var bar = new ToolStrip();
+            bar.Items.Add("Yazdır", null, (s, e) =>
+            {
+                try { print(); }
+                catch (InvalidPrinterException ex) { MessageBox.Show(ex.Message, Text); }
+            });
+            bar.Items.Add(new ToolStripLabel(doc.Pages.Count + " sayfa"));
+            Controls.Add(sayfalar);
+            Controls.Add(bar);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (var p in Controls.OfType<FlowLayoutPanel>().SelectMany(s => s.Controls.OfType<PictureBox>())) p.Image?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
 namespace DevExpress.XtraPrintingLinks { internal static class NamespaceOfDxGrid { } }
 namespace DevExpress.Printing { internal static class NamespaceOfDxGrid { } }

@@ -151,6 +151,9 @@ namespace Tests
             {
                 DataTable dt = Rapor(f, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "Ana Kasa");
                 Assert.Equal(50m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["Gelir"]));
+                // the amount as the cell shows it
+                Assert.Equal("50,00", Booking.Alti(f).OfType<DataGridView>().Single().Rows[0].Cells.Cast<DataGridViewCell>()
+                    .Single(c => c.OwningColumn.HeaderText == "Gelir").FormattedValue);
             }
         }
 

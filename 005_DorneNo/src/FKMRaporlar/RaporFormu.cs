@@ -69,10 +69,12 @@ namespace DorneNo.FKMRaporlar
             gridControl1.DataSource = null;
             gridView1.Columns.Clear();
             gridControl1.DataSource = dt;
-            // amounts and quantities are summed in the footer
+            // amounts and quantities are shown and summed in the footer with two decimals
             foreach (DevExpress.XtraGrid.Columns.GridColumn col in gridView1.Columns)
                 if (dt.Columns.Contains(col.FieldName) && dt.Columns[col.FieldName].DataType == typeof(decimal))
                 {
+                    col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                    col.DisplayFormat.FormatString = "n2";
                     col.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                     col.SummaryItem.DisplayFormat = "{0:n2}";
                 }

@@ -142,7 +142,8 @@ namespace Tests
         }
 
         // İrsaliye İcmali: the waybill of a delivery typed in the sales window, with its net, VAT
-        // and total, as the window opens; "Yazıcıya Gönder" previews its pages with no printer installed.
+        // and total, as the window opens (its date as a date); "Yazıcıya Gönder" previews its pages with
+        // no printer installed.
         [SchemaFact]
         public void TheWaybillSummaryListsTheWaybillOfADelivery()
         {
@@ -154,6 +155,8 @@ namespace Tests
             DataRow r = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(icmal, "gridControl1").DataSource).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "IR", "7", "Pideci", 100m, 10m, 110m }, new object[] { r["irsaliyeSeriNo"], r["irsaliyeSiraNo"], r["firinBayi"],
                 Convert.ToDecimal(r["toplamTutar"]), Convert.ToDecimal(r["kdvTutari"]), Convert.ToDecimal(r["toplamYekun"]) });
+            Assert.Equal(Convert.ToDateTime(r["irsaliyeTarihi"]).ToString("dd.MM.yyyy"), Alti(icmal).OfType<DataGridView>().First().Rows[0].Cells
+                .Cast<DataGridViewCell>().Single(c => c.OwningColumn.HeaderText == "İrsaliye Tarihi").FormattedValue);
             var acilan = new List<string>();
             int sayfa = 0;
             Assert.Empty(Cevapla(() => BarTikla(icmal, "Yazıcıya Gönder"), d =>

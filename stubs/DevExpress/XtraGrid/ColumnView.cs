@@ -412,6 +412,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (value == null || value is DBNull) return "";
             if (c.ColumnEdit != null && (c.DisplayFormat.FormatType == FormatType.None || string.IsNullOrEmpty(c.DisplayFormat.FormatString)))
                 return c.ColumnEdit.GetDisplayText(value);
+            // (a date column with no editor and no format shows as its default date editor does: the short date)
+            if (value is DateTime d && (c.DisplayFormat.FormatType == FormatType.None || string.IsNullOrEmpty(c.DisplayFormat.FormatString)))
+                return d.ToString("d", CultureInfo.CurrentCulture);
             return FormatValue(c.DisplayFormat, value);
         }
 

@@ -286,7 +286,7 @@ namespace DevExpress.XtraPrinting.Preview
             for (int i = 0; i < doc.Pages.Count; i++)
             {
                 // one pixel a hundredth of an inch, the unit the pages are laid out in
-                var sayfa = new Bitmap((int)(doc.PageSize.Width + m.Left + m.Right), (int)(doc.PageSize.Height + m.Top + m.Bottom));
+                var sayfa = new Bitmap(Math.Max(1, (int)(doc.PageSize.Width + m.Left + m.Right)), Math.Max(1, (int)(doc.PageSize.Height + m.Top + m.Bottom)));
                 sayfa.SetResolution(100, 100);
                 using (var g = Graphics.FromImage(sayfa)) { g.Clear(Color.White); g.PageUnit = GraphicsUnit.Pixel; doc.Draw(g, i, new PointF(m.Left, m.Top)); }
                 sayfalar.Controls.Add(new PictureBox { Image = sayfa, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });

@@ -295,7 +295,7 @@ namespace DevExpress.XtraPrinting.Preview
             bar.Items.Add("Yazdır", null, (s, e) =>
             {
                 try { print(); }
-                catch (InvalidPrinterException ex) { MessageBox.Show(ex.Message, Text); }
+                catch (InvalidPrinterException) { MessageBox.Show("Yüklü yazıcı bulunamadı.", Text); }
             });
             bar.Items.Add(new ToolStripLabel(doc.Pages.Count + " sayfa"));
             Controls.Add(sayfalar);

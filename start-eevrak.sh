@@ -12,6 +12,12 @@ dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v:q -clp:NoSummary || exi
 BIN="$ROOT/002_eEvrak/bin/Debug"
 [ -f "$BIN/eEvrak.exe" ] || { echo "eEvrak.exe is not built"; exit 1; }
 for d in Config eIrsaliyePdf eFaturaeArsivPdf eFaturaTemp eArsivTemp; do mkdir -p "$BIN/BELDENO/$d"; done
+# each database of the parameter screen's .ini files gets the shipped designs (005_DorneNo/Dizayn) when it has no Dizayn
+for ini in "$BIN/BELDENO/Config/"*.ini; do
+  db="$(basename "$ini" .ini)"
+  { [ ! -f "$ini" ] || [ "$db" = eEvrakConfig ] || [ -d "$BIN/BELDENO/$db/Dizayn" ]; } && continue
+  mkdir -p "$BIN/BELDENO/$db/Dizayn" && cp 005_DorneNo/Dizayn/*.xslt "$BIN/BELDENO/$db/Dizayn/"
+done
 . .ci/services.sh
 services_start || exit 1
 exec mono-service --debug -l:"$RUN_DIR/eEvrak.lock" "$BIN/eEvrak.exe" "$@"

@@ -74,24 +74,32 @@ namespace SolviRo
 
         public bool Open()
         {
-            return Open(true);
+            return Open(false);
         }
 
         /// <summary>
-        /// Returns false instead of throwing when the connection cannot be opened.
+        /// Returns false instead of throwing when the connection cannot be opened; with mesaj the
+        /// reason is shown first.
         /// </summary>
         public bool Open(bool mesaj)
         {
             try
             {
-                if (con.State != ConnectionState.Open)
-                    con.Open();
+                Ac();
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (mesaj) MesajKutusu.Goster("Sunucuya bağlanılamadı. " + ex.Message, "Bağlantı", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
+        }
+
+        /// <summary>Opens the connection for a statement; one that cannot be opened throws to the caller.</summary>
+        private void Ac()
+        {
+            if (con.State != ConnectionState.Open)
+                con.Open();
         }
 
         public void Close()
@@ -185,7 +193,7 @@ namespace SolviRo
 
         public object TekDeger(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
-            if (!Open()) return null;
+            Ac();
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
             try
             {
@@ -214,7 +222,7 @@ namespace SolviRo
 
         public void Kaydet(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
-            if (!Open()) return;
+            Ac();
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
             try
             {
@@ -252,7 +260,7 @@ namespace SolviRo
 
         public void dtVeriDoldur(BaglantiTipi tip, DataTable dt, string sql, SqlParameter[] prms, bool useSproc)
         {
-            if (!Open()) return;
+            Ac();
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
             try
             {
@@ -282,7 +290,7 @@ namespace SolviRo
 
         public DataTable dtVeriGoster(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
-            if (!Open()) return null;
+            Ac();
             DataTable result = new DataTable("tablogoster");
             dtVeriDoldur(tip, result, sql, prms, useSproc);
             return result;
@@ -308,7 +316,7 @@ namespace SolviRo
 
         public SqlDataReader drKayitGetir(BaglantiTipi tip, string sql, SqlParameter[] prms, bool useSproc)
         {
-            if (!Open()) return null;
+            Ac();
             SqlCommand cmd = Komut(tip, sql, prms, useSproc);
             SqlDataReader dr = cmd.ExecuteReader();
             cmd.Parameters.Clear();

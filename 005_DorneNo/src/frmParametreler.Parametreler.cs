@@ -3,8 +3,10 @@
 // form's own control where its code ties one to a parameter (the card-reader group that checkBox1
 // enables, the Caller ID device box that checkBox9 enables, the LOGO database box of checkBox107,
 // the exclusive pairs, the folders and files its buttons pick), on a box made here for the rest.
-// The e-document provider and sending-mode boxes stay as they are. Load shows the values the start
-// read and the company's branches; Kaydet keeps the values through GlobalDegiskenler.ParametreYaz.
+// The e-document provider box shows the main program's integrator (LOGO for 4); the sending-mode box
+// stays as it is. Load shows the values the start read and the company's branches; Kaydet keeps the
+// values through GlobalDegiskenler.ParametreYaz, and the Yemeksepeti checkbox as the workstation
+// setting the main window reads.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -105,11 +107,13 @@ namespace DorneNo
             { "Genel.POSLocal", "POS yerel bağlantı öneki", null },
             { "GlobalDegiskenler.EFaturaPath", "e-Fatura klasörü", "textBox23" },
             { "GlobalDegiskenler.EFaturaPathIade", "e-Fatura iade klasörü", "textBox25" },
+            { "GlobalDegiskenler.EFaturaTipi", "e-Fatura entegratörü", "cbEFSaglayici" },
             { "GlobalDegiskenler.EFaturaKullanici", "e-Fatura kullanıcı adı", "txtEFKullanici" },
             { "GlobalDegiskenler.EFaturaPassword", "e-Fatura şifresi", "txteFaturaSifre" },
             { "GlobalDegiskenler.eArsivMukellefiKullanici", "e-Arşiv mükellefleri kullanıcı adı", "txteArsivKullanici" },
             { "GlobalDegiskenler.eArsivMukellefiPassword", "e-Arşiv mükellefleri şifresi", "txteArsivSifre" },
             { "GlobalDegiskenler.NewGartevia", "Yeni GarteVia", "chkNewGartevia" },
+            { "GlobalDegiskenler.Yemeksepeti", "Yemeksepeti işlemleri", "checkBox103" },
             { "GlobalDegiskenler.YemekSepetiKullanici", "Yemeksepeti kullanıcı adı", null },
             { "GlobalDegiskenler.LOGOCompany", "LOGO firma no", null },
             { "GlobalDegiskenler.LOGOCustomer", "LOGO müşteri", null },
@@ -278,11 +282,13 @@ namespace DorneNo
             {
                 object deger = ParametreAlani(p.Key).GetValue(null);
                 if (p.Value is CheckBox) ((CheckBox)p.Value).Checked = (bool)deger;
-                else p.Value.Text = Convert.ToString(deger, CultureInfo.CurrentCulture);
+                // eLogo is the integrator 4, which the provider box names LOGO
+                else p.Value.Text = p.Value == cbEFSaglayici && (int)deger == 4 ? "LOGO" : Convert.ToString(deger, CultureInfo.CurrentCulture);
             }
             groupBox1.Enabled = checkBox1.Checked;
             comboBox1.Enabled = checkBox9.Checked;
             cboLogoDB.Enabled = checkBox107.Checked;
+            groupBox2.Enabled = checkBox103.Checked;
             DataTable subeler = new DataTable();
             Genel.baglanti.dtVeriDoldur(BaglantiTipi.Sistem, subeler, "SELECT subeKodu FROM frSubeler WHERE firmaKodu = @firmaKodu ORDER BY subeKodu",
                 Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu ?? ""));
@@ -299,7 +305,7 @@ namespace DorneNo
                 try
                 {
                     if (kutu is CheckBox) alan.SetValue(null, ((CheckBox)kutu).Checked);
-                    else if (alan.FieldType.IsEnum) alan.SetValue(null, Enum.Parse(alan.FieldType, kutu.Text));
+                    else if (alan.FieldType.IsEnum) alan.SetValue(null, Enum.Parse(alan.FieldType, kutu == cbEFSaglayici && kutu.Text == "LOGO" ? "4" : kutu.Text));
                     else alan.SetValue(null, Convert.ChangeType(kutu.Text, alan.FieldType, CultureInfo.CurrentCulture));
                 }
                 catch (Exception)
@@ -310,6 +316,8 @@ namespace DorneNo
                 }
             }
             GlobalDegiskenler.ParametreYaz();
+            // the workstation's setting the main window reads at its start
+            AyarlariKaydet.AyarYaz("Yemeksepeti", GlobalDegiskenler.Yemeksepeti.ToString());
             MesajKutusu.Goster("Parametreler kaydedildi.", "Parametreler", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

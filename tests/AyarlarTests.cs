@@ -136,6 +136,40 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT COUNT(*) FROM frFirmalar")));
         }
 
+        // "Evet" when the named instance can't be reached (here its integrated login can't be made: the
+        // account file GSSAPI reads is gone): the master database's statement fails, the start's own
+        // catch shows why and opens "Veri Tabanı"; the set-up is not marked done.
+        [SsrpFact]
+        public void FirstStartYesWithTheServerOutOfReachShowsTheErrorAndTheConnectionWindow()
+        {
+            AyarlariKaydet.ProgramAdi = "AyarlarIlkCalistirmaHata";
+            AyarlariKaydet.AyarYaz("AyarlarYapildi", "");
+            string hesap = Environment.GetEnvironmentVariable("NTLM_USER_FILE");
+            Environment.SetEnvironmentVariable("NTLM_USER_FILE", "/nonexistent/ntlm-user");
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            bool devam = true, pencere = false;
+            try
+            {
+                mesajlar.AddRange(Cevapla(() => devam = (bool)typeof(frmAnaMenu).Assembly.GetType("DorneNo.Program")
+                    .GetMethod("AyarlarYapildi", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null), f =>
+                {
+                    if (!(f is VTBAGLAN)) return false;
+                    pencere = true;
+                    f.Close();
+                    return true;
+                }));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NTLM_USER_FILE", hesap);
+                System.Data.SqlClient.SqlConnection.ClearAllPools();
+            }
+            Assert.True(!devam && pencere && mesajlar.Count == 2, string.Join(" | ", mesajlar));
+            Assert.Contains("Program ilk defa", mesajlar[0]);
+            Assert.Contains("Aşağıdaki hata oluştuğundan işlem iptal edildi.", mesajlar[1]);
+            Assert.NotEqual("1", AyarlariKaydet.AyarGetir("AyarlarYapildi"));
+        }
+
         // A company made in Firma Tanımlama gets its companion "_H" from the company script, so
         // Yeni Yıl Devri copies both with the cards and balances; the login to the new year's
         // company takes its start year, where the opening balances open.

@@ -106,6 +106,19 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>"Parametreler" from the main menu: the boxes typed into (yaz), then its Kaydet pressed and the window closed; the messages shown.</summary>
+        public static List<string> Parametreler(frmAnaMenu ana, Action<Form> yaz)
+        {
+            return Cevapla(() => MenudenAc(ana, "Parametreler"), f =>
+            {
+                if (!(f is frmParametreler)) return false;
+                yaz(f);
+                // pressed from the window's own loop, so that the message it shows is answered
+                f.BeginInvoke((Action)(() => { Tikla(f, "Kaydet"); f.Close(); }));
+                return true;
+            });
+        }
+
         /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
         public static void Yaz(GridView v, int satir, string alan, object deger)
         {

@@ -76,9 +76,23 @@ namespace Tests
             {
                 string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
                 string config = kok + ".config";
-                File.WriteAllText(config, Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />"));
+                File.WriteAllText(config, Config(kok));
                 AppDomain domain = AppDomain.CreateDomain("dorneno-" + Path.GetFileName(kok), null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = config });
                 return (T)domain.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+            }
+
+            /// <summary>DorneNo.exe's config as a user of these stand-ins sets it: BELDENO at the folder given, their port for 8085.</summary>
+            static string Config(string kok)
+            {
+                string exe = typeof(DorneNo.Modules.eGartevia).Assembly.Location;
+                return Regex.Replace(File.ReadAllText(Path.ChangeExtension(exe, ".exe") + ".config"), "<add key=\"BELDENO\" value=\"[^\"]*\" />", "<add key=\"BELDENO\" value=\"" + kok + "\" />")
+                    .Replace("127.0.0.1:8085/", "127.0.0.1:" + (Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085") + "/");
+            }
+
+            /// <summary>An address of IxriRio's settings in that config (applicationSettings).</summary>
+            public static string Adres(string ad)
+            {
+                return System.Xml.Linq.XDocument.Parse(Config("")).Descendants("setting").Single(e => (string)e.Attribute("name") == ad).Element("value").Value;
             }
 
             /// <summary>
@@ -109,31 +123,36 @@ namespace Tests
             public override object InitializeLifetimeService() => null;
 
             /// <summary>
-            /// The company's e-document settings as the parameter screen keeps them, the e-invoice module of
-            /// the licence (the test's own call), invoices printed to a file; then the login.
+            /// The e-invoice module of the licence (the test's own call), invoices printed to a file (no screen
+            /// writes these keys), the login; then the main window and, in its "Parametreler", the company's
+            /// integrator, its credentials and the archive-taxpayer setting typed and saved.
             /// </summary>
-            static void Ayarla(string saglayici, bool arsivMukellefi)
+            static frmAnaMenu Ayarla(string saglayici, bool arsivMukellefi)
             {
                 AyarlariKaydet.ProgramAdi = "EDoc005Tests";
-                AyarlariKaydet.AyarYaz(VT + "EFaturaTipi", saglayici == "GARTEVIA" ? "2" : "4");
-                AyarlariKaydet.AyarYaz(VT + "EFaturaKullanici", "kullanici");
-                AyarlariKaydet.AyarYaz(VT + "EFaturaPassword", "sifre");
-                AyarlariKaydet.AyarYaz("eArsivMukellefi", arsivMukellefi ? "1" : "0");
-                AyarlariKaydet.AyarYaz(VT + "eArsivMukellefiKullanici", "arsiv");
-                AyarlariKaydet.AyarYaz(VT + "eArsivMukellefiPassword", "sifre");
                 AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaDosyayaYazdir", "1");
                 AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaYazici", Path.GetTempFileName());
                 SysaVo.Sifre.FirmaBilgileri.Ozellik13 = true;
                 ProgramAlani.GirisYap("EDoc005Tests", Master, VT);
+                var ana = new frmAnaMenu();
+                ana.Show();
+                Application.DoEvents();
+                Booking.Parametreler(ana, f =>
+                {
+                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbEFSaglayici").EditValue = saglayici;
+                    Booking.Alan<TextBox>(f, "txtEFKullanici").Text = "kullanici";
+                    Booking.Alan<TextBox>(f, "txteFaturaSifre").Text = "sifre";
+                    Booking.Alan<CheckBox>(f, "chkeArsivMukellefleri").Checked = arsivMukellefi;
+                    Booking.Alan<TextBox>(f, "txteArsivKullanici").Text = "arsiv";
+                    Booking.Alan<TextBox>(f, "txteArsivSifre").Text = "sifre";
+                });
+                return ana;
             }
 
             public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi)
             {
-                Ayarla(saglayici, arsivMukellefi);
-                using (var ana = new frmAnaMenu())
+                using (var ana = Ayarla(saglayici, arsivMukellefi))
                 {
-                    ana.Show();
-                    Application.DoEvents();
                     var f = (frmSerbestFaturaGirisi)Booking.MenudenAc(ana, "Satış Faturası Düzenleme");
                     string seri = null, no = null;
                     var mesajlar = Booking.Cevapla(() =>
@@ -170,11 +189,8 @@ namespace Tests
             /// <summary>"eFatura Mükellefleri" from the main menu, refreshed with its button: the tax numbers it lists, or the messages shown.</summary>
             public string[] Mukellefler()
             {
-                Ayarla("GARTEVIA", false);
-                using (var ana = new frmAnaMenu())
+                using (var ana = Ayarla("GARTEVIA", false))
                 {
-                    ana.Show();
-                    Application.DoEvents();
                     var f = Assert.IsType<frmEFaturaMukellefler>(Booking.MenudenAc(ana, "eFatura Mükellefleri"));
                     var mesajlar = Booking.Cevapla(() => Booking.Alti(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "Entegratörden Güncelle").PerformClick());
                     if (mesajlar.Count > 0) return mesajlar.ToArray();
@@ -184,8 +200,8 @@ namespace Tests
             }
         }
 
-        // GarteVia: the e-invoice to a taxpayer dealer and the e-archive invoice to another are numbered
-        // by the integrator and their PDFs written
+        // GarteVia (picked on the parameter screen): the e-invoice to a taxpayer dealer and the e-archive
+        // invoice to another, each with its design, are numbered by the integrator and their PDFs written
         [SchemaFact]
         public void GarteviaInvoiceAndArchiveInvoiceTypedInTheInvoiceWindowGetTheirNumberAndPdf()
         {
@@ -195,6 +211,8 @@ namespace Tests
                 DataRow r = Fatura(s[0], s[1]);
                 Match m = Regex.Match(r["eFaturaeArsivNo"].ToString(), "^(" + (arsiv ? "EAR" : "EFA") + DateTime.Now.Year + "[0-9]{9})#[0-9a-f-]{36}$");
                 Assert.True(m.Success, string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
+                // the company's design (the one shipped, put in its Dizayn folder by the main window) is read
+                Assert.DoesNotContain("Hatalı", string.Join(" | ", s));
                 Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(kok, "eFaturaeArsivPdf", m.Groups[1].Value + ".pdf")));
             }
         }

@@ -76,10 +76,8 @@ namespace Tests
         static string Tick(string provider)
         {
             string root = Path.Combine(Path.GetTempPath(), "eevrak-test-" + Guid.NewGuid().ToString("N"));
-            foreach (string dir in new[] { "Config", "eIrsaliyePdf", "eFaturaeArsivPdf", "eFaturaTemp", "eArsivTemp", Db + "/Dizayn" })
+            foreach (string dir in new[] { "Config", "eIrsaliyePdf", "eFaturaeArsivPdf", "eFaturaTemp", "eArsivTemp" })
                 Directory.CreateDirectory(Path.Combine(root, dir));
-            File.WriteAllText(Path.Combine(root, Db, "Dizayn", "eFatura.xslt"), "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'/>");
-            File.WriteAllText(Path.Combine(root, Db, "Dizayn", "eArşiv.xslt"), "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'/>");
             EDoc005Tests.ProgramAlani.Ac<Parametreler>(root).Yaz(provider);
 
             string exe = typeof(eEvrak.eEvrak).Assembly.Location;

@@ -23,6 +23,7 @@ namespace Tests
     {
         const string VT = "IxriRioTests";
         const string ESKI = "IxriRioTestsEski";
+        const string MASTER = "IxriRioTestsMaster";
 
         static string Baglanti(string vt) { return TestDb.For(vt); }
 
@@ -31,45 +32,34 @@ namespace Tests
             get { return "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085") + "/kurlar/today.xml"; }
         }
 
-        // The globals Program.Main sets after the licence check: the company connection, firm and branch.
+        // The company's database (SQL\FIRMA.sql), the master (SQL\SCRIPT.sql) and the older company's.
+        static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
+        {
+            SchemaDb.Olustur(MASTER, "SCRIPT.sql");
+            SchemaDb.Olustur(VT, "FIRMA.sql");
+            SchemaDb.Olustur(ESKI, "FIRMA.sql");
+            return true;
+        });
+
+        // The globals Program.Main sets after the licence check: the company connection, firm and
+        // branch; the tables the test fills emptied, in the company's database or the master.
         static void Baglan(params string[] tablolar)
         {
             if (Genel.baglanti != null) Genel.baglanti.Close();
-            TestDb.Create(VT);
-            TestDb.Create(ESKI);
-            Genel.baglanti = new ClassSqlSrvBaglan(Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = VT };
+            Assert.True(hazir.Value);
+            Genel.baglanti = new ClassSqlSrvBaglan(Baglanti(VT)) { AktifVeriTabani = VT, MasterVeriTabani = MASTER };
             Genel.FirmaKodu = "IXR";
             Genel.SubeKodu = "MERKEZ";
-            foreach (string t in tablolar) Tablo(VT, t);
+            foreach (string t in tablolar)
+            {
+                Bosalt(VT, t);
+                Bosalt(MASTER, t);
+            }
         }
 
-        static readonly Dictionary<string, string> Tablolar = new Dictionary<string, string>
+        static void Bosalt(string vt, string ad)
         {
-            { "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000), deger2 VARCHAR(1000), deger3 VARCHAR(1000), subeKodu VARCHAR(255)" },
-            { "frUrun", "urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255), urunMalzeme VARCHAR(1), birim BIGINT, kategoriKodu VARCHAR(255), satisKategoriKodu VARCHAR(255), kdvOranID BIGINT, perakendeFiyati DECIMAL(28,8) DEFAULT 0, gramaj DECIMAL(28,8) DEFAULT 0, servisSira INT DEFAULT 0, uretimSira INT DEFAULT 0, aktifPasif BIT DEFAULT 1" },
-            { "frEkBilgi", "RECID BIGINT IDENTITY(1,1) PRIMARY KEY, tabloAdi VARCHAR(255), alan VARCHAR(255), ID BIGINT, deger VARCHAR(1000), deger2 NVARCHAR(255)" },
-            { "frFiyat", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, urunID BIGINT, subeKodu VARCHAR(255), fiyat1 DECIMAL(28,8)" },
-            { "frSubeUrunleri", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, urunID BIGINT, subeKodu VARCHAR(255), depoKodu VARCHAR(255)" },
-            { "frDepo", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), depoKodu VARCHAR(255)" },
-            { "frBayiFirinFabrika", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, firinBayi VARCHAR(255), unvan VARCHAR(255), bayiCinsiID BIGINT, aktifPasif BIT DEFAULT 1, dagitimBirimi VARCHAR(255), subeKodu VARCHAR(255), servisSira INT DEFAULT 0, vergiDairesi VARCHAR(255), vergiNumarasi VARCHAR(255)" },
-            { "frBayiIletisim", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, bayiFirinID BIGINT, sabitIDFK BIGINT, iletisim VARCHAR(255), ozelNot VARCHAR(1000)" },
-            { "frBayiAdres", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, bayiIDFK BIGINT, Adres VARCHAR(1000), Semt VARCHAR(255), Ilce VARCHAR(255), Sehir VARCHAR(255), irsaliye BIT DEFAULT 0, fatura BIT DEFAULT 0" },
-            { "frBayiAlis", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, bayiID BIGINT, urunIDFK BIGINT, alisFiyati DECIMAL(28,8) DEFAULT 0, urunPerakendeFiyat DECIMAL(28,8) DEFAULT 0, ondalik DECIMAL(28,8) DEFAULT 0, kdvDahil BIT DEFAULT 0, aktif BIT DEFAULT 1, siparis BIT DEFAULT 0, gecerlilikBaslangic DATETIME, gecerlilikBitis DATETIME" },
-            { "frGelenFaturaHeader", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaID BIGINT, firmaUnvan VARCHAR(255), fatureSeri VARCHAR(3), faturaNo INT, faturaTarihi DATETIME, aciklama VARCHAR(1000), iade BIT DEFAULT 0" },
-            { "frGelenFaturaDetay", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, gelenFaturaID BIGINT, malzemeID BIGINT, depo VARCHAR(255), birim BIGINT, adet DECIMAL(28,8), adet2birim DECIMAL(28,8), birimFiyat DECIMAL(28,8), tutar DECIMAL(28,8), iskOrani DECIMAL(28,8), iskTutari DECIMAL(28,8), iskliTutar DECIMAL(28,8), kdvOrani DECIMAL(28,8), kdvTutari DECIMAL(28,8), kdvDahil BIT, kdvliTutar DECIMAL(28,8), iade BIT, icerik VARCHAR(1000)" },
-            { "frMalzemeHareket", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, malzemeID BIGINT, depo VARCHAR(255), islemTarihi SMALLDATETIME, islemTipi VARCHAR(255), kaynakTipi VARCHAR(255), kaynakID BIGINT, miktar DECIMAL(28,8), birimFiyat DECIMAL(28,8), toplamTutar DECIMAL(28,8), aciklama VARCHAR(1000), evrakNo VARCHAR(255), subeKodu VARCHAR(255), olcuBirimiID BIGINT, uretimHesaplananMiktar DECIMAL(28,8), irsaliyeID BIGINT" },
-            { "frDovizKart", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, Kod VARCHAR(255), Aciklama VARCHAR(255), Aktif BIT DEFAULT 1, Resim IMAGE" },
-            { "frDovizKur", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, DovizKodu VARCHAR(255), Tarih DATETIME, Alis DECIMAL(28,8) DEFAULT 0, Satis DECIMAL(28,8) DEFAULT 0, EfektifAlis DECIMAL(28,8) DEFAULT 0, EfektifSatis DECIMAL(28,8) DEFAULT 0" },
-            { "frFirmalar", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255) NOT NULL" },
-            { "frBakiye", "bId BIGINT IDENTITY(1,1) PRIMARY KEY, bTip VARCHAR(255), bTipId BIGINT, bTipText VARCHAR(255), bIslemYili INT, bSonIslemTarihi VARCHAR(20), " +
-                string.Join(", ", Enumerable.Range(1, 12).Select(i => "bPeriod" + i.ToString("00") + "Borc DECIMAL(28,8) DEFAULT 0, bPeriod" + i.ToString("00") + "Alacak DECIMAL(28,8) DEFAULT 0")) +
-                ", bPeriod13ToplamBorc DECIMAL(28,8) DEFAULT 0, bPeriod13ToplamAlacak DECIMAL(28,8) DEFAULT 0, bStatu SMALLINT DEFAULT 0, bUser VARCHAR(255), bChangeUser VARCHAR(255), " +
-                "bAcilisBorc DECIMAL(28,8) DEFAULT 0, bAcilisAlacak DECIMAL(28,8) DEFAULT 0, subeKodu VARCHAR(255), acilisTarihi DATETIME" },
-        };
-
-        static void Tablo(string vt, string ad)
-        {
-            Calistir(vt, "CREATE TABLE " + ad + " (" + Tablolar[ad] + ")");
+            Calistir(vt, "IF OBJECT_ID('" + ad + "') IS NOT NULL TRUNCATE TABLE " + ad);
         }
 
         static void Calistir(string vt, string sql, params object[] degerler)
@@ -236,7 +226,7 @@ namespace Tests
         {
             Baglan("frSabitler", "frUrun", "frEkBilgi", "frFiyat", "frSubeUrunleri", "frDepo");
             Calistir(VT, "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8')");
-            Calistir(VT, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('IXR', 'MERKEZ', 'D1'), ('IXR', 'MERKEZ', 'D2'), ('BASKA', 'CADDE', 'X9')");
+            Calistir(MASTER, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('IXR', 'MERKEZ', 'D1'), ('IXR', 'MERKEZ', 'D2'), ('BASKA', 'CADDE', 'X9')");
             string dosya = Kitap(new[] {
                 new object[] { "Stok Kodu", "Stok Adı", "Birim", "Perakende", "MERKEZ", "CADDE" },
                 new object[] { "U000", "Grupsuz", "ADET", 9 },
@@ -275,7 +265,7 @@ namespace Tests
             Baglan("frSabitler", "frEkBilgi", "frBayiFirinFabrika", "frDepo", "frGelenFaturaHeader", "frGelenFaturaDetay", "frMalzemeHareket", "frBakiye");
             Calistir(VT, "INSERT INTO frBayiFirinFabrika(firinBayi, unvan) VALUES('UNCU', 'Un Değirmeni A.Ş.')");
             Calistir(VT, "INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3) VALUES('birim', 'KG', NULL, NULL), ('NETSİS DEPO', 'IXR', 'D1', '1')");
-            Calistir(VT, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('IXR', 'CADDE', 'D1')");
+            Calistir(MASTER, "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('IXR', 'CADDE', 'D1')");
             long tedarikci = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika"));
             // The supplier's code as entered in its extra fields, and the product's as the NETSIS
             // product import writes it.
@@ -321,14 +311,19 @@ namespace Tests
             return string.Join("\n", satirlar);
         }
 
+        public class Kurlar : MarshalByRefObject
+        {
+            public DataTable Cek() { return DovizKurlari.DovizKurlariCek(); }
+        }
+
         [Fact]
         public void TheRatesFeedIsReadWholeIntoTheRatesTable()
         {
             using (var wc = new WebClient { Encoding = System.Text.Encoding.UTF8 })
                 wc.UploadString(KurAdresi, "PUT", KurDosyasi());
-            IxriRio.Properties.Settings.Default["DovizKurlariAdresi"] = KurAdresi;
 
-            DataTable dt = DovizKurlari.DovizKurlariCek();
+            // read in the main program's domain, from the address in DorneNo.exe.config
+            DataTable dt = EDoc005Tests.ProgramAlani.Ac<Kurlar>(Path.Combine(Path.GetTempPath(), "ixririo-" + Guid.NewGuid().ToString("N"))).Cek();
 
             Assert.Equal(20, dt.Rows.Count);
             // the feed's '.' becomes the culture's decimal separator (tr-TR: ',')
@@ -344,7 +339,7 @@ namespace Tests
             Calistir(VT, "INSERT INTO frDovizKur(DovizKodu, Tarih, Alis) VALUES('USD', @p0, 30)", DateTime.Now.Date);
             using (var wc = new WebClient { Encoding = System.Text.Encoding.UTF8 })
                 wc.UploadString(KurAdresi, "PUT", KurDosyasi());
-            IxriRio.Properties.Settings.Default["DovizKurlariAdresi"] = KurAdresi;
+            IxriRio.Properties.Settings.Default["DovizKurlariAdresi"] = EDoc005Tests.ProgramAlani.Adres("DovizKurlariAdresi");
 
             DovizKurlari.DovizGuncelle();
 
@@ -362,8 +357,8 @@ namespace Tests
         public void PriorYearClosingsFromTheOlderCompanyBecomeOpeningBalances()
         {
             Baglan("frBakiye", "frBayiFirinFabrika", "frFirmalar");
-            Tablo(ESKI, "frBakiye");
-            Calistir(VT, "INSERT INTO frFirmalar(firmaKodu) VALUES('IXR'), (@p0)", ESKI);
+            Bosalt(ESKI, "frBakiye");
+            Calistir(MASTER, "INSERT INTO frFirmalar(firmaKodu) VALUES('IXR'), (@p0)", ESKI);
             Calistir(VT, "INSERT INTO frBayiFirinFabrika(firinBayi, unvan) VALUES('B001', 'Köşe Büfe')");
             Calistir(VT, "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, subeKodu, bPeriod01Borc, bPeriod02Borc, bPeriod01Alacak, bPeriod13ToplamBorc, bPeriod13ToplamAlacak) VALUES('Bayi', 1, 2026, 'MERKEZ', 10, 20, 5, 30, 5), ('Tedarikçi', 1, 2026, 'MERKEZ', 0, 0, 7, 0, 7)");
             Calistir(ESKI, "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, subeKodu, bPeriod13ToplamBorc, bPeriod13ToplamAlacak) VALUES('Bayi', 1, 2025, 'MERKEZ', 100, 40), ('Bayi', 1, 2025, 'CADDE', 999, 999), ('Tedarikçi', 1, 2025, 'MERKEZ', 3, 50)");

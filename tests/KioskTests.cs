@@ -662,14 +662,30 @@ namespace Tests
             Assert.False(Convert.ToBoolean(ilave["eksi"]));
         }
 
-        // The station with the fiscal register (setting Pidion): the register stand-in is switched
-        // on and dials the program when it starts listening.
+        // The station with the fiscal register (setting Pidion, ticked and saved on the parameter
+        // screen of company 01, branch S1): the register stand-in is switched on and dials the program
+        // when it starts listening.
         void YazarKasa()
         {
             Environment.SetEnvironmentVariable("FP_TCP_PORT", "0");
             Devices.MelroBex.Register.Reset();
             Devices.MelroBex.Register.On = true;
-            Ayar("Pidion", "1");
+            ayarlar.Add("Pidion");
+            Genel.baglanti = VTBAGLAN.Bagla();
+            Genel.baglanti.MasterVeriTabani = MASTER;
+            Genel.baglanti.AktifVeriTabani = VT;
+            Genel.FirmaKodu = "01";
+            Genel.SubeKodu = sube;
+            GlobalDegiskenler.ParametreOku();
+            using (var f = new frmParametreler())
+            {
+                f.Show();
+                Application.DoEvents();
+                Hepsi(f).OfType<CheckBox>().Single(k => k.Text == "Pidion el terminali kullan").Checked = true;
+                Calistir(() => { Hepsi(f).OfType<Button>().First(b => b.Text == "Kaydet").PerformClick(); return true; }, DialogResult.OK);
+            }
+            Genel.baglanti.Close();
+            GlobalDegiskenler.PidionKullan = false;
         }
 
         // At the start the register couples and its VAT codes are read; a cash close prints the sale

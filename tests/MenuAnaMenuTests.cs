@@ -325,7 +325,7 @@ namespace Tests
         [SchemaFact]
         public void WebAktarimWritesTheSettingsTheServiceServes()
         {
-            string adres = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("SERVICES_PORT") ?? "8085") + "/webaktarim/ayarlar";
+            string adres = EDoc005Tests.ProgramAlani.Adres("WebAktarimAdresi");
             using (var wc = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
                 wc.UploadString(adres, "PUT", "Mail_Sunucu=posta.fırın.test\r\nMail_Port=587\r\n");
             IxriRio.Properties.Settings.Default["WebAktarimAdresi"] = adres;

@@ -529,7 +529,7 @@ namespace Tests
             Assert.Equal("Deposit Tracking", Alan<DevExpress.XtraBars.BarItem>(AnaMenu(), "barButtonItem303").Caption);
         }
 
-        // "Yemeksepeti" (the tool bar button, shown once the setting is on): the platform's new
+        // "Yemeksepeti" (the tool bar button, shown once the parameter screen switched it on): the platform's new
         // orders come in as 'Yeni' and turn the button's glyph full; each is accepted or cancelled on
         // the platform, and the answer kept.
         [SchemaFact]
@@ -538,7 +538,8 @@ namespace Tests
             c.Kaydet("DELETE FROM ysOrders");
             YemekSepeti.Siparisler.Add("YS-9101");
             YemekSepeti.Siparisler.Add("YS-9102");
-            AyarlariKaydet.AyarYaz("Yemeksepeti", "True");
+            // "Yemeksepeti işlemleri" ticked and saved on the parameter screen; the next start shows the button
+            Parametreler(AnaMenu(), f => Alan<CheckBox>(f, "checkBox103").Checked = true);
             var ana = AnaMenu();
             var dugme = Alan<DevExpress.XtraBars.BarItem>(ana, "yeneksepeti");
             ToolStripItem arac = Alti(ana).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Yemeksepeti");

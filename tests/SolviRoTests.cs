@@ -10,8 +10,8 @@ namespace Tests
 {
     // SolviRo's own jobs through ClassSqlSrvBaglan against the SQL Server replacement, connected
     // as Program.Main does it: the stored settings give VTBAGLAN.Bagla() the server, "VeriTabani"
-    // is the master database and the chosen company is the active one. Each test makes the
-    // tables it needs.
+    // is the master database and the chosen company is the active one, made from SQL\SCRIPT.sql and
+    // SQL\FIRMA.sql. Each test empties the tables it fills.
     public class SolviRoTests : IDisposable
     {
         private readonly string programAdi = AyarlariKaydet.ProgramAdi;
@@ -19,7 +19,9 @@ namespace Tests
         const string Master = "SolviRoTest_Master", Firma = "SolviRoTest_Firma", OncekiYil = "SolviRoTest_Onceki";
         static readonly Lazy<bool> hazir = new Lazy<bool>(() =>
         {
-            foreach (string vt in new[] { Master, Firma, OncekiYil }) TestDb.Create(vt);
+            SchemaDb.Olustur(Master, "SCRIPT.sql");
+            SchemaDb.Olustur(Firma, "FIRMA.sql");
+            SchemaDb.Olustur(OncekiYil, "FIRMA.sql");
             return true;
         });
 
@@ -50,16 +52,16 @@ namespace Tests
             AyarlariKaydet.ProgramAdi = programAdi;
         }
 
-        static void Tablo(BaglantiTipi bt, string ad, string kolonlar)
+        // The table of the schema (SQL\SCRIPT.sql, SQL\FIRMA.sql) emptied for the test.
+        static void Bosalt(BaglantiTipi bt, string ad)
         {
-            Genel.baglanti.Kaydet(bt, "IF OBJECT_ID('" + ad + "') IS NOT NULL DROP TABLE " + ad);
-            Genel.baglanti.Kaydet(bt, "CREATE TABLE " + ad + " (" + kolonlar + ")");
+            Genel.baglanti.Kaydet(bt, "TRUNCATE TABLE " + ad);
         }
 
         [SolviRoDbFact]
         public void ASettingIsWrittenToFrAyarlarAndReadBackPerBranchOrShared()
         {
-            Tablo(BaglantiTipi.Master, "frAyarlar", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, firmaKodu VARCHAR(255), subeKodu VARCHAR(255), parametre VARCHAR(255), deger VARCHAR(MAX)");
+            Bosalt(BaglantiTipi.Master, "frAyarlar");
 
             Parametre.Kaydet("kuponBirimFiyati", 0.75m);
             Parametre.Kaydet("kuponBirimFiyati", 1.25m);
@@ -76,8 +78,7 @@ namespace Tests
         [SolviRoDbFact]
         public void LogYazAddsARowToFrLogOfTheActiveDatabase()
         {
-            Tablo(BaglantiTipi.Aktif, "frLog", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, zamani DATETIME, kullanici VARCHAR(255), subeKodu VARCHAR(255), cihazAdi VARCHAR(255), " +
-                "cihazTipi VARCHAR(255), tablo VARCHAR(255), satir VARCHAR(255), alan VARCHAR(255), islemTipi INT, eskideger VARCHAR(MAX), yenideger VARCHAR(MAX)");
+            Bosalt(BaglantiTipi.Aktif, "frLog");
 
             Log.LogYaz(IslemTipi.UPDATE, "Sevkiyat", "15", "satisMiktari", "2", "3");
 
@@ -92,40 +93,28 @@ namespace Tests
         public void BaglantiTipiSendsTheStatementToItsDatabase()
         {
             Genel.baglanti.ResmiVeriTabani = OncekiYil;
-            foreach (var vt in new[] { Tuple.Create(BaglantiTipi.Aktif, "Aktif"), Tuple.Create(BaglantiTipi.Master, "Master"), Tuple.Create(BaglantiTipi.Resmi, "Resmi") })
+            // a row of frAyarlar in the master, of frSabitler in each company database
+            Bosalt(BaglantiTipi.Master, "frAyarlar");
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "INSERT INTO frAyarlar(parametre) VALUES(@ad)", Genel.baglanti.SetParameter("@ad", SqlDbType.VarChar, "Master"));
+            foreach (var vt in new[] { Tuple.Create(BaglantiTipi.Aktif, "Aktif"), Tuple.Create(BaglantiTipi.Resmi, "Resmi") })
             {
-                Tablo(vt.Item1, "frDeneme", "ad VARCHAR(50)");
-                Genel.baglanti.Kaydet(vt.Item1, "INSERT INTO frDeneme(ad) VALUES(@ad)", Genel.baglanti.SetParameter("@ad", SqlDbType.VarChar, vt.Item2));
+                Bosalt(vt.Item1, "frSabitler");
+                Genel.baglanti.Kaydet(vt.Item1, "INSERT INTO frSabitler(SabitTipi) VALUES(@ad)", Genel.baglanti.SetParameter("@ad", SqlDbType.VarChar, vt.Item2));
             }
 
-            Assert.Equal("Master", Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT ad FROM frDeneme"));
-            Assert.Equal("Master", Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT ad FROM frDeneme"));
-            Assert.Equal("Resmi", Genel.baglanti.TekDeger(BaglantiTipi.RESMIMUHASEBE, "SELECT ad FROM frDeneme"));
-            Assert.Equal("Aktif", Genel.baglanti.TekDeger("SELECT ad FROM frDeneme"));
-            Assert.Equal("Aktif", Genel.baglanti.dtVeriGoster("SELECT ad FROM frDeneme").Rows[0]["ad"]);
+            Assert.Equal("Master", Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT parametre FROM frAyarlar"));
+            Assert.Equal("Master", Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT parametre FROM frAyarlar"));
+            Assert.Equal("Resmi", Genel.baglanti.TekDeger(BaglantiTipi.RESMIMUHASEBE, "SELECT SabitTipi FROM frSabitler"));
+            Assert.Equal("Aktif", Genel.baglanti.TekDeger("SELECT SabitTipi FROM frSabitler"));
+            Assert.Equal("Aktif", Genel.baglanti.dtVeriGoster("SELECT SabitTipi FROM frSabitler").Rows[0]["SabitTipi"]);
         }
 
-        static void PersonelTablolari(BaglantiTipi bt, string vt)
+        static void PersonelTablolari(BaglantiTipi bt)
         {
-            Tablo(bt, "frBakiye", "bId BIGINT IDENTITY(1,1) PRIMARY KEY, bTip VARCHAR(255), bTipId BIGINT, bIslemYili INT, bAcilisBorc DECIMAL(28, 8), bAcilisAlacak DECIMAL(28, 8)");
-            Tablo(bt, "frPuantaj", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, personelID BIGINT, tarih DATETIME, NCT DECIMAL(28, 8), FMT DECIMAL(28, 8)");
-            Tablo(bt, "frPersonelOdeme", "personel_ID INT, yil INT, ay INT, asgariGecimIndirimi DECIMAL(28, 8), ekKazanc DECIMAL(28, 8)");
-            Tablo(bt, "frKasaHareketleri", "khID BIGINT IDENTITY(1,1) PRIMARY KEY, khKasaTipi VARCHAR(255), khIslemKaynagiTipi VARCHAR(255), khIslemKaynagiId BIGINT, " +
-                "khIslemTuru VARCHAR(255), khIslemTutari DECIMAL(28, 8), khIslemTarihi VARCHAR(20)");
-            // a function is made in a batch of its own, on a connection to its database
-            using (var c = new SqlConnection(TestDb.For(vt)))
-            {
-                c.Open();
-                foreach (string sql in new[]
-                {
-                    "IF OBJECT_ID('dbo.KISATARIH') IS NOT NULL DROP FUNCTION dbo.KISATARIH",
-                    "CREATE FUNCTION dbo.KISATARIH (@tarih DATETIME) RETURNS DATETIME AS BEGIN RETURN CONVERT(DATETIME, CONVERT(VARCHAR(8), @tarih, 112)) END",
-                    "IF OBJECT_ID('dbo.TARIHDONUSTUR') IS NOT NULL DROP FUNCTION dbo.TARIHDONUSTUR",
-                    "CREATE FUNCTION dbo.TARIHDONUSTUR (@tarih VARCHAR(50)) RETURNS DATETIME AS BEGIN " +
-                        "RETURN CONVERT(DATETIME, SUBSTRING(@tarih, 1, 4) + '-' + SUBSTRING(@tarih, 5, 2) + '-' + SUBSTRING(@tarih, 7, 2), 120) END"
-                })
-                    new SqlCommand(sql, c).ExecuteNonQuery();
-            }
+            Bosalt(bt, "frBakiye");
+            Bosalt(bt, "frPuantaj");
+            Bosalt(bt, "frPersonelOdeme");
+            Bosalt(bt, "frKasaHareketleri");
         }
 
         static void Hareket(BaglantiTipi bt, string sql)
@@ -140,7 +129,7 @@ namespace Tests
         public void APersonnelBalanceIsCarriedIntoTheNewYearFromThePriorYearsDatabase()
         {
             Genel.baglanti.HariciVeriTabani = OncekiYil;
-            PersonelTablolari(BaglantiTipi.uzak, OncekiYil);
+            PersonelTablolari(BaglantiTipi.uzak);
             Hareket(BaglantiTipi.uzak, "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, bAcilisBorc, bAcilisAlacak) VALUES('Personel', 7, 2025, 100, 300)");
             Hareket(BaglantiTipi.uzak, "INSERT INTO frPuantaj(personelID, tarih, NCT, FMT) VALUES(7, '2025-03-10', 40, 5)");
             Hareket(BaglantiTipi.uzak, "INSERT INTO frPersonelOdeme(personel_ID, yil, ay, asgariGecimIndirimi, ekKazanc) VALUES(7, 2025, 6, 20, 10)");
@@ -161,7 +150,7 @@ namespace Tests
         [SolviRoDbFact(NeedsFunctions = true)]
         public void ClosingWithSilRemovesOnlyTheRangesEntries()
         {
-            PersonelTablolari(BaglantiTipi.Aktif, Firma);
+            PersonelTablolari(BaglantiTipi.Aktif);
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frPuantaj(personelID, tarih, NCT, FMT) VALUES(7, '2025-03-10', 40, 5), (7, '2026-02-01', 1, 1)");
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frPersonelOdeme(personel_ID, yil, ay, asgariGecimIndirimi, ekKazanc) VALUES(7, 2025, 6, 20, 10), (7, 2024, 6, 1, 1), (7, 2026, 1, 1, 1)");
             Hareket(BaglantiTipi.Aktif, "INSERT INTO frKasaHareketleri(khKasaTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemTuru, khIslemTutari, khIslemTarihi) VALUES" +
@@ -182,11 +171,7 @@ namespace Tests
         [SolviRoDbFact]
         public void DealerBalanceMovesByMonthAndYear()
         {
-            string donemler = "";
-            for (int i = 1; i <= 12; i++) donemler += ", bPeriod" + i.ToString("00") + "Borc DECIMAL(28, 8) DEFAULT 0, bPeriod" + i.ToString("00") + "Alacak DECIMAL(28, 8) DEFAULT 0";
-            Tablo(BaglantiTipi.Aktif, "frBakiye", "bId BIGINT IDENTITY(1,1) PRIMARY KEY, bTip VARCHAR(255), bTipId BIGINT, bTipText VARCHAR(255), bIslemYili INT, subeKodu VARCHAR(255), " +
-                "acilisTarihi DATETIME, bAcilisBorc DECIMAL(28, 8) DEFAULT 0, bAcilisAlacak DECIMAL(28, 8) DEFAULT 0, bUser VARCHAR(255), " +
-                "bPeriod13ToplamBorc DECIMAL(28, 8) DEFAULT 0, bPeriod13ToplamAlacak DECIMAL(28, 8) DEFAULT 0" + donemler);
+            Bosalt(BaglantiTipi.Aktif, "frBakiye");
             clsBakiyeIslemleriZT b = new clsBakiyeIslemleriZT();
 
             b.BorcDonemTutarArttir("Bayi", 5, 2026, "3", 100m);
@@ -210,10 +195,8 @@ namespace Tests
         [SolviRoDbFact]
         public void InvoicesAreNumberedPerDealerAndPrinted()
         {
-            Tablo(BaglantiTipi.Aktif, "frSevkiyat", "Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, frBayiNo BIGINT, frBayiAdi VARCHAR(255), DagitimBirimiAdi VARCHAR(255), " +
-                "servisNo INT, servisSira INT, servisTarihi VARCHAR(20), urunNO BIGINT, urunAdi VARCHAR(255), satisMiktari DECIMAL(28, 8), toplamTutar DECIMAL(28, 8), " +
-                "faturaSeriNo VARCHAR(3), faturaSiraNo VARCHAR(20), faturaTarihi DATETIME");
-            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000), deger2 VARCHAR(1000)");
+            Bosalt(BaglantiTipi.Aktif, "frSevkiyat");
+            Bosalt(BaglantiTipi.Aktif, "frSabitler");
             Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'A', '7')");
             Genel.baglanti.Kaydet("INSERT INTO frSevkiyat(frBayiNo, frBayiAdi, servisNo, servisSira, servisTarihi, urunNO, urunAdi, satisMiktari, toplamTutar, faturaSeriNo, faturaSiraNo) VALUES" +
                 "(1, 'Bakkal', 1, 1, '20260310060000', 10, 'Ekmek', 20, 100, '', ''), (1, 'Bakkal', 1, 1, '20260310060000', 11, 'Simit', 10, 50, '', ''), " +
@@ -239,12 +222,6 @@ namespace Tests
             Assert.Equal("9", Genel.baglanti.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
             System.IO.File.Delete(dosya);
         }
-        const string TezgahSatisKolonlari = "ID BIGINT IDENTITY(1,1) PRIMARY KEY, fisID BIGINT, islemTarihi DATETIME, subeKodu VARCHAR(255), depo VARCHAR(255), " +
-            "kasa VARCHAR(255), posKasa VARCHAR(255), tipi VARCHAR(255), urunID BIGINT, urunAdi VARCHAR(255), birim VARCHAR(255), miktar DECIMAL(28, 8) DEFAULT 0, " +
-            "dara DECIMAL(28, 8), birimFiyat DECIMAL(28, 8), tutar DECIMAL(28, 8), iskontoOrani DECIMAL(28, 8), iskontoTutari DECIMAL(28, 8), iskontoTutari2 DECIMAL(28, 8), " +
-            "iskontoTutari3 DECIMAL(28, 8), ilaveTutari DECIMAL(28, 8), masaID BIGINT, sandalye INT, garsonID BIGINT, kasiyerID BIGINT, kasiyerAdi VARCHAR(255), " +
-            "musteriID BIGINT, odemeID BIGINT, ambalajID BIGINT, hesap BIT, iptal BIT DEFAULT 0, kapali BIT DEFAULT 0, yazdirildi BIT, geldi BIT, baglanti BIT, " +
-            "[not] VARCHAR(1000), transferID BIGINT";
 
         // Closing the POS day moves the closed receipts of the daily book into the counter sales
         // under the same IDs; a receipt still open stays in the daily book. The same day's
@@ -253,14 +230,12 @@ namespace Tests
         public void ThePosDayIsClosedIntoTheCounterSalesAndProductionFollowsTheSales()
         {
             Genel.baglantiPOS = Genel.baglanti;
-            Tablo(BaglantiTipi.Aktif, "frTezgahSatis", TezgahSatisKolonlari);
-            Tablo(BaglantiTipi.Aktif, "frGunlukTezgahSatis", TezgahSatisKolonlari);
-            Tablo(BaglantiTipi.Aktif, "frSevkiyat", "Servis_ID BIGINT IDENTITY(1,1) PRIMARY KEY, servisTarihi VARCHAR(20), subeKodu VARCHAR(255), urunNO BIGINT, satisMiktari DECIMAL(28, 8)");
-            Tablo(BaglantiTipi.Aktif, "frUrun", "urunID BIGINT IDENTITY(1,1) PRIMARY KEY, urunAdi VARCHAR(255), perakendeFiyati DECIMAL(28, 8), imalatYeri VARCHAR(255)");
-            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000)");
-            Tablo(BaglantiTipi.Aktif, "frGunlukUretim", "uretimID BIGINT IDENTITY(1,1) PRIMARY KEY, uretimTarihi VARCHAR(20), uretimUrunId BIGINT, uretimUrunAdi VARCHAR(255), " +
-                "uretimDepo VARCHAR(255), subeKodu VARCHAR(255), uretimBirimFiyat DECIMAL(28, 8), uretimMiktari DECIMAL(28, 8), createDate VARCHAR(20), createUser VARCHAR(255), " +
-                "changeDate VARCHAR(20), changeUser VARCHAR(255)");
+            Bosalt(BaglantiTipi.Aktif, "frTezgahSatis");
+            Bosalt(BaglantiTipi.Aktif, "frGunlukTezgahSatis");
+            Bosalt(BaglantiTipi.Aktif, "frSevkiyat");
+            Bosalt(BaglantiTipi.Aktif, "frUrun");
+            Bosalt(BaglantiTipi.Aktif, "frSabitler");
+            Bosalt(BaglantiTipi.Aktif, "frGunlukUretim");
             Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, perakendeFiyati) VALUES('Ekmek', 5), ('Simit', 3)");
             Genel.baglanti.Kaydet("INSERT INTO frTezgahSatis(fisID, islemTarihi, subeKodu, urunID, miktar, kapali) VALUES(1, '2026-03-09 10:00', '1', 1, 9, 1)");
             Genel.baglanti.Kaydet("DBCC CHECKIDENT('frGunlukTezgahSatis', RESEED, 41)");
@@ -285,11 +260,10 @@ namespace Tests
         [SolviRoDbFact]
         public void ATimesheetIsOpenedForTheMissingDaysAndPaid()
         {
-            Tablo(BaglantiTipi.Aktif, "frPuantaj", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, personelID BIGINT, tarih DATETIME, vardiya INT, geldiGelmedi BIT, MAAS DECIMAL(28, 8), " +
-                "MAASTIPI INT, NC DECIMAL(28, 8), FM DECIMAL(28, 8), NCT DECIMAL(28, 8), FMT DECIMAL(28, 8)");
-            Tablo(BaglantiTipi.Aktif, "frPersonel", "personel_ID BIGINT IDENTITY(1,1) PRIMARY KEY, maas DECIMAL(28, 8), maasTipiID BIGINT, vardiya INT, fazlaMesaiOrani DECIMAL(28, 8)");
-            Tablo(BaglantiTipi.Aktif, "frVardiya", "ID BIGINT IDENTITY(1,1) PRIMARY KEY, calismaSaati DECIMAL(28, 8)");
-            Tablo(BaglantiTipi.Aktif, "frSabitler", "sabitID BIGINT IDENTITY(1,1) PRIMARY KEY, SabitTipi VARCHAR(255), deger1 VARCHAR(1000)");
+            Bosalt(BaglantiTipi.Aktif, "frPuantaj");
+            Bosalt(BaglantiTipi.Aktif, "frPersonel");
+            Bosalt(BaglantiTipi.Aktif, "frVardiya");
+            Bosalt(BaglantiTipi.Aktif, "frSabitler");
             Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık') INSERT INTO frVardiya(calismaSaati) VALUES(8) " +
                 "INSERT INTO frPersonel(maas, maasTipiID, vardiya, fazlaMesaiOrani) VALUES(3000, 1, 1, 1.5)");
             Genel.baglanti.Kaydet("INSERT INTO frPuantaj(personelID, tarih, vardiya, MAAS, MAASTIPI, NC, FM) VALUES(1, '2026-03-02', 1, 3000, 1, 4, 2)");

@@ -345,7 +345,7 @@ namespace IxriRio
                                                 // The branch is looked up for the chosen warehouse.
                                                 // If that query throws, the session's branch code is
                                                 // used instead.
-                                                subeKodu = Genel.baglanti.TekDeger(BaglantiTipi.Sorgu, "SELECT subeKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND depoKodu = @depoKodu",
+                                                subeKodu = Genel.baglanti.TekDeger(BaglantiTipi.Sistem, "SELECT subeKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND depoKodu = @depoKodu",
                                                     new SqlParameter[] {
                                                     Genel.baglanti.SetParameter("@firmaKodu", System.Data.SqlDbType.VarChar, Genel.FirmaKodu),
                                                     Genel.baglanti.SetParameter("@depoKodu", System.Data.SqlDbType.VarChar, gelenDepo) }).ToString();

@@ -151,9 +151,12 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     		if (!Directory.Exists(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn")))
             {
                 Directory.CreateDirectory(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn"));
-                // the e-invoice and e-archive designs shipped beside DorneNo.exe (Dizayn\eFatura.xslt, eArşiv.xslt)
-                foreach (string dizayn in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(frmAnaMenu).Assembly.Location), "Dizayn")))
-                    File.Copy(dizayn, Path.Combine(Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn"), Path.GetFileName(dizayn)));
+                // the e-invoice and e-archive designs shipped beside DorneNo.exe (Dizayn\eFatura.xslt, eArşiv.xslt),
+                // into the folder the setting BELDENO names (a C:\ path it leaves as written is no folder under Mono)
+                string dizaynKlasoru = Global.Islem.Yol("C:\\BELDENO\\" + Genel.baglanti.AktifVeriTabani + "\\Dizayn\\");
+                if (!dizaynKlasoru.StartsWith("C:\\"))
+                    foreach (string dizayn in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(frmAnaMenu).Assembly.Location), "Dizayn")))
+                        File.Copy(dizayn, dizaynKlasoru + Path.GetFileName(dizayn));
     		}
             barButtonItem245.Caption = "Ana Bayi Birleşik Fatura Listesi";
             // The form layout is stored per company type, so "AnaMenu" followed by the

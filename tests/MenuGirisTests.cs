@@ -71,18 +71,8 @@ namespace Tests
             Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
             var ana = AnaMenu();
 
-            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            var (kart, mesajlar) = YeniBayi(ana, "Köşe Bakkal");
             AdlarDegil(kart);
-            BarTikla(kart, "Yeni");
-            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = "Köşe Bakkal";
-            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = "Köşe Bakkal Ltd.";
-            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
-            {
-                if (!(d is frmSearch)) return false;
-                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
-                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
-                return true;
-            });
             Assert.Equal("Araç 1", Alan<SolviRo.eoTxtBox>(kart, "txtDagitimBirimi").Text);
             GridView alis = Alan<GridView>(kart, "gridUrunAlis");
             int satir = Satir(alis, "urunAdi", "Ekmek");
@@ -111,6 +101,62 @@ namespace Tests
             Assert.Equal(4.5m, Convert.ToDecimal(sevk["ondalikFiyati"]));
             Assert.Equal(1m, Convert.ToDecimal(sevk["kdvOrani"]));
             Assert.Equal(Convert.ToInt64(bayi["ID"]), Convert.ToInt64(sevk["frBayiNo"]));
+            Assert.Null(hata);
+        }
+
+        /// <summary>A new dealer card (nav "Bayiler", Yeni): its name and title typed, the unit "Araç 1" picked; the messages shown.</summary>
+        static (frmBayiAdresNew, List<string>) YeniBayi(frmAnaMenu ana, string ad)
+        {
+            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            BarTikla(kart, "Yeni");
+            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = ad;
+            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = ad + " Ltd.";
+            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
+            {
+                if (!(d is frmSearch)) return false;
+                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
+                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
+                return true;
+            });
+            return (kart, mesajlar);
+        }
+
+        // Prices typed one after the other on a new dealer card: the first saves the card, and each
+        // lands on the product of its own row, saved with the card's ID.
+        [SchemaFact]
+        public void TwoPricesTypedOnANewDealerCardLandOnTheirOwnProducts()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long simit = Urun("Simit", 6m, 1m), pogaca = Urun("Poğaça", 8m, 1m);
+            Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var (kart, mesajlar) = YeniBayi(AnaMenu(), "Köşe Büfe");
+            GridView alis = Alan<GridView>(kart, "gridUrunAlis");
+            mesajlar.AddRange(Cevapla(() =>
+            {
+                Yaz(alis, Satir(alis, "urunAdi", "Simit"), "alisFiyati", 5m);
+                Yaz(alis, Satir(alis, "urunAdi", "Poğaça"), "alisFiyati", 6.75m);
+                alis.FocusedRowHandle = Satir(alis, "urunAdi", "Ekmek");
+            }));
+            Assert.Empty(mesajlar);
+            long bayi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Köşe Büfe'"));
+            Assert.Equal(new[] { simit + " 5", pogaca + " 6,75" }, Genel.baglanti.dtVeriGoster("SELECT urunIDFK, alisFiyati FROM frBayiAlis WHERE bayiID = " + bayi + " ORDER BY urunIDFK", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##")));
+            Assert.Null(hata);
+        }
+
+        // "Tüm Ürünleri Seç" on a new dealer card: every product is the card's, at its retail price.
+        [SchemaFact]
+        public void AllProductsSelectedOnANewDealerCardAreTheCards()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long simit = Urun("Simit", 6m, 1m), pogaca = Urun("Poğaça", 8m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var (kart, _) = YeniBayi(AnaMenu(), "Köşe Büfe");
+            Cevapla(() => { Tikla(kart, "Tüm Ürünleri Seç"); BarTikla(kart, "Kaydet"); });
+            long bayi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Köşe Büfe'"));
+            Assert.Equal(new[] { bayi + " " + simit + " 6", bayi + " " + pogaca + " 8" }, Genel.baglanti.dtVeriGoster("SELECT bayiID, urunIDFK, alisFiyati FROM frBayiAlis WHERE aktif = 1 ORDER BY urunIDFK", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0.##")));
             Assert.Null(hata);
         }
 

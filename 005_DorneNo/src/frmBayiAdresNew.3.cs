@@ -526,10 +526,14 @@ namespace DorneNo
             if (MesajKutusu.Goster("Bayi alislarda tüm ürünler seçilecek eminmisiniz?",
                 "?nemli Uyari.", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;
+            // A new card is saved first, as on the cell-edit path, so the rows carry its ID.
+            if (_bayiID == 0)
+                kaydet(0, true);
             for (int i = 0; i < gridUrunAlis.RowCount; i++)
             {
                 // Marks every visible row selected and saves it; routes are synced once after the
                 // loop instead of once per row.
+                gridUrunAlis.GetDataRow(i)["bayiID"] = _bayiID;
                 alis_kaydet(gridUrunAlis.GetDataRow(i), true, true);
             }
             alis_guncelle();

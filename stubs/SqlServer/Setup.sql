@@ -13,6 +13,13 @@ CREATE TABLE IF NOT EXISTS public._backups(path citext PRIMARY KEY, db text);
 CREATE TABLE IF NOT EXISTS public._databases(schema text PRIMARY KEY, name text); -- names as created
 -- bit columns are boolean; T-SQL compares and assigns them with 0/1
 UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'integer'::regtype AND casttarget = 'boolean'::regtype AND castcontext <> 'i';
+-- a decimal assigned to a bit column is 1 when not 0, as in T-SQL
+CREATE OR REPLACE FUNCTION public.tsql_numbool(numeric) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 <> 0';
+DO $$ BEGIN
+  IF NOT EXISTS (SELECT 1 FROM pg_cast WHERE castsource = 'numeric'::regtype AND casttarget = 'boolean'::regtype) THEN
+    CREATE CAST (numeric AS boolean) WITH FUNCTION public.tsql_numbool(numeric) AS ASSIGNMENT;
+  END IF;
+END $$;
 
 CREATE OR REPLACE FUNCTION public.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
 CREATE OR REPLACE FUNCTION public.isnull(integer, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';

@@ -34,8 +34,8 @@ namespace Tests
             if (firma != null) AyarlariKaydet.AyarYaz("Firma", firma);
         }
 
-        /// <summary>The login window (frmLogin2): user admin into the given branch of the company (null: the branch the window offers).</summary>
-        public static void Giris(string sube)
+        /// <summary>The login window (frmLogin2): user admin into the given branch of the company (null: the branch the window offers), on the work date given (null: the one the window offers).</summary>
+        public static void Giris(string sube, DateTime? tarih = null)
         {
             using (var login = new frmLogin2(true))
             {
@@ -43,6 +43,7 @@ namespace Tests
                 Application.DoEvents();
                 Alan<TextEdit>(login, "txtKullanici").Text = "admin";
                 if (sube != null) Alan<LookUpEdit>(login, "lkSube").EditValue = sube;
+                if (tarih != null) Alan<DateEdit>(login, "dateIslem").DateTime = tarih.Value;
                 login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }

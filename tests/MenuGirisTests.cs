@@ -160,6 +160,35 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "Yatay Sipariş Girişi": the orders for the day, a dealer a line and a product a column
+        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are saved.
+        [SchemaFact]
+        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreSaved()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            long bakkal = Bayi("Bakkal", ekmek, 4m), bufe = Bayi("Büfe", ekmek, 4m);
+            DateTime gun = bugun;
+            Giris("MERKEZ", gun.AddDays(-1));
+            var ana = AnaMenu();
+            Assert.Contains("Yinede sevkiyat dosyasini olusturmak istiyormusunuz", Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Büfe", "Ekmek", 5m))).Single());
+            Giris("MERKEZ", gun);
+
+            var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
+            GridView v = Alan<GridView>(f, "advBandedGridView1");
+            string urun = "siparis" + ekmek.ToString().PadLeft(10, '0');
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, Satir(v, "firinBayi", "Bakkal"), urun, 12m);
+                Yaz(v, Satir(v, "firinBayi", "Büfe"), urun, 7m);
+                f.Close();
+            }));
+            // (the window made the day's own sheet, its orders at 0, as it opened)
+            Assert.Equal(12m, Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bakkal));
+            Assert.Equal(7m, Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bufe));
+            Assert.Null(hata);
+        }
+
         // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
         // with what was left from the day before, what was made and the waste typed in; the
         // counter stock and its cash are worked out from them, and leaving the row saves the line.

@@ -483,8 +483,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (h != lastFocusedRow) { int prev = lastFocusedRow; lastFocusedRow = h; FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h)); }
             if (grid != null && bound && grid.CurrentCell != null)
             {
+                // Until a column is focused the first visible one is (as in DevExpress): rows filled in move no column focus.
                 var c = ColumnOf(grid.CurrentCell.ColumnIndex);
-                if (c != lastFocusedColumn) { var prev = lastFocusedColumn; lastFocusedColumn = c; FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, c)); }
+                var prev = lastFocusedColumn ?? OrderedVisible().FirstOrDefault();
+                lastFocusedColumn = c;
+                if (c != prev) FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, c));
             }
         }
 

@@ -226,6 +226,31 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With the licence's feature 23 (the per-value quantity formats) a quantity typed on the
+        // day's production sheet is taken and saved as without it.
+        [SchemaFact]
+        public void AProductionTypedWithFeature23IsSaved()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            SysaVo.Sifre.FirmaBilgileri.Ozellik23 = true;
+            try
+            {
+                var uretim = (frmUretimYeni)MenudenAc(AnaMenu(), "Günlük Üretimler");
+                GridView v = Alan<GridView>(uretim, "gridUretim");
+                Assert.Empty(Cevapla(() =>
+                {
+                    Yaz(v, 0, "uretimMiktari", 40m);
+                    Yaz(v, 0, "uretimMiktari", 42.5m);
+                    v.UpdateCurrentRow();
+                }));
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik23 = false; }
+            Assert.Equal(42.5m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Null(hata);
+        }
+
         // A production order with its consumption ("Üretim İş Emirleri"): the bread made on the
         // day's sheet is the day's order, whose recipe gives the consumption below it; the amount
         // produced typed again moves the day's sheet and rebuilds the consumption, and a consumed

@@ -860,9 +860,11 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel) { e.Cancel = true; return; }
             var c = ColumnOf(e.ColumnIndex);
-            var ee = new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit, GetRowCellValue(e.RowIndex, c));
+            // A column without its own editor is handed its default one (as in DevExpress); the grid's cell edits it unless the handler gives another.
+            RepositoryItem varsayilan = c == null || c.ColumnEdit != null ? null : c.GridColumnUI is DataGridViewCheckBoxColumn ? new RepositoryItemCheckEdit() : (RepositoryItem)new RepositoryItemTextEdit();
+            var ee = new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit ?? varsayilan, GetRowCellValue(e.RowIndex, c));
             CustomRowCellEditForEditing?.Invoke(this, ee);
-            if (ee.RepositoryItem != null && !(ee.RepositoryItem is RepositoryItemCheckEdit) && c != null)
+            if (ee.RepositoryItem != null && ee.RepositoryItem != varsayilan && !(ee.RepositoryItem is RepositoryItemCheckEdit) && c != null)
             {
                 e.Cancel = true;
                 OpenEditor(e.RowIndex, c, ee.RepositoryItem);

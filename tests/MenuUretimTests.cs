@@ -347,8 +347,8 @@ namespace Tests
             Assert.Equal("D1>D2 12", Deger("SELECT kaynakDepo + '>' + hedefDepo + ' ' + CONVERT(VARCHAR(10), CONVERT(INT, miktar)) FROM frSubeTransfer WHERE urunMalzemeID = " + sut));
         }
 
-        // Costs: the monthly average expenses saved, spread over the products made and over the
-        // days of the profit and loss report.
+        // Costs: the monthly average expense typed in (Kaydet pressed with its row still being
+        // edited) saved, spread over the products made and over the days of the profit and loss report.
         [SchemaFact]
         public void TheMonthlyExpensesFallOnTheProductsMadeAndOnEachDaysProfit()
         {
@@ -356,7 +356,9 @@ namespace Tests
             long kira = Urun("Kira", "M", 0), tuz = Urun("Tuz", "M", 1);
             using (var f = new DorneNo.Maliyet.frmAylikOrtalamaGider())
             {
-                f.giderler.Select("urunID = " + kira)[0]["ortalamaTutar"] = 3000m;
+                f.Show();
+                GridView v = Alan<GridView>(f, "gridGider");
+                Yaz(v, Satir(v, "urunID", kira), "ortalamaTutar", 3000m);
                 Tikla(f, "Kaydet");
             }
             Assert.Equal(3000m, Convert.ToDecimal(Deger("SELECT SUM(ortalamaTutar) FROM frMaliyetOrtalamaGider")));

@@ -29,7 +29,7 @@ namespace DorneNo
                 depolar.Rows.Add(r);
             });
             MenuFormu.Dugme(ust, "Sil", delegate { DataRow r = gridDepo.GetDataRow(gridDepo.FocusedRowHandle); if (r != null) r.Delete(); });
-            MenuFormu.Dugme(ust, "Kaydet", delegate { gridDepo.CloseEditor(); Kaydet(); });
+            MenuFormu.Dugme(ust, "Kaydet", delegate { gridDepo.UpdateCurrentRow(); Kaydet(); });
             gridDepo = MenuFormu.Izgara(this);
             Yenile();
         }

@@ -23,7 +23,7 @@ namespace DorneNo
             this.Text = (urunMalzeme == "M" ? "Malzeme" : "Ürün") + " Fiyatları (" + Genel.SubeKodu + ")";
             this.ClientSize = new System.Drawing.Size(900, 500);
             FlowLayoutPanel ust = MenuFormu.Ust(this);
-            MenuFormu.Dugme(ust, "Kaydet", delegate { gridFiyat.CloseEditor(); Kaydet(); });
+            MenuFormu.Dugme(ust, "Kaydet", delegate { gridFiyat.UpdateCurrentRow(); Kaydet(); });
             gridFiyat = MenuFormu.Izgara(this);
             Yenile();
         }

@@ -21,7 +21,7 @@ namespace DorneNo.Maliyet
             this.Text = "Aylık Ortalama Giderler";
             this.ClientSize = new System.Drawing.Size(520, 500);
             FlowLayoutPanel ust = MenuFormu.Ust(this);
-            MenuFormu.Dugme(ust, "Kaydet", delegate { gridGider.CloseEditor(); Kaydet(); });
+            MenuFormu.Dugme(ust, "Kaydet", delegate { gridGider.UpdateCurrentRow(); Kaydet(); });
             gridGider = MenuFormu.Izgara(this);
             Yenile();
         }

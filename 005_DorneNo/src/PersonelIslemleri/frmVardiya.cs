@@ -22,7 +22,7 @@ namespace DorneNo.PersonelIslemleri
             FlowLayoutPanel ust = MenuFormu.Ust(this);
             MenuFormu.Dugme(ust, "Yeni", delegate { vardiyalar.Rows.Add(DBNull.Value, "", 0m); });
             MenuFormu.Dugme(ust, "Sil", delegate { DataRow r = gridVardiya.GetDataRow(gridVardiya.FocusedRowHandle); if (r != null) r.Delete(); });
-            MenuFormu.Dugme(ust, "Kaydet", delegate { gridVardiya.CloseEditor(); Kaydet(); });
+            MenuFormu.Dugme(ust, "Kaydet", delegate { gridVardiya.UpdateCurrentRow(); Kaydet(); });
             gridVardiya = MenuFormu.Izgara(this);
             Yenile();
         }

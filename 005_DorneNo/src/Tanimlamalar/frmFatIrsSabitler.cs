@@ -22,7 +22,7 @@ namespace DorneNo.Tanimlamalar
             FlowLayoutPanel ust = MenuFormu.Ust(this);
             MenuFormu.Dugme(ust, "Fatura Ekle", delegate { Ekle("fatura"); });
             MenuFormu.Dugme(ust, "İrsaliye Ekle", delegate { Ekle("irsaliye"); });
-            MenuFormu.Dugme(ust, "Kaydet", delegate { gridSabitler.CloseEditor(); Kaydet(); });
+            MenuFormu.Dugme(ust, "Kaydet", delegate { gridSabitler.UpdateCurrentRow(); Kaydet(); });
             gridSabitler = MenuFormu.Izgara(this);
             Yenile();
         }

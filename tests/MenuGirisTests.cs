@@ -71,18 +71,8 @@ namespace Tests
             Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
             var ana = AnaMenu();
 
-            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            var (kart, mesajlar) = YeniBayi(ana, "Köşe Bakkal");
             AdlarDegil(kart);
-            BarTikla(kart, "Yeni");
-            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = "Köşe Bakkal";
-            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = "Köşe Bakkal Ltd.";
-            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
-            {
-                if (!(d is frmSearch)) return false;
-                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
-                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
-                return true;
-            });
             Assert.Equal("Araç 1", Alan<SolviRo.eoTxtBox>(kart, "txtDagitimBirimi").Text);
             GridView alis = Alan<GridView>(kart, "gridUrunAlis");
             int satir = Satir(alis, "urunAdi", "Ekmek");
@@ -111,6 +101,91 @@ namespace Tests
             Assert.Equal(4.5m, Convert.ToDecimal(sevk["ondalikFiyati"]));
             Assert.Equal(1m, Convert.ToDecimal(sevk["kdvOrani"]));
             Assert.Equal(Convert.ToInt64(bayi["ID"]), Convert.ToInt64(sevk["frBayiNo"]));
+            Assert.Null(hata);
+        }
+
+        /// <summary>A new dealer card (nav "Bayiler", Yeni): its name and title typed, the unit "Araç 1" picked; the messages shown.</summary>
+        static (frmBayiAdresNew, List<string>) YeniBayi(frmAnaMenu ana, string ad)
+        {
+            var kart = (frmBayiAdresNew)DugmedenAc(ana, "Kartlar", "Bayiler");
+            BarTikla(kart, "Yeni");
+            Alan<SolviRo.eoTxtBox>(kart, "txtAdi").Text = ad;
+            Alan<SolviRo.eoTxtBox>(kart, "txtUnvan").Text = ad + " Ltd.";
+            var mesajlar = Cevapla(() => Tikla(kart, "Dağıtım Birimi Seç"), d =>
+            {
+                if (!(d is frmSearch)) return false;
+                Alti(d).OfType<ListView>().Single().Items[0].Selected = true;
+                Alti(d).OfType<SimpleButton>().Single(b => b.Text == "Seç").PerformClick();
+                return true;
+            });
+            return (kart, mesajlar);
+        }
+
+        // Prices typed one after the other on a new dealer card: the first saves the card, and each
+        // lands on the product of its own row, saved with the card's ID.
+        [SchemaFact]
+        public void TwoPricesTypedOnANewDealerCardLandOnTheirOwnProducts()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long simit = Urun("Simit", 6m, 1m), pogaca = Urun("Poğaça", 8m, 1m);
+            Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var (kart, mesajlar) = YeniBayi(AnaMenu(), "Köşe Büfe");
+            GridView alis = Alan<GridView>(kart, "gridUrunAlis");
+            mesajlar.AddRange(Cevapla(() =>
+            {
+                Yaz(alis, Satir(alis, "urunAdi", "Simit"), "alisFiyati", 5m);
+                Yaz(alis, Satir(alis, "urunAdi", "Poğaça"), "alisFiyati", 6.75m);
+                alis.FocusedRowHandle = Satir(alis, "urunAdi", "Ekmek");
+            }));
+            Assert.Empty(mesajlar);
+            long bayi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Köşe Büfe'"));
+            Assert.Equal(new[] { simit + " 5", pogaca + " 6,75" }, Genel.baglanti.dtVeriGoster("SELECT urunIDFK, alisFiyati FROM frBayiAlis WHERE bayiID = " + bayi + " ORDER BY urunIDFK", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##")));
+            Assert.Null(hata);
+        }
+
+        // "Tüm Ürünleri Seç" on a new dealer card: every product is the card's, at its retail price.
+        [SchemaFact]
+        public void AllProductsSelectedOnANewDealerCardAreTheCards()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long simit = Urun("Simit", 6m, 1m), pogaca = Urun("Poğaça", 8m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ')");
+            var (kart, _) = YeniBayi(AnaMenu(), "Köşe Büfe");
+            Cevapla(() => { Tikla(kart, "Tüm Ürünleri Seç"); BarTikla(kart, "Kaydet"); });
+            long bayi = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Köşe Büfe'"));
+            Assert.Equal(new[] { bayi + " " + simit + " 6", bayi + " " + pogaca + " 8" }, Genel.baglanti.dtVeriGoster("SELECT bayiID, urunIDFK, alisFiyati FROM frBayiAlis WHERE aktif = 1 ORDER BY urunIDFK", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0.##")));
+            Assert.Null(hata);
+        }
+
+        // "Yatay Sipariş Girişi": the orders for the day, a dealer a line and a product a column
+        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are saved.
+        [SchemaFact]
+        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreSaved()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            long bakkal = Bayi("Bakkal", ekmek, 4m), bufe = Bayi("Büfe", ekmek, 4m);
+            DateTime gun = bugun;
+            Giris("MERKEZ", gun.AddDays(-1));
+            var ana = AnaMenu();
+            Assert.Contains("Yinede sevkiyat dosyasini olusturmak istiyormusunuz", Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Büfe", "Ekmek", 5m))).Single());
+            Giris("MERKEZ", gun);
+
+            var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
+            GridView v = Alan<GridView>(f, "advBandedGridView1");
+            string urun = "siparis" + ekmek.ToString().PadLeft(10, '0');
+            Assert.Empty(Cevapla(() =>
+            {
+                Yaz(v, Satir(v, "firinBayi", "Bakkal"), urun, 12m);
+                Yaz(v, Satir(v, "firinBayi", "Büfe"), urun, 7m);
+                f.Close();
+            }));
+            // (the window made the day's own sheet, its orders at 0, as it opened)
+            Assert.Equal(12m, Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bakkal));
+            Assert.Equal(7m, Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bufe));
             Assert.Null(hata);
         }
 
@@ -148,6 +223,31 @@ namespace Tests
             Assert.Equal(100m, Convert.ToDecimal(r["uretimMiktari"]));
             Assert.Equal(5m, Convert.ToDecimal(r["uretimFire"]));
             Assert.Equal(102m, Convert.ToDecimal(r["uretimTezgah"]));
+            Assert.Null(hata);
+        }
+
+        // With the licence's feature 23 (the per-value quantity formats) a quantity typed on the
+        // day's production sheet is taken and saved as without it.
+        [SchemaFact]
+        public void AProductionTypedWithFeature23IsSaved()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            SysaVo.Sifre.FirmaBilgileri.Ozellik23 = true;
+            try
+            {
+                var uretim = (frmUretimYeni)MenudenAc(AnaMenu(), "Günlük Üretimler");
+                GridView v = Alan<GridView>(uretim, "gridUretim");
+                Assert.Empty(Cevapla(() =>
+                {
+                    Yaz(v, 0, "uretimMiktari", 40m);
+                    Yaz(v, 0, "uretimMiktari", 42.5m);
+                    v.UpdateCurrentRow();
+                }));
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik23 = false; }
+            Assert.Equal(42.5m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
             Assert.Null(hata);
         }
 

@@ -115,9 +115,10 @@ namespace DorneNo.Kiosk
             return c;
         }
 
-        /// <summary>Listele, Kaydet and (unless sil is false) Sil buttons of a definition form.</summary>
+        /// <summary>Listele, Kaydet and (unless sil is false, a list of given rows) Yeni and Sil buttons of a definition form.</summary>
         protected void TanimDugmeleri(Action kaydet, bool sil = true)
         {
+            if (sil) DugmeEkle(Yazi("Yeni", "New"), delegate { Yeni(); });
             DugmeEkle(Yazi("Listele", "List"), delegate { Listele(); });
             DugmeEkle(Yazi("Kaydet", "Save"), delegate { liste.CloseEditor(); liste.UpdateCurrentRow(); kaydet(); Listele(); });
             if (sil) DugmeEkle(Yazi("Sil", "Delete"), delegate
@@ -126,6 +127,14 @@ namespace DorneNo.Kiosk
                 if (r != null && MesajKutusu.Goster(Yazi("Seçili satır silinsin mi?", "Delete the selected row?"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     r.Delete();
             });
+        }
+
+        /// <summary>A new row (saved by Kaydet), focused on its first visible column for typing.</summary>
+        protected virtual void Yeni()
+        {
+            tablo.Rows.Add(tablo.NewRow());
+            liste.FocusedRowHandle = liste.RowCount - 1;
+            if (liste.VisibleColumns.Count > 0) liste.FocusedColumn = liste.VisibleColumns[0];
         }
 
         /// <summary>

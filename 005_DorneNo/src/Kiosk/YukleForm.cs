@@ -12,8 +12,8 @@ namespace DorneNo.Kiosk
     // fills the screen's shared caches for this branch and closes itself. fiyatdt: the five price
     // tiers of each product (the branch's frFiyat, else frUrun's); barkoddt: the products' extra
     // barcodes (frEkBilgi BARKOD…, deger2 the quantity); pludt: the scale PLU numbers (the branch's
-    // frPLU, else frUrun's); posresimdt: the branch's buttons (frResim, with the
-    // product's tare of the branch's frPLU, as the product panel reads it); kategoridt: the sales categories
+    // frPLU, else frUrun's); posresimdt: the branch's product and menu buttons (frResim
+    // baglantiTipi 1, 6, 7, with the product's tare of the branch's frPLU, as the product panel reads it); kategoridt: the sales categories
     // with the branch's category button (frResim baglantiTipi 2: sale type, picture, order, colour).
     public class YukleForm : XtraForm
     {
@@ -88,7 +88,7 @@ namespace DorneNo.Kiosk
 
             KioskTezgahSatis.posresimdt.Rows.Clear();
             Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.posresimdt, "SELECT ID, baglantiTipi, baglantiID, siraNo, Resim, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk, " +
-                "ISNULL((SELECT MAX(frPLU.dara) FROM frPLU WHERE frPLU.urunID = frResim.baglantiID AND frPLU.subeKodu = frResim.subeKodu), 0) AS dara FROM frResim WHERE subeKodu = @subeKodu", Sube());
+                "ISNULL((SELECT MAX(frPLU.dara) FROM frPLU WHERE frPLU.urunID = frResim.baglantiID AND frPLU.subeKodu = frResim.subeKodu), 0) AS dara FROM frResim WHERE subeKodu = @subeKodu AND baglantiTipi IN (1, 6, 7)", Sube());
         }
     }
 }

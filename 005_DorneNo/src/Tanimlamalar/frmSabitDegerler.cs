@@ -27,16 +27,7 @@ namespace DorneNo.Tanimlamalar
             for (int i = 0; i < adlar.Length; i++) adlar[i] = tipler[i, 0];
             tip = SecimEkle("Sabit Tipi:", adlar);
             tip.SelectedIndexChanged += delegate { Listele(); };
-            DugmeEkle("Yeni", delegate { Yeni(); });
             TanimDugmeleri(Kaydet);
-        }
-
-        /// <summary>A new value's row, focused for typing.</summary>
-        private void Yeni()
-        {
-            tablo.Rows.Add(tablo.NewRow());
-            liste.FocusedRowHandle = liste.RowCount - 1;
-            liste.FocusedColumn = liste.Columns["deger1"];
         }
 
         private string SabitTipi { get { return tipler[Math.Max(0, tip.SelectedIndex), 1]; } }

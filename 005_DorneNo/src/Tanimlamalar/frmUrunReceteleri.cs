@@ -27,19 +27,18 @@ namespace DorneNo.Tanimlamalar
             urun.Properties.DisplayMember = "urunAdi";
             urun.EditValueChanged += delegate { Listele(); };
             ust.Controls.Add(urun);
-            DugmeEkle("Yeni", delegate
-            {
-                DataRow r = tablo.NewRow();
-                r["uretimIcınMiktar"] = 1m;
-                tablo.Rows.Add(r);
-                liste.FocusedRowHandle = liste.RowCount - 1;
-                liste.FocusedColumn = liste.Columns["malzemeID"];
-            });
             TanimDugmeleri(delegate
             {
                 if (UrunID <= 0) MesajKutusu.Goster("Önce reçetesi yazılacak ürünü seçin.");
                 else TabloKaydet(Genel.baglanti, BaglantiTipi.Aktif, "frUrunRecete", "ID", new[] { "malzemeID", "tuketimMiktari", "tuketimBirim", "uretimIcınMiktar", "uretimBirim" }, Sabit("urunID", UrunID));
             });
+        }
+
+        /// <summary>A new material row, one unit produced.</summary>
+        protected override void Yeni()
+        {
+            base.Yeni();
+            tablo.Rows[tablo.Rows.Count - 1]["uretimIcınMiktar"] = 1m;
         }
 
         private long UrunID { get { return urun.EditValue == null || urun.EditValue == DBNull.Value ? 0 : Convert.ToInt64(urun.EditValue); } }

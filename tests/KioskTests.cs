@@ -710,5 +710,38 @@ namespace Tests
             Assert.Contains(Devices.MelroBex.Register.Printed, l => l.StartsWith("GUN SONU"));
             Assert.Equal(1, Devices.MelroBex.Register.ZNumber);
         }
+
+        // "Kasa Teslim" on the screen's bar opens the till hand-over window.
+        [Fact]
+        public void TheTillHandOverOpensFromTheSaleScreen()
+        {
+            Ac();
+            Pencerede("barButtonItem15_ItemClick", f =>
+            {
+                Assert.IsType<KioskKasaTeslim>(f);
+                f.Close();
+            });
+        }
+
+        // A product's barcode sells the product, also when a category button of the branch stands
+        // for a category of the same number (products and categories are numbered apart).
+        [Fact]
+        public void ABarcodeSellsItsProductNotTheCategoryOfTheSameNumber()
+        {
+            sube = "S8";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = 0, kategori = -1;
+            while (urunID != kategori)
+                if (urunID < kategori) urunID = Convert.ToInt64(c.TekDeger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif) VALUES('Poğaça', 'U', 15, 1) SELECT SCOPE_IDENTITY()"));
+                else kategori = Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'FIRIN') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'FIRIN', 'Tezgah', 'S8', 0)");
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, ID, alan, deger, deger2) VALUES('frUrun', " + urunID + ", 'BARKOD1', '8690000000024', '1')");
+            Ac();
+            Alan<TextBox>("textBox2").Text = "8690000000024";
+            Cagir("barkod_oku");
+            DataRow satir = Satirlar(Alan<long>("fisID")).Rows.Cast<DataRow>().Single();
+            Assert.Equal("Poğaça", satir["urunAdi"].ToString());
+            Assert.Equal(15m, Convert.ToDecimal(satir["tutar"]));
+        }
     }
 }

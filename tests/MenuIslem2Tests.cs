@@ -516,7 +516,10 @@ namespace Tests
             var ana = AnaMenu();
             Form f = Menu(ana, "Dil Ayarları");
             Assert.IsType<frmDilAyarlari>(f);
-            Tablo(f).Rows.Add(DBNull.Value, "frmAnaMenu", "barButtonItem303", "EN", "Deposit Tracking");
+            Tikla(f, "Yeni");
+            var v = (GridView)Alti(f).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+            foreach (var (alan, deger) in new[] { ("FormAdi", "frmAnaMenu"), ("KontrolAdi", "barButtonItem303"), ("Dil", "EN"), ("Metin", "Deposit Tracking") })
+                Yaz(v, v.FocusedRowHandle, alan, deger);
             Alan<ComboBoxEdit>(f, "cmbDil").EditValue = "EN";
             Assert.Empty(Cevapla(() => Tikla(f, "Kaydet")));
             Assert.Equal("EN", AyarlariKaydet.AyarGetir("Dil"));

@@ -169,9 +169,12 @@ namespace Tests
             Assert.Equal("En ucuzu indirimli", Deger("SELECT kampanyaTipi FROM frKampanya WHERE subeKodu = 'S1' AND aciklama = '3 al 2 öde'"));
 
             var kasa = Ac(new frmPOSKasaTanimlama());
-            Tablo(kasa).Rows.Add(null, "S1", "K9", "Kasa 9");
+            Tikla(kasa, "Yeni");
+            var v = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(kasa, "liste");
+            Booking.Yaz(v, v.FocusedRowHandle, "kasaKodu", "K9");
+            Booking.Yaz(v, v.FocusedRowHandle, "aciklama", "Kasa 9");
             Tikla(kasa, "Kaydet");
-            Assert.Equal("01", Deger("SELECT firmaKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
+            Assert.Equal("01 S1", Deger("SELECT firmaKodu + ' ' + subeKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
 
             var terazi = Ac(new frmTeraziTanimlari());
             Tablo(terazi).Rows.Add(null, "127.0.0.1", "CAS LP16", "S1", true);

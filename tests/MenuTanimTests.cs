@@ -162,6 +162,38 @@ namespace Tests
             Assert.Equal(Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'ARAÇ 1' AND subeKodu = 'MERKEZ'"), d[3]);
         }
 
+        // A saved dealer card opens again from the card's "Liste" (double click on its row) with its name.
+        [SchemaFact]
+        public void ASavedDealerCardReopensFromTheListWithItsName()
+        {
+            var ana = AnaMenu();
+            DagitimBirimi(ana, "ARAÇ 2");
+            DugmedenAc(ana, "Kartlar", "Bayiler");
+            var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
+            Dugme(bayi, "Yeni");
+            Alan<Control>(bayi, "txtAdi").Text = "Bakkal Veli";
+            Alan<Control>(bayi, "txtUnvan").Text = "Veli Gıda";
+            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
+            {
+                if (!f.Modal) return false;
+                Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 2").Selected = true;
+                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
+                return true;
+            }));
+            Dugme(bayi, "Kaydet");
+            var liste = Cevapla(() => BarTikla(bayi, "Liste"), f =>
+            {
+                if (!(f is DorneNo.Tanimlamalar.frmBayiList)) return false;
+                var v = Izgara(f);
+                v.FocusedRowHandle = Satir(v, "firinBayi", "Bakkal Veli");
+                CiftTikla(v);
+                return true;
+            });
+            Assert.Empty(liste);
+            Assert.Equal("Bakkal Veli", Alan<Control>(bayi, "txtAdi").Text);
+            Assert.Equal("Veli Gıda", Alan<Control>(bayi, "txtUnvan").Text);
+        }
+
         // Sabit Değerler keeps each value under the kind picked: a value changed in the grid is
         // updated in place (FrSabitler.update, the kind kept), a deleted one is gone, another kind's
         // values are not listed.

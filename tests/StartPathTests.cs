@@ -27,6 +27,7 @@ namespace Tests
         // Other tests find the session as it was (the typed adapters, for one, use Genel.baglanti when set).
         public void Dispose()
         {
+            AyarlariKaydet.AyarYaz("POS_?", "0");
             AyarlariKaydet.ProgramAdi = programAdi;
             if (Genel.baglanti != null && Genel.baglanti != baglanti) Genel.baglanti.Close();
             Genel.baglanti = baglanti;
@@ -207,12 +208,31 @@ namespace Tests
             Assert.False(Yetkilendirme.YetkiSor(100, YetkiTipi.Okuma, false));
             Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
 
-            // POS mode (step 12, the settings "POS Olarak Tanımla" stored, its cashier "kasiyer"): no
-            // login; the station's cashier with the cashier's rights, then the till hand-over opens
-            // the POS day once
-            foreach (var (ad, deger) in new[] { ("POS_FirmaKodu", Firma), ("POS_SirketFatura", "Sirket"), ("POS_AktifVeriTabani", Firma), ("POS_SubeKodu", "MERKEZ"),
-                ("POS_DepoKodu", ""), ("POS_KasaKodu", "K1"), ("POS_KasaID", "0"), ("POS_Kullanici", "kasiyer") })
-                AyarlariKaydet.AyarYaz(ad, deger);
+            // the branch's till typed into "POS Kasası Tanımları", then "POS Olarak Tanımla" (Ayarlar)
+            // picks it for the station, with the logged-in "kasiyer" as its cashier
+            AyarlariKaydet.AyarYaz("POS_?", "0");
+            var ana = Ac(new frmAnaMenu());
+            Assert.Empty(Cevapla(() => MenudenAc(ana, "POS Kasası Tanımları"), d =>
+            {
+                if (!(d is frmPOSKasaTanimlama)) return false;
+                Booking.Tikla(d, "Yeni");
+                var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(d, "liste");
+                Yaz(v, v.FocusedRowHandle, "kasaKodu", "K1");
+                Booking.Tikla(d, "Kaydet");
+                d.Close();
+                return true;
+            }));
+            Assert.Empty(Cevapla(() => MenudenAc(ana, "POS Olarak Tanımla"), d =>
+            {
+                if (!(d is DorneNo.UretimIslemleri.frmKasaSecimi secim)) return false;
+                Assert.Equal("K1", secim.comboBox1.Text);
+                secim.AcceptButton.PerformClick();
+                return true;
+            }));
+            ana.Dispose();
+            Assert.Equal("kasiyer", AyarlariKaydet.AyarGetir("POS_Kullanici"));
+            // POS mode (step 12, the settings "POS Olarak Tanımla" stored): no login; the station's
+            // cashier with the cashier's rights, then the till hand-over opens the POS day once
             Genel.User = "";
             Yetkilendirme.YetkiListesiOlustur();
             AD_Global.Lang = null;

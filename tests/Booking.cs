@@ -155,11 +155,33 @@ namespace Tests
             return mesajlar;
         }
 
+        /// <summary>
+        /// The ID of a value of Sabit Değerler (frmSabitDegerler: the kind tipAdi picked, the value
+        /// typed into a new row, Kaydet) of the kind tip it writes; typed there when missing.
+        /// </summary>
+        public static object Sabit(string tipAdi, string tip, string deger)
+        {
+            string sql = "SELECT MIN(sabitID) FROM frSabitler WHERE SabitTipi = '" + tip + "' AND deger1 = '" + deger + "'";
+            if (Deger(sql) is DBNull)
+                using (var f = new DorneNo.Tanimlamalar.frmSabitDegerler())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Alti(f).OfType<ComboBoxEdit>().Single().EditValue = tipAdi;
+                    Application.DoEvents();
+                    Tikla(f, "Yeni");
+                    var v = (GridView)Alti(f).OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                    Yaz(v, v.FocusedRowHandle, "deger1", deger);
+                    Tikla(f, "Kaydet");
+                }
+            return Deger(sql);
+        }
+
+        /// <summary>A product (um "U") or material ("M") of unit ADET and this VAT rate, both from Sabit Değerler.</summary>
         public static long Urun(string ad, decimal fiyat, decimal kdv, string um = "U")
         {
-            object kdvID = Deger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'kdvOrani' AND deger1 = '" + kdv + "'")
-                ?? Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('kdvOrani', '" + kdv + "') SELECT SCOPE_IDENTITY()");
-            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', 1, " +
+            object kdvID = Sabit("KDV Oranları", "KDV", kdv.ToString()), birim = Sabit("Birimler", "birim", "ADET");
+            return Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif, servisSira) VALUES('" + ad + "', '" + um + "', " + birim + ", " +
                 fiyat.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + kdvID + ", 1, 1) SELECT SCOPE_IDENTITY()"));
         }
 

@@ -259,9 +259,11 @@ namespace Tests
         {
             var ana = AnaMenu();
             var db = new ClassSqlSrvBaglan(SchemaDb.Baglanti(Firma)) { AktifVeriTabani = Firma };
-            // the card's lists, defined as a user defines them first
-            db.Kaydet("DELETE FROM frSabitler WHERE SabitTipi IN ('KDV', 'birim', 'UrunKategori', 'urunSatisKategoriKodu', 'ImalatYeri') " +
-                "INSERT INTO frSabitler(SabitTipi, deger1) VALUES('KDV', '8'), ('birim', 'ADET'), ('UrunKategori', 'HAMUR'), ('urunSatisKategoriKodu', 'TEZGAH'), ('ImalatYeri', 'FIRIN')");
+            // the card's lists, typed into Sabit Değerler as a user defines them first
+            db.Kaydet("DELETE FROM frSabitler WHERE SabitTipi IN ('KDV', 'birim', 'UrunKategori', 'urunSatisKategoriKodu', 'ImalatYeri')");
+            foreach (var (ad, tip, deger) in new[] { ("KDV Oranları", "KDV", "8"), ("Birimler", "birim", "ADET"), ("Ürün Kategorileri", "UrunKategori", "HAMUR"),
+                ("Satış Kategorileri", "urunSatisKategoriKodu", "TEZGAH"), ("İmalat Yerleri", "ImalatYeri", "FIRIN") })
+                Sabit(ad, tip, deger);
             var kart = Assert.IsType<frmUrun>(DugmedenAc(ana, "Kartlar", "Ürünler"));
             void Yaz(TextBox kutu, string metin)
             {

@@ -26,6 +26,12 @@ namespace Tests
         {
             SchemaDb.Olustur(MASTER, "SCRIPT.sql");
             SchemaDb.Olustur(VT, "FIRMA.sql");
+            // the company, its branch S1 with depot D1 and the user admin, as the start path defines them
+            var m = new ClassSqlSrvBaglan(SchemaDb.Baglanti(MASTER));
+            m.Kaydet("INSERT INTO frFirmalar(firmaKodu, firmaUnvani) VALUES('" + VT + "', 'Kiosk Fırını') INSERT INTO frSubeler(firmaKodu, subeKodu) VALUES('" + VT + "', 'S1') " +
+                     "INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + VT + "', 'S1', 'D1') " +
+                     "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + VT + "', '', 'admin', '', 'Yönetici', '" + Yetkilendirme.TamYetki + "')");
+            m.Close();
             return true;
         });
 
@@ -38,25 +44,24 @@ namespace Tests
         public MenuKioskTests()
         {
             bool h = hazir.Value;
-            AyarlariKaydet.ProgramAdi = "MenuKioskTests";
+            // the connection settings, then Program.Main's connection and the login of admin into branch S1
+            Booking.Ayarlar("MenuKioskTests", MASTER, VT);
+            AyarlariKaydet.AyarYaz("Dil", "TR");
             c = new ClassSqlSrvBaglan(ClassSqlSrvBaglan.baglanti_string(false, SchemaDb.Sunucu, "", VT, "sa", "sa")) { AktifVeriTabani = VT, MasterVeriTabani = MASTER };
-            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = c;
+            Yetkilendirme.YetkiListesiOlustur();
+            Genel.baglanti = Genel.baglantiPOS = Genel.baglantiServer = VTBAGLAN.Bagla();
+            Assert.True(Genel.baglanti.Open());
+            Genel.baglanti.MasterVeriTabani = MASTER;
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
-            Genel.FirmaKodu = "01";
-            GlobalDegiskenler.FaturaSirket = "Sirket";
-            Genel.SubeKodu = "S1";
-            Genel.DepoKodu = "D1";
-            Genel.User = "admin";
-            GlobalDegiskenler.POSKasa = "K1";
-            AD_Global.Lang = Genel.Dil = "TR";
+            Booking.Giris("S1");
             GlobalDegiskenler.ParametreOku();
-            Yetkilendirme.YetkileriYukle("admin", "01", "S1", Yetkilendirme.TamYetki);
         }
 
         public void Dispose()
         {
             foreach (Form f in acilan) if (!f.IsDisposed) f.Dispose();
+            ClassSqlSrvBaglan giris = Genel.baglanti;
             AyarlariKaydet.ProgramAdi = programAdi;
             AD_Global.Lang = lang;
             Genel.Dil = dil;
@@ -64,6 +69,7 @@ namespace Tests
             Genel.baglanti = baglantilar[0];
             Genel.baglantiPOS = baglantilar[1];
             Genel.baglantiServer = baglantilar[2];
+            if (giris != baglantilar[0]) giris.Close();
             c.Close();
             Genel.FirmaKodu = Genel.SubeKodu = Genel.DepoKodu = Genel.User = "";
         }
@@ -174,7 +180,7 @@ namespace Tests
             Booking.Yaz(v, v.FocusedRowHandle, "kasaKodu", "K9");
             Booking.Yaz(v, v.FocusedRowHandle, "aciklama", "Kasa 9");
             Tikla(kasa, "Kaydet");
-            Assert.Equal("01 S1", Deger("SELECT firmaKodu + ' ' + subeKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
+            Assert.Equal(VT + " S1", Deger("SELECT firmaKodu + ' ' + subeKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
 
             var terazi = Ac(new frmTeraziTanimlari());
             Tablo(terazi).Rows.Add(null, "127.0.0.1", "CAS LP16", "S1", true);
@@ -234,7 +240,7 @@ namespace Tests
             Assert.Equal("Tezgah", dt.Rows[0]["tipi"]);
             Assert.Equal(new Size(48, 48), Fonksiyonlar.ByteToResim((byte[])dt.Rows[0]["Resim"]).Size);
 
-            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frSubeler(firmaKodu, subeKodu) VALUES('01', 'S1') INSERT INTO [" + MASTER + "].dbo.frSubeler(firmaKodu, subeKodu) VALUES('01', 'S2')");
+            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frSubeler(firmaKodu, subeKodu) VALUES('" + VT + "', 'S2')");
             var t = Ac(new frmResimTransfer());
             ((ComboBoxEdit)Alan(t, "kaynak")).Text = "S1";
             ((ComboBoxEdit)Alan(t, "hedef")).Text = "S2";
@@ -421,7 +427,7 @@ namespace Tests
         public void TheDepotTransferWritesItsRows()
         {
             long urun = Urun("Simit", 5m, 8);
-            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1'), ('01', 'S1', 'D2')");
+            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frDepo(firmaKodu, subeKodu, depoKodu) VALUES('" + VT + "', 'S1', 'D2')");
             var t = Ac(new KioskDepoTransferi());
             ((ComboBoxEdit)Alan(t, "hedefDepo")).Text = "D2";
             ((LookUpEdit)Alan(t, "urun")).EditValue = urun;

@@ -193,13 +193,18 @@ namespace Tests
         {
             long urun = Urun("Çay", 5, 8);
             var f = Ac(new DorneNo.Tanimlamalar.frmMenu());
-            Tablo(f).Rows.Add(null, "Kahvaltı");
+            Tikla(f, "Yeni");
+            var v = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "liste");
+            Booking.Yaz(v, v.FocusedRowHandle, "aciklama", "Kahvaltı");
             Tikla(f, "Kaydet");
             long menu = Convert.ToInt64(Deger("SELECT ID FROM frMenu WHERE aciklama = 'Kahvaltı' AND subeKodu = 'S1'"));
 
-            var urunler = (DataTable)Alan(f, "urunler");
+            // the menu's products typed into the lower grid's new row
             Assert.Equal(menu, (long)Alan(f, "menuID"));
-            urunler.Rows.Add(null, urun, "Adet", 2, 4, 1);
+            var u = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "urunListe");
+            Booking.Yaz(u, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunID", urun);
+            foreach (var (alan, deger) in new (string, object)[] { ("birim", "Adet"), ("miktar", 2), ("fiyat", 4), ("siraNo", 1) })
+                Booking.Yaz(u, u.FocusedRowHandle, alan, deger);
             Tikla(f, "Kaydet");
             Assert.Equal(2m, Convert.ToDecimal(Deger("SELECT miktar FROM frMenuUrunleri WHERE menuID = " + menu + " AND urunID = " + urun)));
         }

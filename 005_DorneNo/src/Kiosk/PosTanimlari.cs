@@ -203,8 +203,8 @@ namespace DorneNo.Tanimlamalar
 {
     /// <summary>
     /// Set menus of the POS (frMenu, for the branch) and the products of the chosen menu
-    /// (frMenuUrunleri: product, unit, quantity, price, order), which the sale adds line by line
-    /// when its menu button is pressed.
+    /// (frMenuUrunleri: product, unit, quantity, price, order; typed into the grid's new row), which
+    /// the sale adds line by line when its menu button is pressed.
     /// </summary>
     public class frmMenu : KioskListeFormu
     {
@@ -219,6 +219,7 @@ namespace DorneNo.Tanimlamalar
             urunGrid.Dock = DockStyle.Bottom;
             urunGrid.Height = 240;
             urunListe.OptionsView.ShowGroupPanel = false;
+            urunListe.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             urunGrid.DataSource = urunler;
             Controls.Add(urunGrid);
             TanimDugmeleri(delegate

@@ -199,11 +199,11 @@ namespace Tests
             Tikla(f, "Kaydet");
             long menu = Convert.ToInt64(Deger("SELECT ID FROM frMenu WHERE aciklama = 'Kahvaltı' AND subeKodu = 'S1'"));
 
-            // the menu's products typed into the lower grid's new row
+            // the menu's product typed into the new row "Ürün Ekle" gives
             Assert.Equal(menu, (long)Alan(f, "menuID"));
+            Tikla(f, "Ürün Ekle");
             var u = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "urunListe");
-            Booking.Yaz(u, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunID", urun);
-            foreach (var (alan, deger) in new (string, object)[] { ("birim", "Adet"), ("miktar", 2), ("fiyat", 4), ("siraNo", 1) })
+            foreach (var (alan, deger) in new (string, object)[] { ("urunID", urun), ("birim", "Adet"), ("miktar", 2), ("fiyat", 4), ("siraNo", 1) })
                 Booking.Yaz(u, u.FocusedRowHandle, alan, deger);
             Tikla(f, "Kaydet");
             Assert.Equal(2m, Convert.ToDecimal(Deger("SELECT miktar FROM frMenuUrunleri WHERE menuID = " + menu + " AND urunID = " + urun)));

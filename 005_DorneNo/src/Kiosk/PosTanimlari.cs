@@ -203,7 +203,7 @@ namespace DorneNo.Tanimlamalar
 {
     /// <summary>
     /// Set menus of the POS (frMenu, for the branch) and the products of the chosen menu
-    /// (frMenuUrunleri: product, unit, quantity, price, order; typed into the grid's new row), which
+    /// (frMenuUrunleri: product, unit, quantity, price, order; "Ürün Ekle" gives a new row), which
     /// the sale adds line by line when its menu button is pressed.
     /// </summary>
     public class frmMenu : KioskListeFormu
@@ -219,12 +219,10 @@ namespace DorneNo.Tanimlamalar
             urunGrid.Dock = DockStyle.Bottom;
             urunGrid.Height = 240;
             urunListe.OptionsView.ShowGroupPanel = false;
-            urunListe.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             urunGrid.DataSource = urunler;
             Controls.Add(urunGrid);
             TanimDugmeleri(delegate
             {
-                TabloKaydet(Genel.baglanti, BaglantiTipi.Aktif, "frMenu", "ID", new[] { "aciklama" }, Sabit("subeKodu", Genel.SubeKodu ?? ""));
                 if (menuID > 0)
                 {
                     urunListe.CloseEditor();
@@ -247,6 +245,13 @@ namespace DorneNo.Tanimlamalar
                     }
                     urunler.AcceptChanges();
                 }
+                // the menus after their products: the menu list's refresh reloads the products
+                TabloKaydet(Genel.baglanti, BaglantiTipi.Aktif, "frMenu", "ID", new[] { "aciklama" }, Sabit("subeKodu", Genel.SubeKodu ?? ""));
+            });
+            DugmeEkle(Yazi("Ürün Ekle", "Add Product"), delegate
+            {
+                urunler.Rows.Add(urunler.NewRow());
+                urunListe.FocusedRowHandle = urunListe.RowCount - 1;
             });
             liste.FocusedRowChanged += delegate { UrunleriDoldur(); };
         }

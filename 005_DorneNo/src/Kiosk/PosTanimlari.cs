@@ -51,6 +51,8 @@ namespace DorneNo
         {
             TanimDugmeleri(delegate
             {
+                foreach (DataRow r in tablo.Rows)
+                    if (r.RowState == DataRowState.Added && r["subeKodu"] == DBNull.Value) r["subeKodu"] = Genel.SubeKodu ?? "";
                 TabloKaydet(Genel.baglanti, BaglantiTipi.Master, "frPOSKasa", "ID", new[] { "subeKodu", "kasaKodu", "aciklama" }, Sabit("firmaKodu", Genel.FirmaKodu ?? ""));
             });
         }
@@ -201,8 +203,8 @@ namespace DorneNo.Tanimlamalar
 {
     /// <summary>
     /// Set menus of the POS (frMenu, for the branch) and the products of the chosen menu
-    /// (frMenuUrunleri: product, unit, quantity, price, order), which the sale adds line by line
-    /// when its menu button is pressed.
+    /// (frMenuUrunleri: product, unit, quantity, price, order; "Ürün Ekle" gives a new row), which
+    /// the sale adds line by line when its menu button is pressed.
     /// </summary>
     public class frmMenu : KioskListeFormu
     {
@@ -221,7 +223,6 @@ namespace DorneNo.Tanimlamalar
             Controls.Add(urunGrid);
             TanimDugmeleri(delegate
             {
-                TabloKaydet(Genel.baglanti, BaglantiTipi.Aktif, "frMenu", "ID", new[] { "aciklama" }, Sabit("subeKodu", Genel.SubeKodu ?? ""));
                 if (menuID > 0)
                 {
                     urunListe.CloseEditor();
@@ -244,6 +245,13 @@ namespace DorneNo.Tanimlamalar
                     }
                     urunler.AcceptChanges();
                 }
+                // the menus after their products: the menu list's refresh reloads the products
+                TabloKaydet(Genel.baglanti, BaglantiTipi.Aktif, "frMenu", "ID", new[] { "aciklama" }, Sabit("subeKodu", Genel.SubeKodu ?? ""));
+            });
+            DugmeEkle(Yazi("Ürün Ekle", "Add Product"), delegate
+            {
+                urunler.Rows.Add(urunler.NewRow());
+                urunListe.FocusedRowHandle = urunListe.RowCount - 1;
             });
             liste.FocusedRowChanged += delegate { UrunleriDoldur(); };
         }

@@ -119,6 +119,19 @@ namespace Tests
             });
         }
 
+        /// <summary>"Yazıcı Ayarları" from the main menu: invoices printed to this file (its path typed as the invoice printer, the box to print to a file ticked), then Kaydet.</summary>
+        public static void FaturaYazicisi(frmAnaMenu ana, string dosya)
+        {
+            Cevapla(() => MenudenAc(ana, "Yazıcı Ayarları"), f =>
+            {
+                if (!(f is YaziciSecForm)) return false;
+                Alan<ComboBoxEdit>(f, "cmbFaturaYazici").EditValue = dosya;
+                Alan<CheckEdit>(f, "chkFaturaDosyayaYazdir").Checked = true;
+                Tikla(f, "Kaydet");
+                return true;
+            });
+        }
+
         /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
         public static void Yaz(GridView v, int satir, string alan, object deger)
         {

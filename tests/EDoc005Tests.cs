@@ -123,20 +123,19 @@ namespace Tests
             public override object InitializeLifetimeService() => null;
 
             /// <summary>
-            /// The e-invoice module of the licence (the test's own call), invoices printed to a file (no screen
-            /// writes these keys), the login; then the main window and, in its "Parametreler", the company's
+            /// The e-invoice module of the licence (the test's own call), the login; then the main window, in
+            /// its "Yazıcı Ayarları" invoices printed to a file, and in its "Parametreler" the company's
             /// integrator, its credentials and the archive-taxpayer setting typed and saved.
             /// </summary>
             static frmAnaMenu Ayarla(string saglayici, bool arsivMukellefi)
             {
                 AyarlariKaydet.ProgramAdi = "EDoc005Tests";
-                AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaDosyayaYazdir", "1");
-                AyarlariKaydet.AyarYaz(VT + "_MERKEZ-FaturaYazici", Path.GetTempFileName());
                 SysaVo.Sifre.FirmaBilgileri.Ozellik13 = true;
                 ProgramAlani.GirisYap("EDoc005Tests", Master, VT);
                 var ana = new frmAnaMenu();
                 ana.Show();
                 Application.DoEvents();
+                Booking.FaturaYazicisi(ana, Path.GetTempFileName());
                 Booking.Parametreler(ana, f =>
                 {
                     Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "cbEFSaglayici").EditValue = saglayici;

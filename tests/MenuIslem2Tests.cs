@@ -304,9 +304,8 @@ namespace Tests
             Teslim("Araç 2", bufe, "Fatura Büfe", ekmek, 3, 5, dagitimID: 2);
             string dosya = Path.Combine(Path.GetTempPath(), "Islem2Fatura.txt");
             File.Delete(dosya);
-            AyarlariKaydet.AyarYaz(Firma + "_MERKEZ-FaturaDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(Firma + "_MERKEZ-FaturaYazici", dosya);
             var ana = AnaMenu();
+            FaturaYazicisi(ana, dosya);
             Form f = Menu(ana, "Dağıtım Birimi ve Bayiye Göre Fatura Kes");
             Assert.IsType<frmFaturaKesDagitimBayi>(f);
             Alan<LookUpEdit>(f, "lkDagitim").EditValue = "Araç 1";

@@ -15,6 +15,8 @@ namespace SolviRo
         public static short SerbestFaturaKurusHane = 5;
         public static bool SatisFisiDosyayaYazdir = false;
         public static string SatisFisiYazici = "";
+        public static bool FaturaDosyayaYazdir = false;
+        public static string FaturaYazici = "";
         public static string TezgahFaturaYazici = "";
         public static string TezgahFaturaDizayn = "";
         public static string baslangicFaturaSeri;
@@ -39,6 +41,8 @@ namespace SolviRo
             SerbestFaturaKurusHane = Convert.ToInt16(kurus == "" ? "8" : kurus);
             SatisFisiDosyayaYazdir = AyarlariKaydet.AyarGetir(Anahtar("SatisFisiDosyayaYazdir")) == "1";
             SatisFisiYazici = AyarlariKaydet.AyarGetir(Anahtar("SatisFisiYazici"));
+            FaturaDosyayaYazdir = AyarlariKaydet.AyarGetir(Anahtar("FaturaDosyayaYazdir")) == "1";
+            FaturaYazici = AyarlariKaydet.AyarGetir(Anahtar("FaturaYazici"));
             TezgahFaturaYazici = AyarlariKaydet.AyarGetir(Anahtar("TezgahFaturaYazici"));
             TezgahFaturaDizayn = AyarlariKaydet.AyarGetir(Anahtar("TezgahFaturaDizayn"));
 
@@ -67,6 +71,8 @@ namespace SolviRo
             AyarlariKaydet.AyarYaz(Anahtar("SerbestFaturaKurusHane"), SerbestFaturaKurusHane.ToString());
             AyarlariKaydet.AyarYaz(Anahtar("SatisFisiDosyayaYazdir"), SatisFisiDosyayaYazdir ? "1" : "0");
             AyarlariKaydet.AyarYaz(Anahtar("SatisFisiYazici"), SatisFisiYazici);
+            AyarlariKaydet.AyarYaz(Anahtar("FaturaDosyayaYazdir"), FaturaDosyayaYazdir ? "1" : "0");
+            AyarlariKaydet.AyarYaz(Anahtar("FaturaYazici"), FaturaYazici);
             AyarlariKaydet.AyarYaz(Anahtar("TezgahFaturaYazici"), TezgahFaturaYazici);
             AyarlariKaydet.AyarYaz(Anahtar("TezgahFaturaDizayn"), TezgahFaturaDizayn);
 

@@ -6,6 +6,8 @@ namespace DorneNo
         private DevExpress.XtraEditors.ComboBoxEdit cmbBarkodYazici;
         private DevExpress.XtraEditors.ComboBoxEdit cmbSatisFisiYazici;
         private DevExpress.XtraEditors.CheckEdit chkSatisFisiDosyayaYazdir;
+        private DevExpress.XtraEditors.ComboBoxEdit cmbFaturaYazici;
+        private DevExpress.XtraEditors.CheckEdit chkFaturaDosyayaYazdir;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTezgahFaturaYazici;
         private DevExpress.XtraEditors.TextEdit txtTezgahFaturaDizayn;
         private DevExpress.XtraEditors.TextEdit txtSerbestFaturaDizayn;
@@ -26,6 +28,8 @@ namespace DorneNo
             this.cmbBarkodYazici = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbSatisFisiYazici = new DevExpress.XtraEditors.ComboBoxEdit();
             this.chkSatisFisiDosyayaYazdir = new DevExpress.XtraEditors.CheckEdit();
+            this.cmbFaturaYazici = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.chkFaturaDosyayaYazdir = new DevExpress.XtraEditors.CheckEdit();
             this.cmbTezgahFaturaYazici = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtTezgahFaturaDizayn = new DevExpress.XtraEditors.TextEdit();
             this.txtSerbestFaturaDizayn = new DevExpress.XtraEditors.TextEdit();
@@ -36,8 +40,8 @@ namespace DorneNo
             ((System.ComponentModel.ISupportInitialize)(this.gridMasaYazicilari)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewMasaYazicilari)).BeginInit();
             this.SuspendLayout();
-            System.Windows.Forms.Control[] editorler = { this.cmbBarkodYazici, this.cmbSatisFisiYazici, this.chkSatisFisiDosyayaYazdir, this.cmbTezgahFaturaYazici, this.txtTezgahFaturaDizayn, this.txtSerbestFaturaDizayn };
-            string[] metinler = { "Barkod Yazıcısı", "Satış Fişi Yazıcısı", "Satış Fişi Dosyaya", "Tezgah Fatura Yazıcısı", "Tezgah Fatura Dizaynı", "Serbest Fatura Dizaynı" };
+            System.Windows.Forms.Control[] editorler = { this.cmbBarkodYazici, this.cmbSatisFisiYazici, this.chkSatisFisiDosyayaYazdir, this.cmbFaturaYazici, this.chkFaturaDosyayaYazdir, this.cmbTezgahFaturaYazici, this.txtTezgahFaturaDizayn, this.txtSerbestFaturaDizayn };
+            string[] metinler = { "Barkod Yazıcısı", "Satış Fişi Yazıcısı", "Satış Fişi Dosyaya", "Fatura Yazıcısı", "Faturayı Dosyaya Yazdır", "Tezgah Fatura Yazıcısı", "Tezgah Fatura Dizaynı", "Serbest Fatura Dizaynı" };
             for (int i = 0; i < editorler.Length; i++)
             {
                 DevExpress.XtraEditors.LabelControl etiket = new DevExpress.XtraEditors.LabelControl();
@@ -49,21 +53,21 @@ namespace DorneNo
                 this.Controls.Add(editorler[i]);
             }
             // gridMasaYazicilari: the table/takeaway printers, one row each
-            this.gridMasaYazicilari.Location = new System.Drawing.Point(12, 194);
+            this.gridMasaYazicilari.Location = new System.Drawing.Point(12, 254);
             this.gridMasaYazicilari.Size = new System.Drawing.Size(408, 150);
             this.gridMasaYazicilari.MainView = this.gridViewMasaYazicilari;
             this.gridMasaYazicilari.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridViewMasaYazicilari });
             this.gridViewMasaYazicilari.GridControl = this.gridMasaYazicilari;
             this.gridViewMasaYazicilari.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
-            this.btnKaydet.Location = new System.Drawing.Point(236, 354);
+            this.btnKaydet.Location = new System.Drawing.Point(236, 414);
             this.btnKaydet.Size = new System.Drawing.Size(88, 28);
             this.btnKaydet.Text = "Kaydet";
             this.btnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
-            this.btnVazgec.Location = new System.Drawing.Point(332, 354);
+            this.btnVazgec.Location = new System.Drawing.Point(332, 414);
             this.btnVazgec.Size = new System.Drawing.Size(88, 28);
             this.btnVazgec.Text = "Vazgeç";
             this.btnVazgec.Click += new System.EventHandler(this.btnVazgec_Click);
-            this.ClientSize = new System.Drawing.Size(432, 394);
+            this.ClientSize = new System.Drawing.Size(432, 454);
             this.Controls.Add(this.gridMasaYazicilari);
             this.Controls.Add(this.btnKaydet);
             this.Controls.Add(this.btnVazgec);

@@ -9,7 +9,7 @@ namespace DorneNo
 {
     /// <summary>
     /// Printer settings ("Yazıcı Ayarları") of the working company and branch: the barcode, sales
-    /// slip and counter invoice printers, the invoice layouts and the table/takeaway printers, as
+    /// slip, invoice and counter invoice printers, the invoice layouts and the table/takeaway printers, as
     /// SolviRo.Yazici reads them at the start (YaziciOku) and keeps them (YaziciYaz).
     /// </summary>
     public partial class YaziciSecForm : XtraForm
@@ -26,7 +26,7 @@ namespace DorneNo
             try
             {
                 foreach (string yazici in PrinterSettings.InstalledPrinters)
-                    foreach (ComboBoxEdit cmb in new ComboBoxEdit[] { cmbBarkodYazici, cmbSatisFisiYazici, cmbTezgahFaturaYazici })
+                    foreach (ComboBoxEdit cmb in new ComboBoxEdit[] { cmbBarkodYazici, cmbSatisFisiYazici, cmbFaturaYazici, cmbTezgahFaturaYazici })
                         cmb.Properties.Items.Add(yazici);
             }
             catch (Exception)
@@ -37,6 +37,8 @@ namespace DorneNo
             cmbBarkodYazici.EditValue = Yazici.BarkodYazici;
             cmbSatisFisiYazici.EditValue = Yazici.SatisFisiYazici;
             chkSatisFisiDosyayaYazdir.Checked = Yazici.SatisFisiDosyayaYazdir;
+            cmbFaturaYazici.EditValue = Yazici.FaturaYazici;
+            chkFaturaDosyayaYazdir.Checked = Yazici.FaturaDosyayaYazdir;
             cmbTezgahFaturaYazici.EditValue = Yazici.TezgahFaturaYazici;
             txtTezgahFaturaDizayn.Text = Yazici.TezgahFaturaDizayn;
             txtSerbestFaturaDizayn.Text = Yazici.SerbestFaturaDizayn;
@@ -53,6 +55,8 @@ namespace DorneNo
             Yazici.BarkodYazici = Convert.ToString(cmbBarkodYazici.EditValue);
             Yazici.SatisFisiYazici = Convert.ToString(cmbSatisFisiYazici.EditValue);
             Yazici.SatisFisiDosyayaYazdir = chkSatisFisiDosyayaYazdir.Checked;
+            Yazici.FaturaYazici = Convert.ToString(cmbFaturaYazici.EditValue);
+            Yazici.FaturaDosyayaYazdir = chkFaturaDosyayaYazdir.Checked;
             Yazici.TezgahFaturaYazici = Convert.ToString(cmbTezgahFaturaYazici.EditValue);
             Yazici.TezgahFaturaDizayn = txtTezgahFaturaDizayn.Text;
             Yazici.SerbestFaturaDizayn = txtSerbestFaturaDizayn.Text;

@@ -311,19 +311,16 @@ namespace Tests
             return string.Join("\n", satirlar);
         }
 
-        public class Kurlar : MarshalByRefObject
-        {
-            public DataTable Cek() { return DovizKurlari.DovizKurlariCek(); }
-        }
-
         [Fact]
         public void TheRatesFeedIsReadWholeIntoTheRatesTable()
         {
             using (var wc = new WebClient { Encoding = System.Text.Encoding.UTF8 })
                 wc.UploadString(KurAdresi, "PUT", KurDosyasi());
 
-            // read in the main program's domain, from the address in DorneNo.exe.config
-            DataTable dt = EDoc005Tests.ProgramAlani.Ac<Kurlar>(Path.Combine(Path.GetTempPath(), "ixririo-" + Guid.NewGuid().ToString("N"))).Cek();
+            // the address in DorneNo.exe.config (Mono reads a secondary domain's applicationSettings from no
+            // config file, so the test hands it on as the program's own domain reads it)
+            IxriRio.Properties.Settings.Default["DovizKurlariAdresi"] = EDoc005Tests.ProgramAlani.Adres("DovizKurlariAdresi");
+            DataTable dt = DovizKurlari.DovizKurlariCek();
 
             Assert.Equal(20, dt.Rows.Count);
             // the feed's '.' becomes the culture's decimal separator (tr-TR: ',')

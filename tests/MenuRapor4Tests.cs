@@ -80,11 +80,7 @@ namespace Tests
         [SchemaFact]
         public void TheMainDealerMovementsTakeTheSubDealersIn()
         {
-            long ekmek = Urun("Ekmek", 5m, 1m);
-            long merkez = Bayi("Merkez Bayi", ekmek, 5m);
-            long bakkal = Bayi("Bakkal", ekmek, 5m, anaBayi: merkez), bufe = Bayi("Büfe", ekmek, 5m);
-            var ana = AnaMenu();
-            Assert.Empty(Teslimat(ana, d => { Sat(d, merkez, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
+            var ana = AnaBayiIsleri(out long merkez);
 
             List<DataRow> ekstre = Ekstre(MenudenAc(ana, "Ana Bayilere Göre Hareketler"), "barBaslangic", bugun, "barBitis", bugun, merkez);
             Assert.Equal(70m, ekstre.Sum(r => r.Field<decimal>("tutar")));
@@ -92,16 +88,24 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // A main dealer and its sub-dealer with deliveries (and the sub-dealer's payment) typed in the
+        // sales window, and a dealer of no main dealer.
+        frmAnaMenu AnaBayiIsleri(out long merkez)
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            long ana1 = merkez = Bayi("Merkez Bayi", ekmek, 5m);
+            long bakkal = Bayi("Bakkal", ekmek, 5m, anaBayi: merkez), bufe = Bayi("Büfe", ekmek, 5m);
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => { Sat(d, ana1, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
+            return ana;
+        }
+
         // Ana Bayi Borç Alacak Listesi: the main dealer with its own and its sub-dealer's deliveries
         // and payment; a dealer of no main dealer is left out.
         [SchemaFact]
         public void TheMainDealerBalanceListShowsTheMainDealerWithItsSubDealers()
         {
-            long ekmek = Urun("Ekmek", 5m, 1m);
-            long merkez = Bayi("Merkez Bayi", ekmek, 5m);
-            long bakkal = Bayi("Bakkal", ekmek, 5m, anaBayi: merkez), bufe = Bayi("Büfe", ekmek, 5m);
-            var ana = AnaMenu();
-            Assert.Empty(Teslimat(ana, d => { Sat(d, merkez, ekmek, 10m); Sat(d, bakkal, ekmek, 4m, 15m); Sat(d, bufe, ekmek, 3m); }, System.IO.Path.GetTempFileName()));
+            var ana = AnaBayiIsleri(out _);
             var liste = Alan<DorneNo.FKMDataset.FKMBakiyeDS>(MenudenAc(ana, "Ana Bayi Borç Alacak Listesi"), "fKMBakiyeDS").frBakiye.Rows.Cast<DataRow>();
             Assert.Equal(new[] { "Merkez Bayi Ltd. 70 15" }, liste.GroupBy(r => r["bTipText"].ToString())
                 .Select(g => g.Key + " " + g.Sum(r => r.Field<decimal>("bPeriod13ToplamBorc")).ToString("0.##") + " " + g.Sum(r => r.Field<decimal>("bPeriod13ToplamAlacak")).ToString("0.##")));

@@ -309,10 +309,6 @@ namespace DorneNo.Tanimlamalar
         }
 
         /// <summary>
-        /// The same two reads as TezgahSatisOku, against frGunlukTezgahSatis. The sale lines here
-        /// have no birimFiyat &gt; 0 filter, so zero-priced lines are listed.
-        /// </summary>
-        /// <summary>
         /// The customer's sales invoice lines ("Satış Faturası Düzenleme" books them in frSevkiyat):
         /// the line's total is a sale, a collection taken with it a payment.
         /// </summary>
@@ -342,6 +338,10 @@ namespace DorneNo.Tanimlamalar
             }
         }
 
+        /// <summary>
+        /// The same two reads as TezgahSatisOku, against frGunlukTezgahSatis. The sale lines here
+        /// have no birimFiyat &gt; 0 filter, so zero-priced lines are listed.
+        /// </summary>
         private void GunlukTezgahSatisOku()
         {
             System.Data.DataTable dtGelen = SolviRo.Genel.baglantiServer.dtVeriGoster("select    frGunlukTezgahSatis.fisID,    frGunlukTezgahSatis.islemTarihi AS tarih,    frPersonel.adi + ' ' + frPersonel.soyadi AS garson,    frGunlukTezgahSatis.urunID,    frUrun.urunAdi,    frGunlukTezgahSatis.miktar,    frGunlukTezgahSatis.birimFiyat,    frGunlukTezgahSatis.tutar,    frGunlukTezgahSatis.subeKodu from frGunlukTezgahSatis LEFT JOIN frPersonel ON frPersonel.personel_ID = frGunlukTezgahSatis.garsonID LEFT JOIN frUrun ON frUrun.urunID = frGunlukTezgahSatis.urunID WHERE " + (GlobalDegiskenler.POSMusterisiSubesiz ? "" : "   frGunlukTezgahSatis.subeKodu = @subeKodu AND ") + "   frGunlukTezgahSatis.musteriID = " + long.Parse(_BayiKodu.ToString()).ToString() + " AND frGunlukTezgahSatis.iptal = 0 AND    dbo.KISATARIH(frGunlukTezgahSatis.islemTarihi) BETWEEN dbo.KISATARIH(@tarih1) AND dbo.KISATARIH(@tarih2) ", new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, barBaslangic.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, barBitis.EditValue, 0), SolviRo.Genel.baglantiServer.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.SubeKodu ?? "", 0) }, false);

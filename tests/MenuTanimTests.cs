@@ -132,20 +132,7 @@ namespace Tests
             DagitimBirimi(ana, "ARAÇ 1");
             long urun = Kart(ana, false, "Somun", "8690001");
 
-            DugmedenAc(ana, "Kartlar", "Bayiler");
-            var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
-            Dugme(bayi, "Yeni");
-            Alan<Control>(bayi, "txtAdi").Text = "Bakkal Ali";
-            Alan<Control>(bayi, "txtUnvan").Text = "Ali Gıda";
-            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
-            {
-                if (!f.Modal) return false;
-                var lv = Alti(f).OfType<ListView>().Single();
-                lv.Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 1").Selected = true;
-                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
-                return true;
-            }));
-            Dugme(bayi, "Kaydet");
+            BayiKarti(ana, "Bakkal Ali", "Ali Gıda", "ARAÇ 1");
             Assert.Null(hata);
             Assert.Contains(mesajlar, m => m.Contains("Somun kaydedildi"));
             Assert.Contains(mesajlar, m => m.Contains("Ali Gıda Kaydedildi"));
@@ -162,25 +149,32 @@ namespace Tests
             Assert.Equal(Deger("SELECT ID FROM frDagitimBirimleri WHERE dagitimBirimi = 'ARAÇ 1' AND subeKodu = 'MERKEZ'"), d[3]);
         }
 
+        // A new dealer card from the nav bar: its name and title typed, the distribution unit picked, saved.
+        frmBayiAdresNew BayiKarti(frmAnaMenu ana, string adi, string unvan, string dagitimBirimi)
+        {
+            DugmedenAc(ana, "Kartlar", "Bayiler");
+            var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
+            Dugme(bayi, "Yeni");
+            Alan<Control>(bayi, "txtAdi").Text = adi;
+            Alan<Control>(bayi, "txtUnvan").Text = unvan;
+            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
+            {
+                if (!f.Modal) return false;
+                Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == dagitimBirimi).Selected = true;
+                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
+                return true;
+            }));
+            Dugme(bayi, "Kaydet");
+            return bayi;
+        }
+
         // A saved dealer card opens again from the card's "Liste" (double click on its row) with its name.
         [SchemaFact]
         public void ASavedDealerCardReopensFromTheListWithItsName()
         {
             var ana = AnaMenu();
             DagitimBirimi(ana, "ARAÇ 2");
-            DugmedenAc(ana, "Kartlar", "Bayiler");
-            var bayi = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
-            Dugme(bayi, "Yeni");
-            Alan<Control>(bayi, "txtAdi").Text = "Bakkal Veli";
-            Alan<Control>(bayi, "txtUnvan").Text = "Veli Gıda";
-            mesajlar.AddRange(Cevapla(() => Alan<Button>(bayi, "btnDagiTimBirimiAta").PerformClick(), f =>
-            {
-                if (!f.Modal) return false;
-                Alti(f).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == "ARAÇ 2").Selected = true;
-                Alti(f).OfType<Button>().First(b => b.Text == "Seç").PerformClick();
-                return true;
-            }));
-            Dugme(bayi, "Kaydet");
+            var bayi = BayiKarti(ana, "Bakkal Veli", "Veli Gıda", "ARAÇ 2");
             var liste = Cevapla(() => BarTikla(bayi, "Liste"), f =>
             {
                 if (!(f is DorneNo.Tanimlamalar.frmBayiList)) return false;

@@ -103,6 +103,19 @@ namespace Tests
             Assert.Equal(son, Convert.ToDecimal(Alan<BarEditItem>(f, "barKapanisBak").EditValue));
         }
 
+        // Tedarikçi Borç Alacak Listesi: the supplier's row, made by its invoice and its payment,
+        // under the supplier's name.
+        [SchemaFact]
+        public void TheSupplierBalanceListNamesTheSupplier()
+        {
+            var ana = AnaMenu();
+            TedarikciIsleri(ana);
+            Form f = MenudenAc(ana, "Tedarikçi Borç Alacak Listesi");
+            var pivot = Alan<DevExpress.XtraPivotGrid.PivotGridControl>(f, "pivotGridControl1");
+            Assert.Equal("Çavdar Değirmeni", pivot.Cells.GetCellInfo(0, 0).GetFieldValue(Alan<DevExpress.XtraPivotGrid.PivotGridField>(f, "fieldbTipText")));
+            Assert.True(hata == null, hata);
+        }
+
         // BA Listesi: the supplier with its one purchase invoice and its amount before VAT.
         [SchemaFact]
         public void TheBaListShowsThePurchaseInvoicesAmount()

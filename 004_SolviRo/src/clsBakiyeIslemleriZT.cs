@@ -35,7 +35,8 @@ namespace SolviRo
 
         /// <summary>
         /// Adds tutar (negative to subtract) to the debit or credit of month ay (1..12, "3" or
-        /// "03") and to the year total; the year's row is created when it is missing.
+        /// "03") and to the year total; the year's row is created when it is missing, with the
+        /// card's name (firinBayi) as bTipText.
         /// </summary>
         private static void DonemEkle(BaglantiTipi bt, string alan, string bTip, long id, int yil, string ay, decimal tutar)
         {
@@ -43,8 +44,8 @@ namespace SolviRo
             string toplam = "bPeriod13Toplam" + alan;
             Genel.baglanti.Kaydet(bt,
                 "IF NOT EXISTS(SELECT bId FROM frBakiye" + Kosul + ") " +
-                    "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, subeKodu, bAcilisBorc, bAcilisAlacak, " + donem + ", " + toplam + ") " +
-                    "VALUES(@bTip, @bTipId, @bIslemYili, @subeKodu, 0, 0, 0, 0) " +
+                    "INSERT INTO frBakiye(bTip, bTipId, bTipText, bIslemYili, subeKodu, bAcilisBorc, bAcilisAlacak, " + donem + ", " + toplam + ") " +
+                    "VALUES(@bTip, @bTipId, (SELECT firinBayi FROM frBayiFirinFabrika WHERE ID = @bTipId), @bIslemYili, @subeKodu, 0, 0, 0, 0) " +
                 "UPDATE frBakiye SET " + donem + " = ISNULL(" + donem + ", 0) + @tutar, " + toplam + " = ISNULL(" + toplam + ", 0) + @tutar" + Kosul,
                 Anahtar(bTip, id, yil, P("@tutar", SqlDbType.Decimal, tutar), P("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? "")), false);
         }

@@ -112,6 +112,32 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // Bayi Hareketleri, "Toplu Yazdır": on the previewed page the Toplam line's sums of two
+        // dealers' deliveries and a payment typed in the sales window stand under the Tutar and
+        // Tahsilat captions.
+        [SchemaFact]
+        public void TheBatchStatementsTotalsStandUnderTheirColumns()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), bakkal = Bayi("Bakkal", ekmek, 5m), bufe = Bayi("Büfe", ekmek, 5m);
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => { Sat(d, bakkal, ekmek, 10m, 15m); Sat(d, bufe, ekmek, 4m); }, System.IO.Path.GetTempFileName()));
+            Form f = MenudenAc(ana, "Bayi Hareketleri");
+            Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
+            Alan<BarEditItem>(f, "barBitis").EditValue = bugun;
+            var yazilar = new List<DevExpress.XtraPrinting.Brick>();
+            Cevapla(() => BarTikla(f, "Toplu Yazdır"), d =>
+            {
+                if (!(d is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p)) return false;
+                yazilar.AddRange(p.Document.Pages.SelectMany(s => s));
+                d.Close();
+                return true;
+            });
+            var toplam = yazilar.Single(b => b.Text == "Toplam");
+            Assert.Equal(new[] { "70,00 " + yazilar.First(b => b.Text == "Tutar").Rect.X, "15,00 " + yazilar.First(b => b.Text == "Tahsilat").Rect.X },
+                yazilar.Where(b => b.Rect.Y == toplam.Rect.Y && b != toplam).Select(b => b.Text + " " + b.Rect.X));
+            Assert.Null(hata);
+        }
+
         // Sipariş Toplamları: the orders typed in Sipariş Girişi, summed per product.
         [SchemaFact]
         public void TheOrderTotalsSumTheOrdersPerProduct()

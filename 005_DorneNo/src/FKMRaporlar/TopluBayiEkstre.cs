@@ -38,7 +38,7 @@ namespace DorneNo.FKMRaporlar
             }
 
             ReportFooter = new ReportFooterBand { HeightF = 50 };
-            XRLabel tutar = Etiket("", 420, 0, 60, kalin, "tutar", "{0:N2}"), tahsilat = Etiket("", 480, 0, 55, kalin, "tahsilat", "{0:N2}");
+            XRLabel tutar = Etiket("", 480, 0, 60, kalin, "tutar", "{0:N2}"), tahsilat = Etiket("", 540, 0, 55, kalin, "tahsilat", "{0:N2}");
             tutar.Summary = new XRSummary { Running = SummaryRunning.Report };
             tahsilat.Summary = new XRSummary { Running = SummaryRunning.Report };
             ReportFooter.Controls.Add(Etiket("Toplam", 0, 0, 420, kalin, null, ""));

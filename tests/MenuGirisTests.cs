@@ -160,6 +160,21 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "Tüm Ürünleri Seç" on a new dealer card named as a card already is: the save is refused,
+        // and no price row is written.
+        [SchemaFact]
+        public void AllProductsSelectedOnARefusedNewDealerCardWriteNoPrices()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            Urun("Simit", 6m, 1m);
+            Calistir("INSERT INTO frDagitimBirimleri(dagitimBirimi, subeKodu) VALUES('Araç 1', 'MERKEZ') " +
+                     "INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('Köşe Büfe', 'Köşe Büfe Ltd.', 1, 1, 'MERKEZ')");
+            var (kart, _) = YeniBayi(AnaMenu(), "Köşe Büfe");
+            Assert.Contains(Cevapla(() => Tikla(kart, "Tüm Ürünleri Seç")), m => m.Contains("Bayi kodu veya bayi adi daha önce kullanilmis."));
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frBayiAlis")));
+            Assert.Null(hata);
+        }
+
         // "Yatay Sipariş Girişi": the orders for the day, a dealer a line and a product a column
         // (taken the day before on Sipariş Girişi); the quantities typed into two lines are saved.
         [SchemaFact]

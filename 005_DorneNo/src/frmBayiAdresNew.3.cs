@@ -526,9 +526,12 @@ namespace DorneNo
             if (MesajKutusu.Goster("Bayi alislarda tüm ürünler seçilecek eminmisiniz?",
                 "?nemli Uyari.", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;
-            // A new card is saved first, as on the cell-edit path, so the rows carry its ID.
+            // A new card is saved first, as on the cell-edit path, so the rows carry its ID; a card
+            // whose save is refused gets no rows.
             if (_bayiID == 0)
                 kaydet(0, true);
+            if (_bayiID == 0)
+                return;
             for (int i = 0; i < gridUrunAlis.RowCount; i++)
             {
                 // Marks every visible row selected and saves it; routes are synced once after the

@@ -161,9 +161,10 @@ namespace Tests
         }
 
         // "Yatay Sipariş Girişi": the orders for the day, a dealer a line and a product a column
-        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are saved.
+        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are shown
+        // in their cells and saved.
         [SchemaFact]
-        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreSaved()
+        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreShownAndSaved()
         {
             Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
             long ekmek = Urun("Ekmek", 5m, 1m);
@@ -181,6 +182,8 @@ namespace Tests
             {
                 Yaz(v, Satir(v, "firinBayi", "Bakkal"), urun, 12m);
                 Yaz(v, Satir(v, "firinBayi", "Büfe"), urun, 7m);
+                DataGridView hucreler = Alti(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1")).OfType<DataGridView>().Single();
+                Assert.Equal("12,000", hucreler[hucreler.Columns.Cast<DataGridViewColumn>().Single(k => k.HeaderText == "Ekmek").Index, Satir(v, "firinBayi", "Bakkal")].FormattedValue);
                 f.Close();
             }));
             // (the window made the day's own sheet, its orders at 0, as it opened)

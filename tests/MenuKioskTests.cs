@@ -156,36 +156,42 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frSabitler WHERE SabitTipi = 'IndirimGrubu'")));
         }
 
+        // Yeni, then the values typed into the new row's cells.
+        static void YeniSatir(Form f, params (string alan, object deger)[] degerler)
+        {
+            Tikla(f, "Yeni");
+            var v = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "liste");
+            foreach (var (alan, deger) in degerler) Booking.Yaz(v, v.FocusedRowHandle, alan, deger);
+        }
+
         [Fact]
         public void EachPosDefinitionFormSavesItsRowInItsOwnTable()
         {
             var odeme = Ac(new frmOdemeTipleri());
-            Tablo(odeme).Rows.Add(null, "KK1", "Visa", 1, null);
+            YeniSatir(odeme, ("kodu", "KK1"), ("aciklama", "Visa"), ("tipi", 1));
             Tikla(odeme, "Kaydet");
-            Assert.Equal("S1", Deger("SELECT subeKodu FROM frOdemeTipleri WHERE kodu = 'KK1' AND tipi = 1"));
+            Assert.Equal("S1 Visa", Deger("SELECT subeKodu + ' ' + aciklama FROM frOdemeTipleri WHERE kodu = 'KK1' AND tipi = 1"));
 
             var musteri = Ac(new MusteriIndirimTanimlari());
-            Tablo(musteri).Rows.Add(null, 7, null, "EKMEK", "5");
+            YeniSatir(musteri, ("ID", 7L), ("deger", "EKMEK"), ("deger2", "5"));
             Tikla(musteri, "Kaydet");
             Assert.Equal("5", Deger("SELECT deger2 FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'İNDİRİM' AND ID = 7 AND deger = 'EKMEK'"));
 
             var kampanya = Ac(new frmKampanya());
-            Tablo(kampanya).Rows.Add(null, "3 al 2 öde", "En ucuzu indirimli", "EKMEK", 3, 1, 100, DateTime.Today, DateTime.Today.AddDays(7), true);
+            YeniSatir(kampanya, ("aciklama", "3 al 2 öde"), ("kampanyaTipi", "En ucuzu indirimli"), ("kategori", "EKMEK"), ("urunAdedi", 3), ("indirimliAdedi", 1), ("iskontoOrani", 100),
+                ("baslangicTarihi", DateTime.Today), ("bitisTarihi", DateTime.Today.AddDays(7)));
             Tikla(kampanya, "Kaydet");
-            Assert.Equal("En ucuzu indirimli", Deger("SELECT kampanyaTipi FROM frKampanya WHERE subeKodu = 'S1' AND aciklama = '3 al 2 öde'"));
+            Assert.Equal("En ucuzu indirimli EKMEK", Deger("SELECT kampanyaTipi + ' ' + kategori FROM frKampanya WHERE subeKodu = 'S1' AND aciklama = '3 al 2 öde'"));
 
             var kasa = Ac(new frmPOSKasaTanimlama());
-            Tikla(kasa, "Yeni");
-            var v = (DevExpress.XtraGrid.Views.Grid.GridView)Alan(kasa, "liste");
-            Booking.Yaz(v, v.FocusedRowHandle, "kasaKodu", "K9");
-            Booking.Yaz(v, v.FocusedRowHandle, "aciklama", "Kasa 9");
+            YeniSatir(kasa, ("kasaKodu", "K9"), ("aciklama", "Kasa 9"));
             Tikla(kasa, "Kaydet");
             Assert.Equal(VT + " S1", Deger("SELECT firmaKodu + ' ' + subeKodu FROM [" + MASTER + "].dbo.frPOSKasa WHERE kasaKodu = 'K9'"));
 
             var terazi = Ac(new frmTeraziTanimlari());
-            Tablo(terazi).Rows.Add(null, "127.0.0.1", "CAS LP16", "S1", true);
+            YeniSatir(terazi, ("teraziIP", "127.0.0.1"), ("teraziModel", "CAS LP16"), ("subeKodu", "S1"));
             Tikla(terazi, "Kaydet");
-            Assert.Equal(true, Deger("SELECT barkodsuzAktar FROM [" + MASTER + "].dbo.frTerazi WHERE teraziModel = 'CAS LP16'"));
+            Assert.Equal("127.0.0.1 S1", Deger("SELECT teraziIP + ' ' + subeKodu FROM [" + MASTER + "].dbo.frTerazi WHERE teraziModel = 'CAS LP16'"));
         }
 
         [Fact]
@@ -232,9 +238,8 @@ namespace Tests
             using (var b = new Bitmap(200, 100)) b.Save(dosya, System.Drawing.Imaging.ImageFormat.Png);
 
             var f = Ac(new UrunResimleri(ResimBağlantıTipi.Urun) { Buyukluk = new Size(48, 48) });
-            DataRow r = Tablo(f).Rows.Add();
-            r["baglantiID"] = urun;
-            r["kategori"] = "FIRIN";
+            YeniSatir(f, ("baglantiID", urun), ("kategori", "FIRIN"));
+            DataRow r = Tablo(f).Rows[Tablo(f).Rows.Count - 1];
             typeof(Resimler).GetMethod("ResimKoy", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { r, dosya });
             Tikla(f, "Kaydet");
 
@@ -258,9 +263,7 @@ namespace Tests
         {
             long kategori = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'PASTA') SELECT SCOPE_IDENTITY()"));
             var f = Ac(new Resimler { Buyukluk = new Size(48, 48), BağlantıTipi = ResimBağlantıTipi.Kategori });
-            DataRow r = Tablo(f).Rows.Add();
-            r["baglantiID"] = kategori;
-            r["siraNo"] = 3;
+            YeniSatir(f, ("baglantiID", kategori), ("siraNo", 3));
             Tikla(f, "Kaydet");
             Assert.Equal("PASTA", Deger("SELECT aciklama FROM frResim WHERE baglantiTipi = 2 AND subeKodu = 'S1' AND baglantiID = " + kategori));
 
@@ -279,9 +282,7 @@ namespace Tests
             long kategori = Convert.ToInt64(Deger("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('urunSatisKategoriKodu', 'MENULER') SELECT SCOPE_IDENTITY()"));
             c.Kaydet("DELETE FROM frResim WHERE baglantiTipi = 2 INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'MENULER', 'Tezgah', 'S1', 0)");
             var f = Ac(new Resimler { BağlantıTipi = ResimBağlantıTipi.Menu });
-            DataRow r = Tablo(f).Rows.Add();
-            r["baglantiID"] = menu;
-            r["kategori"] = "MENULER";
+            YeniSatir(f, ("baglantiID", menu), ("kategori", "MENULER"));
             Tikla(f, "Kaydet");
 
             // the main window's POS path: the screen prepared (the loader fills the caches), it shows the first category

@@ -234,6 +234,8 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (GridColumn c in Columns)
             {
                 c.GridColumnUI = CreateUI(c);
+                // (Mono's grid binds a column to its field as it is added, not when DataPropertyName is set later)
+                c.GridColumnUI.DataPropertyName = Field(c);
                 grid.Columns.Add(c.GridColumnUI);
                 UpdateUI(c);
             }
@@ -259,12 +261,14 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        string Field(GridColumn c) { return c.IsUnbound || Prop(c.FieldName) == null ? "" : Prop(c.FieldName).Name; }
+
         void UpdateUI(GridColumn c)
         {
             var ui = c.GridColumnUI;
             ui.Name = c.Name;
             ui.HeaderText = c.GetCaption();
-            ui.DataPropertyName = c.IsUnbound || Prop(c.FieldName) == null ? "" : Prop(c.FieldName).Name;
+            ui.DataPropertyName = Field(c);
             ui.Width = Math.Max(c.Width, 5);
             ui.ReadOnly = c.IsUnbound || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
             ui.SortMode = ui.DataPropertyName == "" ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;

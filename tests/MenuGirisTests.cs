@@ -254,6 +254,21 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With feature 23 a quantity typed in the delivery run's sales window (frmSatis) is drawn
+        // in its own format and saved as without it.
+        [SchemaFact]
+        public void ADeliveryTypedWithFeature23IsSaved()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            long bakkal = Bayi("Bakkal", ekmek, 11m);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik23 = true;
+            try { Teslimat(AnaMenu(), d => Sat(d, bakkal, ekmek, 7.5m), System.IO.Path.GetTempFileName()); }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik23 = false; }
+            Assert.Equal(7.5m, Ondalik("SELECT satisMiktari FROM frSevkiyat WHERE frBayiNo = " + bakkal));
+            Assert.Null(hata);
+        }
+
         // A production order with its consumption ("Üretim İş Emirleri"): the bread made on the
         // day's sheet is the day's order, whose recipe gives the consumption below it; the amount
         // produced typed again moves the day's sheet and rebuilds the consumption, and a consumed

@@ -302,7 +302,6 @@ namespace DorneNo
             Kolon(this.gridSatis, this.colbirim, null, "birimID", "Birim", false, false, 75);
             this.colondalikHane.Name = "colondalikHane";
             Kolon(this.gridSatis, this.colondalikHane, null, "ondalikHane", "Ondalık Hane", false, false, 75);
-            this.colondalikHane.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.coldepo.Name = "coldepo";
             Kolon(this.gridSatis, this.coldepo, null, "depo", "Depo", false, false, 75);
             this.gridSatis.CellMerge += new DevExpress.XtraGrid.Views.Grid.CellMergeEventHandler(this.gridSatis_CellMerge);

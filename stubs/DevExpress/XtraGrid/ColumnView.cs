@@ -356,8 +356,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var c = Columns[fieldName];
-            // (a field of the list is read from it, as DevExpress's data controller does, also where an unbound column has its name)
-            if (c != null && Prop(fieldName) == null && string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return GetRowCellValue(rowHandle, c);
+            if (c != null && string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return GetRowCellValue(rowHandle, c);
             var p = Prop(fieldName);
             return p == null || !InRange(rowHandle) ? null : p.GetValue(list[rowHandle]);
         }

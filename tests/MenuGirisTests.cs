@@ -176,9 +176,10 @@ namespace Tests
         }
 
         // "Yatay Sipariş Girişi": the orders for the day, a dealer a line and a product a column
-        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are saved.
+        // (taken the day before on Sipariş Girişi); the quantities typed into two lines are shown
+        // in their cells and saved.
         [SchemaFact]
-        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreSaved()
+        public void OrdersTypedIntoTwoLinesOfTheHorizontalOrderSheetAreShownAndSaved()
         {
             Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
             long ekmek = Urun("Ekmek", 5m, 1m);
@@ -196,6 +197,8 @@ namespace Tests
             {
                 Yaz(v, Satir(v, "firinBayi", "Bakkal"), urun, 12m);
                 Yaz(v, Satir(v, "firinBayi", "Büfe"), urun, 7m);
+                DataGridView hucreler = Alti(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1")).OfType<DataGridView>().Single();
+                Assert.Equal("12,000", hucreler[hucreler.Columns.Cast<DataGridViewColumn>().Single(k => k.HeaderText == "Ekmek").Index, Satir(v, "firinBayi", "Bakkal")].FormattedValue);
                 f.Close();
             }));
             // (the window made the day's own sheet, its orders at 0, as it opened)
@@ -263,6 +266,21 @@ namespace Tests
             }
             finally { SysaVo.Sifre.FirmaBilgileri.Ozellik23 = false; }
             Assert.Equal(42.5m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Null(hata);
+        }
+
+        // With feature 23 a quantity typed in the delivery run's sales window (frmSatis) is drawn
+        // in its own format and saved as without it.
+        [SchemaFact]
+        public void ADeliveryTypedWithFeature23IsSaved()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            long bakkal = Bayi("Bakkal", ekmek, 11m);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik23 = true;
+            try { Teslimat(AnaMenu(), d => Sat(d, bakkal, ekmek, 7.5m), System.IO.Path.GetTempFileName()); }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik23 = false; }
+            Assert.Equal(7.5m, Ondalik("SELECT satisMiktari FROM frSevkiyat WHERE frBayiNo = " + bakkal));
             Assert.Null(hata);
         }
 

@@ -189,6 +189,41 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With the licence's feature 10 a double click on a dealer's line of "Yatay Sipariş Girişi"
+        // opens its order lines (frmSiparisGirisi): each product of the dealer's order is listed once.
+        [SchemaFact]
+        public void TheOrderLinesOpenedFromTheHorizontalOrderSheetAreListedOnce()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            long bakkal = Bayi("Bakkal", ekmek, 4m);
+            Alis(bakkal, simit, 2.5m);
+            DateTime gun = bugun;
+            Giris("MERKEZ", gun.AddDays(-1));
+            var ana = AnaMenu();
+            Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Bakkal", "Simit", 5m)));
+            Giris("MERKEZ", gun);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
+                GridView v = Alan<GridView>(f, "advBandedGridView1");
+                v.FocusedRowHandle = Satir(v, "firinBayi", "Bakkal");
+                List<string> urunler = null;
+                Cevapla(() => CiftTikla(v), d =>
+                {
+                    if (!(d is DorneNo.SatisSevkiyatTransfer.frmSiparisGirisi)) return false;
+                    GridView s = Alan<GridView>(d, "gridView1");
+                    urunler = Enumerable.Range(0, s.RowCount).Select(i => Convert.ToString(s.GetRowCellValue(i, "urunAdi"))).OrderBy(x => x).ToList();
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { "Ekmek", "Simit" }, urunler);
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
         // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
         // with what was left from the day before, what was made and the waste typed in; the
         // counter stock and its cash are worked out from them, and leaving the row saves the line.

@@ -253,15 +253,10 @@ namespace Tests
             AyarlariKaydet.AyarYaz(ayar + "IrsaliyeYazici", irsaliye);
             AyarlariKaydet.AyarYaz(ayar + "FaturaDosyayaYazdir", "1");
             AyarlariKaydet.AyarYaz(ayar + "FaturaYazici", fatura ?? "");
-            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
-            var pivot = sevkiyat.pivotGridControl1;
-            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
-            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1")
-                && Convert.ToInt32(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "servisNo"))) == servisNo);
-            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
-            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            var sevkiyat = SevkiyatAc(ana, servisNo);
+            DataGridView hucreler = Alti(sevkiyat.pivotGridControl1).OfType<DataGridView>().Single();
             var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, satir) }), d =>
+                .Invoke(hucreler, new object[] { new DataGridViewCellEventArgs(hucreler.CurrentCell.ColumnIndex, sevkiyat.pivotGridControl1.Cells.FocusedCell.Y) }), d =>
             {
                 if (!(d is frmSatis)) return false;
                 satis(d);
@@ -271,6 +266,18 @@ namespace Tests
             });
             if (fatura != null) mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));
             return mesajlar;
+        }
+
+        /// <summary>The delivery window from the nav button "Sevkiyat (F12)" (the day's sheet made from the routes), the pivot's cell of unit "Araç 1" on round servisNo focused.</summary>
+        public static frmSevkiyat SevkiyatAc(frmAnaMenu ana, int servisNo = 1)
+        {
+            var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
+            var pivot = sevkiyat.pivotGridControl1;
+            var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
+            int satir = Enumerable.Range(0, pivot.Cells.RowCount).Single(y => Equals(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "DagitimBirimiAdi")), "Araç 1")
+                && Convert.ToInt32(pivot.Cells.GetCellInfo(0, y).GetFieldValue(alanlar.Single(f => f.FieldName == "servisNo"))) == servisNo);
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, satir);
+            return sevkiyat;
         }
 
         /// <summary>Types into the sales window (frmSatis) the quantity sold to the dealer and the payment taken on that line.</summary>

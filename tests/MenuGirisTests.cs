@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
@@ -219,6 +220,40 @@ namespace Tests
                     return true;
                 });
                 Assert.Equal(new[] { "Ekmek", "Simit" }, urunler);
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
+        // With the licence's feature 10 the delivery window's "Bayi Sevkiyat Listesi" lists the unit's
+        // dealers, and a double click opens the dealer's sale (frmBayiSatis): its columns are as wide
+        // as its designer made them, the grid's width shared out in their proportion.
+        [SchemaFact]
+        public void TheDealerSaleOpenedFromTheDealerListShowsItsColumnsAtTheirDesignedWidths()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var sevkiyat = SevkiyatAc(AnaMenu());
+                int[] genislik = null;
+                double oran = 0;
+                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
+                {
+                    if (!(d is frmBayiSevkiyatListesi)) return false;
+                    GridView l = Alan<GridView>(d, "gridSatis");
+                    l.FocusedRowHandle = Satir(l, "frBayiAdi", "Bakkal");
+                    CiftTikla(l);
+                    var satis = Application.OpenForms.OfType<frmBayiSatis>().Single();
+                    DataGridViewColumnCollection ekran = Alti(satis).OfType<DataGridView>().Single().Columns;
+                    genislik = new[] { Alan<GridColumn>(satis, "colurunAdi").Width, Alan<GridColumn>(satis, "colsatisMiktari").Width };
+                    oran = Math.Round((double)ekran["colurunAdi"].Width / ekran["colsatisMiktari"].Width, 1);
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { 123, 76 }, genislik);
+                Assert.Equal(Math.Round(123 / 76.0, 1), oran);
             }
             finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
             Assert.Null(hata);

@@ -266,6 +266,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ui.HeaderText = c.GetCaption();
             ui.DataPropertyName = c.IsUnbound || Prop(c.FieldName) == null ? "" : Prop(c.FieldName).Name;
             ui.Width = Math.Max(c.Width, 5);
+            // With ColumnAutoWidth the view's width is shared out in proportion to the columns' widths, as in DevExpress.
+            ui.FillWeight = Math.Max(c.Width, 5);
             ui.ReadOnly = c.IsUnbound || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
             ui.SortMode = ui.DataPropertyName == "" ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             // A frozen column cannot fill the width (DataGridView refuses it): it keeps its own.
@@ -278,6 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int i = 0;
             foreach (var c in vis) { c.GridColumnUI.Visible = true; c.GridColumnUI.DisplayIndex = i++; }
             foreach (GridColumn c in Columns) if (!c.Visible && c.GridColumnUI != null) { c.GridColumnUI.Visible = false; c.GridColumnUI.DisplayIndex = i++; }
+            grid.PerformLayout();   // (Mono's grid shares the width out again only at a layout: the hidden columns leave their share)
             GridControl.Footer.Invalidate();
         }
 
@@ -814,7 +817,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Active && InRange(e.RowIndex) && c?.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !g.ReadOnly && !c.GridColumnUI.ReadOnly && activeEditor == null)
                     g.BeginEdit(false);
             };
-            g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null) c.Width = e.Column.Width; };
+            // A width the grid gives a filling column is the view's (DevExpress's VisibleWidth): the column keeps its own.
+            g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null && e.Column.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill) c.Width = e.Column.Width; };
             g.ColumnDisplayIndexChanged += (s, e) => GridControl.Footer.Invalidate();
             g.CellFormatting += OnCellFormatting;
             g.CellBeginEdit += OnCellBeginEdit;

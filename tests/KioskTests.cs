@@ -453,6 +453,10 @@ namespace Tests
             var gunluk = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), "R1", "Gunluk"));
             var etiket = typeof(GunlukRapor).GetField("lblTopTut", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal(Fonksiyonlar.Yuvarla(25m, 2), ((DevExpress.XtraReports.UI.XRLabel)etiket.GetValue(gunluk)).Text);
+            // its product groups: the group's quantity and amount, as the header gives its totals
+            gunluk.CreateDocument();
+            var metin = gunluk.Document.Texts().ToList();
+            Assert.Equal(new[] { "2,000", "25,00" }, metin.Skip(metin.IndexOf("ÜRÜN GRUPLARI") + 2).Take(2));
 
             var kasa = Calistir(() => new POSRaporu(DateTime.Today, DateTime.Today, false, false, "", 0, "", new DataTable(), false));
             var satisEtiketi = typeof(POSRaporu).GetField("xrLblToplamSatis", BindingFlags.NonPublic | BindingFlags.Instance);

@@ -1,7 +1,8 @@
 // Layout shared by the day reports GunlukRapor, GunlukRaporEn and rprKasiyer, whose designer files
 // were not among the sources (their code is the same): the labels and data set the reports' code fills,
 // a header with the day's figures (one caption and value per line) and one detail report per table of
-// posDataSet1, bound to the columns its queries return.
+// posDataSet1, bound to the columns its queries return (amounts with two decimals, quantities with
+// three, as the header gives its totals).
 namespace DorneNo.Kiosk
 {
     public class GunlukRaporTasarimi : DevExpress.XtraReports.UI.XtraReport
@@ -399,10 +400,10 @@ namespace DorneNo.Kiosk
             this.DetailReport1_Grup.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UrunGrup.Grup") });
             this.DetailReport1_Grup.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.DetailReport1_Grup.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport1_miktar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UrunGrup.miktar") });
+            this.DetailReport1_miktar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UrunGrup.miktar", "{0:n3}") });
             this.DetailReport1_miktar.LocationFloat = new DevExpress.Utils.PointFloat(93F, 0F);
             this.DetailReport1_miktar.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport1_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UrunGrup.tutar") });
+            this.DetailReport1_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "UrunGrup.tutar", "{0:n2}") });
             this.DetailReport1_tutar.LocationFloat = new DevExpress.Utils.PointFloat(187F, 0F);
             this.DetailReport1_tutar.SizeF = new System.Drawing.SizeF(93F, 18F);
             this.DetailReport1Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport1_Grup, this.DetailReport1_miktar, this.DetailReport1_tutar });
@@ -420,7 +421,7 @@ namespace DorneNo.Kiosk
             this.DetailReport2_aciklama.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Odeme.aciklama") });
             this.DetailReport2_aciklama.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.DetailReport2_aciklama.SizeF = new System.Drawing.SizeF(140F, 18F);
-            this.DetailReport2_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Odeme.tutar") });
+            this.DetailReport2_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Odeme.tutar", "{0:n2}") });
             this.DetailReport2_tutar.LocationFloat = new DevExpress.Utils.PointFloat(140F, 0F);
             this.DetailReport2_tutar.SizeF = new System.Drawing.SizeF(140F, 18F);
             this.DetailReport2Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport2_aciklama, this.DetailReport2_tutar });
@@ -438,10 +439,10 @@ namespace DorneNo.Kiosk
             this.DetailReport3_aciklama.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "KasaHareket.aciklama") });
             this.DetailReport3_aciklama.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.DetailReport3_aciklama.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport3_Gelir.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "KasaHareket.Gelir") });
+            this.DetailReport3_Gelir.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "KasaHareket.Gelir", "{0:n2}") });
             this.DetailReport3_Gelir.LocationFloat = new DevExpress.Utils.PointFloat(93F, 0F);
             this.DetailReport3_Gelir.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport3_Gider.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "KasaHareket.Gider") });
+            this.DetailReport3_Gider.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "KasaHareket.Gider", "{0:n2}") });
             this.DetailReport3_Gider.LocationFloat = new DevExpress.Utils.PointFloat(187F, 0F);
             this.DetailReport3_Gider.SizeF = new System.Drawing.SizeF(93F, 18F);
             this.DetailReport3Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport3_aciklama, this.DetailReport3_Gelir, this.DetailReport3_Gider });
@@ -465,7 +466,7 @@ namespace DorneNo.Kiosk
             this.DetailReport4_KisiSayisi.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Garson.KisiSayisi") });
             this.DetailReport4_KisiSayisi.LocationFloat = new DevExpress.Utils.PointFloat(140F, 0F);
             this.DetailReport4_KisiSayisi.SizeF = new System.Drawing.SizeF(70F, 18F);
-            this.DetailReport4_Ciro.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Garson.Ciro") });
+            this.DetailReport4_Ciro.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Garson.Ciro", "{0:n2}") });
             this.DetailReport4_Ciro.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
             this.DetailReport4_Ciro.SizeF = new System.Drawing.SizeF(70F, 18F);
             this.DetailReport4Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport4_Garson, this.DetailReport4_Adet, this.DetailReport4_KisiSayisi, this.DetailReport4_Ciro });
@@ -483,10 +484,10 @@ namespace DorneNo.Kiosk
             this.DetailReport5_notu.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "frNot2.notu") });
             this.DetailReport5_notu.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.DetailReport5_notu.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport5_Miktar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "frNot2.Miktar") });
+            this.DetailReport5_Miktar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "frNot2.Miktar", "{0:n3}") });
             this.DetailReport5_Miktar.LocationFloat = new DevExpress.Utils.PointFloat(93F, 0F);
             this.DetailReport5_Miktar.SizeF = new System.Drawing.SizeF(93F, 18F);
-            this.DetailReport5_Tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "frNot2.Tutar") });
+            this.DetailReport5_Tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "frNot2.Tutar", "{0:n2}") });
             this.DetailReport5_Tutar.LocationFloat = new DevExpress.Utils.PointFloat(187F, 0F);
             this.DetailReport5_Tutar.SizeF = new System.Drawing.SizeF(93F, 18F);
             this.DetailReport5Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport5_notu, this.DetailReport5_Miktar, this.DetailReport5_Tutar });
@@ -510,7 +511,7 @@ namespace DorneNo.Kiosk
             this.DetailReport6_KisiSayisi.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Salon.KisiSayisi") });
             this.DetailReport6_KisiSayisi.LocationFloat = new DevExpress.Utils.PointFloat(140F, 0F);
             this.DetailReport6_KisiSayisi.SizeF = new System.Drawing.SizeF(70F, 18F);
-            this.DetailReport6_Ciro.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Salon.Ciro") });
+            this.DetailReport6_Ciro.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Salon.Ciro", "{0:n2}") });
             this.DetailReport6_Ciro.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
             this.DetailReport6_Ciro.SizeF = new System.Drawing.SizeF(70F, 18F);
             this.DetailReport6Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport6_Salon, this.DetailReport6_Adet, this.DetailReport6_KisiSayisi, this.DetailReport6_Ciro });
@@ -528,7 +529,7 @@ namespace DorneNo.Kiosk
             this.DetailReport7_Musteri.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "AcikHesap.Musteri") });
             this.DetailReport7_Musteri.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.DetailReport7_Musteri.SizeF = new System.Drawing.SizeF(140F, 18F);
-            this.DetailReport7_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "AcikHesap.tutar") });
+            this.DetailReport7_tutar.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "AcikHesap.tutar", "{0:n2}") });
             this.DetailReport7_tutar.LocationFloat = new DevExpress.Utils.PointFloat(140F, 0F);
             this.DetailReport7_tutar.SizeF = new System.Drawing.SizeF(140F, 18F);
             this.DetailReport7Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.DetailReport7_Musteri, this.DetailReport7_tutar });

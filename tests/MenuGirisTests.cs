@@ -409,6 +409,44 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // The branch order window ("Şube Ürün & Malzeme Siparişi"): a line ordered in the second unit
+        // (12 of the first) shows it as its order when the window is opened again; a line left without its
+        // product is refused with the program's message, then the grid's own box asks, as DevExpress
+        // does, whether to correct it, and "No" discards the line.
+        [SchemaFact]
+        public void TheBranchOrderWindowShowsTheSecondUnitAndAsksAboutARefusedLine()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("UPDATE frUrun SET birim2KatSayi = 12 WHERE urunID = " + ekmek);
+            var ana = AnaMenu();
+            Form siparis = MenudenAc(ana, "Şube Ürün & Malzeme Siparişi");
+            Alan<ComboBoxEdit>(siparis, "comboBoxEdit3").EditValue = "MERKEZ";
+            GridView v = Alan<GridView>(siparis, "gridSubeTransferView");
+            var kutular = new List<string>();
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", ekmek);
+                Yaz(v, v.FocusedRowHandle, "kaynakSube", "SUBE2");
+                Yaz(v, v.FocusedRowHandle, "siparisMiktari2Birim", 2m);
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "kaynakSube", "SUBE2");
+                v.FocusedRowHandle = 0;
+            }, d =>
+            {
+                // (Mono's message box paints its text, which it keeps in msgbox_text)
+                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
+                kutular.Add(d.Text + ": " + metin);
+                d.DialogResult = DialogResult.No;
+                return true;
+            });
+            Assert.Contains("Girdiğiniz Bilgiler hatalı yada Eksik", Assert.Single(mesajlar));
+            Assert.Equal(new[] { "Error: Do you want to correct the value?" }, kutular);
+            siparis.Close();
+            v = Alan<GridView>(MenudenAc(ana, "Şube Ürün & Malzeme Siparişi"), "gridSubeTransferView");
+            Assert.Equal(new[] { "24,000 2,000" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellDisplayText(i, "siparisMiktari") + " " + v.GetRowCellDisplayText(i, "siparisMiktari2Birim")));
+            Assert.Null(hata);
+        }
+
         // A depot transfer of two lines ("Depolar Arası Ürün Transferi"): each line is typed into
         // the grid's new item row, amount first, then product and receiving depot; it gets its
         // price and total and is saved when left. The row being added keeps the new item row's

@@ -273,6 +273,8 @@ namespace DorneNo
             this.colsiparisMiktari.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colsiparisMiktari.DisplayFormat.FormatString = "N3";
             Kolon(this.gridSubeTransferView, this.colsiparisMiktari2Birim, "colsiparisMiktari2Birim", "siparisMiktari2Birim", "Sipariş (2. Birim)", true, true);
+            this.colsiparisMiktari2Birim.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colsiparisMiktari2Birim.DisplayFormat.FormatString = "N3";
             Kolon(this.gridSubeTransferView, this.colmiktar, "colmiktar", "miktar", "Miktar", true, true);
             this.colmiktar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colmiktar.DisplayFormat.FormatString = "N3";

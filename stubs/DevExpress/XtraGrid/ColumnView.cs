@@ -681,13 +681,15 @@ namespace DevExpress.XtraGrid.Views.Base
             switch (ie.ExceptionMode)
             {
                 case ExceptionMode.Ignore:
-                    (list[h] as IEditableObject)?.CancelEdit();
                     dirtyItems.Remove(list[h]);
+                    (list[h] as IEditableObject)?.CancelEdit();   // (a new row leaves the list)
                     return true;
                 case ExceptionMode.NoAction: return false;
                 case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
                 default:
-                    MessageBox.Show(GridControl?.FindForm(), ie.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // DevExpress's box: the error text, then whether to correct the row; No discards its changes.
+                    if (MessageBox.Show(GridControl?.FindForm(), (ie.ErrorText == "" ? "" : ie.ErrorText + "\r\n") + "Do you want to correct the value?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
+                        goto case ExceptionMode.Ignore;
                     return false;
             }
         }

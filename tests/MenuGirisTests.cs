@@ -440,7 +440,7 @@ namespace Tests
                 return true;
             });
             Assert.Contains("Girdiğiniz Bilgiler hatalı yada Eksik", Assert.Single(mesajlar));
-            Assert.Equal(new[] { "Error: Do you want to correct the value?" }, kutular);
+            Assert.Equal(new[] { "Hata: Değeri düzeltmek istiyor musunuz?" }, kutular);
             siparis.Close();
             v = Alan<GridView>(MenudenAc(ana, "Şube Ürün & Malzeme Siparişi"), "gridSubeTransferView");
             Assert.Equal(new[] { "24,000 2,000" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellDisplayText(i, "siparisMiktari") + " " + v.GetRowCellDisplayText(i, "siparisMiktari2Birim")));

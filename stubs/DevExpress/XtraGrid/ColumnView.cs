@@ -688,7 +688,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
                 default:
                     // DevExpress's box: the error text, then whether to correct the row; No discards its changes.
-                    if (MessageBox.Show(GridControl?.FindForm(), (ie.ErrorText == "" ? "" : ie.ErrorText + "\r\n") + "Do you want to correct the value?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
+                    if (MessageBox.Show(GridControl?.FindForm(), (ie.ErrorText == "" ? "" : ie.ErrorText + "\r\n") + "Değeri düzeltmek istiyor musunuz?", "Hata", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
                         goto case ExceptionMode.Ignore;
                     return false;
             }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DorneNo;
 using SolviRo;
@@ -207,6 +208,75 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With the licence's feature 10 a double click on a dealer's line of "Yatay Sipariş Girişi"
+        // opens its order lines (frmSiparisGirisi): each product of the dealer's order is listed once.
+        [SchemaFact]
+        public void TheOrderLinesOpenedFromTheHorizontalOrderSheetAreListedOnce()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            long bakkal = Bayi("Bakkal", ekmek, 4m);
+            Alis(bakkal, simit, 2.5m);
+            DateTime gun = bugun;
+            Giris("MERKEZ", gun.AddDays(-1));
+            var ana = AnaMenu();
+            Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Bakkal", "Simit", 5m)));
+            Giris("MERKEZ", gun);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
+                GridView v = Alan<GridView>(f, "advBandedGridView1");
+                v.FocusedRowHandle = Satir(v, "firinBayi", "Bakkal");
+                List<string> urunler = null;
+                Cevapla(() => CiftTikla(v), d =>
+                {
+                    if (!(d is DorneNo.SatisSevkiyatTransfer.frmSiparisGirisi)) return false;
+                    GridView s = Alan<GridView>(d, "gridView1");
+                    urunler = Enumerable.Range(0, s.RowCount).Select(i => Convert.ToString(s.GetRowCellValue(i, "urunAdi"))).OrderBy(x => x).ToList();
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { "Ekmek", "Simit" }, urunler);
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
+        // With the licence's feature 10 the delivery window's "Bayi Sevkiyat Listesi" lists the unit's
+        // dealers, and a double click opens the dealer's sale (frmBayiSatis): its columns are as wide
+        // as its designer made them, the grid's width shared out in their proportion.
+        [SchemaFact]
+        public void TheDealerSaleOpenedFromTheDealerListShowsItsColumnsAtTheirDesignedWidths()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var sevkiyat = SevkiyatAc(AnaMenu());
+                int[] genislik = null;
+                double oran = 0;
+                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
+                {
+                    if (!(d is frmBayiSevkiyatListesi)) return false;
+                    GridView l = Alan<GridView>(d, "gridSatis");
+                    l.FocusedRowHandle = Satir(l, "frBayiAdi", "Bakkal");
+                    CiftTikla(l);
+                    var satis = Application.OpenForms.OfType<frmBayiSatis>().Single();
+                    DataGridViewColumnCollection ekran = Alti(satis).OfType<DataGridView>().Single().Columns;
+                    genislik = new[] { Alan<GridColumn>(satis, "colurunAdi").Width, Alan<GridColumn>(satis, "colsatisMiktari").Width };
+                    oran = Math.Round((double)ekran["colurunAdi"].Width / ekran["colsatisMiktari"].Width, 1);
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { 123, 76 }, genislik);
+                Assert.Equal(Math.Round(123 / 76.0, 1), oran);
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
         // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
         // with what was left from the day before, what was made and the waste typed in; the
         // counter stock and its cash are worked out from them, and leaving the row saves the line.
@@ -369,6 +439,44 @@ namespace Tests
             r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
             Assert.True(Convert.ToBoolean(r["kabulOnay"]));
             Assert.Equal(bugun, Convert.ToDateTime(r["hedefTarih"]).Date);
+            Assert.Null(hata);
+        }
+
+        // The branch order window ("Şube Ürün & Malzeme Siparişi"): a line ordered in the second unit
+        // (12 of the first) shows it as its order when the window is opened again; a line left without its
+        // product is refused with the program's message, then the grid's own box asks, as DevExpress
+        // does, whether to correct it, and "No" discards the line.
+        [SchemaFact]
+        public void TheBranchOrderWindowShowsTheSecondUnitAndAsksAboutARefusedLine()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("UPDATE frUrun SET birim2KatSayi = 12 WHERE urunID = " + ekmek);
+            var ana = AnaMenu();
+            Form siparis = MenudenAc(ana, "Şube Ürün & Malzeme Siparişi");
+            Alan<ComboBoxEdit>(siparis, "comboBoxEdit3").EditValue = "MERKEZ";
+            GridView v = Alan<GridView>(siparis, "gridSubeTransferView");
+            var kutular = new List<string>();
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunMalzemeID", ekmek);
+                Yaz(v, v.FocusedRowHandle, "kaynakSube", "SUBE2");
+                Yaz(v, v.FocusedRowHandle, "siparisMiktari2Birim", 2m);
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "kaynakSube", "SUBE2");
+                v.FocusedRowHandle = 0;
+            }, d =>
+            {
+                // (Mono's message box paints its text, which it keeps in msgbox_text)
+                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
+                kutular.Add(d.Text + ": " + metin);
+                d.DialogResult = DialogResult.No;
+                return true;
+            });
+            Assert.Contains("Girdiğiniz Bilgiler hatalı yada Eksik", Assert.Single(mesajlar));
+            Assert.Equal(new[] { "Hata: Değeri düzeltmek istiyor musunuz?" }, kutular);
+            siparis.Close();
+            v = Alan<GridView>(MenudenAc(ana, "Şube Ürün & Malzeme Siparişi"), "gridSubeTransferView");
+            Assert.Equal(new[] { "24,000 2,000" }, Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellDisplayText(i, "siparisMiktari") + " " + v.GetRowCellDisplayText(i, "siparisMiktari2Birim")));
             Assert.Null(hata);
         }
 

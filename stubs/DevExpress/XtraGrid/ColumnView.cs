@@ -270,6 +270,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ui.HeaderText = c.GetCaption();
             ui.DataPropertyName = Field(c);
             ui.Width = Math.Max(c.Width, 5);
+            // With ColumnAutoWidth the view's width is shared out in proportion to the columns' widths, as in DevExpress.
+            ui.FillWeight = Math.Max(c.Width, 5);
             ui.ReadOnly = c.IsUnbound || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly;
             ui.SortMode = ui.DataPropertyName == "" ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             // A frozen column cannot fill the width (DataGridView refuses it): it keeps its own.
@@ -282,6 +284,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int i = 0;
             foreach (var c in vis) { c.GridColumnUI.Visible = true; c.GridColumnUI.DisplayIndex = i++; }
             foreach (GridColumn c in Columns) if (!c.Visible && c.GridColumnUI != null) { c.GridColumnUI.Visible = false; c.GridColumnUI.DisplayIndex = i++; }
+            grid.PerformLayout();   // (Mono's grid shares the width out again only at a layout: the hidden columns leave their share)
             GridControl.Footer.Invalidate();
         }
 
@@ -682,13 +685,15 @@ namespace DevExpress.XtraGrid.Views.Base
             switch (ie.ExceptionMode)
             {
                 case ExceptionMode.Ignore:
-                    (list[h] as IEditableObject)?.CancelEdit();
                     dirtyItems.Remove(list[h]);
+                    (list[h] as IEditableObject)?.CancelEdit();   // (a new row leaves the list)
                     return true;
                 case ExceptionMode.NoAction: return false;
                 case ExceptionMode.ThrowException: throw new InvalidOperationException(ie.ErrorText);
                 default:
-                    MessageBox.Show(GridControl?.FindForm(), ie.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // DevExpress's box: the error text, then whether to correct the row; No discards its changes.
+                    if (MessageBox.Show(GridControl?.FindForm(), (ie.ErrorText == "" ? "" : ie.ErrorText + "\r\n") + "Değeri düzeltmek istiyor musunuz?", "Hata", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
+                        goto case ExceptionMode.Ignore;
                     return false;
             }
         }
@@ -818,7 +823,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (Active && InRange(e.RowIndex) && c?.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit) && !g.ReadOnly && !c.GridColumnUI.ReadOnly && activeEditor == null)
                     g.BeginEdit(false);
             };
-            g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null) c.Width = e.Column.Width; };
+            // A width the grid gives a filling column is the view's (DevExpress's VisibleWidth): the column keeps its own.
+            g.ColumnWidthChanged += (s, e) => { var c = ColumnOf(e.Column.Index); if (c != null && e.Column.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill) c.Width = e.Column.Width; };
             g.ColumnDisplayIndexChanged += (s, e) => GridControl.Footer.Invalidate();
             g.CellFormatting += OnCellFormatting;
             g.CellBeginEdit += OnCellBeginEdit;

@@ -120,17 +120,27 @@ namespace Tests
             });
         }
 
-        /// <summary>"Yazıcı Ayarları" from the main menu: invoices printed to this file (its path typed as the invoice printer, the box to print to a file ticked), then Kaydet.</summary>
-        public static void FaturaYazicisi(frmAnaMenu ana, string dosya)
+        /// <summary>"Yazıcı Ayarları" from the main menu: invoices (and, with irsaliye, waybills) printed to this file (its path typed as the printer, the box to print to a file ticked), or with dosyaya false to the printer of this name, then Kaydet.</summary>
+        public static void FaturaYazicisi(frmAnaMenu ana, string dosya, string irsaliye = null, bool dosyaya = true)
         {
-            Cevapla(() => MenudenAc(ana, "Yazıcı Ayarları"), f =>
+            Cevapla(() => MenudenAc(ana, "Yazıcı Ayarları"), f => f is YaziciSecForm && Yazicilar(f, dosya, irsaliye, dosyaya));
+        }
+
+        /// <summary>The same typed into the Yazıcı Ayarları window f (the invoice printer when dosya is not null), then Kaydet.</summary>
+        public static bool Yazicilar(Form f, string dosya, string irsaliye, bool dosyaya = true)
+        {
+            if (dosya != null)
             {
-                if (!(f is YaziciSecForm)) return false;
                 Alan<ComboBoxEdit>(f, "cmbFaturaYazici").EditValue = dosya;
-                Alan<CheckEdit>(f, "chkFaturaDosyayaYazdir").Checked = true;
-                Tikla(f, "Kaydet");
-                return true;
-            });
+                Alan<CheckEdit>(f, "chkFaturaDosyayaYazdir").Checked = dosyaya;
+            }
+            if (irsaliye != null)
+            {
+                Alan<ComboBoxEdit>(f, "cmbIrsaliyeYazici").EditValue = irsaliye;
+                Alan<CheckEdit>(f, "chkIrsaliyeDosyayaYazdir").Checked = dosyaya;
+            }
+            Tikla(f, "Kaydet");
+            return true;
         }
 
         /// <summary>Types a value into a grid cell: the cell is focused, its editor opened, the text typed and the editor closed.</summary>
@@ -244,15 +254,12 @@ namespace Tests
         /// made from the routes, the unit's run (round servisNo) opened from the pivot (double click)
         /// in the sales window (frmSatis), where satis types the lines; the priced waybill is printed
         /// into the file irsaliye and the window closed; with a file fatura, the unit's invoices are
-        /// printed into it from the delivery window. The messages the job showed.
+        /// printed into it from the delivery window (both files set in "Yazıcı Ayarları"). The
+        /// messages the job showed.
         /// </summary>
         public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null, int servisNo = 1)
         {
-            string ayar = Genel.FirmaKodu + "_" + Genel.SubeKodu + "-";
-            AyarlariKaydet.AyarYaz(ayar + "IrsaliyeDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(ayar + "IrsaliyeYazici", irsaliye);
-            AyarlariKaydet.AyarYaz(ayar + "FaturaDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz(ayar + "FaturaYazici", fatura ?? "");
+            FaturaYazicisi(ana, fatura ?? "", irsaliye);
             var sevkiyat = (frmSevkiyat)DugmedenAc(ana, "Günlük İşlemler", "Sevkiyat (F12)");
             var pivot = sevkiyat.pivotGridControl1;
             var alanlar = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>();
@@ -368,30 +375,36 @@ namespace Tests
         public static (Form, string) SatisFaturasi(frmAnaMenu ana, long kart, params (string urun, decimal miktar)[] kalemler)
         {
             Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
-            GridView v = Alan<GridView>(f, "gridFatura");
             string toplam = null;
             Assert.Empty(Cevapla(() =>
             {
-                var no = Alan<TextEdit>(f, "txtFaturaNo");
-                string sira = no.Text;
-                Alan<LookUpEdit>(f, "lkFirma").EditValue = kart;
-                // Mono's ComboBox raises no TextChanged going from the empty item to the series,
-                // so the number picking the card cleared is typed in again
-                f.ActiveControl = no;
-                no.Text = sira;
-                f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
-                Tikla(f, "Fatura Satırları");
-                Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
-                foreach (var (urun, miktar) in kalemler)
-                {
-                    Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
-                    Yaz(v, v.FocusedRowHandle, "satisMiktari", miktar);
-                    v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-                }
-                toplam = v.Columns["toplamTutar"].SummaryText;
+                toplam = FaturaSatirlari(f, kart, kalemler);
                 BarTikla(f, "Kaydet");
             }));
             return (f, toplam);
+        }
+
+        /// <summary>The card and the lines of that invoice typed into the window f (each line is saved as it is left), not yet saved by Kaydet; the lines' footer total.</summary>
+        public static string FaturaSatirlari(Form f, long kart, params (string urun, decimal miktar)[] kalemler)
+        {
+            GridView v = Alan<GridView>(f, "gridFatura");
+            var no = Alan<TextEdit>(f, "txtFaturaNo");
+            string sira = no.Text;
+            Alan<LookUpEdit>(f, "lkFirma").EditValue = kart;
+            // Mono's ComboBox raises no TextChanged going from the empty item to the series,
+            // so the number picking the card cleared is typed in again
+            f.ActiveControl = no;
+            no.Text = sira;
+            f.ActiveControl = Alan<TextEdit>(f, "txtSiparisNo");
+            Tikla(f, "Fatura Satırları");
+            Assert.True(Alan<DevExpress.XtraEditors.PanelControl>(f, "panelControl2").Visible);
+            foreach (var (urun, miktar) in kalemler)
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
+                Yaz(v, v.FocusedRowHandle, "satisMiktari", miktar);
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            }
+            return v.Columns["toplamTutar"].SummaryText;
         }
     }
 

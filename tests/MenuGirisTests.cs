@@ -477,11 +477,8 @@ namespace Tests
         [SchemaFact]
         public void AFreeSalesInvoiceTypedInItsWindowSavesItsLinesWithDealerPriceAndVat()
         {
-            Calistir("DELETE FROM frSevkiyat; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri; DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frBakiye; " +
-                     "DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
-            long pasta = Urun("Pasta", 100m, 10m), kurabiye = Urun("Kurabiye", 20m, 1m);
-            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pasta + ", 'MERKEZ', 'ANA'), (" + kurabiye + ", 'MERKEZ', 'ANA')");
-            long kafe = Bayi("Kafe", pasta, 90m);
+            long kafe = SerbestFatura(out long pasta), kurabiye = Urun("Kurabiye", 20m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + kurabiye + ", 'MERKEZ', 'ANA')");
             var ana = AnaMenu();
 
             var (f, toplam) = SatisFaturasi(ana, kafe, ("Pasta", 3m), ("Kurabiye", 5m));
@@ -493,6 +490,83 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));
             Assert.Equal(398m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + kafe));
             Assert.Null(hata);
+        }
+
+        // What a free sales invoice needs: the branch's series SF from 500, the product Pasta sold
+        // by the branch and the dealer Kafe, which buys it at 90.
+        static long SerbestFatura(out long pasta)
+        {
+            Calistir("DELETE FROM frSevkiyat; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frSubeUrunleri; DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frBakiye; " +
+                     "DELETE FROM frSabitler WHERE SabitTipi = 'Fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2, deger3, subeKodu) VALUES('Fatura', 'SF', '500', 'True', 'MERKEZ')");
+            pasta = Urun("Pasta", 100m, 10m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + pasta + ", 'MERKEZ', 'ANA')");
+            return Bayi("Kafe", pasta, 90m);
+        }
+
+        // "e-Arşiv Yazdır" on an invoice typed into "Satış Faturası Düzenleme" (no printer set in
+        // "Yazıcı Ayarları", none installed) shows its page in the preview window.
+        [SchemaFact]
+        public void AnInvoicesPreviewShowsItsPageWithNoPrinterInstalled()
+        {
+            long kafe = SerbestFatura(out _);
+            var ana = AnaMenu();
+            FaturaYazicisi(ana, "", dosyaya: false);
+            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+            var acilan = new List<string>();
+            int sayfa = 0;
+            Assert.Empty(Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tikla(f, "e-Arşiv Yazdır"); }, d =>
+            {
+                acilan.Add(d.GetType().Name);
+                sayfa = Alti(d).OfType<PictureBox>().Count(p => p.Image != null);
+                // (closed again at the next tick while it stays open, as Mono's own preview does behind its error "No printers are installed")
+                d.Close();
+                return false;
+            }));
+            Assert.Equal(new[] { "PrintPreviewFormEx" }, acilan);
+            Assert.Equal(1, sayfa);
+            Assert.Null(hata);
+        }
+
+        // "Fatura Yazdır" to the printer set in "Yazıcı Ayarları", which is not installed, says so.
+        [SchemaFact]
+        public void AnInvoicePrintedToAPrinterNotInstalledSaysSo()
+        {
+            long kafe = SerbestFatura(out _);
+            var ana = AnaMenu();
+            FaturaYazicisi(ana, "Ofis Yazıcısı", dosyaya: false);
+            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+            var mesajlar = Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tikla(f, "Fatura Yazdır"); });
+            Assert.Contains("Yüklü yazıcı bulunamadı.", mesajlar.Single());
+            Assert.Null(hata);
+        }
+
+        // "Yazıcı Ayarları" keeps the waybill printer beside the invoice printer: the priced
+        // waybill goes to the file typed there with its box ticked, and the window shows them
+        // again, its print-to-file boxes with no text beside their labels.
+        [SchemaFact]
+        public void TheWaybillIsPrintedToTheFileSetInYaziciAyarlari()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            long bakkal = Bayi("Bakkal", ekmek, 11m);
+            string irsaliye = System.IO.Path.GetTempFileName();
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, ekmek, 4m), irsaliye));
+            Assert.Contains("Bakkal", System.IO.File.ReadAllText(irsaliye, System.Text.Encoding.GetEncoding(1254)));
+            object yazici = null;
+            bool dosyaya = false;
+            string[] kutular = null;
+            Cevapla(() => MenudenAc(ana, "Yazıcı Ayarları"), f =>
+            {
+                yazici = Alan<ComboBoxEdit>(f, "cmbIrsaliyeYazici").EditValue;
+                dosyaya = Alan<CheckEdit>(f, "chkIrsaliyeDosyayaYazdir").Checked;
+                kutular = Alti(f).OfType<CheckEdit>().Select(k => k.Text).ToArray();
+                f.Close();
+                return true;
+            });
+            Assert.Equal(irsaliye, yazici);
+            Assert.True(dosyaya);
+            Assert.Equal(new[] { "", "", "" }, kutular);
         }
     }
 }

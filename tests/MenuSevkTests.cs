@@ -205,8 +205,11 @@ namespace Tests
             c.Kaydet("DELETE FROM frSabitler WHERE SabitTipi = 'irsaliye' INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'A', '7')");
             string dosya = Path.Combine(Path.GetTempPath(), "sevk-irsaliye.txt");
             File.Delete(dosya);
-            AyarlariKaydet.AyarYaz("01_S1-IrsaliyeDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz("01_S1-IrsaliyeYazici", dosya);
+            using (var f = new YaziciSecForm())
+            {
+                f.Show();
+                Yazicilar(f, null, dosya);
+            }
             Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 5, 2m);
             Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 101, "Simit", 3, 1m);
             Sevkiyat(bugun, 1, "Arac1", 2, "Market", 100, "Ekmek", 4, 2m);

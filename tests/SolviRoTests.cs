@@ -191,7 +191,7 @@ namespace Tests
         }
         // Printing the day's invoices gives each dealer's deliveries the next number (starting
         // from the one the operator confirmed, Yazici.baslangicFaturaSira), stores the next free
-        // number in the 'fatura' counter and prints them (here to the file the settings name).
+        // number in the 'fatura' counter and prints them (here to the file typed in Yazıcı Ayarları).
         [SolviRoDbFact]
         public void InvoicesAreNumberedPerDealerAndPrinted()
         {
@@ -202,8 +202,11 @@ namespace Tests
                 "(1, 'Bakkal', 1, 1, '20260310060000', 10, 'Ekmek', 20, 100, '', ''), (1, 'Bakkal', 1, 1, '20260310060000', 11, 'Simit', 10, 50, '', ''), " +
                 "(2, 'Market', 1, 2, '20260310060000', 10, 'Ekmek', 5, 25, '', ''), (3, 'Kantin', 1, 3, '20260311060000', 10, 'Ekmek', 5, 25, '', '')");
             string dosya = System.IO.Path.GetTempFileName();
-            AyarlariKaydet.AyarYaz("01_1-FaturaDosyayaYazdir", "1");
-            AyarlariKaydet.AyarYaz("01_1-FaturaYazici", dosya);
+            using (var f = new DorneNo.YaziciSecForm())
+            {
+                f.Show();
+                Booking.Yazicilar(f, dosya, null);
+            }
             Yazici.baslangicFaturaSeri = "A";
             Yazici.baslangicFaturaSira = 7;
 

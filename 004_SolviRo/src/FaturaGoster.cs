@@ -69,7 +69,7 @@ namespace SolviRo
         /// Prints the invoices of the deliveries chosen: one per dealer. A dealer's lines without
         /// an invoice number get the next one (Yazici.baslangicFaturaSeri / baslangicFaturaSira,
         /// also stored in the 'fatura' counter). With seri and no the invoice is reprinted.
-        /// True when something was printed.
+        /// True when something was printed; an invoice the printer did not take is told to the user.
         /// </summary>
         public static bool FaturaYazdir(string dagitimBirimi, int servisNo, string bayiAdi, string anaBayi, string seri, string no, List<int> idler,
             DateTime tarih, string tarih1, string tarih2, FaturaTipi tip, string aciklama, bool onizleme, string belgeTuru)
@@ -100,7 +100,7 @@ namespace SolviRo
             string fSeri = Yazici.baslangicFaturaSeri ?? "";
             int fSira = Yazici.baslangicFaturaSira > 0 ? Yazici.baslangicFaturaSira : SiraAl("fatura", ref fSeri);
             bool numaraVerildi = false;
-            bool basildi = false;
+            bool basildi = false, dosyaya = Ayar("FaturaDosyayaYazdir") == "1", yaziciYok = false;
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
                 DataTable fatura = bayi.CopyToDataTable();
@@ -116,7 +116,9 @@ namespace SolviRo
                     fSira++;
                     numaraVerildi = true;
                 }
-                basildi |= Yazdir(fatura, dizayn, Ayar("FaturaYazici"), Ayar("FaturaDosyayaYazdir") == "1", onizleme);
+                bool basti = Yazdir(fatura, dizayn, Ayar("FaturaYazici"), dosyaya, onizleme);
+                yaziciYok |= !basti && !dosyaya;
+                basildi |= basti;
             }
             if (numaraVerildi)
             {
@@ -124,6 +126,7 @@ namespace SolviRo
                 Yazici.baslangicFaturaSira = fSira - 1;
                 Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'fatura'", P("@sira", SqlDbType.VarChar, fSira.ToString()));
             }
+            if (yaziciYok) MesajKutusu.Goster("Yüklü yazıcı bulunamadı.", "Yazdır");
             return basildi;
         }
 
@@ -294,10 +297,12 @@ namespace SolviRo
                 {
                     if (!string.IsNullOrEmpty(yazici)) doc.PrinterSettings.PrinterName = yazici;
                     int satir = 0;
+                    doc.BeginPrint += (s, e) => satir = 0;
                     doc.PrintPage += (s, e) => { satir = Sayfa(e, veri, dz, satir); e.HasMorePages = satir < veri.Rows.Count; };
                     if (onizleme)
                     {
-                        using (PrintPreviewDialog p = new PrintPreviewDialog { Document = doc })
+                        // the preview window of the reports, which shows the pages with no printer installed
+                        using (var p = new DevExpress.XtraPrinting.Preview.PrintPreviewFormEx(doc))
                             p.ShowDialog();
                         return true;
                     }

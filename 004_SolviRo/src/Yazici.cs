@@ -17,6 +17,8 @@ namespace SolviRo
         public static string SatisFisiYazici = "";
         public static bool FaturaDosyayaYazdir = false;
         public static string FaturaYazici = "";
+        public static bool IrsaliyeDosyayaYazdir = false;
+        public static string IrsaliyeYazici = "";
         public static string TezgahFaturaYazici = "";
         public static string TezgahFaturaDizayn = "";
         public static string baslangicFaturaSeri;
@@ -43,6 +45,8 @@ namespace SolviRo
             SatisFisiYazici = AyarlariKaydet.AyarGetir(Anahtar("SatisFisiYazici"));
             FaturaDosyayaYazdir = AyarlariKaydet.AyarGetir(Anahtar("FaturaDosyayaYazdir")) == "1";
             FaturaYazici = AyarlariKaydet.AyarGetir(Anahtar("FaturaYazici"));
+            IrsaliyeDosyayaYazdir = AyarlariKaydet.AyarGetir(Anahtar("IrsaliyeDosyayaYazdir")) == "1";
+            IrsaliyeYazici = AyarlariKaydet.AyarGetir(Anahtar("IrsaliyeYazici"));
             TezgahFaturaYazici = AyarlariKaydet.AyarGetir(Anahtar("TezgahFaturaYazici"));
             TezgahFaturaDizayn = AyarlariKaydet.AyarGetir(Anahtar("TezgahFaturaDizayn"));
 
@@ -73,6 +77,8 @@ namespace SolviRo
             AyarlariKaydet.AyarYaz(Anahtar("SatisFisiYazici"), SatisFisiYazici);
             AyarlariKaydet.AyarYaz(Anahtar("FaturaDosyayaYazdir"), FaturaDosyayaYazdir ? "1" : "0");
             AyarlariKaydet.AyarYaz(Anahtar("FaturaYazici"), FaturaYazici);
+            AyarlariKaydet.AyarYaz(Anahtar("IrsaliyeDosyayaYazdir"), IrsaliyeDosyayaYazdir ? "1" : "0");
+            AyarlariKaydet.AyarYaz(Anahtar("IrsaliyeYazici"), IrsaliyeYazici);
             AyarlariKaydet.AyarYaz(Anahtar("TezgahFaturaYazici"), TezgahFaturaYazici);
             AyarlariKaydet.AyarYaz(Anahtar("TezgahFaturaDizayn"), TezgahFaturaDizayn);
 

@@ -9,7 +9,7 @@ namespace DorneNo
 {
     /// <summary>
     /// Printer settings ("Yazıcı Ayarları") of the working company and branch: the barcode, sales
-    /// slip, invoice and counter invoice printers, the invoice layouts and the table/takeaway printers, as
+    /// slip, invoice, waybill and counter invoice printers, the invoice layouts and the table/takeaway printers, as
     /// SolviRo.Yazici reads them at the start (YaziciOku) and keeps them (YaziciYaz).
     /// </summary>
     public partial class YaziciSecForm : XtraForm
@@ -26,7 +26,7 @@ namespace DorneNo
             try
             {
                 foreach (string yazici in PrinterSettings.InstalledPrinters)
-                    foreach (ComboBoxEdit cmb in new ComboBoxEdit[] { cmbBarkodYazici, cmbSatisFisiYazici, cmbFaturaYazici, cmbTezgahFaturaYazici })
+                    foreach (ComboBoxEdit cmb in new ComboBoxEdit[] { cmbBarkodYazici, cmbSatisFisiYazici, cmbFaturaYazici, cmbIrsaliyeYazici, cmbTezgahFaturaYazici })
                         cmb.Properties.Items.Add(yazici);
             }
             catch (Exception)
@@ -39,6 +39,8 @@ namespace DorneNo
             chkSatisFisiDosyayaYazdir.Checked = Yazici.SatisFisiDosyayaYazdir;
             cmbFaturaYazici.EditValue = Yazici.FaturaYazici;
             chkFaturaDosyayaYazdir.Checked = Yazici.FaturaDosyayaYazdir;
+            cmbIrsaliyeYazici.EditValue = Yazici.IrsaliyeYazici;
+            chkIrsaliyeDosyayaYazdir.Checked = Yazici.IrsaliyeDosyayaYazdir;
             cmbTezgahFaturaYazici.EditValue = Yazici.TezgahFaturaYazici;
             txtTezgahFaturaDizayn.Text = Yazici.TezgahFaturaDizayn;
             txtSerbestFaturaDizayn.Text = Yazici.SerbestFaturaDizayn;
@@ -57,6 +59,8 @@ namespace DorneNo
             Yazici.SatisFisiDosyayaYazdir = chkSatisFisiDosyayaYazdir.Checked;
             Yazici.FaturaYazici = Convert.ToString(cmbFaturaYazici.EditValue);
             Yazici.FaturaDosyayaYazdir = chkFaturaDosyayaYazdir.Checked;
+            Yazici.IrsaliyeYazici = Convert.ToString(cmbIrsaliyeYazici.EditValue);
+            Yazici.IrsaliyeDosyayaYazdir = chkIrsaliyeDosyayaYazdir.Checked;
             Yazici.TezgahFaturaYazici = Convert.ToString(cmbTezgahFaturaYazici.EditValue);
             Yazici.TezgahFaturaDizayn = txtTezgahFaturaDizayn.Text;
             Yazici.SerbestFaturaDizayn = txtSerbestFaturaDizayn.Text;

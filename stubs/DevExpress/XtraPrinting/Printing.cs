@@ -278,26 +278,56 @@ namespace DevExpress.XtraPrinting.Preview
     /// </summary>
     public class PrintPreviewFormEx : Form
     {
+        readonly FlowLayoutPanel sayfalar = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+
+        // one pixel a hundredth of an inch, the unit the pages are laid out in
+        Graphics Sayfa(float width, float height)
+        {
+            var sayfa = new Bitmap(Math.Max(1, (int)width), Math.Max(1, (int)height));
+            sayfa.SetResolution(100, 100);
+            sayfalar.Controls.Add(new PictureBox { Image = sayfa, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
+            var g = Graphics.FromImage(sayfa);
+            g.Clear(Color.White);
+            return g;
+        }
+
         internal PrintPreviewFormEx(PageDocument doc, Margins margins, string title, Action print)
         {
-            Text = title ?? ""; Width = 900; Height = 700; StartPosition = FormStartPosition.CenterScreen;
             var m = margins ?? new Margins(0, 0, 0, 0);
-            var sayfalar = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
             for (int i = 0; i < doc.Pages.Count; i++)
-            {
-                // one pixel a hundredth of an inch, the unit the pages are laid out in
-                var sayfa = new Bitmap(Math.Max(1, (int)(doc.PageSize.Width + m.Left + m.Right)), Math.Max(1, (int)(doc.PageSize.Height + m.Top + m.Bottom)));
-                sayfa.SetResolution(100, 100);
-                using (var g = Graphics.FromImage(sayfa)) { g.Clear(Color.White); g.PageUnit = GraphicsUnit.Pixel; doc.Draw(g, i, new PointF(m.Left, m.Top)); }
-                sayfalar.Controls.Add(new PictureBox { Image = sayfa, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
-            }
+                using (var g = Sayfa(doc.PageSize.Width + m.Left + m.Right, doc.PageSize.Height + m.Top + m.Bottom)) { g.PageUnit = GraphicsUnit.Pixel; doc.Draw(g, i, new PointF(m.Left, m.Top)); }
+            Kur(title, print);
+        }
+
+        /// <summary>
+        /// A System.Drawing.Printing document: its BeginPrint, PrintPage (page by page, as long as
+        /// it has more) and EndPrint handlers draw onto A4 page images as a print would (Mono's
+        /// own print loop wants an installed printer even for a preview); "Yazdır" prints it.
+        /// </summary>
+        public PrintPreviewFormEx(PrintDocument document)
+        {
+            Action<string, EventArgs> olay = (ad, e) => typeof(PrintDocument).GetMethod(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(document, new object[] { e });
+            var kagit = new Rectangle(0, 0, 827, 1169);
+            olay("OnBeginPrint", new PrintEventArgs());
+            PrintPageEventArgs sayfa;
+            do
+                using (var g = Sayfa(kagit.Width, kagit.Height))
+                    olay("OnPrintPage", sayfa = new PrintPageEventArgs(g, new Rectangle(100, 100, kagit.Width - 200, kagit.Height - 200), kagit, document.DefaultPageSettings));
+            while (sayfa.HasMorePages && !sayfa.Cancel);
+            olay("OnEndPrint", new PrintEventArgs());
+            Kur(document.DocumentName, document.Print);
+        }
+
+        void Kur(string title, Action print)
+        {
+            Text = title ?? ""; Width = 900; Height = 700; StartPosition = FormStartPosition.CenterScreen;
             var bar = new ToolStrip();
             bar.Items.Add("Yazdır", null, (s, e) =>
             {
                 try { print(); }
                 catch (InvalidPrinterException) { MessageBox.Show("Yüklü yazıcı bulunamadı.", Text); }
             });
-            bar.Items.Add(new ToolStripLabel(doc.Pages.Count + " sayfa"));
+            bar.Items.Add(new ToolStripLabel(sayfalar.Controls.Count + " sayfa"));
             Controls.Add(sayfalar);
             Controls.Add(bar);
         }

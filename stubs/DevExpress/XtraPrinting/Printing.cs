@@ -315,7 +315,7 @@ namespace DevExpress.XtraPrinting.Preview
                     olay("OnPrintPage", sayfa = new PrintPageEventArgs(g, new Rectangle(100, 100, kagit.Width - 200, kagit.Height - 200), kagit, document.DefaultPageSettings));
             while (sayfa.HasMorePages && !sayfa.Cancel);
             olay("OnEndPrint", new PrintEventArgs());
-            Kur(document.DocumentName, document.Print);
+            Kur("Baskı Önizleme", document.Print);
         }
 
         void Kur(string title, Action print)

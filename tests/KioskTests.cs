@@ -739,6 +739,38 @@ namespace Tests
             });
         }
 
+        // "Kasa Teslim": the cash counted, typed on the keypad a touch on its row's amount opens, is
+        // handed over under the logged-in cashier, as the sales are.
+        [Fact]
+        public void TheTillHandOverCarriesTheLoggedInCashier()
+        {
+            sube = "H1";
+            Ayar("POS_SubeKodu", sube);
+            Ac();
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem15_ItemClick", null, null), f =>
+            {
+                if (f is Numerik_Klavye)
+                {
+                    foreach (string t in new[] { "4", "0", "Tamam" }) Hepsi(f).OfType<Button>().First(b => b.Text == t).PerformClick();
+                    return true;
+                }
+                if (!(f is KioskKasaTeslim)) return false;
+                DataGridView g = Hepsi(f).OfType<DataGridView>().First();
+                int satir = Booking.Satir(Booking.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"), "kodu", "Nakit");
+                System.Drawing.Rectangle r = g.GetCellDisplayRectangle(g.Columns.Cast<DataGridViewColumn>().First(k => k.HeaderText == "Tutar").Index, satir, false);
+                // (from the window's own loop, so that the keypad the touch opens is answered)
+                f.BeginInvoke((Action)(() =>
+                {
+                    typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
+                    Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "GÖNDER").PerformClick();
+                }));
+                return true;
+            }));
+            DataRow teslim = c.dtVeriGoster("SELECT * FROM frKasaTeslim WHERE subeKodu = 'H1'", null, false).Rows.Cast<DataRow>().Single();
+            Assert.Equal(40m, Convert.ToDecimal(teslim["tutar"]));
+            Assert.Equal(kasiyer1, Convert.ToInt64(teslim["kasiyerID"]));
+        }
+
         // A product's barcode sells the product, also when a category button of the branch stands
         // for a category of the same number (products and categories are numbered apart).
         [Fact]

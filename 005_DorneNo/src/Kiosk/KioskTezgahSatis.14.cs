@@ -37,7 +37,7 @@ namespace DorneNo.Kiosk
         public Label lblUnvan;
 
 
-        public long KasiyerID { get; set; }
+        public long KasiyerID { get { return kasiyerID; } set { kasiyerID = value; } }
 
 
 

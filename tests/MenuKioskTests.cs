@@ -188,6 +188,20 @@ namespace Tests
             Assert.Equal(true, Deger("SELECT barkodsuzAktar FROM [" + MASTER + "].dbo.frTerazi WHERE teraziModel = 'CAS LP16'"));
         }
 
+        // A new row left empty in "POS Kasası Tanımları" and in "Dil Ayarları" is not saved, as Sabit
+        // Değerler saves no blank value: no till without a code for "POS Olarak Tanımla" to offer.
+        [Fact]
+        public void AnEmptyNewRowOfTheTillOrLanguageListIsNotSaved()
+        {
+            foreach (Form f in new Form[] { Ac(new frmPOSKasaTanimlama()), Ac(new frmDilAyarlari()) })
+            {
+                Tikla(f, "Yeni");
+                Assert.Null(Tikla(f, "Kaydet"));
+            }
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM [" + MASTER + "].dbo.frPOSKasa WHERE ISNULL(kasaKodu, '') = ''")));
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM [" + MASTER + "].dbo.frCeviri WHERE ISNULL(FormAdi, '') = ''")));
+        }
+
         [Fact]
         public void TheMenuListKeepsAMenuAndTheProductsTheSaleAddsForIt()
         {

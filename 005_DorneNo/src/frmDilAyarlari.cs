@@ -24,6 +24,7 @@ namespace DorneNo
             cmbDil.EditValue = AD_Global.Lang == "EN" ? "EN" : "TR";
             TanimDugmeleri(delegate
             {
+                BosSatirlariAt();
                 foreach (DataRow r in tablo.Rows)
                     if (r.RowState == DataRowState.Added && r["Dil"] == DBNull.Value) r["Dil"] = cmbDil.Text;
                 TabloKaydet(Genel.baglanti, BaglantiTipi.Sistem, "frCeviri", "ID", new[] { "FormAdi", "KontrolAdi", "Dil", "Metin" });

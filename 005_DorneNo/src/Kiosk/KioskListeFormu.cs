@@ -178,6 +178,13 @@ namespace DorneNo.Kiosk
             tablo.AcceptChanges();
         }
 
+        /// <summary>Drops the new rows left empty (nothing typed into them), so Kaydet does not write them, as Sabit Değerler skips a blank new value.</summary>
+        protected void BosSatirlariAt()
+        {
+            foreach (DataRow r in tablo.Select("", "", DataViewRowState.Added))
+                if (Array.TrueForAll(r.ItemArray, d => Convert.ToString(d).Trim() == "")) r.Delete();
+        }
+
         protected static KeyValuePair<string, object> Sabit(string kolon, object deger)
         {
             return new KeyValuePair<string, object>(kolon, deger);

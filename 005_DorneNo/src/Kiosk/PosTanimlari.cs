@@ -51,6 +51,7 @@ namespace DorneNo
         {
             TanimDugmeleri(delegate
             {
+                BosSatirlariAt();
                 foreach (DataRow r in tablo.Rows)
                     if (r.RowState == DataRowState.Added && r["subeKodu"] == DBNull.Value) r["subeKodu"] = Genel.SubeKodu ?? "";
                 TabloKaydet(Genel.baglanti, BaglantiTipi.Master, "frPOSKasa", "ID", new[] { "subeKodu", "kasaKodu", "aciklama" }, Sabit("firmaKodu", Genel.FirmaKodu ?? ""));

@@ -771,6 +771,31 @@ namespace Tests
             Assert.Equal(kasiyer1, Convert.ToInt64(teslim["kasiyerID"]));
         }
 
+        // "POS Raporu" on the sale screen: under the title in its header, each figure of the preview
+        // stands beside its caption.
+        [Fact]
+        public void ThePOSReportShowsEachFigureBesideItsCaption()
+        {
+            sube = "P1";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = Urun("Gevrek", 12.5m);
+            Ac();
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            List<DevExpress.XtraPrinting.Brick> sayfa = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem1_ItemClick", null, null), f =>
+            {
+                if (f is frmPosRaporu) Tamam(f);
+                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfa = p.Document.Pages[0]; f.Close(); }
+                else return false;
+                return true;
+            }));
+            Assert.Equal("POS RAPORU DETAYLARI", sayfa[0].Text);
+            float y = sayfa.Single(b => b.Text == "Satış").Rect.Y;
+            Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == Fonksiyonlar.Yuvarla(25m));
+        }
+
         // A product's barcode sells the product, also when a category button of the branch stands
         // for a category of the same number (products and categories are numbered apart).
         [Fact]

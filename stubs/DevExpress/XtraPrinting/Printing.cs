@@ -278,8 +278,12 @@ namespace DevExpress.XtraPrinting.Preview
     /// </summary>
     public class PrintPreviewFormEx : Form
     {
+        /// <summary>The pages shown, with their texts.</summary>
+        internal readonly PageDocument Document;
+
         internal PrintPreviewFormEx(PageDocument doc, Margins margins, string title, Action print)
         {
+            Document = doc;
             Text = title ?? ""; Width = 900; Height = 700; StartPosition = FormStartPosition.CenterScreen;
             var m = margins ?? new Margins(0, 0, 0, 0);
             var sayfalar = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };

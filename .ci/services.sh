@@ -3,6 +3,7 @@
 # 127.0.0.1, the SQL Server replacement in front of it (once stubs/SqlServer has it) and the
 # local stand-ins of remote services (stubs/Services).
 # Sourced by .ci/run and the start scripts:  services_start / services_stop
+ROOT="${ROOT:-$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)}"
 RUN_DIR="${RUN_DIR:-/tmp/dorneno-run}"
 PG_PORT="${PG_PORT:-55440}"; SQLSERVER_PORT="${SQLSERVER_PORT:-1433}"; SERVICES_PORT="${SERVICES_PORT:-8085}"
 PG_BIN="$(ls -d /usr/lib/postgresql/15/bin 2>/dev/null || dirname "$(command -v pg_ctl)")"

@@ -800,6 +800,40 @@ namespace Tests
             Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == Fonksiyonlar.Yuvarla(25m));
         }
 
+        // "POS Raporu" with "Ürünleri listele" ticked: each product sold stands on a line of the
+        // product list with its quantity and amount.
+        [Fact]
+        public void ThePOSReportListsTheProductsSold()
+        {
+            sube = "P2";
+            Ayar("POS_SubeKodu", sube);
+            long acma = Urun("Açma", 7.5m), pogaca = Urun("Poğaça", 10m);
+            Ac();
+            UrunDugmesi(acma);
+            UrunDugmesi(acma);
+            UrunDugmesi(pogaca);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            List<List<DevExpress.XtraPrinting.Brick>> sayfalar = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem1_ItemClick", null, null), f =>
+            {
+                if (f is frmPosRaporu)
+                {
+                    Hepsi(f).OfType<DevExpress.XtraEditors.CheckEdit>().Single(k => k.Text == "Ürünleri listele").Checked = true;
+                    Tamam(f);
+                }
+                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfalar = p.Document.Pages; f.Close(); }
+                else return false;
+                return true;
+            }));
+            var sayfa = sayfalar.Single(s => s.Any(b => b.Text == "Açma"));
+            foreach (var (ad, miktar, tutar) in new[] { ("Açma", 2m, 15m), ("Poğaça", 1m, 10m) })
+            {
+                float y = sayfa.Single(b => b.Text == ad).Rect.Y;
+                Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == miktar.ToString("n3"));
+                Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == tutar.ToString("n2"));
+            }
+        }
+
         // A product's barcode sells the product, also when a category button of the branch stands
         // for a category of the same number (products and categories are numbered apart).
         [Fact]

@@ -281,7 +281,7 @@ namespace DorneNo.Kiosk
 
         public partial class UrunDataTable : TipliTablo<UrunRow>
         {
-            public UrunDataTable() : base("Urun", "") { }
+            public UrunDataTable() : base("Urun", "urunID:long, urunAdi:string, tezgahMiktar:decimal, tezgahTutar:decimal, masaMiktar:decimal, masaTutar:decimal, servisMiktar:decimal, servisTutar:decimal, miktar:decimal, tutar:decimal") { }
         }
 
         public partial class UrunRow : DataRow

@@ -8,7 +8,7 @@ namespace DorneNo.Kiosk
 {
     /// <summary>
     /// Parameters of the till report (POSRaporu): dates, till ("TÜM KASALAR" for all), whether
-    /// products are listed, the products chosen for it (Urun; none chosen here), the cashier
+    /// products are listed, the products sold for it (Urun, filled on TAMAM when listed), the cashier
     /// (lookUpEdit1, the company's users; none = all) and whether guest counts are shown
     /// (checkEdit3).
     /// </summary>
@@ -56,7 +56,27 @@ namespace DorneNo.Kiosk
 
         protected override bool Tamam()
         {
-            return dateEdit1.DateTime <= dateEdit2.DateTime;
+            if (dateEdit1.DateTime > dateEdit2.DateTime) return false;
+            if (checkEdit1.Checked)
+            {
+                // The products sold in the dates, till and cashier chosen (as the callers pass them
+                // on), per counter, table and delivery and in total: the columns of the report's
+                // Urun table, which takes these rows by position.
+                long kasiyer = 0;
+                try { kasiyer = Convert.ToInt64(lookUpEdit1.EditValue); }
+                catch (Exception) { }
+                string kasa = comboBoxEdit1.Text == "TÜM KASALAR" ? "" : comboBoxEdit1.Text;
+                string satislar = " WHERE dbo.KISATARIH(islemTarihi) BETWEEN @ilkTarih AND @sonTarih AND subeKodu = @subeKodu AND iptal = 0" + (kasa == "" ? "" : " AND kasa = @kasa") + (kasiyer == 0 ? "" : " AND kasiyerID = @kasiyerID");
+                string tip = "";
+                foreach (string t in new[] { "Tezgah", "Masa", "Servis" })
+                    tip += ", SUM(CASE WHEN tipi = '" + t + "' THEN miktar ELSE 0 END) AS " + t.ToLowerInvariant() + "Miktar, SUM(CASE WHEN tipi = '" + t + "' THEN tutar ELSE 0 END) AS " + t.ToLowerInvariant() + "Tutar";
+                Genel.baglantiPOS.dtVeriDoldur(Urun, "SELECT urunID, urunAdi" + tip + ", SUM(miktar) AS miktar, SUM(tutar) AS tutar FROM (SELECT urunID, urunAdi, tipi, miktar, tutar FROM frTezgahSatis" + satislar +
+                    " UNION ALL SELECT urunID, urunAdi, tipi, miktar, tutar FROM frGunlukTezgahSatis" + satislar + ") AS s GROUP BY urunID, urunAdi ORDER BY urunAdi",
+                    Genel.baglantiPOS.SetParameter("@ilkTarih", SqlDbType.DateTime, dateEdit1.DateTime.Date), Genel.baglantiPOS.SetParameter("@sonTarih", SqlDbType.DateTime, dateEdit2.DateTime.Date),
+                    Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.NVarChar, Genel.SubeKodu ?? ""), Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.NVarChar, kasa),
+                    Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, kasiyer));
+            }
+            return true;
         }
     }
 

@@ -775,35 +775,11 @@ namespace Tests
             Assert.Equal(kasiyer1, Convert.ToInt64(teslim["kasiyerID"]));
         }
 
-        // "POS Raporu" on the sale screen: under the title in its header, each figure of the preview
-        // stands beside its caption.
+        // "POS Raporu" on the sale screen with "Ürünleri listele" ticked: under the title in its
+        // header each figure of the preview stands beside its caption, and each product sold stands
+        // on a line of the product list with its quantity and amount.
         [Fact]
-        public void ThePOSReportShowsEachFigureBesideItsCaption()
-        {
-            sube = "P1";
-            Ayar("POS_SubeKodu", sube);
-            long urunID = Urun("Gevrek", 12.5m);
-            Ac();
-            UrunDugmesi(urunID);
-            UrunDugmesi(urunID);
-            Cagir("button21_Click", null, EventArgs.Empty);
-            List<DevExpress.XtraPrinting.Brick> sayfa = null;
-            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem1_ItemClick", null, null), f =>
-            {
-                if (f is frmPosRaporu) Tamam(f);
-                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfa = p.Document.Pages[0]; f.Close(); }
-                else return false;
-                return true;
-            }));
-            Assert.Equal("POS RAPORU DETAYLARI", sayfa[0].Text);
-            float y = sayfa.Single(b => b.Text == "Satış").Rect.Y;
-            Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == Fonksiyonlar.Yuvarla(25m));
-        }
-
-        // "POS Raporu" with "Ürünleri listele" ticked: each product sold stands on a line of the
-        // product list with its quantity and amount.
-        [Fact]
-        public void ThePOSReportListsTheProductsSold()
+        public void ThePOSReportShowsEachFigureBesideItsCaptionAndListsTheProductsSold()
         {
             sube = "P2";
             Ayar("POS_SubeKodu", sube);
@@ -825,6 +801,9 @@ namespace Tests
                 else return false;
                 return true;
             }));
+            Assert.Equal("POS RAPORU DETAYLARI", sayfalar[0][0].Text);
+            float satis = sayfalar[0].Single(b => b.Text == "Satış").Rect.Y;
+            Assert.Contains(sayfalar[0], b => b.Rect.Y == satis && b.Text == Fonksiyonlar.Yuvarla(25m));
             var sayfa = sayfalar.Single(s => s.Any(b => b.Text == "Açma"));
             foreach (var (ad, miktar, tutar) in new[] { ("Açma", 2m, 15m), ("Poğaça", 1m, 10m) })
             {

@@ -27,6 +27,21 @@ namespace Tests
             }
         }
 
+        // FaturaGoster.FaturaYazdir reads the first row's invoice number (Fatura Kes): SQL Server sorts NULLs first ascending,
+        // last descending, in ORDER BY, TOP and OVER alike; PostgreSQL the other way round.
+        [Fact]
+        public void NullsSortFirstAscendingAndLastDescending()
+        {
+            using (var c = new SqlConnection(Cs))
+            {
+                c.Open();
+                new SqlCommand("CREATE TABLE siraNo(no varchar(10) NULL) INSERT INTO siraNo VALUES('MF/25') INSERT INTO siraNo VALUES(NULL)", c).ExecuteNonQuery();
+                Assert.Equal(DBNull.Value, new SqlCommand("SELECT TOP 1 no FROM siraNo ORDER BY no", c).ExecuteScalar());
+                Assert.Equal("MF/25", new SqlCommand("SELECT TOP 1 no FROM siraNo ORDER BY no DESC", c).ExecuteScalar());
+                Assert.Equal("MF/25", new SqlCommand("SELECT no FROM (SELECT no, ROW_NUMBER() OVER(ORDER BY no ASC) r FROM siraNo) x WHERE r = 2", c).ExecuteScalar());
+            }
+        }
+
         // FaturaKalemleriIcmali.GetData(true) (the invoice-line summary with returns deducted) divides DECIMAL(28, 8) columns:
         // PostgreSQL carries the quotient to 24 places, so the amount has 30 digits, more than a System.Decimal holds; SQL
         // Server types it decimal(38,6) and rounds. The method returns null when the read fails.

@@ -294,6 +294,9 @@ sealed class EditVisitor : TSqlFragmentVisitor
             s.Rep(se.Expression.LastTokenIndex + 1, se.LastTokenIndex, alias);
     }
 
+    /// <summary>SQL Server sorts NULLs first ascending, last descending; after the element, before a TOP's LIMIT.</summary>
+    public override void Visit(ExpressionWithSortOrder o) => s.Move(o.LastTokenIndex, o.LastTokenIndex + 1, o.LastTokenIndex, o.SortOrder == SortOrder.Descending ? " NULLS LAST" : " NULLS FIRST", "");
+
     public override void Visit(SelectSetVariable v) => s.Del(v.FirstTokenIndex, v.Expression.FirstTokenIndex - 1);
 
     public override void Visit(SelectStatement st)

@@ -119,8 +119,29 @@ namespace Tests
         public void TheBatchStatementsTotalsStandUnderTheirColumns()
         {
             long ekmek = Urun("Ekmek", 5m, 1m), bakkal = Bayi("Bakkal", ekmek, 5m), bufe = Bayi("Büfe", ekmek, 5m);
+            var yazilar = TopluYazdir(d => { Sat(d, bakkal, ekmek, 10m, 15m); Sat(d, bufe, ekmek, 4m); });
+            var toplam = yazilar.Single(b => b.Text == "Toplam");
+            Assert.Equal(new[] { "70,00 " + yazilar.First(b => b.Text == "Tutar").Rect.X, "15,00 " + yazilar.First(b => b.Text == "Tahsilat").Rect.X },
+                yazilar.Where(b => b.Rect.Y == toplam.Rect.Y && b != toplam).Select(b => b.Text + " " + b.Rect.X));
+            Assert.Null(hata);
+        }
+
+        // The same: a delivery's row shows the product delivered under the Ürün caption.
+        [SchemaFact]
+        public void TheBatchStatementShowsEachRowsProduct()
+        {
+            long ekmek = Urun("Ekmek", 5m, 1m), bakkal = Bayi("Bakkal", ekmek, 5m);
+            var yazilar = TopluYazdir(d => Sat(d, bakkal, ekmek, 10m));
+            var urun = yazilar.Single(b => b.Text == "Ürün");
+            Assert.Equal(new[] { "Ekmek" }, yazilar.Where(b => b.Rect.X == urun.Rect.X && b != urun).Select(b => b.Text));
+            Assert.Null(hata);
+        }
+
+        // The day's deliveries typed in the sales window, then "Toplu Yazdır" of Bayi Hareketleri over the day: the previewed pages' texts.
+        List<DevExpress.XtraPrinting.Brick> TopluYazdir(Action<Form> satis)
+        {
             var ana = AnaMenu();
-            Assert.Empty(Teslimat(ana, d => { Sat(d, bakkal, ekmek, 10m, 15m); Sat(d, bufe, ekmek, 4m); }, System.IO.Path.GetTempFileName()));
+            Assert.Empty(Teslimat(ana, satis, System.IO.Path.GetTempFileName()));
             Form f = MenudenAc(ana, "Bayi Hareketleri");
             Alan<BarEditItem>(f, "barBaslangic").EditValue = bugun;
             Alan<BarEditItem>(f, "barBitis").EditValue = bugun;
@@ -132,10 +153,7 @@ namespace Tests
                 d.Close();
                 return true;
             });
-            var toplam = yazilar.Single(b => b.Text == "Toplam");
-            Assert.Equal(new[] { "70,00 " + yazilar.First(b => b.Text == "Tutar").Rect.X, "15,00 " + yazilar.First(b => b.Text == "Tahsilat").Rect.X },
-                yazilar.Where(b => b.Rect.Y == toplam.Rect.Y && b != toplam).Select(b => b.Text + " " + b.Rect.X));
-            Assert.Null(hata);
+            return yazilar;
         }
 
         // Sipariş Toplamları: the orders typed in Sipariş Girişi, summed per product.

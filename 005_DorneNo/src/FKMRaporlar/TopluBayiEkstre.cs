@@ -1,6 +1,7 @@
 using System.Data;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
+using SolviRo;
 
 namespace DorneNo.FKMRaporlar
 {
@@ -16,6 +17,10 @@ namespace DorneNo.FKMRaporlar
 
         public TopluBayiEkstre(DataTable ekstre, string tarihAraligi, string dagitimBirimleri, decimal acilis, decimal kapanis)
         {
+            // the Ürün column: the name of the product each row carries as urunKodu
+            DataTable urunler = Genel.baglanti.dtVeriGoster("SELECT urunID, urunAdi FROM frUrun");
+            foreach (DataRow r in ekstre.Rows)
+                foreach (DataRow u in urunler.Select("urunID = " + r["urunKodu"])) r["urunAdi"] = u["urunAdi"];
             DataSource = ekstre;
             Font baslik = new Font("Tahoma", 11f, FontStyle.Bold), yazi = new Font("Tahoma", 8f), kalin = new Font("Tahoma", 8f, FontStyle.Bold);
             ReportHeader = new ReportHeaderBand { HeightF = 75 };

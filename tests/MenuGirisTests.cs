@@ -354,6 +354,28 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // The delivery run's sales window (frmSatis) shows a dealer's name whole in its Bayi column
+        // and the quantity ordered with three decimals, as the quantities beside it.
+        [SchemaFact]
+        public void TheSalesWindowShowsTheDealersNameWholeAndTheOrderAsAQuantity()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 12m, 10m);
+            Bayi("Fatma Bakkaliyesi", ekmek, 11m);
+            int genislik = 0, gereken = 0;
+            string siparis = null;
+            Teslimat(AnaMenu(), d =>
+            {
+                DataGridView g = Alti(d).OfType<DataGridView>().Single();
+                genislik = g.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Bayi").Width;
+                gereken = TextRenderer.MeasureText("Fatma Bakkaliyesi", g.Font).Width;
+                siparis = Alan<GridView>(d, "gridSatis").GetRowCellDisplayText(0, "siparisMiktari");
+            }, System.IO.Path.GetTempFileName());
+            Assert.True(genislik >= gereken, genislik + " < " + gereken);
+            Assert.Equal("0,000", siparis);
+            Assert.Null(hata);
+        }
+
         // A production order with its consumption ("Üretim İş Emirleri"): the bread made on the
         // day's sheet is the day's order, whose recipe gives the consumption below it; the amount
         // produced typed again moves the day's sheet and rebuilds the consumption, and a consumed

@@ -199,11 +199,13 @@ namespace DorneNo
             this.colservisSira.Name = "colservisSira";
             Kolon(this.gridSatis, this.colservisSira, null, "servisSira", "Sıra", true, true, 75);
             this.colfrBayiAdi.Name = "colfrBayiAdi";
-            Kolon(this.gridSatis, this.colfrBayiAdi, null, "frBayiAdi", "Bayi", true, false, 75);
+            Kolon(this.gridSatis, this.colfrBayiAdi, null, "frBayiAdi", "Bayi", true, false, 150);
             this.colurunAdi.Name = "colurunAdi";
-            Kolon(this.gridSatis, this.colurunAdi, null, "urunAdi", "Ürün", true, false, 75);
+            Kolon(this.gridSatis, this.colurunAdi, null, "urunAdi", "Ürün", true, false, 150);
             this.colsiparisMiktari.Name = "colsiparisMiktari";
             Kolon(this.gridSatis, this.colsiparisMiktari, null, "siparisMiktari", "Sipariş", true, false, 75);
+            this.colsiparisMiktari.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colsiparisMiktari.DisplayFormat.FormatString = "N3";
             this.colsatisMiktari.Name = "colsatisMiktari";
             Kolon(this.gridSatis, this.colsatisMiktari, null, "satisMiktari", "Satış", true, true, 75);
             this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";
@@ -435,7 +437,9 @@ namespace DorneNo
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 625);
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 625);
             // 
             // printing the grid
             // 

@@ -376,6 +376,10 @@ namespace Tests
                 var yuzde = f.dagilim.Rows.Cast<DataRow>().ToDictionary(r => r["urunAdi"].ToString(), r => Convert.ToDecimal(r["yuzde"]));
                 Assert.Equal(new Dictionary<string, decimal> { { "Açma", 25m }, { "Börek", 75m } }, yuzde);
                 Assert.Equal(75m, Convert.ToDecimal(f.dagilim.Select("urunID = " + b)[0]["giderPayi"]));
+                // under Turkish captions, amounts with two decimals and quantities with three
+                GridView v = Alan<GridView>(f, "gridDagilim");
+                Assert.Equal(new[] { "Ürün", "Üretim Miktarı", "Malzeme Maliyeti", "Maliyet %", "Gider Payı" }, v.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.GetCaption()));
+                Assert.Equal("10,000 30,00 75,00 75,00", string.Join(" ", new[] { "miktar", "malzemeMaliyeti", "yuzde", "giderPayi" }.Select(k => v.GetRowCellDisplayText(Satir(v, "urunID", b), k))));
             }
 
             Calistir("INSERT INTO frSevkiyat(servisTarihi, satisMiktari, ondalikFiyati, subeKodu) VALUES('20260310', 10, 15, 'S1')");

@@ -56,6 +56,14 @@ namespace DorneNo.Maliyet
             }
             MenuFormu.Doldur(gridDagilim, dagilim);
             gridDagilim.Columns["urunID"].Visible = false;
+            gridDagilim.Columns["urunAdi"].Caption = "Ürün";
+            gridDagilim.Columns["miktar"].Caption = "Üretim Miktarı";
+            gridDagilim.Columns["miktar"].DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            gridDagilim.Columns["miktar"].DisplayFormat.FormatString = "n3";
+            gridDagilim.Columns["malzemeMaliyeti"].Caption = "Malzeme Maliyeti";
+            gridDagilim.Columns["yuzde"].Caption = "Maliyet %";
+            gridDagilim.Columns["giderPayi"].Caption = "Gider Payı";
+            Tasarim.Tutarlar(gridDagilim.Columns["malzemeMaliyeti"], gridDagilim.Columns["yuzde"], gridDagilim.Columns["giderPayi"]);
         }
     }
 }

@@ -437,9 +437,7 @@ namespace DorneNo
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
-            this.barDockControlLeft.Size = new System.Drawing.Size(0, 625);
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.barDockControlRight.Size = new System.Drawing.Size(0, 625);
             // 
             // printing the grid
             // 

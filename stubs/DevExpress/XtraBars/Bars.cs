@@ -371,14 +371,14 @@ namespace DevExpress.XtraBars
     {
         public BarManager Manager { get; set; }
         public BarDockControl() { TabStop = false; }
-        internal void FitHeight()
+        internal void Fit()
         {
-            if (Dock != DockStyle.Top && Dock != DockStyle.Bottom) return;
-            int h = 0;
-            foreach (Control c in Controls) if (c.Visible) h += c.Height;
-            Height = h;
+            bool side = Dock == DockStyle.Left || Dock == DockStyle.Right;
+            int n = 0;
+            foreach (Control c in Controls) if (c.Visible) n += side ? c.Width : c.Height;
+            if (side) Width = n; else if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) Height = n;
         }
-        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); FitHeight(); }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Fit(); }
     }
     public class StandaloneBarDockControl : BarDockControl { }
 
@@ -474,7 +474,7 @@ namespace DevExpress.XtraBars
                 if (bar != StatusBar && bar.DockStyle == BarDockStyle.Bottom) AddStrip(bar, DockStyle.Bottom);
             }
             if (StatusBar != null) AddStrip(StatusBar, DockStyle.Bottom);
-            foreach (var dc in DockControls) dc.FitHeight();
+            foreach (var dc in DockControls) dc.Fit();
         }
 
         void AddStrip(Bar bar, DockStyle edge)
@@ -492,7 +492,7 @@ namespace DevExpress.XtraBars
             bar.Strip = strip;
             BarDockControl host = null;
             foreach (var dc in DockControls) if (dc.Dock == edge) host = dc;
-            if (host != null) { host.Controls.Add(strip); strip.Dock = DockStyle.Top; host.FitHeight(); }
+            if (host != null) { host.Controls.Add(strip); strip.Dock = DockStyle.Top; host.Fit(); }
             else { strip.Dock = edge; form.Controls.Add(strip); }
         }
 

@@ -199,11 +199,13 @@ namespace DorneNo
             this.colservisSira.Name = "colservisSira";
             Kolon(this.gridSatis, this.colservisSira, null, "servisSira", "Sıra", true, true, 75);
             this.colfrBayiAdi.Name = "colfrBayiAdi";
-            Kolon(this.gridSatis, this.colfrBayiAdi, null, "frBayiAdi", "Bayi", true, false, 75);
+            Kolon(this.gridSatis, this.colfrBayiAdi, null, "frBayiAdi", "Bayi", true, false, 150);
             this.colurunAdi.Name = "colurunAdi";
-            Kolon(this.gridSatis, this.colurunAdi, null, "urunAdi", "Ürün", true, false, 75);
+            Kolon(this.gridSatis, this.colurunAdi, null, "urunAdi", "Ürün", true, false, 150);
             this.colsiparisMiktari.Name = "colsiparisMiktari";
             Kolon(this.gridSatis, this.colsiparisMiktari, null, "siparisMiktari", "Sipariş", true, false, 75);
+            this.colsiparisMiktari.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colsiparisMiktari.DisplayFormat.FormatString = "N3";
             this.colsatisMiktari.Name = "colsatisMiktari";
             Kolon(this.gridSatis, this.colsatisMiktari, null, "satisMiktari", "Satış", true, true, 75);
             this.colsatisMiktari2Birim.Name = "colsatisMiktari2Birim";

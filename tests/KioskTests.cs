@@ -813,6 +813,41 @@ namespace Tests
             }
         }
 
+        // A cash sale and a pay-out on the sale screen: the day report ("Günlük Rapor") counts the
+        // pay-out and keeps the cash less it in hand, the POS report lists it among its expenses.
+        [Fact]
+        public void TheDayAndPOSReportsCountTheTillsCashSaleAndPayOut()
+        {
+            sube = "M3";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = Urun("Açma", 12.5m);
+            Ac();
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "15";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            // the daily report as TheDaysReportsCountTheClosedSale opens it, and the POS report
+            var gunluk = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), sube, "Gunluk"));
+            Func<string, string> etiket = ad => ((DevExpress.XtraReports.UI.XRLabel)typeof(GunlukRapor).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(gunluk)).Text;
+            Assert.Equal(Fonksiyonlar.Yuvarla(15m, 2), etiket("lblTopMasraf"));
+            Assert.Equal(Fonksiyonlar.Yuvarla(10m, 2), etiket("lblEldeKalan"));
+            List<List<DevExpress.XtraPrinting.Brick>> sayfalar = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem1_ItemClick", null, null), f =>
+            {
+                if (f is frmPosRaporu) Tamam(f);
+                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfalar = p.Document.Pages; f.Close(); }
+                else return false;
+                return true;
+            }));
+            Assert.True(sayfalar.Any(s => s.Any(b => b.Text == "Gazete" && s.Any(x => x.Rect.Y == b.Rect.Y && x.Text == 15m.ToString("n2")))));
+        }
+
         // A product's barcode sells the product, also when a category button of the branch stands
         // for a category of the same number (products and categories are numbered apart).
         [Fact]

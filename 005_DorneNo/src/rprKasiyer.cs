@@ -292,7 +292,7 @@ namespace DorneNo
                                                   + " and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") + ""
                                                   + " khIslemTipi ='Nakit' "
                                                   + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
-                                                  + " and khKasaTipi = 'POS Kasasi' ",
+                                                  + " and khKasaTipi = 'POS Kasası' ",
                                                   ElemanlariTemizle: false,
                 Parameters: new System.Data.SqlClient.SqlParameter[] { Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih), Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu), Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User), Genel.baglanti.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa) });
             if (mnakit.Rows.Count > 0)
@@ -310,7 +310,7 @@ namespace DorneNo
             Genel.baglantiPOS.dtVeriDoldur(mmasraf, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri"
                                                   + " where khIslemTuru ='Gider' "
                                                   + " and khKasiyerAdi = @kasiyerAdi and khPosKasa = @posKasa and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") + ""
-                                                  + " khKasaTipi ='POS Kasasi' "
+                                                  + " khKasaTipi ='POS Kasası' "
                                                   + " and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%'  "
                                                   + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
                                                   ElemanlariTemizle: false,
@@ -351,7 +351,7 @@ namespace DorneNo
 "                                    FROM frKasaHareketleri" +
 "                                    LEFT JOIN frOdemeTipleri ON" +
 "                                    kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND" +
-"                                    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Ceki' WHEN tipi = 3 THEN 'Yemek Karti' ELSE 'Nakit' END) = khIslemTipi" +
+"                                    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Çeki' WHEN tipi = 3 THEN 'Yemek Kartı' ELSE 'Nakit' END) = khIslemTipi" +
 "                                    WHERE frKasaHareketleri.khKasiyerAdi = @kasiyerAdi and frKasaHareketleri.khPosKasa = @posKasa and" +
 "                                    (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) AND " +
 (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +

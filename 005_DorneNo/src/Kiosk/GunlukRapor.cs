@@ -344,9 +344,9 @@ namespace DorneNo.Kiosk
                 // sales rows compare islemTarihi directly.
                 Genel.baglantiPOS.dtVeriDoldur(dtNakit, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri "
                                                        + " WHERE khIslemTuru ='Gelir'  and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                       + " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade' "
+                                                       + " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade' "
                                                        + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
-                                                        + " and khKasaTipi = 'POS Kasasi' ",
+                                                        + " and khKasaTipi = 'POS Kasası' ",
                             new SqlParameter[]
                                 {
                                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? ""),
@@ -369,7 +369,7 @@ namespace DorneNo.Kiosk
                 // POS till expenses. Rows with khIslemKaynagiId 3 and rows whose description
                 // starts with 'Günlük Kasaya' are left out of the expense total.
                 Genel.baglantiPOS.dtVeriDoldur(dtMasraf, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider' and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                       + "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%'"
+                                                       + "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%'"
                                                        + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
 
                                                        new SqlParameter[]
@@ -391,9 +391,9 @@ namespace DorneNo.Kiosk
                 // till.
                 Genel.baglantiPOS.dtVeriDoldur(dtiade, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri "
                                                    + " WHERE khIslemTuru ='Gelir'  and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                   + " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade' "
+                                                   + " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade' "
                                                    + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
-                                                    + " and khKasaTipi = 'POS Kasasi' ",
+                                                    + " and khKasaTipi = 'POS Kasası' ",
 
                                                     new SqlParameter[]
                                                     {
@@ -444,8 +444,8 @@ namespace DorneNo.Kiosk
                             LEFT JOIN frOdemeTipleri ON
 	                            kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND
 	                            (CASE WHEN tipi = 1 THEN 'Kredi Kartı' 
-		                            WHEN tipi = 2 THEN 'Yemek Ceki' 
-		                            WHEN tipi = 3 THEN 'Yemek Karti'  
+		                            WHEN tipi = 2 THEN 'Yemek Çeki' 
+		                            WHEN tipi = 3 THEN 'Yemek Kartı'  
 		                            ELSE 'Nakit' END) = khIslemTipi
                             WHERE
 	                            (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) AND "
@@ -902,9 +902,9 @@ namespace DorneNo.Kiosk
                 // after dbo.TARIHDONUSTUR.
                 Genel.baglantiPOS.dtVeriDoldur(dtNakit, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri "
                                                        + " WHERE khIslemTuru ='Gelir'  and khKasiyerAdi = @kasiyerAdi and khPosKasa = @posKasa  and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                       + " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade' "
+                                                       + " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade' "
                                                        + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
-                                                        + " and khKasaTipi = 'POS Kasasi' ", 
+                                                        + " and khKasaTipi = 'POS Kasası' ", 
                             new SqlParameter[]
                             {
                                 Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User ?? ""),
@@ -926,7 +926,7 @@ namespace DorneNo.Kiosk
                 // This cashier's and till's POS expenses, with the same exclusions: source id 3
                 // and descriptions starting with 'Günlük Kasaya'.
                 Genel.baglantiPOS.dtVeriDoldur(dtMasraf, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider'  and khKasiyerAdi = @kasiyerAdi and khPosKasa = @posKasa and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                       + "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%'"
+                                                       + "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%'"
                                                        + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
                             new SqlParameter[]
                             {
@@ -947,9 +947,9 @@ namespace DorneNo.Kiosk
                 DataTable dtiade = new DataTable();
                 Genel.baglantiPOS.dtVeriDoldur(dtiade, @"select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri "
                                                    + " WHERE khIslemTuru ='Gelir'  and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "")
-                                                   + " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade' "
+                                                   + " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade' "
                                                    + " and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
-                                                    + " and khKasaTipi = 'POS Kasasi' ",
+                                                    + " and khKasaTipi = 'POS Kasası' ",
                     new SqlParameter[]
                     {
                                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? ""),
@@ -996,8 +996,8 @@ namespace DorneNo.Kiosk
                             LEFT JOIN frOdemeTipleri ON
 	                            kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND
 	                            (CASE WHEN tipi = 1 THEN 'Kredi Kartı' 
-		                            WHEN tipi = 2 THEN 'Yemek Ceki' 
-		                            WHEN tipi = 3 THEN 'Yemek Karti'  
+		                            WHEN tipi = 2 THEN 'Yemek Çeki' 
+		                            WHEN tipi = 3 THEN 'Yemek Kartı'  
 		                            ELSE 'Nakit' END) = khIslemTipi
                             WHERE frKasaHareketleri.khKasiyerAdi = @kasiyerAdi and frKasaHareketleri.khPosKasa = @posKasa and
 	                            (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) AND " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") + @"   

@@ -347,14 +347,14 @@ namespace DorneNo.Kiosk
 
                 decimal topNakit = 0;
                 DataTable nakitGelir = new DataTable();
-                // Cash income counts only 'Gelir' movements of type 'Nakit' in the 'POS Kasasi'
-                // till. Movements whose source type is 'Iade' are left out here and shown in their
+                // Cash income counts only 'Gelir' movements of type 'Nakit' in the 'POS Kasası'
+                // till. Movements whose source type is 'İade' are left out here and shown in their
                 // own total further down.
                 Genel.baglantiPOS.dtVeriDoldur(nakitGelir, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri " +
                     " WHERE khIslemTuru ='Gelir'  and "
                     + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                    " and khKasaTipi = 'POS Kasasi'",
+                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                    " and khKasaTipi = 'POS Kasası'",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? "")});
@@ -372,7 +372,7 @@ namespace DorneNo.Kiosk
                 // excluded, and so are rows whose description starts with 'Günlük Kasaya'.
                 Genel.baglantiPOS.dtVeriDoldur(masrafAcik, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider' and "
                     + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
+                    "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? "")});
@@ -384,12 +384,12 @@ namespace DorneNo.Kiosk
                 decimal topIade = 0;
 
                 DataTable iadeAcik = new DataTable();
-                // This query is the mirror of the cash-income query: only 'Iade' sourced cash
+                // This query is the mirror of the cash-income query: only 'İade' sourced cash
                 // income in the POS till.
                 Genel.baglantiPOS.dtVeriDoldur(iadeAcik, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri " +
                     " WHERE khIslemTuru ='Gelir'  and " + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                    " and khKasaTipi = 'POS Kasasi'",
+                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                    " and khKasaTipi = 'POS Kasası'",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? "")});
@@ -399,7 +399,7 @@ namespace DorneNo.Kiosk
                 }
 
                 lblTopIade.Text = Fonksiyonlar.Yuvarla(topIade, 2);
-                // The amount left in the drawer is cash income minus expenses plus the 'Iade'
+                // The amount left in the drawer is cash income minus expenses plus the 'İade'
                 // total, each as rounded on its label. For example, 500.00 − 80.00 + 20.00 =
                 // 440.00.
                 lblEldeKalan.Text = Fonksiyonlar.Yuvarla(((Convert.ToDecimal(lblTopNakit.Text)) - (Convert.ToDecimal(lblTopMasraf.Text))) + (Convert.ToDecimal(lblTopIade.Text)), 2);
@@ -439,7 +439,7 @@ namespace DorneNo.Kiosk
                    "FROM frKasaHareketleri " +
                    "LEFT JOIN frOdemeTipleri ON " +
                    "    kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND " +
-                   "    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Ceki' WHEN tipi = 3 THEN 'Yemek Karti' ELSE 'Nakit' END) = khIslemTipi " +
+                   "    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Çeki' WHEN tipi = 3 THEN 'Yemek Kartı' ELSE 'Nakit' END) = khIslemTipi " +
                    "WHERE " +
                    "    (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) AND " +
                     (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
@@ -899,8 +899,8 @@ namespace DorneNo.Kiosk
                     " WHERE khIslemTuru ='Gelir'  and khKasiyerAdi = @User and khPosKasa = @POSKasa " +
                    " and "
                    + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                    " and khKasaTipi = 'POS Kasasi'",
+                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                    " and khKasaTipi = 'POS Kasası'",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? ""),
@@ -925,7 +925,7 @@ namespace DorneNo.Kiosk
                 Genel.baglantiPOS.dtVeriDoldur(masrafAcik, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider' " +
                     " and khKasiyerAdi = @User and khPosKasa = @POSKasa and "
                     + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
+                    "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) ",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? ""),
@@ -942,8 +942,8 @@ namespace DorneNo.Kiosk
                 Genel.baglantiPOS.dtVeriDoldur(iadeAcik, "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri " +
                     " WHERE khIslemTuru ='Gelir'  and "
                     + (subeKodu != "" ? "   khSubeKodu = @subeKodu AND " : "") +
-                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                    " and khKasaTipi = 'POS Kasasi'",
+                    " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                    " and khKasaTipi = 'POS Kasası'",
                     new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                      Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
                                      Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? "")});
@@ -980,7 +980,7 @@ namespace DorneNo.Kiosk
                    "FROM frKasaHareketleri " +
                    "LEFT JOIN frOdemeTipleri ON " +
                    "    kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND " +
-                   "    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Ceki' WHEN tipi = 3 THEN 'Yemek Karti' ELSE 'Nakit' END) = khIslemTipi " +
+                   "    (CASE WHEN tipi = 1 THEN 'Kredi Kartı' WHEN tipi = 2 THEN 'Yemek Çeki' WHEN tipi = 3 THEN 'Yemek Kartı' ELSE 'Nakit' END) = khIslemTipi " +
                    "WHERE frKasaHareketleri.khKasiyerAdi = @User" +
                    " and frKasaHareketleri.khPosKasa = @POSKasa and " +
                    "    (dbo.TARIHDONUSTUR(khIslemTarihi) BETWEEN @ilkTarih AND @sonTarih) AND " +

@@ -301,14 +301,14 @@ namespace DorneNo.Kiosk
                 
                 decimal borclariOdenen = 0;
                 DataTable dtBorcOdeme = new DataTable();
-                // Cash income into the POS till, excluding refunds ('Iade').
+                // Cash income into the POS till, excluding refunds ('İade').
                 Genel.baglantiPOS.dtVeriDoldur(dtBorcOdeme,
                                                "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri  WHERE " +
                                                "khIslemTuru ='Gelir'  and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               "khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                                               " and khKasaTipi = 'POS Kasasi' "
+                                               "khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                                               " and khKasaTipi = 'POS Kasası' "
                                                ,
                                                new SqlClient.SqlParameter[] 
                                                {
@@ -329,7 +329,7 @@ namespace DorneNo.Kiosk
                                                "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider' and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
+                                               "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
                                                ,
                                                new SqlClient.SqlParameter[] 
                                                {
@@ -351,8 +351,8 @@ namespace DorneNo.Kiosk
                                                "khIslemTuru ='Gelir'  and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih)" +
-                                               " and khKasaTipi = 'POS Kasasi' "
+                                               " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih)" +
+                                               " and khKasaTipi = 'POS Kasası' "
                                                ,
                                                new SqlClient.SqlParameter[] 
                                                {
@@ -375,8 +375,8 @@ namespace DorneNo.Kiosk
                                                 "    kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND" +
                                                 "    (CASE" +
                                                 "    	WHEN tipi = 1 THEN 'Kredi Kartı'" +
-                                                "        WHEN tipi = 2 THEN 'Yemek Ceki'" +
-                                                "        WHEN tipi = 3 THEN 'Yemek Karti'" +
+                                                "        WHEN tipi = 2 THEN 'Yemek Çeki'" +
+                                                "        WHEN tipi = 3 THEN 'Yemek Kartı'" +
                                                 "        ELSE 'Nakit'" +
                                                 "    END) = khIslemTipi " +
                                                 "WHERE " +
@@ -847,8 +847,8 @@ namespace DorneNo.Kiosk
                                                "khIslemTuru ='Gelir'  and khKasiyerAdi = @kasiyerAdi and khPosKasa = @posKasa  and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               "khIslemTipi ='Nakit' and khIslemKaynagiTipi!='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
-                                               " and khKasaTipi = 'POS Kasasi' "
+                                               "khIslemTipi ='Nakit' and khIslemKaynagiTipi!='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) " +
+                                               " and khKasaTipi = 'POS Kasası' "
                                                ,
                                                new SqlClient.SqlParameter[]
                                                {
@@ -870,7 +870,7 @@ namespace DorneNo.Kiosk
                                                "select ISNULL(SUM(khIslemTutari), 0) AS tutar from frKasaHareketleri where khIslemTuru ='Gider'  and khKasiyerAdi = @kasiyerAdi and khPosKasa = @posKasa and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               "khKasaTipi ='POS Kasasi' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
+                                               "khKasaTipi ='POS Kasası' and khIslemKaynagiId != 3 AND khAciklama NOT LIKE 'Günlük Kasaya%' and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih) "
                                                ,
                                                new SqlClient.SqlParameter[]
                                                {
@@ -895,8 +895,8 @@ namespace DorneNo.Kiosk
                                                "khIslemTuru ='Gelir'  and " +
                                                (subeKodu != "" ?
                                                "   khSubeKodu = @subeKodu AND " : "") +
-                                               " khIslemTipi ='Nakit' and khIslemKaynagiTipi='Iade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih)" +
-                                               " and khKasaTipi = 'POS Kasasi' "
+                                               " khIslemTipi ='Nakit' and khIslemKaynagiTipi='İade'  and (dbo.TARIHDONUSTUR(khIslemTarihi) between @ilkTarih AND @sonTarih)" +
+                                               " and khKasaTipi = 'POS Kasası' "
                                                ,
                                                new SqlClient.SqlParameter[]
                                                {
@@ -927,8 +927,8 @@ namespace DorneNo.Kiosk
                                                 "    kodu = (CASE WHEN khIslemTipi = 'Nakit' THEN 'Nakit' ELSE khKasa END) AND" +
                                                 "    (CASE" +
                                                 "    	WHEN tipi = 1 THEN 'Kredi Kartı'" +
-                                                "        WHEN tipi = 2 THEN 'Yemek Ceki'" +
-                                                "        WHEN tipi = 3 THEN 'Yemek Karti'" +
+                                                "        WHEN tipi = 2 THEN 'Yemek Çeki'" +
+                                                "        WHEN tipi = 3 THEN 'Yemek Kartı'" +
                                                 "        ELSE 'Nakit'" +
                                                 "    END) = khIslemTipi " +
                                                 "WHERE frKasaHareketleri.khKasiyerAdi = @kasiyerAdi and frKasaHareketleri.khPosKasa = @posKasa and " +

@@ -23,8 +23,8 @@ namespace DorneNo.Kiosk
         {
             decimal tutar = Sayi(txtTutar.Text);
             if (tutar <= 0) return false;
-            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID) " +
-                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gider', 'Masraf', @aciklama, @tutar, @aciklama, @subeKodu, @kasa, @kasiyerID)",
+            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID) " +
+                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gider', 'Masraf', 0, @aciklama, @tutar, @aciklama, @subeKodu, @kasa, @kasiyerID)",
                 Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(DateTime.Now)),
                 Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
                 Genel.baglantiPOS.SetParameter("@aciklama", SqlDbType.VarChar, txtAciklama.Text),

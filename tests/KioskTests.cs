@@ -249,6 +249,8 @@ namespace Tests
         [Fact]
         public void TheCounterScreenOpensAndGreetsOnThePoleDisplay()
         {
+            sube = "G1";  // a branch of its own: the day's first start there asks for the hand-over
+            Ayar("POS_SubeKodu", sube);
             Ayar("POSLCDPortu", "COM9");
             Ayar("POSLCDSatir1", "HOS GELDINIZ");
             Ayar("POSLCDSatir2", "KASA 1");
@@ -846,6 +848,19 @@ namespace Tests
                 return true;
             }));
             Assert.True(sayfalar.Any(s => s.Any(b => b.Text == "Gazete" && s.Any(x => x.Rect.Y == b.Rect.Y && x.Text == 15m.ToString("n2")))));
+        }
+
+        // A second start of the POS on the same day finds the till's hand-over done: no second
+        // opening float is asked for and booked.
+        [Fact]
+        public void ASecondPOSStartOnOneDayBooksNoSecondFloat()
+        {
+            sube = "D2";
+            Ayar("POS_SubeKodu", sube);
+            Ac().Dispose();
+            Genel.baglanti.Close();
+            Ac();
+            Assert.Equal(100m, Convert.ToDecimal(c.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khSubeKodu = 'D2'")));
         }
 
         // A product's barcode sells the product, also when a category button of the branch stands

@@ -611,7 +611,8 @@ namespace DorneNo
         /// <summary>
         /// The POS branch: the station as "POS Olarak Tanımla" stored it (company, invoice type,
         /// database, branch, depot, till, and the user who defined it as the cashier, with that
-        /// user's role and rights), then the day's till hand-over. False when it is cancelled.
+        /// user's role and rights), then the day's till hand-over when the till has none today. False
+        /// when it is cancelled.
         /// </summary>
         internal static bool POSGiris()
         {
@@ -624,6 +625,8 @@ namespace DorneNo
             GlobalDegiskenler.POSKasa = AyarlariKaydet.AyarGetir("POS_KasaKodu");
             GlobalDegiskenler.POSKasaID = Convert.ToInt64(AyarlariKaydet.AyarGetir("POS_KasaID"));
             Genel.User = AyarlariKaydet.AyarGetir("POS_Kullanici");
+            // POS mode opens no login: the language is the one the login last kept (frmLogin2).
+            AD_Global.Lang = Genel.Dil = AyarlariKaydet.AyarGetir("Dil") == "EN" ? "EN" : "TR";
 
             // the cashier's role and rights, as the login reads them
             DataTable dt = new DataTable();
@@ -633,8 +636,7 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu));
             frmLogin2.Yetkiler(dt.Rows.Count > 0 ? dt.Rows[0] : null);
 
-            DorneNo.Kiosk.POSDevir pdv = new Kiosk.POSDevir();
-            return pdv.ShowDialog() == DialogResult.OK;
+            return Kiosk.POSDevir.Kontrol() || new Kiosk.POSDevir().ShowDialog() == DialogResult.OK;
         }
 
         /// <summary>

@@ -22,8 +22,6 @@ namespace DorneNo.Kiosk
         {
             txtKasa.Text = GlobalDegiskenler.POSKasa;
             txtTarih.Text = DateTime.Now.ToShortDateString();
-            // POS mode opens no login: the language is the one the login last kept (frmLogin2).
-            AD_Global.Lang = Genel.Dil = AyarlariKaydet.AyarGetir("Dil") == "EN" ? "EN" : "TR";
         }
 
         /// <summary>

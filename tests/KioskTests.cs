@@ -249,6 +249,8 @@ namespace Tests
         [Fact]
         public void TheCounterScreenOpensAndGreetsOnThePoleDisplay()
         {
+            sube = "G1";  // a branch of its own: the day's first start there asks for the hand-over
+            Ayar("POS_SubeKodu", sube);
             Ayar("POSLCDPortu", "COM9");
             Ayar("POSLCDSatir1", "HOS GELDINIZ");
             Ayar("POSLCDSatir2", "KASA 1");
@@ -811,6 +813,54 @@ namespace Tests
                 Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == miktar.ToString("n3"));
                 Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == tutar.ToString("n2"));
             }
+        }
+
+        // A cash sale and a pay-out on the sale screen: the day report ("Günlük Rapor") counts the
+        // pay-out and keeps the cash less it in hand, the POS report lists it among its expenses.
+        [Fact]
+        public void TheDayAndPOSReportsCountTheTillsCashSaleAndPayOut()
+        {
+            sube = "M3";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = Urun("Açma", 12.5m);
+            Ac();
+            UrunDugmesi(urunID);
+            UrunDugmesi(urunID);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "15";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            // the daily report as TheDaysReportsCountTheClosedSale opens it, and the POS report
+            var gunluk = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), sube, "Gunluk"));
+            Func<string, string> etiket = ad => ((DevExpress.XtraReports.UI.XRLabel)typeof(GunlukRapor).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(gunluk)).Text;
+            Assert.Equal(Fonksiyonlar.Yuvarla(15m, 2), etiket("lblTopMasraf"));
+            Assert.Equal(Fonksiyonlar.Yuvarla(10m, 2), etiket("lblEldeKalan"));
+            List<List<DevExpress.XtraPrinting.Brick>> sayfalar = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem1_ItemClick", null, null), f =>
+            {
+                if (f is frmPosRaporu) Tamam(f);
+                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfalar = p.Document.Pages; f.Close(); }
+                else return false;
+                return true;
+            }));
+            Assert.True(sayfalar.Any(s => s.Any(b => b.Text == "Gazete" && s.Any(x => x.Rect.Y == b.Rect.Y && x.Text == 15m.ToString("n2")))));
+        }
+
+        // A second start of the POS on the same day finds the till's hand-over done: no second
+        // opening float is asked for and booked.
+        [Fact]
+        public void ASecondPOSStartOnOneDayBooksNoSecondFloat()
+        {
+            sube = "D2";
+            Ayar("POS_SubeKodu", sube);
+            Ac().Dispose();
+            Genel.baglanti.Close();
+            Ac();
+            Assert.Equal(100m, Convert.ToDecimal(c.TekDeger("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khSubeKodu = 'D2'")));
         }
 
         // A product's barcode sells the product, also when a category button of the branch stands

@@ -252,14 +252,15 @@ namespace Tests
         /// <summary>
         /// A delivery run of unit "Araç 1" from the nav button "Sevkiyat (F12)": the day's sheet is
         /// made from the routes, the unit's run (round servisNo) opened from the pivot (double click)
-        /// in the sales window (frmSatis), where satis types the lines; the priced waybill is printed
-        /// into the file irsaliye and the window closed; with a file fatura, the unit's invoices are
-        /// printed into it from the delivery window (both files set in "Yazıcı Ayarları"). The
-        /// messages the job showed.
+        /// in the sales window (frmSatis), where satis types the lines; the waybill is printed (its
+        /// button dugme) into the file irsaliye (with dosyaya false to the printer of that name) and
+        /// the window closed; with a file fatura, the unit's invoices are printed into it from the
+        /// delivery window (both set in "Yazıcı Ayarları"). The messages the job showed.
         /// </summary>
-        public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null, int servisNo = 1)
+        public static List<string> Teslimat(frmAnaMenu ana, Action<Form> satis, string irsaliye, string fatura = null, int servisNo = 1,
+            string dugme = "Fiyatlı İrsaliye Yazdır", bool dosyaya = true)
         {
-            FaturaYazicisi(ana, fatura ?? "", irsaliye);
+            FaturaYazicisi(ana, fatura ?? "", irsaliye, dosyaya);
             var sevkiyat = SevkiyatAc(ana, servisNo);
             DataGridView hucreler = Alti(sevkiyat.pivotGridControl1).OfType<DataGridView>().Single();
             var mesajlar = Cevapla(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -267,8 +268,8 @@ namespace Tests
             {
                 if (!(d is frmSatis)) return false;
                 satis(d);
-                BarTikla(d, "Fiyatlı İrsaliye Yazdır");
-                d.Close();
+                // pressed from the window's own loop, so that the message it shows is answered
+                d.BeginInvoke((Action)(() => { BarTikla(d, dugme); d.Close(); }));
                 return true;
             });
             if (fatura != null) mesajlar.AddRange(Cevapla(() => BarTikla(sevkiyat, "Dağıtım Birimi Satış Faturaları")));

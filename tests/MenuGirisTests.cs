@@ -709,5 +709,38 @@ namespace Tests
             Assert.True(dosyaya);
             Assert.Equal(new[] { "", "", "" }, kutular);
         }
+
+        // "Fiyatsız İrsaliye Yazdır" of the sales window prints the waybill with neither a unit
+        // price (the dealer's 110, the retail 120,50) nor the line's amount (440,00).
+        [SchemaFact]
+        public void AnUnpricedWaybillShowsNoPriceOrAmount()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek);
+            Assert.Empty(Teslimat(AnaMenu(), d => Sat(d, bakkal, ekmek, 4m), irsaliye, dugme: "Fiyatsız İrsaliye Yazdır"));
+            string metin = System.IO.File.ReadAllText(irsaliye, System.Text.Encoding.GetEncoding(1254));
+            Assert.Contains("Ekmek", metin);
+            Assert.DoesNotContain("110,00", metin);
+            Assert.DoesNotContain("120,50", metin);
+            Assert.DoesNotContain("440,00", metin);
+        }
+
+        // A waybill printed to the printer set in "Yazıcı Ayarları", which is not installed, says so.
+        [SchemaFact]
+        public void AWaybillPrintedToAPrinterNotInstalledSaysSo()
+        {
+            Irsaliye(out long bakkal, out long ekmek);
+            Assert.Contains("Yüklü yazıcı bulunamadı.", Teslimat(AnaMenu(), d => Sat(d, bakkal, ekmek, 4m), "Ofis Yazıcısı", dosyaya: false).Single());
+        }
+
+        // What a waybill needs: the dealer Bakkal on the route of "Araç 1", which buys Ekmek at 110
+        // (its card showing the retail price 120,50 beside it); a file to print into.
+        static string Irsaliye(out long bakkal, out long ekmek)
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            ekmek = Urun("Ekmek", 120.5m, 10m);
+            bakkal = Bayi("Bakkal", ekmek, 110m);
+            Calistir("UPDATE frBayiAlis SET urunPerakendeFiyat = 120.5");
+            return System.IO.Path.GetTempFileName();
+        }
     }
 }

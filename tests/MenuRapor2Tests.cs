@@ -382,6 +382,30 @@ namespace Tests
             Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT teslimMiktari FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
             Assert.Equal(33m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 3")));
         }
+        // Alt Bayi "Fatura Ön İzleme": the preview of the main dealer's invoice of what its sub-dealer
+        // was sold gives the line no number and leaves the 'fatura' counter as it was.
+        [Fact]
+        public void TheSubDealerInvoicePreviewNumbersNothing()
+        {
+            long faturaID = Convert.ToInt64(c.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, fatureSeri, faturaNo, faturaTarihi, iade) VALUES(3, 'Degirmen AS', 'AB', 71, @gun, 0) SELECT SCOPE_IDENTITY()",
+                new System.Data.SqlClient.SqlParameter("@gun", DateTime.Today)));
+            long kdv = Convert.ToInt64(c.TekDeger("INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('kdv', '8', 'S1') SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frGelenFaturaDetay(gelenFaturaID, malzemeID, adet, birim, birimFiyat, tutar, iade, icerik) VALUES(" + faturaID + ", 1, 8, 1, 5, 40, 0, '2') " +
+                "UPDATE frUrun SET kdvOranID = " + kdv + " WHERE urunID = 1 DELETE FROM frSabitler WHERE SabitTipi = 'fatura' INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'MF', '31')");
+            using (var f = new DorneNo.ResmiIslemler.AltBayiFatura())
+            {
+                Diyaloglarla(() => { f.Show(); Application.DoEvents(); });
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barIlkTarih").EditValue = DateTime.Today;
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barSonTarih").EditValue = DateTime.Today;
+                GridView v = Alan<GridView>(f, "gridView1");
+                // all 8 sold on (nothing left for a return invoice)
+                Yaz(v, Satir(v, "AlisFaturaNo", "AB-71"), "SatisMiktari", 8m);
+                Diyaloglarla(() => BarTikla(f, "Fatura Ön İzleme"), d => d.Close());
+            }
+            Assert.Equal("", c.TekDeger("SELECT ISNULL(faturaSiraNo, '') FROM frSevkiyat WHERE aciklama = 'AB-71'"));
+            Assert.Equal("31", c.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
+        }
+
         [Fact]
         public void TheSubDealerPurchaseScreenCutsAReturnInvoiceOfWhatWasNotSold()
         {

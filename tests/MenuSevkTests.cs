@@ -232,6 +232,33 @@ namespace Tests
             Assert.Equal("A7 A7 A70 ", string.Concat(c.dtVeriGoster("SELECT irsaliyeSeriNo + irsaliyeSiraNo + ' ' AS n FROM frSevkiyat WHERE DagitimBirimiAdi = 'Arac1' ORDER BY Servis_ID").Rows.Cast<DataRow>().Select(r => r["n"])));
         }
 
+        // "Dağıtım Birimi ve Bayiye Göre Fatura Kes" again after a new delivery: the invoice cut
+        // first keeps its number and is not printed again; the new line gets the next number.
+        [Fact]
+        public void ASecondInvoiceRunKeepsTheFirstInvoicesNumber()
+        {
+            c.Kaydet("DELETE FROM frSabitler WHERE SabitTipi = 'fatura' INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'F', '41') " +
+                "INSERT INTO frBayiFirinFabrika(firinBayi, bayiCinsiID, aktifPasif, subeKodu) VALUES('Bakkal', 1, 1, 'S1')");
+            string dosya = Path.Combine(Path.GetTempPath(), "sevk-fatura.txt");
+            using (var f = new YaziciSecForm())
+            {
+                f.Show();
+                Yazicilar(f, dosya, null);
+            }
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 5, 2m);
+            using (var f = new frmFaturaKesDagitimBayi())
+            {
+                f.Show();
+                Alan<LookUpEdit>(f, "lkBayi").EditValue = "Bakkal";
+                Cevapla(() => Tikla(f, "Fatura Kes"));
+                Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 101, "Simit", 3, 1m);
+                File.Delete(dosya);
+                Cevapla(() => Tikla(f, "Fatura Kes"));
+            }
+            Assert.Equal("F41 F42 ", string.Concat(c.dtVeriGoster("SELECT faturaSeriNo + faturaSiraNo + ' ' AS n FROM frSevkiyat ORDER BY Servis_ID").Rows.Cast<DataRow>().Select(r => r["n"])));
+            Assert.DoesNotContain("Ekmek", File.ReadAllText(dosya, System.Text.Encoding.GetEncoding(1254)));
+        }
+
         [Fact]
         public void TheDealerBarcodesAreWrittenToTheFileTheBarcodeSettingsName()
         {

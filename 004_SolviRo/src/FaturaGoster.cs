@@ -66,10 +66,11 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// Prints the invoices of the deliveries chosen: one per dealer. A dealer's lines without
-        /// an invoice number get the next one (Yazici.baslangicFaturaSeri / baslangicFaturaSira,
-        /// also stored in the 'fatura' counter). With seri and no the invoice is reprinted.
-        /// True when something was printed; an invoice the printer did not take is told to the user.
+        /// Prints the invoices of the deliveries chosen that have no invoice number yet: one per
+        /// dealer, with the next number (Yazici.baslangicFaturaSeri / baslangicFaturaSira, also
+        /// stored in the 'fatura' counter); a preview numbers nothing. With seri and no the invoice
+        /// is reprinted. True when something was printed; an invoice the printer did not take is
+        /// told to the user.
         /// </summary>
         public static bool FaturaYazdir(string dagitimBirimi, int servisNo, string bayiAdi, string anaBayi, string seri, string no, List<int> idler,
             DateTime tarih, string tarih1, string tarih2, FaturaTipi tip, string aciklama, bool onizleme, string belgeTuru)
@@ -83,7 +84,7 @@ namespace SolviRo
             }
             else
             {
-                string ek = " AND satisMiktari > 0";
+                string ek = " AND satisMiktari > 0 AND ISNULL(faturaSiraNo, '') = ''";
                 if (!string.IsNullOrEmpty(bayiAdi)) { ek += " AND frBayiAdi = @bayiAdi"; p.Add(P("@bayiAdi", SqlDbType.VarChar, bayiAdi)); }
                 if (!string.IsNullOrEmpty(anaBayi)) { ek += " AND frBayiNo IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = (SELECT TOP 1 ID FROM frBayiFirinFabrika WHERE firinBayi = @anaBayi))"; p.Add(P("@anaBayi", SqlDbType.VarChar, anaBayi)); }
                 if (idler != null && idler.Count > 0) ek += " AND Servis_ID IN (" + string.Join(",", idler) + ")";
@@ -98,14 +99,15 @@ namespace SolviRo
             // baslangicFaturaSira holds the next number (read by the callers from the counter);
             // afterwards it holds the last number printed, and the counter the next one.
             string fSeri = Yazici.baslangicFaturaSeri ?? "";
-            int fSira = Yazici.baslangicFaturaSira > 0 ? Yazici.baslangicFaturaSira : SiraAl("fatura", ref fSeri);
+            int fSira = Yazici.baslangicFaturaSira;
             bool numaraVerildi = false;
             bool basildi = false, dosyaya = Ayar("FaturaDosyayaYazdir") == "1", yaziciYok = false;
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
                 DataTable fatura = bayi.CopyToDataTable();
-                if (fatura.Rows[0]["faturaSiraNo"].ToString() == "")
+                if (!onizleme && fatura.Rows[0]["faturaSiraNo"].ToString() == "")
                 {
+                    if (fSira < 1) fSira = SiraAl("fatura", ref fSeri);
                     foreach (DataRow r in fatura.Rows)
                     {
                         r["faturaSeriNo"] = fSeri;
@@ -132,9 +134,10 @@ namespace SolviRo
 
         /// <summary>
         /// Prints the waybills of a delivery run, one per dealer; lines without a waybill number
-        /// get the next one of the 'irsaliye' counter. With seri and sira the waybill is reprinted.
-        /// Returns the [series, number] of each numbered waybill printed (null when no line
-        /// matched), the list the e-waybill sender marks.
+        /// get the next one of the 'irsaliye' counter. With seri and sira the waybill is reprinted;
+        /// without miktarli it shows no price or amount. A waybill the printer did not take is told
+        /// to the user. Returns the [series, number] of each numbered waybill printed (null when no
+        /// line matched), the list the e-waybill sender marks.
         /// </summary>
         public static string[,] IrsaliyeYazdir(string dagitimBirimi, string bayiNo, string urunAdi, int servisNo, bool miktarli, string seri, string sira,
             DateTime tarih, İrsaliyeTipi tip, bool siparis, bool tekSayfa, bool onizleme, string eSoftware)
@@ -155,6 +158,7 @@ namespace SolviRo
 
             List<string[]> basilanlar = new List<string[]>();
             string dizayn = !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("IrsaliyeDagitimDizayn") : !string.IsNullOrEmpty(bayiNo) ? Ayar("IrsaliyeBayiDizayn") : Ayar("IrsaliyeTumuDizayn");
+            bool dosyaya = Ayar("IrsaliyeDosyayaYazdir") == "1", yaziciYok = false;
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
                 DataTable irsaliye = bayi.CopyToDataTable();
@@ -171,12 +175,14 @@ namespace SolviRo
                     }
                 }
                 if (!miktarli)
-                    foreach (string k in new[] { "ondalikFiyati", "toplamTutar", "kdvTutari", "malToplami" })
+                    foreach (string k in new[] { "perakendeFiyati", "ondalikFiyati", "dovizFiyati", "malToplami", "iskTutari", "isk2Tutari", "kdvMatrahi", "kdvTutari",
+                        "tevkifatTutari", "toplamTutar", "toplamIadeTutari", "toplamBayatIadeTutari", "dovizTutari", "tahsilatTutari" })
                         if (irsaliye.Columns.Contains(k)) irsaliye.Columns.Remove(k);
-                Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), Ayar("IrsaliyeDosyayaYazdir") == "1", onizleme);
+                yaziciYok |= !Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), dosyaya, onizleme) && !dosyaya;
                 if (irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
                     basilanlar.Add(new[] { irsaliye.Rows[0]["irsaliyeSeriNo"].ToString(), irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() });
             }
+            if (yaziciYok) MesajKutusu.Goster("Yüklü yazıcı bulunamadı.", "Yazdır");
             string[,] liste = new string[basilanlar.Count, 2];
             for (int i = 0; i < basilanlar.Count; i++)
             {

@@ -668,6 +668,60 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // The preview's page shows the invoice's lines where the page lays them out (no layout set:
+        // each line 10 mm from the left and top edges, the next 4 mm below; 100 px an inch).
+        [SchemaFact]
+        public void AnInvoicesPreviewShowsItsLinesWhereThePageLaysThemOut()
+        {
+            long kafe = SerbestFatura(out _);
+            var ana = AnaMenu();
+            FaturaYazicisi(ana, "", dosyaya: false);
+            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+            System.Drawing.Bitmap sayfa = null;
+            Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m), ("Pasta", 2m)); Tikla(f, "e-Arşiv Yazdır"); }, d =>
+            {
+                sayfa = new System.Drawing.Bitmap(Alti(d).OfType<PictureBox>().First().Image);
+                d.Close();
+                return false;
+            });
+            // the rows and columns with ink, and the first row of each run of rows
+            var satirlar = Enumerable.Range(0, 200).Where(y => Enumerable.Range(0, 400).Any(x => sayfa.GetPixel(x, y).R < 128)).ToList();
+            int sol = Enumerable.Range(0, 400).First(x => satirlar.Any(y => sayfa.GetPixel(x, y).R < 128));
+            var ustler = satirlar.Where((y, i) => i == 0 || satirlar[i - 1] < y - 1).ToArray();
+            Assert.Equal(2, ustler.Length);
+            Assert.InRange(ustler[0], 39, 44);
+            Assert.InRange(ustler[1] - ustler[0], 15, 17);
+            Assert.InRange(sol, 39, 42);
+            Assert.Null(hata);
+        }
+
+        // "e-Arşiv Yazdır" shows the invoice's page in the preview whatever "Yazıcı Ayarları" sets:
+        // a printer that is not installed, or a file with "Faturayı Dosyaya Yazdır" ticked, which
+        // the preview leaves unwritten.
+        [SchemaFact]
+        public void AnInvoicesPreviewShowsItsPageWhateverPrinterIsSet()
+        {
+            long kafe = SerbestFatura(out _);
+            string dosya = System.IO.Path.GetTempFileName();
+            var ana = AnaMenu();
+            foreach (var (yazici, dosyaya) in new[] { ("Ofis Yazıcısı", false), (dosya, true) })
+            {
+                FaturaYazicisi(ana, yazici, dosyaya: dosyaya);
+                Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+                int sayfa = 0;
+                Assert.Empty(Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tikla(f, "e-Arşiv Yazdır"); }, d =>
+                {
+                    sayfa = Alti(d).OfType<PictureBox>().Count(p => p.Image != null);
+                    d.Close();
+                    return false;
+                }));
+                Assert.Equal(1, sayfa);
+                f.Close();
+            }
+            Assert.Equal("", System.IO.File.ReadAllText(dosya));
+            Assert.Null(hata);
+        }
+
         // "Fatura Yazdır" to the printer set in "Yazıcı Ayarları", which is not installed, says so.
         [SchemaFact]
         public void AnInvoicePrintedToAPrinterNotInstalledSaysSo()

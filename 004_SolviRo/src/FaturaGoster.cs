@@ -280,22 +280,22 @@ namespace SolviRo
 
         /// <summary>
         /// Prints the rows with the layout dizaynAdi (all columns as a table when there is none).
-        /// To a file: the text is appended to the file named by yazici. Otherwise to the printer
-        /// yazici (the default printer when empty), or in a preview. False when it fails.
+        /// A preview shows the pages whatever printer is set. A print to a file appends the text to
+        /// the file named by yazici; otherwise it goes to the printer yazici (the default printer
+        /// when empty). False when it fails.
         /// </summary>
         public static bool Yazdir(DataTable veri, string dizaynAdi, string yazici, bool dosyaya, bool onizleme)
         {
             DizDataSet dz = Dizayn.Oku(dizaynAdi);
             try
             {
-                if (dosyaya)
+                if (dosyaya && !onizleme)
                 {
                     File.AppendAllText(string.IsNullOrEmpty(yazici) ? "yazici.txt" : yazici, Metin(veri, dz), Encoding.GetEncoding(1254));
                     return true;
                 }
                 using (PrintDocument doc = new PrintDocument())
                 {
-                    if (!string.IsNullOrEmpty(yazici)) doc.PrinterSettings.PrinterName = yazici;
                     int satir = 0;
                     doc.BeginPrint += (s, e) => satir = 0;
                     doc.PrintPage += (s, e) => { satir = Sayfa(e, veri, dz, satir); e.HasMorePages = satir < veri.Rows.Count; };
@@ -306,6 +306,7 @@ namespace SolviRo
                             p.ShowDialog();
                         return true;
                     }
+                    if (!string.IsNullOrEmpty(yazici)) doc.PrinterSettings.PrinterName = yazici;
                     if (!doc.PrinterSettings.IsValid) return false;
                     doc.PrintController = new StandardPrintController();
                     doc.Print();
@@ -357,6 +358,24 @@ namespace SolviRo
         {
             Graphics g = e.Graphics;
             g.PageUnit = GraphicsUnit.Millimeter;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            // libgdiplus (Mono) draws a text at its numbers in pixels (in points on a printed page),
+            // whatever the page unit: the texts are filled as outlines, which stand in millimetres as
+            // the boxes do, clipped to their box as DrawString does (made 100 times larger and scaled
+            // back, as libgdiplus rounds the letters' advances to whole units)
+            Action<string, Font, RectangleF, StringFormat> yaz = (t, f, k, sf) =>
+            {
+                using (var p = new System.Drawing.Drawing2D.GraphicsPath())
+                using (var m = new System.Drawing.Drawing2D.Matrix(0.01f, 0, 0, 0.01f, 0, 0))
+                {
+                    p.AddString(t, f.FontFamily, (int)f.Style, f.SizeInPoints * 2540 / 72, new RectangleF(k.X * 100, k.Y * 100, k.Width * 100, k.Height * 100), sf);
+                    p.Transform(m);
+                    var d = g.Save();
+                    g.IntersectClip(k);
+                    g.FillPath(Brushes.Black, p);
+                    g.Restore(d);
+                }
+            };
             if (dz == null)
             {
                 using (Font f = new Font("Courier New", 8f))
@@ -364,7 +383,7 @@ namespace SolviRo
                     float y = 10;
                     int i = ilk;
                     for (; i < veri.Rows.Count && y < e.PageBounds.Height * 25.4f / 100 - 15; i++, y += 4)
-                        g.DrawString(string.Join(" ", veri.Rows[i].ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())), f, Brushes.Black, 10, y);
+                        yaz(string.Join(" ", veri.Rows[i].ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())), f, new RectangleF(10, y, e.PageBounds.Width * 25.4f / 100 - 20, 4), new StringFormat(StringFormatFlags.NoWrap));
                     return i;
                 }
             }
@@ -376,7 +395,7 @@ namespace SolviRo
                 {
                     string t = Deger(veri, r, a["Alan"].ToString());
                     RectangleF k = new RectangleF(ox + Convert.ToInt32(a["X"]), oy + y, Convert.ToInt32(a["Genislik"]), f.GetHeight(g) + 1);
-                    g.DrawString(t, f, Brushes.Black, k, new StringFormat { Alignment = Convert.ToBoolean(a["Sag"]) ? StringAlignment.Far : StringAlignment.Near });
+                    yaz(t, f, k, new StringFormat { Alignment = Convert.ToBoolean(a["Sag"]) ? StringAlignment.Far : StringAlignment.Near });
                 }
             };
             foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Baslik'")) ciz(a, veri.Rows[ilk], Convert.ToInt32(a["Y"]));

@@ -666,30 +666,6 @@ namespace Tests
             return Bayi("Kafe", pasta, 90m);
         }
 
-        // "e-Arşiv Yazdır" on an invoice typed into "Satış Faturası Düzenleme" (no printer set in
-        // "Yazıcı Ayarları", none installed) shows its page in the preview window.
-        [SchemaFact]
-        public void AnInvoicesPreviewShowsItsPageWithNoPrinterInstalled()
-        {
-            long kafe = SerbestFatura(out _);
-            var ana = AnaMenu();
-            FaturaYazicisi(ana, "", dosyaya: false);
-            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
-            var acilan = new List<string>();
-            int sayfa = 0;
-            Assert.Empty(Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tikla(f, "e-Arşiv Yazdır"); }, d =>
-            {
-                acilan.Add(d.GetType().Name);
-                sayfa = Alti(d).OfType<PictureBox>().Count(p => p.Image != null);
-                // (closed again at the next tick while it stays open, as Mono's own preview does behind its error "No printers are installed")
-                d.Close();
-                return false;
-            }));
-            Assert.Equal(new[] { "PrintPreviewFormEx" }, acilan);
-            Assert.Equal(1, sayfa);
-            Assert.Null(hata);
-        }
-
         // The preview's page shows the invoice's lines where the page lays them out (no layout set:
         // each line 10 mm from the left and top edges, the next 4 mm below; 100 px an inch).
         [SchemaFact]

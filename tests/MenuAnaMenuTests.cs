@@ -219,6 +219,34 @@ namespace Tests
                 Assert.All(alanlar, a => Assert.True(a.GetValue(f) != null, f.Name + "." + a.Name));
             }
         }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr ad);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr d);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr d, int ekran, int x, int y, UIntPtr gecikme);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr d, uint dugme, bool basili, UIntPtr gecikme);
+
+        /// <summary>A click of the mouse's left button at this point of the screen, as the X server hands it to the window on top there.</summary>
+        static void FareTikla(System.Drawing.Point nokta)
+        {
+            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            XTestFakeMotionEvent(d, -1, nokta.X, nokta.Y, UIntPtr.Zero);
+            XTestFakeButtonEvent(d, 1, true, UIntPtr.Zero);
+            XTestFakeButtonEvent(d, 1, false, UIntPtr.Zero);
+            XCloseDisplay(d);
+            for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        // Personel Hakediş from the main menu: nothing covers its pay-type choice, so a click on
+        // "Haftalık" reaches the button and selects it.
+        [SchemaFact]
+        public void PersonelHakedisFromTheMenuTakesAClickOnHaftalik()
+        {
+            Form f = MenudenAc(AnaMenu(), "Personel Hakediş");
+            var haftalik = Alan<RadioButton>(f, "radioButton2");
+            FareTikla(haftalik.PointToScreen(new System.Drawing.Point(5, haftalik.Height / 2)));
+            Assert.True(haftalik.Checked);
+        }
+
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

@@ -377,6 +377,8 @@ namespace DevExpress.XtraBars
             int n = 0;
             foreach (Control c in Controls) if (c.Visible) n += side ? c.Width : c.Height;
             if (side) Width = n; else if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) Height = n;
+            // one the designer docked to no edge holds no bar: it takes no room, as an empty edge
+            else if (n == 0) Size = Size.Empty;
         }
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Fit(); }
     }

@@ -35,6 +35,9 @@ namespace DorneNo.Maliyet
             MenuFormu.Doldur(gridGider, giderler);
             gridGider.Columns["urunID"].Visible = false;
             gridGider.Columns["urunAdi"].OptionsColumn.AllowEdit = false;
+            gridGider.Columns["urunAdi"].Caption = "Gider Kalemi";
+            gridGider.Columns["ortalamaTutar"].Caption = "Aylık Ortalama Tutar";
+            Tasarim.Tutarlar(gridGider.Columns["ortalamaTutar"]);
         }
 
         internal void Kaydet()

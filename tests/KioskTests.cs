@@ -264,6 +264,25 @@ namespace Tests
             Assert.Equal("kasa1", c.TekDeger("SELECT TOP 1 khKasiyerAdi FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1' ORDER BY khID DESC"));
         }
 
+        // At 1024×768 the strip above the sale grid keeps its buttons and the time box on its one
+        // line, inside the window; Çıkış closes the screen.
+        [Fact]
+        public void TheStripsButtonsShowAt1024x768AndExitClosesTheScreen()
+        {
+            Ac();
+            satis.WindowState = FormWindowState.Normal;
+            satis.Bounds = new System.Drawing.Rectangle(0, 0, 1024, 768);
+            Application.DoEvents();
+            var strip = Hepsi(satis).OfType<DevExpress.XtraEditors.SimpleButton>().Where(b => new[] { "Müşteri", "Ürün Ara", "Ödeme/Masraf", "Çıkış" }.Contains(b.Text)).ToList<Control>();
+            strip.Add(Alan<Control>("timeEdit1"));
+            Assert.Equal(5, strip.Count);
+            foreach (Control k in strip)
+                for (Control a = k.Parent; a != null; a = a.Parent)
+                    Assert.True(a.RectangleToScreen(a.ClientRectangle).Contains(k.RectangleToScreen(k.ClientRectangle)), k.Text + " / " + a.Name);
+            Calistir<object>(() => { ((Button)strip.Single(k => k.Text == "Çıkış")).PerformClick(); return null; });
+            Assert.True(satis.IsDisposed);
+        }
+
         [Fact]
         public void AProductButtonOfTheLoadedCategoryIsSoldAndClosedInCashWithTheCashierAndTheTill()
         {
@@ -278,6 +297,13 @@ namespace Tests
             Assert.Equal(2, satir.Rows.Count);
             Assert.Equal(25m, satir.AsEnumerable().Sum(r => Convert.ToDecimal(r["tutar"])));
             Assert.Equal(25m, satis.geneltoplam);
+            // the sale grid shows the view's own columns, wide enough to read the line's product and amount
+            DataGridView grid = Hepsi(Alan<Control>("gridControl1")).OfType<DataGridView>().Single();
+            var sutunlar = grid.Columns.Cast<DataGridViewColumn>().Where(s => s.Visible).OrderBy(s => s.DisplayIndex).ToList();
+            Assert.Equal(new[] { "Ürün", "Miktar", "Birim", "Fiyat", "İsk. %", "Tutar", "Not" }, sutunlar.Select(s => s.HeaderText));
+            Assert.Equal("Simit", grid.Rows[0].Cells[sutunlar[0].Index].FormattedValue);
+            Assert.True(sutunlar[0].Width > TextRenderer.MeasureText("Simit", grid.Font).Width);
+            Assert.Equal(12.5m, Convert.ToDecimal(grid.Rows[0].Cells[sutunlar[5].Index].Value));
 
             Cagir("button21_Click", null, EventArgs.Empty);
 

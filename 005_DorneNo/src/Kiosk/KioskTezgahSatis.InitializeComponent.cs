@@ -91,6 +91,7 @@ namespace DorneNo.Kiosk
         private System.Windows.Forms.FlowLayoutPanel panel8;
         private System.Windows.Forms.FlowLayoutPanel panel7;
         private System.Windows.Forms.FlowLayoutPanel panel17;
+        private System.Windows.Forms.FlowLayoutPanel panel17Sag;
         private System.Windows.Forms.Label lblFisNo;
         private System.Windows.Forms.Label lblMasaNo;
         private System.Windows.Forms.Label lblFisTarihi;
@@ -324,6 +325,7 @@ namespace DorneNo.Kiosk
             this.panel8 = new System.Windows.Forms.FlowLayoutPanel();
             this.panel7 = new System.Windows.Forms.FlowLayoutPanel();
             this.panel17 = new System.Windows.Forms.FlowLayoutPanel();
+            this.panel17Sag = new System.Windows.Forms.FlowLayoutPanel();
             this.lblFisNo = new System.Windows.Forms.Label();
             this.lblMasaNo = new System.Windows.Forms.Label();
             this.lblFisTarihi = new System.Windows.Forms.Label();
@@ -476,6 +478,14 @@ namespace DorneNo.Kiosk
             this.repositoryItemButtonEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repositoryItemButtonEdit5 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.prnComponent = new DevExpress.XtraPrinting.PrintableComponentLink();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             this.SuspendLayout();
             // barManager1
@@ -912,9 +922,12 @@ namespace DorneNo.Kiosk
             // panelControl1
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl1.Name = "panelControl1";
-            // splitContainer1
+            // splitContainer1: sized before its splitter is set, so the distance holds; the products keep two
+            // buttons' width also when a distance saved on a wider screen is read back
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.SplitterDistance = 420;
+            this.splitContainer1.Size = new System.Drawing.Size(1022, 693);
+            this.splitContainer1.SplitterDistance = 797;
+            this.splitContainer1.Panel2MinSize = 210;
             this.splitContainer1.Name = "splitContainer1";
             // sccTerazi
             this.sccTerazi.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -965,6 +978,11 @@ namespace DorneNo.Kiosk
             // panel17
             this.panel17.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel17.Name = "panel17";
+            // panel17Sag: the receipt's date and time and the strip's buttons, kept at its right end on the one line
+            this.panel17Sag.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel17Sag.AutoSize = true;
+            this.panel17Sag.WrapContents = false;
+            this.panel17Sag.Name = "panel17Sag";
             // lblFisNo
             this.lblFisNo.Text = "Fiş No";
             this.lblFisNo.Name = "lblFisNo";
@@ -1003,27 +1021,34 @@ namespace DorneNo.Kiosk
             this.timeEdit1.EditValueChanged += new System.EventHandler(this.dateEdit1_EditValueChanged);
             // simpleButton3
             this.simpleButton3.Text = "Müşteri";
+            this.simpleButton3.Height = 20;
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
             // simpleButton6
             this.simpleButton6.Text = "Ürün Ara";
+            this.simpleButton6.Height = 20;
             this.simpleButton6.Name = "simpleButton6";
             this.simpleButton6.Click += new System.EventHandler(this.simpleButton6_Click);
             // simpleButton5
             this.simpleButton5.Text = "Ödeme/Masraf";
+            this.simpleButton5.Width = 100;
+            this.simpleButton5.Height = 20;
             this.simpleButton5.Name = "simpleButton5";
             this.simpleButton5.Click += new System.EventHandler(this.simpleButton5_Click);
             // cbYazarKasa
             this.cbYazarKasa.Text = "Yazarkasa";
+            this.cbYazarKasa.Height = 20;
             this.cbYazarKasa.Name = "cbYazarKasa";
             this.cbYazarKasa.CheckedChanged += new System.EventHandler(this.checkButton1_CheckedChanged);
             // btnKisiSayisi
             this.btnKisiSayisi.Text = "Kişi Sayısı";
             this.btnKisiSayisi.Visible = false;
+            this.btnKisiSayisi.Height = 20;
             this.btnKisiSayisi.Name = "btnKisiSayisi";
             this.btnKisiSayisi.Click += new System.EventHandler(this.btnKisiSayisi_Click);
             // simpleButton1
             this.simpleButton1.Text = "Çıkış";
+            this.simpleButton1.Height = 20;
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // panelTotals
@@ -1299,6 +1324,7 @@ namespace DorneNo.Kiosk
             // splitContainer2
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer2.Size = new System.Drawing.Size(221, 543);
             this.splitContainer2.SplitterDistance = 150;
             this.splitContainer2.Name = "splitContainer2";
             // salonParent
@@ -1491,8 +1517,9 @@ namespace DorneNo.Kiosk
             this.splitContainer1.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.sccTerazi, this.splitter1, this.panelControl3, this.panelControl4, this.tableLayoutPanel2, this.panel8, this.panel7 });
             this.sccTerazi.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.gridControl1, this.gridControl3 });
             this.sccTerazi.Panel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.gridControl2, this.textBox2 });
-            this.panelControl3.Controls.AddRange(new System.Windows.Forms.Control[] { this.panel17 });
-            this.panel17.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblFisNo, this.lblMasaNo, this.lblFisTarihi, this.lblKartOkuyucu, this.lblUnvan, this.lookUpEdit1, this.comboBoxEdit1, this.cbSalon, this.dateEdit1, this.timeEdit1, this.simpleButton3, this.simpleButton6, this.simpleButton5, this.cbYazarKasa, this.btnKisiSayisi, this.simpleButton1 });
+            this.panelControl3.Controls.AddRange(new System.Windows.Forms.Control[] { this.panel17, this.panel17Sag });
+            this.panel17.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblFisNo, this.lblMasaNo, this.lblUnvan, this.lblFisTarihi, this.lblKartOkuyucu, this.lookUpEdit1, this.comboBoxEdit1, this.cbSalon });
+            this.panel17Sag.Controls.AddRange(new System.Windows.Forms.Control[] { this.dateEdit1, this.timeEdit1, this.simpleButton3, this.simpleButton6, this.simpleButton5, this.cbYazarKasa, this.btnKisiSayisi, this.simpleButton1 });
             this.panelControl4.Controls.AddRange(new System.Windows.Forms.Control[] { this.panelTotals });
             this.panelTotals.Controls.AddRange(new System.Windows.Forms.Control[] { this.label10, this.lblToplam, this.label11, this.lblIskonto, this.label12, this.lblGenelIskonto, this.label13, this.lblKdv, this.label14, this.lblGenelToplam, this.label15, this.lblAlinan, this.label16, this.lblParaUstu, this.label17, this.lblOncekiBakiye, this.label2, this.lblYeniBakiye, this.label21, this.lblKazanilanPuan, this.labelPuan, this.lblPuanBakiyesi });
             this.tableLayoutPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.button23, this.button29, this.button24, this.cbIade, this.button30, this.button_carp05, this.button_carp10, this.button_carp15, this.button_carp20, this.button25 });
@@ -1526,6 +1553,14 @@ namespace DorneNo.Kiosk
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KioskTezgahSatis_KeyPress);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.KioskTezgahSatis_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.KioskTezgahSatis_FormClosed);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.ResumeLayout(false);
         }

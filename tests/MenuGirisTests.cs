@@ -733,6 +733,75 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // A layout made in "Fatura Dizaynı" and chosen in "Yazıcı Ayarları" for dealer invoices:
+        // "Fatura Kes" for the dealer prints its invoice with the layout's header and total.
+        [SchemaFact]
+        public void TheDealerInvoiceLayoutChosenInYaziciAyarlariPrintsTheInvoiceCut()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek), fatura = System.IO.Path.GetTempFileName();
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'fatura'; INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'F', '100')");
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, ekmek, 4m), irsaliye));
+            string dizayn = FaturaDizayni(ana, "FATURA1", 0, "cmbFaturaBayiDizayn", fatura);
+            Form f = MenudenAc(ana, "Dağıtım Birimi ve Bayiye Göre Fatura Kes");
+            Alan<LookUpEdit>(f, "lkBayi").EditValue = "Bakkal";
+            Cevapla(() => Tikla(f, "Fatura Kes"));
+            string metin = System.IO.File.ReadAllText(fatura, System.Text.Encoding.GetEncoding(1254));
+            Assert.StartsWith("FATURA" + Environment.NewLine + "Bakkal", metin);
+            Assert.Contains("TOPLAM" + Environment.NewLine + "440,00", metin);
+            System.IO.File.Delete(dizayn);
+            Assert.Null(hata);
+        }
+
+        // A free invoice whose layout is set 1 mm lower (DikeyOfset 1): "Fatura Yazdır" prints it,
+        // the series' counter moves past its number and the window is cleared for the next one.
+        [SchemaFact]
+        public void AFreeInvoiceWithItsLayoutOneMillimetreLowerPrintsAndTakesItsNumber()
+        {
+            long kafe = SerbestFatura(out _);
+            string fatura = System.IO.Path.GetTempFileName();
+            var ana = AnaMenu();
+            string dizayn = FaturaDizayni(ana, "SERBEST1", 1, "cmbSerbestFaturaDizayn", fatura);
+            Form f = MenudenAc(ana, "Satış Faturası Düzenleme");
+            string sayac = "SELECT CAST(deger2 AS int) FROM frSabitler WHERE SabitTipi = 'Fatura'";
+            int once = 0;
+            Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); once = Convert.ToInt32(Deger(sayac)); Tikla(f, "Fatura Yazdır"); });
+            Assert.StartsWith("FATURA" + Environment.NewLine + "Kafe", System.IO.File.ReadAllText(fatura, System.Text.Encoding.GetEncoding(1254)));
+            Assert.Equal(once + 1, Convert.ToInt32(Deger(sayac)));
+            Assert.False(Alan<PanelControl>(f, "panelControl2").Visible);
+            System.IO.File.Delete(dizayn);
+            Assert.Null(hata);
+        }
+
+        // A layout made in "Fatura Dizaynı" (Ayarlar › Dizaynlar): 'FATURA', the dealer, series and
+        // number above, each line's product, quantity, price and amount, 'TOPLAM' and the total
+        // below, set dikeyOfset mm lower; then picked from the layout box kutu of "Yazıcı
+        // Ayarları", invoices printed to the file dosya. Its file (the name is the test run's own:
+        // the folder is beside the test runner, which other runs share).
+        static string FaturaDizayni(frmAnaMenu ana, string ad, int dikeyOfset, string kutu, string dosya)
+        {
+            ad += "-" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            Form f = MenudenAc(ana, "Fatura Dizaynı");
+            Tikla(f, "Yeni");
+            Alan<TextBox>(f, "txtAd").Text = ad;
+            object sayfa = Alan<PropertyGrid>(f, "sayfa").SelectedObject;
+            System.ComponentModel.TypeDescriptor.GetProperties(sayfa)["DikeyOfset"].SetValue(sayfa, dikeyOfset);
+            var alanlar = (DataTable)Alan<DataGridView>(f, "alanlar").DataSource;
+            foreach (var (bolum, alan, x, y) in new[] { ("Baslik", "'FATURA'", 10, 10), ("Baslik", "frBayiAdi", 10, 20), ("Baslik", "faturaSeriNo", 150, 20), ("Baslik", "faturaSiraNo", 170, 20),
+                ("Detay", "urunAdi", 10, 0), ("Detay", "satisMiktari", 80, 0), ("Detay", "ondalikFiyati", 110, 0), ("Detay", "toplamTutar", 150, 0), ("Alt", "'TOPLAM'", 110, 250), ("Alt", "SUM:toplamTutar", 150, 250) })
+                alanlar.Rows.Add(bolum, alan, x, y);
+            Tikla(f, "Kaydet");
+            f.Close();
+            Cevapla(() => MenudenAc(ana, "Yazıcı Ayarları"), y =>
+            {
+                if (!(y is YaziciSecForm)) return false;
+                var dizayn = Alan<ComboBoxEdit>(y, kutu);
+                dizayn.SelectedIndex = dizayn.Properties.Items.IndexOf(ad);
+                return Yazicilar(y, dosya, null);
+            });
+            return System.IO.Path.Combine(Dizayn.Klasor, ad + ".xml");
+        }
+
         // "Yazıcı Ayarları" keeps the waybill printer beside the invoice printer: the priced
         // waybill goes to the file typed there with its box ticked, and the window shows them
         // again, its print-to-file boxes with no text beside their labels.
@@ -759,7 +828,7 @@ namespace Tests
             });
             Assert.Equal(irsaliye, yazici);
             Assert.True(dosyaya);
-            Assert.Equal(new[] { "", "", "" }, kutular);
+            Assert.Equal(new[] { "", "", "", "", "", "" }, kutular);
         }
 
         // "Fiyatsız İrsaliye Yazdır" of the sales window prints the waybill with neither a unit

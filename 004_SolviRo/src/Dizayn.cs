@@ -168,10 +168,11 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// Loads layout dizaynAdi into ds and hands back its page options; a missing layout leaves
-        /// ds empty and the options as they are.
+        /// Loads layout dizaynAdi into ds and hands back its page options, with the lines a page
+        /// prints (as FaturaGoster does) plus one, by which the free invoice counts its pages; a
+        /// missing layout leaves ds empty and the options as they are.
         /// </summary>
-        public static void ReadDDataSet(DizDataSet ds, string dizaynAdi, ref int kolonSayisi, ref string resimYolu, ref int yatayOfset, ref int dikeyOfset,
+        public static void ReadDDataSet(DizDataSet ds, string dizaynAdi, ref int kolonSayisi, ref string resimYolu, ref int yatayOfset, ref int satirSayisi,
             ref int kartonFazlasi, ref bool ss, ref bool faturaSube, ref bool sadeceIrsaliye, ref string donukYazi)
         {
             ds.Clear();
@@ -182,7 +183,7 @@ namespace SolviRo
             kolonSayisi = Convert.ToInt32(s["KolonSayisi"]);
             resimYolu = s["ResimYolu"].ToString();
             yatayOfset = Convert.ToInt32(s["YatayOfset"]);
-            dikeyOfset = Convert.ToInt32(s["DikeyOfset"]);
+            satirSayisi = Math.Max(1, Convert.ToInt32(s["SatirSayisi"])) + 1;
             kartonFazlasi = Convert.ToInt32(s["KartonFazlasi"]);
             ss = Convert.ToBoolean(s["SS"]);
             faturaSube = Convert.ToBoolean(s["FaturaSube"]);

@@ -92,7 +92,7 @@ namespace SolviRo
             }
             if (dt == null || dt.Rows.Count == 0) return false;
 
-            string dizayn = tip == FaturaTipi.SERBESTFATURA ? Yazici.SerbestFaturaDizayn
+            string dizayn = tip == FaturaTipi.SERBESTFATURA || tip == FaturaTipi.EARSIV ? Yazici.SerbestFaturaDizayn
                 : tip == FaturaTipi.IrsaliyeGirisli ? Ayar("IrsaliyeliFaturaDizayn")
                 : !string.IsNullOrEmpty(anaBayi) ? Ayar("FaturaAnaBayiDizayn")
                 : !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("FaturaDagitimDizayn") : Ayar("FaturaBayiDizayn");

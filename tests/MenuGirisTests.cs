@@ -447,9 +447,11 @@ namespace Tests
                 Assert.Equal(90m, Convert.ToDecimal(v.GetRowCellValue(0, "gridTutar")));
                 v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             }));
+            // the slip's preview, closed, marks nothing printed
+            Cevapla(() => Tikla(gonder, "Transfer Fişi Önizle"), d => { d.Close(); return true; });
             DataRow r = Genel.baglanti.dtVeriGoster("SELECT * FROM frSubeTransfer", null, false).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { ekmek, "MERKEZ", "ANA", "SUBE2", "ANA", 20m, false },
-                new[] { r["urunMalzemeID"], r["kaynakSube"], r["kaynakDepo"], r["hedefSube"], r["hedefDepo"], r["miktar"], r["kabulOnay"] }.Select(x => x is decimal d ? (object)Convert.ToDecimal(d.ToString("0.##")) : x));
+            Assert.Equal(new object[] { ekmek, "MERKEZ", "ANA", "SUBE2", "ANA", 20m, false, false },
+                new[] { r["urunMalzemeID"], r["kaynakSube"], r["kaynakDepo"], r["hedefSube"], r["hedefDepo"], r["miktar"], r["kabulOnay"], r["yazdirildi"] }.Select(x => x is decimal d ? (object)Convert.ToDecimal(d.ToString("0.##")) : x));
 
             Giris("SUBE2");
             var kabul = (frmSubeTransferKabul)MenudenAc(ana, "Şubeden Ürün Girişi");
@@ -774,6 +776,22 @@ namespace Tests
             Assert.DoesNotContain("110,00", metin);
             Assert.DoesNotContain("120,50", metin);
             Assert.DoesNotContain("440,00", metin);
+        }
+
+        // "Fiyatlı İrsaliye Yazdır" again after a dealer's new line: the new line gets the next
+        // number, the lines printed before keep theirs, the other dealer's too.
+        [SchemaFact]
+        public void ASecondWaybillRunNumbersTheNewLineAndKeepsTheOthers()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek);
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'irsaliye'; INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'A', '7')");
+            long simit = Urun("Simit", 5m, 10m), market = Bayi("Market", ekmek, 100m);
+            Alis(bakkal, simit, 4m);
+            var ana = AnaMenu();
+            Assert.Empty(Teslimat(ana, d => { Sat(d, bakkal, ekmek, 4m); Sat(d, market, ekmek, 3m); }, irsaliye));
+            Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, simit, 2m), irsaliye));
+            Assert.Equal(new[] { "Bakkal Ekmek A7", "Bakkal Simit A9", "Market Ekmek A8" }, Genel.baglanti.dtVeriGoster("SELECT frBayiAdi, urunAdi, irsaliyeSeriNo, irsaliyeSiraNo FROM frSevkiyat WHERE satisMiktari > 0 ORDER BY frBayiAdi, urunAdi", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + r[3]));
         }
 
         // A waybill printed to the printer set in "Yazıcı Ayarları", which is not installed, says so.

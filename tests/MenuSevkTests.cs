@@ -256,7 +256,33 @@ namespace Tests
                 Cevapla(() => Tikla(f, "Fatura Kes"));
             }
             Assert.Equal("F41 F42 ", string.Concat(c.dtVeriGoster("SELECT faturaSeriNo + faturaSiraNo + ' ' AS n FROM frSevkiyat ORDER BY Servis_ID").Rows.Cast<DataRow>().Select(r => r["n"])));
-            Assert.DoesNotContain("Ekmek", File.ReadAllText(dosya, System.Text.Encoding.GetEncoding(1254)));
+            string metin = File.ReadAllText(dosya, System.Text.Encoding.GetEncoding(1254));
+            Assert.DoesNotContain("Ekmek", metin);
+            // the invoice's first print carries its date
+            Assert.Contains(bugun.ToString("dd.MM.yyyy"), metin);
+        }
+
+        // "Fatura Kes" to a printer that is not installed says so and numbers nothing: the line
+        // keeps no invoice number and the 'fatura' counter stays where it was.
+        [Fact]
+        public void AFailedInvoiceRunNumbersNothing()
+        {
+            c.Kaydet("DELETE FROM frSabitler WHERE SabitTipi = 'fatura' INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'F', '41') " +
+                "INSERT INTO frBayiFirinFabrika(firinBayi, bayiCinsiID, aktifPasif, subeKodu) VALUES('Bakkal', 1, 1, 'S1')");
+            using (var f = new YaziciSecForm())
+            {
+                f.Show();
+                Yazicilar(f, "Ofis Yazıcısı", null, dosyaya: false);
+            }
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 5, 2m);
+            using (var f = new frmFaturaKesDagitimBayi())
+            {
+                f.Show();
+                Alan<LookUpEdit>(f, "lkBayi").EditValue = "Bakkal";
+                Assert.Contains(Cevapla(() => Tikla(f, "Fatura Kes")), m => m.Contains("Yüklü yazıcı bulunamadı."));
+            }
+            Assert.Equal("", c.TekDeger("SELECT ISNULL(faturaSiraNo, '') FROM frSevkiyat"));
+            Assert.Equal("41", c.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
         }
 
         [Fact]

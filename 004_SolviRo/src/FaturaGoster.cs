@@ -33,7 +33,7 @@ namespace SolviRo
 
         /// <summary>
         /// Next series and number of a counter kept in frSabitler (deger1 series, deger2 the next
-        /// number); the stored number is advanced.
+        /// number); the caller advances the stored number once the document is printed.
         /// </summary>
         private static int SiraAl(string sabitTipi, ref string seri)
         {
@@ -44,10 +44,9 @@ namespace SolviRo
                 if (seri == "") seri = dt.Rows[0]["deger1"].ToString();
                 int.TryParse(dt.Rows[0]["deger2"].ToString(), out sira);
                 if (sira < 1) sira = 1;
-                Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = @tip", P("@sira", SqlDbType.VarChar, (sira + 1).ToString()), P("@tip", SqlDbType.VarChar, sabitTipi));
             }
             else
-                Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES(@tip, @seri, '2')", P("@tip", SqlDbType.VarChar, sabitTipi), P("@seri", SqlDbType.VarChar, seri));
+                Genel.baglanti.Kaydet("INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES(@tip, @seri, '1')", P("@tip", SqlDbType.VarChar, sabitTipi), P("@seri", SqlDbType.VarChar, seri));
             return sira;
         }
 
@@ -68,9 +67,9 @@ namespace SolviRo
         /// <summary>
         /// Prints the invoices of the deliveries chosen that have no invoice number yet: one per
         /// dealer, with the next number (Yazici.baslangicFaturaSeri / baslangicFaturaSira, also
-        /// stored in the 'fatura' counter); a preview numbers nothing. With seri and no the invoice
-        /// is reprinted. True when something was printed; an invoice the printer did not take is
-        /// told to the user.
+        /// stored in the 'fatura' counter) and date, given only when it is printed: a preview or a
+        /// failed print numbers nothing. With seri and no the invoice is reprinted. True when
+        /// something was printed; an invoice the printer did not take is told to the user.
         /// </summary>
         public static bool FaturaYazdir(string dagitimBirimi, int servisNo, string bayiAdi, string anaBayi, string seri, string no, List<int> idler,
             DateTime tarih, string tarih1, string tarih2, FaturaTipi tip, string aciklama, bool onizleme, string belgeTuru)
@@ -105,20 +104,27 @@ namespace SolviRo
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
                 DataTable fatura = bayi.CopyToDataTable();
-                if (!onizleme && fatura.Rows[0]["faturaSiraNo"].ToString() == "")
+                bool numarala = !onizleme && fatura.Rows[0]["faturaSiraNo"].ToString() == "";
+                if (numarala)
                 {
                     if (fSira < 1) fSira = SiraAl("fatura", ref fSeri);
                     foreach (DataRow r in fatura.Rows)
                     {
                         r["faturaSeriNo"] = fSeri;
                         r["faturaSiraNo"] = fSira.ToString();
+                        r["faturaTarihi"] = tarih;
+                    }
+                }
+                bool basti = Yazdir(fatura, dizayn, Ayar("FaturaYazici"), dosyaya, onizleme);
+                // the number printed is kept only when the invoice was printed
+                if (numarala && basti)
+                {
+                    foreach (DataRow r in fatura.Rows)
                         Genel.baglanti.Kaydet("UPDATE frSevkiyat SET faturaSeriNo = @seri, faturaSiraNo = @sira, faturaTarihi = @tarih WHERE Servis_ID = @id",
                             P("@seri", SqlDbType.VarChar, fSeri), P("@sira", SqlDbType.VarChar, fSira.ToString()), P("@tarih", SqlDbType.DateTime, tarih), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
-                    }
                     fSira++;
                     numaraVerildi = true;
                 }
-                bool basti = Yazdir(fatura, dizayn, Ayar("FaturaYazici"), dosyaya, onizleme);
                 yaziciYok |= !basti && !dosyaya;
                 basildi |= basti;
             }
@@ -133,8 +139,10 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// Prints the waybills of a delivery run, one per dealer; lines without a waybill number
-        /// get the next one of the 'irsaliye' counter. With seri and sira the waybill is reprinted;
+        /// Prints the waybills of a delivery run, one per dealer, of the lines without a waybill
+        /// number (those numbered keep it and are not printed again): each gets the next number of
+        /// the 'irsaliye' counter, kept only when it is printed (a preview or a failed print
+        /// numbers nothing). With seri and sira the waybill is reprinted;
         /// without miktarli it shows no price or amount. A waybill the printer did not take is told
         /// to the user. Returns the [series, number] of each numbered waybill printed (null when no
         /// line matched), the list the e-waybill sender marks.
@@ -149,7 +157,7 @@ namespace SolviRo
             else
             {
                 List<SqlParameter> p = new List<SqlParameter>();
-                string ek = siparis ? " AND siparisMiktari > 0" : " AND satisMiktari > 0";
+                string ek = siparis ? " AND siparisMiktari > 0" : " AND satisMiktari > 0 AND ISNULL(irsaliyeSiraNo, '') = ''";
                 if (!string.IsNullOrEmpty(bayiNo)) { ek += " AND frBayiNo = @bayiNo"; p.Add(P("@bayiNo", SqlDbType.BigInt, Convert.ToInt64(bayiNo))); }
                 if (!string.IsNullOrEmpty(urunAdi)) { ek += " AND urunAdi = @urunAdi"; p.Add(P("@urunAdi", SqlDbType.VarChar, urunAdi)); }
                 dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, "", "");
@@ -162,24 +170,29 @@ namespace SolviRo
             foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
             {
                 DataTable irsaliye = bayi.CopyToDataTable();
-                if (irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() == "" && !siparis)
-                {
-                    string iSeri = "";
-                    int iSira = SiraAl("irsaliye", ref iSeri);
+                bool numarala = irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() == "" && !siparis && !onizleme;
+                string iSeri = "";
+                int iSira = numarala ? SiraAl("irsaliye", ref iSeri) : 0;
+                if (numarala)
                     foreach (DataRow r in irsaliye.Rows)
                     {
                         r["irsaliyeSeriNo"] = iSeri;
                         r["irsaliyeSiraNo"] = iSira.ToString();
-                        Genel.baglanti.Kaydet("UPDATE frSevkiyat SET irsaliyeSeriNo = @seri, irsaliyeSiraNo = @sira WHERE Servis_ID = @id",
-                            P("@seri", SqlDbType.VarChar, iSeri), P("@sira", SqlDbType.VarChar, iSira.ToString()), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
                     }
-                }
                 if (!miktarli)
                     foreach (string k in new[] { "perakendeFiyati", "ondalikFiyati", "dovizFiyati", "malToplami", "iskTutari", "isk2Tutari", "kdvMatrahi", "kdvTutari",
                         "tevkifatTutari", "toplamTutar", "toplamIadeTutari", "toplamBayatIadeTutari", "dovizTutari", "tahsilatTutari" })
                         if (irsaliye.Columns.Contains(k)) irsaliye.Columns.Remove(k);
-                yaziciYok |= !Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), dosyaya, onizleme) && !dosyaya;
-                if (irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
+                bool basti = Yazdir(irsaliye, dizayn, Ayar("IrsaliyeYazici"), dosyaya, onizleme);
+                yaziciYok |= !basti && !dosyaya;
+                if (numarala && basti)
+                {
+                    foreach (DataRow r in irsaliye.Rows)
+                        Genel.baglanti.Kaydet("UPDATE frSevkiyat SET irsaliyeSeriNo = @seri, irsaliyeSiraNo = @sira WHERE Servis_ID = @id",
+                            P("@seri", SqlDbType.VarChar, iSeri), P("@sira", SqlDbType.VarChar, iSira.ToString()), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
+                    Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'irsaliye'", P("@sira", SqlDbType.VarChar, (iSira + 1).ToString()));
+                }
+                if (basti && irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
                     basilanlar.Add(new[] { irsaliye.Rows[0]["irsaliyeSeriNo"].ToString(), irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() });
             }
             if (yaziciYok) MesajKutusu.Goster("Yüklü yazıcı bulunamadı.", "Yazdır");
@@ -193,7 +206,8 @@ namespace SolviRo
         }
 
         /// <summary>
-        /// Prints the slip of the goods sent to (or, with siparis, ordered from) a branch on a day.
+        /// Prints the slip of the goods sent to (or, with siparis, ordered from) a branch on a day;
+        /// its lines are marked printed when it was printed (not by a preview).
         /// </summary>
         public static void SubeTransferYazdir(DateTime tarih, string hedefSube, long servisNo, bool onizleme, bool siparis, bool tumu = false)
         {
@@ -205,7 +219,7 @@ namespace SolviRo
             DataTable dt = Genel.baglanti.dtVeriGoster(sql + " ORDER BY t.hedefSube, u.urunAdi", p.ToArray(), false);
             if (dt == null || dt.Rows.Count == 0) return;
             foreach (var sube in dt.AsEnumerable().GroupBy(r => r["hedefSube"].ToString()))
-                if (Yazdir(sube.CopyToDataTable(), Ayar("SubeTransferKioskDizayn"), Ayar("SubeTransferYazici"), Ayar("SubeTransferDosyayaYazdir") == "1", onizleme))
+                if (Yazdir(sube.CopyToDataTable(), Ayar("SubeTransferKioskDizayn"), Ayar("SubeTransferYazici"), Ayar("SubeTransferDosyayaYazdir") == "1", onizleme) && !onizleme)
                     Genel.baglanti.Kaydet("UPDATE frSubeTransfer SET yazdirildi = 1 WHERE ID IN (" + string.Join(",", sube.Select(r => r["ID"].ToString())) + ")");
         }
 
@@ -335,7 +349,8 @@ namespace SolviRo
             }
             if (r == null || !veri.Columns.Contains(alan)) return "";
             object o = r[alan];
-            return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString();
+            // a date with no time of day prints as a date
+            return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, 2) : o is DateTime && ((DateTime)o).TimeOfDay == TimeSpan.Zero ? ((DateTime)o).ToString("dd.MM.yyyy") : o.ToString();
         }
 
         /// <summary>

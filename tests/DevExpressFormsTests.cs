@@ -159,6 +159,55 @@ namespace Tests
             Assert.Equal("42", Convert.ToString(Deger("SELECT pluNo FROM frPLU WHERE urunID = " + simit)));
         }
 
+        // "Terazi PAD İşlemleri" (frmBeldenoTeraziAktarim), a CAS LP16 scale picked, "Teraziye Fiyat
+        // Gönder": Kaşar with its PLU number reaches the scale, Simit, saved with no scale fields as
+        // the product card saves it, is left out. The test is the scale at 127.0.0.1: it answers
+        // each frame and keeps what it got.
+        [SchemaFact]
+        public void ACasScaleGetsTheProductWithAPluAndNotTheOneSavedWithout()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frPLU; DELETE FROM frUrun");
+            Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif, pluNo) VALUES('Kaşar', 'U', 80, 1, 3)");
+            Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif) VALUES('Simit', 'U', 5, 1)");
+            long kasar = Convert.ToInt64(Deger("SELECT urunID FROM frUrun WHERE urunAdi = 'Kaşar'"));
+            long terazi = Convert.ToInt64(Deger("INSERT INTO [" + VT + "Master].dbo.frTerazi(teraziIP, teraziModel, subeKodu) VALUES('127.0.0.1', 'CAS LP16', 'S1') SELECT SCOPE_IDENTITY()"));
+            var alinan = new List<string>();
+            var dinleyici = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, CAS_LP16.Port);
+            dinleyici.Start();
+            System.Net.Sockets.TcpClient baglanan = null;
+            var cas = System.Threading.Tasks.Task.Run(() =>
+            {
+                baglanan = dinleyici.AcceptTcpClient();
+                var s = baglanan.GetStream();
+                byte[] b = new byte[CAS_LP16.ReceiveLength];
+                for (int n; (n = s.Read(b, 0, b.Length)) > 0; s.Write(b, 0, 1))
+                    lock (alinan) alinan.Add(System.Text.Encoding.ASCII.GetString(b, 0, n).TrimEnd('\0'));
+            });
+            List<string> mesajlar;
+            try
+            {
+                mesajlar = Mesajlar(() =>
+                {
+                    using (var f = new DorneNo.frmBeldenoTeraziAktarim())
+                    {
+                        f.Show();
+                        Application.DoEvents();
+                        Alan<DevExpress.XtraEditors.LookUpEdit>(f, "lookTerazi").EditValue = terazi;
+                        Alan<DevExpress.XtraEditors.SimpleButton>(f, "btnFiyatGonder").PerformClick();
+                        for (DateTime son = DateTime.Now.AddSeconds(15); Alan<System.Threading.Thread>(f, "t").IsAlive && DateTime.Now < son;) Application.DoEvents();
+                        Application.DoEvents();
+                    }
+                });
+            }
+            finally
+            {
+                dinleyici.Stop();
+                baglanan?.Close();
+            }
+            Assert.Contains(mesajlar, m => m.Contains("Teraziye fiyat gönderme işlemi tamamlandı!"));
+            lock (alinan) Assert.Equal(new[] { "CMD;PLU;3", "PLU;3;" + kasar + ";Kasar" }, alinan.Select(x => string.Join(";", x.Split(';').Take(4))));
+        }
+
         // The production report (frmUretimRaporu): choosing the first and last day in the bar's
         // date editors lists the branch depot's production of those days; the menu's "PDF'e Aktar"
         // writes the list to UretimRaporu.pdf and "Yerleşimi Sıfırla" brings back the designer's columns.

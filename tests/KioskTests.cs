@@ -101,6 +101,7 @@ namespace Tests
             GlobalDegiskenler.POSLCDPortuOK = false;
             GlobalDegiskenler.ParaKasasiKullan2 = GlobalDegiskenler.PidionKullan = false;
             GlobalDegiskenler.TezgahSalonID = 0;
+            GlobalDegiskenler.kasiyerdenGeldim = false;
         }
 
         // Program.Main after the licence check, POS_? = 1: the connection (step 6), the POS branch
@@ -848,6 +849,46 @@ namespace Tests
                 return true;
             }));
             Assert.True(sayfalar.Any(s => s.Any(b => b.Text == "Gazete" && s.Any(x => x.Rect.Y == b.Rect.Y && x.Text == 15m.ToString("n2")))));
+        }
+
+        // The cashier's own reports on the sale screen: "Günlük Rapor (Kasiyer)" (of the whole day:
+        // the parameter "Günlük raporda saat" off) counts the card top-up he took in as cash and his
+        // pay-out as an expense, "Kasa Raporu (Kasiyer)" carries the opening float he typed in.
+        [Fact]
+        public void TheCashiersReportsCountHisCardTopUpPayOutAndFloat()
+        {
+            sube = "M4";
+            Ayar("POS_SubeKodu", sube);
+            c.Kaydet("INSERT INTO [" + MASTER + "].dbo.frAyarlar(parametre, deger, firmaKodu, subeKodu) VALUES('GunlukRapordaSaat', 'False', '01', 'M4')");
+            c.Kaydet("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Kartlı Müşteri', 1, 0, 'M4')");
+            Ac();
+            Pencerede("simpleButton3_Click", f => { Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = "Kartlı"; Tamam(f); });
+            Pencerede("barButtonItem10_ItemClick", f => { Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().Last().Text = "50"; Tamam(f); });
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "12,5";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            Func<string, List<DevExpress.XtraPrinting.Brick>> onizleme = ad =>
+            {
+                List<DevExpress.XtraPrinting.Brick> sayfa = null;
+                Assert.Empty(Booking.Cevapla(() => Cagir(ad, null, null), f =>
+                {
+                    if (!(f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p)) return false;
+                    sayfa = p.Document.Pages[0];
+                    f.Close();
+                    return true;
+                }));
+                return sayfa;
+            };
+            Func<List<DevExpress.XtraPrinting.Brick>, string, string> yaninda = (sayfa, baslik) =>
+                sayfa.Single(b => b.Text != baslik && b.Rect.Y == sayfa.Single(x => x.Text == baslik).Rect.Y).Text;
+            var gunluk = onizleme("barButtonItem28_ItemClick");
+            Assert.Equal(Fonksiyonlar.Yuvarla(50m, 2), yaninda(gunluk, "Nakit"));
+            Assert.Equal(Fonksiyonlar.Yuvarla(12.5m, 2), yaninda(gunluk, "Masraf"));
+            Assert.Equal(Fonksiyonlar.Yuvarla(100m, 2), yaninda(onizleme("barButtonItem12_ItemClick"), "DEVİR"));
         }
 
         // A second start of the POS on the same day finds the till's hand-over done: no second

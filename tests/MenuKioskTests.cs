@@ -383,6 +383,28 @@ namespace Tests
             Assert.Contains(Tablo(devir).Rows.Cast<DataRow>(), x => Convert.ToDecimal(x["khIslemTutari"]) == 250m && x["khPosKasa"].ToString() == "K1");
         }
 
+        // "Detaylı Kasa Raporu" of the main window for today–today, as its dialog offers the dates:
+        // the pay-out made today in "Ödeme / Masraf" is among the day's expenses.
+        [Fact]
+        public void TheDetailedTillReportOfTodayCountsTodaysPayOut()
+        {
+            var odeme = Ac(new KioskOdemeMasraf());
+            var alanlar = Tumu(odeme).OfType<TextEdit>().ToList();
+            alanlar[0].Text = "12,5";
+            alanlar[1].Text = "Gazete";
+            Tikla(odeme, "TAMAM");
+            List<DevExpress.XtraPrinting.Brick> sayfa = null;
+            Assert.Empty(Booking.Cevapla(() => Booking.MenudenAc(Ac(new frmAnaMenu()), "Detaylı Kasa Raporu"), f =>
+            {
+                if (f is frmGunlukRaporu) Tikla(f, "TAMAM");
+                else if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p) { sayfa = p.Document.Pages[0]; f.Close(); }
+                else return false;
+                return true;
+            }));
+            float y = sayfa.Single(b => b.Text == "Masraf").Rect.Y;
+            Assert.Contains(sayfa, b => b.Rect.Y == y && b.Text == Fonksiyonlar.Yuvarla(12.5m, 2));
+        }
+
         [Fact]
         public void TheCounterTotalsAreRebuiltFromTheLinesThatAreNotCancelled()
         {

@@ -233,10 +233,10 @@ namespace DorneNo.Kiosk
             this.xrBaslik.SizeF = new System.Drawing.SizeF(280F, 22F);
             this.lblTarihBaslik.Text = "Tarih";
             this.lblTarihBaslik.LocationFloat = new DevExpress.Utils.PointFloat(0F, 24F);
-            this.lblTarihBaslik.SizeF = new System.Drawing.SizeF(150F, 18F);
+            this.lblTarihBaslik.SizeF = new System.Drawing.SizeF(100F, 18F);
             this.lblTarih.Name = "lblTarih";
-            this.lblTarih.LocationFloat = new DevExpress.Utils.PointFloat(150F, 24F);
-            this.lblTarih.SizeF = new System.Drawing.SizeF(130F, 18F);
+            this.lblTarih.LocationFloat = new DevExpress.Utils.PointFloat(100F, 24F);
+            this.lblTarih.SizeF = new System.Drawing.SizeF(180F, 18F);
             this.lblTarihh.Name = "lblTarihh";
             this.lblTarihh.LocationFloat = new DevExpress.Utils.PointFloat(0F, 42F);
             this.lblTarihh.SizeF = new System.Drawing.SizeF(280F, 18F);

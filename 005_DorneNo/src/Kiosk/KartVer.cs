@@ -108,7 +108,7 @@ namespace DorneNo.Kiosk
             decimal tutar = Sayi(txtTutar.Text);
             if (MusteriID <= 0 || tutar <= 0) return false;
             DateTime simdi = DateTime.Now;
-            KasaGeliri(simdi, MusteriID, lblMusteri.Text, tutar, "Kart Tahsilat", DBNull.Value);
+            KasaGeliri(simdi, MusteriID, lblMusteri.Text, tutar, "Kart Tahsilat", Genel.User ?? "");
             long bayiCinsiID = Convert.ToInt64(Fonksiyonlar.DBValue(Genel.baglantiPOS.TekDeger("SELECT bayiCinsiID FROM frBayiFirinFabrika WHERE ID = @ID", Genel.baglantiPOS.SetParameter("@ID", SqlDbType.BigInt, MusteriID)), 0));
             new clsBakiyeIslemleriZT().AlacakDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), MusteriID, simdi.Year, simdi.Month.ToString().PadLeft(2, '0'), tutar);
             return true;
@@ -116,7 +116,7 @@ namespace DorneNo.Kiosk
 
         /// <summary>
         /// The cash income of a POS customer in the till (frKasaHareketleri): a card top-up, a coupon
-        /// sale; kasiyerAdi is the cashier's name kept with the row (DBNull: none).
+        /// sale; kasiyerAdi is the cashier's name kept with the row.
         /// </summary>
         internal static void KasaGeliri(DateTime tarih, long musteriID, string unvan, decimal tutar, string aciklama, object kasiyerAdi)
         {

@@ -23,14 +23,15 @@ namespace DorneNo.Kiosk
         {
             decimal tutar = Sayi(txtTutar.Text);
             if (tutar <= 0) return false;
-            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID) " +
-                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gider', 'Masraf', 0, @aciklama, @tutar, @aciklama, @subeKodu, @kasa, @kasiyerID)",
+            Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, kasiyerID, khKasiyerAdi) " +
+                "VALUES(@tarih, @kasa, 'POS Kasası', 'Nakit', 'Gider', 'Masraf', 0, @aciklama, @tutar, @aciklama, @subeKodu, @kasa, @kasiyerID, @kasiyerAdi)",
                 Genel.baglantiPOS.SetParameter("@tarih", SqlDbType.VarChar, Fonksiyonlar.gettrh(DateTime.Now)),
                 Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
                 Genel.baglantiPOS.SetParameter("@aciklama", SqlDbType.VarChar, txtAciklama.Text),
                 Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar),
                 Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? ""),
-                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()));
+                Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()),
+                Genel.baglantiPOS.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User ?? ""));
             return true;
         }
     }

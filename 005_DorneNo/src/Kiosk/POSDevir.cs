@@ -45,14 +45,15 @@ namespace DorneNo.Kiosk
             }
             try
             {
-                Genel.baglanti.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, khKasiyerAdi) " +
-                    "VALUES(@tarih, 'Günlük Kasa', 'Kasa', 'Nakit', 'Gider', 'POS', @kasa, @tutar, @aciklama, @subeKodu, @kasa, @kasiyer)",
+                Genel.baglanti.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiText, khIslemTutari, khAciklama, khSubeKodu, khPosKasa, khKasiyerAdi, kasiyerID) " +
+                    "VALUES(@tarih, 'Günlük Kasa', 'Kasa', 'Nakit', 'Gider', 'POS', @kasa, @tutar, @aciklama, @subeKodu, @kasa, @kasiyer, @kasiyerID)",
                     Genel.baglanti.SetParameter("@tarih", SqlDbType.VarChar, clsTarihIslemleri.tarihFormatiYapKayitIcin(DateTime.Now)),
                     Genel.baglanti.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa ?? ""),
                     Genel.baglanti.SetParameter("@tutar", SqlDbType.Decimal, tutar),
                     Genel.baglanti.SetParameter("@aciklama", SqlDbType.VarChar, txtAciklama.Text == "" ? "POS Devir" : txtAciklama.Text),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
-                    Genel.baglanti.SetParameter("@kasiyer", SqlDbType.VarChar, Genel.User));
+                    Genel.baglanti.SetParameter("@kasiyer", SqlDbType.VarChar, Genel.User),
+                    Genel.baglanti.SetParameter("@kasiyerID", SqlDbType.BigInt, KioskTezgahSatis.kasiyer_ID()));
             }
             catch (Exception ex)
             {

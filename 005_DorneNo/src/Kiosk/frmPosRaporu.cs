@@ -26,9 +26,11 @@ namespace DorneNo.Kiosk
         {
             EtiketEkle(Genel.Dil == "TR" ? "Başlangıç:" : "From:");
             dateEdit1.DateTime = DateTime.Today;
+            dateEdit1.Width = 150;
             govde.Controls.Add(dateEdit1);
             EtiketEkle(Genel.Dil == "TR" ? "Bitiş:" : "To:");
             dateEdit2.DateTime = DateTime.Today;
+            dateEdit2.Width = 150;
             govde.Controls.Add(dateEdit2);
             EtiketEkle(Genel.Dil == "TR" ? "Kasa:" : "Till:");
             comboBoxEdit1.Width = 300;
@@ -37,6 +39,7 @@ namespace DorneNo.Kiosk
             govde.Controls.Add(comboBoxEdit1);
             checkEdit1.Text = Genel.Dil == "TR" ? "Ürünleri listele" : "List products";
             checkEdit1.Checked = urunler;
+            checkEdit1.Width = 300;
             govde.Controls.Add(checkEdit1);
             if (kasiyer)
             {
@@ -51,6 +54,7 @@ namespace DorneNo.Kiosk
                 govde.Controls.Add(lookUpEdit1);
             }
             checkEdit3.Text = Genel.Dil == "TR" ? "Kişi sayısı" : "Guest count";
+            checkEdit3.Width = 300;
             govde.Controls.Add(checkEdit3);
         }
 
@@ -96,9 +100,11 @@ namespace DorneNo.Kiosk
         {
             EtiketEkle(Genel.Dil == "TR" ? "Başlangıç:" : "From:");
             dateEdit1.DateTime = DateTime.Today;
+            dateEdit1.Width = 150;
             govde.Controls.Add(dateEdit1);
             EtiketEkle(Genel.Dil == "TR" ? "Bitiş:" : "To:");
             dateEdit2.DateTime = DateTime.Today;
+            dateEdit2.Width = 150;
             govde.Controls.Add(dateEdit2);
             EtiketEkle(Genel.Dil == "TR" ? "Şube:" : "Branch:");
             comboBoxEdit1.Width = 300;
@@ -110,11 +116,14 @@ namespace DorneNo.Kiosk
             comboBoxEdit1.Text = string.IsNullOrEmpty(Genel.SubeKodu) ? "TÜM ŞUBELER" : Genel.SubeKodu;
             govde.Controls.Add(comboBoxEdit1);
             checkEdit1.Text = Genel.Dil == "TR" ? "Gün sonu yapılmış satışlar" : "Closed days' sales";
+            checkEdit1.Width = 300;
             govde.Controls.Add(checkEdit1);
         }
 
         protected override bool Tamam()
         {
+            // the report reads its end as a moment: the end day up to its last moment
+            dateEdit2.DateTime = dateEdit2.DateTime.Date.AddDays(1).AddMilliseconds(-1);
             return dateEdit1.DateTime <= dateEdit2.DateTime;
         }
     }

@@ -767,6 +767,8 @@ namespace DorneNo.Kiosk
             this.colmiktar.Name = "colmiktar";
             this.colmiktar.Visible = true;
             this.colmiktar.VisibleIndex = 1;
+            this.colmiktar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colmiktar.DisplayFormat.FormatString = "n3";
             this.colbirim.Caption = "Birim";
             this.colbirim.FieldName = "birim";
             this.colbirim.Name = "colbirim";
@@ -777,6 +779,8 @@ namespace DorneNo.Kiosk
             this.colbirimFiyat.Name = "colbirimFiyat";
             this.colbirimFiyat.Visible = true;
             this.colbirimFiyat.VisibleIndex = 3;
+            this.colbirimFiyat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colbirimFiyat.DisplayFormat.FormatString = "n2";
             this.coliskontoOrani.Caption = "İsk. %";
             this.coliskontoOrani.FieldName = "iskontoOrani";
             this.coliskontoOrani.Name = "coliskontoOrani";
@@ -787,6 +791,8 @@ namespace DorneNo.Kiosk
             this.coltutar.Name = "coltutar";
             this.coltutar.Visible = true;
             this.coltutar.VisibleIndex = 5;
+            this.coltutar.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.coltutar.DisplayFormat.FormatString = "n2";
             this.colnot.Caption = "Not";
             this.colnot.FieldName = "not";
             this.colnot.Name = "colnot";

@@ -265,22 +265,26 @@ namespace Tests
             Assert.Equal("kasa1", c.TekDeger("SELECT TOP 1 khKasiyerAdi FROM frKasaHareketleri WHERE khKasa = 'Günlük Kasa' AND khIslemKaynagiText = 'K1' ORDER BY khID DESC"));
         }
 
-        // At 1024×768 the strip above the sale grid keeps its buttons and the time box on its one
-        // line, inside the window; Çıkış closes the screen.
+        // At 1280×1024 and at 1024×768 the strip above the sale grid shows its controls on its one
+        // line, inside the window; at 1024 all but the chair box, whose 166 px find no room beside
+        // the others' 1007 px in the window's 1014. Çıkış closes the screen.
         [Fact]
-        public void TheStripsButtonsShowAt1024x768AndExitClosesTheScreen()
+        public void TheStripShowsItsControlsOnItsOneLineAndExitClosesTheScreen()
         {
             Ac();
             satis.WindowState = FormWindowState.Normal;
-            satis.Bounds = new System.Drawing.Rectangle(0, 0, 1024, 768);
-            Application.DoEvents();
-            var strip = Hepsi(satis).OfType<DevExpress.XtraEditors.SimpleButton>().Where(b => new[] { "Müşteri", "Ürün Ara", "Ödeme/Masraf", "Çıkış" }.Contains(b.Text)).ToList<Control>();
-            strip.Add(Alan<Control>("timeEdit1"));
-            Assert.Equal(5, strip.Count);
-            foreach (Control k in strip)
-                for (Control a = k.Parent; a != null; a = a.Parent)
-                    Assert.True(a.RectangleToScreen(a.ClientRectangle).Contains(k.RectangleToScreen(k.ClientRectangle)), k.Text + " / " + a.Name);
-            Calistir<object>(() => { ((Button)strip.Single(k => k.Text == "Çıkış")).PerformClick(); return null; });
+            foreach (var boy in new[] { new System.Drawing.Size(1280, 1024), new System.Drawing.Size(1024, 768) })
+            {
+                satis.Bounds = new System.Drawing.Rectangle(new System.Drawing.Point(0, 0), boy);
+                Application.DoEvents();
+                var strip = Alan<Control>("panel17").Controls.Cast<Control>().Concat(Alan<Control>("panel17Sag").Controls.Cast<Control>())
+                    .Where(k => k.Visible && (boy.Width > 1024 || k.Name != "comboBoxEdit1")).ToList();
+                Assert.Equal(boy.Width > 1024 ? 11 : 10, strip.Count);
+                foreach (Control k in strip)
+                    for (Control a = k.Parent; a != null; a = a.Parent)
+                        Assert.True(a.RectangleToScreen(a.ClientRectangle).Contains(k.RectangleToScreen(k.ClientRectangle)), k.Name + " / " + a.Name + " " + boy);
+            }
+            Calistir<object>(() => { Alan<Button>("simpleButton1").PerformClick(); return null; });
             Assert.True(satis.IsDisposed);
         }
 

@@ -957,9 +957,12 @@ namespace DorneNo.Kiosk
             // splitter1
             this.splitter1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.splitter1.Name = "splitter1";
-            // panelControl3
+            // panelControl3: the strip, the window's whole width above the sale grid and the products, so its
+            // controls, sized to their text, find room on its one line; without a border its buttons keep the
+            // 22 px height their captions are drawn in
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl3.Height = 64;
+            this.panelControl3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panelControl3.Name = "panelControl3";
             // panelControl4
             this.panelControl4.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -996,16 +999,16 @@ namespace DorneNo.Kiosk
             this.lblMasaNo.Text = "Masa";
             this.lblMasaNo.Name = "lblMasaNo";
             // lblFisTarihi
-            this.lblFisTarihi.Width = 130;
+            this.lblFisTarihi.AutoSize = true;
             this.lblFisTarihi.Name = "lblFisTarihi";
             // lblKartOkuyucu
             this.lblKartOkuyucu.Text = "Kart";
             this.lblKartOkuyucu.Name = "lblKartOkuyucu";
             // lblUnvan
-            this.lblUnvan.Width = 200;
+            this.lblUnvan.AutoSize = true;
             this.lblUnvan.Name = "lblUnvan";
             // lookUpEdit1
-            this.lookUpEdit1.Width = 150;
+            this.lookUpEdit1.Width = 130;
             this.lookUpEdit1.Name = "lookUpEdit1";
             this.lookUpEdit1.EditValueChanged += new System.EventHandler(this.lookUpEdit1_EditValueChanged);
             this.lookUpEdit1.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.lookUpEdit1_EditValueChanging);
@@ -1018,7 +1021,7 @@ namespace DorneNo.Kiosk
             this.cbSalon.Name = "cbSalon";
             this.cbSalon.SelectedValueChanged += new System.EventHandler(this.cbSalon_SelectedValueChanged);
             // dateEdit1
-            this.dateEdit1.Width = 110;
+            this.dateEdit1.Width = 95;
             this.dateEdit1.Name = "dateEdit1";
             this.dateEdit1.EditValueChanged += new System.EventHandler(this.dateEdit1_EditValueChanged);
             // timeEdit1
@@ -1027,34 +1030,33 @@ namespace DorneNo.Kiosk
             this.timeEdit1.EditValueChanged += new System.EventHandler(this.dateEdit1_EditValueChanged);
             // simpleButton3
             this.simpleButton3.Text = "Müşteri";
-            this.simpleButton3.Height = 20;
+            this.simpleButton3.Size = new System.Drawing.Size(60, 22);
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
             // simpleButton6
             this.simpleButton6.Text = "Ürün Ara";
-            this.simpleButton6.Height = 20;
+            this.simpleButton6.Size = new System.Drawing.Size(70, 22);
             this.simpleButton6.Name = "simpleButton6";
             this.simpleButton6.Click += new System.EventHandler(this.simpleButton6_Click);
             // simpleButton5
             this.simpleButton5.Text = "Ödeme/Masraf";
-            this.simpleButton5.Width = 100;
-            this.simpleButton5.Height = 20;
+            this.simpleButton5.Size = new System.Drawing.Size(100, 22);
             this.simpleButton5.Name = "simpleButton5";
             this.simpleButton5.Click += new System.EventHandler(this.simpleButton5_Click);
             // cbYazarKasa
             this.cbYazarKasa.Text = "Yazarkasa";
-            this.cbYazarKasa.Height = 20;
+            this.cbYazarKasa.Height = 22;
             this.cbYazarKasa.Name = "cbYazarKasa";
             this.cbYazarKasa.CheckedChanged += new System.EventHandler(this.checkButton1_CheckedChanged);
             // btnKisiSayisi
             this.btnKisiSayisi.Text = "Kişi Sayısı";
             this.btnKisiSayisi.Visible = false;
-            this.btnKisiSayisi.Height = 20;
+            this.btnKisiSayisi.Height = 22;
             this.btnKisiSayisi.Name = "btnKisiSayisi";
             this.btnKisiSayisi.Click += new System.EventHandler(this.btnKisiSayisi_Click);
             // simpleButton1
             this.simpleButton1.Text = "Çıkış";
-            this.simpleButton1.Height = 20;
+            this.simpleButton1.Size = new System.Drawing.Size(50, 22);
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // panelTotals
@@ -1519,8 +1521,8 @@ namespace DorneNo.Kiosk
             this.simpleButton25.Name = "simpleButton25";
             this.simpleButton25.Click += new System.EventHandler(this.simpleButton25_Click);
             this.Controls.AddRange(new System.Windows.Forms.Control[] { this.panelControl1, this.popupControlContainer1 });
-            this.panelControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.splitContainer1 });
-            this.splitContainer1.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.sccTerazi, this.splitter1, this.panelControl3, this.panelControl4, this.tableLayoutPanel2, this.panel8, this.panel7 });
+            this.panelControl1.Controls.AddRange(new System.Windows.Forms.Control[] { this.splitContainer1, this.panelControl3 });
+            this.splitContainer1.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.sccTerazi, this.splitter1, this.panelControl4, this.tableLayoutPanel2, this.panel8, this.panel7 });
             this.sccTerazi.Panel1.Controls.AddRange(new System.Windows.Forms.Control[] { this.gridControl1, this.gridControl3 });
             this.sccTerazi.Panel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.gridControl2, this.textBox2 });
             this.panelControl3.Controls.AddRange(new System.Windows.Forms.Control[] { this.panel17, this.panel17Sag });

@@ -786,6 +786,8 @@ namespace DorneNo.Kiosk
             this.coliskontoOrani.Name = "coliskontoOrani";
             this.coliskontoOrani.Visible = true;
             this.coliskontoOrani.VisibleIndex = 4;
+            this.coliskontoOrani.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.coliskontoOrani.DisplayFormat.FormatString = "n2";
             this.coltutar.Caption = "Tutar";
             this.coltutar.FieldName = "tutar";
             this.coltutar.Name = "coltutar";

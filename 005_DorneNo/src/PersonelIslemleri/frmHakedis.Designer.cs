@@ -257,10 +257,10 @@ namespace DorneNo.PersonelIslemleri
             this.bar1.DockRow = 0;
             Oge(this.barManager1, this.barEditItem1, "barEditItem1", "Başlangıç");
             this.barEditItem1.Edit = this.repositoryItemDateEdit6;
-            this.barEditItem1.Width = 100;
+            this.barEditItem1.Width = 130;
             Oge(this.barManager1, this.barEditItem2, "barEditItem2", "Bitiş");
             this.barEditItem2.Edit = this.repositoryItemDateEdit7;
-            this.barEditItem2.Width = 100;
+            this.barEditItem2.Width = 130;
             Oge(this.barManager1, this.konsolideItem, "konsolideItem", "Tüm Şubeler");
             this.konsolideItem.Edit = this.repositoryItemCheckEdit1;
             Oge(this.barManager1, this.barButtonItem4, "barButtonItem4", "Önceki Dönem");

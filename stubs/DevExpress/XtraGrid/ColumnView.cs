@@ -220,7 +220,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnChanged(GridColumn c)
         {
-            if (IsAttached && c.GridColumnUI != null) { UpdateUI(c); GridControl.Footer.Invalidate(); }
+            // (UpdateUI gives the column back its own width: a layout shares the view's width out again)
+            if (IsAttached && c.GridColumnUI != null) { UpdateUI(c); grid.PerformLayout(); GridControl.Footer.Invalidate(); }
         }
 
         internal void OnColumnEditChanged(GridColumn c)

@@ -225,6 +225,22 @@ namespace Tests
             Assert.Empty(mesajlar);
         }
 
+        // "Yazıcı Ayarları": a table printer typed on the grid's new row is kept by Kaydet pressed at once.
+        [Fact]
+        public void ATablePrinterTypedOnTheNewRowIsKeptByKaydet()
+        {
+            using (var f = Ac(new YaziciSecForm()))
+            {
+                var v = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewMasaYazicilari");
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                v.FocusedColumn = v.Columns["Yazici"];
+                v.ShowEditor();
+                v.EditingValue = "Bar";
+                Alan<SimpleButton>(f, "btnKaydet").PerformClick();
+            }
+            Assert.Contains("Bar", DorneNo.Class.NewYazici.MasaServisYazicilari.Select(m => m.Yazici));
+        }
+
         // "Kartları Çek": LOGO's current accounts and items become cards once; pulled again, they
         // are updated.
         [Fact]

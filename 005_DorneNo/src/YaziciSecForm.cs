@@ -76,11 +76,13 @@ namespace DorneNo
             foreach (MasaServisYazici m in NewYazici.MasaServisYazicilari)
                 dtMasaYazicilari.Rows.Add(m.Yazici, m.Dizayn, m.Tip, m.Merkezi);
             gridMasaYazicilari.DataSource = dtMasaYazicilari;
+            gridViewMasaYazicilari.Columns["Yazici"].Caption = "Yazıcı";
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
             gridViewMasaYazicilari.PostEditor();
+            gridViewMasaYazicilari.UpdateCurrentRow();
             NewYazici.BarkodYazici = Convert.ToString(cmbBarkodYazici.EditValue);
             NewYazici.SatisFisiYazici = Convert.ToString(cmbSatisFisiYazici.EditValue);
             NewYazici.SatisFisiDosyayaYazdir = chkSatisFisiDosyayaYazdir.Checked;

@@ -863,6 +863,34 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + r[3]));
         }
 
+        // With e-İrsaliye on, "Fiyatsız İrsaliye Yazdır" of a run and then "Fiyatlı İrsaliye Yazdır":
+        // both print the waybill under its one number, put on the e-waybill list once (the sent
+        // waybill is not marked again).
+        [SchemaFact]
+        public void ARunsUnpricedAndThenPricedWaybillPrintUnderOneNumber()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek);
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'irsaliye'; INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'A', '7')");
+            var tip = GlobalDegiskenler.EFaturaTipi;
+            GlobalDegiskenler.eIrsaliye = true;
+            GlobalDegiskenler.EFaturaTipi = CreateXML.Enums.FaturaFirma.Birlesim;
+            try
+            {
+                var ana = AnaMenu();
+                Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, ekmek, 4m), irsaliye, dugme: "Fiyatsız İrsaliye Yazdır"));
+                // the e-waybill service sends it and writes back its number
+                Calistir("UPDATE frSevkiyat SET eIrsaliyeNo = 'IRS2026000000001' WHERE eIrsaliyeNo = 'NEW'");
+                Assert.Empty(Teslimat(ana, d => { }, irsaliye));
+            }
+            finally { GlobalDegiskenler.eIrsaliye = false; GlobalDegiskenler.EFaturaTipi = tip; }
+            string[] satirlar = System.IO.File.ReadAllLines(irsaliye, System.Text.Encoding.GetEncoding(1254)).Where(s => s.Contains("Ekmek")).ToArray();
+            Assert.Equal(2, satirlar.Length);
+            Assert.DoesNotContain("440,00", satirlar[0]);
+            Assert.Contains("440,00", satirlar[1]);
+            Assert.All(satirlar, s => Assert.Contains(" A 7 ", s));
+            Assert.Equal("A7 IRS2026000000001 8", Deger("SELECT irsaliyeSeriNo + irsaliyeSiraNo + ' ' + eIrsaliyeNo FROM frSevkiyat WHERE satisMiktari > 0") + " " + Deger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'irsaliye'"));
+        }
+
         // A waybill printed to the printer set in "Yazıcı Ayarları", which is not installed, says so.
         [SchemaFact]
         public void AWaybillPrintedToAPrinterNotInstalledSaysSo()

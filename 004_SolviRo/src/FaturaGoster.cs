@@ -142,32 +142,38 @@ namespace SolviRo
         /// Prints the waybills of a delivery run, one per dealer, of the lines without a waybill
         /// number (those numbered keep it and are not printed again): each gets the next number of
         /// the 'irsaliye' counter, kept only when it is printed (a preview or a failed print
-        /// numbers nothing). With seri and sira the waybill is reprinted;
+        /// numbers nothing). A run with no such line prints its waybills again, one per dealer and
+        /// number, under the numbers they carry. With seri and sira the waybill is reprinted;
         /// without miktarli it shows no price or amount. A waybill the printer did not take is told
-        /// to the user. Returns the [series, number] of each numbered waybill printed (null when no
-        /// line matched), the list the e-waybill sender marks.
+        /// to the user. Returns the [series, number] of each numbered waybill printed, a run's copy
+        /// aside (null when no line matched), the list the e-waybill sender marks.
         /// </summary>
         public static string[,] IrsaliyeYazdir(string dagitimBirimi, string bayiNo, string urunAdi, int servisNo, bool miktarli, string seri, string sira,
             DateTime tarih, İrsaliyeTipi tip, bool siparis, bool tekSayfa, bool onizleme, string eSoftware)
         {
             DataTable dt;
+            bool kopya = false;
             if (!string.IsNullOrEmpty(sira))
                 dt = Genel.baglanti.dtVeriGoster("SELECT * FROM frSevkiyat WHERE irsaliyeSeriNo = @seri AND irsaliyeSiraNo = @sira ORDER BY servisSira, urunNO",
                     P("@seri", SqlDbType.VarChar, seri ?? ""), P("@sira", SqlDbType.VarChar, sira));
             else
             {
                 List<SqlParameter> p = new List<SqlParameter>();
-                string ek = siparis ? " AND siparisMiktari > 0" : " AND satisMiktari > 0 AND ISNULL(irsaliyeSiraNo, '') = ''";
+                string ek = siparis ? " AND siparisMiktari > 0" : " AND satisMiktari > 0";
                 if (!string.IsNullOrEmpty(bayiNo)) { ek += " AND frBayiNo = @bayiNo"; p.Add(P("@bayiNo", SqlDbType.BigInt, Convert.ToInt64(bayiNo))); }
                 if (!string.IsNullOrEmpty(urunAdi)) { ek += " AND urunAdi = @urunAdi"; p.Add(P("@urunAdi", SqlDbType.VarChar, urunAdi)); }
                 dt = Sevkiyatlar(ek, p, dagitimBirimi, "", servisNo, tarih, "", "");
+                // the lines without a waybill number; when none is left, the run's waybills again under their numbers
+                DataRow[] yeni = siparis || dt == null ? null : dt.Select("ISNULL(irsaliyeSiraNo, '') = ''");
+                kopya = yeni != null && yeni.Length == 0;
+                if (yeni != null && !kopya) dt = yeni.CopyToDataTable();
             }
             if (dt == null || dt.Rows.Count == 0) return null;
 
             List<string[]> basilanlar = new List<string[]>();
             string dizayn = !string.IsNullOrEmpty(dagitimBirimi) ? Ayar("IrsaliyeDagitimDizayn") : !string.IsNullOrEmpty(bayiNo) ? Ayar("IrsaliyeBayiDizayn") : Ayar("IrsaliyeTumuDizayn");
             bool dosyaya = Ayar("IrsaliyeDosyayaYazdir") == "1", yaziciYok = false;
-            foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"].ToString()))
+            foreach (var bayi in dt.AsEnumerable().GroupBy(r => r["frBayiNo"] + (kopya ? " " + r["irsaliyeSeriNo"] + " " + r["irsaliyeSiraNo"] : "")))
             {
                 DataTable irsaliye = bayi.CopyToDataTable();
                 bool numarala = irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() == "" && !siparis && !onizleme;
@@ -192,7 +198,7 @@ namespace SolviRo
                             P("@seri", SqlDbType.VarChar, iSeri), P("@sira", SqlDbType.VarChar, iSira.ToString()), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
                     Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'irsaliye'", P("@sira", SqlDbType.VarChar, (iSira + 1).ToString()));
                 }
-                if (basti && irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
+                if (basti && !kopya && irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
                     basilanlar.Add(new[] { irsaliye.Rows[0]["irsaliyeSeriNo"].ToString(), irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() });
             }
             if (yaziciYok) MesajKutusu.Goster("Yüklü yazıcı bulunamadı.", "Yazdır");
@@ -347,9 +353,12 @@ namespace SolviRo
                 string k = alan.Substring(4);
                 return veri.Columns.Contains(k) ? Fonksiyonlar.Yuvarla(veri.AsEnumerable().Sum(x => Convert.ToDecimal(Fonksiyonlar.DBValue(x[k], 0m))), 2) : "";
             }
-            if (r == null || !veri.Columns.Contains(alan)) return "";
-            object o = r[alan];
-            // a date with no time of day prints as a date
+            return r == null || !veri.Columns.Contains(alan) ? "" : Yazi(r[alan]);
+        }
+
+        // a value as printed: an amount rounded to 2 decimals, a date with no time of day as a date
+        private static string Yazi(object o)
+        {
             return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, 2) : o is DateTime && ((DateTime)o).TimeOfDay == TimeSpan.Zero ? ((DateTime)o).ToString("dd.MM.yyyy") : o.ToString();
         }
 
@@ -362,7 +371,7 @@ namespace SolviRo
             if (dz == null)
             {
                 foreach (DataRow r in veri.Rows)
-                    sb.AppendLine(string.Join(" ", r.ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())));
+                    sb.AppendLine(string.Join(" ", r.ItemArray.Select(Yazi)));
                 return sb.AppendLine().ToString();
             }
             foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Baslik'", "Y, X")) sb.AppendLine(Deger(veri, veri.Rows[0], a["Alan"].ToString()));
@@ -404,7 +413,7 @@ namespace SolviRo
                     float y = 10;
                     int i = ilk;
                     for (; i < veri.Rows.Count && y < e.PageBounds.Height * 25.4f / 100 - 15; i++, y += 4)
-                        yaz(string.Join(" ", veri.Rows[i].ItemArray.Select(o => o is decimal ? Fonksiyonlar.Yuvarla(o, 2) : o.ToString())), f, new RectangleF(10, y, e.PageBounds.Width * 25.4f / 100 - 20, 4), new StringFormat(StringFormatFlags.NoWrap));
+                        yaz(string.Join(" ", veri.Rows[i].ItemArray.Select(Yazi)), f, new RectangleF(10, y, e.PageBounds.Width * 25.4f / 100 - 20, 4), new StringFormat(StringFormatFlags.NoWrap));
                     return i;
                 }
             }

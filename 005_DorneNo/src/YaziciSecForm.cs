@@ -81,7 +81,6 @@ namespace DorneNo
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            gridViewMasaYazicilari.PostEditor();
             gridViewMasaYazicilari.UpdateCurrentRow();
             NewYazici.BarkodYazici = Convert.ToString(cmbBarkodYazici.EditValue);
             NewYazici.SatisFisiYazici = Convert.ToString(cmbSatisFisiYazici.EditValue);

@@ -669,7 +669,8 @@ namespace Tests
         }
 
         // The preview's page shows the invoice's lines where the page lays them out (no layout set:
-        // each line 10 mm from the left and top edges, the next 4 mm below; 100 px an inch).
+        // each line 10 mm from the left and top edges, going on over the next two lines of the font
+        // (12-14 px) as the page's width needs, the next 4 mm below its last; 100 px an inch).
         [SchemaFact]
         public void AnInvoicesPreviewShowsItsLinesWhereThePageLaysThemOut()
         {
@@ -688,9 +689,10 @@ namespace Tests
             var satirlar = Enumerable.Range(0, 200).Where(y => Enumerable.Range(0, 400).Any(x => sayfa.GetPixel(x, y).R < 128)).ToList();
             int sol = Enumerable.Range(0, 400).First(x => satirlar.Any(y => sayfa.GetPixel(x, y).R < 128));
             var ustler = satirlar.Where((y, i) => i == 0 || satirlar[i - 1] < y - 1).ToArray();
-            Assert.Equal(2, ustler.Length);
+            Assert.Equal(6, ustler.Length);
             Assert.InRange(ustler[0], 39, 44);
-            Assert.InRange(ustler[1] - ustler[0], 15, 17);
+            Assert.InRange(ustler[1] - ustler[0], 12, 14);
+            Assert.InRange(ustler[3] - ustler[2], 15, 17);
             Assert.InRange(sol, 39, 42);
             Assert.Null(hata);
         }
@@ -845,6 +847,17 @@ namespace Tests
             Assert.DoesNotContain("110,00", metin);
             Assert.DoesNotContain("120,50", metin);
             Assert.DoesNotContain("440,00", metin);
+        }
+
+        // A line sold as 0,125 prints on its waybill as frmSatis shows it, to 3 places, its amount to 2.
+        [SchemaFact]
+        public void AWaybillPrintsAQuantityToThreePlacesAndItsAmountToTwo()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek);
+            Assert.Empty(Teslimat(AnaMenu(), d => Sat(d, bakkal, ekmek, 0.125m), irsaliye));
+            string satir = System.IO.File.ReadAllLines(irsaliye, System.Text.Encoding.GetEncoding(1254)).Single(s => s.Contains("Ekmek"));
+            Assert.Contains(" 0,125 ", satir);
+            Assert.Contains(" 13,75 ", satir);
         }
 
         // "Fiyatlı İrsaliye Yazdır" again after a dealer's new line: the new line gets the next

@@ -351,15 +351,22 @@ namespace SolviRo
             if (alan.StartsWith("SUM:"))
             {
                 string k = alan.Substring(4);
-                return veri.Columns.Contains(k) ? Fonksiyonlar.Yuvarla(veri.AsEnumerable().Sum(x => Convert.ToDecimal(Fonksiyonlar.DBValue(x[k], 0m))), 2) : "";
+                return veri.Columns.Contains(k) ? Yazi(veri.AsEnumerable().Sum(x => Convert.ToDecimal(Fonksiyonlar.DBValue(x[k], 0m))), k) : "";
             }
-            return r == null || !veri.Columns.Contains(alan) ? "" : Yazi(r[alan]);
+            return r == null || !veri.Columns.Contains(alan) ? "" : Yazi(r[alan], alan);
         }
 
-        // a value as printed: an amount rounded to 2 decimals, a date with no time of day as a date
-        private static string Yazi(object o)
+        // a value of the column alan as printed: a quantity (a ...Miktari column) to 3 decimals as frmSatis shows it,
+        // another amount rounded to 2 decimals, a date with no time of day as a date
+        private static string Yazi(object o, string alan)
         {
-            return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, 2) : o is DateTime && ((DateTime)o).TimeOfDay == TimeSpan.Zero ? ((DateTime)o).ToString("dd.MM.yyyy") : o.ToString();
+            return o is decimal || o is double ? Fonksiyonlar.Yuvarla(o, alan.Contains("Miktari") ? 3 : 2) : o is DateTime && ((DateTime)o).TimeOfDay == TimeSpan.Zero ? ((DateTime)o).ToString("dd.MM.yyyy") : o.ToString();
+        }
+
+        // a row printed with no layout: its values in the table's column order
+        private static string Satir(DataRow r)
+        {
+            return string.Join(" ", r.Table.Columns.Cast<DataColumn>().Select(c => Yazi(r[c], c.ColumnName)));
         }
 
         /// <summary>
@@ -371,7 +378,7 @@ namespace SolviRo
             if (dz == null)
             {
                 foreach (DataRow r in veri.Rows)
-                    sb.AppendLine(string.Join(" ", r.ItemArray.Select(Yazi)));
+                    sb.AppendLine(Satir(r));
                 return sb.AppendLine().ToString();
             }
             foreach (DataRow a in dz.Alanlar.Select("Bolum = 'Baslik'", "Y, X")) sb.AppendLine(Deger(veri, veri.Rows[0], a["Alan"].ToString()));
@@ -393,13 +400,20 @@ namespace SolviRo
             // whatever the page unit: the texts are filled as outlines, which stand in millimetres as
             // the boxes do, clipped to their box as DrawString does (made 100 times larger and scaled
             // back, as libgdiplus rounds the letters' advances to whole units)
-            Action<string, Font, RectangleF, StringFormat> yaz = (t, f, k, sf) =>
+            Func<string, Font, RectangleF, StringFormat, System.Drawing.Drawing2D.GraphicsPath> yol = (t, f, k, sf) =>
             {
-                using (var p = new System.Drawing.Drawing2D.GraphicsPath())
+                var p = new System.Drawing.Drawing2D.GraphicsPath();
                 using (var m = new System.Drawing.Drawing2D.Matrix(0.01f, 0, 0, 0.01f, 0, 0))
                 {
                     p.AddString(t, f.FontFamily, (int)f.Style, f.SizeInPoints * 2540 / 72, new RectangleF(k.X * 100, k.Y * 100, k.Width * 100, k.Height * 100), sf);
                     p.Transform(m);
+                }
+                return p;
+            };
+            Action<string, Font, RectangleF, StringFormat> yaz = (t, f, k, sf) =>
+            {
+                using (var p = yol(t, f, k, sf))
+                {
                     var d = g.Save();
                     g.IntersectClip(k);
                     g.FillPath(Brushes.Black, p);
@@ -410,10 +424,19 @@ namespace SolviRo
             {
                 using (Font f = new Font("Courier New", 8f))
                 {
-                    float y = 10;
+                    float y = 10, h = f.GetHeight(g);
                     int i = ilk;
-                    for (; i < veri.Rows.Count && y < e.PageBounds.Height * 25.4f / 100 - 15; i++, y += 4)
-                        yaz(string.Join(" ", veri.Rows[i].ItemArray.Select(Yazi)), f, new RectangleF(10, y, e.PageBounds.Width * 25.4f / 100 - 20, 4), new StringFormat(StringFormatFlags.NoWrap));
+                    // a row longer than the page's width goes on over the next line or lines (h apart), the
+                    // next row 4 mm below its last line; a row whose last line would start past the page's
+                    // foot starts the next page
+                    for (; i < veri.Rows.Count; i++)
+                        using (var p = yol(Satir(veri.Rows[i]), f, new RectangleF(10, y, e.PageBounds.Width * 25.4f / 100 - 20, 1000), new StringFormat()))
+                        {
+                            float sonSatir = y + (Math.Max(1, (float)Math.Ceiling((p.GetBounds().Bottom - y) / h)) - 1) * h;
+                            if (sonSatir >= e.PageBounds.Height * 25.4f / 100 - 15 && i > ilk) break;
+                            g.FillPath(Brushes.Black, p);
+                            y = sonSatir + 4;
+                        }
                     return i;
                 }
             }

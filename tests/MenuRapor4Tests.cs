@@ -330,5 +330,18 @@ namespace Tests
             Assert.Equal("SI9", Listele(f, b).Single()["belgeNo"]);
             Assert.Null(hata);
         }
+
+        // Sevkiyat Raporu: its dates changed, the table filled again; the grid shows "Servis Tarihi"
+        // (VisibleIndex 0) first still.
+        [SchemaFact]
+        public void TheShipmentReportShowsTheServiceDateFirstAfterTheDatesChange()
+        {
+            Form f = MenudenAc(AnaMenu(), "Sevkiyat Raporu");
+            Alan<BarEditItem>(f, "barBslTarih").EditValue = bugun;
+            Alan<BarEditItem>(f, "barBtsTarih").EditValue = bugun;
+            DataGridView g = Alti(f).OfType<DataGridView>().Single();
+            Assert.Equal("Servis Tarihi", g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().HeaderText);
+            Assert.Null(hata);
+        }
     }
 }

@@ -282,9 +282,10 @@ namespace DevExpress.XtraGrid.Views.Base
         void ApplyColumnOrder()
         {
             var vis = OrderedVisible().ToList();
-            int i = 0;
-            foreach (var c in vis) { c.GridColumnUI.Visible = true; c.GridColumnUI.DisplayIndex = i++; }
-            foreach (GridColumn c in Columns) if (!c.Visible && c.GridColumnUI != null) { c.GridColumnUI.Visible = false; c.GridColumnUI.DisplayIndex = i++; }
+            // (Mono's grid sorts its columns by DisplayIndex, a tie in no set order, and numbers them 0..n-1 again:
+            // each column in turn put past the last one ends in its place)
+            foreach (var c in vis) { c.GridColumnUI.Visible = true; c.GridColumnUI.DisplayIndex = grid.Columns.Count; }
+            foreach (GridColumn c in Columns) if (!c.Visible && c.GridColumnUI != null) { c.GridColumnUI.Visible = false; c.GridColumnUI.DisplayIndex = grid.Columns.Count; }
             grid.PerformLayout();   // (Mono's grid shares the width out again only at a layout: the hidden columns leave their share)
             GridControl.Footer.Invalidate();
         }

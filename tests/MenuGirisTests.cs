@@ -208,6 +208,29 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "Yatay Sipariş Girişi" shows its columns band after band: the dealer's, then a column for each
+        // product of the order band, then Toplamlar; the view's visible columns go in the same order.
+        [SchemaFact]
+        public void TheHorizontalOrderSheetShowsTheDealerThenTheProductsThenTheTotals()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Alis(Bayi("Bakkal", ekmek, 4m), simit, 2.5m);
+            Giris("MERKEZ", bugun.AddDays(-1));
+            var ana = AnaMenu();
+            Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Bakkal", "Simit", 5m)));
+            Giris("MERKEZ", bugun);
+            var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
+            DataGridView g = Alti(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1")).OfType<DataGridView>().Single();
+            var basliklar = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToList();
+            Assert.Equal(new[] { "Sıra", "Dağıtım Birimi", "Servis", "Bayi Adı", "İletişim" }, basliklar.Take(5));
+            Assert.Equal(new[] { "Ekmek", "Simit" }, basliklar.Skip(5).Take(2).OrderBy(b => b));
+            Assert.Equal(new[] { "Sipariş Toplamı", "Bakiye", "Kullanıcı", "Değişme Tarihi" }, basliklar.Skip(7));
+            var v = Alan<GridView>(f, "advBandedGridView1");
+            Assert.Equal(basliklar, Enumerable.Range(0, v.VisibleColumns.Count).Select(i => v.VisibleColumns[i].GetCaption()));
+            Assert.Null(hata);
+        }
+
         // With the licence's feature 10 a double click on a dealer's line of "Yatay Sipariş Girişi"
         // opens its order lines (frmSiparisGirisi): each product of the dealer's order is listed once.
         [SchemaFact]
@@ -669,8 +692,9 @@ namespace Tests
         }
 
         // The preview's page shows the invoice's lines where the page lays them out (no layout set:
-        // each line 10 mm from the left and top edges, going on over the next two lines of the font
-        // (12-14 px) as the page's width needs, the next 4 mm below its last; 100 px an inch).
+        // each line 10 mm from the left and top edges, going on over the next two lines, a line of the
+        // font the page draws with apart, whichever font stands in for it, as the page's width needs, the next
+        // 4 mm below its last; 100 px an inch).
         [SchemaFact]
         public void AnInvoicesPreviewShowsItsLinesWhereThePageLaysThemOut()
         {
@@ -691,7 +715,17 @@ namespace Tests
             var ustler = satirlar.Where((y, i) => i == 0 || satirlar[i - 1] < y - 1).ToArray();
             Assert.Equal(6, ustler.Length);
             Assert.InRange(ustler[0], 39, 44);
-            Assert.InRange(ustler[1] - ustler[0], 12, 14);
+            // (a line of the font the page draws with, as its outlines step from one to the next, at 100 px an inch)
+            float satir;
+            using (var yazi = new System.Drawing.Font("Courier New", 8f))
+            using (System.Drawing.Drawing2D.GraphicsPath bir = new System.Drawing.Drawing2D.GraphicsPath(), iki = new System.Drawing.Drawing2D.GraphicsPath())
+            {
+                bir.AddString("X", yazi.FontFamily, 0, yazi.SizeInPoints * 10000 / 72, System.Drawing.PointF.Empty, System.Drawing.StringFormat.GenericDefault);
+                iki.AddString("X\nX", yazi.FontFamily, 0, yazi.SizeInPoints * 10000 / 72, System.Drawing.PointF.Empty, System.Drawing.StringFormat.GenericDefault);
+                satir = (iki.GetBounds().Height - bir.GetBounds().Height) / 100;
+            }
+            Assert.InRange(ustler[1] - ustler[0], satir - 1, satir + 1);
+            Assert.InRange(ustler[2] - ustler[1], satir - 1, satir + 1);
             Assert.InRange(ustler[3] - ustler[2], 15, 17);
             Assert.InRange(sol, 39, 42);
             Assert.Null(hata);

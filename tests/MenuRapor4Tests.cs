@@ -343,5 +343,18 @@ namespace Tests
             Assert.Equal("Servis Tarihi", g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().HeaderText);
             Assert.Null(hata);
         }
+
+        // Faturalar İcmali shows the invoices' columns in the order its form gives them, whatever order
+        // the form sets their places in.
+        [SchemaFact]
+        public void TheInvoiceSummaryShowsItsColumnsInItsFormsOrder()
+        {
+            Form f = MenudenAc(AnaMenu(), "Faturalar İcmali");
+            DataGridView g = Alti(f).OfType<DataGridView>().Single();
+            Assert.Equal(new[] { "Ana Bayi", "Bayi Adı", "Dağıtım Birimi", "Vergi Dairesi", "Vergi No", "TC Kimlik No", "Fatura Tarihi", "Fatura Seri No",
+                                 "Fatura Sıra No", "Toplam Tutar", "KDV Tutarı", "Toplam Yekün", "eFatura No" },
+                         g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText));
+            Assert.Null(hata);
+        }
     }
 }

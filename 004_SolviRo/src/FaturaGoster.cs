@@ -424,7 +424,12 @@ namespace SolviRo
             {
                 using (Font f = new Font("Courier New", 8f))
                 {
-                    float y = 10, h = f.GetHeight(g);
+                    float y = 10, h;
+                    // (the outlines step from a line to the next by the height libgdiplus lays the font's lines out at,
+                    // which with some fonts is not the font's GetHeight)
+                    using (var bir = yol("X", f, new RectangleF(0, 0, 100, 100), new StringFormat()))
+                    using (var iki = yol("X\nX", f, new RectangleF(0, 0, 100, 100), new StringFormat()))
+                        h = iki.GetBounds().Height - bir.GetBounds().Height;
                     int i = ilk;
                     // a row longer than the page's width goes on over the next line or lines (h apart), the
                     // next row 4 mm below its last line; a row whose last line would start past the page's

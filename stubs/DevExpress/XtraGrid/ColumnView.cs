@@ -35,8 +35,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public string PaintStyleName { get; set; }
 
         public void BeginInit() { initCount++; }
-        public void EndInit() { if (--initCount == 0 && gridControl != null && gridControl.MainView == this && !gridControl.IsInitializing) Attach(); }
+        public void EndInit()
+        {
+            if (--initCount > 0) return;
+            Built();
+            if (gridControl != null && gridControl.MainView == this && !gridControl.IsInitializing) Attach();
+        }
         internal bool IsInitializing { get { return initCount > 0 || gridControl == null || gridControl.IsInitializing; } }
+        /// <summary>Between BeginInit and EndInit, as a designer file builds the view.</summary>
+        internal bool IsBuilding { get { return initCount > 0; } }
+        internal virtual void Built() { }
         internal abstract void Attach();
         internal abstract void Detach();
 
@@ -204,12 +212,27 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal void OnColumnsCleared() { if (IsAttached) BuildColumns(); }
 
-        /// <summary>Puts column c at visible position index (an index past the end appends it) and numbers the visible columns 0..n-1.</summary>
+        /// <summary>Puts column c at visible position index (an index past the end appends it) and numbers the visible columns 0..n-1.
+        /// While the view is being built, a number set is the column's place: the columns are numbered in that order once it is built.</summary>
         void Renumber(GridColumn c, int index)
         {
+            if (IsBuilding) return;
             var vis = Columns.Cast<GridColumn>().Where(x => x.Visible && x != c).OrderBy(x => x.VisibleIndex).ThenBy(x => x.Order).ToList();
             if (c != null && c.Visible) vis.Insert(Math.Min(Math.Max(index, 0), vis.Count), c);
+            vis = Placed(vis);
             for (int i = 0; i < vis.Count; i++) vis[i].SetVisibleIndex(i);
+        }
+
+        /// <summary>The visible columns in the order the view shows them, given in their visible order.</summary>
+        internal virtual List<GridColumn> Placed(List<GridColumn> visible) { return visible; }
+
+        internal override void Built() { Renumber(null, 0); }
+
+        /// <summary>The columns' places changed otherwise than by their own numbers (a banded view's bands).</summary>
+        internal void OnColumnsPlaced()
+        {
+            Renumber(null, 0);
+            if (IsAttached) ApplyColumnOrder();
         }
 
         internal void OnColumnVisibleChanged(GridColumn c, bool byIndex = false)

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -184,8 +185,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridView : GridView
     {
-        public BandedGridView() { Bands = new GridBandCollection(); }
+        public BandedGridView() { Bands = new GridBandCollection(this); }
         public GridBandCollection Bands { get; private set; }
+
+        // The columns stand band after band, in the order of Bands, and each band's in its order (those in no band after them).
+        internal override List<GridColumn> Placed(List<GridColumn> visible)
+        {
+            var banded = Bands.SelectMany(b => b.Columns).Where(visible.Contains).Cast<GridColumn>().Distinct().ToList();
+            return banded.Concat(visible.Except(banded)).ToList();
+        }
     }
 
     public class AdvBandedGridView : BandedGridView { }
@@ -199,7 +207,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         readonly GridBand band;
         internal BandedGridColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
+        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); band.View?.OnColumnsPlaced(); }
     }
 
     public class GridBand
@@ -211,10 +219,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; }
         public object Tag { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        internal BandedGridView View { get; set; }
     }
 
-    public class GridBandCollection : List<GridBand>
+    public class GridBandCollection : System.Collections.ObjectModel.Collection<GridBand>
     {
-        public new void AddRange(IEnumerable<GridBand> bands) { base.AddRange(bands); }
+        readonly BandedGridView view;
+        internal GridBandCollection(BandedGridView view) { this.view = view; }
+        public void AddRange(IEnumerable<GridBand> bands) { foreach (var b in bands) Add(b); }
+        protected override void InsertItem(int index, GridBand band) { band.View = view; base.InsertItem(index, band); view.OnColumnsPlaced(); }
     }
 }

@@ -57,10 +57,20 @@ namespace Tests
                 v.UpdateCurrentRow();
                 sayfa.Close();
             }
-            DataTable dt = Alan<PisirmeDataSet>(MenudenAc(ana, "Depo Durum Raporu"), "pisirmeDataSet").DepoDurumu;
+            Form f = MenudenAc(ana, "Depo Durum Raporu");
+            DataTable dt = Alan<PisirmeDataSet>(f, "pisirmeDataSet").DepoDurumu;
             DataRow r = dt.Rows.Cast<DataRow>().Single(x => Convert.ToInt64(x["urunID"]) == lavas);
             Assert.Equal(17m, Convert.ToDecimal(r["miktar"]));
             Assert.Equal(new[] { 12m, 5m }, dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("__miktar")).Select(c => Convert.ToDecimal(r[c])).OrderByDescending(x => x));
+            // Each depot's code stands over the header of its own Miktar column (the one holding its remainder).
+            var grid = Alti(f).OfType<DataGridView>().Single();
+            foreach (var (depo, kalan) in new[] { ("ANA", 12m), ("YAN", 5m) })
+            {
+                string alan = dt.Columns.Cast<DataColumn>().Single(c => c.ColumnName.EndsWith("__miktar") && Convert.ToDecimal(r[c]) == kalan).ColumnName;
+                var baslik = grid.RectangleToScreen(grid.GetColumnDisplayRectangle(grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == alan).Index, false));
+                var bant = Alti(grid.Parent).OfType<Label>().Where(l => l.Visible && l.Text == depo).Select(l => l.Parent.RectangleToScreen(l.Bounds)).Single();
+                Assert.True(bant.Left <= baslik.Left && bant.Right >= baslik.Right && bant.Bottom <= baslik.Top, depo + ": " + bant + " " + baslik);
+            }
             Assert.True(hata == null, hata);
         }
 

@@ -194,6 +194,47 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             var banded = Bands.SelectMany(b => b.Columns).Where(visible.Contains).Cast<GridColumn>().Distinct().ToList();
             return banded.Concat(visible.Except(banded)).ToList();
         }
+
+        // The bands' captions: a strip over the grid's column headers, a label over each captioned band's columns shown.
+        Panel strip;
+
+        internal override void Attach()
+        {
+            base.Attach();
+            if (!IsAttached) return;
+            if (strip == null)
+            {
+                var g = GridControl.Grid;
+                // (added last, it is docked first: above the grid that fills the rest)
+                strip = new Panel { Dock = DockStyle.Top, Height = g.ColumnHeadersHeight };
+                GridControl.Controls.Add(strip);
+                g.Layout += (s, e) => PlaceCaptions();
+                g.Scroll += (s, e) => PlaceCaptions();
+                g.ColumnWidthChanged += (s, e) => PlaceCaptions();
+                g.ColumnDisplayIndexChanged += (s, e) => PlaceCaptions();
+            }
+            PlaceCaptions();
+        }
+
+        internal override void Detach() { base.Detach(); if (strip != null) strip.Visible = false; }
+
+        void PlaceCaptions()
+        {
+            if (!IsAttached || GridControl.MainView != this) return;
+            var g = GridControl.Grid;
+            var bands = Bands.Where(b => !string.IsNullOrEmpty(b.Caption)).ToList();
+            strip.Visible = bands.Count > 0;
+            while (strip.Controls.Count < bands.Count) strip.Controls.Add(new Label { BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleCenter });
+            for (int i = 0; i < strip.Controls.Count; i++)
+            {
+                // (Mono gives a column out of sight no width)
+                var r = i >= bands.Count ? Rectangle.Empty : bands[i].Columns.Where(c => c.Visible && g.Columns.Contains(c.GridColumnUI))
+                    .Select(c => g.GetColumnDisplayRectangle(c.GridColumnUI.Index, false)).Where(x => x.Width > 0)
+                    .Aggregate(Rectangle.Empty, (a, x) => a.IsEmpty ? x : Rectangle.Union(a, x));
+                strip.Controls[i].Visible = r.Width > 0;
+                if (r.Width > 0) { strip.Controls[i].Text = bands[i].Caption; strip.Controls[i].SetBounds(r.X, 0, r.Width, strip.Height); }
+            }
+        }
     }
 
     public class AdvBandedGridView : BandedGridView { }

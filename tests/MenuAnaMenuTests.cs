@@ -226,7 +226,7 @@ namespace Tests
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr d, uint dugme, bool basili, UIntPtr gecikme);
 
         /// <summary>A click of the mouse's left button at this point of the screen, as the X server hands it to the window on top there.</summary>
-        static void FareTikla(System.Drawing.Point nokta)
+        internal static void FareTikla(System.Drawing.Point nokta)
         {
             IntPtr d = XOpenDisplay(IntPtr.Zero);
             XTestFakeMotionEvent(d, -1, nokta.X, nokta.Y, UIntPtr.Zero);

@@ -208,6 +208,102 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        /// <summary>"Yatay Sipariş Girişi" of today, Bakkal's orders taken yesterday (Ekmek 10, Simit 5) in its line; the view and Bakkal.</summary>
+        GridView YataySiparis(out long bakkal)
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            bakkal = Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
+            Alis(bakkal, Urun("Simit", 3m, 1m), 2.5m);
+            DateTime gun = bugun;
+            Giris("MERKEZ", gun.AddDays(-1));
+            var ana = AnaMenu();
+            Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Bakkal", "Simit", 5m)));
+            Giris("MERKEZ", gun);
+            return Alan<GridView>(MenudenAc(ana, "Yatay Sipariş Girişi"), "advBandedGridView1");
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr ad);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr d);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XFlush(IntPtr d);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern byte XKeysymToKeycode(IntPtr d, UIntPtr tus);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr d, uint kod, bool basili, UIntPtr gecikme);
+
+        /// <summary>
+        /// A click on the first row's cell of the view's column (when one is given), then the keys pressed one by one ("\t" Tab,
+        /// "\r" Enter, "\x1b" Escape) as the X server hands them to the window, each handled as Application.Run's loop handles it:
+        /// DoEvents hands no key to its control's PreProcessControlMessage (a dialog key to ProcessDialogKey first), so the filter does.
+        /// </summary>
+        static void Tusla(string tuslar, GridColumn sutun = null)
+        {
+            if (sutun != null)
+            {
+                DataGridView g = Alti(sutun.View.GridControl).OfType<DataGridView>().Single();
+                var r = g.GetCellDisplayRectangle(sutun.GridColumnUI.Index, 0, false);
+                MenuAnaMenuTests.FareTikla(g.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+            }
+            var onisleme = new Onisleme();
+            Application.AddMessageFilter(onisleme);
+            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            foreach (char t in tuslar)
+            {
+                uint kod = XKeysymToKeycode(d, (UIntPtr)(t == '\t' ? 0xff09u : t == '\r' ? 0xff0du : t == '\x1b' ? 0xff1bu : t));
+                XTestFakeKeyEvent(d, kod, true, UIntPtr.Zero);
+                XTestFakeKeyEvent(d, kod, false, UIntPtr.Zero);
+                XFlush(d);
+                for (int i = 0; i < 15; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            }
+            XCloseDisplay(d);
+            Application.RemoveMessageFilter(onisleme);
+        }
+
+        class Onisleme : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                var c = m.Msg >= 0x100 && m.Msg <= 0x106 ? Control.FromHandle(m.HWnd) : null;
+                return c != null && c.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+            }
+        }
+
+        // "Yatay Sipariş Girişi" typed into as a user types: a click on Bakkal's cell of the first product, 3, Tab, 1,5, Enter
+        // leave 3 and 1,5 in the two products' columns, side by side, both saved; Enter moves on to the next column (the view's
+        // EnterMoveNextColumn).
+        [SchemaFact]
+        public void TabAndEnterTypedIntoTheHorizontalOrderSheetMoveOnToTheNextColumn()
+        {
+            GridView v = YataySiparis(out long bakkal);
+            var urunler = v.VisibleColumns.Cast<GridColumn>().Where(c => c.Caption == "Ekmek" || c.Caption == "Simit").ToList();
+            Assert.Empty(Cevapla(() => Tusla("3\t1,5\r", urunler[0])));
+            Assert.Equal(new[] { "3,000", "1,500" }, urunler.Select(c => v.GetRowCellDisplayText(0, c)));
+            Assert.Equal("siparisToplami", v.FocusedColumn.FieldName);
+            Assert.Equal(new[] { 3m, 1.5m }, urunler.Select(c => Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bakkal + " AND urunAdi = '" + c.Caption + "'")));
+            Assert.Null(hata);
+        }
+
+        // "abc" typed as Bakkal's order of Ekmek on "Yatay Sipariş Girişi", then Enter: the grid's box refuses it, nothing
+        // throws, the editor keeps the text to be mended; Escape drops it, and the cell shows and keeps its order.
+        [SchemaFact]
+        public void ATextTypedAsAnOrderOfTheHorizontalOrderSheetIsRefused()
+        {
+            GridView v = YataySiparis(out long bakkal);
+            var ekmek = v.VisibleColumns.Cast<GridColumn>().Single(c => c.Caption == "Ekmek");
+            var kutular = new List<string>();
+            Cevapla(() => Tusla("abc\r", ekmek), d =>
+            {
+                // (Mono's message box paints its text, which it keeps in msgbox_text)
+                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
+                kutular.Add(d.Text + ": " + metin);
+                d.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal("abc", v.ActiveEditor?.Text);
+            Tusla("\x1b");
+            Assert.Equal("10,000", v.GetRowCellDisplayText(0, ekmek));
+            Assert.Equal(10m, Ondalik("SELECT SUM(siparisMiktari) FROM frSevkiyat WHERE frBayiNo = " + bakkal + " AND urunAdi = 'Ekmek'"));
+            Assert.Null(hata);
+        }
+
         // "Yatay Sipariş Girişi" shows its columns band after band: the dealer's, then a column for each
         // product of the order band, then Toplamlar; the view's visible columns go in the same order.
         [SchemaFact]

@@ -580,7 +580,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Opens the repository item's own editor over a cell (ButtonEdit buttons, lookups, date pickers...).</summary>
         void OpenEditor(int row, GridColumn c, RepositoryItem item)
         {
-            CloseActiveEditor(true);
+            if (!CloseActiveEditor(true)) return;
             var ed = item.CreateEditor();
             ed.EditValue = GetRowCellValue(row, c);
             ed.IsModified = false;
@@ -590,18 +590,52 @@ namespace DevExpress.XtraGrid.Views.Base
             EventHandler changed = (s, e) => { if (s == ed) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, c, ed.EditValue)); };
             item.EditValueChanged += changed;
             ed.Disposed += (s, e) => item.EditValueChanged -= changed;
-            ed.KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Enter) { e.Handled = true; if (CloseActiveEditor(true)) grid.Focus(); }
-                else if (e.KeyCode == Keys.Escape) { e.Handled = true; CloseActiveEditor(false); grid.Focus(); }
-            };
+            ed.KeyDown += (s, e) => { if (EditKey(e.KeyData)) e.Handled = true; };
             ed.Leave += (s, e) => CloseActiveEditor(true);
             grid.Controls.Add(ed);
             ed.Focus();
             RaiseShownEditor();
         }
 
-        /// <summary>Closes the in-place editor; with post, a changed value is validated (ValidatingEditor) and written to the row.</summary>
+        /// <summary>Enter, Tab and Shift+Tab end the in-place editor, keeping its value; Tab and Shift+Tab then focus the next and the
+        /// previous column shown, Enter too with EnterMoveNextColumn (on the grid's own cells as well). Escape drops the editor's value.
+        /// A value refused keeps the editor open. True when the key was taken.</summary>
+        bool EditKey(Keys k)
+        {
+            bool tab = k == Keys.Tab || k == (Keys.Shift | Keys.Tab), next = k == Keys.Enter && EnterMovesNextColumn;
+            if (activeEditor == null)
+            {
+                if (!next) return false;
+                if (!grid.IsCurrentCellInEditMode || grid.EndEdit()) MoveFocus(true);
+                return true;
+            }
+            if (k == Keys.Escape) { CloseActiveEditor(false); grid.Focus(); return true; }
+            if (!tab && k != Keys.Enter) return false;
+            if (!CloseActiveEditor(true)) return true;
+            grid.Focus();
+            if (tab || next) MoveFocus(k != (Keys.Shift | Keys.Tab));
+            return true;
+        }
+
+        internal virtual bool EnterMovesNextColumn { get { return false; } }
+
+        /// <summary>Focuses the next (previous) column shown; past the row's last (first) one, the next (previous) row's first (last).</summary>
+        void MoveFocus(bool forward)
+        {
+            var vis = OrderedVisible().ToList();
+            int i = vis.IndexOf(FocusedColumn) + (forward ? 1 : -1), r = FocusedRowHandle + (forward ? 1 : -1);
+            if (i < 0 || i >= vis.Count)
+            {
+                if (!InRange(r)) return;
+                FocusedRowHandle = r;
+                if (FocusedRowHandle != r) return;
+                i = forward ? 0 : vis.Count - 1;
+            }
+            FocusedColumn = vis[i];
+        }
+
+        /// <summary>Closes the in-place editor; with post, a changed value is validated (ValidatingEditor) and written to the row.
+        /// A value the column cannot hold is refused: the user is told, the row keeps its value and the editor stays open with it (false).</summary>
         bool CloseActiveEditor(bool post)
         {
             var ed = activeEditor;
@@ -615,6 +649,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     ValidatingEditor(this, ve);
                     value = ve.Value;
                 }
+                if (!Fits(activeColumn, value))
+                {
+                    MessageBox.Show(GridControl?.FindForm(), "Geçersiz değer: " + ed.Text, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    ed.Focus();
+                    return false;
+                }
                 activeEditor = null;
                 SetRowCellValue(activeRow, activeColumn, value);
             }
@@ -622,6 +662,15 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Controls.Remove(ed);
             ed.Dispose();
             return true;
+        }
+
+        /// <summary>Whether the column's field can hold the value (typed text in a number column cannot).</summary>
+        bool Fits(GridColumn c, object value)
+        {
+            var t = c.IsUnbound ? null : Prop(c.FieldName)?.PropertyType;
+            if (t == null || value == null || value is DBNull || t.IsInstanceOfType(value)) return true;
+            try { Convert.ChangeType(value, Nullable.GetUnderlyingType(t) ?? t, CultureInfo.CurrentCulture); return true; }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return false; }
         }
 
         public void AddNewRow()
@@ -869,6 +918,15 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += (s, e) => { if (Active && !posting) SyncFocus(); };
             g.DataError += (s, e) => { e.ThrowException = false; };
             g.AddedNewRow = item => newItem = item;
+            g.ViewKey = k => Active && EditKey(k);
+            g.TypedChar = ch =>
+            {
+                // (an editor whose text is not typed into takes none)
+                if (!Active || !(activeEditor is TextEdit te) || char.IsControl(ch) || te.Properties.ReadOnly || (te.Properties as RepositoryItemButtonEdit)?.TextEditStyle > TextEditStyles.Standard) return false;
+                te.SelectAll();
+                te.SelectedText = ch.ToString();
+                return true;
+            };
             g.EditingControlShowing += (s, e) =>
             {
                 if (!Active) return;

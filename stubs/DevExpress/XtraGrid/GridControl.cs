@@ -76,8 +76,12 @@ namespace DevExpress.XtraGrid
             if (f != null) { f.Closing -= PostOnClosing; f.Closing += PostOnClosing; }
         }
 
-        // The edited row is posted as the form closes (before its FormClosing code), while the grid is whole.
-        void PostOnClosing(object sender, CancelEventArgs e) { if (!IsDisposed) (mainView as ColumnView)?.UpdateCurrentRow(); }
+        // The edited row is posted as the form closes (before its FormClosing code), while the grid is whole;
+        // a value its editor refuses keeps the form open, the editor holding it to be mended or dropped.
+        void PostOnClosing(object sender, CancelEventArgs e)
+        {
+            if (!IsDisposed && mainView is ColumnView v && !v.UpdateCurrentRow() && v.ActiveEditor != null) e.Cancel = true;
+        }
 
         // Disposal lets go of the view first: Mono's grid clears its rows as it is disposed, which would leave (post) the edited row.
         protected override void Dispose(bool disposing)
@@ -106,7 +110,20 @@ namespace DevExpress.XtraGrid
         internal Func<int, int, bool> LeavingRow;
         /// <summary>Called with the row added to the list when the new row becomes current.</summary>
         internal Action<object> AddedNewRow;
+        /// <summary>Called with a key before the grid acts on it (Tab, Enter, Escape...); true when the view took it.</summary>
+        internal Func<Keys, bool> ViewKey;
+        /// <summary>Called with a character typed on the grid; true when the view's own editor took it.</summary>
+        internal Func<char, bool> TypedChar;
         bool leaving;
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return ViewKey != null && ViewKey(e.KeyData) || base.ProcessDataGridViewKey(e); }
+
+        // A key typed on a cell opens the view's own editor (at its WM_KEYDOWN); the character it types (WM_CHAR, sent
+        // to the grid) is the editor's, as Mono's grid hands it on to its own editing control.
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            return m.Msg == 0x102 && TypedChar != null && TypedChar((char)m.WParam.ToInt32()) || base.ProcessKeyEventArgs(ref m);
+        }
 
         // Mono's grid adds a row to the list (AddNew) when its new row becomes current, also while its rows lag behind a
         // list just filled, then cancels it on any move, even to another cell of the row, and adds the next. Here the added

@@ -52,6 +52,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool AllowUserToAddRows { get { return Editable && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False; } }
         internal override bool AllowUserToDeleteRows { get { return Editable && OptionsBehavior.AllowDeleteRows == DefaultBoolean.True; } }
         internal override bool ShowFooter { get { return OptionsView.ShowFooter; } }
+        internal override bool EnterMovesNextColumn { get { return OptionsNavigation.EnterMoveNextColumn; } }
 
         internal override void ApplyOptions()
         {

@@ -915,7 +915,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { return CommitRow(from); } finally { posting = false; }
             };
             g.RowValidating += (s, e) => { if (Active && !CommitRow(e.RowIndex, true)) e.Cancel = true; };
-            g.CurrentCellChanged += (s, e) => { if (Active && !posting) SyncFocus(); };
+            g.CurrentCellChanged += (s, e) =>
+            {
+                if (!Active || posting) return;
+                var cur = g.CurrentCell;
+                SyncFocus();
+                // A handler that moved the focus on (a form skipping a cell that takes no value) leaves Mono's grid selecting
+                // the cell it first moved to: once the move is done, the cell it ended on is the one selected.
+                if (g.CurrentCell != cur && g.IsHandleCreated) g.BeginInvoke(new MethodInvoker(() => { if (g.CurrentCell != null) { g.ClearSelection(); g.CurrentCell.Selected = true; } }));
+            };
             g.DataError += (s, e) => { e.ThrowException = false; };
             g.AddedNewRow = item => newItem = item;
             g.ViewKey = k => Active && EditKey(k);

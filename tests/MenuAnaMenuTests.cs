@@ -220,8 +220,8 @@ namespace Tests
             }
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr ad);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr d);
+        [System.Runtime.InteropServices.DllImport("libX11")] internal static extern IntPtr XOpenDisplay(IntPtr ad);
+        [System.Runtime.InteropServices.DllImport("libX11")] internal static extern int XCloseDisplay(IntPtr d);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr d, int ekran, int x, int y, UIntPtr gecikme);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr d, uint dugme, bool basili, UIntPtr gecikme);
 

@@ -222,8 +222,6 @@ namespace Tests
             return Alan<GridView>(MenudenAc(ana, "Yatay Sipariş Girişi"), "advBandedGridView1");
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr ad);
-        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr d);
         [System.Runtime.InteropServices.DllImport("libX11")] static extern int XFlush(IntPtr d);
         [System.Runtime.InteropServices.DllImport("libX11")] static extern byte XKeysymToKeycode(IntPtr d, UIntPtr tus);
         [System.Runtime.InteropServices.DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr d, uint kod, bool basili, UIntPtr gecikme);
@@ -243,7 +241,7 @@ namespace Tests
             }
             var onisleme = new Onisleme();
             Application.AddMessageFilter(onisleme);
-            IntPtr d = XOpenDisplay(IntPtr.Zero);
+            IntPtr d = MenuAnaMenuTests.XOpenDisplay(IntPtr.Zero);
             foreach (char t in tuslar)
             {
                 uint kod = XKeysymToKeycode(d, (UIntPtr)(t == '\t' ? 0xff09u : t == '\r' ? 0xff0du : t == '\x1b' ? 0xff1bu : t));
@@ -252,7 +250,7 @@ namespace Tests
                 XFlush(d);
                 for (int i = 0; i < 15; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
             }
-            XCloseDisplay(d);
+            MenuAnaMenuTests.XCloseDisplay(d);
             Application.RemoveMessageFilter(onisleme);
         }
 
@@ -309,20 +307,12 @@ namespace Tests
         [SchemaFact]
         public void TheHorizontalOrderSheetShowsTheDealerThenTheProductsThenTheTotals()
         {
-            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
-            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
-            Alis(Bayi("Bakkal", ekmek, 4m), simit, 2.5m);
-            Giris("MERKEZ", bugun.AddDays(-1));
-            var ana = AnaMenu();
-            Cevapla(() => Booking2.Siparis(ana, ("Bakkal", "Ekmek", 10m), ("Bakkal", "Simit", 5m)));
-            Giris("MERKEZ", bugun);
-            var f = (frmYataySiparis)MenudenAc(ana, "Yatay Sipariş Girişi");
-            DataGridView g = Alti(Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1")).OfType<DataGridView>().Single();
+            GridView v = YataySiparis(out _);
+            DataGridView g = Alti(v.GridControl).OfType<DataGridView>().Single();
             var basliklar = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToList();
             Assert.Equal(new[] { "Sıra", "Dağıtım Birimi", "Servis", "Bayi Adı", "İletişim" }, basliklar.Take(5));
             Assert.Equal(new[] { "Ekmek", "Simit" }, basliklar.Skip(5).Take(2).OrderBy(b => b));
             Assert.Equal(new[] { "Sipariş Toplamı", "Bakiye", "Kullanıcı", "Değişme Tarihi" }, basliklar.Skip(7));
-            var v = Alan<GridView>(f, "advBandedGridView1");
             Assert.Equal(basliklar, Enumerable.Range(0, v.VisibleColumns.Count).Select(i => v.VisibleColumns[i].GetCaption()));
             Assert.Null(hata);
         }

@@ -27,12 +27,19 @@ namespace DorneNo
         /// <summary>
         /// Amount columns: shown as numbers with two decimals.
         /// </summary>
-        public static void Tutarlar(params GridColumn[] kolonlar)
+        public static void Tutarlar(params GridColumn[] kolonlar) { Sayilar("n2", kolonlar); }
+
+        /// <summary>
+        /// Quantity columns: shown as numbers with three decimals.
+        /// </summary>
+        public static void Miktarlar(params GridColumn[] kolonlar) { Sayilar("N3", kolonlar); }
+
+        static void Sayilar(string bicim, GridColumn[] kolonlar)
         {
             foreach (GridColumn c in kolonlar)
             {
                 c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c.DisplayFormat.FormatString = "n2";
+                c.DisplayFormat.FormatString = bicim;
             }
         }
 

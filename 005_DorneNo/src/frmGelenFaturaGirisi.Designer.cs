@@ -433,7 +433,8 @@ namespace DorneNo
             Kolon(this.gridFatura, this.colkdvDahil, "colkdvDahil", "kdvDahil", "KDV Dahil", false, false);
             Kolon(this.gridFatura, this.coliade, "coliade", "iade", "İade", false, false);
             Kolon(this.gridFatura, this.colSertifika, "colSertifika", "Sertifika", "Sertifika", false, true);
-            Tutarlar(this.coladet2birim, this.coladet, this.colbirimFiyat, this.coltutar,
+            Miktarlar(this.coladet2birim, this.coladet);
+            Tutarlar(this.colbirimFiyat, this.coltutar,
                 this.colisk1Tutari, this.colisk1liTutar, this.colisk2Tutari, this.colisk2liTutar, this.colisk3Tutari, this.colisk3liTutar,
                 this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar);
             Toplam(this.coltutar, this.coliskTutari, this.coliskliTutar, this.colkdvTutari, this.colkdvliTutar);

@@ -419,7 +419,8 @@ namespace DorneNo
             Kolon(this.gridFatura, this.colcreateUser, "colcreateUser", "createUser", "Oluşturan", false, false);
             Kolon(this.gridFatura, this.colchangeDate, "colchangeDate", "changeDate", "Değiştirme Tarihi", false, false);
             Kolon(this.gridFatura, this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false);
-            Tutarlar(this.colsatisMiktari2Birim, this.colsatisMiktari, this.colondalikFiyati, this.coldovizKuru,
+            Miktarlar(this.colsatisMiktari2Birim, this.colsatisMiktari);
+            Tutarlar(this.colondalikFiyati, this.coldovizKuru,
                 this.coldovizFiyati, this.coldovizTutari, this.colmalToplami, this.coliskTutari, this.colisk2Tutari, this.colkdvMatrahi, this.colkdvTutari,
                 this.coltevkifatTutari, this.coltoplamTutar);
             Toplam(this.colmalToplami, this.coliskTutari, this.colkdvMatrahi, this.colkdvTutari, this.coltevkifatTutari, this.coltoplamTutar);

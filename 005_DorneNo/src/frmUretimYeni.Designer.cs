@@ -187,10 +187,11 @@ namespace DorneNo
             Kolon(this.gridUretim, this.colchangeUser, "colchangeUser", "changeUser", "Değiştiren", false, false, 70);
             Kolon(this.gridUretim, this.colchangeDate, "colchangeDate", "changeDate", "Değişiklik Tarihi", false, false, 70);
             // the sheet's quantities and amounts; the row order, ids, dates and users are shown as they are
-            Tutarlar(this.colDunden, this.coluretimMiktari, this.colDisaridan, this.colSubeden, this.coldepodan, this.colIade,
+            Miktarlar(this.colDunden, this.coluretimMiktari, this.colDisaridan, this.colSubeden, this.coldepodan, this.colIade,
                 this.colaractanIade, this.colDisariya, this.colSubeye, this.coldepoya, this.colToptan, this.colaracaYuklenen, this.colSoforAcigi,
                 this.coluretimPersonel, this.coluretimBedelsiz, this.coluretimFire, this.coluretimBayat, this.coluretimEldeKalan,
-                this.gridTeraziSatis, this.coluretimTezgah, this.coluretimBirimFiyat, this.colTezgahKasasi, this.colPOSKasasi);
+                this.gridTeraziSatis, this.coluretimTezgah);
+            Tutarlar(this.coluretimBirimFiyat, this.colTezgahKasasi, this.colPOSKasasi);
             this.gridUretim.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridUretim_RowUpdated);
             this.gridUretim.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanged);
             this.gridUretim.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridUretim_CellValueChanging);

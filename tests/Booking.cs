@@ -160,6 +160,13 @@ namespace Tests
             return Enumerable.Range(0, v.RowCount).Single(i => Convert.ToString(v.GetRowCellValue(i, alan)) == Convert.ToString(deger));
         }
 
+        /// <summary>The caption and text of a box of Mono's MessageBox ("Hata: Geçersiz değer: abc"); null for another window.</summary>
+        public static string Kutu(Form d)
+        {
+            // (Mono's message box paints its text, which it keeps in msgbox_text)
+            return d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin ? d.Text + ": " + metin : null;
+        }
+
         /// <summary>
         /// Runs a job while the dialogs it opens are answered: a message box gets its default button
         /// (its cancel button with hayir; its text kept), any other new window is handed to cevap

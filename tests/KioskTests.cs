@@ -808,6 +808,44 @@ namespace Tests
             Assert.Equal(kasiyer1, Convert.ToInt64(teslim["kasiyerID"]));
         }
 
+        // "Kasa Teslim" typed into with the keys: a click on the cash row's type, Tab, abc as its amount, Enter: the grid's box
+        // refuses it once; the focus moved to the note below and back to the amount brings no box, the amount keeps its text.
+        [Fact]
+        public void ATextTypedAsTheCashHandedOverIsRefusedOnce()
+        {
+            Ac();
+            var kutular = new List<string>();
+            string metin = null;
+            DevExpress.XtraGrid.Views.Grid.GridView v = null;
+            Booking.Cevapla(() => Cagir("barButtonItem15_ItemClick", null, null), f =>
+            {
+                if (Booking.Kutu(f) is string kutu)
+                {
+                    kutular.Add(kutu);
+                    // (a box shown again drops the text, so that the window closes)
+                    if (kutular.Count > 1) v.HideEditor();
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                }
+                if (!(f is KioskKasaTeslim)) return false;
+                v = Booking.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                f.BeginInvoke((Action)(() =>
+                {
+                    MenuGirisTests.Tusla("\tabc\r", v.Columns["aciklama"]);
+                    var not = Booking.Alan<DevExpress.XtraEditors.TextEdit>(f, "textEdit1");
+                    MenuAnaMenuTests.FareTikla(not.PointToScreen(new System.Drawing.Point(5, not.Height / 2)));
+                    var ed = v.ActiveEditor;
+                    if (ed != null) MenuAnaMenuTests.FareTikla(ed.PointToScreen(new System.Drawing.Point(5, ed.Height / 2)));
+                    metin = v.ActiveEditor?.Text;
+                    MenuGirisTests.Tusla("\x1b");
+                    Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "KAPAT").PerformClick();
+                }));
+                return true;
+            });
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal("abc", metin);
+        }
+
         // "POS Raporu" on the sale screen with "Ürünleri listele" ticked: under the title in its
         // header each figure of the preview stands beside its caption, and each product sold stands
         // on a line of the product list with its quantity and amount.

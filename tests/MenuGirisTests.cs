@@ -231,7 +231,7 @@ namespace Tests
         /// "\r" Enter, "\x1b" Escape) as the X server hands them to the window, each handled as Application.Run's loop handles it:
         /// DoEvents hands no key to its control's PreProcessControlMessage (a dialog key to ProcessDialogKey first), so the filter does.
         /// </summary>
-        static void Tusla(string tuslar, GridColumn sutun = null)
+        internal static void Tusla(string tuslar, GridColumn sutun = null)
         {
             if (sutun != null)
             {
@@ -288,9 +288,8 @@ namespace Tests
             var kutular = new List<string>();
             Cevapla(() => Tusla("abc\r", ekmek), d =>
             {
-                // (Mono's message box paints its text, which it keeps in msgbox_text)
-                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
-                kutular.Add(d.Text + ": " + metin);
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
                 d.DialogResult = DialogResult.OK;
                 return true;
             });
@@ -599,9 +598,8 @@ namespace Tests
                 v.FocusedRowHandle = 0;
             }, d =>
             {
-                // (Mono's message box paints its text, which it keeps in msgbox_text)
-                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
-                kutular.Add(d.Text + ": " + metin);
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
                 d.DialogResult = DialogResult.No;
                 return true;
             });

@@ -591,7 +591,7 @@ namespace DevExpress.XtraGrid.Views.Base
             item.EditValueChanged += changed;
             ed.Disposed += (s, e) => item.EditValueChanged -= changed;
             ed.KeyDown += (s, e) => { if (EditKey(e.KeyData)) e.Handled = true; };
-            ed.Leave += (s, e) => CloseActiveEditor(true);
+            ed.Leave += (s, e) => CloseActiveEditor(true, true);
             grid.Controls.Add(ed);
             ed.Focus();
             RaiseShownEditor();
@@ -635,8 +635,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Closes the in-place editor; with post, a changed value is validated (ValidatingEditor) and written to the row.
-        /// A value the column cannot hold is refused: the user is told, the row keeps its value and the editor stays open with it (false).</summary>
-        bool CloseActiveEditor(bool post)
+        /// A value the column cannot hold is refused: the row keeps its value and the editor stays open with it (false). The user is
+        /// told when he ends the edit; the focus only leaving the editor (quiet: to the box itself, another window, a scroll) tells nothing.</summary>
+        bool CloseActiveEditor(bool post, bool quiet = false)
         {
             var ed = activeEditor;
             if (ed == null) return true;
@@ -651,8 +652,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 if (!Fits(activeColumn, value))
                 {
-                    MessageBox.Show(GridControl?.FindForm(), "Geçersiz değer: " + ed.Text, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    ed.Focus();
+                    if (!quiet) { Refuse(ed.Text); ed.Focus(); }
                     return false;
                 }
                 activeEditor = null;
@@ -663,6 +663,9 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.Dispose();
             return true;
         }
+
+        /// <summary>Tells the user that the text typed cannot be the cell's value.</summary>
+        void Refuse(string text) { MessageBox.Show(GridControl?.FindForm(), "Geçersiz değer: " + text, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error); }
 
         /// <summary>Whether the column's field can hold the value (typed text in a number column cannot).</summary>
         bool Fits(GridColumn c, object value)
@@ -890,7 +893,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void Hook(GridDataView g)
         {
             GridControl.Footer.Paint += PaintFooter;
-            g.Scroll += (s, e) => { CloseActiveEditor(true); GridControl.Footer.Invalidate(); };
+            g.Scroll += (s, e) => { CloseActiveEditor(true, true); GridControl.Footer.Invalidate(); };
             g.CellClick += (s, e) =>
             {
                 var c = ColumnOf(e.ColumnIndex);

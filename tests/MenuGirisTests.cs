@@ -764,6 +764,32 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "abc" typed as a free invoice line's quantity (a cell the grid's own text box edits), then Tab: the grid's box refuses it
+        // once, the line keeps its quantity; Escape drops the text, and 0,125 typed next lands, shown to three places, and is saved.
+        [SchemaFact]
+        public void ATextTypedAsTheQuantityOfAFreeInvoiceLineIsRefusedOnce()
+        {
+            long kafe = SerbestFatura(out _);
+            Form f = MenudenAc(AnaMenu(), "Satış Faturası Düzenleme");
+            GridView v = Alan<GridView>(f, "gridFatura");
+            var kutular = new List<string>();
+            Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tusla("abc\t", v.Columns["satisMiktari"]); }, d =>
+            {
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
+                d.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal(3m, v.GetRowCellValue(0, "satisMiktari"));
+            Tusla("\x1b");
+            Assert.Empty(Cevapla(() => Tusla("0,125\t")));
+            Assert.Equal("0,125", v.GetRowCellDisplayText(0, "satisMiktari"));
+            v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            Assert.Equal(0.125m, Ondalik("SELECT satisMiktari FROM frSevkiyat WHERE frBayiNo = " + kafe));
+            Assert.Null(hata);
+        }
+
         // What a free sales invoice needs: the branch's series SF from 500, the product Pasta sold
         // by the branch and the dealer Kafe, which buys it at 90.
         static long SerbestFatura(out long pasta)

@@ -928,6 +928,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (g.CurrentCell != cur && g.IsHandleCreated) g.BeginInvoke(new MethodInvoker(() => { if (g.CurrentCell != null) { g.ClearSelection(); g.CurrentCell.Selected = true; } }));
             };
             g.DataError += (s, e) => { e.ThrowException = false; };
+            // A text in the grid's own text box that its column cannot hold is refused as the editor's is: the row keeps its value, the cell its text.
+            g.TextFits = quiet =>
+            {
+                var c = Active && g.CurrentCell != null ? ColumnOf(g.CurrentCell.ColumnIndex) : null;
+                string text = g.EditingControl?.Text;
+                if (c == null || text == "" || Fits(c, text)) return true;
+                if (!quiet) { Refuse(text); g.Focus(); }
+                return false;
+            };
             g.AddedNewRow = item => newItem = item;
             g.ViewKey = k => Active && EditKey(k);
             g.TypedChar = ch =>

@@ -77,10 +77,10 @@ namespace DevExpress.XtraGrid
         }
 
         // The edited row is posted as the form closes (before its FormClosing code), while the grid is whole;
-        // a value its editor refuses keeps the form open, the editor holding it to be mended or dropped.
+        // a value its editor (or the grid's own text box) refuses keeps the form open, the editor holding it to be mended or dropped.
         void PostOnClosing(object sender, CancelEventArgs e)
         {
-            if (!IsDisposed && mainView is ColumnView v && !v.UpdateCurrentRow() && v.ActiveEditor != null) e.Cancel = true;
+            if (!IsDisposed && mainView is ColumnView v && !v.UpdateCurrentRow() && v.IsEditing) e.Cancel = true;
         }
 
         // Disposal lets go of the view first: Mono's grid clears its rows as it is disposed, which would leave (post) the edited row.
@@ -116,7 +116,16 @@ namespace DevExpress.XtraGrid
         internal Func<char, bool> TypedChar;
         bool leaving;
 
-        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return ViewKey != null && ViewKey(e.KeyData) || base.ProcessDataGridViewKey(e); }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return ViewKey != null && ViewKey(e.KeyData) || e.KeyData == Keys.Enter && !EndEdit() || base.ProcessDataGridViewKey(e); }
+
+        /// <summary>Called before the edit of the grid's own text box ends (quiet: only the focus leaves the grid); false when its text
+        /// cannot be the cell's value, which keeps the edit: Mono's grid, failing to end it, would post the row (a new one is lost).</summary>
+        internal Func<bool, bool> TextFits;
+
+        // The edit ends when asked (EndEdit), with Enter, as a cell is clicked or moved to and as the focus leaves the grid: each asks the view first.
+        public new bool EndEdit() { return !IsCurrentCellInEditMode || (TextFits == null || TextFits(false)) && base.EndEdit(); }
+        protected override void OnMouseDown(MouseEventArgs e) { if (EndEdit()) base.OnMouseDown(e); }
+        protected override void OnLeave(EventArgs e) { if (!IsCurrentCellInEditMode || TextFits == null || TextFits(true)) base.OnLeave(e); }
 
         // A key typed on a cell opens the view's own editor (at its WM_KEYDOWN); the character it types (WM_CHAR, sent
         // to the grid) is the editor's, as Mono's grid hands it on to its own editing control.
@@ -151,6 +160,7 @@ namespace DevExpress.XtraGrid
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             var cur = CurrentCellAddress;
+            if ((columnIndex != cur.X || rowIndex != cur.Y) && !EndEdit()) return false;
             if (!leaving && LeavingRow != null && cur.Y >= 0 && rowIndex != cur.Y)
             {
                 leaving = true;

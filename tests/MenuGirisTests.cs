@@ -231,7 +231,7 @@ namespace Tests
         /// "\r" Enter, "\x1b" Escape) as the X server hands them to the window, each handled as Application.Run's loop handles it:
         /// DoEvents hands no key to its control's PreProcessControlMessage (a dialog key to ProcessDialogKey first), so the filter does.
         /// </summary>
-        static void Tusla(string tuslar, GridColumn sutun = null)
+        internal static void Tusla(string tuslar, GridColumn sutun = null)
         {
             if (sutun != null)
             {
@@ -288,9 +288,8 @@ namespace Tests
             var kutular = new List<string>();
             Cevapla(() => Tusla("abc\r", ekmek), d =>
             {
-                // (Mono's message box paints its text, which it keeps in msgbox_text)
-                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
-                kutular.Add(d.Text + ": " + metin);
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
                 d.DialogResult = DialogResult.OK;
                 return true;
             });
@@ -599,9 +598,8 @@ namespace Tests
                 v.FocusedRowHandle = 0;
             }, d =>
             {
-                // (Mono's message box paints its text, which it keeps in msgbox_text)
-                if (!(d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(d) is string metin)) return false;
-                kutular.Add(d.Text + ": " + metin);
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
                 d.DialogResult = DialogResult.No;
                 return true;
             });
@@ -763,6 +761,32 @@ namespace Tests
                 Genel.baglanti.dtVeriGoster("SELECT s.frBayiAdi, s.faturaSeriNo, s.faturaSiraNo, u.urunAdi, s.satisMiktari, s.ondalikFiyati, s.malToplami, s.kdvTutari, s.toplamTutar FROM frSevkiyat s JOIN frUrun u ON u.urunID = s.urunNO WHERE s.frBayiNo = " + kafe + " ORDER BY u.urunAdi", null, false)
                 .Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(0, 4).Select(i => r[i].ToString().Trim()).Concat(Enumerable.Range(4, 5).Select(i => Convert.ToDecimal(r[i]).ToString("0.##"))))));
             Assert.Equal(398m, Ondalik("SELECT SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + kafe));
+            Assert.Null(hata);
+        }
+
+        // "abc" typed as a free invoice line's quantity (a cell the grid's own text box edits), then Tab: the grid's box refuses it
+        // once, the line keeps its quantity; Escape drops the text, and 0,125 typed next lands, shown to three places, and is saved.
+        [SchemaFact]
+        public void ATextTypedAsTheQuantityOfAFreeInvoiceLineIsRefusedOnce()
+        {
+            long kafe = SerbestFatura(out _);
+            Form f = MenudenAc(AnaMenu(), "Satış Faturası Düzenleme");
+            GridView v = Alan<GridView>(f, "gridFatura");
+            var kutular = new List<string>();
+            Cevapla(() => { FaturaSatirlari(f, kafe, ("Pasta", 3m)); Tusla("abc\t", v.Columns["satisMiktari"]); }, d =>
+            {
+                if (!(Kutu(d) is string kutu)) return false;
+                kutular.Add(kutu);
+                d.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal(3m, v.GetRowCellValue(0, "satisMiktari"));
+            Tusla("\x1b");
+            Assert.Empty(Cevapla(() => Tusla("0,125\t")));
+            Assert.Equal("0,125", v.GetRowCellDisplayText(0, "satisMiktari"));
+            v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            Assert.Equal(0.125m, Ondalik("SELECT satisMiktari FROM frSevkiyat WHERE frBayiNo = " + kafe));
             Assert.Null(hata);
         }
 

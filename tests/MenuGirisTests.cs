@@ -386,6 +386,40 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With the licence's feature 10, "Bayi Sevkiyat Listesi": a click on the second dealer's Nakit Tahsilat, 7, Tab save the
+        // collection, and the list filled again keeps the focus in that dealer's row, on the next column shown (Çek Tahsilat).
+        [SchemaFact]
+        public void TabAfterACollectionInTheDealerListMovesOnInTheSameRow()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Bayi("Bakkal", ekmek, 4m);
+            Bayi("Büfe", ekmek, 4m);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var sevkiyat = SevkiyatAc(AnaMenu());
+                object bayi = null, odak = null;
+                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
+                {
+                    if (!(d is frmBayiSevkiyatListesi)) return false;
+                    GridView l = Alan<GridView>(d, "gridSatis");
+                    DataGridView g = Alti(l.GridControl).OfType<DataGridView>().Single();
+                    var r = g.GetCellDisplayRectangle(l.Columns["tahsilatTutari"].GridColumnUI.Index, 1, false);
+                    MenuAnaMenuTests.FareTikla(g.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+                    bayi = l.GetRowCellValue(1, "frBayiNo");
+                    Tusla("7\t");
+                    odak = l.FocusedRowHandle + " " + l.FocusedColumn.Caption;
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal("1 Çek Tahsilat", odak);
+                Assert.Equal(7m, Ondalik("SELECT SUM(tahsilatTutari) FROM frSevkiyat WHERE frBayiNo = " + bayi));
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
         // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
         // with what was left from the day before, what was made and the waste typed in; the
         // counter stock and its cash are worked out from them, and leaving the row saves the line.

@@ -603,34 +603,36 @@ namespace DevExpress.XtraGrid.Views.Base
         bool EditKey(Keys k)
         {
             bool tab = k == Keys.Tab || k == (Keys.Shift | Keys.Tab), next = k == Keys.Enter && EnterMovesNextColumn;
+            var at = grid.CurrentCellAddress;
             if (activeEditor == null)
             {
                 if (!next) return false;
-                if (!grid.IsCurrentCellInEditMode || grid.EndEdit()) MoveFocus(true);
+                if (!grid.IsCurrentCellInEditMode || grid.EndEdit()) MoveFocus(at, true);
                 return true;
             }
             if (k == Keys.Escape) { CloseActiveEditor(false); grid.Focus(); return true; }
             if (!tab && k != Keys.Enter) return false;
             if (!CloseActiveEditor(true)) return true;
             grid.Focus();
-            if (tab || next) MoveFocus(k != (Keys.Shift | Keys.Tab));
+            if (tab || next) MoveFocus(at, k != (Keys.Shift | Keys.Tab));
             return true;
         }
 
         internal virtual bool EnterMovesNextColumn { get { return false; } }
 
-        /// <summary>Focuses the next (previous) column shown; past the row's last (first) one, the next (previous) row's first (last).</summary>
-        void MoveFocus(bool forward)
+        /// <summary>Focuses the next (previous) column shown after the grid's cell at (the one edited, its row by its place: a value
+        /// posted may fill the rows again, which moves the focus); past the row's last (first) one, the next (previous) row's first (last).</summary>
+        void MoveFocus(Point at, bool forward)
         {
             var vis = OrderedVisible().ToList();
-            int i = vis.IndexOf(FocusedColumn) + (forward ? 1 : -1), r = FocusedRowHandle + (forward ? 1 : -1);
+            int i = vis.IndexOf(ColumnOf(at.X)) + (forward ? 1 : -1), r = at.Y;
             if (i < 0 || i >= vis.Count)
             {
+                r += forward ? 1 : -1;
                 if (!InRange(r)) return;
-                FocusedRowHandle = r;
-                if (FocusedRowHandle != r) return;
                 i = forward ? 0 : vis.Count - 1;
             }
+            if (r != grid.CurrentCellAddress.Y) { FocusedRowHandle = r; if (FocusedRowHandle != r) return; }
             FocusedColumn = vis[i];
         }
 

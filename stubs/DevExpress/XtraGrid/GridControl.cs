@@ -146,18 +146,18 @@ namespace DevExpress.XtraGrid
             if (e.RowIndex < RowCount && e.ColumnIndex < ColumnCount) base.OnCellLeave(e);
         }
 
-        // The row is posted before the move starts: a sorted source that moves the posted row
-        // then resets the rows while no move is under way.
+        // The row is posted, and a cell left in its row ends its edit, before the move starts: a sorted source that moves
+        // the posted row, or a form that fills its rows again as a value changes, then resets the rows while no move is under way.
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             var cur = CurrentCellAddress;
-            if (!leaving && LeavingRow != null && cur.Y >= 0 && rowIndex != cur.Y)
+            if (!leaving && LeavingRow != null && cur.Y >= 0 && (rowIndex != cur.Y || columnIndex != cur.X && IsCurrentCellInEditMode))
             {
                 leaving = true;
                 try
                 {
                     if (IsCurrentCellInEditMode && !EndEdit()) return false;
-                    if (!LeavingRow(cur.Y, rowIndex)) return false;
+                    if (rowIndex != cur.Y && !LeavingRow(cur.Y, rowIndex)) return false;
                 }
                 finally { leaving = false; }
                 if (rowIndex >= RowCount || columnIndex >= ColumnCount) return false;

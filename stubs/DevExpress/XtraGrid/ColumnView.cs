@@ -673,15 +673,25 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return false; }
         }
 
+        // A new row is being started (InitNewRow): an AddNewRow meanwhile (its handler's) adds no second row, as in DevExpress.
+        bool startingRow;
+
         public void AddNewRow()
         {
-            if (!(list is IBindingList bl) || !bl.AllowNew) return;
+            if (startingRow || !(list is IBindingList bl) || !bl.AllowNew) return;
             object item = bl.AddNew();
             int h = list.IndexOf(item);
             if (h < 0) h = list.Count - 1;
             dirtyItems.Add(item);
             FocusedRowHandle = h;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            StartRow(h);
+        }
+
+        void StartRow(int h)
+        {
+            startingRow = true;
+            try { InitNewRow?.Invoke(this, new InitNewRowEventArgs(h)); }
+            finally { startingRow = false; }
         }
 
         /// <summary>A value typed into the new item row makes its row a data row (InitNewRow), posted when it is left.</summary>
@@ -691,7 +701,7 @@ namespace DevExpress.XtraGrid.Views.Base
             addingItem = newItem;
             newItem = null;
             grid.AllowUserToAddRows = AllowUserToAddRows;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(RowCount - 1));
+            StartRow(RowCount - 1);
         }
 
         /// <summary>A new item row left untouched leaves nothing in the list.</summary>

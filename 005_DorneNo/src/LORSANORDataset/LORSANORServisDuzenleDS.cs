@@ -14,7 +14,7 @@ namespace DorneNo.LORSANORDataset
 
         public partial class frServisDuzenlemeDataTable : TipliTablo<frServisDuzenlemeRow>
         {
-            public frServisDuzenlemeDataTable() : base("frServisDuzenleme", "ID:long*, frBayiFirinFabrikaID:long, bayiAdi:string, frDagitimBirimiID:long, dagitimBirimiAdi:string, servisNo:int, subeKodu:string, gecerlilikBaslangicTarihi:string, gecerlilikBitisTarihi:string, transferID:long") { }
+            public frServisDuzenlemeDataTable() : base("frServisDuzenleme", "ID:long*, frBayiFirinFabrikaID:long, bayiAdi:string, frDagitimBirimiID:long, dagitimBirimiAdi:string, servisNo:int, subeKodu:string, gecerlilikBaslangicTarihi:DateTime, gecerlilikBitisTarihi:DateTime, transferID:long") { }
         }
 
         public partial class frServisDuzenlemeRow : DataRow

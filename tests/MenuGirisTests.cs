@@ -231,7 +231,7 @@ namespace Tests
         /// "\r" Enter, "\x1b" Escape) as the X server hands them to the window, each handled as Application.Run's loop handles it:
         /// DoEvents hands no key to its control's PreProcessControlMessage (a dialog key to ProcessDialogKey first), so the filter does.
         /// </summary>
-        static void Tusla(string tuslar, GridColumn sutun = null)
+        internal static void Tusla(string tuslar, GridColumn sutun = null)
         {
             if (sutun != null)
             {

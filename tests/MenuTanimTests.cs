@@ -188,6 +188,44 @@ namespace Tests
             Assert.Equal("Veli Gıda", Alan<Control>(bayi, "txtUnvan").Text);
         }
 
+        /// <summary>The routes of the branch (frServisDuzenleme): number, start and end of each.</summary>
+        static List<object[]> Servisler()
+        {
+            return Genel.baglanti.dtVeriGoster("SELECT servisNo, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi FROM frServisDuzenleme", null, false).Rows.Cast<DataRow>().Select(r => r.ItemArray).ToList();
+        }
+
+        // Servis Düzenleme: a route number typed into the grid's new row (7, Enter) starts one route,
+        // from today for two years as the window starts it, saved once as the window is closed.
+        [SchemaFact]
+        public void ARouteTypedIntoTheNewRowOfServisDuzenlemeIsSavedOnce()
+        {
+            Calistir("DELETE FROM frServisDuzenleme");
+            var f = MenudenAc(AnaMenu(), "Servis Düzenleme");
+            Assert.Empty(Cevapla(() => { MenuGirisTests.Tusla("7\r", Izgara(f).Columns["servisNo"]); f.Close(); }));
+            Assert.Equal(new[] { new object[] { 7, DateTime.Today, DateTime.Today.AddYears(2) } }, Servisler());
+            Assert.Equal(Genel.SubeKodu, Deger("SELECT subeKodu FROM frServisDuzenleme"));
+            Assert.Null(hata);
+        }
+
+        // Servis Düzenleme: a route's number changed in place (11, Enter) is saved as the window is
+        // closed, its dates kept, and the dealer's product is put on the day's sheet under route 11.
+        [SchemaFact]
+        public void ARoutesNumberChangedInServisDuzenlemeIsSaved()
+        {
+            Calistir("DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat");
+            var ana = AnaMenu();
+            DagitimBirimi(ana, "ARAÇ 5");
+            BayiKarti(ana, "Servis Bakkalı", "Servis Gıda", "ARAÇ 5");
+            long bakkal = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Servis Bakkalı'"));
+            Alis(bakkal, Kart(ana, false, "Servis Ekmeği"), 4m);
+            object[] rota = Servisler().Single();
+            var f = MenudenAc(ana, "Servis Düzenleme");
+            Assert.Empty(Cevapla(() => { MenuGirisTests.Tusla("11\r", Izgara(f).Columns["servisNo"]); f.Close(); }));
+            Assert.Equal(new[] { new object[] { 11, rota[1], rota[2] } }, Servisler());
+            Assert.Equal("Servis Ekmeği", Deger("SELECT urunAdi FROM frSevkiyat WHERE servisNo = 11 AND frBayiNo = " + bakkal));
+            Assert.Null(hata);
+        }
+
         // Sabit Değerler keeps each value under the kind picked: a value changed in the grid is
         // updated in place (FrSabitler.update, the kind kept), a deleted one is gone, another kind's
         // values are not listed.

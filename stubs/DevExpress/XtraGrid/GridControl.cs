@@ -150,11 +150,9 @@ namespace DevExpress.XtraGrid
 
         // Mono's grid keeps the current cell's address when its list is emptied, and leaves that cell
         // (a row no longer there) when its data source is taken away: a cell that is gone is not left.
-        // A cell whose row was taken out of the grid under it (the new item row's, posted and taken back
-        // as Mono's EndEdit ends the list's edit on a text it cannot parse) has no column: index -1.
         protected override void OnCellLeave(DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0 && e.RowIndex < RowCount && e.ColumnIndex < ColumnCount) base.OnCellLeave(e);
+            if (e.RowIndex < RowCount && e.ColumnIndex < ColumnCount) base.OnCellLeave(e);
         }
 
         // The row is posted, and a cell left in its row ends its edit, before the move starts: a sorted source that moves

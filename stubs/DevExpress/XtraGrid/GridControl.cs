@@ -166,7 +166,6 @@ namespace DevExpress.XtraGrid
                 leaving = true;
                 try
                 {
-                    if (IsCurrentCellInEditMode && !EndEdit()) return false;
                     if (!LeavingRow(cur.Y, rowIndex)) return false;
                 }
                 finally { leaving = false; }

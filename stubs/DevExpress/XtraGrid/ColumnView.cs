@@ -607,7 +607,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (activeEditor == null)
             {
                 if (!next) return false;
-                if (!grid.IsCurrentCellInEditMode || grid.EndEdit()) MoveFocus(at, true);
+                if (grid.EndEdit()) MoveFocus(at, true);
                 return true;
             }
             if (k == Keys.Escape) { CloseActiveEditor(false); grid.Focus(); return true; }
@@ -733,7 +733,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool UpdateCurrentRow()
         {
             if (!CloseActiveEditor(true)) return false;
-            if (grid != null && grid.IsCurrentCellInEditMode && !grid.EndEdit()) return false;
+            if (grid != null && !grid.EndEdit()) return false;
             return CommitRow(FocusedRowHandle);
         }
 

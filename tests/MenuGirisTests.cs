@@ -419,6 +419,34 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // With the licence's feature 10, "Bayi Sevkiyat Listesi": a dealer's Nakit Tahsilat 4, Enter, then changed to 6, Enter,
+        // leave the dealer's credit 6 higher than before the first: the amount stored before is taken off.
+        [SchemaFact]
+        public void ACollectionChangedInTheDealerListMovesTheDealersCreditByTheDifference()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long bakkal = Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
+            string alacak = "SELECT ISNULL(SUM(bPeriod13ToplamAlacak), 0) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal;
+            decimal once = Ondalik(alacak);
+            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
+            try
+            {
+                var sevkiyat = SevkiyatAc(AnaMenu());
+                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
+                {
+                    if (!(d is frmBayiSevkiyatListesi)) return false;
+                    GridColumn tahsilat = Alan<GridView>(d, "gridSatis").Columns["tahsilatTutari"];
+                    Tusla("4\r", tahsilat);
+                    Tusla("6\r", tahsilat);
+                    d.Close();
+                    return true;
+                });
+                Assert.Equal(6m, Ondalik(alacak) - once);
+            }
+            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+            Assert.Null(hata);
+        }
+
         // The day's production sheet ("Günlük Üretimler"): the branch depot's products are listed
         // with what was left from the day before, what was made and the waste typed in; the
         // counter stock and its cash are worked out from them, and leaving the row saves the line.

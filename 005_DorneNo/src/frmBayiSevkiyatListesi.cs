@@ -781,6 +781,8 @@ namespace DorneNo
                         Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, _servisNo),
                         Genel.baglanti.SetParameter("@dagitimBirimi", SqlDbType.NVarChar, _dagitimBirimi.ToString()) }));
 
+                _eskiTahsilat = Convert.ToDecimal(Fonksiyonlar.DBValue(Genel.baglanti.TekDeger("SELECT tahsilatTutari FROM frSevkiyat WHERE Servis_ID = @servisId",
+                    new SqlParameter[] { Genel.baglanti.SetParameter("@servisId", SqlDbType.BigInt, servisId) }), 0));
                 clsBakiye.AlacakDonemTutarEksilt("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _eskiTahsilat);
 
                 if (gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["tahsilatTutari"]).ToString().Contains('*'))

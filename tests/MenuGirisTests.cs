@@ -824,6 +824,21 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "Terazi PAD İşlemleri": 55 typed as a product's shelf life (a cell the grid's own text box edits) and dropped with Escape
+        // leaves the keyboard on the grid: a click on the product's department code, then 7 and Enter typed there, land in the cell.
+        [SchemaFact]
+        public void AfterEscapeInThePluGridAClickAndAValueTypedLand()
+        {
+            Calistir("DELETE FROM frPLU; DELETE FROM frUrun");
+            Urun("Kaşar", 80m, 1m);
+            GridView v = Alan<GridView>(MenudenAc(AnaMenu(), "Terazi PAD İşlemleri"), "gridPluEslestir");
+            object raf = v.GetRowCellValue(0, "rafOmru");
+            Assert.Empty(Cevapla(() => { Tusla("55\x1b", v.Columns["rafOmru"]); Tusla("7\r", v.Columns["departmanKodu"]); }));
+            Assert.Equal(raf, v.GetRowCellValue(0, "rafOmru"));
+            Assert.Equal(7, v.GetRowCellValue(0, "departmanKodu"));
+            Assert.Null(hata);
+        }
+
         // What a free sales invoice needs: the branch's series SF from 500, the product Pasta sold
         // by the branch and the dealer Kafe, which buys it at 90.
         static long SerbestFatura(out long pasta)

@@ -116,7 +116,8 @@ namespace DevExpress.XtraGrid
         internal Func<char, bool> TypedChar;
         bool leaving;
 
-        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return ViewKey != null && ViewKey(e.KeyData) || e.KeyData == Keys.Enter && !EndEdit() || base.ProcessDataGridViewKey(e); }
+        // Escape drops the edit of the grid's own text box and focuses the grid, as Mono's EndEdit does (its CancelEdit leaves the focus to the box it takes away).
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { return ViewKey != null && ViewKey(e.KeyData) || e.KeyData == Keys.Enter && !EndEdit() || e.KeyData == Keys.Escape && IsCurrentCellInEditMode && CancelEdit() && Focus() || base.ProcessDataGridViewKey(e); }
 
         /// <summary>Called before the edit of the grid's own text box ends (quiet: only the focus leaves the grid); false when its text
         /// cannot be the cell's value, which keeps the edit: Mono's grid, failing to end it, would post the row (a new one is lost).</summary>

@@ -247,6 +247,24 @@ namespace Tests
             Assert.True(haftalik.Checked);
         }
 
+        // The main window's nav bar: the active group's buttons lie below the group headers, so
+        // after a click on "Günlük İşlemler" a click on the middle of its first button opens Sevkiyat.
+        [SchemaFact]
+        public void TheNavBarsFirstButtonLiesBelowTheHeadersAndAClickOnItsMiddleOpensIt()
+        {
+            var ana = AnaMenu();
+            var bar = Kontroller<DevExpress.XtraNavBar.NavBarControl>(ana).Single();
+            var grup = bar.Controls.OfType<Button>().Single(b => b.Text == "Günlük İşlemler");
+            FareTikla(grup.PointToScreen(new System.Drawing.Point(grup.Width / 2, grup.Height / 2)));
+            int Y(Control c) => bar.PointToClient(c.PointToScreen(System.Drawing.Point.Empty)).Y;
+            var dugme = Kontroller<DevExpress.XtraEditors.SimpleButton>(bar.ActiveGroup.ControlContainer).Where(b => b.Visible).OrderBy(Y).First();
+            Assert.Equal("Sevkiyat (F12)", dugme.Text);
+            int alt = bar.Controls.OfType<Button>().Max(b => b.Bottom);
+            Assert.True(Y(dugme) >= alt, "button at " + Y(dugme) + ", headers down to " + alt);
+            FareTikla(dugme.PointToScreen(new System.Drawing.Point(dugme.Width / 2, dugme.Height / 2)));
+            Assert.IsType<frmSevkiyat>(ana.ActiveMdiChild);
+        }
+
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

@@ -101,7 +101,7 @@ namespace DevExpress.XtraNavBar
                 if (cc.Parent != this) Controls.Add(cc);
                 cc.Dock = DockStyle.Fill;
                 cc.Visible = true;
-                cc.SendToBack();
+                cc.BringToFront(); // docked last, it fills what the headers leave
             }
             ResumeLayout();
         }

@@ -93,7 +93,6 @@ namespace DevExpress.XtraNavBar
                 if (g == activeGroup) b.BackColor = SystemColors.ControlDark;
                 b.Click += (s, e) => ActiveGroup = g;
                 Controls.Add(b);
-                b.BringToFront();
             }
             var cc = activeGroup?.ControlContainer;
             if (cc != null)

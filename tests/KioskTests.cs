@@ -809,7 +809,8 @@ namespace Tests
         }
 
         // "Kasa Teslim" typed into with the keys: a click on the cash row's type, Tab, abc as its amount, Enter: the grid's box
-        // refuses it once; the focus moved to the note below and back to the amount brings no box, the amount keeps its text.
+        // refuses it once; the focus moved to the note below and back to the amount brings no box, the amount keeps its text;
+        // a click on KAPAT (which ends the edit twice, as it closes the window) tells it once more.
         [Fact]
         public void ATextTypedAsTheCashHandedOverIsRefusedOnce()
         {
@@ -822,8 +823,6 @@ namespace Tests
                 if (Booking.Kutu(f) is string kutu)
                 {
                     kutular.Add(kutu);
-                    // (a box shown again drops the text, so that the window closes)
-                    if (kutular.Count > 1) v.HideEditor();
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }
@@ -837,12 +836,14 @@ namespace Tests
                     var ed = v.ActiveEditor;
                     if (ed != null) MenuAnaMenuTests.FareTikla(ed.PointToScreen(new System.Drawing.Point(5, ed.Height / 2)));
                     metin = v.ActiveEditor?.Text;
+                    var kapat = Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "KAPAT");
+                    MenuAnaMenuTests.FareTikla(kapat.PointToScreen(new System.Drawing.Point(kapat.Width / 2, kapat.Height / 2)));
                     MenuGirisTests.Tusla("\x1b");
-                    Hepsi(f).OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Text == "KAPAT").PerformClick();
+                    kapat.PerformClick();
                 }));
                 return true;
             });
-            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc", "Hata: Geçersiz değer: abc" }, kutular);
             Assert.Equal("abc", metin);
         }
 

@@ -666,8 +666,23 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        /// <summary>Tells the user that the text typed cannot be the cell's value.</summary>
-        void Refuse(string text) { MessageBox.Show(GridControl?.FindForm(), "Geçersiz değer: " + text, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+        /// <summary>Tells the user that the text typed cannot be the cell's value, once in a turn of the message loop: a key or click of his
+        /// whose handler ends the edit again (a window's DialogResult and then Close, Mono's grid taking a key twice) tells it once.</summary>
+        void Refuse(string text)
+        {
+            if (toldIn == Turns.Count) return;
+            MessageBox.Show(GridControl?.FindForm(), "Geçersiz değer: " + text, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            toldIn = Turns.Count;
+        }
+
+        // Each message the loop takes (a key, a click, a timer's tick...) starts a turn; the turn a box was shown in.
+        sealed class Turns : IMessageFilter
+        {
+            internal static int Count;
+            public bool PreFilterMessage(ref Message m) { Count++; return false; }
+        }
+        static int toldIn = -1;
+        static ColumnView() { Application.AddMessageFilter(new Turns()); }
 
         /// <summary>Whether the column's field can hold the value (typed text in a number column cannot).</summary>
         bool Fits(GridColumn c, object value)

@@ -397,6 +397,47 @@ namespace Tests
             }
         }
 
+        // Aylık Ortalama Giderler typed into: Un 2020,25 Tab, Susam abc, then a click on Kaydet: one box tells abc is not
+        // taken, Un's amount is saved, and the table filled again drops abc without an exception.
+        [SchemaFact]
+        public void KaydetOverATextLeftInACellSavesTheAmountsThatFit()
+        {
+            Calistir("DELETE FROM frMaliyetOrtalamaGider");
+            long un = Urun("Un", "M", 1), susam = Urun("Susam", "M", 1);
+            var kutular = new List<string>();
+            string hata = null;
+            System.Threading.ThreadExceptionEventHandler hataAl = (s, e) => hata += e.Exception.Message;
+            Application.ThreadException += hataAl;
+            try
+            {
+                using (var f = new DorneNo.Maliyet.frmAylikOrtalamaGider())
+                {
+                    f.Show();
+                    GridView v = Alan<GridView>(f, "gridGider");
+                    DataGridView g = Alti(f).OfType<DataGridView>().Single();
+                    var kaydet = Alti(f).OfType<SimpleButton>().Single(b => b.Text == "Kaydet");
+                    Action<long, string> yaz = (id, tuslar) =>
+                    {
+                        var r = g.GetCellDisplayRectangle(v.Columns["ortalamaTutar"].GridColumnUI.Index, Satir(v, "urunID", id), false);
+                        MenuAnaMenuTests.FareTikla(g.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+                        MenuGirisTests.Tusla(tuslar);
+                    };
+                    Cevapla(() => { yaz(un, "2020,25\t"); yaz(susam, "abc"); MenuAnaMenuTests.FareTikla(kaydet.PointToScreen(new System.Drawing.Point(5, kaydet.Height / 2))); }, d =>
+                    {
+                        if (!(Kutu(d) is string kutu)) return false;
+                        kutular.Add(kutu);
+                        d.DialogResult = DialogResult.OK;
+                        return true;
+                    });
+                }
+            }
+            finally { Application.ThreadException -= hataAl; }
+            Assert.Null(hata);
+            Assert.Equal(new[] { "Hata: Geçersiz değer: abc" }, kutular);
+            Assert.Equal(2020.25m, Convert.ToDecimal(Deger("SELECT SUM(ortalamaTutar) FROM frMaliyetOrtalamaGider WHERE malzemeID = " + un)));
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frMaliyetOrtalamaGider WHERE malzemeID <> " + un)));
+        }
+
         // Serial-tracked goods: baked trays get serials with labels, the labels are packed into a
         // box the depot transfer unpacks; the production label and the till dialog.
         [SchemaFact]

@@ -254,6 +254,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void BuildColumns()
         {
+            DropRefused();
             grid.Columns.Clear();
             foreach (GridColumn c in Columns)
             {
@@ -675,13 +676,23 @@ namespace DevExpress.XtraGrid.Views.Base
             toldIn = Turns.Count;
         }
 
-        // Each message the loop takes (a key, a click, a timer's tick...) starts a turn; the turn a box was shown in.
+        /// <summary>The form's own code fills the rows or builds the columns again, or moves the focus (no key or click of the user's on
+        /// the grid): a text its column cannot hold, or whose column is gone, is dropped quietly, as Escape drops it.</summary>
+        void DropRefused()
+        {
+            if (activeEditor != null && activeEditor.IsModified && !Fits(activeColumn, activeEditor.EditValue)) CloseActiveEditor(false);
+            if (grid.IsCurrentCellInEditMode && (ColumnOf(grid.CurrentCell.ColumnIndex) == null || !grid.TextFits(true))) grid.CancelEdit();
+        }
+
+        // Each message the loop takes (a key, a click, a timer's tick...) starts a turn; the turn a box was shown in, and the turn of the
+        // user's last key or click on the grid.
         sealed class Turns : IMessageFilter
         {
             internal static int Count;
             public bool PreFilterMessage(ref Message m) { Count++; return false; }
         }
         static int toldIn = -1;
+        int userIn = -1;
         static ColumnView() { Application.AddMessageFilter(new Turns()); }
 
         /// <summary>Whether the column's field can hold the value (typed text in a number column cannot).</summary>
@@ -965,7 +976,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 return false;
             };
             g.AddedNewRow = item => newItem = item;
-            g.ViewKey = k => Active && EditKey(k);
+            g.ViewKey = k => { userIn = Turns.Count; return Active && EditKey(k); };
+            g.MouseDown += (s, e) => userIn = Turns.Count;
+            g.CellMoving = () => { if (Active && userIn != Turns.Count) DropRefused(); };
             g.TypedChar = ch =>
             {
                 // (an editor whose text is not typed into takes none)

@@ -108,6 +108,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>Called before the current row changes (old row, new row); false keeps the current row.</summary>
         internal Func<int, int, bool> LeavingRow;
+        /// <summary>Called before the current cell moves, before its edit ends.</summary>
+        internal Action CellMoving;
         /// <summary>Called with the row added to the list when the new row becomes current.</summary>
         internal Action<object> AddedNewRow;
         /// <summary>Called with a key before the grid acts on it (Tab, Enter, Escape...); true when the view took it.</summary>
@@ -160,7 +162,7 @@ namespace DevExpress.XtraGrid
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             var cur = CurrentCellAddress;
-            if ((columnIndex != cur.X || rowIndex != cur.Y) && !EndEdit()) return false;
+            if (columnIndex != cur.X || rowIndex != cur.Y) { CellMoving?.Invoke(); if (!EndEdit()) return false; }
             if (!leaving && LeavingRow != null && cur.Y >= 0 && rowIndex != cur.Y)
             {
                 leaving = true;

@@ -359,30 +359,39 @@ namespace Tests
         {
             Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
             Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
+            int[] genislik = null;
+            double oran = 0;
+            BayiListesi((d, l) =>
+            {
+                l.FocusedRowHandle = Satir(l, "frBayiAdi", "Bakkal");
+                CiftTikla(l);
+                var satis = Application.OpenForms.OfType<frmBayiSatis>().Single();
+                DataGridViewColumnCollection ekran = Alti(satis).OfType<DataGridView>().Single().Columns;
+                genislik = new[] { Alan<GridColumn>(satis, "colurunAdi").Width, Alan<GridColumn>(satis, "colsatisMiktari").Width };
+                oran = Math.Round((double)ekran["colurunAdi"].Width / ekran["colsatisMiktari"].Width, 1);
+            });
+            Assert.Equal(new[] { 123, 76 }, genislik);
+            Assert.Equal(Math.Round(123 / 76.0, 1), oran);
+            Assert.Null(hata);
+        }
+
+        /// <summary>With the licence's feature 10, "Bayi Sevkiyat Listesi" from the delivery window's bar: is_ runs on the list and
+        /// its grid, then the list is closed.</summary>
+        void BayiListesi(Action<Form, GridView> is_)
+        {
             SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
             try
             {
                 var sevkiyat = SevkiyatAc(AnaMenu());
-                int[] genislik = null;
-                double oran = 0;
                 Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
                 {
                     if (!(d is frmBayiSevkiyatListesi)) return false;
-                    GridView l = Alan<GridView>(d, "gridSatis");
-                    l.FocusedRowHandle = Satir(l, "frBayiAdi", "Bakkal");
-                    CiftTikla(l);
-                    var satis = Application.OpenForms.OfType<frmBayiSatis>().Single();
-                    DataGridViewColumnCollection ekran = Alti(satis).OfType<DataGridView>().Single().Columns;
-                    genislik = new[] { Alan<GridColumn>(satis, "colurunAdi").Width, Alan<GridColumn>(satis, "colsatisMiktari").Width };
-                    oran = Math.Round((double)ekran["colurunAdi"].Width / ekran["colsatisMiktari"].Width, 1);
+                    is_(d, Alan<GridView>(d, "gridSatis"));
                     d.Close();
                     return true;
                 });
-                Assert.Equal(new[] { 123, 76 }, genislik);
-                Assert.Equal(Math.Round(123 / 76.0, 1), oran);
             }
             finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
-            Assert.Null(hata);
         }
 
         // With the licence's feature 10, "Bayi Sevkiyat Listesi": a click on the second dealer's Nakit Tahsilat, 7, Tab save the
@@ -394,28 +403,18 @@ namespace Tests
             long ekmek = Urun("Ekmek", 5m, 1m);
             Bayi("Bakkal", ekmek, 4m);
             Bayi("Büfe", ekmek, 4m);
-            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
-            try
+            object bayi = null, odak = null;
+            BayiListesi((d, l) =>
             {
-                var sevkiyat = SevkiyatAc(AnaMenu());
-                object bayi = null, odak = null;
-                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
-                {
-                    if (!(d is frmBayiSevkiyatListesi)) return false;
-                    GridView l = Alan<GridView>(d, "gridSatis");
-                    DataGridView g = Alti(l.GridControl).OfType<DataGridView>().Single();
-                    var r = g.GetCellDisplayRectangle(l.Columns["tahsilatTutari"].GridColumnUI.Index, 1, false);
-                    MenuAnaMenuTests.FareTikla(g.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
-                    bayi = l.GetRowCellValue(1, "frBayiNo");
-                    Tusla("7\t");
-                    odak = l.FocusedRowHandle + " " + l.FocusedColumn.Caption;
-                    d.Close();
-                    return true;
-                });
-                Assert.Equal("1 Çek Tahsilat", odak);
-                Assert.Equal(7m, Ondalik("SELECT SUM(tahsilatTutari) FROM frSevkiyat WHERE frBayiNo = " + bayi));
-            }
-            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+                DataGridView g = Alti(l.GridControl).OfType<DataGridView>().Single();
+                var r = g.GetCellDisplayRectangle(l.Columns["tahsilatTutari"].GridColumnUI.Index, 1, false);
+                MenuAnaMenuTests.FareTikla(g.PointToScreen(new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+                bayi = l.GetRowCellValue(1, "frBayiNo");
+                Tusla("7\t");
+                odak = l.FocusedRowHandle + " " + l.FocusedColumn.Caption;
+            });
+            Assert.Equal("1 Çek Tahsilat", odak);
+            Assert.Equal(7m, Ondalik("SELECT SUM(tahsilatTutari) FROM frSevkiyat WHERE frBayiNo = " + bayi));
             Assert.Null(hata);
         }
 
@@ -428,22 +427,12 @@ namespace Tests
             long bakkal = Bayi("Bakkal", Urun("Ekmek", 5m, 1m), 4m);
             string alacak = "SELECT ISNULL(SUM(bPeriod13ToplamAlacak), 0) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal;
             decimal once = Ondalik(alacak);
-            SysaVo.Sifre.FirmaBilgileri.Ozellik10 = true;
-            try
+            BayiListesi((d, l) =>
             {
-                var sevkiyat = SevkiyatAc(AnaMenu());
-                Cevapla(() => BarTikla(sevkiyat, "Bayi Sevkiyat Listesi (F12)"), d =>
-                {
-                    if (!(d is frmBayiSevkiyatListesi)) return false;
-                    GridColumn tahsilat = Alan<GridView>(d, "gridSatis").Columns["tahsilatTutari"];
-                    Tusla("4\r", tahsilat);
-                    Tusla("6\r", tahsilat);
-                    d.Close();
-                    return true;
-                });
-                Assert.Equal(6m, Ondalik(alacak) - once);
-            }
-            finally { SysaVo.Sifre.FirmaBilgileri.Ozellik10 = false; }
+                Tusla("4\r", l.Columns["tahsilatTutari"]);
+                Tusla("6\r", l.Columns["tahsilatTutari"]);
+            });
+            Assert.Equal(6m, Ondalik(alacak) - once);
             Assert.Null(hata);
         }
 

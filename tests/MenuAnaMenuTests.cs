@@ -265,6 +265,24 @@ namespace Tests
             Assert.IsType<frmSevkiyat>(ana.ActiveMdiChild);
         }
 
+        // The nav bar after the last window inside the main window is closed: the background
+        // picture is back, and a click on a header and on its first button still open that window.
+        [SchemaFact]
+        public void AfterTheLastWindowClosesTheNavBarTakesClicks()
+        {
+            var ana = AnaMenu();
+            DugmedenAc(ana, "Kartlar", "Bayiler").Close();
+            Application.DoEvents();
+            Assert.Null(ana.ActiveMdiChild);
+            var bar = Kontroller<DevExpress.XtraNavBar.NavBarControl>(ana).Single();
+            var grup = bar.Controls.OfType<Button>().Single(b => b.Text == "Günlük İşlemler");
+            FareTikla(grup.PointToScreen(new System.Drawing.Point(grup.Width / 2, grup.Height / 2)));
+            Assert.Equal("Günlük İşlemler", bar.ActiveGroup.Caption);
+            var dugme = Kontroller<DevExpress.XtraEditors.SimpleButton>(bar.ActiveGroup.ControlContainer).Single(b => b.Text == "Sevkiyat (F12)");
+            FareTikla(dugme.PointToScreen(new System.Drawing.Point(dugme.Width / 2, dugme.Height / 2)));
+            Assert.IsType<frmSevkiyat>(ana.ActiveMdiChild);
+        }
+
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

@@ -37,7 +37,16 @@ namespace Serv
                     {
                         Socket s = l.AcceptSocket();
                         TcpServerEventDlgt h = Connected;
-                        if (h != null) h(this, s); else s.Close();
+                        if (h != null) h(this, s);
+                        else
+                        {
+                            // Nothing took the link (the program hooks Connected after Start), so
+                            // the register, when switched on, dials again a moment later.
+                            s.Close();
+                            if (!Devices.MelroBex.Register.On) continue;
+                            Thread.Sleep(100);
+                            Devices.MelroBex.Register.Link = Devices.MelroBex.Register.Dial(Port);
+                        }
                     }
                 }
                 catch (SocketException) { }

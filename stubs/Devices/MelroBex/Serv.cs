@@ -43,9 +43,8 @@ namespace Serv
                             // Nothing took the link (the program hooks Connected after Start), so
                             // the register, when switched on, dials again a moment later.
                             s.Close();
-                            if (!Devices.MelroBex.Register.On) continue;
                             Thread.Sleep(100);
-                            Devices.MelroBex.Register.Link = Devices.MelroBex.Register.Dial(Port);
+                            if (Devices.MelroBex.Register.On) Devices.MelroBex.Register.Link = Devices.MelroBex.Register.Dial(Port);
                         }
                     }
                 }

@@ -1086,6 +1086,28 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + r[3]));
         }
 
+        // A second waybill series added in "Fatura İrsaliye Başlangıç Değiştirme" beside IRS/106, the
+        // database returning it first: the waybill takes IRS/106 and moves IRS alone, irt keeps 201.
+        [SchemaFact]
+        public void WithTwoWaybillSeriesAWaybillTakesTheFirstSeriesAndMovesItAlone()
+        {
+            string irsaliye = Irsaliye(out long bakkal, out long ekmek);
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'irsaliye'; INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('irsaliye', 'IRS', '106')");
+            var ana = AnaMenu();
+            var sabitler = (DorneNo.Tanimlamalar.frmFatIrsSabitler)MenudenAc(ana, "Fatura İrsaliye Başlangıç Değiştirme");
+            Tikla(sabitler, "İrsaliye Ekle");
+            sabitler.sabitler.Rows[sabitler.sabitler.Rows.Count - 1]["deger1"] = "irt";
+            sabitler.sabitler.Rows[sabitler.sabitler.Rows.Count - 1]["deger2"] = "201";
+            Tikla(sabitler, "Kaydet");
+            sabitler.Close();
+            // an updated row comes after the others in the database's own order
+            Calistir("UPDATE frSabitler SET deger2 = deger2 WHERE deger1 = 'IRS'");
+            Assert.Equal("irt", Deger("SELECT TOP 1 deger1 FROM frSabitler WHERE SabitTipi = 'irsaliye'"));
+            Assert.Empty(Teslimat(ana, d => Sat(d, bakkal, ekmek, 4m), irsaliye));
+            Assert.Equal("IRS106 IRS107 irt201", Deger("SELECT irsaliyeSeriNo + irsaliyeSiraNo FROM frSevkiyat WHERE satisMiktari > 0") + " " +
+                string.Join(" ", Genel.baglanti.dtVeriGoster("SELECT deger1 + deger2 FROM frSabitler WHERE SabitTipi = 'irsaliye' ORDER BY sabitID", null, false).Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
         // With e-İrsaliye on, "Fiyatsız İrsaliye Yazdır" of a run and then "Fiyatlı İrsaliye Yazdır":
         // both print the waybill under its one number, put on the e-waybill list once (the sent
         // waybill is not marked again).

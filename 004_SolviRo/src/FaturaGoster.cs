@@ -33,11 +33,13 @@ namespace SolviRo
 
         /// <summary>
         /// Next series and number of a counter kept in frSabitler (deger1 series, deger2 the next
-        /// number); the caller advances the stored number once the document is printed.
+        /// number): the row of the series given, else the first by sabitID; the caller advances
+        /// that series' stored number once the document is printed.
         /// </summary>
         private static int SiraAl(string sabitTipi, ref string seri)
         {
-            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT TOP 1 deger1, deger2 FROM frSabitler WHERE SabitTipi = @tip", P("@tip", SqlDbType.VarChar, sabitTipi));
+            DataTable dt = Genel.baglanti.dtVeriGoster("SELECT TOP 1 deger1, deger2 FROM frSabitler WHERE SabitTipi = @tip AND (@seri = '' OR deger1 = @seri) ORDER BY sabitID",
+                P("@tip", SqlDbType.VarChar, sabitTipi), P("@seri", SqlDbType.VarChar, seri));
             int sira = 1;
             if (dt != null && dt.Rows.Count > 0)
             {
@@ -132,7 +134,7 @@ namespace SolviRo
             {
                 Yazici.baslangicFaturaSeri = fSeri;
                 Yazici.baslangicFaturaSira = fSira - 1;
-                Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'fatura'", P("@sira", SqlDbType.VarChar, fSira.ToString()));
+                Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'fatura' AND ISNULL(deger1, '') = @seri", P("@sira", SqlDbType.VarChar, fSira.ToString()), P("@seri", SqlDbType.VarChar, fSeri));
             }
             if (yaziciYok) MesajKutusu.Goster("Yüklü yazıcı bulunamadı.", "Yazdır");
             return basildi;
@@ -196,7 +198,7 @@ namespace SolviRo
                     foreach (DataRow r in irsaliye.Rows)
                         Genel.baglanti.Kaydet("UPDATE frSevkiyat SET irsaliyeSeriNo = @seri, irsaliyeSiraNo = @sira WHERE Servis_ID = @id",
                             P("@seri", SqlDbType.VarChar, iSeri), P("@sira", SqlDbType.VarChar, iSira.ToString()), P("@id", SqlDbType.BigInt, r["Servis_ID"]));
-                    Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'irsaliye'", P("@sira", SqlDbType.VarChar, (iSira + 1).ToString()));
+                    Genel.baglanti.Kaydet("UPDATE frSabitler SET deger2 = @sira WHERE SabitTipi = 'irsaliye' AND ISNULL(deger1, '') = @seri", P("@sira", SqlDbType.VarChar, (iSira + 1).ToString()), P("@seri", SqlDbType.VarChar, iSeri));
                 }
                 if (basti && !kopya && irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() != "")
                     basilanlar.Add(new[] { irsaliye.Rows[0]["irsaliyeSeriNo"].ToString(), irsaliye.Rows[0]["irsaliyeSiraNo"].ToString() });

@@ -283,6 +283,26 @@ namespace Tests
             Assert.IsType<frmSevkiyat>(ana.ActiveMdiChild);
         }
 
+        // The background picture chosen in Arka Plan (its 'Logo' row) and no window inside the main
+        // window: the picture lies over the MDI area, so a click beside the nav bar reaches it.
+        [SchemaFact]
+        public void WithNoWindowOpenTheBackgroundPictureTakesAClickBesideTheNavBar()
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AnaMenuLogo.png");
+            using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(dosya, System.Drawing.Imaging.ImageFormat.Png);
+            Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'Logo' INSERT INTO frSabitler(SabitTipi, deger1) VALUES('Logo', '" + dosya + "')");
+            try
+            {
+                var resim = Alan<DevExpress.XtraEditors.PictureEdit>(AnaMenu(), "pictureEdit3");
+                Assert.NotNull(resim.EditValue);
+                bool tiklandi = false;
+                resim.MouseDown += (s, e) => tiklandi = true;
+                FareTikla(resim.PointToScreen(new System.Drawing.Point(resim.Width / 2, resim.Height / 2)));
+                Assert.True(tiklandi);
+            }
+            finally { Calistir("DELETE FROM frSabitler WHERE SabitTipi = 'Logo'"); }
+        }
+
         // "POS Olarak Tanımla": the station's till is chosen among the branch's POS tills; the POS_
         // settings Program.Main's POS branch reads keep it, with the user as the station's cashier.
         [SchemaFact]

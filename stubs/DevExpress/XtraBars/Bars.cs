@@ -376,8 +376,9 @@ namespace DevExpress.XtraBars
             bool side = Dock == DockStyle.Left || Dock == DockStyle.Right;
             int n = 0;
             foreach (Control c in Controls) if (c.Visible) n += side ? c.Width : c.Height;
-            // an empty side is hidden: Mono unmaps a window sized to nothing and does not restack an unmapped window, so
-            // the form's windows listed after it (the MDI area) would stay over those listed before it (a background picture)
+            // an empty side is hidden: Mono unmaps a window sized to nothing and does not restack an unmapped window, so the
+            // form's windows would not follow their order in the list (the MDI area, or a background picture added back
+            // when the last child window closes, would stay over the picture or the nav bar listed before them)
             if (side) Visible = (Width = n) > 0; else if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) Height = n;
             // one the designer docked to no edge holds no bar: it takes no room, as an empty edge
             else if (n == 0) Size = Size.Empty;

@@ -17,13 +17,6 @@ namespace DevExpress.XtraBars.Docking
     {
         DockingStyle dock;
         public DockPanel() { Width = 200; }
-        protected override void OnParentChanged(EventArgs e)
-        {
-            base.OnParentChanged(e);
-            // Mono stacks the window of a control added to the form later (the background picture put back when the
-            // last child window closes) over this panel's, whatever their order in the list: stack the panel again.
-            if (Parent != null) Parent.ControlAdded += (s, a) => UpdateZOrder();
-        }
         public Guid ID { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public Size OriginalSize { get; set; }

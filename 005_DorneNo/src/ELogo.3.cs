@@ -7,6 +7,7 @@ using System.ServiceModel;
 using eEvrak.PostBoxService;
 using PostBoxService = eEvrak.PostBoxService;
 using System.Net;
+using System.Security;
 using System.ServiceModel.Description;
 
 namespace DorneNo
@@ -194,8 +195,8 @@ namespace DorneNo
             // The ETTN is used as the UBL UUID. It is also stored on the instance so callers can
             // read it after the build.
             _uuid = _fisBilgiler.ETTN;
-            // The document is assembled as a plain string. Values are inserted unescaped, so any
-            // '<' or '&' in party names or notes ends up in the XML as-is.
+            // The document is assembled as a plain string. Party names, addresses and notes are
+            // escaped before they are inserted.
             string ssss =
                 @"<?xml version='1.0' encoding='UTF-8'?>
                     <Invoice xsi:schemaLocation='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2 UBL-Invoice-2.1.xsd' xmlns='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2' xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2' xmlns:ccts='urn:un:unece:uncefact:documentation:2' xmlns:ext='urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2' xmlns:qdt='urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2' xmlns:ubltr='urn:oasis:names:specification:ubl:schema:xsd:TurkishCustomizationExtensionComponents' xmlns:udt='urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
@@ -209,7 +210,7 @@ namespace DorneNo
 	                <cbc:IssueTime>" + faturaSaat.PadLeft(2, '0') + @":" + faturaDakika.PadLeft(2, '0') + @":00</cbc:IssueTime>
                     <cbc:InvoiceTypeCode>" + Faturatipi + @"</cbc:InvoiceTypeCode>
                     
-                    <cbc:Note># " + (AD_Global.yaziyaCevir(Convert.ToDecimal( _fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar18))).ToString() + @" #" + irsaliyelerText + _fisBilgiler.Note + " # " + OzelNote + @"</cbc:Note>
+                    <cbc:Note># " + (AD_Global.yaziyaCevir(Convert.ToDecimal( _fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar18))).ToString() + @" #" + XmlMetni(irsaliyelerText + _fisBilgiler.Note + " # " + OzelNote) + @"</cbc:Note>
 	                <cbc:DocumentCurrencyCode listAgencyName='United Nations Economic Commission for Europe' listID='ISO 4217 Alpha' listName='Currency' listVersionID='2001'>TRY</cbc:DocumentCurrencyCode>
 	                <cbc:LineCountNumeric>" + Regex.Matches(_fisBilgiler.Lines, "<cac:InvoiceLine>").Count + @"</cbc:LineCountNumeric>
                     
@@ -224,14 +225,13 @@ namespace DorneNo
 				                <cbc:ID schemeID='" + (_satici.VKN.Length == 11 ? "TCKN" : "VKN") + @"'>" + _satici.VKN + @"</cbc:ID>
 			                </cac:PartyIdentification>
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _satici.StreetName + @"</cbc:StreetName>
-				                <cbc:BuildingNumber>" + _satici.BuildingNumber + @"</cbc:BuildingNumber>
-				                <cbc:CitySubdivisionName>" + _satici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _satici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _satici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + XmlMetni(_satici.StreetName) + @"</cbc:StreetName>
+				                <cbc:BuildingNumber>" + XmlMetni(_satici.BuildingNumber) + @"</cbc:BuildingNumber>
+				                <cbc:CitySubdivisionName>" + XmlMetni(_satici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + XmlMetni(_satici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + XmlMetni(_satici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
-					                <cbc:Name>" + _satici.Ulke + @"</cbc:Name>
-                                    <cbc:FamilyName>...</cbc:FamilyName>
+					                <cbc:Name>" + XmlMetni(_satici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 		                </cac:SignatoryParty>
@@ -254,22 +254,22 @@ namespace DorneNo
                        <cbc:ID schemeID='MERSISNO'>" + _satici.MersisNO + @"</cbc:ID>
                       </cac:PartyIdentification >
                       <cac:PartyName>
-                        <cbc:Name>" + _satici.FirmaIsmi + @"</cbc:Name>
+                        <cbc:Name>" + XmlMetni(_satici.FirmaIsmi) + @"</cbc:Name>
                       </cac:PartyName>
                       <cac:PostalAddress>
                         <cbc:ID>" + _satici.VKN + @"</cbc:ID>
-                        <cbc:StreetName>" + _satici.StreetName + @"</cbc:StreetName>
-                        <cbc:BuildingNumber>" + _satici.BuildingNumber + @"</cbc:BuildingNumber>
-                        <cbc:CitySubdivisionName>" + _satici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-                        <cbc:CityName>" + _satici.Sehir + @"</cbc:CityName>
-                        <cbc:PostalZone>" + _satici.PostaKodu + @"</cbc:PostalZone>
+                        <cbc:StreetName>" + XmlMetni(_satici.StreetName) + @"</cbc:StreetName>
+                        <cbc:BuildingNumber>" + XmlMetni(_satici.BuildingNumber) + @"</cbc:BuildingNumber>
+                        <cbc:CitySubdivisionName>" + XmlMetni(_satici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+                        <cbc:CityName>" + XmlMetni(_satici.Sehir) + @"</cbc:CityName>
+                        <cbc:PostalZone>" + XmlMetni(_satici.PostaKodu) + @"</cbc:PostalZone>
                         <cac:Country>
-                          <cbc:Name>" + _satici.Ulke + @"</cbc:Name>
+                          <cbc:Name>" + XmlMetni(_satici.Ulke) + @"</cbc:Name>
                         </cac:Country>
                       </cac:PostalAddress>
                       <cac:PartyTaxScheme>
                         <cac:TaxScheme>
-                          <cbc:Name>" + _satici.VergiDairesininAdi + @"</cbc:Name>
+                          <cbc:Name>" + XmlMetni(_satici.VergiDairesininAdi) + @"</cbc:Name>
                         </cac:TaxScheme>
                       </cac:PartyTaxScheme>
                       <cac:Contact>
@@ -285,22 +285,22 @@ namespace DorneNo
 			                <cac:PartyIdentification>
 				                <cbc:ID schemeID='" + (_alici.KurumMu == true ? "VKN" : "TCKN") + "'>" + (_alici.KurumMu == true ? _alici.VKN : _alici.TCKN) + @"</cbc:ID>
 			                </cac:PartyIdentification>
-                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + _alici.FirmaIsmi + @"</cbc:Name>
+                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:Name>
                                   </cac:PartyName> " : "") + @"
 
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _alici.StreetName + @"</cbc:StreetName>
-				                <cbc:CitySubdivisionName>" + _alici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _alici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _alici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + XmlMetni(_alici.StreetName) + @"</cbc:StreetName>
+				                <cbc:CitySubdivisionName>" + XmlMetni(_alici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + XmlMetni(_alici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + XmlMetni(_alici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
 					                <cbc:IdentificationCode>TR</cbc:IdentificationCode>
-					                <cbc:Name>" + _alici.Ulke + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 			                <cac:PartyTaxScheme>
 				                <cac:TaxScheme>
-					                <cbc:Name>" + _alici.VergiDairesininAdi + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.VergiDairesininAdi) + @"</cbc:Name>
 				                </cac:TaxScheme>
 			                </cac:PartyTaxScheme>
 			                <cac:Contact>
@@ -308,7 +308,7 @@ namespace DorneNo
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
 				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
-                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + _alici.FirmaIsmi + @"</cbc:FirstName>
+                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
                                 </cac:Person>") + @"
 		                </cac:Party>
@@ -320,22 +320,22 @@ namespace DorneNo
 			                <cac:PartyIdentification>
 				                <cbc:ID schemeID='" + (_alici.KurumMu == true ? "VKN" : "TCKN") + "'>" + (_alici.KurumMu == true ? _alici.VKN : _alici.TCKN) + @"</cbc:ID>
 			                </cac:PartyIdentification>
-                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + _alici.FirmaIsmi + @"</cbc:Name>
+                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:Name>
                                   </cac:PartyName> " : "") + @"
 
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _alici.StreetName + @"</cbc:StreetName>
-				                <cbc:CitySubdivisionName>" + _alici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _alici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _alici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + XmlMetni(_alici.StreetName) + @"</cbc:StreetName>
+				                <cbc:CitySubdivisionName>" + XmlMetni(_alici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + XmlMetni(_alici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + XmlMetni(_alici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
 					                <cbc:IdentificationCode>TR</cbc:IdentificationCode>
-					                <cbc:Name>" + _alici.Ulke + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 			                <cac:PartyTaxScheme>
 				                <cac:TaxScheme>
-					                <cbc:Name>" + _alici.VergiDairesininAdi + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.VergiDairesininAdi) + @"</cbc:Name>
 				                </cac:TaxScheme>
 			                </cac:PartyTaxScheme>
 			                <cac:Contact>
@@ -343,7 +343,7 @@ namespace DorneNo
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
 				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
-                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + _alici.FirmaIsmi + @"</cbc:FirstName>
+                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
                                 </cac:Person>") + @"
 		                </cac:Party>
@@ -436,6 +436,15 @@ namespace DorneNo
         private static string SqlMetni(object deger)
         {
             return Convert.ToString(deger).Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Escapes a value so it can sit inside XML element content. A null argument becomes an
+        /// empty string.
+        /// </summary>
+        private static string XmlMetni(object deger)
+        {
+            return SecurityElement.Escape(Convert.ToString(deger));
         }
 
         /// <summary>

@@ -1258,6 +1258,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 				if (MesajKutusu.Goster("Silmek İstediğinizden Eminmisiniz ?", "DİKKAT", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 				{
 					int[] rowHandles = gridtzgSatis.GetSelectedRows();
+					System.Collections.Generic.List<object[]> eksiltilenler = new System.Collections.Generic.List<object[]>();
 					int i = 0;
 					while (i < rowHandles.Length)
 					{
@@ -1276,12 +1277,13 @@ namespace DorneNo.SatisSevkiyatTransfer
 							this.clsBakiye.AlacakDonemTutarEksilt("Bayi", bayiNo, this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(dtKayit.Rows[0]["tahsilatTutari"], 0)));
 							this.clsBakiye.AlacakDonemTutarEksilt("Bayi", bayiNo, this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(dtKayit.Rows[0]["toplamIadeTutari"], 0)));
 							this.clsBakiye.BorcDonemTutarEksilt("Bayi", bayiNo, this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(dtKayit.Rows[0]["toplamTutar"], 0)));
+							eksiltilenler.Add(new object[] { bayiNo, dtKayit.Rows[0]["Servis_ID"], dtKayit.Rows[0]["tahsilatTutari"], dtKayit.Rows[0]["toplamIadeTutari"], dtKayit.Rows[0]["toplamTutar"] });
 						}
 						i++;
 						continue;
 					}
 					// The rows are deleted only after every balance has been reversed. The table
-					// is saved right away, so a failed Update leaves the balances already reduced.
+					// is saved right away; rows a failed Update leaves in place get their balances back.
 					this.gridtzgSatis.DeleteSelectedRows();
 					try
 					{
@@ -1289,9 +1291,24 @@ namespace DorneNo.SatisSevkiyatTransfer
 						this.frSevkiyatBindingSource.EndEdit();
 						this.frSevkiyatTableAdapter.Update(this.fKMSevkiyat.frSevkiyat);
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
-						MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
+						System.Collections.Generic.List<string> silinemeyen = new System.Collections.Generic.List<string>();
+						foreach (DataRow satir in this.fKMSevkiyat.frSevkiyat.Select(null, null, DataViewRowState.Deleted))
+						{
+							silinemeyen.Add(satir["Servis_ID", DataRowVersion.Original].ToString());
+							satir.RejectChanges();
+						}
+						foreach (object[] kayit in eksiltilenler)
+						{
+							if (silinemeyen.Contains(kayit[1].ToString()))
+							{
+								this.clsBakiye.AlacakDonemTutarArttir("Bayi", (long)kayit[0], this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(kayit[2], 0)));
+								this.clsBakiye.AlacakDonemTutarArttir("Bayi", (long)kayit[0], this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(kayit[3], 0)));
+								this.clsBakiye.BorcDonemTutarArttir("Bayi", (long)kayit[0], this._calismaYili, this._calismaAyi, Convert.ToDecimal(Fonksiyonlar.DBValue(kayit[4], 0)));
+							}
+						}
+						MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz\n" + ex.Message);
 					}
 				}
 			}

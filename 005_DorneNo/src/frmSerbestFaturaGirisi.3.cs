@@ -108,7 +108,10 @@ namespace DorneNo
                     // The dealer's balance for the working year and month is reduced by the row
                     // total before the row is deleted, because both values are read from the row
                     // itself. Only the first selected row's dealer and amount are used.
-                    bakiye.BorcDonemTutarEksilt(bTip, long.Parse(gridFatura.GetRowCellValue(rowIndex[0], gridFatura.Columns["frBayiNo"]).ToString()), _calismaYili, _calismaAyi, decimal.Parse(gridFatura.GetRowCellValue(rowIndex[0], gridFatura.Columns["toplamTutar"]).ToString()));
+                    long bayiNo = long.Parse(gridFatura.GetRowCellValue(rowIndex[0], gridFatura.Columns["frBayiNo"]).ToString());
+                    decimal tutar = decimal.Parse(gridFatura.GetRowCellValue(rowIndex[0], gridFatura.Columns["toplamTutar"]).ToString());
+                    DataRow silinen = gridFatura.GetDataRow(rowIndex[0]);
+                    bakiye.BorcDonemTutarEksilt(bTip, bayiNo, _calismaYili, _calismaAyi, tutar);
                     
                     gridFatura.DeleteSelectedRows();
                     try
@@ -119,9 +122,12 @@ namespace DorneNo
                         // first so pending grid edits are committed before Update.
                         frSevkiyatTableAdapter.Update(fKMSevkiyat.frSevkiyat);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
+                        // The first row's total goes back while that row is still in the database.
+                        if (silinen.RowState == DataRowState.Deleted) bakiye.BorcDonemTutarArttir(bTip, bayiNo, _calismaYili, _calismaAyi, tutar);
+                        foreach (DataRow satir in fKMSevkiyat.frSevkiyat.Select(null, null, DataViewRowState.Deleted)) satir.RejectChanges();
+                        MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz\n" + ex.Message);
                     } 
                 }
             }

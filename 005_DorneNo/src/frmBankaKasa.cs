@@ -586,6 +586,7 @@ namespace DorneNo
                         // and bakiyeEksiltAnaBanka read the stored row by its ID.
                         bakiyeEksilt();
                         bakiyeEksiltAnaBanka();
+                        DataRow silinen = gridBankaKasa.GetDataRow(selectedRows[0]);
                         gridBankaKasa.DeleteSelectedRows();
                         try
                         {
@@ -593,9 +594,19 @@ namespace DorneNo
                             this.frKasaHareketleriBindingSource.EndEdit();
                             this.frKasaHareketleriTableAdapter.Update(this.fKMKasaDataSet.frKasaHareketleri);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-                            SolviRo.MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
+                            // The first row's amounts go back while that row is still in the database.
+                            if (silinen.RowState == DataRowState.Deleted)
+                            {
+                                _yeniIslemTuru = _eskiIslemTuru;
+                                _yeniIslemKaynagiId = _eskiIslemKaynagiId;
+                                _yeniTutar = _eskiTutar;
+                                if (_eskiKartTipi == "Bayi" || _eskiKartTipi == "Firma" || _eskiKartTipi == "Tedarikçi" || _eskiKartTipi == "Personel" || _eskiKartTipi == "Banka" || _eskiKartTipi == "Özel") bakiyeArttir(_eskiKartTipi);
+                                bakiyeArttirAnaBanka();
+                            }
+                            foreach (DataRow satir in this.fKMKasaDataSet.frKasaHareketleri.Select(null, null, DataViewRowState.Deleted)) satir.RejectChanges();
+                            SolviRo.MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz\n" + ex.Message);
                         }
                     }
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace DorneNo.SatisSevkiyatTransfer
@@ -302,6 +303,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                 bakiyeEksilt();
                 // Deleting only marks the DataRow. The Update below sends the delete to the
                 // database.
+                DataRow silinen = view.GetDataRow(view.FocusedRowHandle);
                 view.DeleteRow(view.FocusedRowHandle);
                 try
                 {
@@ -309,9 +311,19 @@ namespace DorneNo.SatisSevkiyatTransfer
                     frMalzemeHareketBindingSource.EndEdit();
                     frMalzemeHareketTableAdapter.Update(fKMMalzemeHareketDS.frMalzemeHareket);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    SolviRo.MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
+                    // The amount goes back while the row is still in the database.
+                    if (_eskiID != -1 && silinen.RowState == DataRowState.Deleted)
+                    {
+                        _yeniIslemTipi = _eskiIslemTipi;
+                        _yeniKaynakID = _eskiKaynakID;
+                        _yeniTarih = _eskiTarih;
+                        _yeniTutar = _eskiTutar;
+                        bakiyeArttir();
+                    }
+                    foreach (DataRow satir in fKMMalzemeHareketDS.frMalzemeHareket.Select(null, null, DataViewRowState.Deleted)) satir.RejectChanges();
+                    SolviRo.MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz\n" + ex.Message);
                 }
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -853,6 +854,76 @@ namespace Tests
             Assert.Empty(Cevapla(() => { Tusla("55\x1b", v.Columns["rafOmru"]); Tusla("7\r", v.Columns["departmanKodu"]); }));
             Assert.Equal(raf, v.GetRowCellValue(0, "rafOmru"));
             Assert.Equal(7, v.GetRowCellValue(0, "departmanKodu"));
+            Assert.Null(hata);
+        }
+
+        // "Tezgahtan Bayi Satış": a line sold to a dealer is deleted (Delete, OK) while a second
+        // workstation deletes the same line, its delete going through after this one read the line:
+        // the save fails and says why, and the dealer's debt for the month is what it was before.
+        [SchemaFact]
+        public void ADeleteWhoseSaveFailsLeavesTheDealersBalanceAsItWas()
+        {
+            Calistir("DELETE FROM frSevkiyat; DELETE FROM frBakiye; DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 0m), bakkal = Bayi("Bakkal", ekmek, 4m);
+            Form f = MenudenAc(AnaMenu(), "Tezgahtan Bayi Satış");
+            GridView v = Alan<GridView>(f, "gridtzgSatis");
+            Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "frBayiNo", bakkal);
+                Yaz(v, v.FocusedRowHandle, "urunNO", ekmek);
+                Yaz(v, v.FocusedRowHandle, "satisMiktari", 10m);
+                v.UpdateCurrentRow();
+            });
+            string borc = "SELECT bPeriod" + bugun.Month.ToString("00") + "Borc FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bakkal + " AND bIslemYili = " + bugun.Year;
+            Assert.Equal(40m, Ondalik(borc));
+            object satir = Deger("SELECT Servis_ID FROM frSevkiyat WHERE frBayiNo = " + bakkal);
+            List<string> mesajlar;
+            using (var ikinci = new SqlConnection(SchemaDb.Baglanti(Firma)))
+            {
+                ikinci.Open();
+                var islem = ikinci.BeginTransaction();
+                new SqlCommand("DELETE FROM frSevkiyat WHERE Servis_ID = " + satir, ikinci, islem).ExecuteNonQuery();
+                // committed once this workstation has read the line and taken it off the debt
+                var bitir = System.Threading.Tasks.Task.Run(() =>
+                {
+                    using (var bak = new SqlConnection(SchemaDb.Baglanti(Firma)))
+                    {
+                        bak.Open();
+                        for (int i = 0; i < 200 && Convert.ToDecimal(new SqlCommand(borc, bak).ExecuteScalar()) == 40m; i++) System.Threading.Thread.Sleep(50);
+                    }
+                    islem.Commit();
+                });
+                v.FocusedRowHandle = Satir(v, "Servis_ID", satir);
+                mesajlar = Cevapla(() => Sil(v));
+                bitir.Wait();
+            }
+            Assert.Equal(40m, Ondalik(borc));
+            Assert.Contains(mesajlar, m => m.Contains("Hata oluştu , Kayıtları kontrol ediniz") && m.Contains("DeleteCommand"));
+            Assert.Null(hata);
+        }
+
+        /// <summary>Delete pressed on the grid's focused line.</summary>
+        static void Sil(GridView v)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Alti(v.GridControl).OfType<DataGridView>().First(), new object[] { new KeyEventArgs(Keys.Delete) });
+        }
+
+        // The same in "Satış Faturası Düzenleme": a line a second workstation has deleted is
+        // deleted here too; the save fails and the dealer's debt stays.
+        [SchemaFact]
+        public void AFreeInvoiceLineWhoseDeleteFailsLeavesTheDealersDebtAsItWas()
+        {
+            long kafe = SerbestFatura(out _);
+            Form f = MenudenAc(AnaMenu(), "Satış Faturası Düzenleme");
+            Cevapla(() => FaturaSatirlari(f, kafe, ("Pasta", 3m)));
+            string borc = "SELECT SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + kafe;
+            Assert.Equal(297m, Ondalik(borc));
+            Calistir("DELETE FROM frSevkiyat WHERE frBayiNo = " + kafe);
+            GridView v = Alan<GridView>(f, "gridFatura");
+            v.FocusedRowHandle = 0;
+            var mesajlar = Cevapla(() => Sil(v));
+            Assert.Equal(297m, Ondalik(borc));
+            Assert.Contains(mesajlar, m => m.Contains("DeleteCommand"));
             Assert.Null(hata);
         }
 

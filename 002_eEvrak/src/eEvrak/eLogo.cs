@@ -401,8 +401,8 @@ namespace eEvrak
             // The ETTN is used as the UBL UUID. It is also stored on the instance so callers can
             // read it after the build.
             _uuid = _fisBilgiler.ETTN;
-            // The document is assembled as a plain string. Values are inserted unescaped, so any
-            // '<' or '&' in party names or notes ends up in the XML as-is.
+            // The document is assembled as a plain string. Party names, addresses and notes are
+            // escaped before they are inserted.
             string ssss =
                 @"<?xml version='1.0' encoding='UTF-8'?>
                     <Invoice xsi:schemaLocation='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2 UBL-Invoice-2.1.xsd' xmlns='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2' xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2' xmlns:ccts='urn:un:unece:uncefact:documentation:2' xmlns:ext='urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2' xmlns:qdt='urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2' xmlns:ubltr='urn:oasis:names:specification:ubl:schema:xsd:TurkishCustomizationExtensionComponents' xmlns:udt='urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
@@ -416,7 +416,7 @@ namespace eEvrak
 	                <cbc:IssueTime>" + faturaSaat.PadLeft(2, '0') + @":" + faturaDakika.PadLeft(2, '0') + @":00</cbc:IssueTime>
                     <cbc:InvoiceTypeCode>" + Faturatipi + @"</cbc:InvoiceTypeCode>
                     
-                    <cbc:Note># " + (Func.yaziyaCevir(Convert.ToDecimal( _fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar18))).ToString() + @" #" + irsaliyelerText + _fisBilgiler.Note + " # " + OzelNote + @"</cbc:Note>
+                    <cbc:Note># " + (Func.yaziyaCevir(Convert.ToDecimal( _fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar18))).ToString() + @" #" + X(irsaliyelerText + _fisBilgiler.Note + " # " + OzelNote) + @"</cbc:Note>
 	                <cbc:DocumentCurrencyCode listAgencyName='United Nations Economic Commission for Europe' listID='ISO 4217 Alpha' listName='Currency' listVersionID='2001'>TRY</cbc:DocumentCurrencyCode>
 	                <cbc:LineCountNumeric>" + Regex.Matches(_fisBilgiler.eLogoFisLines, "<cac:InvoiceLine>").Count + @"</cbc:LineCountNumeric>
                     
@@ -431,14 +431,13 @@ namespace eEvrak
 				                <cbc:ID schemeID='" + (_satici.VKN.Length == 11 ? "TCKN" : "VKN") + @"'>" + _satici.VKN + @"</cbc:ID>
 			                </cac:PartyIdentification>
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _satici.StreetName + @"</cbc:StreetName>
-				                <cbc:BuildingNumber>" + _satici.BuildingNumber + @"</cbc:BuildingNumber>
-				                <cbc:CitySubdivisionName>" + _satici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _satici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _satici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + X(_satici.StreetName) + @"</cbc:StreetName>
+				                <cbc:BuildingNumber>" + X(_satici.BuildingNumber) + @"</cbc:BuildingNumber>
+				                <cbc:CitySubdivisionName>" + X(_satici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + X(_satici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + X(_satici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
-					                <cbc:Name>" + _satici.Ulke + @"</cbc:Name>
-                                    <cbc:FamilyName>...</cbc:FamilyName>
+					                <cbc:Name>" + X(_satici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 		                </cac:SignatoryParty>
@@ -461,22 +460,22 @@ namespace eEvrak
                        <cbc:ID schemeID='MERSISNO'>" + _satici.MersisNO + @"</cbc:ID>
                       </cac:PartyIdentification >
                       <cac:PartyName>
-                        <cbc:Name>" + _satici.FirmaIsmi + @"</cbc:Name>
+                        <cbc:Name>" + X(_satici.FirmaIsmi) + @"</cbc:Name>
                       </cac:PartyName>
                       <cac:PostalAddress>
                         <cbc:ID>" + _satici.VKN + @"</cbc:ID>
-                        <cbc:StreetName>" + _satici.StreetName + @"</cbc:StreetName>
-                        <cbc:BuildingNumber>" + _satici.BuildingNumber + @"</cbc:BuildingNumber>
-                        <cbc:CitySubdivisionName>" + _satici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-                        <cbc:CityName>" + _satici.Sehir + @"</cbc:CityName>
-                        <cbc:PostalZone>" + _satici.PostaKodu + @"</cbc:PostalZone>
+                        <cbc:StreetName>" + X(_satici.StreetName) + @"</cbc:StreetName>
+                        <cbc:BuildingNumber>" + X(_satici.BuildingNumber) + @"</cbc:BuildingNumber>
+                        <cbc:CitySubdivisionName>" + X(_satici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+                        <cbc:CityName>" + X(_satici.Sehir) + @"</cbc:CityName>
+                        <cbc:PostalZone>" + X(_satici.PostaKodu) + @"</cbc:PostalZone>
                         <cac:Country>
-                          <cbc:Name>" + _satici.Ulke + @"</cbc:Name>
+                          <cbc:Name>" + X(_satici.Ulke) + @"</cbc:Name>
                         </cac:Country>
                       </cac:PostalAddress>
                       <cac:PartyTaxScheme>
                         <cac:TaxScheme>
-                          <cbc:Name>" + _satici.VergiDairesininAdi + @"</cbc:Name>
+                          <cbc:Name>" + X(_satici.VergiDairesininAdi) + @"</cbc:Name>
                         </cac:TaxScheme>
                       </cac:PartyTaxScheme>
                       <cac:Contact>
@@ -492,22 +491,22 @@ namespace eEvrak
 			                <cac:PartyIdentification>
 				                <cbc:ID schemeID='" + (_alici.KurumMu == true ? "VKN" : "TCKN") + "'>" + (_alici.KurumMu == true ? _alici.VKN : _alici.TCKN) + @"</cbc:ID>
 			                </cac:PartyIdentification>
-                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + _alici.FirmaIsmi + @"</cbc:Name>
+                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + X(_alici.FirmaIsmi) + @"</cbc:Name>
                                   </cac:PartyName> " : "") + @"
 
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _alici.StreetName + @"</cbc:StreetName>
-				                <cbc:CitySubdivisionName>" + _alici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _alici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _alici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + X(_alici.StreetName) + @"</cbc:StreetName>
+				                <cbc:CitySubdivisionName>" + X(_alici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + X(_alici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + X(_alici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
 					                <cbc:IdentificationCode>TR</cbc:IdentificationCode>
-					                <cbc:Name>" + _alici.Ulke + @"</cbc:Name>
+					                <cbc:Name>" + X(_alici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 			                <cac:PartyTaxScheme>
 				                <cac:TaxScheme>
-					                <cbc:Name>" + _alici.VergiDairesininAdi + @"</cbc:Name>
+					                <cbc:Name>" + X(_alici.VergiDairesininAdi) + @"</cbc:Name>
 				                </cac:TaxScheme>
 			                </cac:PartyTaxScheme>
 			                <cac:Contact>
@@ -515,7 +514,7 @@ namespace eEvrak
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
 				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
-                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + _alici.FirmaIsmi + @"</cbc:FirstName>
+                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + X(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
                                 </cac:Person>") + @"
 		                </cac:Party>
@@ -527,22 +526,22 @@ namespace eEvrak
 			                <cac:PartyIdentification>
 				                <cbc:ID schemeID='" + (_alici.KurumMu == true ? "VKN" : "TCKN") + "'>" + (_alici.KurumMu == true ? _alici.VKN : _alici.TCKN) + @"</cbc:ID>
 			                </cac:PartyIdentification>
-                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + _alici.FirmaIsmi + @"</cbc:Name>
+                                " + (_alici.KurumMu ? "<cac:PartyName>\r\n                                     <cbc:Name>" + X(_alici.FirmaIsmi) + @"</cbc:Name>
                                   </cac:PartyName> " : "") + @"
 
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _alici.StreetName + @"</cbc:StreetName>
-				                <cbc:CitySubdivisionName>" + _alici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _alici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _alici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + X(_alici.StreetName) + @"</cbc:StreetName>
+				                <cbc:CitySubdivisionName>" + X(_alici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + X(_alici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + X(_alici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
 					                <cbc:IdentificationCode>TR</cbc:IdentificationCode>
-					                <cbc:Name>" + _alici.Ulke + @"</cbc:Name>
+					                <cbc:Name>" + X(_alici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 			                <cac:PartyTaxScheme>
 				                <cac:TaxScheme>
-					                <cbc:Name>" + _alici.VergiDairesininAdi + @"</cbc:Name>
+					                <cbc:Name>" + X(_alici.VergiDairesininAdi) + @"</cbc:Name>
 				                </cac:TaxScheme>
 			                </cac:PartyTaxScheme>
 			                <cac:Contact>
@@ -550,7 +549,7 @@ namespace eEvrak
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
 				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
-                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + _alici.FirmaIsmi + @"</cbc:FirstName>
+                                " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + X(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
                                 </cac:Person>") + @"
 		                </cac:Party>

@@ -171,9 +171,8 @@ namespace DorneNo
 
                 Guid ETTN = _fisBilgiler.ETTN;
 
-                // The document is assembled by string concatenation, so values are inserted
-                // without XML escaping. A field holding '&' or '<' makes LoadXml below throw, and
-                // the caller then receives an "Error :" string in place of a file name.
+                // The document is assembled by string concatenation. Party names, addresses and
+                // notes are escaped before they are inserted.
                 string tmpXML =
                 @"<Invoice xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2' xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' xmlns:xades='http://uri.etsi.org/01903/v1.3.2#' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:ext='urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2' xmlns:ds='http://www.w3.org/2000/09/xmldsig#' xsi:schemaLocation='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2 UBL-Invoice-2.1.xsd' xmlns='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2'>
 	                <cbc:UBLVersionID>2.1</cbc:UBLVersionID>
@@ -186,7 +185,7 @@ namespace DorneNo
 	                <cbc:IssueTime>" + IssueTime.PadLeft(2, '0') + ":" + IssueMinute.PadLeft(2, '0') + @":00</cbc:IssueTime>
                     <cbc:InvoiceTypeCode>" + Faturatipi + @"</cbc:InvoiceTypeCode>
                     
-                    <cbc:Note># " + AD_Global.yaziyaCevir(Convert.ToDecimal(_fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar10 + _fisBilgiler.KDVtutar18 + _fisBilgiler.KDVtutar20)) + @" #" + irsaliyler + _fisBilgiler.Note + " # " + OzelNote + @"</cbc:Note>
+                    <cbc:Note># " + AD_Global.yaziyaCevir(Convert.ToDecimal(_fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar10 + _fisBilgiler.KDVtutar18 + _fisBilgiler.KDVtutar20)) + @" #" + XmlMetni(irsaliyler + _fisBilgiler.Note + " # " + OzelNote) + @"</cbc:Note>
 	                            <cbc:DocumentCurrencyCode>TRY</cbc:DocumentCurrencyCode>
 	                            <cbc:LineCountNumeric>" + Regex.Matches(_fisBilgiler.Lines, "<cac:InvoiceLine>").Count.ToString() + @"</cbc:LineCountNumeric>
 
@@ -207,22 +206,22 @@ namespace DorneNo
                        <cbc:ID schemeID='MERSISNO'>" + _satici.MersisNO + @"</cbc:ID>
                       </cac:PartyIdentification >
                       <cac:PartyName>
-                        <cbc:Name>" + _satici.FirmaIsmi + @"</cbc:Name>
+                        <cbc:Name>" + XmlMetni(_satici.FirmaIsmi) + @"</cbc:Name>
                       </cac:PartyName>
                       <cac:PostalAddress>
                         <cbc:ID>" + _satici.VKN + @"</cbc:ID>
-                        <cbc:StreetName>" + _satici.StreetName + @"</cbc:StreetName>
-                        <cbc:BuildingNumber>" + _satici.BuildingNumber + @"</cbc:BuildingNumber>
-                        <cbc:CitySubdivisionName>" + _satici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-                        <cbc:CityName>" + _satici.Sehir + @"</cbc:CityName>
-                        <cbc:PostalZone>" + _satici.PostaKodu + @"</cbc:PostalZone>
+                        <cbc:StreetName>" + XmlMetni(_satici.StreetName) + @"</cbc:StreetName>
+                        <cbc:BuildingNumber>" + XmlMetni(_satici.BuildingNumber) + @"</cbc:BuildingNumber>
+                        <cbc:CitySubdivisionName>" + XmlMetni(_satici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+                        <cbc:CityName>" + XmlMetni(_satici.Sehir) + @"</cbc:CityName>
+                        <cbc:PostalZone>" + XmlMetni(_satici.PostaKodu) + @"</cbc:PostalZone>
                         <cac:Country>
-                          <cbc:Name>" + _satici.Ulke + @"</cbc:Name>
+                          <cbc:Name>" + XmlMetni(_satici.Ulke) + @"</cbc:Name>
                         </cac:Country>
                       </cac:PostalAddress>
                       <cac:PartyTaxScheme>
                         <cac:TaxScheme>
-                          <cbc:Name>" + _satici.VergiDairesininAdi + @"</cbc:Name>
+                          <cbc:Name>" + XmlMetni(_satici.VergiDairesininAdi) + @"</cbc:Name>
                         </cac:TaxScheme>
                       </cac:PartyTaxScheme>
                       <cac:Contact>
@@ -239,22 +238,22 @@ namespace DorneNo
 				                <cbc:ID schemeID='" + (_alici.KurumMu ? "VKN" : "TCKN") + "'>" + (_alici.KurumMu ? _alici.VKN : _alici.TCKN) + @"</cbc:ID>
 			                </cac:PartyIdentification>
                                 " + (_alici.KurumMu ? "<cac:PartyName>" + @"
-                                     <cbc:Name>" + _alici.FirmaIsmi + @"</cbc:Name>
+                                     <cbc:Name>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:Name>
                                   </cac:PartyName> " : "") + @"
 
 			                <cac:PostalAddress>
-				                <cbc:StreetName>" + _alici.StreetName + @"</cbc:StreetName>
-				                <cbc:CitySubdivisionName>" + _alici.CitySubdivisionName + @"</cbc:CitySubdivisionName>
-				                <cbc:CityName>" + _alici.Sehir + @"</cbc:CityName>
-				                <cbc:PostalZone>" + _alici.PostaKodu + @"</cbc:PostalZone>
+				                <cbc:StreetName>" + XmlMetni(_alici.StreetName) + @"</cbc:StreetName>
+				                <cbc:CitySubdivisionName>" + XmlMetni(_alici.CitySubdivisionName) + @"</cbc:CitySubdivisionName>
+				                <cbc:CityName>" + XmlMetni(_alici.Sehir) + @"</cbc:CityName>
+				                <cbc:PostalZone>" + XmlMetni(_alici.PostaKodu) + @"</cbc:PostalZone>
 				                <cac:Country>
 					                <cbc:IdentificationCode>TR</cbc:IdentificationCode>
-					                <cbc:Name>" + _alici.Ulke + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.Ulke) + @"</cbc:Name>
 				                </cac:Country>
 			                </cac:PostalAddress>
 			                <cac:PartyTaxScheme>
 				                <cac:TaxScheme>
-					                <cbc:Name>" + _alici.VergiDairesininAdi + @"</cbc:Name>
+					                <cbc:Name>" + XmlMetni(_alici.VergiDairesininAdi) + @"</cbc:Name>
 				                </cac:TaxScheme>
 			                </cac:PartyTaxScheme>
 			                <cac:Contact>
@@ -263,7 +262,7 @@ namespace DorneNo
 				                <cbc:ElectronicMail>" + _alici.EmailAdres + @"</cbc:ElectronicMail>
 			                </cac:Contact>
                                 " + (_alici.KurumMu ? "" : @"<cac:Person>
-                                    <cbc:FirstName>" + _alici.FirmaIsmi + @"</cbc:FirstName>
+                                    <cbc:FirstName>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
                                 </cac:Person>") + @"
 		                </cac:Party>
@@ -379,6 +378,15 @@ namespace DorneNo
             {
                 return "Error :" + hata.Message.ToString();
             }
+        }
+
+        /// <summary>
+        /// Escapes a value so it can sit inside XML element content. A null argument becomes an
+        /// empty string.
+        /// </summary>
+        private static string XmlMetni(object deger)
+        {
+            return SecurityElement.Escape(Convert.ToString(deger));
         }
 
         /// <summary>

@@ -28,11 +28,13 @@ namespace Tests
             // the company's address and tax office, which the e-documents carry
             c.Kaydet("UPDATE [" + Master + "].dbo.frFirmalar SET adres = 'Bağdat Cad. 1', binaNo = '5', daireNo = '2', il = 'İstanbul', ilce = 'Kadıköy', telefon = '2160000000', " +
                      "vergiDairesi = 'Kadıköy', vergiNumarasi = '9876543210', ePosta = 'info@beldeno.test', webAdresi = 'beldeno.test' WHERE firmaKodu = '" + VT + "'");
-            // an e-invoice taxpayer (its card's extra information EFatura = 1) and a dealer that is not
+            // e-invoice taxpayers (their card's extra information EFatura = 1), one of them with '&' in its
+            // name, and a dealer that is not
             c.Kaydet("INSERT INTO frBayiFirinFabrika (unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, bayiCinsiID, aktifPasif, subeKodu) " +
-                     "VALUES ('Anadolu Gıda A.Ş.', 'Anadolu', '1234567890', '', 'Üsküdar', 1, 1, 'MERKEZ'), ('Çarşı Büfe', 'Büfe', '2222222222', '', 'Kadıköy', 1, 1, 'MERKEZ')");
+                     "VALUES ('Anadolu Gıda A.Ş.', 'Anadolu', '1234567890', '', 'Üsküdar', 1, 1, 'MERKEZ'), ('Çarşı Büfe', 'Büfe', '2222222222', '', 'Kadıköy', 1, 1, 'MERKEZ'), " +
+                     "('Ekmek & Simit Ltd', 'Simit', '3333333333', '', 'Kadıköy', 1, 1, 'MERKEZ')");
             c.Kaydet("INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) SELECT ID, 'Çarşı Sok. 3', '4', 'Üsküdar', 'İstanbul', 1, 1 FROM frBayiFirinFabrika");
-            c.Kaydet("INSERT INTO frEkBilgi (tabloAdi, alan, ID, deger) SELECT 'frBayiFirinFabrika', 'EFatura', ID, '1' FROM frBayiFirinFabrika WHERE firinBayi = 'Anadolu'");
+            c.Kaydet("INSERT INTO frEkBilgi (tabloAdi, alan, ID, deger) SELECT 'frBayiFirinFabrika', 'EFatura', ID, '1' FROM frBayiFirinFabrika WHERE firinBayi IN ('Anadolu', 'Simit')");
             c.Kaydet("SET IDENTITY_INSERT frSabitler ON INSERT INTO frSabitler (sabitID, SabitTipi, deger1) VALUES (1, 'birim', 'ADET'), (2, 'kdvOrani', '18') SET IDENTITY_INSERT frSabitler OFF");
             c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif) VALUES ('Ekmek', 'U', 1, 10, 2, 1)");
             c.Kaydet("INSERT INTO frSubeUrunleri (urunID, subeKodu, depoKodu) SELECT urunID, 'MERKEZ', 'ANA' FROM frUrun");
@@ -61,12 +63,13 @@ namespace Tests
 
         /// <summary>
         /// The invoice typed and sent in the domain: provider (GARTEVIA, or 4 for eLogo), e-archive or
-        /// e-invoice, the archive-taxpayer setting; gives series, number and the messages shown.
+        /// e-invoice, the archive-taxpayer setting, the dealer (firinBayi) if not the path's own; gives
+        /// series, number and the messages shown.
         /// </summary>
-        static string[] Gonder(string saglayici, bool arsiv, bool arsivMukellefi, out string kok)
+        static string[] Gonder(string saglayici, bool arsiv, bool arsivMukellefi, out string kok, string bayi = null)
         {
             kok = alan.Value.kok;
-            return alan.Value.program.FaturaGonder(saglayici, arsiv, arsivMukellefi);
+            return alan.Value.program.FaturaGonder(saglayici, arsiv, arsivMukellefi, bayi);
         }
 
         /// <summary>The main program in a domain with DorneNo.exe's config, C:\BELDENO at the folder given.</summary>
@@ -148,7 +151,7 @@ namespace Tests
                 return ana;
             }
 
-            public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi)
+            public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi, string bayi)
             {
                 using (var ana = Ayarla(saglayici, arsivMukellefi))
                 {
@@ -157,7 +160,7 @@ namespace Tests
                     var mesajlar = Booking.Cevapla(() =>
                     {
                         Booking.Alan<DevExpress.XtraEditors.LookUpEdit>(f, "lkFirma").EditValue =
-                            Convert.ToInt64(Genel.baglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = '" + (arsiv ? "Büfe" : "Anadolu") + "'", null, false));
+                            Convert.ToInt64(Genel.baglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = '" + (bayi ?? (arsiv ? "Büfe" : "Anadolu")) + "'", null, false));
                         if (arsiv) Booking.Alan<DevExpress.XtraEditors.CheckEdit>(f, "chkeArsiv").Checked = true;
                         var txtNo = Booking.Alan<DevExpress.XtraEditors.TextEdit>(f, "txtFaturaNo");
                         seri = Booking.Alan<ComboBox>(f, "cmbFaturaSeri").Text;
@@ -225,6 +228,15 @@ namespace Tests
                 DataRow r = Fatura(s[0], s[1]);
                 Assert.True((arsiv ? "EAR" : "EFA") + DateTime.Now.Year + s[1].PadLeft(9, '0') == r["eFaturaeArsivNo"].ToString(), string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
             }
+        }
+
+        // the e-invoice to a dealer whose name holds '&' (Ekmek & Simit Ltd) is numbered as well
+        [SchemaFact]
+        public void AnELogoInvoiceToADealerWhoseNameHoldsAnAmpersandGetsItsNumber()
+        {
+            string[] s = Gonder("LOGO", false, false, out string kok, "Simit");
+            DataRow r = Fatura(s[0], s[1]);
+            Assert.True("EFA" + DateTime.Now.Year + s[1].PadLeft(9, '0') == r["eFaturaeArsivNo"].ToString(), string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
         }
 
         // an archive taxpayer (eArsivMukellefi): GarteVia's archive service, after its login, takes the

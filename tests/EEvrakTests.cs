@@ -26,11 +26,12 @@ namespace Tests
                 c.Open();
                 Run(c, "UPDATE [" + Master + @"].dbo.frFirmalar SET vergiNumarasi = '9876543210', il = N'İstanbul', ilce = N'Kadıköy', adres = N'Bağdat Cad. 1', daireNo = '2', binaNo = '5', ePosta = 'info@beldeno.test',
                     telefon = '2160000000', fax = '', webAdresi = 'beldeno.test', vergiDairesi = N'Kadıköy', Iban = 'TR000000000000000000000001', TicaretSicilNo = '1', MersisNo = '2' WHERE firmaKodu = @p0", Db);
-                // dealer 10 (a main dealer: its own main dealer) and 30 (its branch) have a tax number; 20 has none (the integrators refuse it)
+                // dealer 10 (a main dealer: its own main dealer) and 30 (its branch) have a tax number; 20 has none (the integrators refuse it);
+                // 40's name and address hold '&'
                 Run(c, @"SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika (ID, anaBayiID, unvan, firinBayi, vergiNumarasi, tcKimlikNumarasi, vergiDairesi, kamu)
                     VALUES (10, 10, N'Anadolu Gıda A.Ş.', N'Merkez', '1234567890', '', N'Üsküdar', 0), (20, 0, N'Adsız Bayi', N'Şube', '', '', N'Üsküdar', 0),
-                    (30, 10, N'Anadolu Gıda Şube', N'Şube 2', '1234567891', '', N'Üsküdar', 0) SET IDENTITY_INSERT frBayiFirinFabrika OFF");
-                Run(c, "INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) VALUES (10, N'Çarşı Sok. 3', '4', N'Üsküdar', N'İstanbul', 1, 1), (20, N'Yol 1', '1', N'Üsküdar', N'İstanbul', 1, 1), (30, N'Yol 2', '2', N'Üsküdar', N'İstanbul', 1, 1)");
+                    (30, 10, N'Anadolu Gıda Şube', N'Şube 2', '1234567891', '', N'Üsküdar', 0), (40, 0, N'Ekmek & Simit Ltd', N'Simit', '1234567892', '', N'Üsküdar', 0) SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+                Run(c, "INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) VALUES (10, N'Çarşı Sok. 3', '4', N'Üsküdar', N'İstanbul', 1, 1), (20, N'Yol 1', '1', N'Üsküdar', N'İstanbul', 1, 1), (30, N'Yol 2', '2', N'Üsküdar', N'İstanbul', 1, 1), (40, N'Fırın & Pasta Sok. 4', '4', N'Üsküdar', N'İstanbul', 1, 1)");
                 Run(c, "SET IDENTITY_INSERT frSabitler ON INSERT INTO frSabitler (sabitID, SabitTipi, deger1) VALUES (1, 'birim', 'ADET'), (2, 'birim', 'KG'), (3, 'iletisimTipi', 'e-mail') SET IDENTITY_INSERT frSabitler OFF");
                 Run(c, "SET IDENTITY_INSERT frUrun ON INSERT INTO frUrun (urunID, urunAdi, urunMalzeme, birim) VALUES (1, 'Ekmek', 'U', 1), (2, 'Un', 'M', 2) SET IDENTITY_INSERT frUrun OFF");
                 Run(c, "INSERT INTO frBayiIletisim (bayiFirinID, sabitIDFK, iletisim) VALUES (10, 3, 'satin@anadolu.test')");
@@ -198,6 +199,17 @@ namespace Tests
             int[] satir = { 0, 1, 3, 4, 5 };
             for (int i = 0; i < sonuc.Length; i++)
                 Assert.Equal(beklenen[i] + "2024" + no[satir[i]].PadLeft(9, '0') + " / ", sonuc[i]);
+        }
+
+        [SchemaFact]
+        public void ELogoSendsTheInvoiceOfADealerWhoseNameAndAddressHoldAnAmpersand()
+        {
+            Assert.True(hazir.Value);
+            string no = Next();
+            Rows("", "", "", "LF", no, "eFatNEW", 40);
+            Tick("LOGO");
+            DataRow r = Row("faturaSeriNo = @p0 AND faturaSiraNo = @p1", "LF", no);
+            Assert.Equal("LF2024" + no.PadLeft(9, '0') + " / ", r["eFaturaeArsivNo"] + " / " + r["Hata"]);
         }
     }
 }

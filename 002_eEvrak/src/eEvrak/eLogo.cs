@@ -1,4 +1,4 @@
-// Port of 005_DorneNo/src/eLogo.cs and ELogo.3.cs for the service (see README: the 005 files read the
+// Port of 005_DorneNo/src/eLogo.cs and eLogo.FaturaXml.cs for the service (see README: the 005 files read the
 // main program's globals and are instance methods; the service calls them static). eLogo PostBox
 // e-invoice, e-archive invoice and, new here, the e-dispatch note (EIrsaliyeOlusturma).
 using Global;

@@ -176,7 +176,7 @@ namespace Tests
 
         // The touch-screen shipment form adds a line with Insert (frSevkiyatTableAdapter.Designer.cs),
         // fills the dealer's lines (frmDokunmatikSevkiyat.cs:417) and saves them with their read
-        // values (frSevkiyatTableAdapter.2.Designer.cs): a line changed elsewhere since it was
+        // values (frSevkiyatTableAdapter.Update.Designer.cs): a line changed elsewhere since it was
         // read is not overwritten.
         [SchemaFact]
         public void AShipmentLineChangedSinceItWasReadIsNotOverwritten()

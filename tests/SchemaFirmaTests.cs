@@ -123,7 +123,7 @@ namespace Tests
                 Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:05', 777, 1, 1, 40, 40, 5, 1, 'BK')");
                 Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iptal, subeKodu) VALUES(9002, '2026-02-03 12:00', 777, 1, 1, 20, 20, 0, 'BK')");
                 Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khIslemTuru, khIslemTipi, khIslemKaynagiId, khIslemTutari, khSubeKodu) VALUES('20260202100000', 'Gelir', 'Nakit', 777, 30, 'BK')");
-                // Kiosk/KioskTezgahSatis.4.cs:90 (the customer's balance on the counter screen)
+                // Kiosk/KioskTezgahSatis.MusteriFisVeMasa.cs:90 (the customer's balance on the counter screen)
                 decimal bakiye = Convert.ToDecimal(Deger(c, "SELECT dbo.BAKIYE(@ID, @TARIH1, @TARIH2)",
                     P("@ID", SqlDbType.BigInt, 777L), P("@TARIH1", SqlDbType.DateTime, new DateTime(2026, 1, 1)), P("@TARIH2", SqlDbType.DateTime, new DateTime(2026, 2, 28, 17, 0, 0))));
                 Assert.Equal(100m - 5m + 20m - 30m, bakiye);
@@ -196,7 +196,7 @@ namespace Tests
             {
                 long urun = Urun(c, "Simit", "ADET");
                 long satir = Cizelge(c, urun, "SV", "D1");
-                // Kiosk/KioskTezgahSatis.12.cs:120 (a return booked on the 'FATURA' unit) comes in: disaridan
+                // Kiosk/KioskTezgahSatis.IadeVeTeraziBarkodu.cs:120 (a return booked on the 'FATURA' unit) comes in: disaridan
                 Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, depo, iadeMiktari, ondalikFiyati, toplamIadeTutari, faturaSeriNo, faturaSiraNo, subeKodu, irsaliyeSeriNo, irsaliyeSiraNo, frBayiAdi1, teslimTarihi, faturaTarihi)" +
                     " VALUES(@servisTarihi, @servisNo, @dagitimBirimiId, @DagitimBirimiAdi, @frBayiNo, @frBayiAdi, @urunNO, @urunAdi, @depo, @iadeMiktari, @ondalikFiyati, @toplamIadeTutari, @faturaSeriNo, @faturaSiraNo, @subeKodu, @irsaliyeSeriNo, @irsaliyeSiraNo, @frBayiAdi1, @teslimTarihi, @faturaTarihi)",
                     P("@servisTarihi", SqlDbType.VarChar, "20260105120000"), P("@servisNo", SqlDbType.Int, 99), P("@dagitimBirimiId", SqlDbType.BigInt, 99L),
@@ -359,7 +359,7 @@ namespace Tests
                 long satir = Cizelge(c, urun, "KS", "D1");
                 long masa = Convert.ToInt64(Deger(c, "INSERT INTO frMasa(salonID, aciklama) VALUES(1, 'Masa 1') SELECT MAX(ID) FROM frMasa"));
                 Func<long, decimal, bool, decimal, DataTable> ekle = (id, miktar, yeni, fiyat) => Tablo(c, "URUN_EKLE", CommandType.StoredProcedure,
-                    // Kiosk/KioskTezgahSatis.10.cs:242 (a line of a table's receipt)
+                    // Kiosk/KioskTezgahSatis.UrunEkleme.cs:242 (a line of a table's receipt)
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@ID", SqlDbType.BigInt, id), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Pasta"),
                     P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, miktar), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, fiyat),
                     P("@ISKORANI", SqlDbType.Decimal, 10m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0)), P("@FISID", SqlDbType.BigInt, 0L),
@@ -372,21 +372,21 @@ namespace Tests
                 Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0][1]));
                 Assert.True(fis > 0);
                 Assert.Equal(54m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatis WHERE ID = " + id1)));
-                // Kiosk/KioskTezgahSatis.15.cs:364: the line is rewritten with a new quantity
+                // Kiosk/KioskTezgahSatis.YazdirmaVeIskonto.cs:364: the line is rewritten with a new quantity
                 ekle(id1, 5m, false, 20m);
                 Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatis WHERE fisID = " + fis)));
                 Assert.Equal(5m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 Assert.Equal(90m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 Assert.Equal(5m, Sutun(c, satir, "tezgahSatis"));
                 Assert.Equal(95m, Sutun(c, satir, "uretimTezgah"));
-                // Kiosk/KioskTezgahSatis.10.cs:546: the table shows its receipt and open amount
+                // Kiosk/KioskTezgahSatis.UrunEkleme.cs:546: the table shows its receipt and open amount
                 Action<long> masaGuncelle = f => c.Kaydet("MASA_GUNCELLE", new SqlParameter[] { P("@MASAID", SqlDbType.BigInt, masa),
                     P("@GARSONID", SqlDbType.BigInt, 2L), P("@FISID", SqlDbType.BigInt, f), P("@ISLEMTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0)) }, true);
                 masaGuncelle(fis);
                 DataTable m = Tablo(c, "SELECT fisID, garsonID, tutar FROM frMasa WHERE ID = " + masa, CommandType.Text);
                 Assert.Equal(fis, Convert.ToInt64(m.Rows[0]["fisID"]));
                 Assert.Equal(90m, Convert.ToDecimal(m.Rows[0]["tutar"]));
-                // Kiosk/KioskTezgahSatis.10.cs:516 then :540: the line is deleted, its totals taken back, the table freed (KioskTezgahSatis.15.cs:470)
+                // Kiosk/KioskTezgahSatis.UrunEkleme.cs:516 then :540: the line is deleted, its totals taken back, the table freed (KioskTezgahSatis.YazdirmaVeIskonto.cs:470)
                 c.Kaydet("TEZGAH_TOPLAM_GUNCELLE", new SqlParameter[] {
                     P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 1, 5)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@URUNID", SqlDbType.BigInt, urun), P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 5m),
@@ -405,7 +405,7 @@ namespace Tests
         {
             var c = Ac();
             long urun = Urun(c, "Kek", "ADET");
-            // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
+            // Kiosk/KioskTezgahSatis.UrunEkleme.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
             DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
                 P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
                 P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
@@ -426,7 +426,7 @@ namespace Tests
         {
             var c = Ac();
             Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
-            // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
+            // Kiosk/KioskTezgahSatis.UrunEkleme.cs:368: 10 paid by card first
             Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
             // the depot screen's own data class on the "ender" connection: SaveTezgah runs sp_tezgahParaAdd, TezgahPara counts the cash rows
             DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);

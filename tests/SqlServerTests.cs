@@ -10,8 +10,8 @@ namespace Tests
     {
         static readonly string Cs = TestDb.Create("SqlServerTests");
 
-        // KioskTezgahSatis.9.cs:125 (odeme) and frmUretimYeni.3.cs:424 read the new cash movement's id back through
-        // OUTPUT INSERTED ... INTO a table variable; the id goes only to the receipt print (KioskTezgahSatis.13.cs:217),
+        // KioskTezgahSatis.Odeme.cs:125 (odeme) and frmUretimYeni.3.cs:424 read the new cash movement's id back through
+        // OUTPUT INSERTED ... INTO a table variable; the id goes only to the receipt print (KioskTezgahSatis.FisKapatma.cs:217),
         // which no Kiosk test runs, and a lost id would pass unseen (Convert.ToInt64(null) is 0).
         [Fact]
         public void OutputIntoATableVariableGivesTheNewIdentity()

@@ -1481,7 +1481,7 @@ CREATE TABLE [dbo].[frKisim] (
 GO
 
 
--- Scale tickets (Global/Islem.cs:686-708 creates the same tables; KioskTezgahSatis.2.cs and .16.cs insert positionally)
+-- Scale tickets (Global/Islem.cs:686-708 creates the same tables; KioskTezgahSatis.YuklemeVeKartOkuma.cs and .TeraziFisleri.cs insert positionally)
 CREATE TABLE [dbo].[UCGE_DETAILS] (
     [TICKET_NO] BIGINT NULL,
     [fisID] BIGINT NULL,
@@ -1959,8 +1959,8 @@ GO
 ------------------------------------------------------------------------------------------------
 
 -- Daily counter sales totals per day, till, cashier, sale type, branch, depot, product and unit;
--- @ARTI 1 adds a sale line, 0 takes it back (KioskTezgahSatis.10.cs:516, .11.cs:181; URUN_EKLE
--- adds). kasa holds the till code as posKasa does: the till report (.7.cs) filters kasa, tipi
+-- @ARTI 1 adds a sale line, 0 takes it back (KioskTezgahSatis.UrunEkleme.cs:516, .FisTemizlemeVeBarkod.cs:181; URUN_EKLE
+-- adds). kasa holds the till code as posKasa does: the till report (.GunlukRapor.cs) filters kasa, tipi
 -- and kasiyerID.
 CREATE PROCEDURE [dbo].[TEZGAH_TOPLAM_GUNCELLE]
     @TARIH DATETIME,
@@ -2050,7 +2050,7 @@ GO
 -- which the fiscal registers are sent; returns ID, miktar, fisID of the line.
 -- A receipt number <= 0 takes the next one (KioskTezgahSatis.YeniFisID does the same). kasa and
 -- posKasa both hold the till code (@POSKASA, GlobalDegiskenler.POSKasa): the till reports
--- (KioskTezgahSatis.7.cs/.8.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
+-- (KioskTezgahSatis.GunlukRapor.cs/.SaatlikRaporVeUrunBakiye.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
 CREATE PROCEDURE [dbo].[URUN_EKLE]
     @TIPI VARCHAR(255),
     @ID BIGINT,

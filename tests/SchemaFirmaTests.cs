@@ -468,7 +468,7 @@ namespace Tests
                     P("@tip", SqlDbType.BigInt, aylik), P("@v", SqlDbType.Int, (int)vardiya)));
                 long id = Convert.ToInt64(Deger(c, "INSERT INTO frPuantaj(personelID, tarih, giris, cikis, vardiya, MAAS, MAASTIPI) VALUES(@p, '2026-03-02', '2026-03-02 08:00', '2026-03-02 18:00', @v, 24000, @tip) SELECT MAX(ID) FROM frPuantaj",
                     P("@p", SqlDbType.BigInt, personel), P("@v", SqlDbType.Int, (int)vardiya), P("@tip", SqlDbType.Int, (int)aylik)));
-                // PersonelIslemleri/frmHakedis.2.cs:270
+                // PersonelIslemleri/frmHakedis.OdemeVePuantaj.cs:270
                 Calistir(c, "EXEC PUANTAJ_HESAPLA @id", P("@id", SqlDbType.Int, (int)id));
                 DataTable dt = Tablo(c, "SELECT geldiGelmedi, NC, FM, NCT, FMT FROM frPuantaj WHERE ID = " + id, CommandType.Text);
                 // 10 hours on an 8-hour shift; 24000 a month is 100 an hour

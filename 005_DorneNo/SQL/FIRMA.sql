@@ -2208,7 +2208,7 @@ BEGIN
 END
 GO
 
--- One attendance row (frmHakedis.2.cs:270): hours worked from giris/cikis, normal hours up to the
+-- One attendance row (frmHakedis.OdemeVePuantaj.cs:270): hours worked from giris/cikis, normal hours up to the
 -- shift length (frVardiya.calismaSaati) and overtime beyond it, and their pay from the salary:
 -- the hourly rate is MAAS/30/shift for a monthly salary, /7 weekly, /1 daily, MAAS itself hourly
 -- (the salary type is the frSabitler row MAASTIPI); overtime is paid at frPersonel.fazlaMesaiOrani.

@@ -310,7 +310,7 @@ namespace Tests
                 Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @gr, 500)",
                     P("@id", SqlDbType.BigInt, irsaliye), P("@un", SqlDbType.BigInt, un), P("@gr", SqlDbType.BigInt, Birim(c, "GR")));
                 Assert.Equal(250.5m, Sutun(c, satir, "disaridan"));
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.4.cs:106,138 (a purchase invoice of 40 kg without a note)
+                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.FaturaVeTahsilat.cs:106,138 (a purchase invoice of 40 kg without a note)
                 long fatura = Convert.ToInt64(Deger(c, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) SELECT MAX(ID) FROM frGelenFaturaHeader",
                     P("@firmaID", SqlDbType.BigInt, 1L), P("@firmaUnvan", SqlDbType.VarChar, "Degirmen"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 5)),
                     P("@faturaSeri", SqlDbType.VarChar, "A"), P("@faturaNo", SqlDbType.Int, 7), P("@aciklama", SqlDbType.VarChar, "")));

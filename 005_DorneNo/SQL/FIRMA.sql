@@ -656,7 +656,7 @@ CREATE TABLE [dbo].[frLog] (
 )
 GO
 
--- Average cost per material (TakvimForm.4.cs:199 reads malzemeID, ortalamaTutar)
+-- Average cost per material (TakvimForm.KritikOptimalVeRaporDetaylari.cs:199 reads malzemeID, ortalamaTutar)
 CREATE TABLE [dbo].[frMaliyetOrtalamaGider] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [malzemeID] BIGINT NULL,

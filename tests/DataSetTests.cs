@@ -234,7 +234,7 @@ namespace Tests
         }
 
         // Production: frmUretimEmri.cs:260 fills the day's orders of a production line,
-        // frmUretimEmri.3.cs:32 saves the materials an order uses.
+        // frmUretimEmri.TuketimIzgarasiVeTerazi.cs:32 saves the materials an order uses.
         [SchemaFact]
         public void ProductionOrdersOfTheDayAndTheirMaterialsAreFilledAndSaved()
         {

@@ -180,7 +180,7 @@ namespace Tests
             var c = Ac();
             {
                 Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, urunNO, subeKodu, irsaliyeSiraNo, faturaSiraNo) VALUES('20260110080000', 0, 'SY', '12A', '345')");
-                // frmAnaMenu.2.cs:480
+                // frmAnaMenu.MenuIslemleri.cs:480
                 Calistir(c, "UPDATE frSevkiyat SET irsaliyeSiraNo = '' WHERE dbo.SAYIMI(irsaliyeSiraNo) = 0 AND irsaliyeSiraNo IS NOT NULL AND irsaliyeSiraNo <> '' " +
                     "UPDATE frSevkiyat SET faturaSiraNo = '' WHERE dbo.SAYIMI(faturaSiraNo) = 0 AND faturaSiraNo IS NOT NULL AND faturaSiraNo <> '' ");
                 DataTable dt = Tablo(c, "SELECT irsaliyeSiraNo, faturaSiraNo FROM frSevkiyat WHERE subeKodu = 'SY'", CommandType.Text);

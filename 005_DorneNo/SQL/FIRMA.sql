@@ -1642,7 +1642,7 @@ BEGIN
 END
 GO
 
--- 1 when the text is a whole number (the irsaliyeSiraNo/faturaSiraNo clean-up, frmAnaMenu.2.cs:480), else 0.
+-- 1 when the text is a whole number (the irsaliyeSiraNo/faturaSiraNo clean-up, frmAnaMenu.MenuIslemleri.cs:480), else 0.
 CREATE FUNCTION [dbo].[SAYIMI] (@deger VARCHAR(255))
 RETURNS INT
 AS

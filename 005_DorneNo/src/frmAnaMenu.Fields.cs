@@ -1,6 +1,6 @@
 namespace DorneNo
 {
-    // The main window's controls and components, as InitializeComponent (frmAnaMenu.4.cs) creates them.
+    // The main window's controls and components, as InitializeComponent (frmAnaMenu.InitializeComponent.cs) creates them.
     partial class frmAnaMenu
     {
         private System.ComponentModel.IContainer components;

@@ -277,7 +277,7 @@ namespace Tests
             long fisID = Convert.ToInt64(c.TekDeger("SELECT ID FROM frAlimSiparis WHERE firmaID = 3 AND siparisNo = 'S-1'"));
             Assert.Equal(55m, Convert.ToDecimal(c.TekDeger("SELECT kdvliTutar FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
 
-            // the purchase invoice entry's order picker (frmGelenFaturaGirisi.4.cs) offers it
+            // the purchase invoice entry's order picker (frmGelenFaturaGirisi.SatirIslemleri.cs) offers it
             using (var l = new lstSiparis(true) { FirmaID = 3 })
             {
                 l.Show();

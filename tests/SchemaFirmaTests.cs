@@ -214,7 +214,7 @@ namespace Tests
                 Calistir(c, "UPDATE frSevkiyat SET satisMiktari = 25 WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
                 Assert.Equal(25m, Sutun(c, satir, "toptan"));
                 Assert.Equal(79m, Sutun(c, satir, "uretimTezgah"));
-                // frmSatis.3.cs:201-210: a bulk change runs with the trigger off
+                // frmSatis.IzgaraHesaplari.cs:201-210: a bulk change runs with the trigger off
                 Calistir(c, "ALTER TABLE frSevkiyat DISABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
                 Calistir(c, "DELETE FROM frSevkiyat WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
                 Calistir(c, "ALTER TABLE frSevkiyat ENABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");

@@ -525,11 +525,11 @@ namespace Tests
                     Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) " +
                         "VALUES('20260108090000', @b, 'Bayi F', 1, 'Ekmek', 1, 1, 18, @kdv, @t, 'A', '55', '', '', 'FT')",
                         P("@b", SqlDbType.BigInt, bayi), P("@kdv", SqlDbType.Decimal, tutar * 18 / 118), P("@t", SqlDbType.Decimal, tutar));
-                // frmSerbestFaturaGirisi.3.cs:463 (vwSerbestIrsaliyelerTableAdapter.FillByBayi)
+                // frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:463 (vwSerbestIrsaliyelerTableAdapter.FillByBayi)
                 DataTable notlar = Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi));
                 Assert.Equal(1, notlar.Rows.Count);
                 Assert.Equal(new DateTime(2026, 1, 8), Convert.ToDateTime(notlar.Rows[0]["irsaliyeTarihi"]));
-                // frmSerbestFaturaGirisi.3.cs:485 (the ticked note is invoiced)
+                // frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:485 (the ticked note is invoiced)
                 Calistir(c, "UPDATE frSevkiyat SET    faturaSeriNo = @faturaSeriNo,    faturaSiraNo = @faturaSiraNo,    faturaTarihi = @faturaTarihi WHERE    irsaliyeSeriNo = @irsaliyeSeriNo AND    irsaliyeSiraNo = @irsaliyeSiraNo",
                     P("@faturaSeriNo", SqlDbType.NVarChar, "F"), P("@faturaSiraNo", SqlDbType.NVarChar, "1001"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 9)),
                     P("@irsaliyeSeriNo", SqlDbType.NVarChar, "A"), P("@irsaliyeSiraNo", SqlDbType.NVarChar, "55"));

@@ -1723,7 +1723,7 @@ GROUP BY frBayiFirinFabrika.ID, frBayiFirinFabrika.anaBayiID, frBayiFirinFabrika
     frSevkiyat.faturaTarihi, frSevkiyat.urunNO, frSevkiyat.urunAdi, frSevkiyat.ondalikFiyati, frSevkiyat.kdvOrani
 GO
 
--- Dispatch notes of a dealer not yet invoiced (frmSerbestFaturaGirisi.3.cs:463 lists them, ticks
+-- Dispatch notes of a dealer not yet invoiced (frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:463 lists them, ticks
 -- 'sec' and writes the invoice number onto the rows of each note).
 CREATE VIEW [dbo].[vwSerbestIrsaliyeler]
 AS

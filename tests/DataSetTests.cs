@@ -144,7 +144,7 @@ namespace Tests
             ds.frSevkiyat.Rows.Add(r);
         }
 
-        // Shipments: frmSatis.cs:518 saves the edited line, frmSevkiyat.2.cs:239-262 fills the
+        // Shipments: frmSatis.cs:518 saves the edited line, frmSevkiyat.FaturaVeYenileme.cs:239-262 fills the
         // day's totals shift by shift into one table (ClearBeforeFill off).
         [SchemaFact]
         public void ShipmentsAreSavedAndTheDaysTotalsAreFilledShiftByShift()

@@ -10,7 +10,7 @@ namespace Tests
     {
         static readonly string Cs = TestDb.Create("SqlServerTests");
 
-        // KioskTezgahSatis.Odeme.cs:125 (odeme) and frmUretimYeni.3.cs:424 read the new cash movement's id back through
+        // KioskTezgahSatis.Odeme.cs:125 (odeme) and frmUretimYeni.BarkodVeSatistanUretim.cs:424 read the new cash movement's id back through
         // OUTPUT INSERTED ... INTO a table variable; the id goes only to the receipt print (KioskTezgahSatis.FisKapatma.cs:217),
         // which no Kiosk test runs, and a lost id would pass unseen (Convert.ToInt64(null) is 0).
         [Fact]

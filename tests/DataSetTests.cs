@@ -282,7 +282,7 @@ namespace Tests
             }
         }
 
-        // frmUrun.2.cs:312-336: the product's barcode is kept in frEkBilgi through the LINQ context.
+        // frmUrun.AcmaVeKaydetme.cs:312-336: the product's barcode is kept in frEkBilgi through the LINQ context.
         [SchemaFact]
         public void TheProductsBarcodeIsAddedAndChangedThroughTheLinqContext()
         {

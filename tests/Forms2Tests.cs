@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Issue 11's remaining own types, behind the licence check (globals as Program.Main sets them on
+    // The main program's remaining own types, behind the licence check (globals as Program.Main sets them on
     // the POS path) on a company database of SQL\FIRMA.sql through the SQL Server replacement: the
     // delivery scale window BeldenoTerazi, and Kiosk.YukleForm's caches used by a barcode sale.
     public class Forms2Tests : IDisposable

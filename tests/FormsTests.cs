@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The main program's existing forms that issue 11 brought into the build: each designer builds
+    // The main program's existing forms in the build: each designer builds
     // its form with its controls under Mono (an X display from xvfb-run), reading its resources
     // from the form's .resx (the localized lookup columns and buttons take their values from it).
     public class FormsTests

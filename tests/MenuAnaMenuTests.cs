@@ -167,11 +167,11 @@ namespace Tests
             Assert.Equal(3, ana.MdiChildren.Length);
         }
 
-        // Issue 11's forms as the main window opens them (nav buttons and menu items through
+        // The program's forms as the main window opens them (nav buttons and menu items through
         // Tek_Ac; the parameters dialog on its own): each shows with every control its designer
         // part declares, and with no message.
         [SchemaFact]
-        public void TheIssue11FormsOpenFromTheMainWindowWithTheirControls()
+        public void TheFormsOpenFromTheMainWindowWithTheirControls()
         {
             var ana = Ac(new frmAnaMenu());
             var isler = new (string handler, Type tip)[]

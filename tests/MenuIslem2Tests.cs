@@ -15,8 +15,8 @@ using static Tests.Booking;
 
 namespace Tests
 {
-    // Issue 18's deposit, invoice, purchase note, return, depot, group production, LOGO, language and
-    // Yemeksepeti items of the main menu, and issue 19's reports beside them: the main window behind
+    // The deposit, invoice, purchase note, return, depot, group production, LOGO, language and
+    // Yemeksepeti items of the main menu, and the reports beside them: the main window behind
     // the licence check (globals as Program.Main leaves them, login through frmLogin2), each item
     // clicked in its menu, its window worked through its own controls, the result read back from
     // the company database of SQL\FIRMA.sql or the window's grid.

@@ -10,7 +10,7 @@ using static Tests.Booking;
 
 namespace Tests
 {
-    // The definition, entry and link items of the main menu (issue 18) on a new company (a database
+    // The definition, entry and link items of the main menu on a new company (a database
     // made from SQL\FIRMA.sql, nothing in it): the main window behind the licence check as
     // MenuAnaMenuTests opens it, each item clicked as a user clicks it and its window typed into.
     public class MenuTanimTests : Oturum

@@ -123,8 +123,8 @@ namespace DorneNo.Kiosk
                     {
                         if (fisID > 0)
                         {
-                            decimal xxx = geneltoplam - alinan;
-                            if (xxx > 0)
+                            decimal kalan = geneltoplam - alinan;
+                            if (kalan > 0)
                             {
                                 kioskTahsilat Tahsilat = new kioskTahsilat(this);
                                 // Cancelling the dialog leaves the receipt fully open.
@@ -135,10 +135,10 @@ namespace DorneNo.Kiosk
                                 yenile();
                                 hesapla();
 
-                                xxx = geneltoplam - alinan;
+                                kalan = geneltoplam - alinan;
                                 // A partial payment stops the close here when printing on payment
                                 // is enabled for this sale type, so the rest can be taken later.
-                                if (xxx > 0)
+                                if (kalan > 0)
                                 {
                                     bool h = false;
                                     if (tipi == "Tezgah")
@@ -162,8 +162,8 @@ namespace DorneNo.Kiosk
                 // balance.
                 if (musteriID > 0 && bayiCinsiID == 8)
                 {
-                    decimal asd = geneltoplam - alinan;
-                    if (asd > 0)
+                    decimal kalan = geneltoplam - alinan;
+                    if (kalan > 0)
                     {
                         long pid = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'PersonelID' AND ID = " + musteriID.ToString()));
                         Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiID, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu, kasiyerID, vardiyaID, khKasiyerAdi, khPosKasa) " +
@@ -189,9 +189,9 @@ namespace DorneNo.Kiosk
                 }
                 else if (tipi == "Masa" & odemePenceresi)
                 {
-                    decimal fiyat = geneltoplam - alinan;
+                    decimal kalan = geneltoplam - alinan;
 
-                    if (fiyat > 0)
+                    if (kalan > 0)
                     {
                         return;
                     }
@@ -210,10 +210,10 @@ namespace DorneNo.Kiosk
 
                     if (f2)
                     {
-                        decimal xxx = geneltoplam - alinan;
-                        if (xxx > 0)
+                        decimal kalan = geneltoplam - alinan;
+                        if (kalan > 0)
                         {
-                            para_ekle(xxx, "Nakit", ParaTipi.NakitTL);
+                            para_ekle(kalan, "Nakit", ParaTipi.NakitTL);
                             long odemeID = odeme(ParaTipi.NakitTL, "", "Nakit");
                             if (GlobalDegiskenler.NakitOdemedeFisYazdir)
                             {
@@ -272,7 +272,7 @@ namespace DorneNo.Kiosk
 
                             // If cash was just added for the balance, the register gets that
                             // remainder; otherwise it gets the amount already taken.
-                            double alinan1 = (double)Math.Round(xxx > 0 ? xxx : alinan, 2);
+                            double alinan1 = (double)Math.Round(kalan > 0 ? kalan : alinan, 2);
                             double para1 = 0;
                             double para2 = 0;
                             double iskonto = (double)Math.Round(genelIskonto + isktutar, 2);

@@ -323,7 +323,7 @@ namespace DorneNo
                 if (cbKarsiSube.Text == "") return;
                 foreach (DataRowView dr in frGelenFaturaDetayBindingSource)
                 {
-                    string tvmz = Genel.baglanti.TekDeger("SELECT urunMalzeme FROM frUrun WHERE urunID = @urunID",
+                    string urunMalzeme = Genel.baglanti.TekDeger("SELECT urunMalzeme FROM frUrun WHERE urunID = @urunID",
                         new SqlParameter[] {
                         Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, dr["malzemeID"]) }).ToString();
                     // The target store is looked up through the MusteriSQL connection, not the
@@ -337,7 +337,7 @@ namespace DorneNo
                             " VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, @islemTipi, @kaynakTarih, @hedefTarih, @kaynakSube, @hedefSube, @kaynakDepo, @hedefDepo, @kaynakKullanici, @hedefID)",
                          new SqlParameter[] {
                          Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, 88),
-                         Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, tvmz),
+                         Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urunMalzeme),
                          Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dr["malzemeID"]),
                          Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, dr["adet"]),
                          Genel.baglanti.SetParameter("@kabulOnay", SqlDbType.Bit, false),

@@ -316,15 +316,15 @@ namespace DorneNo
             // gets 13, the next 14.
             var bayino = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT ISNULL(MAX(servisSira), 0) + 1 FROM frBayiFirinFabrika", null, false));
 
-            var bbll = new DataTable();
-            Genel.baglanti.dtVeriDoldur(bbll, "SELECT " +
+            var bayiler = new DataTable();
+            Genel.baglanti.dtVeriDoldur(bayiler, "SELECT " +
                                                "   ID, " +
                                                "   ISNULL(servisSira, 0) AS servisSira, " +
                                                "   ISNULL(kritikSeviye, 0) AS kritikSeviye, " +
                                                "   ISNULL(optimalSeviye, 0) AS optimalSeviye " +
                                                "FROM frBayiFirinFabrika " +
                                                "WHERE bayiCinsiID = 1", null, false);
-            foreach (DataRow row in bbll.Rows)
+            foreach (DataRow row in bayiler.Rows)
             {
                 var us = new ServisSira();
                 us.id = Convert.ToInt64(row["ID"]);

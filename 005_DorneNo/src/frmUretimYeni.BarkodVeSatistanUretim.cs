@@ -213,10 +213,10 @@ namespace DorneNo
                     // Digits 7 to 11 are read as a weight: a dot goes in after two digits and the
                     // result is divided by 1000. Example: "01250" becomes "01.250", which is 1.25,
                     // and 1.25 / 1000 gives 0.00125.
-                    string qq1 = manualBarkod.Substring(7, 5);
-                    qq1 = qq1.Insert(2, ".");
-                    decimal qq1_a = Decimal.Parse(qq1);
-                    girilenMiktar = qq1_a / 1000;
+                    string strUrunAgirligi = manualBarkod.Substring(7, 5);
+                    strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
+                    decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi);
+                    girilenMiktar = decUrunAgirligi / 1000;
                 }
                 else if (tartiBarkodTipi == "Bizerba")
                 {
@@ -233,10 +233,10 @@ namespace DorneNo
                     // other value takes the five digits as a whole count, with no decimal point.
                     if (pluTipi == 0)
                     {
-                        string qq1 = manualBarkod.Substring(7, 5);
-                        qq1 = qq1.Insert(2, ".");
-                        decimal qq1_a = Decimal.Parse(qq1);
-                        girilenMiktar = qq1_a / 1000;
+                        string strUrunAgirligi = manualBarkod.Substring(7, 5);
+                        strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
+                        decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi);
+                        girilenMiktar = decUrunAgirligi / 1000;
                     }
                     else
                     {

@@ -156,8 +156,8 @@ namespace IxriRio
                         // Header cells may wrap onto several lines, and joining the lines with
                         // spaces gives the text used as subeKodu in frFiyat, frDepo and
                         // frSubeUrunleri. That text has to match the branch codes exactly.
-                        string aguacak = subeAdi.ToString().Trim().Replace("\n", " ");
-                        subeler.Add(aguacak);
+                        string subeKodu = subeAdi.ToString().Trim().Replace("\n", " ");
+                        subeler.Add(subeKodu);
                     }
 
                     int i = 2;
@@ -1059,11 +1059,11 @@ namespace IxriRio
                         if (subeAdi.ToString() == "")
                             break;
 
-                        string aguacak = subeAdi.ToString().Trim().Replace("\n", " ");
-                        subeler.Add(aguacak);
+                        string subeKodu = subeAdi.ToString().Trim().Replace("\n", " ");
+                        subeler.Add(subeKodu);
                         // Builds the text stored in the Subeler columns; for example, headers
                         // "Merkez" and "Şube\n2" give "Merkez; Şube 2".
-                        subelerString += (bb == 5 ? "" : "; ") + aguacak;
+                        subelerString += (bb == 5 ? "" : "; ") + subeKodu;
                     }
 
                     int i = 2;

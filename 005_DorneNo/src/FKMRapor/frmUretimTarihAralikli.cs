@@ -30,8 +30,8 @@ namespace DorneNo.FKMRapor
                 // uretimTarihi is read as text in yyyyMMdd form; for example "20240315" becomes
                 // "2024-03-15". A shorter value makes Substring throw, and a null cell makes
                 // ToString throw.
-                string ttt = gridUretim.GetRowCellValue(e.RowHandle, gridUretim.Columns["uretimTarihi"]).ToString();
-                e.Value = DateTime.Parse(ttt.Substring(0, 4).ToString() + "-" + ttt.Substring(4, 2).ToString() + "-" + ttt.Substring(6, 2).ToString());
+                string uretimTarihi = gridUretim.GetRowCellValue(e.RowHandle, gridUretim.Columns["uretimTarihi"]).ToString();
+                e.Value = DateTime.Parse(uretimTarihi.Substring(0, 4).ToString() + "-" + uretimTarihi.Substring(4, 2).ToString() + "-" + uretimTarihi.Substring(6, 2).ToString());
             }
         }
 

@@ -505,8 +505,8 @@ namespace DorneNo.Kiosk
                 {
                     // deger2 with "BARKOD" removed must be a type from 1 to 5. Anything else,
                     // including text that cannot be parsed, falls back to type 1.
-                    int cnvt = Convert.ToInt32(urunTipi);
-                    if (cnvt <= 0 || cnvt > 5)
+                    int tipNo = Convert.ToInt32(urunTipi);
+                    if (tipNo <= 0 || tipNo > 5)
                         urunTipi = "1";
                 }
                 catch (Exception)
@@ -562,8 +562,8 @@ namespace DorneNo.Kiosk
                                 }
                                 else
                                 {
-                                    DataTable dttt = new DataTable();
-                                    Genel.baglantiPOS.dtVeriDoldur(dttt, "SELECT " +
+                                    DataTable teraziSatirlari = new DataTable();
+                                    Genel.baglantiPOS.dtVeriDoldur(teraziSatirlari, "SELECT " +
                                         "frUrun.urunID, " +
                                         "frUrun.urunAdi, " +
                                         "frSabitler.deger1 AS birim, " +
@@ -581,7 +581,7 @@ namespace DorneNo.Kiosk
                                        "frTeraziTemp.okundu = 0 AND " +
                                        "frTeraziTemp.barkodNo = " + urunID.ToString());
 
-                                    if (dttt.Rows.Count > 0)
+                                    if (teraziSatirlari.Rows.Count > 0)
                                     {
                                         // Unread ticket rows are marked as read before they are
                                         // added, so a second scan of the same ticket finds nothing
@@ -589,7 +589,7 @@ namespace DorneNo.Kiosk
                                         Genel.baglantiPOS.Kaydet("UPDATE frTeraziTemp SET okundu = 1 WHERE " +
                                        "frTeraziTemp.okundu = 0 AND " +
                                        "frTeraziTemp.barkodNo = " + urunID.ToString());
-                                        foreach (DataRow dr in dttt.Rows)
+                                        foreach (DataRow dr in teraziSatirlari.Rows)
                                         {
                                             urunGetir(0, Convert.ToInt64(dr["urunID"]), dr["urunAdi"].ToString(), dr["birim"].ToString(), Convert.ToDecimal(dr["miktar"]), Convert.ToDecimal(dr["fiyat"]));
                                         }

@@ -321,7 +321,7 @@ namespace Tests
         }
 
         // The table floor as the main window opens it for the waiter who logged in there
-        // (_xgarsonId): touching a free table opens the sale screen on it; the product sold there
+        // (_garsonID): touching a free table opens the sale screen on it; the product sold there
         // is the waiter's line on that table, and the table is marked with its receipt.
         [Fact]
         public void TouchingAFreeTableOnTheFloorOpensTheSaleScreenOnItForTheWaiter()
@@ -334,7 +334,7 @@ namespace Tests
             c.Kaydet("INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, tipi, subeKodu, renk) VALUES(2, " + kategori + ", 1, 'İÇECEK', 'Masa', 'S1', 0) " +
                      "INSERT INTO frResim(baglantiTipi, baglantiID, siraNo, aciklama, kategori, tipi, subeKodu, fiyat, miktar, birim, renk) VALUES(1, " + urun + ", 1, 'Ayran', 'İÇECEK', 'Masa', 'S1', 6, 1, 'ADET', 0)");
             YukleForm.POSHazirla();
-            var masalar = Ac(new KioskMasaTakibi { _xgarsonId = garson });
+            var masalar = Ac(new KioskMasaTakibi { _garsonID = garson });
             SimpleButton dugme = Tumu(masalar).OfType<SimpleButton>().Single(b => b.Text == "Teras 5");
 
             KioskTezgahSatis satis = null;

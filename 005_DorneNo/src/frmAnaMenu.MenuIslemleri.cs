@@ -30,7 +30,7 @@ namespace DorneNo
             frmBayiUrunSatisToplamlariRaporu frm = new frmBayiUrunSatisToplamlariRaporu();
             Tek_Ac(frm);
         }
-        public bool ggac()
+        public bool garsonGirisYap()
         {
             // With waiter login switched off the check always passes. Otherwise only an OK result
             // from the GarsonGirisx dialog lets the caller go on. Cancel or close returns false.
@@ -38,7 +38,7 @@ namespace DorneNo
             GarsonGirisx frm = new GarsonGirisx("Garson");
             // Hands this form to the login dialog, so the dialog can reach the menu form while it
             // is open.
-            frm._xfgg = this;
+            frm._anaMenu = this;
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 return true;
@@ -50,11 +50,11 @@ namespace DorneNo
             // posyukle runs before the waiter check, so it runs even when the login is later
             // cancelled.
             posyukle();
-            if (!ggac()) return;
+            if (!garsonGirisYap()) return;
             KioskMasaTakibi frm = new KioskMasaTakibi();
-            // Passes _xxgg as it stands once the login dialog has closed. The table-tracking form
+            // Passes _garsonID as it stands once the login dialog has closed. The table-tracking form
             // is modal, so the menu stays blocked until it closes.
-            frm._xgarsonId = _xxgg;
+            frm._garsonID = _garsonID;
             frm._fmenu = this;
             frm.ShowDialog();
         }

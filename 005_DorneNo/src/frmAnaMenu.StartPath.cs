@@ -20,8 +20,8 @@ namespace DorneNo
         string strSQL;
         bool loaddanGeldim;
         string yedek_text;
-        /// <summary>Waiter chosen in GarsonGirisx (written back through its _xfgg).</summary>
-        public long _xxgg;
+        /// <summary>Waiter chosen in GarsonGirisx (written back through its _anaMenu).</summary>
+        public long _garsonID;
 
         /// <summary>Slot number of each open MDI child given to Tek_Ac.</summary>
         Dictionary<Form, int> acikFormlar = new Dictionary<Form, int>();

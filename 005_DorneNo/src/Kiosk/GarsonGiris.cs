@@ -44,15 +44,15 @@ namespace DorneNo.Kiosk
     /// <summary>Approval by a person of the given role (e.g. "Yönetici") before a guarded step.</summary>
     public class GarsonGirisx : GarsonGiris
     {
-        /// <summary>The main window that asked; the waiter who logged in is written into its _xxgg.</summary>
-        public frmAnaMenu _xfgg;
+        /// <summary>The main window that asked; the waiter who logged in is written into its _garsonID.</summary>
+        public frmAnaMenu _anaMenu;
 
         public GarsonGirisx(string rol) : base(rol) { }
 
         protected override bool Tamam()
         {
             if (!base.Tamam()) return false;
-            if (_xfgg != null) _xfgg._xxgg = GarsonID;
+            if (_anaMenu != null) _anaMenu._garsonID = GarsonID;
             return true;
         }
     }

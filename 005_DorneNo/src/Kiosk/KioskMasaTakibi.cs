@@ -20,7 +20,7 @@ namespace DorneNo.Kiosk
         public static KioskTezgahSatis servisKTS { get; set; }
 
         /// <summary>The waiter who logged in at the main window before it opened the tables.</summary>
-        public long _xgarsonId;
+        public long _garsonID;
 
         /// <summary>The main window that opened the tables.</summary>
         public Form _fmenu;
@@ -55,7 +55,7 @@ namespace DorneNo.Kiosk
                 string aciklama = r["aciklama"].ToString();
                 b.Click += delegate
                 {
-                    KioskTezgahSatis.MasaAc(masaID, aciklama, fisID, musteriID, _xgarsonId);
+                    KioskTezgahSatis.MasaAc(masaID, aciklama, fisID, musteriID, _garsonID);
                     // as the main window does after its sale screen: its receipt list is refreshed
                     if (_fmenu != null)
                         foreach (Form f in _fmenu.MdiChildren)

@@ -106,11 +106,11 @@ namespace DorneNo.Kiosk
 
             if (tipi == "Tezgah")
             {
-                // When ggac returns true, closing is cancelled before the account check. This is
+                // When garsonGirisYap returns true, closing is cancelled before the account check. This is
                 // skipped when kapatbeni is set or cashier login is off.
                 if (!kapatbeni && GlobalDegiskenler.TezgahtarGirisi)
                 {
-                    if (ggac())
+                    if (garsonGirisYap())
                     {
                         e.Cancel = true;
                         return;

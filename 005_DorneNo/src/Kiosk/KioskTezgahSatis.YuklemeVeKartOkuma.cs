@@ -713,7 +713,7 @@ namespace DorneNo.Kiosk
             if(garsonID > 0)
             {
                 // The handler is detached so that setting the saved waiter does not fire the
-                // change logic. The same is done in ggac.
+                // change logic. The same is done in garsonGirisYap.
                 this.lookUpEdit1.EditValueChanged -= lookUpEdit1_EditValueChanged;
                 lookUpEdit1.EditValue = Convert.ToInt64(garsonID);
                 this.lookUpEdit1.EditValueChanged += lookUpEdit1_EditValueChanged;
@@ -728,7 +728,7 @@ namespace DorneNo.Kiosk
                 }
                 else
                 {
-                    if (!this.ggac())
+                    if (!this.garsonGirisYap())
                     {
                         kapatbeni = true;
                         this.Close();
@@ -847,7 +847,7 @@ namespace DorneNo.Kiosk
         /// salon and counter staff login turned on, and table tracking is not in use. A cancelled
         /// login returns false.
         /// </summary>
-        private bool ggac()
+        private bool garsonGirisYap()
         {
             if(tipi != "Tezgah")
             {

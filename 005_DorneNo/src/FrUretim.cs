@@ -383,12 +383,12 @@ namespace DorneNo
                                      ", @depo" +
                                      ", '" + _uretimTarihi.Month.ToString() + "." + _uretimTarihi.Day.ToString() + "." + _uretimTarihi.Year.ToString() + " 00:00:00'" +
                                      ",'Çıkış'" +
-                                     "," + dr["malzemeMiktari"].ToString().ToString().Replace(",", ".") +
+                                     "," + dr["malzemeMiktari"].ToString().Replace(",", ".") +
                                      ",@aciklama" +
                                      ",'" + kaynakID.ToString() + "'" +
                                      ",@subeKodu" +
                                      ",''" +
-                                     "," + dr["malzemeMiktari"].ToString().ToString().Replace(",", ".") +
+                                     "," + dr["malzemeMiktari"].ToString().Replace(",", ".") +
                                      ",@kaynak" +
                                      ",0,0," + kaynakID.ToString() +
                                      ")";

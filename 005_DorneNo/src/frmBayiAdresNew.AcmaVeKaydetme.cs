@@ -28,7 +28,7 @@ namespace DorneNo {
                     txtHesapNo.Text = o.Unvan;
                     _bayiID = o.Id;
                     _anaBayiID = o.AnaBayiid;
-                    anaBayi.Text = o.getBayiAdi((long)Convert.ToInt64(_anaBayiID));
+                    anaBayi.Text = o.getBayiAdi(Convert.ToInt64(_anaBayiID));
                 } else {
                     _bayiID = o.Id;
                     txtKimlikNo.Text = o.TcKimlikNumarasi;
@@ -43,7 +43,7 @@ namespace DorneNo {
                     txtOptimal.Text = SolviRo.Fonksiyonlar.Yuvarla(o.OptimalSeviye, 2);
                     nudMuafiyetGun.Value = o.MuafiyetGun;
                     _anaBayiID = o.AnaBayiid;
-                    anaBayi.Text = o.getBayiAdi((long)Convert.ToInt64(_anaBayiID));
+                    anaBayi.Text = o.getBayiAdi(Convert.ToInt64(_anaBayiID));
 
                 }
 

@@ -93,8 +93,8 @@ namespace DorneNo
                _bayiAdi = bayiAdi;
                _bayiUnvani = bayiUnvani;
                _servisSira = servisSira;
-               _calismaAyi = servisTarihi.Substring(4, 2).ToString();
-               _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4).ToString());
+               _calismaAyi = servisTarihi.Substring(4, 2);
+               _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4));
                // The distribution unit ID is looked up only once; later calls keep the first ID
                // even if a different unit name is passed.
                if (_dagitimBirimiID == 0)

@@ -62,8 +62,8 @@ namespace DorneNo
             _dagitimBirimi = dagitimBirimi;
             _servisNo = servisNo;
             _servisTarihi = servisTarihi + "%";
-            _calismaAyi = servisTarihi.Substring(4, 2).ToString();
-            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4).ToString());
+            _calismaAyi = servisTarihi.Substring(4, 2);
+            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4));
 
             // _dagitimBirimiID still holds its default of 0 at this point, so the ID lookup by
             // distribution unit name always runs on this constructor.

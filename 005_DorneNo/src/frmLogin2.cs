@@ -145,7 +145,7 @@ namespace DorneNo
             GlobalDegiskenler.loginaramaTarihi = atrh + "%";
             GlobalDegiskenler.loginoncekiGun = otrh + "%";
 
-            GlobalDegiskenler.aramaAyYil = trh.Substring(0, 6).ToString() + "%";
+            GlobalDegiskenler.aramaAyYil = trh.Substring(0, 6) + "%";
         }
     }
 }

@@ -245,8 +245,8 @@ namespace DorneNo
             GridView gridSatis = (GridView)sender;
 
             SqlParameter[] sqlpMevcut = new SqlParameter[]{
-                    Genel.baglanti.SetParameter("@bayiID",SqlDbType.BigInt,(long)Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]).ToString()),0),
-                    Genel.baglanti.SetParameter("@urunIDFK",SqlDbType.BigInt,(long)Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["urunNO"]).ToString()),0),
+                    Genel.baglanti.SetParameter("@bayiID",SqlDbType.BigInt,Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]).ToString()),0),
+                    Genel.baglanti.SetParameter("@urunIDFK",SqlDbType.BigInt,Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["urunNO"]).ToString()),0),
                 };
             // ISNULL gives 0 when the stored retail price is null.
             decimal urunPerakendeFiyat = Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT ISNULL(urunPerakendeFiyat, 0) FROM frBayiAlis WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK", sqlpMevcut, false));
@@ -254,11 +254,11 @@ namespace DorneNo
 
             SqlParameter[] sqlp = new SqlParameter[]{
                     Genel.baglanti.SetParameter("@urunPerakendeFiyat",SqlDbType.Decimal,(decimal)urunPerakendeFiyat, 0),
-                    Genel.baglanti.SetParameter("@alisFiyati",SqlDbType.Decimal,(decimal)Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["ondalikFiyati"]).ToString()),0),
+                    Genel.baglanti.SetParameter("@alisFiyati",SqlDbType.Decimal,Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["ondalikFiyati"]).ToString()),0),
                     Genel.baglanti.SetParameter("@kdvDurumu",SqlDbType.Decimal,Convert.ToBoolean(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["kdvDurumu"]).ToString()),0),
                     Genel.baglanti.SetParameter("@ondalik",SqlDbType.Decimal,urunPerakendeFiyat - Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["ondalikFiyati"]).ToString()),0),
-                    Genel.baglanti.SetParameter("@bayiID",SqlDbType.BigInt,(long)Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]).ToString()),0),
-                    Genel.baglanti.SetParameter("@urunIDFK",SqlDbType.BigInt,(long)Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["urunNO"]).ToString()),0),
+                    Genel.baglanti.SetParameter("@bayiID",SqlDbType.BigInt,Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]).ToString()),0),
+                    Genel.baglanti.SetParameter("@urunIDFK",SqlDbType.BigInt,Convert.ToInt64(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["urunNO"]).ToString()),0),
                 };
 
             Genel.baglanti.Kaydet("UPDATE frBayiAlis SET " +

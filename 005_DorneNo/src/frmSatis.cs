@@ -209,8 +209,8 @@ namespace DorneNo
             _servisKonsolide = servisKonsolide;
             // servisTarihi must start with yyyyMM; characters 4-5 give the month and 0-3 the year,
             // and a shorter string throws here.
-            _calismaAyi = servisTarihi.Substring(4, 2).ToString();
-            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4).ToString());
+            _calismaAyi = servisTarihi.Substring(4, 2);
+            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4));
 
             // Always true at this point because the field starts at 0; the ID is looked up from
             // the delivery unit name before any designer code runs.

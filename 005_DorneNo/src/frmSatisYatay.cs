@@ -47,8 +47,8 @@ namespace DorneNo
             _dagitimBirimi = dagitimBirimi;
             _servisNo = servisNo;
             _servisTarihi = servisTarihi + "%";
-            _calismaAyi = servisTarihi.Substring(4, 2).ToString();
-            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4).ToString());
+            _calismaAyi = servisTarihi.Substring(4, 2);
+            _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4));
             if (_dagitimBirimi != null)
             {
                 if (_dagitimBirimiID == 0)

@@ -1693,7 +1693,7 @@ namespace DorneNo
                 // Same comma removal as the RLS1000 export. The department is always '1' from the
                 // query, and PLU type is derived from the unit: gr or kg gives 1, any other unit
                 // gives 2.
-                list.Add(dtUrun.Rows[i]["PLUNO"].ToString().ToString().PadLeft(5, '0') + "\t" + dtUrun.Rows[i]["urunAdi"].ToString().PadRight(35, ' ') + "\t \t" + dtUrun.Rows[i]["departmanKodu"].ToString().PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["perakendefiyati"].ToString().Remove(dtUrun.Rows[i]["perakendefiyati"].ToString().IndexOf(','), 1).PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["PLUTIPI"].ToString() + "\t" + dtUrun.Rows[i]["kategoriKodu"].ToString());
+                list.Add(dtUrun.Rows[i]["PLUNO"].ToString().PadLeft(5, '0') + "\t" + dtUrun.Rows[i]["urunAdi"].ToString().PadRight(35, ' ') + "\t \t" + dtUrun.Rows[i]["departmanKodu"].ToString().PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["perakendefiyati"].ToString().Remove(dtUrun.Rows[i]["perakendefiyati"].ToString().IndexOf(','), 1).PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["PLUTIPI"].ToString() + "\t" + dtUrun.Rows[i]["kategoriKodu"].ToString());
             }
             try
             {
@@ -1722,7 +1722,7 @@ namespace DorneNo
             }
             for (int i = 0; i < dtUrun.Rows.Count; i++)
             {
-                list.Add(dtUrun.Rows[i]["PLUNO"].ToString().ToString().PadLeft(5, '0') + "\t" + dtUrun.Rows[i]["urunAdi"].ToString().PadRight(35, ' ') + "\t \t" + dtUrun.Rows[i]["departmanKodu"].ToString().PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["perakendefiyati"].ToString().Remove(dtUrun.Rows[i]["perakendefiyati"].ToString().IndexOf(','), 1).PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["PLUTIPI"].ToString() + "\t" + dtUrun.Rows[i]["kategoriKodu"].ToString());
+                list.Add(dtUrun.Rows[i]["PLUNO"].ToString().PadLeft(5, '0') + "\t" + dtUrun.Rows[i]["urunAdi"].ToString().PadRight(35, ' ') + "\t \t" + dtUrun.Rows[i]["departmanKodu"].ToString().PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["perakendefiyati"].ToString().Remove(dtUrun.Rows[i]["perakendefiyati"].ToString().IndexOf(','), 1).PadLeft(5, ' ') + "\t" + dtUrun.Rows[i]["PLUTIPI"].ToString() + "\t" + dtUrun.Rows[i]["kategoriKodu"].ToString());
             }
             try
             {

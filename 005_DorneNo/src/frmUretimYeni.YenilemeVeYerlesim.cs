@@ -214,7 +214,7 @@ namespace DorneNo {
 
                             // The month-and-year value is the first six characters of the
                             // record-format date followed by "%".
-                            GlobalDegiskenler.aramaAyYil = trh.Substring(0, 6).ToString() + "%";
+                            GlobalDegiskenler.aramaAyYil = trh.Substring(0, 6) + "%";
 
                             frurt.tezgahDuzelt();
 

@@ -31,7 +31,7 @@ namespace DorneNo.FKMRapor
                 // "2024-03-15". A shorter value makes Substring throw, and a null cell makes
                 // ToString throw.
                 string uretimTarihi = gridUretim.GetRowCellValue(e.RowHandle, gridUretim.Columns["uretimTarihi"]).ToString();
-                e.Value = DateTime.Parse(uretimTarihi.Substring(0, 4).ToString() + "-" + uretimTarihi.Substring(4, 2).ToString() + "-" + uretimTarihi.Substring(6, 2).ToString());
+                e.Value = DateTime.Parse(uretimTarihi.Substring(0, 4) + "-" + uretimTarihi.Substring(4, 2) + "-" + uretimTarihi.Substring(6, 2));
             }
         }
 

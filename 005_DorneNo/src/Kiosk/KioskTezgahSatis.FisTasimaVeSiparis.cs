@@ -152,7 +152,7 @@ namespace DorneNo.Kiosk
                     for (int i = 0; i < ids.Count; i++)
                     {
                         Genel.baglantiPOS.Kaydet("UPDATE frGunlukTezgahSatis SET    tipi = @tipi,    fisID = " + fis_ID.ToString() + ", " +
-                            "   masaID =  " + frm.YeniMasaID.ToString().ToString() + " WHERE ID = " + ids[i].ToString(), new[]
+                            "   masaID =  " + frm.YeniMasaID.ToString() + " WHERE ID = " + ids[i].ToString(), new[]
                             {
                                 Genel.baglanti.SetParameter("@tipi", SqlDbType.NVarChar, frm.Tipi)
                             });

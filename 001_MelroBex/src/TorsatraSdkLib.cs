@@ -825,8 +825,7 @@ namespace MelroBex
         {
             try
             {
-                string status = fp.GetFactoryNumber();
-                return status;
+                return fp.GetFactoryNumber();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -1610,8 +1609,7 @@ namespace MelroBex
             try
             {
                 // Raw register command. The reply string is returned without parsing.
-                string rez = fp.SendCommandGetString("{0}", "m");
-                return rez;
+                return fp.SendCommandGetString("{0}", "m");
             }
             catch (Exception ex)
             {
@@ -1626,8 +1624,7 @@ namespace MelroBex
             timerBankReset();
             try
             {
-                string rez = fp.SendCommandGetString("{0}", "n0");
-                return rez;
+                return fp.SendCommandGetString("{0}", "n0");
             }
             catch (Exception ex)
             {
@@ -2119,8 +2116,7 @@ namespace MelroBex
         {
             try
             {
-                string _fpcommand = fp.SendCommandGetString("{0}",_str);
-                return _fpcommand;
+                return fp.SendCommandGetString("{0}",_str);
             }
             catch (Exception ex)
             {
@@ -2133,8 +2129,7 @@ namespace MelroBex
         {
             try
             {
-                string _fpTAXnumber = fp.SendCommandGetString("{0}", Parameters.SendCommand.TAXnumber);
-                return _fpTAXnumber;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.TAXnumber);
             }
             catch (Exception ex)
             {
@@ -2146,8 +2141,7 @@ namespace MelroBex
         public static string getCommandTaxRates() {
             try
             {
-                string _fpTaxRates = fp.SendCommandGetString("{0}", Parameters.SendCommand.TaxRates);
-                return _fpTaxRates;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.TaxRates);
             }
             catch (Exception ex)
             {
@@ -2159,8 +2153,7 @@ namespace MelroBex
         public static string getCommandDecimalPoint() {
             try
             {
-                string _fpDecimalPoint = fp.SendCommandGetString("{0}", Parameters.SendCommand.DecimalPoint);
-                return _fpDecimalPoint;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.DecimalPoint);
             }
             catch (Exception ex)
             {
@@ -2172,8 +2165,7 @@ namespace MelroBex
         public static string getCommandFPR_Numbers() {
             try
             {
-                string _fpFPR_Numbers = fp.SendCommandGetString("{0}", Parameters.SendCommand.FPR_Numbers);
-                return _fpFPR_Numbers;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.FPR_Numbers);
             }
             catch (Exception ex)
             {
@@ -2244,8 +2236,7 @@ namespace MelroBex
         public static string getCommandCurrenctReceipt() {
             try
             {
-                string _fpCurrentReceipt = fp.SendCommandGetString("{0}", Parameters.SendCommand.CurrentReceipt);
-                return _fpCurrentReceipt;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.CurrentReceipt);
             }
             catch (Exception ex)
             {
@@ -2256,8 +2247,7 @@ namespace MelroBex
         public static string getCommandAmountsByTaxGroups() {
             try
             {
-                string _AmountsByTaxGroups = fp.SendCommandGetString("{0}", Parameters.SendCommand.AmountsByTaxGroups);
-                return _AmountsByTaxGroups;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.AmountsByTaxGroups);
             }
             catch (Exception ex)
             {
@@ -2269,8 +2259,7 @@ namespace MelroBex
         {
             try
             {
-                string _AvailableAamountsOfVariousPayments = fp.SendCommandGetString("{0}", Parameters.SendCommand.AvailableAamountsOfVariousPayments);
-                return _AvailableAamountsOfVariousPayments;
+                return fp.SendCommandGetString("{0}", Parameters.SendCommand.AvailableAamountsOfVariousPayments);
             }
             catch (Exception ex)
             {
@@ -2346,8 +2335,7 @@ namespace MelroBex
             timerBankReset();
             try
             {
-                decimal subtotal = fp.TSubtotal(_print, _display, _aditionDiscount,_percent);
-                return subtotal;
+                return fp.TSubtotal(_print, _display, _aditionDiscount,_percent);
             }
             catch (Exception exc)
             {
@@ -2403,8 +2391,7 @@ namespace MelroBex
            timerBankReset();
            try
            {
-               string _fpReceiptAmountLimit = fp.SendCommandGetString("{0}", Parameters.SendCommand.ReadReceiptAmountLimit);
-               return _fpReceiptAmountLimit;
+               return fp.SendCommandGetString("{0}", Parameters.SendCommand.ReadReceiptAmountLimit);
 
            }
            catch (Exception exc)
@@ -2684,8 +2671,7 @@ namespace MelroBex
             timerBankReset();
             try
             {
-                object _TReadPaymentsOfCurrentReceipt = fp.TReadPaymentsOfCurrentReceipt();
-                    return _TReadPaymentsOfCurrentReceipt;
+                return fp.TReadPaymentsOfCurrentReceipt();
             }
             catch (Exception exc)
             {

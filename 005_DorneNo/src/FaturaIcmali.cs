@@ -64,8 +64,7 @@ namespace DorneNo
                     ,frSevkiyat.eFaturaeArsivNo";
                 // LoadData runs the query on the shared connection AD_Global.Con. An empty result
                 // is returned as a table with no rows, not as null.
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -121,8 +120,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika.unvan
 	                ,frBayiFirinFabrika_1.unvan
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -180,8 +178,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.unvan
 	                ,frSevkiyat.kdvOrani
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -236,8 +233,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.firinBayi
 	                ,frBayiFirinFabrika_1.unvan
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -295,8 +291,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.unvan
 	                ,frSevkiyat.kdvOrani
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -348,8 +343,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.firinBayi
 	                ,frBayiFirinFabrika_1.unvan
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -405,8 +399,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.unvan
 	                ,frSevkiyat.kdvOrani
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -460,8 +453,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika.unvan
 	                ,frBayiFirinFabrika_1.unvan
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -519,8 +511,7 @@ namespace DorneNo
 	                ,frBayiFirinFabrika_1.unvan
 	                ,frSevkiyat.kdvOrani
                     ,frSevkiyat.eFaturaeArsivNo";
-                DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-                return list;
+                return AD_Global.LoadData(strSql, AD_Global.Con);
             }
             catch (Exception ex)
             {
@@ -576,8 +567,7 @@ namespace DorneNo
 							,frBayiFirinFabrika.unvan
 							,frBayiFirinFabrika_1.unvan
 							,frSevkiyat.eFaturaeArsivNo";
-				DataTable list = AD_Global.LoadData(strSql, AD_Global.Con);
-				return list;
+				return AD_Global.LoadData(strSql, AD_Global.Con);
 			}
 			catch (Exception ex)
 			{

@@ -32,8 +32,7 @@ namespace DorneNo
 						AND frFiyat.subeKodu = '" + SqlText(subeKodu) + @"'";
 
                 // The command runs on the shared AD_Global.Con connection.
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
-                return dt;
+                return AD_Global.LoadData(sql, AD_Global.Con);
             }
             catch (Exception Hata)
             {
@@ -61,8 +60,7 @@ namespace DorneNo
 					LEFT OUTER JOIN frFiyat ON frFiyat.urunID = frUrun.urunID
 						AND frFiyat.subeKodu = '" + SqlText(subeKodu) + @"'
 					WHERE (frUrun.urunMalzeme = '" + SqlText(urunMalzeme) + @"')";
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
-                return dt;
+                return AD_Global.LoadData(sql, AD_Global.Con);
             }
             catch (Exception Hata)
             {
@@ -128,8 +126,7 @@ namespace DorneNo
 					LEFT OUTER JOIN frFiyat ON frFiyat.urunID = frUrun.urunID
 						AND frFiyat.subeKodu = '" + SqlText(subeKodu) + @"' 
 					WHERE (frUrun.urunMalzeme = '" + SqlText(urunMalzeme) + @"')";
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
-                return dt;
+                return AD_Global.LoadData(sql, AD_Global.Con);
             }
             catch (Exception Hata)
             {
@@ -194,8 +191,7 @@ namespace DorneNo
 					LEFT OUTER JOIN frFiyat ON frFiyat.urunID = frUrun.urunID
 						AND frFiyat.subeKodu = '" + SqlText(subeKodu) + @"'
 					WHERE (frUrun.urunMalzeme = '" + SqlText(urunMalzeme) + @"')";
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
-                return dt;
+                return AD_Global.LoadData(sql, AD_Global.Con);
             }
             catch (Exception Hata)
             {

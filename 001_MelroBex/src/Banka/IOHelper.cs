@@ -170,8 +170,7 @@ namespace MelroBex.Banka
         public static int GetFromBCD(byte[] bytes)
         {
             string hex = ByteArrayToHexString(bytes, false);
-            int real = int.Parse(hex);
-            return real;
+            return int.Parse(hex);
         }
         public static void LogError(Exception ex, string _info, bool _isException)
         {

@@ -76,8 +76,7 @@ namespace eEvrak
         public static string FaturaIsmi(string onek, int yil, string no)
         {
 
-            string Isim = onek + yil.ToString().PadLeft(4, '0') + no.ToString().PadLeft(9, '0');
-            return Isim;
+            return onek + yil.ToString().PadLeft(4, '0') + no.ToString().PadLeft(9, '0');
         }
         public static Gartevia.DocumentReferenceType[] GetXsltAndDocuments()
         {

@@ -265,8 +265,7 @@ namespace DorneNo
 
         private static SqlParameter Eski(string ad, SqlDbType tip, string kolon, bool nullMi)
         {
-            SqlParameter p = new SqlParameter(ad, tip, 0, ParameterDirection.Input, 0, 0, kolon, DataRowVersion.Original, nullMi, null, "", "", "");
-            return p;
+            return new SqlParameter(ad, tip, 0, ParameterDirection.Input, 0, 0, kolon, DataRowVersion.Original, nullMi, null, "", "", "");
         }
 
         private static SqlDbType SqlTipi(DataTable sablon, string kolon)

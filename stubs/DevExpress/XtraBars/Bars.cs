@@ -295,8 +295,7 @@ namespace DevExpress.XtraBars
             ed.EditValueChanged += (s, e) => { if (s == ed) EditValue = ed.EditValue; };
             ed.GotFocus += (s, e) => { if (Manager != null) Manager.ActiveEditLink = el; };
             int w = link.Info != null && (link.Info.UserDefine & BarLinkUserDefines.Width) != 0 && link.Info.Width > 0 ? link.Info.Width : Width;
-            var host = new ToolStripControlHost(ed) { AutoSize = false, Width = Math.Max(w, 20), Height = 22 };
-            return host;
+            return new ToolStripControlHost(ed) { AutoSize = false, Width = Math.Max(w, 20), Height = 22 };
         }
 
         internal override void UpdateToolItem(BarItemLink l)

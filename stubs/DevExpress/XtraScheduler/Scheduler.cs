@@ -136,8 +136,7 @@ namespace DevExpress.XtraScheduler
         {
             if (!(List is IBindingList bl) || !bl.AllowNew) return null;
             object row = bl.AddNew();
-            var a = new Appointment(this, row) { Start = start, End = end, Subject = subject };
-            return a;
+            return new Appointment(this, row) { Start = start, End = end, Subject = subject };
         }
     }
 

@@ -446,7 +446,7 @@ namespace DorneNo.Kiosk
 
                 // A packaging can be assigned only when the open receipt has a row in the scale
                 // unit that has no packaging yet.
-                bool xadetidevar     = false;
+                bool ambalajsizSatirVar     = false;
                 if (fisID > 0)
                 {
                     foreach (DataRow dr in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
@@ -456,7 +456,7 @@ namespace DorneNo.Kiosk
                         {
                             if (Convert.ToInt64(dr["ambalajID"]) <= 0)
                             {
-                                xadetidevar = true;
+                                ambalajsizSatirVar = true;
                                 break;
                             }
                             
@@ -466,7 +466,7 @@ namespace DorneNo.Kiosk
                     }
                 }
 
-                if (!xadetidevar)
+                if (!ambalajsizSatirVar)
                 {
                     if (AD_Global.Lang.ToUpper() == "EN")
                     {

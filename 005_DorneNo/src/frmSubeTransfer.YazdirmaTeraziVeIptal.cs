@@ -155,13 +155,13 @@ namespace DorneNo
                 else if (e.Column.FieldName == "siparisMiktari2Birim")
                 {
                     long oId = Convert.ToInt64(gridSubeTransferView.GetRowCellValue(e.RowHandle, "urunMalzemeID").DBValue(0));
-                    object gg = Genel.baglanti.TekDeger("SELECT birim2KatSayi FROM frUrun WHERE urunID = " + oId);
-                    if (gg != null)
+                    object birim2KatSayi = Genel.baglanti.TekDeger("SELECT birim2KatSayi FROM frUrun WHERE urunID = " + oId);
+                    if (birim2KatSayi != null)
                     {
                         // Converts a quantity in the second unit to the base unit, e.g. 3 of the
                         // second unit with a factor of 12 stores 36 in siparisMiktari. If the
                         // product has no row, siparisMiktari is left unchanged.
-                        gridSubeTransferView.SetRowCellValue(e.RowHandle, "siparisMiktari", Convert.ToDecimal(e.Value) * Convert.ToDecimal(gg));
+                        gridSubeTransferView.SetRowCellValue(e.RowHandle, "siparisMiktari", Convert.ToDecimal(e.Value) * Convert.ToDecimal(birim2KatSayi));
                     }
                 }
 

@@ -531,9 +531,9 @@ namespace DorneNo.Kiosk
                 }
                 if (barkod.Length == 13)
                 {
-                    string test2 = barkod.Substring(0, 2);
+                    string onIki = barkod.Substring(0, 2);
                     List<string> pludenurunnosu = Plular(GlobalDegiskenler.UrunNosuPludanString);
-                    if (pludenurunnosu.Contains(test2))
+                    if (pludenurunnosu.Contains(onIki))
                     {
                         // The two-digit prefix chooses the lookup. Prefixes listed in
                         // UrunNosuPludanString carry a PLU number to be resolved for this branch.
@@ -545,12 +545,12 @@ namespace DorneNo.Kiosk
                     {
                         urunID = Convert.ToInt32(barkod.Substring(2, 5));
                     }
-                    string test = terazi_bul(test2);
+                    string teraziTuru = terazi_bul(onIki);
                     if (!iade)
                     {
                         if (GlobalDegiskenler.DensiBarkodBaslangic > 0)
                         {
-                            if (test2 == "30")
+                            if (onIki == "30")
                             {
                                 // For prefix "30", a value above DensiBarkodBaslangic is a product
                                 // ID shifted by that base. For example, with a base of 50000,
@@ -602,7 +602,7 @@ namespace DorneNo.Kiosk
                     }
                     // An unknown scale brand (empty result) is handled like the listed brands, so
                     // its quantity is also read from the barcode.
-                    if (test == "Densi" || test == "CAS" || test == "" || test == "Bizerba")
+                    if (teraziTuru == "Densi" || teraziTuru == "CAS" || teraziTuru == "" || teraziTuru == "Bizerba")
                     {
                         int pluTipi = Convert.ToInt32(Genel.baglantiPOS.TekDeger("SELECT ISNULL(frPLU.pluTipi, (SELECT frUrun.pluTipi FROM frUrun WHERE frUrun.urunID = " + urunID.ToString() + ")) AS pluTipi FROM frPLU WHERE frPLU.urunID = " + urunID.ToString() + " AND frPLU.subeKodu = '" + Genel.SubeKodu + "'", null));
                         if (pluTipi == 0)

@@ -197,7 +197,7 @@ namespace DorneNo
             _uuid = _fisBilgiler.ETTN;
             // The document is assembled as a plain string. Party names, addresses and notes are
             // escaped before they are inserted.
-            string ssss =
+            string faturaXml =
                 @"<?xml version='1.0' encoding='UTF-8'?>
                     <Invoice xsi:schemaLocation='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2 UBL-Invoice-2.1.xsd' xmlns='urn:oasis:names:specification:ubl:schema:xsd:Invoice-2' xmlns:cac='urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2' xmlns:cbc='urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2' xmlns:ccts='urn:un:unece:uncefact:documentation:2' xmlns:ext='urn:oasis:names:specification:ubl:schema:xsd:CommonExtensionComponents-2' xmlns:qdt='urn:oasis:names:specification:ubl:schema:xsd:QualifiedDatatypes-2' xmlns:ubltr='urn:oasis:names:specification:ubl:schema:xsd:TurkishCustomizationExtensionComponents' xmlns:udt='urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
 	                <cbc:UBLVersionID>2.1</cbc:UBLVersionID>
@@ -423,7 +423,7 @@ namespace DorneNo
 		                <cbc:PayableAmount currencyID='" + _fisBilgiler.ParaBirimi.ToString() + @"'>" + (_fisBilgiler.tutar1 + _fisBilgiler.KDVtutar1 + _fisBilgiler.KDVtutar8 + _fisBilgiler.KDVtutar18).ToString("0.##").Replace(',', '.') + @"</cbc:PayableAmount>
 	                </cac:LegalMonetaryTotal> " + _fisBilgiler.Lines + @"</Invoice>";
             // Element 1 is filled on every path, even when the service login fails.
-            dizi[1] = ssss;
+            dizi[1] = faturaXml;
    
 
             return dizi;

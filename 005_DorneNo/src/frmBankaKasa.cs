@@ -82,7 +82,7 @@ namespace DorneNo
             // The month is taken from characters 5 and 6 of islemTarihi. This assumes a date
             // string with a four-digit year first. The month is fixed once here and used for every
             // balance change made on this form.
-            _calismaAyi = GlobalDegiskenler.islemTarihi.Substring(4, 2).ToString();
+            _calismaAyi = GlobalDegiskenler.islemTarihi.Substring(4, 2);
             _bankaAdi = _BankaAdi;
             _bankaID = _BankaID;
             InitializeComponent();

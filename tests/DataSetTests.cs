@@ -144,7 +144,7 @@ namespace Tests
             ds.frSevkiyat.Rows.Add(r);
         }
 
-        // Shipments: frmSatis.cs:518 saves the edited line, frmSevkiyat.2.cs:239-262 fills the
+        // Shipments: frmSatis.cs:518 saves the edited line, frmSevkiyat.FaturaVeYenileme.cs:239-262 fills the
         // day's totals shift by shift into one table (ClearBeforeFill off).
         [SchemaFact]
         public void ShipmentsAreSavedAndTheDaysTotalsAreFilledShiftByShift()
@@ -176,7 +176,7 @@ namespace Tests
 
         // The touch-screen shipment form adds a line with Insert (frSevkiyatTableAdapter.Designer.cs),
         // fills the dealer's lines (frmDokunmatikSevkiyat.cs:417) and saves them with their read
-        // values (frSevkiyatTableAdapter.2.Designer.cs): a line changed elsewhere since it was
+        // values (frSevkiyatTableAdapter.Update.Designer.cs): a line changed elsewhere since it was
         // read is not overwritten.
         [SchemaFact]
         public void AShipmentLineChangedSinceItWasReadIsNotOverwritten()
@@ -234,7 +234,7 @@ namespace Tests
         }
 
         // Production: frmUretimEmri.cs:260 fills the day's orders of a production line,
-        // frmUretimEmri.3.cs:32 saves the materials an order uses.
+        // frmUretimEmri.TuketimIzgarasiVeTerazi.cs:32 saves the materials an order uses.
         [SchemaFact]
         public void ProductionOrdersOfTheDayAndTheirMaterialsAreFilledAndSaved()
         {
@@ -282,7 +282,7 @@ namespace Tests
             }
         }
 
-        // frmUrun.2.cs:312-336: the product's barcode is kept in frEkBilgi through the LINQ context.
+        // frmUrun.AcmaVeKaydetme.cs:312-336: the product's barcode is kept in frEkBilgi through the LINQ context.
         [SchemaFact]
         public void TheProductsBarcodeIsAddedAndChangedThroughTheLinqContext()
         {

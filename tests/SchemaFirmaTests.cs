@@ -123,7 +123,7 @@ namespace Tests
                 Calistir(c, "INSERT INTO frTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iskontoTutari3, iptal, subeKodu) VALUES(9001, '2026-02-01 10:05', 777, 1, 1, 40, 40, 5, 1, 'BK')");
                 Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, musteriID, urunID, miktar, birimFiyat, tutar, iptal, subeKodu) VALUES(9002, '2026-02-03 12:00', 777, 1, 1, 20, 20, 0, 'BK')");
                 Calistir(c, "INSERT INTO frKasaHareketleri(khIslemTarihi, khIslemTuru, khIslemTipi, khIslemKaynagiId, khIslemTutari, khSubeKodu) VALUES('20260202100000', 'Gelir', 'Nakit', 777, 30, 'BK')");
-                // Kiosk/KioskTezgahSatis.4.cs:90 (the customer's balance on the counter screen)
+                // Kiosk/KioskTezgahSatis.MusteriFisVeMasa.cs:90 (the customer's balance on the counter screen)
                 decimal bakiye = Convert.ToDecimal(Deger(c, "SELECT dbo.BAKIYE(@ID, @TARIH1, @TARIH2)",
                     P("@ID", SqlDbType.BigInt, 777L), P("@TARIH1", SqlDbType.DateTime, new DateTime(2026, 1, 1)), P("@TARIH2", SqlDbType.DateTime, new DateTime(2026, 2, 28, 17, 0, 0))));
                 Assert.Equal(100m - 5m + 20m - 30m, bakiye);
@@ -180,7 +180,7 @@ namespace Tests
             var c = Ac();
             {
                 Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, urunNO, subeKodu, irsaliyeSiraNo, faturaSiraNo) VALUES('20260110080000', 0, 'SY', '12A', '345')");
-                // frmAnaMenu.2.cs:480
+                // frmAnaMenu.MenuIslemleri.cs:480
                 Calistir(c, "UPDATE frSevkiyat SET irsaliyeSiraNo = '' WHERE dbo.SAYIMI(irsaliyeSiraNo) = 0 AND irsaliyeSiraNo IS NOT NULL AND irsaliyeSiraNo <> '' " +
                     "UPDATE frSevkiyat SET faturaSiraNo = '' WHERE dbo.SAYIMI(faturaSiraNo) = 0 AND faturaSiraNo IS NOT NULL AND faturaSiraNo <> '' ");
                 DataTable dt = Tablo(c, "SELECT irsaliyeSiraNo, faturaSiraNo FROM frSevkiyat WHERE subeKodu = 'SY'", CommandType.Text);
@@ -196,7 +196,7 @@ namespace Tests
             {
                 long urun = Urun(c, "Simit", "ADET");
                 long satir = Cizelge(c, urun, "SV", "D1");
-                // Kiosk/KioskTezgahSatis.12.cs:120 (a return booked on the 'FATURA' unit) comes in: disaridan
+                // Kiosk/KioskTezgahSatis.IadeVeTeraziBarkodu.cs:120 (a return booked on the 'FATURA' unit) comes in: disaridan
                 Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, servisNo, dagitimBirimiId, DagitimBirimiAdi, frBayiNo, frBayiAdi, urunNO, urunAdi, depo, iadeMiktari, ondalikFiyati, toplamIadeTutari, faturaSeriNo, faturaSiraNo, subeKodu, irsaliyeSeriNo, irsaliyeSiraNo, frBayiAdi1, teslimTarihi, faturaTarihi)" +
                     " VALUES(@servisTarihi, @servisNo, @dagitimBirimiId, @DagitimBirimiAdi, @frBayiNo, @frBayiAdi, @urunNO, @urunAdi, @depo, @iadeMiktari, @ondalikFiyati, @toplamIadeTutari, @faturaSeriNo, @faturaSiraNo, @subeKodu, @irsaliyeSeriNo, @irsaliyeSiraNo, @frBayiAdi1, @teslimTarihi, @faturaTarihi)",
                     P("@servisTarihi", SqlDbType.VarChar, "20260105120000"), P("@servisNo", SqlDbType.Int, 99), P("@dagitimBirimiId", SqlDbType.BigInt, 99L),
@@ -214,7 +214,7 @@ namespace Tests
                 Calistir(c, "UPDATE frSevkiyat SET satisMiktari = 25 WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
                 Assert.Equal(25m, Sutun(c, satir, "toptan"));
                 Assert.Equal(79m, Sutun(c, satir, "uretimTezgah"));
-                // frmSatis.3.cs:201-210: a bulk change runs with the trigger off
+                // frmSatis.IzgaraHesaplari.cs:201-210: a bulk change runs with the trigger off
                 Calistir(c, "ALTER TABLE frSevkiyat DISABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
                 Calistir(c, "DELETE FROM frSevkiyat WHERE urunNO = @urunNO AND DagitimBirimiAdi = 'ARAC 1'", P("@urunNO", SqlDbType.BigInt, urun));
                 Calistir(c, "ALTER TABLE frSevkiyat ENABLE TRIGGER SEVKIYAT_URETIM_GUNCELLE");
@@ -310,7 +310,7 @@ namespace Tests
                 Calistir(c, "INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar) VALUES(@id, @un, 'DG', @gr, 500)",
                     P("@id", SqlDbType.BigInt, irsaliye), P("@un", SqlDbType.BigInt, un), P("@gr", SqlDbType.BigInt, Birim(c, "GR")));
                 Assert.Equal(250.5m, Sutun(c, satir, "disaridan"));
-                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.4.cs:106,138 (a purchase invoice of 40 kg without a note)
+                // SatisSevkiyatTransfer/frmDokunmatikSevkiyat.FaturaVeTahsilat.cs:106,138 (a purchase invoice of 40 kg without a note)
                 long fatura = Convert.ToInt64(Deger(c, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) SELECT MAX(ID) FROM frGelenFaturaHeader",
                     P("@firmaID", SqlDbType.BigInt, 1L), P("@firmaUnvan", SqlDbType.VarChar, "Degirmen"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 5)),
                     P("@faturaSeri", SqlDbType.VarChar, "A"), P("@faturaNo", SqlDbType.Int, 7), P("@aciklama", SqlDbType.VarChar, "")));
@@ -359,7 +359,7 @@ namespace Tests
                 long satir = Cizelge(c, urun, "KS", "D1");
                 long masa = Convert.ToInt64(Deger(c, "INSERT INTO frMasa(salonID, aciklama) VALUES(1, 'Masa 1') SELECT MAX(ID) FROM frMasa"));
                 Func<long, decimal, bool, decimal, DataTable> ekle = (id, miktar, yeni, fiyat) => Tablo(c, "URUN_EKLE", CommandType.StoredProcedure,
-                    // Kiosk/KioskTezgahSatis.10.cs:242 (a line of a table's receipt)
+                    // Kiosk/KioskTezgahSatis.UrunEkleme.cs:242 (a line of a table's receipt)
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@ID", SqlDbType.BigInt, id), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Pasta"),
                     P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, miktar), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, fiyat),
                     P("@ISKORANI", SqlDbType.Decimal, 10m), P("@FISTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0)), P("@FISID", SqlDbType.BigInt, 0L),
@@ -372,21 +372,21 @@ namespace Tests
                 Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0][1]));
                 Assert.True(fis > 0);
                 Assert.Equal(54m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatis WHERE ID = " + id1)));
-                // Kiosk/KioskTezgahSatis.15.cs:364: the line is rewritten with a new quantity
+                // Kiosk/KioskTezgahSatis.YazdirmaVeIskonto.cs:364: the line is rewritten with a new quantity
                 ekle(id1, 5m, false, 20m);
                 Assert.Equal(1, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frTezgahSatis WHERE fisID = " + fis)));
                 Assert.Equal(5m, Convert.ToDecimal(Deger(c, "SELECT miktar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 Assert.Equal(90m, Convert.ToDecimal(Deger(c, "SELECT tutar FROM frTezgahSatisToplam WHERE urunID = " + urun)));
                 Assert.Equal(5m, Sutun(c, satir, "tezgahSatis"));
                 Assert.Equal(95m, Sutun(c, satir, "uretimTezgah"));
-                // Kiosk/KioskTezgahSatis.10.cs:546: the table shows its receipt and open amount
+                // Kiosk/KioskTezgahSatis.UrunEkleme.cs:546: the table shows its receipt and open amount
                 Action<long> masaGuncelle = f => c.Kaydet("MASA_GUNCELLE", new SqlParameter[] { P("@MASAID", SqlDbType.BigInt, masa),
                     P("@GARSONID", SqlDbType.BigInt, 2L), P("@FISID", SqlDbType.BigInt, f), P("@ISLEMTARIHI", SqlDbType.DateTime, new DateTime(2026, 1, 5, 19, 0, 0)) }, true);
                 masaGuncelle(fis);
                 DataTable m = Tablo(c, "SELECT fisID, garsonID, tutar FROM frMasa WHERE ID = " + masa, CommandType.Text);
                 Assert.Equal(fis, Convert.ToInt64(m.Rows[0]["fisID"]));
                 Assert.Equal(90m, Convert.ToDecimal(m.Rows[0]["tutar"]));
-                // Kiosk/KioskTezgahSatis.10.cs:516 then :540: the line is deleted, its totals taken back, the table freed (KioskTezgahSatis.15.cs:470)
+                // Kiosk/KioskTezgahSatis.UrunEkleme.cs:516 then :540: the line is deleted, its totals taken back, the table freed (KioskTezgahSatis.YazdirmaVeIskonto.cs:470)
                 c.Kaydet("TEZGAH_TOPLAM_GUNCELLE", new SqlParameter[] {
                     P("@TARIH", SqlDbType.DateTime, new DateTime(2026, 1, 5)), P("@POSKASA", SqlDbType.VarChar, "K1"), P("@KASIYERID", SqlDbType.BigInt, 1L),
                     P("@TIPI", SqlDbType.VarChar, "Masa"), P("@URUNID", SqlDbType.BigInt, urun), P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 5m),
@@ -405,7 +405,7 @@ namespace Tests
         {
             var c = Ac();
             long urun = Urun(c, "Kek", "ADET");
-            // Kiosk/KioskTezgahSatis.10.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
+            // Kiosk/KioskTezgahSatis.UrunEkleme.cs:242 with gunluk set (URUN_EKLE_GUNLUK), for a receipt number already taken
             DataTable dt = Tablo(c, "URUN_EKLE_GUNLUK", CommandType.StoredProcedure,
                 P("@TIPI", SqlDbType.VarChar, "Tezgah"), P("@ID", SqlDbType.BigInt, -1L), P("@URUNID", SqlDbType.BigInt, urun), P("@URUNADI", SqlDbType.VarChar, "Kek"),
                 P("@BIRIM", SqlDbType.VarChar, "ADET"), P("@MIKTAR", SqlDbType.Decimal, 2m), P("@DARA", SqlDbType.Decimal, 0m), P("@FIYAT", SqlDbType.Decimal, 15m),
@@ -426,7 +426,7 @@ namespace Tests
         {
             var c = Ac();
             Calistir(c, "INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, urunID, miktar, birimFiyat, tutar, subeKodu) VALUES(881, '2026-01-06 09:30', 1, 2, 15, 30, 'GS')");
-            // Kiosk/KioskTezgahSatis.10.cs:368: 10 paid by card first
+            // Kiosk/KioskTezgahSatis.UrunEkleme.cs:368: 10 paid by card first
             Calistir(c, "INSERT INTO frTezgahPara(fisID, sandalye, siraNo, tipi, aciklama, miktar, subeKodu) VALUES(881, 0, 1, 1, 'Kredi Kartı', 10, 'GS')");
             // the depot screen's own data class on the "ender" connection: SaveTezgah runs sp_tezgahParaAdd, TezgahPara counts the cash rows
             DorneNo.Properties.Settings.Default.enderConn = SchemaDb.Baglanti(VT);
@@ -468,7 +468,7 @@ namespace Tests
                     P("@tip", SqlDbType.BigInt, aylik), P("@v", SqlDbType.Int, (int)vardiya)));
                 long id = Convert.ToInt64(Deger(c, "INSERT INTO frPuantaj(personelID, tarih, giris, cikis, vardiya, MAAS, MAASTIPI) VALUES(@p, '2026-03-02', '2026-03-02 08:00', '2026-03-02 18:00', @v, 24000, @tip) SELECT MAX(ID) FROM frPuantaj",
                     P("@p", SqlDbType.BigInt, personel), P("@v", SqlDbType.Int, (int)vardiya), P("@tip", SqlDbType.Int, (int)aylik)));
-                // PersonelIslemleri/frmHakedis.2.cs:270
+                // PersonelIslemleri/frmHakedis.OdemeVePuantaj.cs:270
                 Calistir(c, "EXEC PUANTAJ_HESAPLA @id", P("@id", SqlDbType.Int, (int)id));
                 DataTable dt = Tablo(c, "SELECT geldiGelmedi, NC, FM, NCT, FMT FROM frPuantaj WHERE ID = " + id, CommandType.Text);
                 // 10 hours on an 8-hour shift; 24000 a month is 100 an hour
@@ -525,11 +525,11 @@ namespace Tests
                     Calistir(c, "INSERT INTO frSevkiyat(servisTarihi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, ondalikFiyati, kdvOrani, kdvTutari, toplamTutar, irsaliyeSeriNo, irsaliyeSiraNo, faturaSeriNo, faturaSiraNo, subeKodu) " +
                         "VALUES('20260108090000', @b, 'Bayi F', 1, 'Ekmek', 1, 1, 18, @kdv, @t, 'A', '55', '', '', 'FT')",
                         P("@b", SqlDbType.BigInt, bayi), P("@kdv", SqlDbType.Decimal, tutar * 18 / 118), P("@t", SqlDbType.Decimal, tutar));
-                // frmSerbestFaturaGirisi.3.cs:463 (vwSerbestIrsaliyelerTableAdapter.FillByBayi)
+                // frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:463 (vwSerbestIrsaliyelerTableAdapter.FillByBayi)
                 DataTable notlar = Tablo(c, "SELECT * FROM vwSerbestIrsaliyeler WHERE frBayiNo = @frBayiNo", CommandType.Text, P("@frBayiNo", SqlDbType.BigInt, bayi));
                 Assert.Equal(1, notlar.Rows.Count);
                 Assert.Equal(new DateTime(2026, 1, 8), Convert.ToDateTime(notlar.Rows[0]["irsaliyeTarihi"]));
-                // frmSerbestFaturaGirisi.3.cs:485 (the ticked note is invoiced)
+                // frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:485 (the ticked note is invoiced)
                 Calistir(c, "UPDATE frSevkiyat SET    faturaSeriNo = @faturaSeriNo,    faturaSiraNo = @faturaSiraNo,    faturaTarihi = @faturaTarihi WHERE    irsaliyeSeriNo = @irsaliyeSeriNo AND    irsaliyeSiraNo = @irsaliyeSiraNo",
                     P("@faturaSeriNo", SqlDbType.NVarChar, "F"), P("@faturaSiraNo", SqlDbType.NVarChar, "1001"), P("@faturaTarihi", SqlDbType.DateTime, new DateTime(2026, 1, 9)),
                     P("@irsaliyeSeriNo", SqlDbType.NVarChar, "A"), P("@irsaliyeSiraNo", SqlDbType.NVarChar, "55"));

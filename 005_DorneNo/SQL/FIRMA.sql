@@ -656,7 +656,7 @@ CREATE TABLE [dbo].[frLog] (
 )
 GO
 
--- Average cost per material (TakvimForm.4.cs:199 reads malzemeID, ortalamaTutar)
+-- Average cost per material (TakvimForm.KritikOptimalVeRaporDetaylari.cs:199 reads malzemeID, ortalamaTutar)
 CREATE TABLE [dbo].[frMaliyetOrtalamaGider] (
     [ID] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [malzemeID] BIGINT NULL,
@@ -1481,7 +1481,7 @@ CREATE TABLE [dbo].[frKisim] (
 GO
 
 
--- Scale tickets (Global/Islem.cs:686-708 creates the same tables; KioskTezgahSatis.2.cs and .16.cs insert positionally)
+-- Scale tickets (Global/Islem.cs:686-708 creates the same tables; KioskTezgahSatis.YuklemeVeKartOkuma.cs and .TeraziFisleri.cs insert positionally)
 CREATE TABLE [dbo].[UCGE_DETAILS] (
     [TICKET_NO] BIGINT NULL,
     [fisID] BIGINT NULL,
@@ -1642,7 +1642,7 @@ BEGIN
 END
 GO
 
--- 1 when the text is a whole number (the irsaliyeSiraNo/faturaSiraNo clean-up, frmAnaMenu.2.cs:480), else 0.
+-- 1 when the text is a whole number (the irsaliyeSiraNo/faturaSiraNo clean-up, frmAnaMenu.MenuIslemleri.cs:480), else 0.
 CREATE FUNCTION [dbo].[SAYIMI] (@deger VARCHAR(255))
 RETURNS INT
 AS
@@ -1723,7 +1723,7 @@ GROUP BY frBayiFirinFabrika.ID, frBayiFirinFabrika.anaBayiID, frBayiFirinFabrika
     frSevkiyat.faturaTarihi, frSevkiyat.urunNO, frSevkiyat.urunAdi, frSevkiyat.ondalikFiyati, frSevkiyat.kdvOrani
 GO
 
--- Dispatch notes of a dealer not yet invoiced (frmSerbestFaturaGirisi.3.cs:463 lists them, ticks
+-- Dispatch notes of a dealer not yet invoiced (frmSerbestFaturaGirisi.SatirlarVeIrsaliyeler.cs:463 lists them, ticks
 -- 'sec' and writes the invoice number onto the rows of each note).
 CREATE VIEW [dbo].[vwSerbestIrsaliyeler]
 AS
@@ -1959,8 +1959,8 @@ GO
 ------------------------------------------------------------------------------------------------
 
 -- Daily counter sales totals per day, till, cashier, sale type, branch, depot, product and unit;
--- @ARTI 1 adds a sale line, 0 takes it back (KioskTezgahSatis.10.cs:516, .11.cs:181; URUN_EKLE
--- adds). kasa holds the till code as posKasa does: the till report (.7.cs) filters kasa, tipi
+-- @ARTI 1 adds a sale line, 0 takes it back (KioskTezgahSatis.UrunEkleme.cs:516, .FisTemizlemeVeBarkod.cs:181; URUN_EKLE
+-- adds). kasa holds the till code as posKasa does: the till report (.GunlukRapor.cs) filters kasa, tipi
 -- and kasiyerID.
 CREATE PROCEDURE [dbo].[TEZGAH_TOPLAM_GUNCELLE]
     @TARIH DATETIME,
@@ -2050,7 +2050,7 @@ GO
 -- which the fiscal registers are sent; returns ID, miktar, fisID of the line.
 -- A receipt number <= 0 takes the next one (KioskTezgahSatis.YeniFisID does the same). kasa and
 -- posKasa both hold the till code (@POSKASA, GlobalDegiskenler.POSKasa): the till reports
--- (KioskTezgahSatis.7.cs/.8.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
+-- (KioskTezgahSatis.GunlukRapor.cs/.SaatlikRaporVeUrunBakiye.cs, KioskRaporlari) filter kasa with the code they filter khKasa with.
 CREATE PROCEDURE [dbo].[URUN_EKLE]
     @TIPI VARCHAR(255),
     @ID BIGINT,
@@ -2208,7 +2208,7 @@ BEGIN
 END
 GO
 
--- One attendance row (frmHakedis.2.cs:270): hours worked from giris/cikis, normal hours up to the
+-- One attendance row (frmHakedis.OdemeVePuantaj.cs:270): hours worked from giris/cikis, normal hours up to the
 -- shift length (frVardiya.calismaSaati) and overtime beyond it, and their pay from the salary:
 -- the hourly rate is MAAS/30/shift for a monthly salary, /7 weekly, /1 daily, MAAS itself hourly
 -- (the salary type is the frSabitler row MAASTIPI); overtime is paid at frPersonel.fazlaMesaiOrani.

@@ -505,8 +505,8 @@ namespace DorneNo.Kiosk
                 {
                     // deger2 with "BARKOD" removed must be a type from 1 to 5. Anything else,
                     // including text that cannot be parsed, falls back to type 1.
-                    int cnvt = Convert.ToInt32(urunTipi);
-                    if (cnvt <= 0 || cnvt > 5)
+                    int tipNo = Convert.ToInt32(urunTipi);
+                    if (tipNo <= 0 || tipNo > 5)
                         urunTipi = "1";
                 }
                 catch (Exception)
@@ -531,9 +531,9 @@ namespace DorneNo.Kiosk
                 }
                 if (barkod.Length == 13)
                 {
-                    string test2 = barkod.Substring(0, 2);
+                    string onIki = barkod.Substring(0, 2);
                     List<string> pludenurunnosu = Plular(GlobalDegiskenler.UrunNosuPludanString);
-                    if (pludenurunnosu.Contains(test2))
+                    if (pludenurunnosu.Contains(onIki))
                     {
                         // The two-digit prefix chooses the lookup. Prefixes listed in
                         // UrunNosuPludanString carry a PLU number to be resolved for this branch.
@@ -545,12 +545,12 @@ namespace DorneNo.Kiosk
                     {
                         urunID = Convert.ToInt32(barkod.Substring(2, 5));
                     }
-                    string test = terazi_bul(test2);
+                    string teraziTuru = terazi_bul(onIki);
                     if (!iade)
                     {
                         if (GlobalDegiskenler.DensiBarkodBaslangic > 0)
                         {
-                            if (test2 == "30")
+                            if (onIki == "30")
                             {
                                 // For prefix "30", a value above DensiBarkodBaslangic is a product
                                 // ID shifted by that base. For example, with a base of 50000,
@@ -562,8 +562,8 @@ namespace DorneNo.Kiosk
                                 }
                                 else
                                 {
-                                    DataTable dttt = new DataTable();
-                                    Genel.baglantiPOS.dtVeriDoldur(dttt, "SELECT " +
+                                    DataTable teraziSatirlari = new DataTable();
+                                    Genel.baglantiPOS.dtVeriDoldur(teraziSatirlari, "SELECT " +
                                         "frUrun.urunID, " +
                                         "frUrun.urunAdi, " +
                                         "frSabitler.deger1 AS birim, " +
@@ -581,7 +581,7 @@ namespace DorneNo.Kiosk
                                        "frTeraziTemp.okundu = 0 AND " +
                                        "frTeraziTemp.barkodNo = " + urunID.ToString());
 
-                                    if (dttt.Rows.Count > 0)
+                                    if (teraziSatirlari.Rows.Count > 0)
                                     {
                                         // Unread ticket rows are marked as read before they are
                                         // added, so a second scan of the same ticket finds nothing
@@ -589,7 +589,7 @@ namespace DorneNo.Kiosk
                                         Genel.baglantiPOS.Kaydet("UPDATE frTeraziTemp SET okundu = 1 WHERE " +
                                        "frTeraziTemp.okundu = 0 AND " +
                                        "frTeraziTemp.barkodNo = " + urunID.ToString());
-                                        foreach (DataRow dr in dttt.Rows)
+                                        foreach (DataRow dr in teraziSatirlari.Rows)
                                         {
                                             urunGetir(0, Convert.ToInt64(dr["urunID"]), dr["urunAdi"].ToString(), dr["birim"].ToString(), Convert.ToDecimal(dr["miktar"]), Convert.ToDecimal(dr["fiyat"]));
                                         }
@@ -602,7 +602,7 @@ namespace DorneNo.Kiosk
                     }
                     // An unknown scale brand (empty result) is handled like the listed brands, so
                     // its quantity is also read from the barcode.
-                    if (test == "Densi" || test == "CAS" || test == "" || test == "Bizerba")
+                    if (teraziTuru == "Densi" || teraziTuru == "CAS" || teraziTuru == "" || teraziTuru == "Bizerba")
                     {
                         int pluTipi = Convert.ToInt32(Genel.baglantiPOS.TekDeger("SELECT ISNULL(frPLU.pluTipi, (SELECT frUrun.pluTipi FROM frUrun WHERE frUrun.urunID = " + urunID.ToString() + ")) AS pluTipi FROM frPLU WHERE frPLU.urunID = " + urunID.ToString() + " AND frPLU.subeKodu = '" + Genel.SubeKodu + "'", null));
                         if (pluTipi == 0)

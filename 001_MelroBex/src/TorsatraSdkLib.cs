@@ -1147,7 +1147,7 @@ namespace MelroBex
                 {
                     var v = new BTransLog.БТInfo();
                     
-                    v.amount = (decimal)p;
+                    v.amount = p ?? pay;
 
                     v.ej_num = ej_num;
                     v.rcp_num = rcp_num;
@@ -1173,14 +1173,14 @@ namespace MelroBex
                 try
                 {
                     pt = new Tremol.FP.TPayType { Number = 1 };
-                    // A failure to book the payment is only logged. The card charge stands, and
-                    // the subtotal check below decides whether the receipt is closed.
+                    // A failure to book the payment is logged and passed to the caller. The card
+                    // charge stands, and the receipt stays open.
                     fp.TPayment(pt, pay, false);
                 }
                 catch (FPException e)
                 {
                     Err(e);
-
+                    throw;
                 }
 
             }
@@ -1316,9 +1316,10 @@ namespace MelroBex
         {
             if (!ParkApp_demo.Param.UseBank) return 104;
             bank.TimerBankEnabled = false;
+            int res;
             try
             {
-                fb_bank_pay(null);
+                res = fb_bank_pay(null);
             }
             catch (Exception ex)
             {
@@ -1328,7 +1329,7 @@ namespace MelroBex
                 return getFPExceptionLastError();
             }
             bank.TimerBankEnabled = true;
-            return 0;
+            return res;
         }
 
         public static void subtotal()
@@ -2014,6 +2015,7 @@ namespace MelroBex
                 
 
 
+                if (SaleResponce == null) return res;
                 str = string.Format("SaleResponce.batch_no=[{0}]\n", SaleResponce.batch_no);
                 str += string.Format("SaleResponce.batch_no=[{0}]\n", SaleResponce.is_receipt);
                 str += string.Format("SaleResponce.receipt_data=[{0}]\n", SaleResponce.receipt_data);

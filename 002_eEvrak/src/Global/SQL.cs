@@ -10,7 +10,7 @@ namespace Global
             {
                 // The connection string is built by plain concatenation, so any value containing
                 // ';' or '=' alters the other keys. Connection TimeOut is in seconds.
-                return new System.Data.SqlClient.SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15000;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
+                return new System.Data.SqlClient.SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
             }
             catch (Exception ex)
             {

@@ -49,8 +49,8 @@ namespace DorneNo.Kontrol
 
         /// <summary>
         /// Closing is refused while an export runs, so the writer and the Invoke calls never
-        /// outlive the form. If the thread dies from an exception, t stays non-null and the form
-        /// can no longer be closed.
+        /// outlive the form. If the thread meets an exception, the error is shown and t is still
+        /// cleared, so the form can be closed again.
         /// </summary>
         private void SevkiyatYenidenHesapla_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -98,6 +98,8 @@ namespace DorneNo.Kontrol
 
                 // The file is overwritten, not appended to, and is written in the Turkish Windows
                 // code page, windows-1254.
+                try
+                {
                 using (StreamWriter sw = new StreamWriter(dosyaAdi, false, Encoding.GetEncoding("windows-1254")))
                 {
                     // The file always starts with an empty line, before any header line. This
@@ -183,14 +185,22 @@ namespace DorneNo.Kontrol
                     }
                 }
 
-                // Runs only when the whole export succeeded. An exception in the queries or the
-                // writer skips this block, leaving the buttons disabled and the marquee running.
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() => MessageBox.Show(this, ex.Message)));
+                }
+                finally
+                {
+                // Runs whether or not the export succeeded. An exception in the queries or the
+                // writer is shown first, then the buttons are enabled and the marquee stopped.
                 this.Invoke(new MethodInvoker(() =>
                 {
                     marqueeProgressBarControl1.Properties.Stopped = true;
                     simpleButton1.Enabled = true; simpleButton2.Enabled = true;
                 }));
                 t = null;
+                }
             }));
             t.Start();
 
@@ -227,6 +237,8 @@ namespace DorneNo.Kontrol
                     simpleButton1.Enabled = false; simpleButton2.Enabled = false;
                 }));
 
+                try
+                {
                 using (StreamWriter sw = new StreamWriter(dosyaAdi, false, Encoding.GetEncoding("windows-1254")))
                 {
                     sw.WriteLine();
@@ -293,13 +305,20 @@ namespace DorneNo.Kontrol
                         }
                     }
                 }
-
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() => MessageBox.Show(this, ex.Message)));
+                }
+                finally
+                {
                 this.Invoke(new MethodInvoker(() =>
                 {
                     marqueeProgressBarControl1.Properties.Stopped = true;
                     simpleButton1.Enabled = true; simpleButton2.Enabled = true;
                 }));
                 t = null;
+                }
             }));
             t.Start();
 

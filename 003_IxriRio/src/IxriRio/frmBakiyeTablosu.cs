@@ -121,7 +121,7 @@ namespace IxriRio
                 }
 
                 // If no older company is chosen, the prior-year closing columns keep the zero
-                // placeholders from the query. Writing openings in that state sets them to zero.
+                // placeholders from the query. Openings are not written in that state.
                 if (strFirmaKodu != "")
                 { 
                     if(dr["bTip"].ToString().Trim() == "Personel")
@@ -217,6 +217,9 @@ namespace IxriRio
 
         private void simpleButton5_Click(object sender, EventArgs e)
         {
+            if (cbFirma.Text == "")
+                return;
+
             if (MesajKutusu.Goster("Bu işlemi yapmadan önce yedek almanız şiddetle önerilir, devam etmek istediğinize eminmisiniz?", "DİKKAT", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;
 

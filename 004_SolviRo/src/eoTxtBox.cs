@@ -218,6 +218,11 @@ namespace SolviRo
                     {
                         if (e.KeyChar == Fonksiyonlar.DecimalSeparator())
                         {
+                            if (this.Text.IndexOf(e.KeyChar) >= 0 && this.SelectedText.IndexOf(e.KeyChar) < 0)
+                            {
+                                e.Handled = true;
+                                return;
+                            }
                             this.comma = true;
                             // Returning here skips base.OnKeyPress, so subscribers never see
                             // separator or rejected keys in decimal mode.

@@ -215,7 +215,11 @@ namespace DorneNo
             {
                 // A failure while writing the log is not logged again. It replaces
                 // LogFileError.log with the last error message only.
-                File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                try
+                {
+                    File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                }
+                catch { }
             }
         }
 
@@ -230,7 +234,11 @@ namespace DorneNo
             }
             catch (Exception er)
             {
-                File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                try
+                {
+                    File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                }
+                catch { }
             }
         }
 
@@ -424,10 +432,10 @@ namespace DorneNo
                 dt = null;
                 AD_Global.Savelog("Error at reading data : \n" + er.Message.ToString() + "\n Command : \n" + query);
             }
-            // After a failed read, dt is null here and this line throws NullReferenceException.
+            // After a failed read, dt is null here and the method returns false.
             // When no read error occurs, it returns true only if a counter row exists for this
             // type and branch.
-            if (dt.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
                 return false;
             else
                 return true;

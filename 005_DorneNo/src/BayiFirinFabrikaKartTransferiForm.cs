@@ -13,6 +13,12 @@ namespace DorneNo
     public partial class BayiFirinFabrikaKartTransferiForm : DevExpress.XtraEditors.XtraForm
     {
         ClassSqlSrvBaglan subeBaglanti = new ClassSqlSrvBaglan("");
+        private readonly object transferKilit = new object();
+
+        private static long IDCevir(object deger)
+        {
+            return deger == null || deger == DBNull.Value ? 0 : Convert.ToInt64(deger);
+        }
         public BayiFirinFabrikaKartTransferiForm()
         {
             InitializeComponent();
@@ -111,6 +117,8 @@ namespace DorneNo
             if (comboBoxEdit4.Text == "") return;
             new System.Threading.Thread(() =>
             {
+                lock (transferKilit)
+                {
                 // The source database is taken from the application-wide connection, while
                 // subeBaglanti is repointed at the target. aktifVeri is the value restored at the
                 // end.
@@ -165,10 +173,12 @@ namespace DorneNo
 
                 List<long> anaBayiIDler = new List<long>();
                 List<long> anaBayiIDlerGercek = new List<long>();
+                Dictionary<long, long> yeniIDler = new Dictionary<long, long>();
                 // anaBayiIDler holds each distinct positive anaBayiID seen in source rows, in
                 // first-seen order. anaBayiIDlerGercek gets the new target ID of the row where
-                // that ID was first seen, but only if that row was inserted. The remap loop below
-                // pairs the two lists by index.
+                // that ID was first seen, but only if that row was inserted. yeniIDler maps each
+                // inserted card's source ID to its new target ID, and the remap loop below looks
+                // parents up there.
                 foreach (DataRowView drv in frBayiFirinFabrikaBindingSource)
                 {
                     Invoke(new MethodInvoker(delegate
@@ -237,6 +247,7 @@ namespace DorneNo
 
                             if (eskiIDEkle)
                                 anaBayiIDlerGercek.Add(eklenenID);
+                            yeniIDler[Convert.ToInt64(drv["ID"])] = eklenenID;
 
                             // One connection object serves both databases. It switches to the
                             // source database (aktifVeri) to read this card's addresses, then
@@ -292,10 +303,10 @@ namespace DorneNo
                 subeBaglanti.AktifVeriTabani = aktifKaynakVeri;
                 for (int i = 0; i < anaBayiIDler.Count; i++)
                 {
-                    // Rewrites the source parent IDs copied into the target to the new target IDs,
-                    // pairing entries by list position. Both lists must be the same length and in
-                    // the same order, or the indexing here goes out of step.
-                    subeBaglanti.Kaydet("UPDATE frBayiFirinFabrika SET anaBayiID = " + anaBayiIDlerGercek[i] + " WHERE anaBayiID = " + anaBayiIDler[i]);
+                    // Rewrites the source parent IDs copied into the target to the new target IDs
+                    // of the transferred parent cards. Parents not transferred are left as they are.
+                    if (yeniIDler.ContainsKey(anaBayiIDler[i]))
+                        subeBaglanti.Kaydet("UPDATE frBayiFirinFabrika SET anaBayiID = " + yeniIDler[anaBayiIDler[i]] + " WHERE anaBayiID = " + anaBayiIDler[i]);
                 }
 
                 subeBaglanti.AktifVeriTabani = aktifVeri;
@@ -304,6 +315,7 @@ namespace DorneNo
                     progressBarControl1.EditValue = progressBarControl1.Properties.Maximum;
                     MesajKutusu.Goster("Transfer işlemi tamamlandı.", "Tamam", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }));
+                }
             }).Start();
         }
 
@@ -318,6 +330,8 @@ namespace DorneNo
                 return;
             new Thread(() =>
             {
+                lock (transferKilit)
+                {
                 // The source branch is read on the UI thread, the same way as the target values
                 // below.
                 string kaynakSube = "";
@@ -397,24 +411,30 @@ namespace DorneNo
                         subeBaglanti.AktifVeriTabani = aktifKaynakVeri;
                         // Runs against the target database after the switch back. The rows read
                         // above are inserted afterwards.
-                        subeBaglanti.Kaydet("DELETE FROM frBayiAlis WHERE ID = " + drv["ID"].ToString());
+                        subeBaglanti.Kaydet("DELETE FROM frBayiAlis WHERE bayiID IN (SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @firinBayi AND unvan = @unvan AND subeKodu = @subeKodu)", new SqlParameter[]
+                        {
+                            subeBaglanti.SetParameter("@firinBayi", SqlDbType.VarChar, drv["firinBayi"].ToString()),
+                            subeBaglanti.SetParameter("@unvan", SqlDbType.VarChar, drv["unvan"].ToString()),
+                            subeBaglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu)
+                        });
                         foreach (DataRow bayiAlis_drv in dt_bayiAlis.Rows)
                         {
                             // Maps the product to the target database's urunID by product name.
-                            // The Convert call sees whatever TekDeger returns when no product
-                            // matches.
-                            long urunID = Convert.ToInt64(subeBaglanti.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = @urunAdi", new SqlParameter[]
+                            // Rows whose product or card is not found in the target are skipped.
+                            long urunID = IDCevir(subeBaglanti.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = @urunAdi", new SqlParameter[]
                             {
                                 subeBaglanti.SetParameter("@urunAdi", SqlDbType.VarChar, bayiAlis_drv["urunAdi"].ToString())
                             }));
                             // Maps the card to the target's ID using firinBayi, unvan and the
                             // chosen target branch code.
-                            long bayiID = Convert.ToInt64(subeBaglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @firinBayi AND unvan = @unvan AND subeKodu = @subeKodu", new SqlParameter[]
+                            long bayiID = IDCevir(subeBaglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @firinBayi AND unvan = @unvan AND subeKodu = @subeKodu", new SqlParameter[]
                             {
                                 subeBaglanti.SetParameter("@firinBayi", SqlDbType.VarChar, bayiAlis_drv["firinBayi"].ToString()),
                                 subeBaglanti.SetParameter("@unvan", SqlDbType.VarChar, bayiAlis_drv["unvan"].ToString()),
                                 subeBaglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu)
                             }));
+                            if (urunID == 0 || bayiID == 0)
+                                continue;
                             var parametreler = new SqlParameter[]
                             {
                                 subeBaglanti.SetParameter("@bayiID", SqlDbType.BigInt, bayiID),
@@ -443,6 +463,7 @@ namespace DorneNo
                     progressBarControl1.EditValue = progressBarControl1.Properties.Maximum;
                     MesajKutusu.Goster("Transfer işlemi tamamlandı.", "Tamam", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }));
+                }
             }).Start();
         }
 

@@ -46,6 +46,8 @@ namespace DorneNo.Controls
                         //wait until 150 msec elapsed or until item get selected
                     }
 
+                    try
+                    {
                     this.Invoke(new MethodInvoker(() =>
                     {
                         try
@@ -61,9 +63,14 @@ namespace DorneNo.Controls
                         }
                     }
                     ));
+                    }
+                    catch (Exception ex)
+                    {
+                        ex.ToString();
+                    }
                     try
                     {
-                        t.Abort();
+                        System.Threading.Thread.CurrentThread.Abort();
                     }
                     catch (Exception ex)
                     {

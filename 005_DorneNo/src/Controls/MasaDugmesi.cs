@@ -586,6 +586,7 @@ namespace DorneNo.Controls
                 }
 
             }
+            dr.Close();
             Yenile(false);
         }
 
@@ -593,7 +594,7 @@ namespace DorneNo.Controls
         {
             // Only the receipt ID is compared, so changes to amount, items or alarm on the same
             // receipt are not picked up by this poll.
-            Int64 id = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT fisID FROM frMasa WHERE ID = " + masaNo, null, false));
+            Int64 id = Convert.ToInt64(Fonksiyonlar.DBValue(Genel.baglanti.TekDeger("SELECT fisID FROM frMasa WHERE ID = " + masaNo, null, false), -1));
             if (id != fisID)
             {
                 MasaYenile();

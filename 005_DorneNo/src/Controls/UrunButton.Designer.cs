@@ -241,7 +241,8 @@ namespace DorneNo.Controls
             }
             else
             {
-               e.Graphics.DrawImage(resim, 1, 1, Width - 2, Height - 17);
+               if (resim != null)
+                   e.Graphics.DrawImage(resim, 1, 1, Width - 2, Height - 17);
 
                 if (GlobalDegiskenler.POSYaziKaydir == true)
                     e.Graphics.DrawString(kayanyazi, new System.Drawing.Font("Tahoma", 9, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 1, (int)(Height - 16));

@@ -215,9 +215,9 @@ namespace DorneNo.FKMRapor
             {
                 foreach (DataRow drBayi in fKMSevkiyat.frSevkiyat.Rows)
                 {
-                    // Rows are matched by dealer name, not number, so two dealers with the same
-                    // name receive each other's quantities.
-                    if (drBayi["frBayiAdi"].ToString() == dr["frBayiAdi"].ToString())
+                    // Rows are matched by dealer number, so dealers sharing a name keep their own
+                    // quantities.
+                    if (drBayi["frBayiNo"].ToString() == dr["frBayiNo"].ToString())
                     {
                         drBayi["col_" + dr["urunAdi"].ToString().Replace(" ", "_")] = dr["satisMiktari"];
 
@@ -402,8 +402,13 @@ namespace DorneNo.FKMRapor
                 System.Diagnostics.Process process1 = new System.Diagnostics.Process();
                 process1.StartInfo.FileName = "Excel.exe";
                 process1.StartInfo.Arguments = "ServisDefteri.xls";
-                // Unlike the PDF export, a failure to start the program here is not caught.
-                process1.Start();
+                // As with the PDF export, a failure to start the program is ignored.
+                try
+                {
+                    process1.Start();
+                }
+                catch (Exception)
+                { }
             }
         }
 

@@ -139,7 +139,7 @@ namespace DorneNo.FKMRaporlar
                 "   frTezgahSatis.birim, " +
                 "   frTezgahSatis.birimFiyat, " +
                 "   frUrun.kategoriKodu " +
-                "UNION " +
+                "UNION ALL " +
                 "SELECT " +
                 "   frGunlukTezgahSatis.urunID, " +
                 "   frGunlukTezgahSatis.urunAdi, " +
@@ -274,9 +274,13 @@ namespace DorneNo.FKMRaporlar
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = "Excel.exe";
                 p.StartInfo.Arguments = "UrunSatisToplamRaporu.xls";
-                // Unlike the PDF export, this Start call is not wrapped in a try/catch, so a
-                // failure to start the program is not caught here.
-                p.Start();
+                // As with the PDF export, if the spreadsheet program cannot be started, the error is
+                // ignored and the exported file is still left on disk.
+                try
+                {
+                    p.Start();
+                }
+                catch (Exception) { }
             }
         }
 

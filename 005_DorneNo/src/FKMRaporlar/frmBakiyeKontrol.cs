@@ -59,23 +59,24 @@ namespace DorneNo.FKMRaporlar
         {
             if (MesajKutusu.Goster("Bu işlemi yapmadan önce yedek almanız önerilir, şimdi bu işlemi yapmak istediğinize eminmisiniz?", "Önemli Uyarı!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;
 
-            // Keeps the lowest bId of each bTip/bTipId/subeKodu group and deletes the others, but
+            // Keeps the lowest bId of each bTip/bTipId/bIslemYili/subeKodu group and deletes the others, but
             // only rows whose opening debit and credit are both zero. A group whose extra rows
-            // carry opening amounts keeps them. The grouping ignores bIslemYili, so same-account
-            // rows from different years count as duplicates of each other.
+            // carry opening amounts keeps them. The grouping includes bIslemYili, so same-account
+            // rows from different years are not duplicates of each other.
             Genel.baglanti.TekDeger(@"
 declare aa cursor for 
-	SELECT    MIN(bId), bTip, bTipId, subeKodu 
+	SELECT    MIN(bId), bTip, bTipId, bIslemYili, subeKodu 
 	FROM         frBakiye 
-	GROUP By bTip, bTipId, subeKodu
+	GROUP By bTip, bTipId, bIslemYili, subeKodu
 					
 declare @id bigint
 declare @tip varchar(100)
 declare @tipid bigint
 declare @sbk varchar(255)
+declare @yil int
 
 open aa
-fetch next from aa into @id, @tip, @tipid, @sbk
+fetch next from aa into @id, @tip, @tipid, @yil, @sbk
 while @@fetch_status <> -1
 begin
 
@@ -84,11 +85,12 @@ begin
 	bTip = @tip and
 	bTipId = @tipid and
 	subeKodu = @sbk and
+	bIslemYili = @yil and
 	bId <> @id and 
 	bAcilisBorc = 0 and
 	bAcilisAlacak = 0
 
-	fetch next from aa into @id, @tip, @tipid, @sbk
+	fetch next from aa into @id, @tip, @tipid, @yil, @sbk
 end
 
 close aa

@@ -1,6 +1,7 @@
 using System;
 using System.Web;
 using System.Data;
+using System.Globalization;
 
 namespace DorneNo
 {
@@ -161,8 +162,8 @@ namespace DorneNo
                 LEFT OUTER JOIN frBayiFirinFabrika ON frBayiFirinFabrika.ID = frSevkiyat.frBayiNo
                 LEFT OUTER JOIN frBayiFirinFabrika AS frBayiFirinFabrika_1 ON frBayiFirinFabrika_1.ID = frBayiFirinFabrika.anaBayiID
                 WHERE (
-		                dbo.KISATARIH(frSevkiyat.faturaTarihi) BETWEEN '" + d1.ToString() + @"'
-			                AND '" + d2.ToString() + @"'
+		                dbo.KISATARIH(frSevkiyat.faturaTarihi) BETWEEN '" + d1.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + @"'
+			                AND '" + d2.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + @"'
 		                )
 	                AND (frSevkiyat.faturaSiraNo <> '')
 	                AND (frSevkiyat.faturaTarihi IS NOT NULL)

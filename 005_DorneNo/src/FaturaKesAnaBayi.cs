@@ -59,7 +59,7 @@ namespace DorneNo
                 @"SELECT        frBayiNo
 				FROM            frSevkiyat
 				WHERE        (irsaliyeSeriNo > '') AND (irsaliyeSiraNo > '') AND (faturaSeriNo = '') AND (satisMiktari > 0) AND (faturaSiraNo = '')
-				GROUP BY frBayiNo, FATURAANABAYI.firinBayi";
+				GROUP BY frBayiNo";
 
                 DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
 

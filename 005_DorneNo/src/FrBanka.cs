@@ -170,13 +170,13 @@ namespace DorneNo
                         Genel.baglanti.SetParameter("@kayitTarihi", SqlDbType.DateTime, kayitTarihi, 0),
                         Genel.baglanti.SetParameter("@kasaHareketiId", SqlDbType.BigInt, this._khID, 0),
                     };
-                // With @ID = 0 a blank row is inserted and its ID taken as max(ID), then the same
+                // With @ID = 0 a blank row is inserted and its ID taken from SCOPE_IDENTITY(), then the same
                 // UPDATE fills it in. Inserts and edits share one statement, which returns the
                 // final ID. The result is narrowed to Int32.
                 this._id = Convert.ToInt32(Genel.baglanti.TekDeger("if @ID = 0 "
                         + "begin"
                         + "    insert into frCek Default values"
-                        + "    select @ID = max(ID) from frCek"
+                        + "    select @ID = SCOPE_IDENTITY()"
                         + " end"
                         + " Update frCek set"
                         + "    bayiID = @bayiID,"
@@ -204,7 +204,7 @@ namespace DorneNo
                 TakvimForm.CekEkle(_id);
 
                 //Alacak
-                bakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(this.bayiID), Genel.calismaYili, clsTarihIslemleri.hangiAy(GlobalDegiskenler.logindatetime), Convert.ToDecimal(Tutar.ToString().Trim())); 
+                bakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(this.bayiID), Genel.calismaYili, this.kayitTarihi.Month.ToString().PadLeft(2, '0'), Convert.ToDecimal(Tutar.ToString().Trim())); 
                 // The exact string "Satış" is required. Any other entry point, such as sicil,
                 // writes no cash-desk row.
                 if (_cekGirisYeri == "Satış")
@@ -223,18 +223,19 @@ namespace DorneNo
         };
 
                         // The dealer name is copied, cut to 50 characters, from frBayiFirinFabrika
-                        // into the entry text. The new entry's ID is read back as MAX(khID).
+                        // into the entry text. The new entry's ID is read back with SCOPE_IDENTITY().
                         long kasaHarID = Convert.ToInt64(Genel.baglanti.TekDeger
                         (
                         "declare @id int "+
                         "declare @islemKaynagiText varchar(50) select @islemKaynagiText = substring(firinBayi, 1, 50) from frBayiFirinFabrika where ID = @islemKaynagi "+
                         "insert into frKasaHareketleri(khIslemTarihi, khkasa, khkasaTipi, khIslemTipi, khIslemkaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khIslemKaynagiTipi, khAciklama, khSubeKodu) " +
-                        "values(@tarih, @kasa, @kasaTipi, @islemTipi, @islemKaynagi, @islemKaynagiText, @islemTuru, @islemTutari, @islemKaynagiTipi, @aciklama, @subeKodu) select @id = MAX(khID) from frKasaHareketleri select @id",
+                        "values(@tarih, @kasa, @kasaTipi, @islemTipi, @islemKaynagi, @islemKaynagiText, @islemTuru, @islemTutari, @islemKaynagiTipi, @aciklama, @subeKodu) select @id = SCOPE_IDENTITY() select @id",
                          prmKasa, false));
 
                          // Links the cheque to its cash-desk entry so the next save can delete
                          // that entry by khID.
                          Genel.baglanti.Kaydet("UPDATE frCek SET kasaHareketiId = " + kasaHarID.ToString() + " WHERE ID = " + this.Id.ToString(), null, false); 
+                         this._khID = kasaHarID;
 
                 }
 
@@ -295,13 +296,14 @@ namespace DorneNo
             // The date is written as year-month-day without zero padding, for example 2013-3-5,
             // and matched for equality. This relies on kayitTarihi being stored with no time part,
             // as the constructor sets it.
-            String kSQl = "SELECT sum(tutar) FROM frCek WHERE (kayitTarihi='" + kayitTarihi.Year.ToString() + "-" + kayitTarihi.Month.ToString() + "-" + kayitTarihi.Day.ToString() + "')";
+            String kSQl = "SELECT ISNULL(sum(tutar), 0) FROM frCek WHERE (kayitTarihi='" + kayitTarihi.Year.ToString() + "-" + kayitTarihi.Month.ToString() + "-" + kayitTarihi.Day.ToString() + "')";
             SqlDataReader drKasa = Genel.baglanti.drKayitGetir(kSQl, null, false);
             while (drKasa.Read())
             {
-                // SUM yields a single row, so the first row returns immediately and the close
-                // below runs only when no row comes back.
+                // SUM yields a single row, so the first row closes the reader and returns
+                // immediately; the close below runs only when no row comes back.
                 donenDeger += Convert.ToDecimal(drKasa[0].ToString());
+                drKasa.Close();
                 return donenDeger;
             }
             drKasa.Close();
@@ -471,6 +473,7 @@ namespace DorneNo
             dr = Genel.baglanti.drKayitGetir(sql, prms, false);
             if (dr.Read())
             {
+                dr.Close();
                 return true;
             }
             else

@@ -690,7 +690,7 @@ namespace DorneNo
             {
                 SqlParameter[] prmtr ={
                             Genel.baglanti.SetParameter("@statu",SqlDbType.VarChar,true),
-                            Genel.baglanti.SetParameter("@bayiTipi", SqlDbType.BigInt, bayiTipi)
+                            Genel.baglanti.SetParameter("@bayiTipi", SqlDbType.BigInt, bayiTipi.ToString() == "*" ? (object)DBNull.Value : bayiTipi)
                                   };
                 dr = Genel.baglanti.drKayitGetir(strSql, prmtr, false);
                 // With no rows the combo's existing data source is left untouched.
@@ -736,7 +736,7 @@ namespace DorneNo
             {
                 SqlParameter[] prmtr ={
                             Genel.baglanti.SetParameter("@statu",SqlDbType.VarChar,true),
-                            Genel.baglanti.SetParameter("@bayiTipi", SqlDbType.BigInt, bayiTipi)
+                            Genel.baglanti.SetParameter("@bayiTipi", SqlDbType.BigInt, bayiTipi.ToString() == "*" ? (object)DBNull.Value : bayiTipi)
                                   };
                 dr = Genel.baglanti.drKayitGetir(strSql, prmtr, false);
                 if (dr.HasRows)

@@ -256,8 +256,7 @@ namespace DorneNo
         //ID ye göre bulur
         public bool kayitBulIDIle(long _id, out FrMalzemeHareket f)
         {
-            // The loop below never assigns f.ID, olcuBirimiID or irsaliyeID, so they keep their
-            // constructor value of 0 after loading.
+            // The loop below assigns f.ID, olcuBirimiID and irsaliyeID along with the other columns.
             f = new FrMalzemeHareket();
             string query = "";
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
@@ -274,8 +273,13 @@ namespace DorneNo
                               };
 
                 results = SolviRo.Genel.baglanti.drKayitGetir(query, Paramss, false);
+                bool bulundu = false;
                 while (results.Read())
                 {
+                    bulundu = true;
+                    f.ID = Int64.Parse(results["ID"].ToString());
+                    f.olcuBirimiID = Convert.ToInt64(SolviRo.Fonksiyonlar.DBValue(results["olcuBirimiID"], 0));
+                    f.irsaliyeID = Convert.ToInt64(SolviRo.Fonksiyonlar.DBValue(results["irsaliyeID"], 0));
                     f.malzemeID = Int64.Parse(results["malzemeID"].ToString());
                     f.depo = results["depo"].ToString();
                     f.islemTipi = results["islemTipi"].ToString();
@@ -296,7 +300,7 @@ namespace DorneNo
                 }
                 results.Close();
 
-                return true;
+                return bulundu;
             }
             catch (Exception e)
             {
@@ -380,7 +384,7 @@ namespace DorneNo
                           SolviRo.Genel.baglanti.SetParameter("@evrakNo", SqlDbType.VarChar , evrakNo),
                           SolviRo.Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar , SolviRo.Genel.SubeKodu),
                           SolviRo.Genel.baglanti.SetParameter("@olcuBirimiID", SqlDbType.BigInt , olcuBirimiID),
-                          SolviRo.Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal , 0),
+                          SolviRo.Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal , uretimHesaplananMiktar),
                           SolviRo.Genel.baglanti.SetParameter("@ID", SqlDbType.Decimal , ID),
                           SolviRo.Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt , irsaliyeID)
         

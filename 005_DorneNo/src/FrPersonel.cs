@@ -315,9 +315,9 @@ namespace DorneNo
 
             string strSQLCommand = "Insert into frPersonel (tcKimlikNo,adi,soyadi,adresi,telefon1,telefon2,gorevi,maas,maasTipiID,\r\n" +
                                 "fazlaMesaiOrani,iseGirisTarihi,istenCikisTarihi,createDate,createUser,changeDate,changeUser,\r\n" +
-                                "statu, bankayaYatacakMiktar, agi,subeKodu, vardiya, kullaniciKodu, ilkServis, sonServis)\r\n" +
+                                "statu, bankayaYatacakMiktar, agi,subeKodu, vardiya, kullaniciKodu, ilkServis, sonServis, resim)\r\n" +
                                 "values(@TCNO,@Adi,@Soyadi,@Adresi,@Tel1,@Tel2,@Gorev,@Maas,@MaasTipi,@Mesai,@Giris,@Cikis,\r\n" +
-                                "@createDate,@createUser,@changeDate,@changeUser,1,@bankaya,@agi,@subeKodu, @vardiya, @kullaniciKodu, @ilkServis, @sonServis)";
+                                "@createDate,@createUser,@changeDate,@changeUser,1,@bankaya,@agi,@subeKodu, @vardiya, @kullaniciKodu, @ilkServis, @sonServis, @resim)";
             SqlParameter[] sqlParam = new SqlParameter[]{
                 Genel.baglanti.SetParameter("@TCNO",SqlDbType.VarChar, tcKimlikNo),
                 Genel.baglanti.SetParameter("@Adi",SqlDbType.VarChar,adi),
@@ -645,8 +645,8 @@ namespace DorneNo
                     f.ilkServis = Convert.ToInt32(dr["ilkServis"]);
                     f.sonServis = Convert.ToInt32(dr["sonServis"]);
                     f.Resim = Fonksiyonlar.ByteToResim((byte[])Fonksiyonlar.DBValue(dr["resim"], Fonksiyonlar.ResimYok));
-                    // Returning from inside the loop skips dr.Close(), so the reader is left open
-                    // for the calling code to deal with.
+                    // The reader is closed before returning from inside the loop.
+                    dr.Close();
                     return true;
                 }
                 dr.Close();
@@ -715,10 +715,10 @@ namespace DorneNo
                 dr = Genel.baglanti.drKayitGetir(strSQLCommand, sqlParam);
                 while (dr.Read())
                 {
-                    // SUM over no rows returns NULL, and parsing its empty string throws; the
-                    // empty catch block then leaves that side at 0, so a period with no movements
-                    // gives 0.
-                    giris = decimal.Parse(dr[0].ToString());
+                    // SUM over no rows returns NULL; that side is then left at 0, so a period
+                    // with no movements gives 0.
+                    if (!dr.IsDBNull(0))
+                        giris = decimal.Parse(dr[0].ToString());
                 }
                 dr.Close();
             }
@@ -744,7 +744,8 @@ namespace DorneNo
                 dr = Genel.baglanti.drKayitGetir(strSQLCommand, sqlParam);
                 while (dr.Read())
                 {
-                    cikis = decimal.Parse(dr[0].ToString());
+                    if (!dr.IsDBNull(0))
+                        cikis = decimal.Parse(dr[0].ToString());
                 }
                 dr.Close();
             }

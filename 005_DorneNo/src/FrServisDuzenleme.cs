@@ -894,12 +894,10 @@ namespace DorneNo
 
             foreach (DataRow dr in gdrtbl.Rows)
             {
-                // Unlike sil, the amounts are parsed straight from the row with no default, so a
-                // NULL total throws and stops the loop partway. Any reversals already applied by
-                // then stay applied.
-                acik.BorcDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(dr["toplamTutar"].ToString()));
-                acik.AlacakDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(dr["toplamIadeTutari"].ToString()));
-                acik.AlacakDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(dr["tahsilatTutari"].ToString()));
+                // As in sil, a NULL amount counts as 0 through DBValue.
+                acik.BorcDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(Fonksiyonlar.DBValue(dr["toplamTutar"], 0).ToString()));
+                acik.AlacakDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(Fonksiyonlar.DBValue(dr["toplamIadeTutari"], 0).ToString()));
+                acik.AlacakDonemTutarEksiltResmi("Bayi", int.Parse(dr["frBayiNo"].ToString()), Genel.calismaYili, GlobalDegiskenler.loginislemTarihi.Substring(4, 2), decimal.Parse(Fonksiyonlar.DBValue(dr["tahsilatTutari"], 0).ToString()));
             }
 
             // This DELETE uses the same filters as the Offline SELECT above, so the rows removed

@@ -114,7 +114,7 @@ namespace DorneNo
         public virtual Int64 urunMalzemeID
         {
             get { return _urunMalzemeID; }
-            set {  _urunMalzemeID = value; }
+            set { _isChanged |= (_urunMalzemeID != value); _urunMalzemeID = value; }
         }
 
         public virtual decimal miktar
@@ -163,9 +163,9 @@ namespace DorneNo
             sbSQLCumle.Append(" WHERE ID=@ID");
 
             strSQLCumle = sbSQLCumle.ToString();
+            System.Data.SqlClient.SqlDataReader dr = null;
             try
             {
-                System.Data.SqlClient.SqlDataReader dr; ;
                 // The ID goes in as a BigInt parameter instead of being joined into the SQL text.
                 System.Data.SqlClient.SqlParameter[] spList ={
                                                         SolviRo.Genel.baglanti.SetParameter("@ID",System.Data.SqlDbType.BigInt,_id,0)
@@ -203,7 +203,7 @@ namespace DorneNo
                 SolviRo.MesajKutusu.Goster(exc.ToString());
                 return false;
             }
-            finally { }
+            finally { if (dr != null && !dr.IsClosed) dr.Close(); }
         }
 
     }

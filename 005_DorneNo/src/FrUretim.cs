@@ -33,7 +33,7 @@ namespace DorneNo
         {
             _strSQL =
                 "SELECT * FROM " + "frGunlukUretim WHERE (uretimTarihi LIKE '" + SqlMetin(GlobalDegiskenler.aramaTarihi) +
-                "' AND subeKodu='" + SqlMetin(SolviRo.Genel.SubeKodu) + "')";
+                "%' AND subeKodu='" + SqlMetin(SolviRo.Genel.SubeKodu) + "')";
             var drTemp = SolviRo.Genel.baglanti.drKayitGetir(_strSQL);
             var blnDeger = drTemp.Read();
             drTemp.Close();
@@ -242,7 +242,7 @@ namespace DorneNo
             SolviRo.Genel.baglanti.dtVeriDoldur(dt,
                 "CREATE TABLE #uretimurunleri(ID bigint) insert into #uretimurunleri " +
                 "    SELECT uretimUrunId FROM frGunlukUretim WHERE " +
-                "        uretimTarihi LIKE '" + SqlMetin(GlobalDegiskenler.aramaTarihi) + "' AND " +
+                "        uretimTarihi LIKE '" + SqlMetin(GlobalDegiskenler.aramaTarihi) + "%' AND " +
                 "        subeKodu='" + SqlMetin(SolviRo.Genel.SubeKodu) + "' AND " +
                 "        uretimDepo = '" + SqlMetin(SolviRo.Genel.DepoKodu) + "' " +
                 " SELECT frUrun.urunID, frUrun.urunAdi, ISNULL(frUrun.uretimSira, 0) AS uretimSira, ISNULL(frFiyat.fiyat1, ISNULL(frUrun.perakendeFiyati, 0)) AS perakendeFiyati FROM frUrun " +

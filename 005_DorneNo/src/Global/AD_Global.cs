@@ -34,14 +34,14 @@ namespace Global
 
         public static bool SlipNoSettingControl(string Type, string SubeKodu)
         {
-            // LoadData returns null on error, which makes the row count check throw.
+            // LoadData returns null on error, which is treated as no setting.
             DataTable dt = SQL.LoadData("select * from [" + FKM.VeriTabani + "].dbo.frSabitler " +
                                                                     "where sabitTipi = @sabitTipi  AND subeKodu = @subeKodu", FKM.Con,
                                                                     new SqlParameter[] {
                                                                         new SqlParameter("@sabitTipi", Type ?? ""),
                                                                         new SqlParameter("@subeKodu", SubeKodu ?? "")
                                                                     });
-            if (dt.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
                 return false;
             else
                 return true;
@@ -67,12 +67,12 @@ namespace Global
                     Global.Log.Save("2");
                     port.Open();
                     Global.Log.Save("3");
+                    port.ReadTimeout = 5;
                     string y = "";
                     for (int i = 0; i < 40; i++)
                     {
                         Global.Log.Save("4");
-                        // ReadChar blocks with no timeout, since the timeout is set only after
-                        // reading.
+                        // ReadChar waits at most the read timeout set before reading.
                         y += ((char)port.ReadChar()).ToString();
                     }
                     Global.Log.Save("5");
@@ -87,7 +87,6 @@ namespace Global
                         deger = Convert.ToDecimal(y.Substring(y.IndexOf("S") +1,7).Replace(".",",")).ToString();
                     }
                     Log.Save("8");
-                    port.ReadTimeout = 5;
                     Log.Save("9");
                     port.Close();
                     Log.Save("10");

@@ -186,8 +186,8 @@ namespace Global
                                <cbc:LineID/>
                               </cac:OrderLineReference>
                               <cac:Item>
-                               <cbc:Description>" + row["urunAdi"].ToString() + @"</cbc:Description>
-                               <cbc:Name>" + row["urunAdi"].ToString() + @"</cbc:Name>
+                               <cbc:Description>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Description>
+                               <cbc:Name>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Name>
                                <cac:SellersItemIdentification>
                                 <cbc:ID>01</cbc:ID>
                                </cac:SellersItemIdentification>
@@ -210,7 +210,7 @@ namespace Global
  		                        <cac:AllowanceCharge>
                 			                        <cbc:ChargeIndicator>false</cbc:ChargeIndicator>
                 			                        <cbc:MultiplierFactorNumeric>" + Convert.ToDouble(Func.DBValue(row["iskOrani"], 0)).ToString("0.######").Replace(',', '.') + @"</cbc:MultiplierFactorNumeric>
-                			                        <cbc:Amount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + iskontoTutar.ToString() + @"</cbc:Amount>
+                			                        <cbc:Amount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + iskontoTutar.ToString("0.######").Replace(',', '.') + @"</cbc:Amount>
                 			                        <cbc:BaseAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + tutar.ToString("0.######").Replace(',', '.') + @"</cbc:BaseAmount>
                 		                        </cac:AllowanceCharge>
 		                        <cac:TaxTotal>
@@ -228,8 +228,8 @@ namespace Global
 			                        </cac:TaxSubtotal>
 		                        </cac:TaxTotal>
 		                        <cac:Item>
-                                    <cbc:Description>" + row["urunAdi"].ToString() + @"</cbc:Description>
-			                        <cbc:Name>" + row["urunAdi"].ToString() + @"</cbc:Name>
+                                    <cbc:Description>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Description>
+			                        <cbc:Name>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Name>
 		                        </cac:Item>
 		                        <cac:Price>
 			                        <cbc:PriceAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + (Convert.ToDouble(Func.DBValue(row["kdvsizsatisFiyati"], 0))).ToString("0.######").Replace(',', '.') + @"</cbc:PriceAmount>

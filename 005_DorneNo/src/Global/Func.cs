@@ -73,7 +73,7 @@ namespace Global
         {
             string Tutar;
             // The decimal separator is normalised to a comma so the split works under any culture.
-            Tutar = tutar.ToString("F2").Replace('.', ',');
+            Tutar = Math.Abs(tutar).ToString("F2").Replace('.', ',');
             string strTutar = Tutar.Substring(0, Tutar.IndexOf(','));
             string strKurus = Tutar.Substring(Tutar.IndexOf(',') + 1, 2);
             string strYazi = "";

@@ -389,8 +389,8 @@ namespace Global
         }
 
         /// <summary>
-        /// Runs a separate USE command first so the statement executes in database vt. The same
-        /// parameter array is handed to both commands.
+        /// Runs a separate USE command first so the statement executes in database vt. The
+        /// parameter array is handed only to the statement command.
         /// </summary>
         public int vtKaydet(string vt, string sqlSave, SqlParameter[] prms, bool useSproc)
         {
@@ -401,9 +401,9 @@ namespace Global
             }
             else
             {
-                // A SqlParameter can belong to only one command, so passing a non-null prms here
-                // makes the second command throw.
-                SqlCommand vtcmd = GetCommand("USE [" + vt + "] ", prms, useSproc);
+                // A SqlParameter can belong to only one command, so the USE command takes none
+                // and always runs as text.
+                SqlCommand vtcmd = GetCommand("USE [" + vt + "] ", null, false);
                 SqlCommand cmd = GetCommand(sqlSave, prms, useSproc);
                 if (Transaction != null)
                     cmd.Transaction = Transaction;
@@ -452,7 +452,7 @@ namespace Global
             try
             {
                 return new SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";"
-                    + "Connection TimeOut = 15000;" + "Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
+                    + "Connection TimeOut = 15;" + "Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
             }
             catch (Exception ex)
             {

@@ -741,14 +741,14 @@ namespace DorneNo
             {
                 DataTable dtPersonel = new DataTable();
                 Genel.baglanti.dtVeriDoldur(dtPersonel, "SELECT vardiya, ilkServis, sonServis FROM frPersonel WHERE kullaniciKodu = @kullaniciKodu", new SqlParameter[] { new SqlParameter("@kullaniciKodu", (object)Genel.User ?? string.Empty) }, false);
-                // Only the first matching row is used. A null in any of the three columns makes
-                // Convert.ToInt32 return 0 for that field. A non-numeric value throws out of
+                // Only the first matching row is used. A null in any of the three columns gives
+                // 0 for that field. A non-numeric value throws out of
                 // ParametreOku, because this block has no try/catch.
                 if (dtPersonel.Rows.Count > 0)
                 {
-                    Vardiya = Convert.ToInt32(dtPersonel.Rows[0]["vardiya"]);
-                    IlkServis = Convert.ToInt32(dtPersonel.Rows[0]["ilkServis"]);
-                    SonServis = Convert.ToInt32(dtPersonel.Rows[0]["sonServis"]);
+                    Vardiya = dtPersonel.Rows[0].IsNull("vardiya") ? 0 : Convert.ToInt32(dtPersonel.Rows[0]["vardiya"]);
+                    IlkServis = dtPersonel.Rows[0].IsNull("ilkServis") ? 0 : Convert.ToInt32(dtPersonel.Rows[0]["ilkServis"]);
+                    SonServis = dtPersonel.Rows[0].IsNull("sonServis") ? 0 : Convert.ToInt32(dtPersonel.Rows[0]["sonServis"]);
                 }
                 else
                 {

@@ -1,17 +1,9 @@
 using System;
-using System.Globalization;
 
 namespace DorneNo {
     public static class KasaHareketleri1 {
         private static string SqlLiteral(string value) {
-            string text = value.Trim();
-            decimal number;
-            if (decimal.TryParse(text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
-                return text;
-            string quoted = text.StartsWith("N'", StringComparison.OrdinalIgnoreCase) ? text.Substring(1) : text;
-            if (quoted.Length >= 2 && quoted[0] == '\'' && quoted[quoted.Length - 1] == '\'' && quoted.Substring(1, quoted.Length - 2).Replace("''", "").IndexOf('\'') < 0)
-                return text;
-            return "'" + text.Replace("'", "''") + "'";
+            return "'" + value.Replace("'", "''") + "'";
         }
         public static System.Data.DataTable GetData(DateTime d1, DateTime d2, string subeKodu) {
             try {
@@ -19,7 +11,7 @@ namespace DorneNo {
                          (CASE WHEN khIslemTuru = 'Gider' THEN khIslemTutari ELSE 0 END))) AS gider, CONVERT(DECIMAL(28, 8), 0) AS bakiye
 				FROM            frKasaHareketleri 
 				WHERE        (dbo.KISATARIH(dbo.TARIHDONUSTUR( khIslemTarihi)) BETWEEN cast('" + d1.Year.ToString() + "-" + d1.Month.ToString() + "-" + d1.Day.ToString() + "' as date) AND cast('" + d2.Year.ToString() + "-" + d2.Month.ToString() + "-" + d2.Day.ToString() + "' as date)) AND ( khSubeKodu = '" + (subeKodu ?? "").Replace("'", "''") + "') AND ( khKasaTipi <> 'POS Kasası')" +
-" GROUP BY  khIslemTipi,  khIslemKaynagiTipi,  khIslemKaynagiId,  khIslemKaynagiText";
+" GROUP BY  khIslemKaynagiTipi,  khIslemKaynagiId,  khIslemKaynagiText";
                 System.Data.DataTable table = AD_Global.LoadData(sqlCommand, AD_Global.Con);
                 return table;
             }

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 
 namespace DorneNo
 {
@@ -7,14 +6,7 @@ namespace DorneNo
     {
         private static string SqlLiteral(string value)
         {
-            string text = value.Trim();
-            decimal number;
-            if (decimal.TryParse(text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
-                return text;
-            string quoted = text.StartsWith("N'", StringComparison.OrdinalIgnoreCase) ? text.Substring(1) : text;
-            if (quoted.Length >= 2 && quoted[0] == '\'' && quoted[quoted.Length - 1] == '\'' && quoted.Substring(1, quoted.Length - 2).Replace("''", "").IndexOf('\'') < 0)
-                return text;
-            return "'" + text.Replace("'", "''") + "'";
+            return "'" + value.Replace("'", "''") + "'";
         }
         public static System.Data.DataTable GetData(DateTime d1, DateTime d2, string subeKodu)
         {

@@ -54,6 +54,7 @@ namespace DorneNo.Kiosk
                                                "    gts.iptal = 0  " +
                                                "GROUP BY" +
                                                "    frUrun.kategoriKodu"+
+                                               (gunluk != "" ?
                                                " union all SELECT" +
                                               "    '' AS Oran," +
                                               "    frUrun.kategoriKodu AS Grup," +
@@ -67,7 +68,7 @@ namespace DorneNo.Kiosk
                                               "   (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
                                               "    gts.iptal = 0  " +
                                               "GROUP BY" +
-                                              "    frUrun.kategoriKodu ",
+                                              "    frUrun.kategoriKodu " : ""),
                                               new SqlClient.SqlParameter[] 
                                               {
                                                   Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
@@ -75,7 +76,7 @@ namespace DorneNo.Kiosk
                                                   Genel.baglanti.SetParameter("@subeKodu",SqlDbType.VarChar,subeKodu ?? "")
                                               }, false);
 
-                // The category query unions the selected table with frTezgahSatis, so one category
+                // With a daily table the category query unions it with frTezgahSatis, so one category
                 // can come back as two rows. Adding every row still gives the right overall
                 // totals.
                 decimal topMiktar = 0;
@@ -626,26 +627,6 @@ namespace DorneNo.Kiosk
 
                 lblTopTut.Text = "£" + Fonksiyonlar.Yuvarla(topTutar, 2);
 
-                decimal odemeNakit = 0;
-                decimal odemeKart = 0;
-
-                // Odeme is read here before it is filled further down. The cash and card labels
-                // therefore show whatever the dataset already holds at this point.
-                foreach (DataRow dr in posDataSet1.Odeme.Rows)
-                {
-                    if (dr["aciklama"].ToString() == "Nakit")
-                    {
-                        odemeNakit += Convert.ToDecimal(dr["tutar"]);
-                    }
-                    else
-                    {
-                        odemeKart += Convert.ToDecimal(dr["tutar"]);
-                    }
-                }
-
-                lblCash.Text = "£" + Fonksiyonlar.Yuvarla(odemeNakit, 2);
-                lblCreditCard.Text = "£" + Fonksiyonlar.Yuvarla(odemeKart, 2);
-
                 DataTable dtIsk = new DataTable();
                 // Same per-receipt discount rule as above, limited to this cashier and till.
                 Genel.baglantiPOS.dtVeriDoldur(dtIsk,
@@ -951,6 +932,25 @@ namespace DorneNo.Kiosk
                                                    Genel.baglanti.SetParameter("@kasiyerAdi",SqlDbType.VarChar,Genel.User ?? ""),
                                                    Genel.baglanti.SetParameter("@posKasa",SqlDbType.VarChar,GlobalDegiskenler.POSKasa ?? "")
                                                }, false);
+
+                decimal odemeNakit = 0;
+                decimal odemeKart = 0;
+
+                // Cash and card totals from the Odeme rows filled just above.
+                foreach (DataRow dr in posDataSet1.Odeme.Rows)
+                {
+                    if (dr["aciklama"].ToString() == "Nakit")
+                    {
+                        odemeNakit += Convert.ToDecimal(dr["tutar"]);
+                    }
+                    else
+                    {
+                        odemeKart += Convert.ToDecimal(dr["tutar"]);
+                    }
+                }
+
+                lblCash.Text = "£" + Fonksiyonlar.Yuvarla(odemeNakit, 2);
+                lblCreditCard.Text = "£" + Fonksiyonlar.Yuvarla(odemeKart, 2);
 
                 // Non-receipt till movements for this cashier and till, with handovers excluded.
                 Genel.baglantiPOS.dtVeriDoldur(posDataSet1.KasaHareket,

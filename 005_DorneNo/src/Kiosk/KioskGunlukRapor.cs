@@ -94,7 +94,7 @@ namespace DorneNo.Kiosk
             DateTime dt2 = Convert.ToDateTime(barEditItem2.EditValue);
             // A reversed range returns before the table is cleared, so the previous results stay
             // on screen.
-            if (dt2 < dt1) return;
+            if (dt2.Date < dt1.Date) return;
             // An empty cashier lookup converts to 0, and 0 or less means no cashier filter.
             long kasiyerID = Convert.ToInt64(barEditItem3.EditValue);
             int iptal = Convert.ToInt32(barEditItem4.EditValue);
@@ -172,7 +172,7 @@ FROM
     LEFT OUTER JOIN frMasa ON frMasa.ID = frTezgahSatis.masaID
     LEFT OUTER JOIN frSalon ON frMasa.salonID = frSalon.ID
 WHERE dbo.KISATARIH(frTezgahSatis.islemTarihi) BETWEEN @tarih1 AND @tarih2
-AND frTezgahSatis.subeKodu = @subeKodu " + ek_Sorgu_ortobek + (kasiyerID > 0 ? " AND frTezgahSatis.kasiyerID = " + kasiyerID : "") + (tipi != "Tümü" ? " AND frTezgahSatis.tipi = @tipi" : "") + (Convert.ToBoolean(checkMusteri.EditValue) ? " AND frTezgahSatis.musteriID > 0" : ""),
+AND frTezgahSatis.subeKodu = @subeKodu " + ek_Sorgu_ortobek + (kasiyerID > 0 ? " AND frTezgahSatis.kasiyerID = " + kasiyerID : "") + (tipi != "Tümü" ? " AND frTezgahSatis.tipi = @tipi" : "") + (Convert.ToBoolean(checkMusteri.EditValue) ? " AND frTezgahSatis.musteriID > 0" : "") + (Convert.ToBoolean(checkKartlilar.EditValue) ? " AND frTezgahSatis.musteriID IN (SELECT ID FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = @kartEkBilgi AND deger IS NOT NULL AND deger <> '')" : ""),
                 sorguParametreleri(dt1, dt2, tipi));
             Genel.baglanti.dtVeriDoldur(kioskTezgahSatisDataSet1.Tables["Rapor"], @"SELECT
 	frGunlukTezgahSatis.fisID,

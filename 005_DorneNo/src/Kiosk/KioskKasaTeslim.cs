@@ -356,7 +356,7 @@ namespace DorneNo.Kiosk {
                         // source.
                         if (r["tipi"].ToString() == "Nakit") {
                             Genel.baglantiPOS.TekDeger(
-                                "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khSubeKodu) ",
+                                "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu) ",
                                 new SqlParameter[] {
                                     Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, (object)Fonksiyonlar.gettrh(teslimTarihi), 0),
                                     Genel.baglanti.SetParameter("@khKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0),
@@ -377,7 +377,7 @@ namespace DorneNo.Kiosk {
                             // not 'Banka' or 'POS Kasası', so it is not picked up again by the
                             // takings queries above.
                             Genel.baglantiPOS.TekDeger(
-                                "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khSubeKodu) ",
+                                "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu) ",
                                 new SqlParameter[] {
                                     Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, (object)Fonksiyonlar.gettrh(teslimTarihi), 0),
                                     Genel.baglanti.SetParameter("@khKasa", SqlDbType.VarChar, "Günlük Kasa", 0),

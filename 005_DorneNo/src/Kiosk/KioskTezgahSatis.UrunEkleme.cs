@@ -123,6 +123,28 @@ namespace DorneNo.Kiosk
                                 fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(sonAlis, 8));
                         }
 
+                        // This runs after the discount block. For counter customers who are not kind-1
+                        // dealers, it replaces any discounted price with the configured customer price
+                        // column. The price is taken from frUrun or from the branch's frFiyat row.
+                        if (musteriID > 0 && tipi == "Tezgah" && bayiCinsiID != 1)
+                        {
+                            if (GlobalDegiskenler.UrunFiyati == true)
+                            {
+                                decimal urunFiyat = Convert.ToDecimal(SolviRo.Genel.baglantiPOS.TekDeger("SELECT " + (GlobalDegiskenler.MusteriFiyati == "" ? "perakendeFiyati" : GlobalDegiskenler.MusteriFiyati.Replace("Perakende fiyati", "perakendeFiyati")) + "  FROM frUrun where urunID= " + urunID.ToString()));
+                                fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(urunFiyat, 8));
+                            }
+                            else
+                            {
+                                object phsDeger = SolviRo.Genel.baglantiPOS.TekDeger("SELECT " + (GlobalDegiskenler.MusteriFiyati == "" ? "fiyat1" : GlobalDegiskenler.MusteriFiyati.Replace("Perakende fiyati", "fiyat1")) + "  FROM frFiyat where subeKodu=@subeKodu and urunID= " + urunID.ToString(), new SqlParameter[]{
+                                    SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, SolviRo.Genel.SubeKodu, 0)});
+                                if (phsDeger != null && phsDeger != DBNull.Value)
+                                {
+                                    decimal phsFiyat = Convert.ToDecimal(phsDeger);
+                                    fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(phsFiyat, 8));
+                                }
+                            }
+                        }
+
                         // Dealers of kind 8 skip both the credit limit and the card balance
                         // checks.
                         if (bayiCinsiID != 8)
@@ -180,24 +202,6 @@ namespace DorneNo.Kiosk
                                 fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(urunFiyat, 8));
                         }
                     }
-                    // This runs after the discount block. For counter customers who are not kind-1
-                    // dealers, it replaces any discounted price with the configured customer price
-                    // column. The price is taken from frUrun or from the branch's frFiyat row.
-                    if (musteriID > 0 && tipi == "Tezgah" && bayiCinsiID != 1)
-                    {
-                        if (GlobalDegiskenler.UrunFiyati == true)
-                        {
-                            decimal urunFiyat = Convert.ToDecimal(SolviRo.Genel.baglantiPOS.TekDeger("SELECT " + (GlobalDegiskenler.MusteriFiyati == "" ? "perakendeFiyati" : GlobalDegiskenler.MusteriFiyati.Replace("Perakende fiyati", "perakendeFiyati")) + "  FROM frUrun where urunID= " + urunID.ToString()));
-                            fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(urunFiyat, 8));
-                        }
-                        else
-                        {
-                            decimal phsFiyat = Convert.ToDecimal(SolviRo.Genel.baglantiPOS.TekDeger("SELECT " + (GlobalDegiskenler.MusteriFiyati == "" ? "fiyat1" : GlobalDegiskenler.MusteriFiyati.Replace("Perakende fiyati", "fiyat1")) + "  FROM frFiyat where subeKodu=@subeKodu and urunID= " + urunID.ToString(), new SqlParameter[]{
-                                SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, SolviRo.Genel.SubeKodu, 0)}));
-                            fiyat = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(phsFiyat, 8));
-                        }
-                    }
-
                     // Quantity, price and rate are rounded to 8 places so that the stored
                     // procedure receives the same values the checks above used.
                     miktar = Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(miktar, 8));

@@ -471,7 +471,7 @@ namespace DorneNo.Kiosk
                         }
                         return;
                     }
-                    else if (barkod.Substring(0, 2) == "99")
+                    else if (barkod.Substring(0, 2) == "99" && barkod.Length >= 12)
                     {
                         if (fisID > 0)
                         {
@@ -610,8 +610,7 @@ namespace DorneNo.Kiosk
                             // This needs a 13-character barcode. Only the 12- and 13-digit
                             // branches reach here, and the 12-digit one has already been padded.
                             string imiktar = barkod.Substring(7, 5);
-                            imiktar = imiktar.Insert(2, ".");
-                            decimal decim = decimal.Parse(imiktar);
+                            decimal decim = decimal.Parse(imiktar, System.Globalization.CultureInfo.InvariantCulture);
                             miktari = decim / 1000;
                         }
                         else

@@ -123,9 +123,9 @@ namespace DorneNo.Kiosk
                         Genel.baglantiPOS.SetParameter("@teslimTarihi", SqlDbType.DateTime, clock, 0),
                         Genel.baglantiPOS.SetParameter("@faturaTarihi", SqlDbType.DateTime, clock, 0)}, false);
                 // A till row holding only the date is inserted and its ID is read back with
-                // MAX(khID). The UPDATE below fills in the rest of that row, so the two statements
+                // SCOPE_IDENTITY(). The UPDATE below fills in the rest of that row, so the two statements
                 // must stay paired.
-                long khID = Convert.ToInt64(Genel.baglantiPOS.TekDeger("INSERT INTO frKasaHareketleri(khIslemTarihi) VALUES('" + Fonksiyonlar.gettrh(clock) + "') SELECT MAX(khID) FROM frKasaHareketleri", null, false));
+                long khID = Convert.ToInt64(Genel.baglantiPOS.TekDeger("INSERT INTO frKasaHareketleri(khIslemTarihi) VALUES('" + Fonksiyonlar.gettrh(clock) + "') SELECT SCOPE_IDENTITY()", null, false));
                 // The till row is completed only for a positive amount. A zero-priced refund
                 // leaves a row with just the date.
                 if (tutar > 0)
@@ -138,7 +138,7 @@ namespace DorneNo.Kiosk
                         Genel.baglantiPOS.SetParameter("@khIslemKaynagiId", SqlDbType.BigInt, musteriID, 0),
                         Genel.baglantiPOS.SetParameter("@khIslemKaynagiText", SqlDbType.VarChar, musteriUnvani, 0),
                         Genel.baglantiPOS.SetParameter("@khIslemTuru", SqlDbType.VarChar, "Gelir", 0),
-                        Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, tutar, 0),
+                        Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, -tutar, 0),
                         Genel.baglantiPOS.SetParameter("@khAciklama", SqlDbType.VarChar, urunAdi + " " + miktar.ToString() + " " + birim + " iadesi", 0),
                         Genel.baglantiPOS.SetParameter("@khSubeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0)};
                     Genel.baglantiPOS.Kaydet("UPDATE frKasaHareketleri SET " +

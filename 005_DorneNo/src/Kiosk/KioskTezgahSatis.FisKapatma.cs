@@ -290,6 +290,7 @@ namespace DorneNo.Kiosk
                                 // the reopen to that seat.
                                 Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET kapali = 0 WHERE fisID = " + fisID.ToString() + (comboBoxEdit1.SelectedIndex == 0 ? "" : " AND sandalye = " + comboBoxEdit1.SelectedIndex.ToString()));
                                 yenile();
+                                return;
                             }
                         }
                         else if (GlobalDegiskenler.MikroSaray && cbYazarKasa.Checked)

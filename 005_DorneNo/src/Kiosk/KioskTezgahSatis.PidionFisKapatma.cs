@@ -330,7 +330,7 @@ namespace DorneNo.Kiosk
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiID", SqlDbType.BigInt, num, 0),
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiText", SqlDbType.VarChar, musteriUnvani, 0),
                             Genel.baglantiPOS.SetParameter("@khIslemTuru", SqlDbType.VarChar, "Gider", 0),
-                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, tutar, 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, d3, 0),
                             Genel.baglantiPOS.SetParameter("@khAciklama", SqlDbType.VarChar, fisID + " nolu fiş avansı", 0),
                             Genel.baglantiPOS.SetParameter("@khSubeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                             Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, _self.KasiyerID, 0),
@@ -390,7 +390,7 @@ namespace DorneNo.Kiosk
                 }
                 // A known customer's unpaid remainder raises the debt of the receipt's period. The
                 // month is padded to two digits, so March becomes "03".
-                if (musteriID > 0)
+                if (musteriID > 0 && bayiCinsiID != 8L)
                 {
                     decimal num4 = geneltoplam - alinan;
                     if (num4 > 0)
@@ -575,10 +575,10 @@ namespace DorneNo.Kiosk
                 for (int i = 0; i < gridView2.DataRowCount; i++)
                 {
                     // Enter compares the first 11 characters of the box, read as a number, to each
-                    // ticket. Shorter input makes Substring throw.
-                    if (gridView2.GetRowCellValue(i, "ticketNo") == Convert.ToInt64(textBox2.Text.Substring(0, 11)).ToString())
+                    // ticket. Shorter input is read as a product barcode.
+                    if (textBox2.Text.Length >= 11 && Convert.ToString(gridView2.GetRowCellValue(i, "ticketNo")) == Convert.ToInt64(textBox2.Text.Substring(0, 11)).ToString())
                     {
-                        gridView2.ActiveFilterString = "([ticketNo] ='" + textBox2.Text + "'";
+                        gridView2.ActiveFilterString = "([ticketNo] ='" + Convert.ToString(gridView2.GetRowCellValue(i, "ticketNo")) + "')";
                         mainView.SelectRow(i);
                         return;
                     }

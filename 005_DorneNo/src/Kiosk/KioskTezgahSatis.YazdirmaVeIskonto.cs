@@ -291,6 +291,8 @@ namespace DorneNo.Kiosk
             // that is not yet paid is.
             if (GlobalDegiskenler.SatirYuzdeİskonto)
             {
+                if (gridView1.GetFocusedRowCellValue("urunAdi") == null)
+                    return;
                 urunGetir(Convert.ToInt64(gridView1.GetFocusedRowCellValue("ID")), Convert.ToInt64(gridView1.GetFocusedRowCellValue("urunID")), gridView1.GetFocusedRowCellValue("urunAdi").ToString(), gridView1.GetFocusedRowCellValue("birim").ToString(), Convert.ToDecimal(gridView1.GetFocusedRowCellValue("miktar")), Convert.ToDecimal(gridView1.GetFocusedRowCellValue("birimFiyat")), oran, false, 0);
             }
             else
@@ -514,9 +516,9 @@ namespace DorneNo.Kiosk
             try
             {
                 // The barcode comes from the extra-info value stored under the field name
-                // configured for the register link; an empty value means the product is never
-                // sent.
-                barkod = Genel.baglantiPOS.TekDeger("SELECT ISNULL(deger, '') FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = @alan AND ID = " + urunID.ToString(), new SqlParameter[] { Genel.baglantiPOS.SetParameter("@alan", SqlDbType.VarChar, GlobalDegiskenler.YazarKasaBarkodBaglantisi) }, false).ToString();
+                // configured for the register link; an empty or missing value means the product
+                // is never sent.
+                barkod = Convert.ToString(Genel.baglantiPOS.TekDeger("SELECT ISNULL(deger, '') FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = @alan AND ID = " + urunID.ToString(), new SqlParameter[] { Genel.baglantiPOS.SetParameter("@alan", SqlDbType.VarChar, GlobalDegiskenler.YazarKasaBarkodBaglantisi) }, false));
 
                 if (barkod != "")
                 {
@@ -566,7 +568,7 @@ namespace DorneNo.Kiosk
             }
             catch (Exception hata)
             {
-                hata.ToString();
+                MesajKutusu.Goster("Yazar kasaya barkod gönderilemedi: " + hata.Message, "HATA!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -244,16 +244,17 @@ namespace DorneNo.Kiosk
 					{
 						content = content.Substring(content.IndexOf("TransactionGrandWeight"));
 						totalWeight = content.Substring(24, content.IndexOf("</Total>") - 24);
+						totalWeight = (1000m * Convert.ToDecimal(totalWeight.Replace('.', ','))).ToString();
 					}
-					// The header is written after its detail rows. The weight is scaled by 1000
-					// again at this point.
+					// The header is written after its detail rows. The weight is already in
+					// thousandths at this point.
 					Genel.baglanti.Kaydet("INSERT INTO [UCGE_HEADERS] VALUES\r\n                    (@ticketNo,@itemCount,0,0,@operatorId,@totalAmount,@totalWeight,getdate(),0,0,0)", new SqlParameter[]
 					{
 						new SqlParameter("@ticketNo", ticketNo),
 						new SqlParameter("@itemCount", itemCount),
 						new SqlParameter("@operatorId", operatorId),
 						new SqlParameter("@totalAmount", Convert.ToDecimal(totalAmount.Replace('.', ','))),
-						new SqlParameter("@totalWeight", 1000m * Convert.ToDecimal(totalWeight.Replace('.', ',')))
+						new SqlParameter("@totalWeight", Convert.ToDecimal(totalWeight.Replace('.', ',')))
 					}, false);
 					// The remote file is deleted only after both inserts succeed. A failed delete
 					// is only logged.
@@ -358,6 +359,7 @@ namespace DorneNo.Kiosk
 					{
 						content = content.Substring(content.IndexOf("TransactionGrandWeight"));
 						totalWeight = content.Substring(24, content.IndexOf("</Total>") - 24);
+						totalWeight = (1000m * Convert.ToDecimal(totalWeight.Replace('.', ','))).ToString();
 					}
 					// A header is written only when at least one non-storno item was inserted.
 					if (insertedItems != 0)
@@ -368,7 +370,7 @@ namespace DorneNo.Kiosk
 							new SqlParameter("@itemCount", itemCount),
 							new SqlParameter("@operatorId", operatorId),
 							new SqlParameter("@totalAmount", Convert.ToDecimal(totalAmount.Replace('.', ','))),
-							new SqlParameter("@totalWeight", 1000m * Convert.ToDecimal(totalWeight.Replace('.', ',')))
+							new SqlParameter("@totalWeight", Convert.ToDecimal(totalWeight.Replace('.', ',')))
 						}, false);
 					}
 					File.Delete(filePath);
@@ -429,6 +431,8 @@ namespace DorneNo.Kiosk
 						string[] lines = File.ReadAllLines(source);
 						foreach (string line in lines)
 						{
+							try
+							{
 							string[] fields = line.Split(new char[]
 							{
 								';'
@@ -472,9 +476,14 @@ namespace DorneNo.Kiosk
 									}, false);
 								}
 							}
+							}
+							catch (Exception ex)
+							{
+								AD_Global.Savelog(ex.Message.ToString());
+							}
 						}
-						// The file is emptied only after every line is written, so its lines are
-						// not imported again on the next tick.
+						// The file is emptied once every line has been handled (a failing line is
+						// logged and skipped), so its lines are not imported again on the next tick.
 						File.WriteAllText(source, "");
 					}
 				}
@@ -540,7 +549,7 @@ namespace DorneNo.Kiosk
 				string kasaKodu = "0";
 				if (datatable2.Rows.Count > 0)
 				{
-					datatable2.Rows[i]["KasaKodu"].ToString();
+					kasaKodu = datatable2.Rows[0]["KasaKodu"].ToString();
 				}
 				SqlParameter[] satisParametreleri = new SqlParameter[]
 				{

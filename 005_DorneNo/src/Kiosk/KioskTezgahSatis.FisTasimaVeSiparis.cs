@@ -47,16 +47,16 @@ namespace DorneNo.Kiosk
                 MesajKutusu.Goster("ÖNCE BİR FİŞ SEÇİN!");
                 return;
             }
-            // Claims the scale ticket for the open receipt. The "fisID = 0" filter means only a
-            // ticket not yet linked to any receipt is taken, so running this twice leaves the
-            // first link in place.
+            // Claims the scale ticket for the open receipt. The fisID filter matches only the
+            // link the grid row shows (0 for an unlinked ticket), so a link made elsewhere in the
+            // meantime is left in place.
             teraziBaglanti.TekDeger("UPDATE UCGE_HEADERS SET fisID = " + fisID.ToString() + " " +
-                "WHERE TICKET_NO = " + satir["ticketNo"].ToString() + " AND fisID = 0", null);
+                "WHERE TICKET_NO = " + satir["ticketNo"].ToString() + " AND fisID = " + (Convert.ToInt64(satir["fisID"]) > 0 ? satir["fisID"].ToString() : "0"), null);
 
-            // Details get the same receipt ID and the same "fisID = 0" guard as the header, so
+            // Details get the same receipt ID and the same fisID guard as the header, so
             // header and detail rows of one ticket point to one receipt.
             teraziBaglanti.TekDeger("UPDATE UCGE_DETAILS SET fisID = " + fisID.ToString() + " " +
-                "WHERE TICKET_NO = " + satir["ticketNo"].ToString() + " AND fisID = 0", null);
+                "WHERE TICKET_NO = " + satir["ticketNo"].ToString() + " AND fisID = " + (Convert.ToInt64(satir["fisID"]) > 0 ? satir["fisID"].ToString() : "0"), null);
 
             // A ticket row with no receipt yet has its lines added through fisyap. One already
             // tied to another receipt has its sale rows moved to the open receipt.
@@ -320,7 +320,7 @@ namespace DorneNo.Kiosk
                             // In gross mode, once something has already been weighed in this run,
                             // the packaging is not added again. The idea is that the packaging is
                             // already on the scale.
-                            if (net == false && _toplamMiktar > 0) ambalaj_ayni = true;
+                            if (net == false && _toplamMiktar > 0) { ambalaj_ayni = true; dara = 0; }
 
                             if (!ambalaj_ayni)
                             {
@@ -662,7 +662,7 @@ namespace DorneNo.Kiosk
                 {
                     // Tapping the unit price cell opens the price picker for that product. It is
                     // blocked under the transfer service and needs permission 912.
-                    if (info.Column.FieldName == "colbirimFiyat")
+                    if (info.Column.FieldName == "birimFiyat")
                     {
                         if (Genel.TransferServisi) return;
                         if (!Yetkilendirme.YetkiSor(912, YetkiTipi.Okuma)) return;
@@ -793,7 +793,7 @@ namespace DorneNo.Kiosk
                 }
                 if (garsonID == -1)
                 {
-                    garsonID = Convert.ToInt64(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"]);
+                    garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                 }
             }
 

@@ -25,12 +25,13 @@ namespace DorneNo.Kiosk
             son = DateTime.Now.Date.AddDays(1).AddMilliseconds(-1);
             if (GlobalDegiskenler.GunlukRapordaSaat)
             {
-                // The window starts today only when the current hour is strictly past the start
-                // hour; at or before it, the window starts yesterday. With a start of 06:30,
-                // running at 03:00 or 06:10 gives yesterday 06:30, and running at 07:00 gives
-                // today 06:30.
-                ilk = DateTime.Now.Date.AddDays(DateTime.Now.Hour > GlobalDegiskenler.GunlukRaporBaslangicSaati ? 0 : -1).AddHours(GlobalDegiskenler.GunlukRaporBaslangicSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBaslangicDakikasi);
-                son = DateTime.Now.Date.AddDays(GlobalDegiskenler.GunlukRaporBitisSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBitisDakikasi);
+                // The window starts today once the current time has reached the start hour and
+                // minute; before it, the window starts yesterday. With a start of 06:30, running
+                // at 03:00 or 06:10 gives yesterday 06:30, and running at 06:40 gives today 06:30.
+                // The end falls on the start's day, or on the next day when it is not later than
+                // the start: 08:00 to 04:00 ends at 04:00 the next morning.
+                ilk = DateTime.Now.Date.AddDays(DateTime.Now.Hour * 60 + DateTime.Now.Minute >= GlobalDegiskenler.GunlukRaporBaslangicSaati * 60 + GlobalDegiskenler.GunlukRaporBaslangicDakikasi ? 0 : -1).AddHours(GlobalDegiskenler.GunlukRaporBaslangicSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBaslangicDakikasi);
+                son = ilk.Date.AddDays(GlobalDegiskenler.GunlukRaporBitisSaati * 60 + GlobalDegiskenler.GunlukRaporBitisDakikasi > GlobalDegiskenler.GunlukRaporBaslangicSaati * 60 + GlobalDegiskenler.GunlukRaporBaslangicDakikasi ? 0 : 1).AddHours(GlobalDegiskenler.GunlukRaporBitisSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBitisDakikasi);
             }
 
             // Only "TR" and "EN" produce a report; any other language code does nothing.
@@ -210,10 +211,9 @@ namespace DorneNo.Kiosk
             son = DateTime.Now.Date.AddDays(1).AddMilliseconds(-1);
             if (GlobalDegiskenler.GunlukRapordaSaat)
             {
-                // The day is chosen as in the daily report: it is today only when the current hour
-                // is strictly greater than the start hour, otherwise yesterday.
-                ilk = DateTime.Now.Date.AddDays(DateTime.Now.Hour > GlobalDegiskenler.GunlukRaporBaslangicSaati ? 0 : -1).AddHours(GlobalDegiskenler.GunlukRaporBaslangicSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBaslangicDakikasi);
-                son = DateTime.Now.Date.AddDays(GlobalDegiskenler.GunlukRaporBitisSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBitisDakikasi);
+                // The window is chosen as in the daily report above.
+                ilk = DateTime.Now.Date.AddDays(DateTime.Now.Hour * 60 + DateTime.Now.Minute >= GlobalDegiskenler.GunlukRaporBaslangicSaati * 60 + GlobalDegiskenler.GunlukRaporBaslangicDakikasi ? 0 : -1).AddHours(GlobalDegiskenler.GunlukRaporBaslangicSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBaslangicDakikasi);
+                son = ilk.Date.AddDays(GlobalDegiskenler.GunlukRaporBitisSaati * 60 + GlobalDegiskenler.GunlukRaporBitisDakikasi > GlobalDegiskenler.GunlukRaporBaslangicSaati * 60 + GlobalDegiskenler.GunlukRaporBaslangicDakikasi ? 0 : 1).AddHours(GlobalDegiskenler.GunlukRaporBitisSaati).AddMinutes(GlobalDegiskenler.GunlukRaporBitisDakikasi);
             }
 
             GunlukRapor grapor = new GunlukRapor(ilk, son, Genel.SubeKodu, "Gunluk");

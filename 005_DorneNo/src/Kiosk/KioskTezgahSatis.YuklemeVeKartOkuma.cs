@@ -118,6 +118,7 @@ namespace DorneNo.Kiosk
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            if (!s.EndsWith(")")) s += "0)";
                         }
                     }
                 }
@@ -152,6 +153,7 @@ namespace DorneNo.Kiosk
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            if (!t.EndsWith(")")) t += "0)";
                         }
                     }
                 }
@@ -271,12 +273,13 @@ namespace DorneNo.Kiosk
                     using (System.IO.Ports.SerialPort serialPort1 = new System.IO.Ports.SerialPort(GlobalDegiskenler.POSTeraziPortu, 9600, Parity.None, 8, StopBits.One))
                     {
                         AD_Global.Savelog("2");
+                        serialPort1.ReadTimeout = 5;
                         serialPort1.Open();
                         AD_Global.Savelog("3");
                         string okuma = "";
                         // Exactly 40 characters are read one at a time, and one more character is
-                        // then thrown away. Each ReadChar waits for data, so a silent scale holds
-                        // up the UI thread.
+                        // then thrown away. Each ReadChar waits for data up to the read timeout,
+                        // and a timeout ends this tick's read.
                         for (int i = 0; i < 40; i++)
                         {
                             AD_Global.Savelog("4");
@@ -293,9 +296,6 @@ namespace DorneNo.Kiosk
                             textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ",")))).ToString();
                         }
                         AD_Global.Savelog("8");
-                        // The timeout is set after the reads have finished, so it does not limit
-                        // any read on this port instance.
-                        serialPort1.ReadTimeout = 5;
                         AD_Global.Savelog("9");
                         serialPort1.Close();
                         AD_Global.Savelog("10");

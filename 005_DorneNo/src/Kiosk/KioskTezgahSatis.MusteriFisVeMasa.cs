@@ -151,7 +151,7 @@ namespace DorneNo.Kiosk
             // 42. When the row is missing or not positive, the number is seeded from MAX(fisID) +
             // 1 in frGunlukTezgahSatis. If that table has no rows for the branch, ISNULL makes the
             // seed 2.
-            return Convert.ToInt64(Genel.baglantiPOS.TekDeger("DECLARE @FISID BIGINT SELECT @FISID = CONVERT(BIGINT, deger1) FROM frSabitler WHERE SabitTipi = 'TezgahFisID' AND subeKodu = @subeKodu IF @FISID IS NULL OR @FISID <= 0 BEGIN    SELECT @FISID = ISNULL(MAX(fisID), 1) + 1 FROM frGunlukTezgahSatis WHERE subeKodu = @subeKodu    IF @FISID IS NULL OR @FISID <= 0 SET @FISID = 1    INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('TezgahFisID', @FISID, @subeKodu) END ELSE BEGIN    UPDATE frSabitler SET deger1 = @FISID + 1 WHERE SabitTipi = 'TezgahFisID' AND subeKodu = @subeKodu END SELECT @FISID", new SqlParameter[] {
+            return Convert.ToInt64(Genel.baglantiPOS.TekDeger("DECLARE @FISID BIGINT SELECT @FISID = CONVERT(BIGINT, deger1) FROM frSabitler WHERE SabitTipi = 'TezgahFisID' AND subeKodu = @subeKodu IF @FISID IS NULL OR @FISID <= 0 BEGIN    SELECT @FISID = ISNULL(MAX(fisID), 1) + 1 FROM frGunlukTezgahSatis WHERE subeKodu = @subeKodu    IF @FISID IS NULL OR @FISID <= 0 SET @FISID = 1    UPDATE frSabitler SET deger1 = @FISID + 1 WHERE SabitTipi = 'TezgahFisID' AND subeKodu = @subeKodu    IF @@ROWCOUNT = 0 INSERT INTO frSabitler(SabitTipi, deger1, subeKodu) VALUES('TezgahFisID', @FISID + 1, @subeKodu) END ELSE BEGIN    UPDATE frSabitler SET deger1 = @FISID + 1 WHERE SabitTipi = 'TezgahFisID' AND subeKodu = @subeKodu END SELECT @FISID", new SqlParameter[] {
                 Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)}));
         }
 
@@ -296,6 +296,7 @@ namespace DorneNo.Kiosk
                 // this method runs again.
                 md.refreshTimer.Enabled = false;
             }
+            drMasalar.Close();
 
             // The panel is cleared before the new buttons are added, so old buttons do not stay on
             // screen. When the selected table is found, its receipt becomes the current one and

@@ -204,20 +204,19 @@ namespace DorneNo.Kiosk
                     frm3.ParaMiktar = 0;
                     frm3.Fiyat = fiyat;
                     // The add-on dialog may return either a money amount or a quantity. A money
-                    // amount is converted back to quantity using the button price divided by the
-                    // net quantity. The line written at kalenID is then rewritten with the
-                    // button's undivided price.
+                    // amount is converted back to quantity using the unit price. The line written
+                    // at kalenID is then rewritten with the unit price.
                     if (frm3.ShowDialog() == DialogResult.OK)
                     {
                         if (frm3.Para)
                         {
-                            miktar = frm3.ParaMiktar / (e.YerlesikButton.Fiyat / miktar);
+                            miktar = frm3.ParaMiktar / fiyat;
                         }
                         else
                         {
                             miktar = frm3.ParaMiktar;
                         }
-                        urunGetir(kalenID, e.YerlesikButton.ID, e.YerlesikButton.YaziOrj, e.YerlesikButton.Birim, miktar, e.YerlesikButton.Fiyat, 0, false, 0);
+                        urunGetir(kalenID, e.YerlesikButton.ID, e.YerlesikButton.YaziOrj, e.YerlesikButton.Birim, miktar, fiyat, 0, false, 0);
                     }
                 }
             }

@@ -32,6 +32,9 @@ namespace DorneNo.Kiosk
             {
                 foreach (DataRow drKampanya in dtKampanyalar.Rows)
                 {
+                    kampanyaUrunleri.Clear();
+                    indirimsizUrunler.Clear();
+                    indirimliUrunler.Clear();
                     DataTable dtDegisTokus = new DataTable();
                     // The gunluk field picks which TezgahSatis table is read. The category filter
                     // on frUrun drops sale rows that have no matching product. Rows are summed per
@@ -162,14 +165,20 @@ namespace DorneNo.Kiosk
                                     }
                                 }
 
-                                // All open, uncancelled lines of the receipt are deleted before
-                                // being rebuilt through urunGetir. Any line left in place here
-                                // would be counted twice after the re-add.
+                                // All open, uncancelled lines of the campaign's category on the
+                                // receipt are deleted before being rebuilt through urunGetir. Any
+                                // line left in place here would be counted twice after the re-add.
                                 Genel.baglantiPOS.Kaydet("DELETE FROM fr" + gunluk + "TezgahSatis " +
                                     "WHERE " +
                                     "fisID = " + fisID.ToString() + " AND " +
                                     "iptal = 0 AND " +
-                                    "kapali = 0 ");
+                                    "kapali = 0 AND " +
+                                    "urunID IN (SELECT urunID FROM frUrun WHERE kategoriKodu = @kategori)",
+                                    new SqlParameter[]
+                                    {
+                                        Genel.baglantiPOS.SetParameter("@kategori",
+                                        SqlDbType.NVarChar, drKampanya["kategori"].ToString())
+                                    });
 
                                 // Undiscounted lines are re-added first and discounted lines after
                                 // them, each merged line once with its summed quantity.

@@ -234,13 +234,13 @@ namespace DorneNo.Kiosk
             }
             else if (paraTipi == ParaTipi.Kupon)
             {
-                // A coupon payment is logged as an 'Odeme' point entry, a zero balance row is
-                // created for a customer who has none, and the amount is subtracted from it, so
-                // the balance can go below zero.
-                Genel.baglantiPOS.TekDeger(@"INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) VALUES(@musteriId, @islemTarihi, 'Odeme', @tutar, @fisId)
-                    IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId)
+                // The change in the receipt's coupon total since the last call is logged as an
+                // 'Odeme' point entry, a zero balance row is created for a customer who has none,
+                // and that change is subtracted from it, so the balance can go below zero.
+                Genel.baglantiPOS.TekDeger(@"IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId)
                     INSERT INTO frPuanBakiye(MusteriId, Bakiye) VALUES(@musteriId, 0)
-                    UPDATE frPuanBakiye SET Bakiye = Bakiye - @tutar WHERE MusteriId = @musteriId ",
+                    UPDATE frPuanBakiye SET Bakiye = Bakiye - (@tutar - (SELECT ISNULL(SUM(Tutar), 0) FROM frPuan WHERE MusteriId = @musteriId AND FisId = @fisId AND IslemTipi = 'Odeme')) WHERE MusteriId = @musteriId
+                    INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) SELECT @musteriId, @islemTarihi, 'Odeme', @tutar - ISNULL(SUM(Tutar), 0), @fisId FROM frPuan WHERE MusteriId = @musteriId AND FisId = @fisId AND IslemTipi = 'Odeme' HAVING @tutar - ISNULL(SUM(Tutar), 0) <> 0 ",
                     new SqlParameter[]{
                     Genel.baglantiPOS.SetParameter("@musteriId", SqlDbType.BigInt, musteriID, 0), Genel.baglantiPOS.SetParameter("@islemTarihi", SqlDbType.DateTime, _fisTarihi, 0),
                     Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar, 0), Genel.baglantiPOS.SetParameter("@fisId", SqlDbType.BigInt, fisID, 0)});
@@ -289,10 +289,11 @@ namespace DorneNo.Kiosk
             {
                 if (Khid <= 0)
                 {
-                    // The new row is inserted without an amount and its ID is read back as
-                    // MAX(khID), so it is the newest row in the table at that moment; the amount
-                    // is written by the update that follows.
-                    Khid = Convert.ToInt64(Genel.baglantiPOS.TekDeger("INSERT INTO frKasaHareketleri(" +
+                    // The new row is inserted without an amount and its ID is returned by the
+                    // OUTPUT clause of the same insert; the amount is written by the update that
+                    // follows.
+                    Khid = Convert.ToInt64(Genel.baglantiPOS.TekDeger("DECLARE @RETID TABLE (ID BIGINT) " +
+                        "INSERT INTO frKasaHareketleri(" +
                         "khIslemTarihi, " +
                         "khKasa, " +
                         "khKasaTipi, " +
@@ -303,6 +304,7 @@ namespace DorneNo.Kiosk
                         "khIslemTuru, " +
                         "khSubeKodu" +
                         ") " +
+                        "OUTPUT INSERTED.khID INTO @RETID " +
                         "VALUES(" +
                         "'" + Fonksiyonlar.gettrh(fisTarihi) + "', " +
                         "'Günlük Kasa', " +
@@ -314,7 +316,7 @@ namespace DorneNo.Kiosk
                         "'Gelir', " +
                         "@subeKodu" +
                         ")" +
-                        " SELECT MAX(khID) FROM frKasaHareketleri",
+                        " SELECT ID FROM @RETID",
                         new SqlParameter[]{
                             Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, kasa ?? "", 0),
                             Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? "", 0)}));
@@ -349,7 +351,9 @@ namespace DorneNo.Kiosk
 
                 if (PKhid <= 0)
                 {
-                    Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(" +
+                    // This ID is returned by the OUTPUT clause of the insert itself.
+                    PKhid = Convert.ToInt64(Genel.baglantiPOS.TekDeger("DECLARE @RETID TABLE (ID BIGINT) " +
+                        "INSERT INTO frKasaHareketleri(" +
                         "khIslemTarihi, " +
                         "khKasa, " +
                         "khKasaTipi, " +
@@ -360,6 +364,7 @@ namespace DorneNo.Kiosk
                         "khIslemTuru, " +
                         "khSubeKodu" +
                         ") " +
+                        "OUTPUT INSERTED.khID INTO @RETID " +
                         "VALUES(" +
                         "'" + Fonksiyonlar.gettrh(fisTarihi) + "', " +
                         "@kasa, " +
@@ -370,15 +375,11 @@ namespace DorneNo.Kiosk
                         "@kasa, " +
                         "'Gider', " +
                         "@subeKodu" +
-                        ") ",
+                        ") " +
+                        " SELECT ID FROM @RETID",
                         new SqlParameter[]{
                             Genel.baglantiPOS.SetParameter("@kasa", SqlDbType.VarChar, kasa ?? "", 0),
-                            Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? "", 0)});
-                    // This ID is read in a separate query after the insert and is taken as the
-                    // highest khID in the table.
-                    PKhid = Convert.ToInt64(Genel.baglantiPOS.TekDeger(
-                        "SELECT MAX(khID) FROM frKasaHareketleri"
-                        ));
+                            Genel.baglantiPOS.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu ?? "", 0)}));
                 }
                 var PKparams = new SqlParameter[]{
                     Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, tutar, 0),

@@ -197,7 +197,7 @@ namespace DorneNo.Kiosk
 
                 // Guest and table counts are filtered only by date and branch, not by till or
                 // cashier.
-                Genel.baglantiPOS.dtVeriDoldur(dtKisiSayisi, "SELECT    ISNULL(COUNT(fisID), 0) AS masaAdedi,    ISNULL(SUM(kisiSayisi), 0) AS kisiSayisi FROM frKisiSayisi WHERE dbo.KISATARIH(fisTarihi) BETWEEN @tarih1 AND @tarih2 AND subeKodu = @subeKodu", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, ilkTarih), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, sonTarih), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.NVarChar, subeKodu) });
+                Genel.baglantiPOS.dtVeriDoldur(dtKisiSayisi, "SELECT    ISNULL(COUNT(fisID), 0) AS masaAdedi,    ISNULL(SUM(kisiSayisi), 0) AS kisiSayisi FROM frKisiSayisi WHERE dbo.KISATARIH(fisTarihi) BETWEEN @tarih1 AND @tarih2 AND subeKodu = @subeKodu", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, ilkTarih.Date), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, sonTarih.Date), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.NVarChar, subeKodu) });
                 if (dtKisiSayisi.Rows.Count > 0)
                 {
                     xrlblMasaAdedi.Text = dtKisiSayisi.Rows[0]["masaAdedi"].ToString();

@@ -98,7 +98,7 @@ GROUP BY
     frTezgahSatis.birim,
     frTezgahSatis.birimFiyat,
     frUrun.kategoriKodu
-UNION
+UNION ALL
 SELECT
     frGunlukTezgahSatis.urunID,
     frGunlukTezgahSatis.urunAdi,

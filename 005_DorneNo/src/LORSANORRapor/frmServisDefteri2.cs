@@ -75,11 +75,11 @@ namespace DorneNo.LORSANORRapor
             gridServisDefteri.RestoreLayoutFromRegistry("Software\\" +
                        AyarlariKaydet.ProgramAdi + "\\" + GlobalDegiskenler.FaturaSirket + "_ServisDefteri2", OptionsLayoutBase.FullLayout);
 
-            // dunkuTarih is built from the same date as aramaTarih, so both hold the login date.
+            // dunkuTarih is built from the day before the login date, while aramaTarih holds the login date.
             // The trailing "%" makes each one a LIKE prefix, which matches any time on that day.
             defterTarihi = GlobalDegiskenler.logindatetime.Value;
             aramaTarih = clsTarihIslemleri.tarihFormatiYapAramaIcin(defterTarihi) + "%";
-            dunkuTarih = clsTarihIslemleri.tarihFormatiYapAramaIcin(GlobalDegiskenler.logindatetime.Value) + "%";
+            dunkuTarih = clsTarihIslemleri.tarihFormatiYapAramaIcin(GlobalDegiskenler.logindatetime.Value.AddDays(-1)) + "%";
 
             // Servis sıralamaları
             DataTable dtSıra = new DataTable();
@@ -466,9 +466,10 @@ namespace DorneNo.LORSANORRapor
 
         private void gridServisDefteri_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
-            // This inserts the column into SortInfo from inside the sort callback, so the sort
-            // list changes while a sort is running.
-            gridServisDefteri.SortInfo.Insert(0, e.Column, e.SortOrder);
+            // This inserts the column into SortInfo only when it is not already sorted, so the
+            // sort list does not change while a sort by this column is running.
+            if (e.Column.SortIndex < 0)
+                gridServisDefteri.SortInfo.Insert(0, e.Column, e.SortOrder);
 
             // ListSourceRowIndex indexes the bound frSevkiyat table directly. This only holds
             // while the grid is bound to that table with no other data source in between.

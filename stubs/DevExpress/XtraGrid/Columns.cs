@@ -105,6 +105,7 @@ namespace DevExpress.XtraGrid.Columns
         }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value < 0 ? -1 : value; View?.OnColumnVisibleChanged(this, true); } }
         internal void SetVisibleIndex(int i) { visibleIndex = i; }
+        public int SortIndex { get { if (View != null) for (int i = 0; i < View.SortInfo.Count; i++) if (View.SortInfo[i].Column == this) return i; return -1; } }
         public int Width { get { return width; } set { width = value; OnChanged(); } }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }

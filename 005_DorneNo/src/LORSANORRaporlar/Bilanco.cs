@@ -261,10 +261,10 @@ namespace DorneNo.LORSANORRaporlar
                 decimal stok = 0;
                 try
                 {
-                    // Closing stock uses only a production row dated exactly on the last day of
-                    // the period (=, not <). A product with no row that day is valued at 0.
+                    // Closing stock uses the latest production row dated on or before the last
+                    // day of the period (<=). A product with no such row is valued at 0.
                     stok = Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT TOP 1 uretimTezgah FROM frGunlukUretim WHERE " +
-                        "   dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) = @uretimTarihi AND " +
+                        "   dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) <= @uretimTarihi AND " +
                         "   uretimUrunId = @uretimUrunId " +
                         "ORDER BY uretimTarihi DESC", new SqlParameter[] {
                             Genel.baglanti.SetParameter("@uretimTarihi", SqlDbType.DateTime, sonTarih.Date),

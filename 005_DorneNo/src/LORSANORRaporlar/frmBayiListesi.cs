@@ -157,6 +157,8 @@ namespace DorneNo.LORSANORRaporlar
         {
             // smsCombo.EditValue must hold a template name. sms_yenile only fills it when at least
             // one template is stored.
+            if (smsCombo.EditValue == null)
+                return;
             smstext = AyarlariKaydet.AyarGetir2(SMSTanimi.SMSTanim, smsCombo.EditValue.ToString());
             string mesaj = "";
 
@@ -301,6 +303,8 @@ namespace DorneNo.LORSANORRaporlar
         private void barButtonItem7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
+            if (smsCombo.EditValue == null)
+                return;
             smstext = SolviRo.AyarlariKaydet.AyarGetir2(SolviRo.SMSTanimi.SMSTanim, smsCombo.EditValue.ToString());
             string msgs = "";
 

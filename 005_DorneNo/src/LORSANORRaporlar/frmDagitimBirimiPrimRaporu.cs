@@ -268,8 +268,14 @@ namespace DorneNo.LORSANORRaporlar
 				System.Diagnostics.Process process = new System.Diagnostics.Process();
 				process.StartInfo.FileName = "Excel.exe";
 				process.StartInfo.Arguments = "DagitimBirimiPrimRaporu.xls";
-				// Unlike the PDF export, a failure to start Excel is not caught here.
-				process.Start();
+				// As with the PDF export, a failure to start Excel is ignored.
+				try
+				{
+					process.Start();
+				}
+				catch (Exception)
+				{
+				}
 			}
 		}
 

@@ -8,6 +8,8 @@ namespace DorneNo.LORSANORRaporlar
     public partial class frmUretimRaporu : DevExpress.XtraEditors.XtraForm
     {
         bool _toplam = false;
+        // The date column's place in the restored layout, put back before the totals view saves it.
+        int _tarihSirasi = -1;
         /// <summary>
         /// When toplam is true, the form shows totals without a date column and uses the totals
         /// title.
@@ -40,6 +42,7 @@ namespace DorneNo.LORSANORRaporlar
                 // The totals view has no per-day rows, so the date column is hidden and cannot be
                 // shown again from the column chooser. This runs after the layout restore, so a
                 // saved layout cannot bring it back.
+                _tarihSirasi = coltarih.VisibleIndex;
                 coltarih.Visible = false;
                 coltarih.OptionsColumn.AllowShowHide = false;
             }
@@ -55,6 +58,13 @@ namespace DorneNo.LORSANORRaporlar
         private void frmMalzemeRaporu_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Only the user layout key is written here. The "_orj" key is refreshed on every load.
+            // The key is shared with the daily form, so the totals view stores the date column
+            // where the restored layout had it and the daily form gets it back.
+            if (_toplam)
+            {
+                coltarih.OptionsColumn.AllowShowHide = true;
+                coltarih.VisibleIndex = _tarihSirasi;
+            }
             gridView1.SaveLayoutToRegistry(@"Software\" + SolviRo.AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + "_UretimRaporu", DevExpress.Utils.OptionsLayoutBase.FullLayout);
         }
 

@@ -39,11 +39,11 @@ namespace DorneNo
                                WHERE        (ID = frPersonel.vardiya)) AS calismaSaati, frPersonel.fazlaMesaiOrani, 0 AS toplamAvans, 0 AS kalan, 0 AS odeme, frPersonel.iseGirisTarihi, 
                          frPersonel.istenCikisTarihi, frPersonel.createDate, frPersonel.createUser, frPersonel.changeDate, frPersonel.changeUser, frPersonel.statu, frPersonel.subeKodu, 
                          frPersonel.bankayaYatacakMiktar, frPersonel.vardiya, ISNULL
-                             ((SELECT        MAAS
+                             ((SELECT        MIN(MAAS)
                                  FROM            frPuantaj
                                  WHERE        (frPersonel.personel_ID = personelID) AND (dbo.KISATARIH(tarih) = dbo.KISATARIH(cast('" + d1.Year.ToString() + '-'
                 + d1.Month.ToString() + '-' + d1.Day.ToString() + @"' as date)))), frPersonel.maas) AS maas, ISNULL
-                             ((SELECT        MAASTIPI
+                             ((SELECT        MIN(MAASTIPI)
                                  FROM            frPuantaj AS frPuantaj_1
                                  WHERE        (frPersonel.personel_ID = personelID) AND (dbo.KISATARIH(tarih) = dbo.KISATARIH(cast('" + d1.Year.ToString() + '-'
 + d1.Month.ToString() + '-' + d1.Day.ToString() + @"' as date)))), frPersonel.maasTipiID) AS maasTipiID
@@ -77,8 +77,8 @@ namespace DorneNo
             {
                 // The SQL refers to @calisanlar: when it is 1, only staff still employed (leave
                 // date 1975-1-1) are returned; any other value returns only staff who have left.
-                // Nothing in this method supplies that parameter.
-                string sql =
+                // This method declares it as 1 at the start of the batch, matching GetDataBy.
+                string sql = "DECLARE @calisanlar int = 1; " +
                 @"SELECT        0 AS devir, frPersonelOdeme.asgariGecimIndirimi, frPersonelOdeme.ekKazanc, 0 AS FM, 0 AS FMTutari, 0 AS NC, 0 AS NCTutari, frPersonel.adi, frPersonel.adresi, 
                          frPersonel.bankayaYatacakMiktar, frPersonel.changeDate, frPersonel.changeUser, frPersonel.createDate, frPersonel.createUser, frPersonel.fazlaMesaiOrani, 
                          frPersonel.gorevi, frPersonel.iseGirisTarihi, frPersonel.istenCikisTarihi, frPersonel.personel_ID, frPersonel.soyadi, frPersonel.statu, frPersonel.subeKodu, 
@@ -127,7 +127,7 @@ namespace DorneNo
             {
                 // Shift hours come from a LEFT JOIN on frVardiya rather than a subquery, so a
                 // person with no matching shift still appears, with a null calismaSaati.
-                string sql =
+                string sql = "DECLARE @calisanlar int = 1; " +
                 @"SELECT        0 AS devir, frPersonelOdeme.asgariGecimIndirimi, frPersonelOdeme.ekKazanc, 0 AS FM, 0 AS FMTutari, 0 AS NC, 0 AS NCTutari, frPersonel.adi, frPersonel.adresi, frPersonel.bankayaYatacakMiktar, 
                          frPersonel.changeDate, frPersonel.changeUser, frPersonel.createDate, frPersonel.createUser, frPersonel.fazlaMesaiOrani, frPersonel.gorevi, frPersonel.iseGirisTarihi, frPersonel.istenCikisTarihi, 
                          frPersonel.personel_ID, frPersonel.soyadi, frPersonel.statu, frPersonel.subeKodu, frPersonel.tcKimlikNo, frPersonel.telefon1, frPersonel.telefon2, frPersonel.vardiya, ISNULL

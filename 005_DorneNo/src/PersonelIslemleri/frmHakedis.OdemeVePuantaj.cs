@@ -148,7 +148,7 @@ namespace DorneNo.PersonelIslemleri
                 long id = 0;
 
                 // For a bank payout the bank is picked from a dialog. If the dialog is closed
-                // without OK, kasaTipi stays "Banka" and id stays 0.
+                // without OK, nothing is saved and the panel stays open.
                 if (kasa == "Banka")
                 {
 
@@ -159,6 +159,11 @@ namespace DorneNo.PersonelIslemleri
                         kasaTipi = frm.Unvan;
                         id = Convert.ToInt64(frm.Tag);
 
+                    }
+                    else
+                    {
+                        frm.Dispose();
+                        return;
                     }
                     frm.Dispose();
                 }
@@ -182,13 +187,17 @@ namespace DorneNo.PersonelIslemleri
                             Genel.baglanti.SetParameter("@tutar", System.Data.SqlDbType.Decimal, odeme, 0),
                             Genel.baglanti.SetParameter("@aciklama", System.Data.SqlDbType.VarChar, aciklama, 0),
                             Genel.baglanti.SetParameter("@sube", System.Data.SqlDbType.VarChar, Genel.SubeKodu, 0),
-                            Genel.baglanti.SetParameter("@kasa", System.Data.SqlDbType.VarChar, kasaTipi, 0)
+                            Genel.baglanti.SetParameter("@kasa", System.Data.SqlDbType.VarChar, kasaTipi, 0),
+                            Genel.baglanti.SetParameter("@kasaTipi", System.Data.SqlDbType.VarChar, kasa, 0)
                         };
+
+                        // For a bank payout khKasa holds the bank's title and khKasaTipi "Banka",
+                        // as the bank statements read them; otherwise both hold "Günlük Kasa".
 
                         Genel.baglanti.Kaydet("INSERT INTO frKasaHareketleri" +
                                                                 "(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, " +
                                                                 "khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama,khSubeKodu) VALUES( " +
-                                                                "@tarih, @kasa, @kasa, 'Nakit', 'Personel', @perid, @perad, 'Gider', @tutar , @aciklama , @sube)", prm, false);
+                                                                "@tarih, @kasa, @kasaTipi, 'Nakit', 'Personel', @perid, @perad, 'Gider', @tutar , @aciklama , @sube)", prm, false);
 
                         if (kasa == "Banka")
                         {

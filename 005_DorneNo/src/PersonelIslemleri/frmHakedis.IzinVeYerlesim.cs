@@ -236,11 +236,11 @@ namespace DorneNo.PersonelIslemleri
             // staff by this ID.
             long mtID = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'maasTipi' AND deger1 = @maasTipi",
                                   new SqlParameter[] { Genel.baglanti.SetParameter("@maasTipi", SqlDbType.NVarChar, MT) }, false));
-            // Deletes the month's payments for every staff member of this pay type, then inserts
+            // Deletes the month's payments for staff of this pay type in the same branch scope, then inserts
             // one row only for staff whose leaving date equals 1975-1-1, with ekKazanc, NCTutari
             // and FMTutari at 0 and asgariGecimIndirimi taken from the card. Both statements run
             // in one command.
-            Genel.baglanti.Kaydet("DELETE FROM frPersonelOdeme WHERE yil = @yil AND ay = @ay AND personel_ID IN (SELECT personel_ID FROM frPersonel WHERE maasTipiID = @mtID) " +
+            Genel.baglanti.Kaydet("DELETE FROM frPersonelOdeme WHERE yil = @yil AND ay = @ay AND personel_ID IN (SELECT personel_ID FROM frPersonel WHERE maasTipiID = @mtID" + (konsolide ? "" : " AND subeKodu = @subeKodu") + ") " +
                                   "INSERT INTO frPersonelOdeme(personel_ID, yil, ay, asgariGecimIndirimi, ekKazanc, NCTutari, FMTutari) " +
                                   "SELECT personel_ID, @yil, @ay, agi, 0, 0, 0 " +
                                   "FROM frPersonel WHERE " +

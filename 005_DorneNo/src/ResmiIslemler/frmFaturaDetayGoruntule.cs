@@ -85,9 +85,15 @@ namespace DorneNo.ResmiIslemler
                 System.Diagnostics.Process pdfProcess = new System.Diagnostics.Process();
                 pdfProcess.StartInfo.FileName = "Excel.exe";
                 pdfProcess.StartInfo.Arguments = "FaturaDetay.xls";
-                // This start has no try block, so a launch failure propagates out of the click
-                // handler.
-                pdfProcess.Start();
+                // If the spreadsheet program cannot be started, the exception is discarded, so the
+                // file remains on disk with no message shown.
+                try
+                {
+                    pdfProcess.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         /// <summary>

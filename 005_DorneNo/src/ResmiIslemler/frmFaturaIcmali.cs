@@ -221,7 +221,7 @@ namespace DorneNo.ResmiIslemler
         }
         /// <summary>
         /// This uses the same fixed file name scheme as the PDF export. Here an error from starting
-        /// Excel is not caught.
+        /// Excel is also ignored.
         /// </summary>
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -233,7 +233,14 @@ namespace DorneNo.ResmiIslemler
                 System.Diagnostics.Process prs = new System.Diagnostics.Process();
                 prs.StartInfo.FileName = "Excel.exe";
                 prs.StartInfo.Arguments = "FaturaIcmal.xls";
-                prs.Start();
+                try
+                {
+                    prs.Start();
+                }
+                catch (Exception)
+                {
+
+                }
             }
         }
         private void yazıcıyaGönderToolStripMenuItem_Click(object sender, EventArgs e)

@@ -133,8 +133,8 @@ VALUES (@firinBayi, @unvan, @bayiCinsiID, @aktifPasif, @vergiDairesi, @vergiNuma
                         Genel.baglanti.SetParameter("@Semt", SqlDbType.VarChar,drBayiAdres["Semt"].ToString()),
                         Genel.baglanti.SetParameter("@Ilce", SqlDbType.VarChar,drBayiAdres["Ilce"].ToString()),
                         Genel.baglanti.SetParameter("@Sehir", SqlDbType.VarChar,drBayiAdres["Sehir"].ToString()),
-                        Genel.baglanti.SetParameter("@fatura", SqlDbType.Bit,bool.Parse(drBayiAdres["fatura"].ToString())),
-                        Genel.baglanti.SetParameter("@irsaliye", SqlDbType.Bit,bool.Parse(drBayiAdres["irsaliye"].ToString()))
+                        Genel.baglanti.SetParameter("@fatura", SqlDbType.Bit,drBayiAdres["fatura"] != DBNull.Value && bool.Parse(drBayiAdres["fatura"].ToString())),
+                        Genel.baglanti.SetParameter("@irsaliye", SqlDbType.Bit,drBayiAdres["irsaliye"] != DBNull.Value && bool.Parse(drBayiAdres["irsaliye"].ToString()))
                        };
                         Genel.baglanti.Kaydet(BaglantiTipi.ResmiBaglanti, sqlBayiAdresAktar, Alist);
                     }
@@ -163,9 +163,14 @@ VALUES (@firinBayi, @unvan, @bayiCinsiID, @aktifPasif, @vergiDairesi, @vergiNuma
                         {
 
                             // The product is copied from the informal database into the official
-                            // one. The new ID is taken as MAX(urunID) in the same batch, so the
-                            // value returned is the highest product ID at that moment.
-                            ondalikEslestirUrunID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO [" + Genel.baglanti.ResmiVeriTabani + "].dbo.frUrun(urunMalzeme, urunAdi, perakendeFiyati, kdvOranID, gramaj, birim, ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, kritikSeviye, optimalSeviye, departmanKodu, grupKodu, pluNo, pluTipi, rafOmru, barkodNo, dara) SELECT urunMalzeme, urunAdi, perakendeFiyati, kdvOranID, gramaj, birim, ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, kritikSeviye, optimalSeviye, departmanKodu, grupKodu, pluNo, pluTipi, rafOmru, barkodNo, dara FROM [" + Genel.baglanti.GRVeriTabani + "].dbo.frUrun WHERE urunID=" + long.Parse(drBayiAlis["urunIDFK"].ToString()) + " SELECT MAX(urunID) FROM [" + Genel.baglanti.ResmiVeriTabani + "].dbo.frUrun", null, false));
+                            // one. The new ID is taken as SCOPE_IDENTITY() in the same batch, so the
+                            // value returned is the ID of the row this insert created. When the
+                            // informal product no longer exists nothing is inserted, and the price
+                            // row is skipped.
+                            object yeniUrunID = Genel.baglanti.TekDeger("INSERT INTO [" + Genel.baglanti.ResmiVeriTabani + "].dbo.frUrun(urunMalzeme, urunAdi, perakendeFiyati, kdvOranID, gramaj, birim, ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, kritikSeviye, optimalSeviye, departmanKodu, grupKodu, pluNo, pluTipi, rafOmru, barkodNo, dara) SELECT urunMalzeme, urunAdi, perakendeFiyati, kdvOranID, gramaj, birim, ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, kritikSeviye, optimalSeviye, departmanKodu, grupKodu, pluNo, pluTipi, rafOmru, barkodNo, dara FROM [" + Genel.baglanti.GRVeriTabani + "].dbo.frUrun WHERE urunID=" + long.Parse(drBayiAlis["urunIDFK"].ToString()) + " SELECT CAST(SCOPE_IDENTITY() AS BIGINT)", null, false);
+                            if (yeniUrunID == null || yeniUrunID == DBNull.Value)
+                                continue;
+                            ondalikEslestirUrunID = Convert.ToInt64(yeniUrunID);
                             // Recording the product mapping lets later purchase rows and later
                             // dealers reuse the copied product instead of creating another one.
                             Genel.baglanti.Kaydet("INSERT INTO frUrunEslestir(ResmiUrunId, gayriResmiUrunId) VALUES(" + ondalikEslestirUrunID.ToString() + ", " + long.Parse(drBayiAlis["urunIDFK"].ToString()) + ") ");
@@ -178,7 +183,7 @@ VALUES (@firinBayi, @unvan, @bayiCinsiID, @aktifPasif, @vergiDairesi, @vergiNuma
                     Genel.baglanti.SetParameter("@urunIDFK", SqlDbType.BigInt,ondalikEslestirUrunID),
                     Genel.baglanti.SetParameter("@urunPerakendeFiyat", SqlDbType.Decimal,drBayiAlis["urunPerakendeFiyat"]==DBNull.Value?0: drBayiAlis["urunPerakendeFiyat"]),
                     Genel.baglanti.SetParameter("@alisFiyati", SqlDbType.Decimal, drBayiAlis["alisFiyati"] == DBNull.Value ? 0 : drBayiAlis["alisFiyati"]),
-                    Genel.baglanti.SetParameter("@kdvDahil", SqlDbType.Bit,bool.Parse(drBayiAlis["kdvDahil"].ToString())),
+                    Genel.baglanti.SetParameter("@kdvDahil", SqlDbType.Bit,drBayiAlis["kdvDahil"] != DBNull.Value && bool.Parse(drBayiAlis["kdvDahil"].ToString())),
                     Genel.baglanti.SetParameter("@ondalik",SqlDbType.Decimal,drBayiAlis["ondalik"]==DBNull.Value?0:drBayiAlis["ondalik"]),
                     Genel.baglanti.SetParameter("@gecerlilikBaslangic",SqlDbType.SmallDateTime,drBayiAlis["gecerlilikBaslangic"]),
                     Genel.baglanti.SetParameter("@gecerlilikBitis",SqlDbType.SmallDateTime,drBayiAlis["gecerlilikBitis"])

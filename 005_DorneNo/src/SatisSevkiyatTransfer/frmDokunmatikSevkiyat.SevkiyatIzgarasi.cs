@@ -137,9 +137,9 @@ namespace DorneNo.SatisSevkiyatTransfer
                 }
             }
             DateTime sevkTarihi = DateTime.Now.Date;
-            // The conversion runs on a change to any column and uses e.Value as the quantity in
-            // the second unit.
-            if (GlobalDegiskenler.SiparisBirimDonusturme)
+            // The conversion runs when the second-unit quantity changes and uses e.Value as the
+            // quantity in the second unit.
+            if (GlobalDegiskenler.SiparisBirimDonusturme && e.Column.FieldName == "siparisMiktari2Birim")
             {
                 System.Data.DataTable BirimDonustur = new System.Data.DataTable();
                 SolviRo.Genel.baglanti.dtVeriDoldur(BirimDonustur, "SELECT ISNULL(dbo.BIRIMDONUSTUR(urunID, birim2, birim, @siparisMiktari2Birim), 0) FROM frUrun WHERE urunID = @urunID",
@@ -190,7 +190,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                     Brutfiyat = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, "ondalikFiyati"));
                 }
 
-                Decimal kdvOrani = int.Parse(gridSevkiyat.GetRowCellValue(rh, "kdvOrani").ToString());
+                Decimal kdvOrani = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, "kdvOrani"));
                 Decimal kalanMiktar = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, "satisMiktari"));
                 // The old total is read before line 170 overwrites it. The balance update needs it
                 // to remove this row's previous contribution.

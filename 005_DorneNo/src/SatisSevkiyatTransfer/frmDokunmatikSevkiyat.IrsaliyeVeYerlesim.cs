@@ -192,10 +192,10 @@ namespace DorneNo.SatisSevkiyatTransfer
             {
                 // The scale window receives the focused row's document numbers so weighed entries
                 // belong to the same waybill or invoice.
-                GlobalDegiskenler.beldenoTerazi._irsaliyeSeriNo = (gridSevkiyat.GetFocusedRowCellValue("irsaliyeSeriNo")).ToString();
-                GlobalDegiskenler.beldenoTerazi._irsaliyeSiraNo = (gridSevkiyat.GetFocusedRowCellValue("irsaliyeSiraNo")).ToString();
-                GlobalDegiskenler.beldenoTerazi._faturaSeriNo = (gridSevkiyat.GetFocusedRowCellValue("faturaSeriNo")).ToString();
-                GlobalDegiskenler.beldenoTerazi._faturaSiraNo = (gridSevkiyat.GetFocusedRowCellValue("faturaSiraNo")).ToString();
+                GlobalDegiskenler.beldenoTerazi._irsaliyeSeriNo = Convert.ToString(gridSevkiyat.GetFocusedRowCellValue("irsaliyeSeriNo"));
+                GlobalDegiskenler.beldenoTerazi._irsaliyeSiraNo = Convert.ToString(gridSevkiyat.GetFocusedRowCellValue("irsaliyeSiraNo"));
+                GlobalDegiskenler.beldenoTerazi._faturaSeriNo = Convert.ToString(gridSevkiyat.GetFocusedRowCellValue("faturaSeriNo"));
+                GlobalDegiskenler.beldenoTerazi._faturaSiraNo = Convert.ToString(gridSevkiyat.GetFocusedRowCellValue("faturaSiraNo"));
                 GlobalDegiskenler.beldenoTerazi.isShown = true;
                 GlobalDegiskenler.beldenoTerazi.Show();
                 teraziYenile();

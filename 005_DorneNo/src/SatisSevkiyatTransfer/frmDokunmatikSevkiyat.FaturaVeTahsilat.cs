@@ -159,7 +159,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                                         Genel.baglanti.SetParameter("@islemTarihi", SqlDbType.SmallDateTime, trh, 0),
                                         Genel.baglanti.SetParameter("@islemTipi", SqlDbType.VarChar, "Giriş", 0),
                                         Genel.baglanti.SetParameter("@kaynakTipi", SqlDbType.VarChar, "Fatura", 0),
-                                        Genel.baglanti.SetParameter("@kaynakID", SqlDbType.BigInt,  varOlanFaturaID, 0),
+                                        Genel.baglanti.SetParameter("@kaynakID", SqlDbType.BigInt,  GlobalDegiskenler.TransferFirmaID, 0),
                                         Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, view["satisMiktari"], 0),
                                         Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal,view["ondalikFiyati"], 0),
                                         Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, view["toplamTutar"], 0),
@@ -168,7 +168,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                                         Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu, 0),
                                         Genel.baglanti.SetParameter("@olcuBirimiID", SqlDbType.BigInt, birimID, 0),
                                         Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal, 0, 0),
-                                        Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, GlobalDegiskenler.TransferFirmaID, 0)
+                                        Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, faturaID, 0)
                                         });
                                     // A null toplamTutar counts as zero here. The sum drives the
                                     // supplier balance increase below, which is skipped when the

@@ -307,12 +307,12 @@ namespace DorneNo.SatisSevkiyatTransfer
                         string tartiModeli = KioskTezgahSatis.terazi_bul(plu_kodu);
                         if (tartiModeli == "Densi" || tartiModeli == "CAS" || tartiModeli == "")
                         {
-                            // Digits 8-12 hold a weight in grams, e.g. "01250" becomes "01.250",
-                            // and that divided by 1000 gives 0.00125. The same rule is used when
-                            // no scale model is found ("").
+                            // Digits 8-12 hold a weight in grams, e.g. "01250" is 1250 g, and that
+                            // divided by 1000 gives 1.250 kg whatever the machine's culture. The
+                            // same rule is used when no scale model is found ("").
                             string tmp = barkod.Substring(7, 5);
                             tmp = tmp.Insert(2, ".");
-                            decimal decValue = decimal.Parse(tmp);
+                            decimal decValue = decimal.Parse(tmp.Replace(".", ""), System.Globalization.CultureInfo.InvariantCulture);
                             miktar = decValue / 1000;
                         }
                         else if (tartiModeli == "Bizerba")
@@ -324,7 +324,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                             {
                                 string tmp = barkod.Substring(7, 5);
                                 tmp = tmp.Insert(2, ".");
-                                decimal decValue = decimal.Parse(tmp);
+                                decimal decValue = decimal.Parse(tmp.Replace(".", ""), System.Globalization.CultureInfo.InvariantCulture);
                                 miktar = decValue / 1000;
                             }
                             else
@@ -449,7 +449,14 @@ namespace DorneNo.SatisSevkiyatTransfer
                             // The line is copied into the barcode box because barkod_oku reads
                             // only from textEdit2.
                             textEdit2.Text = line;
-                            barkod_oku();
+                            try
+                            {
+                                barkod_oku();
+                            }
+                            catch (Exception ex)
+                            {
+                                MesajKutusu.Goster(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            }
                         }));
                     }
                 }

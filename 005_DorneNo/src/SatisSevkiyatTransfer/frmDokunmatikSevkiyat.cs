@@ -161,14 +161,6 @@ namespace DorneNo.SatisSevkiyatTransfer
                 kdvTutari = Math.Round(kdvTutari, 8, MidpointRounding.ToEven);
                 toplamTutar = Math.Round(toplamTutar, 8, MidpointRounding.ToEven);
 
-                //Bakiyeyi Güncelle
-                if (toplamTutar != 0)
-                    clsBakiye.BorcDonemTutarArttir("Bayi",
-                                                _bayiNo,
-                                                teslimTarihi.Year,
-                                                teslimTarihi.Month.ToString().PadLeft(2, '0'),
-                                                toplamTutar);
-
                 try
                 {//Sevkiyat Secilen bayiye ve urun kaydı var ise günceller
                     DataTable dtSevkiyat = new DataTable();
@@ -207,6 +199,14 @@ namespace DorneNo.SatisSevkiyatTransfer
                 {
                     err.ToString();
                 }
+
+                //Bakiyeyi Güncelle
+                if (toplamTutar != 0)
+                    clsBakiye.BorcDonemTutarArttir("Bayi",
+                                                _bayiNo,
+                                                teslimTarihi.Year,
+                                                teslimTarihi.Month.ToString().PadLeft(2, '0'),
+                                                toplamTutar);
             }
 
             // The update branch sees the same guard: in order mode the lookup above never runs, so
@@ -305,7 +305,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                         "@anaBayiyeKesildi" +
                         ") " +
 
-                        "SELECT MAX(Servis_ID) FROM frSevkiyat",
+                        "SELECT SCOPE_IDENTITY()",
                         Genel.baglanti.SetParameter("@servisTarihi", SqlDbType.VarChar, Fonksiyonlar.gettrh(teslimTarihi)),
                         Genel.baglanti.SetParameter("@servisNo", SqlDbType.BigInt, _servisNo),
                         Genel.baglanti.SetParameter("@dagitimBirimiId", SqlDbType.BigInt, _dagitimBirimiID),

@@ -170,9 +170,9 @@ namespace DorneNo.SatisSevkiyatTransfer
         WHERE        ( dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi))  BETWEEN getdate()-8 AND getdate() ) AND (khKasaTipi = 'Banka') AND (khIslemTuru = 'Gelir') AND (khIslemTipi = 'Kredi Kartı') AND (sevkiyatID IN
                     (SELECT        Servis_ID
                     FROM            frSevkiyat AS frSevkiyat_2
-                    WHERE        (subeKodu = 'MERKEZ') AND ( dbo.KISATARIH(dbo.TARIHDONUSTUR(frSevkiyat_2.servisTarihi)) BETWEEN getdate()-8 AND getdate() ) AND (frSevkiyat_1.servisNo = frSevkiyat_2.servisNo)  AND (frSevkiyat_1.Servis_ID = frSevkiyat_2.Servis_ID) AND (frSevkiyat_1.dagitimBirimiId = dagitimBirimiId)))) AS krediKarti
+                    WHERE        (subeKodu = @subeKodu) AND ( dbo.KISATARIH(dbo.TARIHDONUSTUR(frSevkiyat_2.servisTarihi)) BETWEEN getdate()-8 AND getdate() ) AND (frSevkiyat_1.servisNo = frSevkiyat_2.servisNo)  AND (frSevkiyat_1.Servis_ID = frSevkiyat_2.Servis_ID) AND (frSevkiyat_1.dagitimBirimiId = dagitimBirimiId)))) AS krediKarti
 FROM            frSevkiyat AS frSevkiyat_1
-LEFT JOIN frBakiye on (frBakiye.bTip = 'Bayi') AND (bTipId = frSevkiyat_1.frBayiNo)
+LEFT JOIN (SELECT bTipId, SUM(bPeriod13ToplamBorc) AS bPeriod13ToplamBorc, SUM(bPeriod13ToplamAlacak) AS bPeriod13ToplamAlacak FROM frBakiye WHERE (bTip = 'Bayi') GROUP BY bTipId) AS frBakiye on (frBakiye.bTipId = frSevkiyat_1.frBayiNo)
 WHERE        (dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)) BETWEEN @bslTarih AND @btsTarih)
 GROUP BY frSevkiyat_1.servisTarihi,frSevkiyat_1.frBayiAdi, frSevkiyat_1.frBayiAdi1, frSevkiyat_1.frBayiNo,   frSevkiyat_1.subeKodu, frSevkiyat_1.urunAdi, frSevkiyat_1.urunNO,frSevkiyat_1.Servis_ID
 ,frSevkiyat_1.servisNo,frSevkiyat_1.dagitimBirimiId",

@@ -36,10 +36,14 @@ namespace DorneNo.SubelerArasi
 		private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			// Prints the waybill for the target branch and run of the focused pivot cell. If the
-			// focused cell has no target branch value, fieldValue is null and ToString throws.
+			// focused cell has no target branch value, nothing is printed.
 			Point focusedCell = this.pivotGridControl1.Cells.FocusedCell;
 			PivotCellEventArgs cellInfo = this.pivotGridControl1.Cells.GetCellInfo(focusedCell.X, focusedCell.Y);
 			object fieldValue = cellInfo.GetFieldValue(this.fieldservisSubeKodu);
+			if (fieldValue == null)
+			{
+				return;
+			}
 			object fieldValue2 = cellInfo.GetFieldValue(this.fieldservisNo);
 			FaturaGoster.SubeTransferYazdir(Convert.ToDateTime(this.barEditItem1.EditValue), fieldValue.ToString(), (long)Convert.ToInt32(fieldValue2), false, false, false);
 		}
@@ -182,7 +186,7 @@ namespace DorneNo.SubelerArasi
 						Genel.baglanti.Kaydet("INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefID)", new SqlParameter[]
 						{
 							Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, servisNo, 0),
-							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urunMalzeme, 0),
+							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
 							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0),
 							Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, 0, 0),
 							Genel.baglanti.SetParameter("@kabulOnay", SqlDbType.Bit, GlobalDegiskenler.SubeTransferOtomatikOnay, 0),
@@ -244,7 +248,7 @@ namespace DorneNo.SubelerArasi
 						Genel.baglanti.Kaydet("INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, hedefSube, kaynakDepo, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @hedefSube, @kaynakDepo, @hedefDepo, @kaynakKullanici, @hedefID)", new SqlParameter[]
 						{
 							Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, 0, 0),
-							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urunMalzeme, 0),
+							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
 							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0),
 							Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, 0, 0),
 							Genel.baglanti.SetParameter("@kabulOnay", SqlDbType.Bit, true, 0),

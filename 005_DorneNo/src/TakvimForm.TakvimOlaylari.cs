@@ -14,9 +14,10 @@ namespace DorneNo {
                 System.Data.DataTable dt = new System.Data.DataTable();
                 SolviRo.Genel.baglanti.dtVeriDoldur(dt, "SELECT " +
                                                 "frCek.ID, " +
-                                                "ISNULL(frSubeTransfer.kaynakSube, '') AS kaynakSube, " +
-                                                "ISNULL(frSubeTransfer.hedefSube, '') AS hedefKullanici, " +
-                                                "ISNULL(frSubeTransfer.hedefSube, '') AS hedefSube, " +
+                                                "'' AS kaynakSube, " +
+                                                "'' AS hedefKullanici, " +
+                                                "'' AS hedefSube, " +
+                                                "ISNULL(frBayiFirinFabrika.unvan, '') AS unvan, " +
                                                 "ISNULL((CASE WHEN kendiCekimiz = 'X' THEN frCek.ciroID ELSE frCek.bayiID END), 0) AS bayiID, " +
                                                 "dbo.KISATARIH(ISNULL(frCek.kayitTarihi, frCek.vadeTarihi)) AS kayitTarihi, " +
                                                 "ISNULL(frCek.bankaAdi, '') AS bankaAdi, " +
@@ -30,7 +31,7 @@ namespace DorneNo {
                                                 "ISNULL(frCek.tutar, 0) AS tutar " +
                                                 "FROM frCek " +
                                                 "LEFT JOIN frBayiFirinFabrika ON frBayiFirinFabrika.ID = (CASE WHEN kendiCekimiz = 'X' THEN frCek.ciroID ELSE frCek.bayiID END) " +
-                                                "WHERE frSubeTransfer.ID = @ID",
+                                                "WHERE frCek.ID = @ID",
                                                 new System.Data.SqlClient.SqlParameter[] {
                                                     SolviRo.Genel.baglanti.SetParameter("@ID", System.Data.SqlDbType.BigInt, ID, 0)
                                                 }, false);
@@ -130,7 +131,10 @@ namespace DorneNo {
         private void schedulerStorage1_AppointmentsDeleted(object sender, DevExpress.XtraScheduler.PersistentObjectsEventArgs e) {
             // Deleting needs delete permission here, and write permission again when the save
             // checks.
-            if (!Yetkilendirme.YetkiSor(0, YetkiTipi.Silme)) return;
+            if (!Yetkilendirme.YetkiSor(0, YetkiTipi.Silme)) {
+                foreach (System.Data.DataRow silinen in takvimDataSet1.frTakvim.Select(null, null, System.Data.DataViewRowState.Deleted)) silinen.RejectChanges();
+                return;
+            }
             schedulerStorage1_AppointmentsChanged(null, null);
         }
 

@@ -466,9 +466,10 @@ namespace DorneNo
                       LEFT JOIN frSabitler ON frSabitler.sabitID = frPersonel.maasTipiID 
                   WHERE 
                     frPersonel.subeKodu = @subeKodu AND
-                    (frPersonel.istenCikisTarihi = CONVERT(DATETIME, '1975-1-1') OR frPersonel.istenCikisTarihi = CONVERT(DATETIME, '1975-1-1'))",
+                    (frPersonel.istenCikisTarihi IS NULL OR frPersonel.istenCikisTarihi = CONVERT(DATETIME, '1975-1-1') OR dbo.KISATARIH(frPersonel.istenCikisTarihi) > @tarih)",
                 new SqlParameter[] {
-                    Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)
+                    Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, raporTarihi)
                 }, false);
 
             foreach (DataRow dr2 in dt.Rows)

@@ -24,6 +24,8 @@ namespace DorneNo
 {
     public partial class TakvimForm : DevExpress.XtraEditors.XtraForm
     {
+        private int kritikOptimalSurum;
+
         [DebuggerNonUserCode]
         void kritikOptimal()
         {
@@ -32,16 +34,18 @@ namespace DorneNo
             // thread.
             new Thread(delegate()
             {
+                int surum = 0;
                 try
                 {
                     DateTime d = DateTime.Now;
                     // Clearing happens on the UI thread before any new row is added, so one
                     // refresh starts from empty tables. Rows from an earlier run that is still
-                    // going can still be added after this.
+                    // going are dropped after this.
                     this.Invoke(new MethodInvoker(delegate
                     {
                         marqueeProgressBarControl1.Properties.Stopped = false;                        
                         d = dateNavigator1.SelectionEnd.Date;
+                        surum = ++kritikOptimalSurum;
                         takvimDataSet1.Tables["cari"].Rows.Clear();
                         takvimDataSet1.Tables["stok"].Rows.Clear();
                         takvimDataSet1.Tables["urun"].Rows.Clear();                        
@@ -89,7 +93,8 @@ namespace DorneNo
                                 // grid owned by the UI thread.
                                 this.Invoke(new MethodInvoker(delegate
                                 {
-                                    takvimDataSet1.Tables["cari"].Rows.Add(dr);
+                                    if (surum == kritikOptimalSurum)
+                                        takvimDataSet1.Tables["cari"].Rows.Add(dr);
                                 }));
                             }
                         }
@@ -146,7 +151,8 @@ namespace DorneNo
                                 dr2["kolevel"] = kolevel;
                                 this.Invoke(new MethodInvoker(delegate
                                 {
-                                    takvimDataSet1.Tables[tbl].Rows.Add(dr2);
+                                    if (surum == kritikOptimalSurum)
+                                        takvimDataSet1.Tables[tbl].Rows.Add(dr2);
                                 }));
                             }
                         }

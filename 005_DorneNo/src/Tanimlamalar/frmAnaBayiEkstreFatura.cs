@@ -2,6 +2,7 @@ using SolviRo;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
@@ -205,11 +206,12 @@ namespace DorneNo.Tanimlamalar
 
                     toplamKDVdurum += (kdvlitoplamtutar);
 
-                    // VAT is split by rate only for 1, 8 and 18. VAT at any other rate is left out
-                    // of the invoice total on line 208.
+                    // VAT is split by rate for 1, 8 and 18. VAT at any other rate is gathered with
+                    // the first bucket, so it is still part of the invoice total on line 208.
                     if (kdvOran == 1) toplamKDVli += kdvtoplam;
                     else if (kdvOran == 8) toplamKDVli8 += kdvtoplam;
                     else if (kdvOran == 18) toplamKDVli18 += kdvtoplam;
+                    else toplamKDVli += kdvtoplam;
                 }
 
                 DataRow dr = tmpTable.NewRow();
@@ -800,13 +802,13 @@ namespace DorneNo.Tanimlamalar
             qString.Append("  select * from frMalzemeHareket where kaynakID <> " + _BayiKodu.ToString() + " AND kaynakID IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = " + _BayiKodu.ToString() + ") and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
             {
-                // The date bounds are built as year-month-day text without padding, and they are
-                // added only when a date is set.
-                qString.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                // The date bounds are built as yyyyMMdd text, the upper bound being the day after
+                // the end date, and they are added only when a date is set.
+                qString.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
             if (barBitis.EditValue != null)
             {
-                qString.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                qString.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
             query = qString.ToString();
 
@@ -858,11 +860,11 @@ namespace DorneNo.Tanimlamalar
             qString.Append("  select * from frMalzemeHareket where kaynakID=" + Int64.Parse(_BayiKodu.ToString()) + " and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
             {
-                qString.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                qString.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
             if (barBitis.EditValue != null)
             {
-                qString.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                qString.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
             query = qString.ToString();
 
@@ -1030,6 +1032,7 @@ namespace DorneNo.Tanimlamalar
         {
             object obj1 = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
             object obj2 = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
+            if (obj1 == null || obj2 == null) return;
             _BayiKodu = long.Parse(obj1.ToString());
             _BayiAdi = obj2.ToString();
             raporla();

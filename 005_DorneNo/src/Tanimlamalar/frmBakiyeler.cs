@@ -179,7 +179,10 @@ namespace DorneNo.Tanimlamalar
         {
             // Changing the unit refills the typed dataset for that unit. The SQL branch trims the
             // selected value before comparing it with dagitimBirimi.
-            frBakiyeTableAdapter.FillForBakiyeByDagitimBirimi(fKMBakiyeDS.frBakiye, _bTip, Genel.SubeKodu, GlobalDegiskenler.logindatetime.Value.Year, barEditItem1.EditValue.ToString());
+            if (barEditItem1.EditValue != null)
+                frBakiyeTableAdapter.FillForBakiyeByDagitimBirimi(fKMBakiyeDS.frBakiye, _bTip, Genel.SubeKodu, GlobalDegiskenler.logindatetime.Value.Year, barEditItem1.EditValue.ToString());
+            else
+                frBakiyeTableAdapter.FillForBakiye(fKMBakiyeDS.frBakiye, _bTip, Genel.SubeKodu, GlobalDegiskenler.logindatetime.Value.Year);
 
             if (this.Text == "Bayi Borç Alacak Raporu")
             {
@@ -193,7 +196,7 @@ namespace DorneNo.Tanimlamalar
 "frBayiFirinFabrika.unvan AS bTipText, frBakiye.bUser, frBakiye.subeKodu " +
 "FROM         [" + Genel.baglanti.AktifVeriTabani + "].dbo.frBakiye LEFT OUTER JOIN " +
 "[" + Genel.baglanti.AktifVeriTabani + "].dbo.frBayiFirinFabrika ON frBayiFirinFabrika.ID = frBakiye.bTipId " +
-"WHERE   dagitimBirimi = '" + SqlTemizle(barEditItem1.EditValue.ToString().Trim()) + "'  and   (frBakiye.bTip = '" + SqlTemizle(_bTip) + "') AND (frBakiye.subeKodu = '" + SqlTemizle(Convert.ToString(Genel.SubeKodu)) + "') AND (frBakiye.bIslemYili = " + GlobalDegiskenler.logindatetime.Value.Year.ToString() + ") " + (Convert.ToBoolean(barEditItem2.EditValue) ? " and frBayiFirinFabrika.anaBayiID=0" : "") + "", Genel.baglanti.con);
+"WHERE   " + (barEditItem1.EditValue != null ? "dagitimBirimi = '" + SqlTemizle(barEditItem1.EditValue.ToString().Trim()) + "'  and   " : "") + "(frBakiye.bTip = '" + SqlTemizle(_bTip) + "') AND (frBakiye.subeKodu = '" + SqlTemizle(Convert.ToString(Genel.SubeKodu)) + "') AND (frBakiye.bIslemYili = " + GlobalDegiskenler.logindatetime.Value.Year.ToString() + ") " + (Convert.ToBoolean(barEditItem2.EditValue) ? " and frBayiFirinFabrika.anaBayiID=0" : "") + "", Genel.baglanti.con);
             }
             else
             {
@@ -243,8 +246,8 @@ namespace DorneNo.Tanimlamalar
         }
 
         /// <summary>
-        /// Toggling the main-dealer check reruns the query without the distribution-unit condition,
-        /// so any unit chosen earlier no longer narrows the grid.
+        /// Toggling the main-dealer check reruns the query, keeping the distribution-unit condition
+        /// when a unit has been chosen, so the grid stays narrowed to that unit.
         /// </summary>
         private void barEditItem2_EditValueChanged(object sender, EventArgs e)
         {
@@ -260,7 +263,7 @@ namespace DorneNo.Tanimlamalar
 "frBayiFirinFabrika.unvan AS bTipText, frBakiye.bUser, frBakiye.subeKodu " +
 "FROM         [" + Genel.baglanti.AktifVeriTabani + "].dbo.frBakiye LEFT OUTER JOIN " +
 "[" + Genel.baglanti.AktifVeriTabani + "].dbo.frBayiFirinFabrika ON frBayiFirinFabrika.ID = frBakiye.bTipId " +
-"WHERE        (frBakiye.bTip = '" + SqlTemizle(_bTip) + "') AND (frBakiye.subeKodu = '" + SqlTemizle(Convert.ToString(Genel.SubeKodu)) + "') AND (frBakiye.bIslemYili = " + GlobalDegiskenler.logindatetime.Value.Year.ToString() + ") " + (Convert.ToBoolean(barEditItem2.EditValue) ? " and frBayiFirinFabrika.anaBayiID=0" : "") + "", Genel.baglanti.con);
+"WHERE        " + (barEditItem1.EditValue != null ? "dagitimBirimi = '" + SqlTemizle(barEditItem1.EditValue.ToString().Trim()) + "'  and   " : "") + "(frBakiye.bTip = '" + SqlTemizle(_bTip) + "') AND (frBakiye.subeKodu = '" + SqlTemizle(Convert.ToString(Genel.SubeKodu)) + "') AND (frBakiye.bIslemYili = " + GlobalDegiskenler.logindatetime.Value.Year.ToString() + ") " + (Convert.ToBoolean(barEditItem2.EditValue) ? " and frBayiFirinFabrika.anaBayiID=0" : "") + "", Genel.baglanti.con);
             }
             else
             {

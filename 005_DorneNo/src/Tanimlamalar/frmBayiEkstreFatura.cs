@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -304,11 +305,12 @@ namespace DorneNo.Tanimlamalar
 
                     ToplamFaturaTutari = ToplamFaturaTutari + kdsizFiyat;
 
-                    // VAT is added to the invoice total only at rates of exactly 1, 8 or 18. VAT
-                    // at any other rate is not added.
+                    // VAT at rates of exactly 1, 8 or 18 is kept per rate. VAT at any other rate
+                    // is added straight to the invoice total.
                     if (kdvOrani == 1) toplamTutariKdv1 = toplamTutariKdv1 + oran;
                     else if (kdvOrani == 8) toplamTutariKdv2 = toplamTutariKdv2 + oran;
                     else if (kdvOrani == 18) toplamTutariKdv3 = toplamTutariKdv3 + oran;
+                    else ToplamFaturaTutari = ToplamFaturaTutari + oran;
                 }
 
                 DataRow _dr = tmpTable.NewRow();
@@ -1118,16 +1120,17 @@ namespace DorneNo.Tanimlamalar
             var tBuilder = new StringBuilder();
             tBuilder.Append("  select * from frMalzemeHareket where kaynakID <> " + _BayiKodu.ToString() + " AND kaynakID IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = " + _BayiKodu.ToString() + ") and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
 
-            // The date limits are written into the SQL as year-month-day text. A limit whose
-            // editor is empty is left off.
+            // The date limits are written into the SQL as yyyyMMdd text, the upper one being the
+            // day after the end date. A limit whose editor is empty is left off.
             if (barBaslangic.EditValue != null)
             {
-                tBuilder.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                tBuilder.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                tBuilder.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                DateTime bitisSonrakiGun = DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1);
+                tBuilder.Append(" AND islemTarihi <'" + bitisSonrakiGun.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             query = tBuilder.ToString();
@@ -1187,12 +1190,13 @@ namespace DorneNo.Tanimlamalar
 
             if (barBaslangic.EditValue != null)
             {
-                tBuilder.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                tBuilder.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                tBuilder.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                DateTime bitisSonrakiGun = DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1);
+                tBuilder.Append(" AND islemTarihi <'" + bitisSonrakiGun.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             query = tBuilder.ToString();
@@ -1383,6 +1387,7 @@ namespace DorneNo.Tanimlamalar
         {
             object theID = ((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("ID");
             object bayiAdi = ((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("firinBayi");
+            if (theID == null || bayiAdi == null) return;
             // Choosing a dealer from the lookup replaces the code and name used by every query,
             // then rebuilds the report.
             _BayiKodu = long.Parse(theID.ToString());

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.Linq;
 using System.Text;
@@ -466,12 +467,12 @@ namespace DorneNo.Tanimlamalar
             string strZ = "";
             StringBuilder sbl = new StringBuilder();
             sbl.Append("  select * from frMalzemeHareket where kaynakID IN (SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @bayiAdi) and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
-            // The start bound is written as a year-month-day literal without zero padding, for
-            // example 2024-3-5. Unlike the other readers, this compares islemTarihi directly.
+            // The bounds are written as yyyyMMdd literals, for example 20240305, the upper one
+            // being the day after the end date, so whole days are compared as the other readers do.
             if (barBaslangic.EditValue != null)
-                sbl.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                sbl.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             if (barBitis.EditValue != null)
-                sbl.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                sbl.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             strZ = sbl.ToString();
             SqlParameter[] prm = new SqlParameter[1] {
                 Genel.baglanti.SetParameter("@bayiAdi", SqlDbType.NVarChar,_BayiAdi)};
@@ -571,7 +572,7 @@ namespace DorneNo.Tanimlamalar
             {
                 this.fKMBayiHareketler.dtCariEkstresiSube.AdddtCariEkstresiSubeRow("0", _BayiAdi.ToString(), DateTime.Parse(tmpTable.Rows[i]["tarih"].ToString()), tmpTable.Rows[i]["aciklama"].ToString(), tmpTable.Rows[i]["aciklama2"].ToString(), "",tmpTable.Rows[i]["dagitimBirimi"].ToString(), decimal.Parse(tmpTable.Rows[i]["fiyati"].ToString()), decimal.Parse(tmpTable.Rows[i]["verilenMiktar"].ToString()), decimal.Parse(tmpTable.Rows[i]["tutar"].ToString()), decimal.Parse(tmpTable.Rows[i]["tahsilat"].ToString()), decimal.Zero, tmpTable.Rows[i]["altBayiKodu"].ToString(), tmpTable.Rows[i]["altBayiAdi"].ToString(), decimal.Parse(tmpTable.Rows[i]["alinanMiktar"].ToString()),"",Convert.ToInt64(Fonksiyonlar.DBValue(tmpTable.Rows[i]["urunKodu"], 0)),tmpTable.Rows[i]["subeKodu"].ToString());
             }
-            var tbl = this.fKMBayiHareketler.dtCariEkstresi;
+            var tbl = this.fKMBayiHareketler.dtCariEkstresiSube;
             // Rows are ordered by date only. OrderBy is a stable sort, so rows sharing a date keep
             // the order in which the readers appended them.
             var sortedDT = tbl.AsEnumerable().OrderBy(dene => dene.Field<DateTime>("tarih"));
@@ -581,15 +582,16 @@ namespace DorneNo.Tanimlamalar
             if (dtView.Count > 0)
             {
                 DataTable tblSorted = sortedDT.CopyToDataTable<DataRow>();
-                this.fKMBayiHareketler.dtCariEkstresi.Clear();
+                this.fKMBayiHareketler.dtCariEkstresiSube.Clear();
+                _sonBakiye = 0;
                 for (int i = 0; i < tblSorted.Rows.Count; i++)
                 {
                     // The balance must be advanced before the row is added so that the row carries
                     // the balance including itself.
                     bakiyeHesapla(decimal.Parse(tblSorted.Rows[i]["tahsilat"].ToString()), decimal.Parse(tblSorted.Rows[i]["tutar"].ToString()));
-                    this.fKMBayiHareketler.dtCariEkstresiSube.AdddtCariEkstresiSubeRow("0", _BayiAdi.ToString(), DateTime.Parse(tblSorted.Rows[i]["tarih"].ToString()), tblSorted.Rows[i]["aciklama"].ToString(), tblSorted.Rows[i]["aciklama2"].ToString(),tmpTable.Rows[i]["FaturaNo"].ToString() , tblSorted.Rows[i]["dagitimBirimi"].ToString(), decimal.Parse(tblSorted.Rows[i]["fiyati"].ToString()), decimal.Parse(tblSorted.Rows[i]["verilenMiktar"].ToString()), Convert.ToDecimal(Fonksiyonlar.Yuvarla(decimal.Parse(tblSorted.Rows[i]["tutar"].ToString()),2)), Convert.ToDecimal(Fonksiyonlar.Yuvarla(decimal.Parse(tblSorted.Rows[i]["tahsilat"].ToString()),2)), Convert.ToDecimal(Fonksiyonlar.Yuvarla(_sonBakiye,2)), tblSorted.Rows[i]["altBayiKodu"].ToString(), tblSorted.Rows[i]["altBayiAdi"].ToString(), decimal.Parse(tblSorted.Rows[i]["alinanMiktar"].ToString()),"",Convert.ToInt64(tblSorted.Rows[i]["urunKodu"]),tmpTable.Rows[i]["subeKodu"].ToString());
+                    this.fKMBayiHareketler.dtCariEkstresiSube.AdddtCariEkstresiSubeRow("0", _BayiAdi.ToString(), DateTime.Parse(tblSorted.Rows[i]["tarih"].ToString()), tblSorted.Rows[i]["aciklama"].ToString(), tblSorted.Rows[i]["aciklama2"].ToString(),"" , tblSorted.Rows[i]["dagitimBirimi"].ToString(), decimal.Parse(tblSorted.Rows[i]["fiyati"].ToString()), decimal.Parse(tblSorted.Rows[i]["verilenMiktar"].ToString()), Convert.ToDecimal(Fonksiyonlar.Yuvarla(decimal.Parse(tblSorted.Rows[i]["tutar"].ToString()),2)), Convert.ToDecimal(Fonksiyonlar.Yuvarla(decimal.Parse(tblSorted.Rows[i]["tahsilat"].ToString()),2)), Convert.ToDecimal(Fonksiyonlar.Yuvarla(_sonBakiye,2)), tblSorted.Rows[i]["altBayiKodu"].ToString(), tblSorted.Rows[i]["altBayiAdi"].ToString(), decimal.Parse(tblSorted.Rows[i]["alinanMiktar"].ToString()),"",Convert.ToInt64(tblSorted.Rows[i]["urunKodu"]),tblSorted.Rows[i]["subeKodu"].ToString());
                 }
-                dtCariEkstresiBindingSource.DataSource = this.fKMBayiHareketler.dtCariEkstresi;
+                dtCariEkstresiBindingSource.DataSource = this.fKMBayiHareketler.dtCariEkstresiSube;
 
             }
             dtView.Sort = "tarih ASC";
@@ -793,6 +795,7 @@ namespace DorneNo.Tanimlamalar
             // The lookup's value and display member are both firinBayi, so the dealer name, not
             // the ID, drives every query.
             object ozellik = lookUpEdit.GetColumnValue("firinBayi"); 
+            if (ozellik == null) return;
             _BayiAdi = ozellik.ToString();  
             raporla(); 
         }
@@ -916,10 +919,11 @@ namespace DorneNo.Tanimlamalar
                     return;
 
                 PrintDialog pd = new PrintDialog();
-                if (pd.ShowDialog() == DialogResult.OK)
+                if (pd.ShowDialog() != DialogResult.OK)
                 {
-                    yazici = pd.PrinterSettings.PrinterName;
+                    return;
                 }
+                yazici = pd.PrinterSettings.PrinterName;
 
                 DataTable dt = new DataTable();
                 // DISTINCT and GROUP BY both collapse repeated service entries, so each dealer

@@ -67,6 +67,8 @@ namespace DorneNo.Tanimlamalar
             gridCariEkstre.SaveLayoutToRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + @"_FirinFabrikaEkstre_" + _firinFabrikaTip + "_orj", DevExpress.Utils.OptionsLayoutBase.FullLayout);
             gridCariEkstre.RestoreLayoutFromRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + @"_FirinFabrikaEkstre_" + _firinFabrikaTip, DevExpress.Utils.OptionsLayoutBase.FullLayout);
             frBayiFirinFabrikaTableAdapter.FillByBayiCinsi(fKMBayiMasterDataSet.frBayiFirinFabrika, _firinFabrikaCinsi, Genel.SubeKodu);
+            DataRow[] seciliBayi = fKMBayiMasterDataSet.frBayiFirinFabrika.Select("ID = " + _firinFabrikaKodu.ToString());
+            if (seciliBayi.Length > 0) bankaKodu = seciliBayi[0]["unvan"].ToString();
             // These handlers are attached only after the lookup list is filled, so that loading
             // does not start a report. Both date editors share one handler, so changing either
             // date rebuilds the statement.
@@ -752,15 +754,21 @@ namespace DorneNo.Tanimlamalar
             DataRow rowHakedis = null;
             for (int i = 0; i < dtHakedis.Rows.Count; i++)
             {
-                // These columns, such as PersonelAdiSoyadi and HakedisTutari, are not created in
-                // tmpTable by gridDoldur.
+                // The earning is written to the columns that gridDoldur creates in tmpTable.
                 rowHakedis = tmpTable.NewRow();
-                rowHakedis["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                rowHakedis["IslemTarihi"] = dtHakedis.Rows[i]["hkIlkTarih"].ToString();
-                rowHakedis["HakedisTutari"] = dtHakedis.Rows[i]["hkHakedis"].ToString();
-                rowHakedis["OdemeTutari"] = 0;
-                rowHakedis["Aciklama"] = " Hakediş Tutarı";
-                rowHakedis["HesaplamaTarihiBitis"] = dtHakedis.Rows[i]["hkSonTarih"].ToString();
+                rowHakedis["altBayiAdi"] = _firinFabrikaAdi;
+                rowHakedis["bayiKodu"] = _firinFabrikaKodu.ToString();
+                rowHakedis["bayiAdi"] = _firinFabrikaAdi;
+                rowHakedis["tarih"] = dtHakedis.Rows[i]["hkIlkTarih"].ToString();
+                rowHakedis["tahsilat"] = dtHakedis.Rows[i]["hkHakedis"].ToString();
+                rowHakedis["tutar"] = 0;
+                rowHakedis["aciklama"] = " Hakediş Tutarı";
+                rowHakedis["aciklama2"] = dtHakedis.Rows[i]["hkSonTarih"].ToString();
+                rowHakedis["urunKodu"] = 0;
+                rowHakedis["fiyati"] = 0;
+                rowHakedis["verilenMiktar"] = 0;
+                rowHakedis["alinanMiktar"] = 0;
+                rowHakedis["kaynakTipi"] = "";
                 tmpTable.Rows.Add(rowHakedis);
             }
             dtHakedis = null;
@@ -1120,8 +1128,9 @@ namespace DorneNo.Tanimlamalar
             object ID = ((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("ID");
             object bayiAdi = ((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("firinBayi");
             object unvan = ((DevExpress.XtraEditors.LookUpEdit)sender).GetColumnValue("unvan");
-            // This throws if the lookup is cleared and ID is null. The code, name and bank key all
+            // Nothing changes if the lookup is cleared and ID is null. The code, name and bank key all
             // change together before the report is rebuilt.
+            if (ID == null) return;
             _firinFabrikaKodu = Int64.Parse(ID.ToString());
             _firinFabrikaAdi = bayiAdi.ToString();
             bankaKodu = unvan.ToString();

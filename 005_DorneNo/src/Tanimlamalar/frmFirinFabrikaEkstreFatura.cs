@@ -286,7 +286,7 @@ namespace DorneNo.Tanimlamalar
    tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE
     (durum = 'ÖDENDİ' OR durum = 'CİRO') AND
     ciroID=" + _firinFabrikaKodu.ToString() +
-    @" AND dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2",
+    @" AND dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2",
         new SqlParameter[]
     { 
                             Genel.baglanti.SetParameter("@tarih1",SqlDbType.DateTime,barbslTarih.EditValue),
@@ -791,12 +791,19 @@ AND") + @"
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {
                 dRow = tmpTable.NewRow();
-                dRow["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                dRow["IslemTarihi"] = dtOku.Rows[i]["hkIlkTarih"].ToString();
-                dRow["HakedisTutari"] = dtOku.Rows[i]["hkHakedis"].ToString();
-                dRow["OdemeTutari"] = 0;
-                dRow["Aciklama"] = " Hakediş Tutarı";
-                dRow["HesaplamaTarihiBitis"] = dtOku.Rows[i]["hkSonTarih"].ToString();
+                dRow["altBayiAdi"] = _firinFabrikaAdi;
+                dRow["bayiKodu"] = _firinFabrikaKodu.ToString();
+                dRow["bayiAdi"] = _firinFabrikaAdi;
+                dRow["tarih"] = dtOku.Rows[i]["hkIlkTarih"].ToString();
+                dRow["tahsilat"] = decimal.Parse(dtOku.Rows[i]["hkHakedis"].ToString());
+                dRow["tutar"] = 0;
+                dRow["aciklama"] = " Hakediş Tutarı";
+                dRow["aciklama2"] = dtOku.Rows[i]["hkSonTarih"].ToString();
+                dRow["urunKodu"] = 0;
+                dRow["fiyati"] = 0;
+                dRow["verilenMiktar"] = 0;
+                dRow["alinanMiktar"] = 0;
+                dRow["kaynakTipi"] = "";
                 tmpTable.Rows.Add(dRow);
 
             }

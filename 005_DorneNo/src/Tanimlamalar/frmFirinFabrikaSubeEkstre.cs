@@ -82,6 +82,12 @@ namespace DorneNo.Tanimlamalar
             // The date and firm handlers are attached only after the lookup list is filled, so
             // filling does not start a report.
             frBayiFirinFabrikaTableAdapter.FillByBayiCinsi(fKMBayiMasterDataSet.frBayiFirinFabrika, _firinFabrikaCinsi,Genel.SubeKodu);
+            if (_firinFabrikaKodu != 0 && bankaKodu == "")
+            {
+                DataRow[] secili = fKMBayiMasterDataSet.frBayiFirinFabrika.Select("ID=" + _firinFabrikaKodu.ToString());
+                if (secili.Length > 0)
+                    bankaKodu = secili[0]["unvan"].ToString();
+            }
             barbslTarih.EditValueChanged += new EventHandler(barbslTarih_EditValueChanged);
             barBtsTarih.EditValueChanged += new EventHandler(barbslTarih_EditValueChanged);
             barBayiKodu.EditValueChanged += new EventHandler(barBayiKodu_EditValueChanged);
@@ -765,12 +771,19 @@ namespace DorneNo.Tanimlamalar
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dr = tmpTable.NewRow();
-                dr["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                dr["IslemTarihi"] = dt.Rows[i]["hkIlkTarih"].ToString();
-                dr["HakedisTutari"] = dt.Rows[i]["hkHakedis"].ToString();
-                dr["OdemeTutari"] = 0;
-                dr["Aciklama"] = " Hakediş Tutarı";
-                dr["HesaplamaTarihiBitis"] = dt.Rows[i]["hkSonTarih"].ToString();
+                dr["altBayiAdi"] = _firinFabrikaAdi;
+                dr["bayiKodu"] = _firinFabrikaKodu.ToString();
+                dr["bayiAdi"] = _firinFabrikaAdi;
+                dr["tarih"] = dt.Rows[i]["hkIlkTarih"].ToString();
+                dr["tahsilat"] = decimal.Parse(dt.Rows[i]["hkHakedis"].ToString());
+                dr["tutar"] = 0;
+                dr["aciklama"] = " Hakediş Tutarı";
+                dr["aciklama2"] = dt.Rows[i]["hkSonTarih"].ToString();
+                dr["urunKodu"] = 0;
+                dr["fiyati"] = 0;
+                dr["verilenMiktar"] = 0;
+                dr["alinanMiktar"] = 0;
+                dr["kaynakTipi"] = "";
                 tmpTable.Rows.Add(dr);
             }
             dt = null;

@@ -371,7 +371,7 @@ namespace DorneNo.Tanimlamalar
                                     "WHERE " +
                                     "   (durum = 'ÖDENDİ' OR durum = 'CİRO') AND " +
                                     "   ciroID=" + _firinFabrikaKodu.ToString() + " AND " +
-                                    "   dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2", new SqlParameter[]
+                                    "   dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2", new SqlParameter[]
                                            {
                                                Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue, 0),
                                                Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue, 0)
@@ -929,12 +929,19 @@ namespace DorneNo.Tanimlamalar
             for (int i = 0; i < tmpTable1.Rows.Count; i++)
             {
                 dr = tmpTable.NewRow();
-                dr["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                    dr["IslemTarihi"] = tmpTable1.Rows[i]["hkIlkTarih"].ToString();
-                    dr["HakedisTutari"] = tmpTable1.Rows[i]["hkHakedis"].ToString();
-                    dr["OdemeTutari"] = 0;
-                    dr["Aciklama"] = " Hakediş Tutarı";
-                    dr["HesaplamaTarihiBitis"] = tmpTable1.Rows[i]["hkSonTarih"].ToString();
+                dr["altBayiAdi"] = _firinFabrikaAdi;
+                    dr["bayiKodu"] = _firinFabrikaKodu.ToString();
+                    dr["bayiAdi"] = _firinFabrikaAdi;
+                    dr["tarih"] = tmpTable1.Rows[i]["hkIlkTarih"].ToString();
+                    dr["tahsilat"] = tmpTable1.Rows[i]["hkHakedis"].ToString();
+                    dr["tutar"] = 0;
+                    dr["aciklama"] = " Hakediş Tutarı";
+                    dr["aciklama2"] = tmpTable1.Rows[i]["hkSonTarih"].ToString();
+                    dr["urunKodu"] = 0;
+                    dr["fiyati"] = 0;
+                    dr["verilenMiktar"] = 0;
+                    dr["alinanMiktar"] = 0;
+                    dr["kaynakTipi"] = "";
                     tmpTable.Rows.Add(dr);
               
             }
@@ -1014,17 +1021,19 @@ namespace DorneNo.Tanimlamalar
                 "dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (kaynakSube = @sube) ");
                 if (barbslTarih.EditValue != null)
                 {
-                    sorgu.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                    sorgu.Append(" AND kaynakTarih >=@tarih1");
                 }
                 if (barBtsTarih.EditValue != null)
                 {
-                    sorgu.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                    sorgu.Append(" AND kaynakTarih <@tarih2");
                 }
 
                 sqlSorgu = sorgu.ToString();
                 tmpTable1 = Genel.baglanti.dtVeriGoster(sqlSorgu, new SqlParameter[]
                     {
-                        Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu, 0)
+                        Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu, 0),
+                        Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue, 0),
+                        Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue, 0)
                     });
                 DataRow dr = null;
                 for (int i = 0; i < tmpTable1.Rows.Count; i++)
@@ -1055,17 +1064,19 @@ namespace DorneNo.Tanimlamalar
            "dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (hedefSube = @sube) ");
                 if (barbslTarih.EditValue != null)
                 {
-                    sorgu.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                    sorgu.Append(" AND kaynakTarih >=@tarih1");
                 }
                 if (barBtsTarih.EditValue != null)
                 {
-                    sorgu.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                    sorgu.Append(" AND kaynakTarih <@tarih2");
                 }
 
                 sqlSorgu = sorgu.ToString();
                 tmpTable1 = Genel.baglanti.dtVeriGoster(sqlSorgu, new SqlParameter[]
                     {
-                        Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu, 0)
+                        Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu, 0),
+                        Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue, 0),
+                        Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue, 0)
                     });
                 for (int i = 0; i < tmpTable1.Rows.Count; i++)
                 {

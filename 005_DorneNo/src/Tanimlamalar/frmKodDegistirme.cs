@@ -185,8 +185,11 @@ namespace DorneNo.Tanimlamalar
         {
             // The rename runs on a separate thread so the marquee bar keeps moving while the long
             // multi-table updates run.
+            if (buttonEdit1.EditValue == null) return;
             t = new Thread(new ThreadStart(()=>
             {
+                bool iptal = false;
+                string hata = null;
                 try
                 {
                     string YeniKod = "";
@@ -322,7 +325,8 @@ namespace DorneNo.Tanimlamalar
                             break;
                     }
                 }
-                catch (ThreadAbortException) { }
+                catch (ThreadAbortException) { Thread.ResetAbort(); iptal = true; }
+                catch (Exception ex) { hata = ex.Message; }
                 
                 try
                 {
@@ -346,14 +350,14 @@ namespace DorneNo.Tanimlamalar
                 }
                 // After the form closes, Invoke would throw, so the thread stops here without
                 // touching the controls.
-                if (IsDisposed) return;
+                if (IsDisposed || iptal) return;
                 this.Invoke(new MethodInvoker(() =>
                 {
                     marqueeProgressBarControl1.Properties.Stopped = true;
                     buttonEdit1.Enabled = true;
                     simpleButton1.Enabled = true;
                     simpleButton2.Enabled = true;
-                    MesajKutusu.Goster("İşlem tamamlandı.");
+                    MesajKutusu.Goster(hata ?? "İşlem tamamlandı.");
                 }));
 
             }));

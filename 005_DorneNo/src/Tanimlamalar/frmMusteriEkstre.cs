@@ -666,6 +666,8 @@ namespace DorneNo.Tanimlamalar
         {
             Object selectedID = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
             Object selectedText = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
+            if (selectedID == null)
+                return;
             _BayiKodu = long.Parse(selectedID.ToString());
             _BayiAdi = selectedText.ToString();
             raporla();
@@ -693,10 +695,10 @@ namespace DorneNo.Tanimlamalar
             decimal eniyiBakiyeDengileme = Convert.ToDecimal(SolviRo.Genel.baglantiServer.TekDeger("SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
             new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@id", System.Data.SqlDbType.BigInt, _BayiKodu, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, calismayili, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, baslangic, 0) }, false));
 
-            // This figure runs from the start date to the end date, not to today. It is shown
+            // This figure runs from 1 January of the working year to the end date. It is shown
             // under the "Bugün İtibarıyle Bakiyesi" caption and in the printed footer.
             decimal kapanisBakiyeDengileme = Convert.ToDecimal(SolviRo.Genel.baglantiServer.TekDeger("SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
-            new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@id", System.Data.SqlDbType.BigInt, _BayiKodu, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, baslangic, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, bitis, 0) }, false));
+            new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@id", System.Data.SqlDbType.BigInt, _BayiKodu, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, calismayili, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, bitis, 0) }, false));
 
 
 
@@ -818,7 +820,7 @@ namespace DorneNo.Tanimlamalar
                         return;
 
                     DataRowView r1 = (DataRowView)dtCariEkstresiBindingSource.CurrencyManager.Current;
-                    FKMRaporlar.FiyatDegistirForm frm2 = new FKMRaporlar.FiyatDegistirForm(_BayiKodu, _BayiAdi, Convert.ToInt64(r1["aciklama2"]), r1["aciklama"].ToString(), Convert.ToDateTime(barBaslangic.EditValue), Convert.ToDateTime(r1["tarih"]), Convert.ToDecimal(r1["fiyati"]));
+                    FKMRaporlar.FiyatDegistirForm frm2 = new FKMRaporlar.FiyatDegistirForm(_BayiKodu, _BayiAdi, Convert.ToInt64(r1["urunKodu"]), r1["aciklama"].ToString(), Convert.ToDateTime(barBaslangic.EditValue), Convert.ToDateTime(r1["tarih"]), Convert.ToDecimal(r1["fiyati"]));
                     if (frm2.ShowDialog() == DialogResult.OK)
                     {
                         barBaslangic_EditValueChanged(null, null);

@@ -65,8 +65,9 @@ namespace DorneNo.UretimIslemleri {
                                         "    (uretilecekMiktar > 0 OR uretilecekMiktar2Birim > 0) " +
                                         "ORDER BY frUrun.uretimSira ASC", parametreler, false);
 
-            // Replaces the whole-dataset source set in InitializeComponent with the filled table.
-            this.DataSource = lorsaNorUretimEmri.frUretimEmri;
+            // Keeps the dataset as the source and points the report at the filled table.
+            this.DataSource = lorsaNorUretimEmri;
+            this.DataMember = "frUretimEmri";
             // Short date in the current culture, printed beside the "TARIH :" caption.
             xrLabel6.Text = isEmriTarihi.ToShortDateString();
         }

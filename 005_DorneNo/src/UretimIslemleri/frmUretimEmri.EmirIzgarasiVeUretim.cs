@@ -197,7 +197,7 @@ namespace DorneNo.UretimIslemleri
                         "   frUretimEmriTuketim.malzemeID, " +
                         "   frUretimEmriTuketim.depo, " +
                         "   SUM(frUretimEmriTuketim.malzemeMiktari) AS malzemeMiktari, " +
-                        "   ISNULL(frFiyat.fiyat1, ISNULL(frUrun.perakendeFiyati, 0)) AS fiyat " +
+                        "   ISNULL(MAX(dbo.BIRIMDONUSTUR(frUrun.urunID, CAST(ISNULL(frUretimEmriTuketim.birim, 0) AS BIGINT), frUrun.birim, 1) * ISNULL(frFiyat.fiyat1, ISNULL(frUrun.perakendeFiyati, 0))), 0) AS fiyat " +
                         "FROM frUretimEmriTuketim " +
                         "LEFT JOIN frUrun ON frUrun.urunID = frUretimEmriTuketim.malzemeID " +
                         "LEFT JOIN frFiyat ON frFiyat.urunID = frUrun.urunID AND frFiyat.subeKodu = @subeKodu " +
@@ -233,7 +233,7 @@ namespace DorneNo.UretimIslemleri
                         });
 
                         // Posts stock for the summary order with the group totals and the
-                        // unconverted base price from the grouping query.
+                        // unit-converted price from the grouping query.
                         malzemeUpdate(Convert.ToInt64(dtUretimEmirleri.Rows[0]["ID"]), Genel.DepoKodu, Convert.ToDateTime(dtUretimEmirleri.Rows[0]["tarih"]), long.Parse(r["malzemeID"].ToString()), long.Parse(r["birim"].ToString()), Convert.ToDecimal(r["malzemeMiktari"]), Convert.ToDecimal(r["fiyat"]));
                     }
                 }
@@ -304,18 +304,17 @@ namespace DorneNo.UretimIslemleri
 
             // Replaces all orders for this product on this day with a single row at uretimAgzi 1.
             // Its existing ID (@PNID) is captured before the deletes, so a kept row is updated in
-            // place. Stock movements and consumption rows are deleted for every order of the
-            // product on the date, but orders are deleted only within the current branch and
-            // depot.
+            // place. Stock movements, consumption rows and orders are deleted only within the
+            // current branch and depot.
             long newID = Convert.ToInt64(Genel.baglanti.TekDeger(
                 "DECLARE @PNID INT " + Environment.NewLine +
-                "SELECT @PNID = ID FROM frUretimEmri WHERE uretimAgzi = 1 AND dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID " + Environment.NewLine + Environment.NewLine +
+                "SELECT @PNID = ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND uretimAgzi = 1 AND dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID " + Environment.NewLine + Environment.NewLine +
 
                 "DELETE frMalzemeHareket WHERE kaynakTipi = 'Üretim' and kaynakID IN " + Environment.NewLine +
-                "   (SELECT ID FROM frUretimEmri WHERE dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID) " + Environment.NewLine + Environment.NewLine +
+                "   (SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID) " + Environment.NewLine + Environment.NewLine +
 
                 "DELETE frUretimEmriTuketim WHERE uretimEmriID IN " + Environment.NewLine +
-                "   (SELECT ID FROM frUretimEmri WHERE dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID) " + Environment.NewLine + Environment.NewLine +
+                "   (SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID) " + Environment.NewLine + Environment.NewLine +
 
                 "DELETE FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND uretimAgzi <> 1 AND dbo.KISATARIH(tarih) = dbo.KISATARIH(@tarih) AND urunID = @urunID " + Environment.NewLine + Environment.NewLine +
 
@@ -512,36 +511,34 @@ namespace DorneNo.UretimIslemleri
 
         private void barUret_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            long ID;
-            ID = Convert.ToInt64(gridEmir.GetRowCellValue(gridEmir.FocusedRowHandle, "ID"));
-
-            // Previous stock movements for the focused order are deleted before posting again, so
-            // production is not counted twice for that ID.
             frurt.Yarat();
-            string delQuery = "delete frMalzemeHareket where kaynakID = " + ID + " and kaynakTipi = 'Üretim'";
-            Genel.baglanti.Kaydet(delQuery);
+            string delQuery;
 
             DataRowCollection drc = lorsaNorUretimEmri.frUretimEmri.Rows;
 
             foreach (DataRow dr in drc)
             {
-                // Columns are read by position: 0 is treated as the ID, 2 as the product, 3 as the
-                // quantity and 4 as the produced flag. Commas are turned into points so the
-                // quantity can sit in the SQL text as a decimal literal.
-                if (dr[3].ToString().Replace(",", ".") != "")
+                // Columns are read by name. Commas are turned into points so the quantity can sit
+                // in the SQL text as a decimal literal.
+                if (dr["uretimMiktar"].ToString().Replace(",", ".") != "")
                 {
                     // Only rows not yet marked as produced are posted. The mark is set by ID,
-                    // using the focused row's ID, not the ID of this row.
-                    if (!bool.Parse(dr[4].ToString()))
+                    // using the ID of this row. Previous stock movements of the order are deleted
+                    // before posting, so production is not counted twice for that ID.
+                    if (!bool.Parse(dr["uretildi"].ToString()))
                     {
+                        long ID = long.Parse(dr["ID"].ToString());
+                        delQuery = "delete frMalzemeHareket where kaynakID = " + ID + " and kaynakTipi = 'Üretim'";
+                        Genel.baglanti.Kaydet(delQuery);
                         string query = "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari+";
-                        query += dr[3].ToString().Replace(",", ".") + " where uretimTarihi LIKE @uretimTarihi and uretimUrunId= ";
-                        query += dr[2] + " AND subeKodu = @subeKodu";
+                        query += dr["uretimMiktar"].ToString().Replace(",", ".") + " where uretimTarihi LIKE @uretimTarihi and uretimUrunId= ";
+                        query += dr["urunID"] + " AND subeKodu = @subeKodu AND uretimDepo = @depoKodu";
                         Genel.baglanti.Kaydet(query, new SqlParameter[] {
                             Genel.baglanti.SetParameter("@uretimTarihi", SqlDbType.VarChar, clsTarihIslemleri.tarihFormatiYapAramaIcin(_isemriTarihi) + "%"),
-                            Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)
+                            Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
+                            Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu)
                         });
-                        frurt.malzemeEksiltIsEmrinden(long.Parse(dr[0].ToString()), decimal.Parse(dr[3].ToString()), _isemriTarihi, "Üretim", "Üretim Emri");
+                        frurt.malzemeEksiltIsEmrinden(ID, decimal.Parse(dr["uretimMiktar"].ToString()), _isemriTarihi, "Üretim", "Üretim Emri");
                         delQuery = "UPDATE frUretimEmri SET uretildi = 'True' WHERE ID=" + ID;
                         Genel.baglanti.Kaydet(delQuery);
 

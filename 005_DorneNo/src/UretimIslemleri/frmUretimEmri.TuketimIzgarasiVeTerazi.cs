@@ -170,14 +170,17 @@ namespace DorneNo.UretimIslemleri
                 }
             }
 
-            // A row without an order ID maps to 0. The other cells are read without a DBNull
-            // guard, and the movement is dated with the form's order date, not the row's.
+            // A row without an order ID maps to 0. A row without material or unit is skipped,
+            // empty amount and price count as 0, and the movement is dated with the form's order
+            // date, not the row's.
+            if (Convert.IsDBNull(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeID")) || Convert.IsDBNull(gridTuketim.GetRowCellValue(e.RowHandle, "birim")))
+                return;
             long uretimEmriID = Convert.ToInt64(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "uretimEmriID"), 0));
             long davarMalzemeID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeID"));
             string depo = gridTuketim.GetRowCellValue(e.RowHandle, "depo").ToString();
             long davarOlcuBirimiID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "birim"));
-            decimal davarMiktar = Convert.ToDecimal(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeMiktari"));
-            decimal davarFiyat = Convert.ToDecimal(gridTuketim.GetRowCellValue(e.RowHandle, "perakendeFiyati"));
+            decimal davarMiktar = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeMiktari"), 0));
+            decimal davarFiyat = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "perakendeFiyati"), 0));
             frmUretimEmri.malzemeUpdate(uretimEmriID, depo, _isemriTarihi, davarMalzemeID, davarOlcuBirimiID, davarMiktar, davarFiyat);
         }
 
@@ -637,8 +640,12 @@ namespace DorneNo.UretimIslemleri
         /// </summary>
         private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            for (int i = 0; i < gridEmir.RowCount; i++)
+            int[] kaynakIndeksleri = new int[gridEmir.DataRowCount];
+            for (int k = 0; k < kaynakIndeksleri.Length; k++)
+                kaynakIndeksleri[k] = gridEmir.GetDataSourceRowIndex(k);
+            foreach (int kaynak in kaynakIndeksleri)
             {
+                int i = gridEmir.GetRowHandle(kaynak);
                 if (!this.gridEmir.IsGroupRow(i))
                 {
                     this.gridEmir.SetRowCellValue(i, "uretimMiktar", 0);

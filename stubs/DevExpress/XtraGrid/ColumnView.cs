@@ -370,6 +370,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle) { return InRange(rowHandle) ? list[rowHandle] : null; }
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
+        /// <summary>The row's index in the bound table (its handle where the list is no table's view).</summary>
+        public int GetDataSourceRowIndex(int rowHandle) { return list is DataView dv && InRange(rowHandle) ? dv.Table.Rows.IndexOf(dv[rowHandle].Row) : rowHandle; }
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            if (!(list is DataView dv)) return dataSourceIndex;
+            for (int h = 0; h < RowCount; h++) if (dv.Table.Rows.IndexOf(dv[h].Row) == dataSourceIndex) return h;
+            return -1;
+        }
         public bool IsDataRow(int rowHandle) { return InRange(rowHandle); }
         public bool IsGroupRow(int rowHandle) { return false; }
         public int GetVisibleRowHandle(int rowVisibleIndex) { return InRange(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }

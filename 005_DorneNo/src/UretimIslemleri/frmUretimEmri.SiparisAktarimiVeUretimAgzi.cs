@@ -106,14 +106,15 @@ namespace DorneNo.UretimIslemleri
                     // This batch must keep its order. It reads the old produced amount before
                     // overwriting it, removes that old amount from the daily production total,
                     // then adds the new amount. This keeps frGunlukUretim equal to the sum of the
-                    // orders. The returned ID is then used to rebuild the consumption for that
-                    // order.
+                    // orders: an empty old amount counts as 0, and a product with no order row
+                    // leaves the total as it is. The returned ID is then used to rebuild the
+                    // consumption for that order.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                         "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                        "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                        "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                         "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim, aciklama = @aciklama WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                         "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                         new SqlParameter[]
                         {
@@ -226,10 +227,10 @@ namespace DorneNo.UretimIslemleri
                     // the daily total.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                             "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                            "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                            "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                             "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                             "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                             new SqlParameter[]
                             {
@@ -292,13 +293,14 @@ namespace DorneNo.UretimIslemleri
                 decimal uretilecekMiktar2Birim = Convert.ToDecimal(dr["uretilecekMiktar2Birim"]);
                 
                 // The daily total is adjusted by the difference between the old and the new
-                // produced amount, and consumption is then rebuilt for the returned order ID.
+                // produced amount (a product with no row on this mouth leaves it as it is), and
+                // consumption is then rebuilt for the returned order ID.
                 tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                     "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                    "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                    "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                     "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                     "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                     new SqlParameter[]
                     {

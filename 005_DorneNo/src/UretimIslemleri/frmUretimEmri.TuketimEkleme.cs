@@ -69,8 +69,8 @@ namespace DorneNo.UretimIslemleri
                                                       Genel.baglanti.SetParameter("@birim", SqlDbType.VarChar, item["birim"], 0),
                                                   }, false);
                     }
-                    // parakendeFiyatı boşsa realize edilemiyor.
-                    malzemeUpdate(Convert.ToInt64(drv["ID"]), Genel.DepoKodu, Convert.ToDateTime(barUretimTarihi.EditValue), long.Parse(item["urunID"].ToString()), long.Parse(item["birim"].ToString()), Convert.ToDecimal(item["fire"]), Convert.ToDecimal(item["perakendeFiyati"]));
+                    // parakendeFiyatı boşsa 0 alınır.
+                    malzemeUpdate(Convert.ToInt64(drv["ID"]), Genel.DepoKodu, Convert.ToDateTime(barUretimTarihi.EditValue), long.Parse(item["urunID"].ToString()), long.Parse(item["birim"].ToString()), Convert.ToDecimal(item["fire"]), Convert.ToDecimal(Fonksiyonlar.DBValue(item["perakendeFiyati"], 0)));
                 }
 
                 // Reloads only after the loop, so the tüketim grid shows every insert, update and

@@ -362,21 +362,21 @@ WHERE
                     // name no longer matches and no header is found.
                     string birim = gridEmir.GetFocusedDisplayText().Replace("İmalat Birimi: ", "");
                     SqlParameter[] parametreler = { 
-                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date),
                     Genel.baglanti.SetParameter("@uretimAgzi", SqlDbType.BigInt, _uretimAgzi),
                     Genel.baglanti.SetParameter("@birim", SqlDbType.VarChar, birim),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
                     Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu)
                 };
 
-                    // The lookup compares tarih exactly against _isemriTarihi, which holds the
-                    // current clock time. It finds the header only if its stored timestamp is
-                    // equal to that value. When nothing matches, TekDeger's result is converted to
+                    // The lookup matches tarih by calendar day through dbo.KISATARIH, as
+                    // uretimOlustur does, so the header is found whatever time it was stored at.
+                    // When nothing matches, TekDeger's result is converted to
                     // a long here.
                     id = Convert.ToInt64(Genel.baglanti.TekDeger(@"SELECT ID FROM frUretimEmri WHERE
                     subeKodu = @subeKodu AND
                     depoKodu = @depoKodu AND
-                    tarih = @tarih AND                    
+                    dbo.KISATARIH(tarih) = @tarih AND                    
                     uretimAgzi = @uretimAgzi AND
                     birim = @birim AND
                     urunID = 0", parametreler, false));

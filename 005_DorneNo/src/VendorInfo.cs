@@ -31,7 +31,7 @@ namespace DorneNo
                 thisInstance = new VendorInfo();
 
                 // Any failure to read the file (missing, malformed, access denied) gives -1, and
-                // the test defaults below are then written over the existing file.
+                // the test defaults below are then used; they are saved only if no file exists yet.
                 if (thisInstance.Load() == -1)
                 {
                     thisInstance.VendorName = "Vera - Test";
@@ -40,7 +40,8 @@ namespace DorneNo
                     thisInstance.TerminalCode = "11223344";
                     thisInstance.MerchantCode = "23984563";
                     thisInstance.CashierCode = 1;                    
-                    thisInstance.Save();
+                    if (!File.Exists(XML_PATH))
+                        thisInstance.Save();
                 }
             }
 

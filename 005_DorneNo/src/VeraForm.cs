@@ -514,7 +514,7 @@ namespace DorneNo
                                 // index into the low nibble of one byte, so both must fit 0–15.
                                 // For example, no 3 with kdv 2 gives 0x32. Convert.ToByte throws
                                 // for values above 255, and that throw ends the whole upload
-                                // silently.
+                                // with an error message.
                                 int val = Convert.ToByte(txt);
                                 val &= 0x0F;
                                 val <<= 4;
@@ -799,8 +799,8 @@ namespace DorneNo
             }
             catch (Exception ex)
             {
-                // Any exception ends the upload with no message to the user.
-                ex.ToString();
+                // Any exception ends the upload with a message to the user.
+                MessageBox.Show("Yükleme Yapılamadı: " + ex.Message);
             }
             colpluNo.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("");
             coldepartmanKodu.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("");
@@ -1212,7 +1212,7 @@ namespace DorneNo
                     // Scans the reply for the tag bytes DF 82 0D and then the first two value
                     // bytes: "30 30" ends the retry loop, "30 36" falls through to read a new
                     // reference number and send the sale again. Any other reply that still ends
-                    // without a match also falls through and retries.
+                    // without a match also falls through to the reference number lookup.
                     if (donen[i].ToString("X").PadLeft(2, '0') == "DF")
                         er = "DF";
                     else if (er == "DF" && donen[i].ToString("X").PadLeft(2, '0') == "82")
@@ -1258,12 +1258,14 @@ namespace DorneNo
                 }
                 try
                 {
-                    // If the digits do not parse, the exception is swallowed and the loop resends
-                    // with the same reference number.
+                    // If the digits do not parse, the sale is reported as failed.
                     ReferansNumarasi = Convert.ToInt32(reno) + 1;
                 }
                 catch (Exception)
-                { }
+                {
+                    hata = "Gönderim Yapılamadı: " + G.ErrorText();
+                    return false;
+                }
             }
 
             if (rc != (int)ReturnCode.SUCCESS)
@@ -1358,8 +1360,10 @@ namespace DorneNo
                 return;
 
             string subeKodu = Genel.SubeKodu;
+            bool eslesmis = Eslesmis;
             Genel.SubeKodu = comboBoxEdit1.EditValue.ToString();
             oku();
+            Eslesmis = eslesmis;
             // Restores the branch code so only the editors change; nothing is saved until KAYDET
             // is pressed.
             Genel.SubeKodu = subeKodu;

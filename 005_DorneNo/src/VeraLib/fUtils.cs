@@ -168,10 +168,10 @@ namespace VeraLib
         /// <returns></returns>
         public static byte[] ToBcd(this double dval, int bcdBufLen, int ondalikHane)
         {
-            // Relies on the current culture using ',' as the decimal separator; under a '.'
-            // culture no separator is found and the decimals are kept as digits. For example, 12,5
+            // The value is formatted invariantly with ',' as the decimal separator, and the
+            // decimals are kept as digits. For example, 12,5
             // with 2 decimal places becomes "1250".
-            string strVal = dval.ToString();
+            string strVal = dval.ToString(CultureInfo.InvariantCulture).Replace('.', ',');
 
             int w = strVal.IndexOf(',');
             byte[] temp;
@@ -323,8 +323,8 @@ namespace VeraLib
             int j = 0;
             for (int i = 0; i < length; i++)
             {
-                temp[j + 1] = (byte)(((bytes[i + offset] >> 4) & 0x0f) + 48);
-                temp[j] = (byte)((bytes[i + offset] & 0x0f) + 48);
+                temp[j] = (byte)(((bytes[i + offset] >> 4) & 0x0f) + 48);
+                temp[j + 1] = (byte)((bytes[i + offset] & 0x0f) + 48);
                 j += 2;
             }
             UTF8Encoding encoding = new UTF8Encoding(true);

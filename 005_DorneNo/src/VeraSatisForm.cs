@@ -50,12 +50,16 @@ namespace DorneNo
                         else
                         {
                             // A return code of 0 without success is treated as the end of polling
-                            // and the form closes with OK; if all three amounts are zero, the
-                            // receipt was cancelled on the register.
+                            // and the form closes with OK, unless all three amounts are zero: then
+                            // the receipt was cancelled on the register, which is shown and
+                            // polling stops.
                             if (rc == 0)
                             {
                                 if (nakit == 0 && krediKarti == 0 && yemekCeki == 0)
-                                    label2.Text = "FİŞ YAZARKASADAN İPTAL EDİLDİ.";
+                                {
+                                    this.Invoke((System.Windows.Forms.MethodInvoker)(() => { label2.Text = "FİŞ YAZARKASADAN İPTAL EDİLDİ."; }));
+                                    return;
+                                }
                                 break;
                             }
                             else

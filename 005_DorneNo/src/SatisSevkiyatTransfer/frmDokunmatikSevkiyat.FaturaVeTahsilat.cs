@@ -100,12 +100,11 @@ namespace DorneNo.SatisSevkiyatTransfer
                         }
 
 
-                        // The new header ID is read back with MAX(ID) in the same batch. That
-                        // value is correct only while no other session inserts into
-                        // frGelenFaturaHeader between the two statements.
+                        // The new header ID is read back with SCOPE_IDENTITY() in the same batch,
+                        // so a header inserted by another session meanwhile is not picked up.
                         long faturaID = Convert.ToInt64(Genel.baglanti.TekDeger(BaglantiTipi.DigerVeriTabani, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) V" +
                             "ALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) " +
-                            "SELECT MAX(ID) FROM frGelenFaturaHeader",
+                            "SELECT SCOPE_IDENTITY()",
                             new SqlParameter[] {
                                 Genel.baglanti.SetParameter("@firmaID", SqlDbType.BigInt, GlobalDegiskenler.TransferFirmaID, 0),
                                 Genel.baglanti.SetParameter("@firmaUnvan", SqlDbType.VarChar,

@@ -478,5 +478,37 @@ namespace Tests
             Tikla(t, "TAMAM");
             Assert.Equal(4m, Convert.ToDecimal(Deger("SELECT miktar FROM frSubeTransfer WHERE islemTipi = 'Transfer' AND kaynakDepo = 'D1' AND hedefDepo = 'D2' AND urunMalzemeID = " + urun)));
         }
+
+        // A product scanned again after the dealer's line of the day was invoiced is refused, and
+        // the dealer's debt keeps only the first scan.
+        [Fact]
+        public void TheTouchDeliveryLeavesTheDebtAloneWhenTheLineIsInvoiced()
+        {
+            long urun = Urun("Açma", 10.8m, 8);
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '8690002', '1')");
+            c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi F', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 100 })
+            try
+            {
+                bekci.Tick += (s, e) => { foreach (Form m in Application.OpenForms.OfType<MesajKutusu>().ToList()) { mesaj = string.Join(" ", Tumu(m).OfType<Label>().Select(l => l.Text)); m.Close(); } };
+                bekci.Start();
+                var f = Ac(new KioskSevkiyat());
+                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
+                ((LookUpEdit)Alan(f, "lookUpBayi")).EditValue = bayi;
+                for (int i = 0; i < 2; i++)
+                {
+                    if (i == 1) c.Kaydet("UPDATE frSevkiyat SET faturaSeriNo = 'A', faturaSiraNo = '1' WHERE frBayiNo = " + bayi);
+                    ((TextEdit)Alan(f, "textEdit2")).Text = "8690002";
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
+                    Application.DoEvents();
+                }
+                Assert.Contains("FATURA VEYA İRSALİYE KESİLMİŞ", mesaj);
+                Assert.Equal(10.8m, Math.Round(Convert.ToDecimal(Deger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)), 4));
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+        }
     }
 }

@@ -993,5 +993,31 @@ namespace Tests
             Assert.Equal("Poğaça", satir["urunAdi"].ToString());
             Assert.Equal(15m, Convert.ToDecimal(satir["tutar"]));
         }
+
+        // "Günlük Rapor (Kasiyer)" with "Günlük raporda saat" on and the report hours left at
+        // 00:00 to 00:00 covers the whole day, so it counts the cashier's pay-out of today.
+        [Fact]
+        public void TheCashiersDayReportByTheHourCountsTodaysPayOut()
+        {
+            sube = "M6";
+            Ayar("POS_SubeKodu", sube);
+            Ac();
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "12,5";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            List<DevExpress.XtraPrinting.Brick> sayfa = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem28_ItemClick", null, null), f =>
+            {
+                if (!(f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p)) return false;
+                sayfa = p.Document.Pages[0];
+                f.Close();
+                return true;
+            }));
+            Assert.Equal(Fonksiyonlar.Yuvarla(12.5m, 2), sayfa.Single(b => b.Text != "Masraf" && b.Rect.Y == sayfa.Single(x => x.Text == "Masraf").Rect.Y).Text);
+        }
     }
 }

@@ -264,7 +264,7 @@ namespace DorneNo.Tanimlamalar
 " FROM dbo.frCek WHERE" +
 "    (durum = 'ÖDENDİ' OR durum = 'CİRO') AND"+
 "    ciroID=" + _firinFabrikaKodu.ToString() + " AND"+
-"    dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2",
+"    dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2",
                 new SqlParameter[]{
                                                                     Genel.baglanti.SetParameter("@tarih1",SqlDbType.DateTime,barbslTarih.EditValue,0),
                                                                      Genel.baglanti.SetParameter("@tarih2",SqlDbType.DateTime,barBtsTarih.EditValue,0)
@@ -278,9 +278,8 @@ namespace DorneNo.Tanimlamalar
                 rowCek["altBayiAdi"] = _firinFabrikaAdi.ToString();
                 rowCek["bayiKodu"] = _firinFabrikaKodu.ToString();
                 rowCek["bayiAdi"] = _firinFabrikaAdi.ToString();
-                // The date is kesideTarihi when present and kayitTarihi otherwise, but the WHERE
-                // clause filters on kesideTarihi alone. A cheque with no kesideTarihi is therefore
-                // never returned.
+                // The date is kesideTarihi when present and kayitTarihi otherwise, and the WHERE
+                // clause filters on the same date.
                 rowCek["tarih"] = dtCek.Rows[i]["kayitTarihi"];
                 rowCek["urunKodu"] = 0;
                 rowCek["aciklama"] = dtCek.Rows[i]["bankaAdi"].ToString() + "bankasından , " + dtCek.Rows[i]["hesapNo"].ToString() + "hesabından Çek ile (" + (dtCek.Rows[i]["durum"].ToString()=="CİRO"?"Ciro":"Ödeme") + ")";

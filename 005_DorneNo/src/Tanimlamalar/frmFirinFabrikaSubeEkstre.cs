@@ -297,7 +297,7 @@ namespace DorneNo.Tanimlamalar
 
             // Here the dates are compared against the raw parameters, not through KISATARIH. The
             // end date is therefore compared with its time part as given.
-            dt = Genel.baglanti.dtVeriGoster(@"SELECT    ISNULL(kesideTarihi, kayitTarihi) AS kayitTarihi,tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE    (durum = 'ÖDENDİ' OR durum = 'CİRO') AND    ciroID=" + _firinFabrikaKodu.ToString() + " AND    dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
+            dt = Genel.baglanti.dtVeriGoster(@"SELECT    ISNULL(kesideTarihi, kayitTarihi) AS kayitTarihi,tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE    (durum = 'ÖDENDİ' OR durum = 'CİRO') AND    ciroID=" + _firinFabrikaKodu.ToString() + " AND    dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dr = null;
             for (int i = 0; i < dt.Rows.Count; i++)
             {

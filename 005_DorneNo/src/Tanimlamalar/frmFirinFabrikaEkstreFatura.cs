@@ -873,15 +873,15 @@ where
             strSql.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (kaynakSube = @sube) ");
             if (barbslTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih <@tarih2");
             }
             sq = strSql.ToString();
 
-            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu) }, false);
+            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dRow = null;
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {
@@ -909,15 +909,15 @@ where
             strSql.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (hedefSube = @sube) ");
             if (barbslTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih <@tarih2");
             }
             sq = strSql.ToString();
 
-            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu) }, false);
+            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
 
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {

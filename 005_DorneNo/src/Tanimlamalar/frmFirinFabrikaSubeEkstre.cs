@@ -863,17 +863,17 @@ namespace DorneNo.Tanimlamalar
             stringBuild.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (kaynakSube = @subeKodu) ");
             if (barbslTarih.EditValue != null)
             {
-                // The date is inserted as text in the current culture's format; the range includes
-                // the start and excludes the end.
-                stringBuild.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                // The dates are passed as parameters; the range includes the start and excludes
+                // the end.
+                stringBuild.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih <@tarih2");
             }
             sorguCumlesi = stringBuild.ToString();
 
-            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
+            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dr = null;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -899,15 +899,15 @@ namespace DorneNo.Tanimlamalar
             stringBuild.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (hedefSube = @subeKodu) ");
             if (barbslTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih <@tarih2");
             }
             sorguCumlesi = stringBuild.ToString();
 
-            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
+            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dr = tmpTable.NewRow();

@@ -1539,6 +1539,7 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
         {
             object ID = (sender as LookUpEdit).GetColumnValue("ID");
             object firinBayi = (sender as LookUpEdit).GetColumnValue("firinBayi");
+            if (ID == null) return;
 
             // The lookup's ID and firinBayi columns give the new dealer. Changing the dealer
             // reruns the report.

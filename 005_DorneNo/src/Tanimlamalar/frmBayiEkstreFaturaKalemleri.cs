@@ -1049,6 +1049,7 @@ namespace DorneNo.Tanimlamalar
         {
             object kod = (sender as LookUpEdit).GetColumnValue("ID");
             object ad = (sender as LookUpEdit).GetColumnValue("firinBayi");
+            if (kod == null) return;
             _BayiKodu = long.Parse(kod.ToString());
             _BayiAdi = ad.ToString();
             raporla();

@@ -1203,6 +1203,7 @@ where
             object _firinFabrikaKoduValue=((LookUpEdit)sender).GetColumnValue("ID");
             object _firinFabrikaAdiValue = ((LookUpEdit)sender).GetColumnValue("firinBayi");
             object _bankaKoduValue=((LookUpEdit)sender).GetColumnValue("unvan");
+            if (_firinFabrikaKoduValue == null) return;
             _firinFabrikaKodu = long.Parse(_firinFabrikaKoduValue.ToString());
             _firinFabrikaAdi = _firinFabrikaAdiValue.ToString();
             bankaKodu = _bankaKoduValue.ToString();

@@ -1149,11 +1149,12 @@ namespace DorneNo.Tanimlamalar
         /// </summary>
         private void lookUpBayiKodu_EditValueChanged(object sender, EventArgs e)
         {
-            // GetColumnValue returns null when nothing is selected, so the ToString calls below
-            // need a selected row.
+            // GetColumnValue returns null when nothing is selected; the account then stays as it
+            // was.
             var kodu = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
             var ad = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
             var unvan = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("unvan");
+            if (kodu == null) return;
             _firinFabrikaKodu = long.Parse(kodu.ToString());
             _firinFabrikaAdi = ad.ToString();
            bankaKodu= unvan.ToString();

@@ -1375,6 +1375,7 @@ namespace DorneNo.Tanimlamalar
             object dr = ((LookUpEdit)sender).GetColumnValue("ID");
             object bold = ((LookUpEdit)sender).GetColumnValue("firinBayi");
             object ard = ((LookUpEdit)sender).GetColumnValue("unvan");
+            if (dr == null) return;
             // bankaKodu takes the unvan column of the selected row. BankakasaOku and
             // BankaKrediKartiOku match khKasa against this value.
             _firinFabrikaKodu = long.Parse(dr.ToString());

@@ -19,6 +19,7 @@ namespace DorneNo.Tanimlamalar
     using System.ComponentModel;
     using System.Data;
     using System.Data.SqlClient;
+    using System.Globalization;
     using System.Diagnostics;
     using System.Drawing;
     using System.IO;
@@ -1066,12 +1067,12 @@ namespace DorneNo.Tanimlamalar
 
             if (barBaslangic.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             sqlCumle = QueryKontrol.ToString();
@@ -1137,12 +1138,12 @@ namespace DorneNo.Tanimlamalar
 
             if (barBaslangic.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             sqlCumle = QueryKontrol.ToString();

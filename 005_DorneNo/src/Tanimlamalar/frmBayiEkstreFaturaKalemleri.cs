@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -580,10 +581,10 @@ namespace DorneNo.Tanimlamalar
             StringBuilder sb = new StringBuilder();
             sb.Append("  select * from frMalzemeHareket where kaynakID=" + long.Parse(_BayiKodu.ToString()).ToString() + " and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
-                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             if (barBitis.EditValue != null)
-                sb.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             sSQL = sb.ToString();
             tmp = Genel.baglanti.dtVeriGoster(sSQL, null);
@@ -637,10 +638,10 @@ namespace DorneNo.Tanimlamalar
             sb = new StringBuilder();
             sb.Append("  select * from frMalzemeHareket where kaynakID <> " + _BayiKodu.ToString() + " AND kaynakID IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = " + _BayiKodu.ToString() + ") and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
-                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             if (barBitis.EditValue != null)
-                sb.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             sSQL = sb.ToString();
             tmp = Genel.baglanti.dtVeriGoster(sSQL, null);

@@ -156,7 +156,7 @@ namespace DorneNo.Tanimlamalar
             this.gridCariEkstre.OptionsView.ShowAutoFilterRow = true;
             this.gridCariEkstre.OptionsView.ShowFooter = true;
             this.gridCariEkstre.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
-            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colsonBakiye, DevExpress.Data.ColumnSortOrder.Ascending)});
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.coltarih, DevExpress.Data.ColumnSortOrder.Ascending)});
             // 
             // colbayiKodu
             // 

@@ -106,5 +106,36 @@ namespace Tests
                 Assert.Equal(ekstre[0].Field<decimal>("sonBakiye") + 50m, ekstre[1].Field<decimal>("sonBakiye"));
             }
         }
+
+        [Fact]
+        public void TheDealerStatementListsAMaterialInvoiceOfTheEndDay()
+        {
+            // "Bayi Ekstresi (Faturalı)": a dealer's material invoice booked at 11:00 on the end day
+            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES(3, 'Firin', 'Firin Ltd', 1, 0, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+            c.Kaydet("INSERT INTO frMalzemeHareket(islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama) VALUES(@t, 'Çıkış', 'Fatura', 3, 1, 70, 70, 'Un')",
+                new System.Data.SqlClient.SqlParameter("@t", sonra.AddHours(11)));
+            using (var f = new DorneNo.Tanimlamalar.frmBayiEkstreFatura(1, 0, "", "Bayi", false))
+                Assert.Equal(new[] { 70m }, Listele(f, 3L).Select(r => r.Field<decimal>("tutar")));
+        }
+
+        [Fact]
+        public void TheConsolidatedStatementCarriesTheRunningBalance()
+        {
+            // "Konsolide Ekstre" of a main dealer: an expense of 50, then 20 received the next day
+            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES(4, 'Pastane', 'Pastane Ltd', 1, 4, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+            c.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemTuru, khIslemKaynagiTipi, khIslemKaynagiID, khIslemKaynagiText, khIslemTutari, khSubeKodu) VALUES " +
+                "(@t1, 'K1', 'Günlük Kasa', 'Nakit', 'Gider', 'Bayi', 4, 'Pastane', 50, 'S1'), (@t2, 'K1', 'Günlük Kasa', 'Nakit', 'Gelir', 'Bayi', 4, 'Pastane', 20, 'S1')",
+                new System.Data.SqlClient.SqlParameter("@t1", once.ToString("yyyyMMdd") + "090000"), new System.Data.SqlClient.SqlParameter("@t2", once.AddDays(1).ToString("yyyyMMdd") + "090000"));
+            using (var f = new DorneNo.Tanimlamalar.frmBayiEkstreKonsolide(1, "", "Bayi"))
+            {
+                f.Show();
+                Application.DoEvents();
+                Alan<BarEditItem>(f, "barBaslangic").EditValue = once;
+                Alan<BarEditItem>(f, "barBitis").EditValue = sonra;
+                ((LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor).EditValue = "Pastane";
+                var ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresiSube.Rows.Cast<DataRow>();
+                Assert.Equal(new[] { 50m, 30m }, ekstre.Select(r => r.Field<decimal>("sonBakiye")));
+            }
+        }
     }
 }

@@ -73,12 +73,12 @@ namespace Tests
 
         // Shows the form as the menu does, sets the period and picks the card in the bar's lookup
         // as the user does; returns the statement rows.
-        static System.Collections.Generic.List<DataRow> Listele(Form f, long kart)
+        static System.Collections.Generic.List<DataRow> Listele(Form f, long kart, string bas = "barBaslangic", string bit = "barBitis")
         {
             f.Show();
             Application.DoEvents();
-            Alan<BarEditItem>(f, "barBaslangic").EditValue = once;
-            Alan<BarEditItem>(f, "barBitis").EditValue = sonra;
+            Alan<BarEditItem>(f, bas).EditValue = once;
+            Alan<BarEditItem>(f, bit).EditValue = sonra;
             var secici = (LookUpEdit)((BarEditItemLink)Alan<BarEditItem>(f, "barBayiKodu").links[0]).Editor;
             secici.EditValue = kart;
             return Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresi.Rows.Cast<DataRow>().ToList();
@@ -136,6 +136,16 @@ namespace Tests
                 var ekstre = Alan<DorneNo.FKMDataset.FKMBayiHareketler>(f, "fKMBayiHareketler").dtCariEkstresiSube.Rows.Cast<DataRow>();
                 Assert.Equal(new[] { 50m, 30m }, ekstre.Select(r => r.Field<decimal>("sonBakiye")));
             }
+        }
+
+        [Fact]
+        public void ThePersonnelStatementListsTheEarnings()
+        {
+            // a staff card's statement ("Personel") with an earning of 100 in the period
+            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES(5, 'Ayse', 'Ayse Kaya', 4, 0, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+            c.Kaydet("INSERT INTO frHakedis(hkPersonelId, hkIlkTarih, hkSonTarih, hkHakedis) VALUES(5, @t, @t, 100)", new System.Data.SqlClient.SqlParameter("@t", once));
+            using (var f = new DorneNo.Tanimlamalar.frmFirinFabrikaEkstre("Personel", 0, "", 4))
+                Assert.Equal(new[] { 100m }, Listele(f, 5L, "barbslTarih", "barBtsTarih").Select(r => r.Field<decimal>("tahsilat")));
         }
     }
 }

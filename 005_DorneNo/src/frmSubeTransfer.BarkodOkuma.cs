@@ -201,10 +201,9 @@ namespace DorneNo
                 if (teraziTuru == "Densi" || teraziTuru == "CAS" || teraziTuru == "")
                 {
                     string strUrunAgirligi = barkod.Substring(7, 5);
-                    // Weight example: the digits "01234" become "01.234", which parses to 1.234,
-                    // and dividing by 1000 gives a quantity of 0.001234.
-                    strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
-                    decimal decUrunAgirligi = decimal.Parse(strUrunAgirligi);
+                    // Weight example: the digits "01234" are 1234 grams, and dividing by 1000
+                    // gives a quantity of 1.234, whatever the machine's decimal mark.
+                    decimal decUrunAgirligi = decimal.Parse(strUrunAgirligi, System.Globalization.CultureInfo.InvariantCulture);
                     miktar = decUrunAgirligi / 1000;
                 }
                 else if (teraziTuru == "Bizerba")
@@ -220,8 +219,7 @@ namespace DorneNo
                     if (urunPLUTipi == 0)
                     {
                         string strUrunAgirligi = barkod.Substring(7, 5);
-                        strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
-                        decimal decUrunAgirligi = decimal.Parse(strUrunAgirligi);
+                        decimal decUrunAgirligi = decimal.Parse(strUrunAgirligi, System.Globalization.CultureInfo.InvariantCulture);
                         miktar = decUrunAgirligi / 1000;
                     }
                     else

@@ -123,11 +123,10 @@ namespace DorneNo
                 okuyucu.Close();
                 gridTezgahSatis.SetRowCellValue(e.RowHandle, gridTezgahSatis.Columns["urunID"], intID);
                 gridTezgahSatis.SetRowCellValue(e.RowHandle, gridTezgahSatis.Columns["birimFiyat"], _birimFiyat);
-                // Weight digits get a point after the second digit, then are divided by 1000.
-                // Example: "01500" becomes "01.500", parsed as 1.5, giving 0.0015.
+                // Weight digits are grams and are divided by 1000. Example: "01500" gives 1.5,
+                // whatever the machine's decimal mark.
                 _STRmiktar = strBarkod.Substring(7, 5);
-                _STRmiktar = _STRmiktar.Insert(2 , ".");
-                _miktar = decimal.Parse(_STRmiktar) / 1000;
+                _miktar = decimal.Parse(_STRmiktar, System.Globalization.CultureInfo.InvariantCulture) / 1000;
                 // Total is weight times the retail price read above; if no product row matched,
                 // the price from the previous scan is still in _birimFiyat and is used here.
                 _tutar = _miktar * _birimFiyat;

@@ -210,12 +210,10 @@ namespace DorneNo
                 // scale mapped still yields a weight.
                 if (tartiBarkodTipi == "Densi" || tartiBarkodTipi == "CAS" || tartiBarkodTipi == "")
                 {
-                    // Digits 7 to 11 are read as a weight: a dot goes in after two digits and the
-                    // result is divided by 1000. Example: "01250" becomes "01.250", which is 1.25,
-                    // and 1.25 / 1000 gives 0.00125.
+                    // Digits 7 to 11 are read as a weight in grams and divided by 1000. Example:
+                    // "01250" gives 1.25, whatever the machine's decimal mark.
                     string strUrunAgirligi = manualBarkod.Substring(7, 5);
-                    strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
-                    decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi);
+                    decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi, System.Globalization.CultureInfo.InvariantCulture);
                     girilenMiktar = decUrunAgirligi / 1000;
                 }
                 else if (tartiBarkodTipi == "Bizerba")
@@ -234,8 +232,7 @@ namespace DorneNo
                     if (pluTipi == 0)
                     {
                         string strUrunAgirligi = manualBarkod.Substring(7, 5);
-                        strUrunAgirligi = strUrunAgirligi.Insert(2, ".");
-                        decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi);
+                        decimal decUrunAgirligi = Decimal.Parse(strUrunAgirligi, System.Globalization.CultureInfo.InvariantCulture);
                         girilenMiktar = decUrunAgirligi / 1000;
                     }
                     else

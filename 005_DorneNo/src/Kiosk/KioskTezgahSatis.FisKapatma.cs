@@ -158,8 +158,7 @@ namespace DorneNo.Kiosk
 
 
                 // For customer type 8, the unpaid balance is booked as a cash expense against the
-                // staff member linked to that customer. The amount recorded is tutar, not the
-                // balance.
+                // staff member linked to that customer, not as customer debt.
                 if (musteriID > 0 && bayiCinsiID == 8)
                 {
                     decimal kalan = geneltoplam - alinan;
@@ -177,7 +176,7 @@ namespace DorneNo.Kiosk
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiID", SqlDbType.BigInt, pid),
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiText", SqlDbType.VarChar, musteriUnvani),
                             Genel.baglantiPOS.SetParameter("@khIslemTuru", SqlDbType.VarChar, "Gider"),
-                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, tutar),
+                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, kalan),
                             Genel.baglantiPOS.SetParameter("@khAciklama", SqlDbType.VarChar, fisID.ToString() + " nolu fiş avansı"),
                             Genel.baglantiPOS.SetParameter("@khSubeKodu", SqlDbType.VarChar, Genel.SubeKodu),
                             Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, _self.KasiyerID),
@@ -373,9 +372,9 @@ namespace DorneNo.Kiosk
                     }
                 }
 
-                // Anything still unpaid by a known customer is added to that customer's debt for
-                // the receipt's year and two-digit month.
-                if (musteriID > 0)
+                // Anything still unpaid by a known customer other than staff is added to that
+                // customer's debt for the receipt's year and two-digit month.
+                if (musteriID > 0 && bayiCinsiID != 8)
                 {
                     decimal fiyat = geneltoplam - alinan;
                     if (fiyat > 0)

@@ -279,7 +279,7 @@ namespace DorneNo.Kiosk
                     // The waiter is likewise filled from the first line only while it is still -1.
                     if (garsonID == -1)
                     {
-                        garsonID = Convert.ToInt64(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"]);
+                        garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                     }
 
                     // The receipt counts as invoiced when any of its lines has a 'TezgahFatura'
@@ -462,7 +462,7 @@ namespace DorneNo.Kiosk
 
                     if (garsonID == -1)
                     {
-                        garsonID = Convert.ToInt64(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"]);
+                        garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                     }
 
                     int k = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID = " + fisID + ")"));
@@ -560,7 +560,7 @@ namespace DorneNo.Kiosk
 
                     if (garsonID == -1)
                     {
-                        garsonID = Convert.ToInt64(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"]);
+                        garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                     }
 
                     int k = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID in " + fisList + ")"));

@@ -548,7 +548,7 @@ namespace Tests
             Assert.Equal(99, Convert.ToInt32(iade["servisNo"]));
             Assert.Equal(0.5m, Convert.ToDecimal(iade["iadeMiktari"]));
             Assert.Equal(40m, Convert.ToDecimal(iade["toplamIadeTutari"]));
-            Assert.Equal(40m, Convert.ToDecimal(c.TekDeger("SELECT khIslemTutari FROM frKasaHareketleri WHERE khAciklama LIKE 'Lor %iadesi'")));
+            Assert.Equal(-40m, Convert.ToDecimal(c.TekDeger("SELECT khIslemTutari FROM frKasaHareketleri WHERE khAciklama LIKE 'Lor %iadesi'")));
             Assert.False(Alan<CheckBox>("cbIade").Checked);
             Assert.Equal(0, Satirlar(Alan<long>("fisID")).Rows.Count);
         }

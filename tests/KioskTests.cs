@@ -1019,5 +1019,48 @@ namespace Tests
             }));
             Assert.Equal(Fonksiyonlar.Yuvarla(12.5m, 2), sayfa.Single(b => b.Text != "Masraf" && b.Rect.Y == sayfa.Single(x => x.Text == "Masraf").Rect.Y).Text);
         }
+
+        // A branch with no receipt counter yet: the receipt its first note opens, sold and closed,
+        // and the next note's receipt get two numbers.
+        [Fact]
+        public void TheFirstTwoReceiptsOfANewBranchGetTwoNumbers()
+        {
+            sube = "F5";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = Urun("Açma", 10m);
+            Ac();
+            Pencerede("barButtonItem12_ItemClick_1", f => f.Close());
+            long ilk = Alan<long>("fisID");
+            UrunDugmesi(urunID);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            Pencerede("barButtonItem12_ItemClick_1", f => f.Close());
+            Assert.NotEqual(ilk, Alan<long>("fisID"));
+        }
+
+        // Two coupon payments of 10 on one receipt take 20 from the customer's points, not 30.
+        [Fact]
+        public void TwoCouponPaymentsOnOneReceiptTakeTheirSumFromThePoints()
+        {
+            sube = "K5";
+            Ayar("POS_SubeKodu", sube);
+            long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Puanlı Müşteri', 1, 0, 'K5') SELECT MAX(ID) FROM frBayiFirinFabrika"));
+            long urunID = Urun("Börek", 30m);
+            Ac();
+            Pencerede("simpleButton3_Click", f =>
+            {
+                Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = "Puanlı";
+                Tamam(f);
+            });
+            UrunDugmesi(urunID);
+            for (int i = 0; i < 2; i++)
+                Pencerede("button19_Click", f =>
+                {
+                    var tutarlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                    tutarlar[0].Text = "";
+                    tutarlar.Last().Text = "10";
+                    Tamam(f);
+                });
+            Assert.Equal(-20m, Convert.ToDecimal(c.TekDeger("SELECT Bakiye FROM frPuanBakiye WHERE MusteriId = " + musteriID)));
+        }
     }
 }

@@ -1062,5 +1062,22 @@ namespace Tests
                 });
             Assert.Equal(-20m, Convert.ToDecimal(c.TekDeger("SELECT Bakiye FROM frPuanBakiye WHERE MusteriId = " + musteriID)));
         }
+
+        // "Kampanya" with a campaign on the category KEK: the receipt's line of another category stays.
+        [Fact]
+        public void ACategorysCampaignKeepsTheReceiptsOtherLines()
+        {
+            sube = "C5";
+            Ayar("POS_SubeKodu", sube);
+            long kek = Urun("Kek", 20m), cay = Urun("Çay", 5m);
+            c.Kaydet("UPDATE frUrun SET kategoriKodu = 'KEK' WHERE urunID = " + kek);
+            c.Kaydet("INSERT INTO frKampanya(aciklama, kampanyaTipi, kategori, urunAdedi, indirimliAdedi, iskontoOrani, baslangicTarihi, bitisTarihi, herMusteriye) VALUES('İki kek', 'En ucuzu indirimli', 'KEK', 2, 1, 50, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), 0)");
+            Ac();
+            UrunDugmesi(kek);
+            UrunDugmesi(kek);
+            UrunDugmesi(cay);
+            Cagir("button29_Click", null, EventArgs.Empty);
+            Assert.Contains(Satirlar(Alan<long>("fisID")).AsEnumerable(), r => r["urunAdi"].ToString() == "Çay");
+        }
     }
 }

@@ -41,10 +41,10 @@ namespace DorneNo.Kiosk
                 lblTarih.Text = ilkTarih.ToShortDateString() + " " + ilkTarih.ToShortTimeString() + " - " + sonTarih.ToShortTimeString();
                 lblSubeKodu.Text = subeKodu == "" ? "TUM SUBELER" : subeKodu;
 
-                // Sales by product group. The two halves are combined with UNION ALL and each half
-                // is grouped on its own, so a category found in both tables comes back as two
-                // rows. The amount adds iskontoTutari back onto tutar, and voided lines are left
-                // out.
+                // Sales by product group. With a daily table the two halves are combined with UNION
+                // ALL and each half is grouped on its own, so a category found in both tables comes
+                // back as two rows. The amount adds iskontoTutari back onto tutar, and voided lines
+                // are left out.
                 Genel.baglantiPOS.dtVeriDoldur(posDataSet1.UrunGrup, @"SELECT
 	                            '' AS Oran,
 	                            frUrun.kategoriKodu AS Grup,
@@ -56,7 +56,7 @@ namespace DorneNo.Kiosk
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
 	                            gts.iptal = 0 " +
                             @"GROUP BY
-	                            frUrun.kategoriKodu" +
+	                            frUrun.kategoriKodu" + (gunluk != "" ?
                         @" union all
                         SELECT
 	                            '' AS Oran,
@@ -69,7 +69,7 @@ namespace DorneNo.Kiosk
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
 	                            gts.iptal = 0 " +
                             @"GROUP BY
-	                            frUrun.kategoriKodu",
+	                            frUrun.kategoriKodu" : ""),
 
                             new SqlParameter[]
                             {

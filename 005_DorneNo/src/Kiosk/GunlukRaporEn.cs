@@ -48,7 +48,7 @@ namespace DorneNo.Kiosk
 
                 #region Urun Grup Satişlari
 
-                // The selected table and frTezgahSatis are joined with UNION ALL. Each table is
+                // With a daily table it and frTezgahSatis are joined with UNION ALL. Each table is
                 // grouped on its own, so a category can come back as two rows, one per table. The
                 // totals below add both. The optional branch condition sits in front of the date
                 // condition because its text ends in AND.
@@ -65,6 +65,7 @@ namespace DorneNo.Kiosk
                 "    gts.iptal = 0  " +
                 "GROUP BY " +
                 "    frUrun.kategoriKodu " +
+                (!string.IsNullOrEmpty(gunluk) ?
                 "union all SELECT " +
                 "    '' AS Oran, " +
                 "    frUrun.kategoriKodu AS Grup, " +
@@ -76,7 +77,7 @@ namespace DorneNo.Kiosk
                 "   (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
                 "    gts.iptal = 0  " +
                 "GROUP BY " +
-                "    frUrun.kategoriKodu "
+                "    frUrun.kategoriKodu " : "")
 
                 , new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                 Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),

@@ -225,6 +225,9 @@ sealed class EditVisitor : TSqlFragmentVisitor
             "datalength" => "octet_length", "ceiling" => "ceil", "@@identity" => "scope_identity", _ => name
         };
         s.E(f.FunctionName.FirstTokenIndex).Replace = rename;
+        if (f.OverClause != null) // OVER (PARTITION BY ...): PARTITION is a keyword there, not a name
+            for (int i = f.OverClause.FirstTokenIndex; i <= f.OverClause.LastTokenIndex; i++)
+                if (T[i].TokenType == TSqlTokenType.Identifier && Is(i, "PARTITION") && Is(Next(i), "BY")) s.E(i).Replace = "PARTITION";
         if (name is "error_message" or "error_number" or "error_severity" or "error_state" or "error_line" or "error_procedure")
         { s.Rep(f.FirstTokenIndex, f.LastTokenIndex, "\u0001@@" + name); return; } // values of the CATCH block, from the session
         if (name == "count") { s.Pre(f.FirstTokenIndex, "CAST("); s.Suf(f.LastTokenIndex, " AS integer)"); }

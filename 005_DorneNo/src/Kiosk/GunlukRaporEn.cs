@@ -495,10 +495,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frGarson ON frGarson.ID = gts.garsonID " +
                     "LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -519,10 +521,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frMasa ON frMasa.ID = gts.masaID " +
                     "LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -1034,10 +1038,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE kasiyerAdi = @User AND posKasa = @POSKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frGarson ON frGarson.ID = gts.garsonID " +
                     "LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE gts.kasiyerAdi = @User and gts.posKasa = @POSKasa and " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -1058,10 +1064,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE kasiyerAdi = @User AND posKasa = @POSKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frMasa ON frMasa.ID = gts.masaID " +
                     "LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE gts.kasiyerAdi = @User and gts.posKasa = @POSKasa and " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +

@@ -1079,5 +1079,24 @@ namespace Tests
             Cagir("button29_Click", null, EventArgs.Empty);
             Assert.Contains(Satirlar(Alan<long>("fisID")).AsEnumerable(), r => r["urunAdi"].ToString() == "Çay");
         }
+
+        // The day report as the main window's "Detaylı Kasa Raporu" opens it with its box ticked
+        // (gunluk ""): archived sales count once, and a waiter's receipt of two lines its guests once.
+        [Fact]
+        public void TheDayReportOfTheArchiveCountsSalesAndAWaitersGuestsOnce()
+        {
+            sube = "G2";
+            Ayar("POS_SubeKodu", sube);
+            Ac();
+            long fis = 77000 + DateTime.Now.Millisecond;
+            long garson = Convert.ToInt64(c.TekDeger("INSERT INTO frPersonel(adi, soyadi) VALUES('Ali', 'Can') INSERT INTO frGarson(personelID) VALUES(SCOPE_IDENTITY()) SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, subeKodu, garsonID, tutar, iptal) VALUES(" + fis + ", GETDATE(), 'G2', " + garson + ", 5, 0), (" + fis + ", GETDATE(), 'G2', " + garson + ", 7, 0) " +
+                     "INSERT INTO frKisiSayisi(fisID, fisTarihi, kisiSayisi, subeKodu) VALUES(" + fis + ", GETDATE(), 3, 'G2') " +
+                     "INSERT INTO frTezgahSatis(fisID, islemTarihi, subeKodu, miktar, tutar, iptal) VALUES(" + (fis + 1) + ", GETDATE(), 'G2', 1, 10, 0)");
+            var rapor = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), sube, ""));
+            Func<string, object> alan = ad => typeof(GunlukRapor).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            Assert.Equal(Fonksiyonlar.Yuvarla(10m, 2), ((DevExpress.XtraReports.UI.XRLabel)alan("lblTopTut")).Text);
+            Assert.Equal(3, Convert.ToInt32(((DorneNo.FKMRaporlar.POSDataSet)alan("posDataSet1")).Garson.Rows[0]["KisiSayisi"]));
+        }
     }
 }

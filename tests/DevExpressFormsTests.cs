@@ -317,5 +317,20 @@ namespace Tests
             Assert.Empty(mesajlar);
             Assert.Equal(7m, Convert.ToDecimal(Deger("SELECT miktar FROM frTezgahSatis WHERE ID = " + ikinci)));
         }
+
+        // Balance check (frmBakiyeKontrol): deleting duplicates keeps an account's row of another year.
+        [SchemaFact]
+        public void TheBalanceCheckDeletesDuplicatesWithinAYearOnly()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frBakiye");
+            Genel.baglanti.Kaydet("INSERT INTO frBakiye(bTip, bTipId, bIslemYili, subeKodu, bAcilisBorc, bAcilisAlacak) VALUES('Bayi', 1, 2025, 'S1', 0, 0), ('Bayi', 1, 2026, 'S1', 0, 0), ('Bayi', 1, 2026, 'S1', 0, 0)");
+            using (var f = new DorneNo.FKMRaporlar.frmBakiyeKontrol())
+            {
+                f.Show();
+                Application.DoEvents();
+                Assert.Single(Cevapla(() => Alan<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton2").PerformClick()));
+            }
+            Assert.Equal(new object[] { 2025, 2026 }, Genel.baglanti.dtVeriGoster("SELECT bIslemYili FROM frBakiye ORDER BY bIslemYili").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
     }
 }

@@ -376,5 +376,20 @@ namespace Tests
             Assert.Equal(new[] { "Bayi|100|40|130|45", "Tedarikçi|3|50|3|57" },
                 bakiye.Rows.Cast<DataRow>().Select(r => r["bTip"] + "|" + Convert.ToDecimal(r["bAcilisBorc"]).ToString("0") + "|" + Convert.ToDecimal(r["bAcilisAlacak"]).ToString("0") + "|" + Convert.ToDecimal(r["bPeriod13ToplamBorc"]).ToString("0") + "|" + Convert.ToDecimal(r["bPeriod13ToplamAlacak"]).ToString("0")));
         }
+
+        // The openings button with no older company chosen: the stored openings are not zeroed.
+        [Fact]
+        public void WithoutAnOlderCompanyTheOpeningButtonKeepsTheOpenings()
+        {
+            Baglan("frBakiye", "frFirmalar");
+            Calistir(VT, "INSERT INTO frBakiye(bTip, bTipId, bIslemYili, subeKodu, bAcilisBorc, bAcilisAlacak) VALUES('Bayi', 1, 2026, 'MERKEZ', 100, 40)");
+            using (new Kullanici(null, "Evet"))
+            using (var frm = new frmBakiyeTablosu())
+            {
+                frm.Show();
+                Alan<DevExpress.XtraEditors.SimpleButton>(frm, "simpleButton5").PerformClick();
+            }
+            Assert.Equal("100|40", Oku("SELECT bAcilisBorc, bAcilisAlacak FROM frBakiye").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0]).ToString("0") + "|" + Convert.ToDecimal(r[1]).ToString("0")).Single());
+        }
     }
 }

@@ -362,7 +362,14 @@ namespace DorneNo.LORSANORRapor
             new System.Diagnostics.Process();
                 prc.StartInfo.FileName = "Excel.exe";
                 prc.StartInfo.Arguments = "ServisDefteri.xls";
-                prc.Start();
+
+                try
+                {
+                    prc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -135,13 +135,18 @@ namespace DorneNo.LORSANORRaporlar
             GridView view = gridControl1.MainView as GridView;
             if (view != null)
             {
-                // Same as the PDF export, but there is no catch here, so a failure to start Excel
-                // reaches the caller.
+                // Same as the PDF export: a failure to start Excel is ignored.
                 view.ExportToXls("BayiListesi.xls");
                 Process proc = new Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "BayiListesi.xls";
-                proc.Start();
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -91,8 +91,15 @@ namespace DorneNo.SatisSevkiyatTransfer
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = "Excel.exe";
                 p.StartInfo.Arguments = "TarihBazliUrunToplamli.xls";
-                // Unlike the PDF export, a failure to start the spreadsheet program raises here.
-                p.Start();
+                // As with the PDF export, a failure to start the spreadsheet program is ignored.
+                try
+                {
+                    p.Start();
+                }
+                catch (Exception)
+                {
+
+                }
             }
         }
 

@@ -558,7 +558,13 @@ namespace DorneNo
                     Process proc = new Process();
                     proc.StartInfo.FileName = "Excel.exe";
                     proc.StartInfo.Arguments = "BankaKasa.xls";
-                    proc.Start();
+                    try
+                    {
+                        proc.Start();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
 

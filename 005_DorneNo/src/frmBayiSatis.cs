@@ -498,7 +498,13 @@ WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK", parametreler);
                    System.Diagnostics.Process proc = new Process();
                    proc.StartInfo.FileName = "Excel.exe";
                    proc.StartInfo.Arguments = "GunlukSevkiyat.xls";
-                   proc.Start();
+                   try
+                   {
+                       proc.Start();
+                   }
+                   catch (Exception)
+                   {
+                   }
                }
            }
 

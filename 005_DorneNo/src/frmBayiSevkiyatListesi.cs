@@ -296,7 +296,13 @@ namespace DorneNo
                 System.Diagnostics.Process proc = new System.Diagnostics.Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "GunlukSevkiyat.xls"; //open file
-                proc.Start(); 
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -124,7 +124,13 @@ namespace DorneNo
             };
             // Starts Excel with the exported file; this depends on Excel.exe being resolvable by
             // name.
-            process.Start();
+            try
+            {
+                process.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         protected override void Dispose(bool disposing)

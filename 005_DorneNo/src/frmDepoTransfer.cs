@@ -160,7 +160,13 @@ namespace DorneNo
                 Process pr = new Process();
                 pr.StartInfo.FileName = "Excel.exe";
                 pr.StartInfo.Arguments = "DepoTransfer.xls";
-                pr.Start();
+                try
+                {
+                    pr.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         private void simpleButton1_Click(object sender, EventArgs e)

@@ -383,7 +383,13 @@ namespace DorneNo
                 Process cikti = new Process();
                 cikti.StartInfo.FileName = "Excel.exe";
                 cikti.StartInfo.Arguments = "Malzemeler.xls";
-                cikti.Start();
+                try
+                {
+                    cikti.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -335,7 +335,13 @@ namespace DorneNo
                 System.Diagnostics.Process print = new System.Diagnostics.Process();
                 print.StartInfo.FileName = "Excel.exe";
                 print.StartInfo.Arguments = "GunlukSevkiyat.xls";
-                print.Start();
+                try
+                {
+                    print.Start();
+                }
+                catch (Exception)
+                {
+                }
 
             }
 

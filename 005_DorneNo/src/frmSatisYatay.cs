@@ -516,7 +516,13 @@ namespace DorneNo
                 Process proc = new Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "YataySevkiyat.xls";
-                proc.Start();
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

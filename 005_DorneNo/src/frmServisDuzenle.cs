@@ -111,7 +111,13 @@ namespace DorneNo
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = "Excel.exe";
                 p.StartInfo.Arguments = "ServisDuzenle.xls";
-                p.Start();
+                try
+                {
+                    p.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

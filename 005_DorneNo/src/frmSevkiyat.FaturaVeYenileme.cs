@@ -377,7 +377,13 @@ namespace DorneNo
             Process proc = new Process();
             proc.StartInfo.FileName = "Excel.exe";
             proc.StartInfo.Arguments = "Sevkiyat.xls";
-            proc.Start();
+            try
+            {
+                proc.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void yazıcıyaGönderToolStripMenuItem_Click(object sender, EventArgs e)

@@ -217,7 +217,13 @@ namespace DorneNo
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
                 process.StartInfo.FileName = "Excel.exe";
                 process.StartInfo.Arguments = "SubeTransfer.xls";
-                process.Start();
+                try
+                {
+                    process.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
 
         }

@@ -342,14 +342,20 @@ namespace DorneNo
             GridView view = gridSubeTrnControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
             if (view != null)
             {
-                // This uses the same fixed-name overwrite as the PDF export. Here, failing to
-                // start Excel is not caught.
+                // This uses the same fixed-name overwrite as the PDF export, and as there a
+                // failure to start Excel is ignored.
                 view.ExportToXls("SubeTransferKabul.xls");
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
 
                 process.StartInfo.FileName = "Excel.exe";
                 process.StartInfo.Arguments = "SubeTransferKabul.xls";
-                process.Start();
+                try
+                {
+                    process.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -789,7 +789,13 @@ namespace DorneNo
                 Process pr = new Process();
                 pr.StartInfo.FileName = "Excel.exe";
                 pr.StartInfo.Arguments = "Plu.xls";
-                pr.Start();
+                try
+                {
+                    pr.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

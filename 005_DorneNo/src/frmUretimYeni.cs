@@ -449,8 +449,14 @@ namespace DorneNo
                 System.Diagnostics.Process anyFile = new System.Diagnostics.Process();
                 anyFile.StartInfo.FileName = "Excel.exe";
                 anyFile.StartInfo.Arguments = "GunlukUretim.xls";
-                // Unlike PDF, a launch failure here is not caught and reaches the caller.
-                anyFile.Start();
+                // As with PDF, a launch failure here is ignored.
+                try
+                {
+                    anyFile.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

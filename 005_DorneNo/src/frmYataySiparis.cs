@@ -311,7 +311,13 @@ WHERE
             Process psi = new Process();
             psi.StartInfo.FileName = "Excel.exe";
             psi.StartInfo.Arguments = "GunlukYataySiparis.xls";
-            psi.Start();
+            try
+            {
+                psi.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void yazıcıyaGönderToolStripMenuItem_Click(object sender, EventArgs e)

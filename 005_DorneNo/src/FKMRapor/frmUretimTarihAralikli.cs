@@ -113,12 +113,18 @@ namespace DorneNo.FKMRapor
 
         private void barExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Unlike the PDF export, a failure to start Excel here is not caught.
+            // As with the PDF export, a failure to start Excel is ignored.
             gridUretim.ExportToXls("UretimTarih.xls");
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             p.StartInfo.FileName = "Excel.exe";
             p.StartInfo.Arguments = "UretimTarih.xls";
-            p.Start();
+            try
+            {
+                p.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void barYazici_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

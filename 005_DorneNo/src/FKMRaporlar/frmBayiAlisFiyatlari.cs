@@ -106,7 +106,13 @@ namespace DorneNo.FKMRaporlar
                 Process process = new Process();
                 process.StartInfo.FileName = "Excel.exe";
                 process.StartInfo.Arguments = "BayiAlisFiyatlari.xls";
-                process.Start();
+                try
+                {
+                    process.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -395,7 +395,13 @@ namespace DorneNo.ResmiIslemler
                 System.Diagnostics.Process xx = new System.Diagnostics.Process();
                 xx.StartInfo.FileName = "Excel.exe";
                 xx.StartInfo.Arguments = "AltBayiFatura.xls";
-                xx.Start();
+                try
+                {
+                    xx.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

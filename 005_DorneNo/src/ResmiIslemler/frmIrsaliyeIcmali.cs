@@ -345,7 +345,13 @@ namespace DorneNo.ResmiIslemler
                 System.Diagnostics.Process proc = new System.Diagnostics.Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "IrsaliyeIcmal.xls";
-                proc.Start();
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         /// <summary>

@@ -176,9 +176,14 @@ namespace DorneNo.ResmiIslemler
 				Process process = new Process();
 				process.StartInfo.FileName = "Excel.exe";
 				process.StartInfo.Arguments = "SatinAlma.xls";
-				// This launch is not wrapped in a try block, so if the program can't be started
-				// the exception reaches the caller.
-				process.Start();
+				// As with the PDF export, a failure to start the program is ignored.
+				try
+				{
+					process.Start();
+				}
+				catch (Exception)
+				{
+				}
 			}
 		}
 

@@ -355,9 +355,14 @@ namespace DorneNo.SatisSevkiyatTransfer
                 System.Diagnostics.Process execl = new System.Diagnostics.Process();
                 execl.StartInfo.FileName = "Excel.exe";
                 execl.StartInfo.Arguments = "MalzemeIslemleri.xls";
-                // Start throws if Excel.exe cannot be found, because unlike the PDF path this call
-                // is not wrapped.
-                execl.Start();
+                // As on the PDF path, a failure to start Excel.exe is ignored.
+                try
+                {
+                    execl.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

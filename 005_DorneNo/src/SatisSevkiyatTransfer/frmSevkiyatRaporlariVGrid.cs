@@ -108,7 +108,13 @@ public partial class frmSevkiyatRaporlariVGrid : DevExpress.XtraEditors.XtraForm
         Process p = new Process();
         p.StartInfo.FileName = @"Excel.exe";
         p.StartInfo.Arguments = @"SevkiyatlarV.xls";
-        p.Start();
+        try
+        {
+            p.Start();
+        }
+        catch (Exception)
+        {
+        }
     }
 
     private void barYazici_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -108,8 +108,14 @@ namespace DorneNo.SatisSevkiyatTransfer
 
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "Sevkiyatlar.xls";
-                // Unlike the PDF export, a failure to start Excel here is not caught.
-                proc.Start();
+                // As with the PDF export, a failure to start Excel is ignored.
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
 
         }

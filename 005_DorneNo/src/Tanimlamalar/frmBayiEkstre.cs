@@ -1673,7 +1673,13 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
                 Process excel = new Process();
                 excel.StartInfo.FileName = "Excel.exe";
                 excel.StartInfo.Arguments = "FaturaIcmal.xls";
-                excel.Start();
+                try
+                {
+                    excel.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

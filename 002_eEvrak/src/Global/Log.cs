@@ -40,7 +40,11 @@ namespace Global
             {
                 // A failure to write the log goes to LogFileError.log instead, overwriting
                 // whatever it held before.
-                System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
+                try
+                {
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
+                }
+                catch { }
             }
         }
         public static void Clear()
@@ -54,7 +58,11 @@ namespace Global
             }
             catch (Exception ex)
             {
-                System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
+                try
+                {
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(path, "LogFileError.log"), ex.Message.ToString());
+                }
+                catch { }
             }
 
         }

@@ -42,7 +42,11 @@ namespace Global
             {
                 // Only the last failure message is kept, since this overwrites the error file each
                 // time.
-                File.WriteAllText(Loc + "\\LogFileError.log", ex.Message.ToString());
+                try
+                {
+                    File.WriteAllText(Loc + "\\LogFileError.log", ex.Message.ToString());
+                }
+                catch { }
 
             }
 
@@ -103,7 +107,11 @@ namespace Global
             }
             catch (Exception ex)
             {
-                File.WriteAllText(Loc + "\\LogFileError.log", ex.Message.ToString());
+                try
+                {
+                    File.WriteAllText(Loc + "\\LogFileError.log", ex.Message.ToString());
+                }
+                catch { }
 
             }
         }

@@ -91,7 +91,7 @@ namespace DorneNo
             {
                 // Builds the connection string by plain concatenation. A value that contains ';'
                 // changes or adds keywords. Opening the connection is left to the caller.
-                return new SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15000;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
+                return new SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
 
             }
             catch (Exception er)

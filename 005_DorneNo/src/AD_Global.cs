@@ -455,10 +455,11 @@ namespace DorneNo
                     Savelog("2");
                     sp.Open();
                     Savelog("3");
+                    sp.ReadTimeout = 5;
                     string sdis = "";
-                    // Reads a fixed frame of 40 characters. ReadChar blocks until data arrives,
-                    // because ReadTimeout is only set further down. The extra read after the loop
-                    // skips one more character.
+                    // Reads a fixed frame of 40 characters. Each ReadChar waits at most the read
+                    // timeout set before reading. The extra read after the loop skips one more
+                    // character.
                     for (int i = 0; i < 40; i++)
                     {
                         Savelog("4");
@@ -477,7 +478,6 @@ namespace DorneNo
 
                     }
                     Savelog("8");
-                    sp.ReadTimeout = 5;
                     Savelog("9");
                     sp.Close();
                     Savelog("10");

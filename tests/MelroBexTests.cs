@@ -172,5 +172,21 @@ namespace Tests
             Assert.Equal(0, ecr.FiscalNumberPrinting("0001", "0025", "0042"));
             Assert.Equal(Parameters.SendCommand.FiscalNumberPrinting + "0001;0025;0042", Register.Commands.Single());
         }
+
+        // "Close with card": a declined card leaves the receipt open and says so; a second card pays the whole receipt and closes it.
+        [Fact]
+        public void CloseWithBankReportsADeclinedCardAndClosesWithTheNext()
+        {
+            ecr.openReceipt(1, false);
+            ecr.SellItem("Kek", "1", "AD", 20f, 1);
+            Register.CardAnswer = 51;
+            Assert.Equal(51, ecr.closeFRwithBank());
+            Assert.Equal(20m, Register.Current.Remaining);
+
+            Register.CardAnswer = 0;
+            Assert.Equal(0, ecr.closeFRwithBank());
+            Assert.Null(Register.Current);
+            Assert.Equal(20m, Register.Receipts.Last().Payments.Single(p => p.Type == 1).Amount);
+        }
     }
 }

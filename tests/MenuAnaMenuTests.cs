@@ -487,5 +487,25 @@ namespace Tests
             finally { foreach (FieldInfo o in ozellikler) o.SetValue(null, false); }
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
         }
+
+        // A price typed on the product card as a hurried user types it, the decimal comma twice ("7,,5"): the box takes the
+        // second comma as nothing and holds 7,5.
+        [SchemaFact]
+        public void ADecimalCommaTypedTwiceIntoAPriceIsTakenOnce()
+        {
+            var kart = Assert.IsType<frmUrun>(DugmedenAc(AnaMenu(), "Kartlar", "Ürünler"));
+            BarTikla(kart, "Yeni");
+            var kutu = Alan<TextBox>(kart, "txtParekendeFiyati");
+            Olay(kutu, "OnGotFocus");
+            kutu.Text = "";
+            foreach (char c in "7,,5")
+            {
+                var e = new KeyPressEventArgs(c);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kutu, new object[] { e });
+                if (!e.Handled) kutu.AppendText(c.ToString());
+            }
+            Assert.Equal("7,5", kutu.Text);
+            kart.Close();
+        }
     }
 }

@@ -445,5 +445,25 @@ namespace Tests
                 Assert.Equal(8m, Convert.ToDecimal(satir["kdvOrani"]));
             }
         }
+
+        [Fact]
+        public void TheMainDealerInvoiceSummaryListsTheInvoicesOfTheChosenDay()
+        {
+            // an invoice of 15 January cut to the main dealer: the day read day first must not turn into month 15
+            c.Kaydet("INSERT INTO frSevkiyat(servisTarihi, frBayiNo, frBayiAdi, urunNO, urunAdi, satisMiktari, kdvOrani, kdvTutari, toplamTutar, faturaSeriNo, faturaSiraNo, faturaTarihi, anaBayiyeKesildi, subeKodu) " +
+                     "VALUES('20260115090000', 2, 'Bakkal', 1, 'Ekmek', 1, 20, 2, 12, 'AH', '115', '2026-01-15', 1, 'S1')");
+            using (var f = new DorneNo.ResmiIslemler.frmFaturaIcmali())
+            {
+                f.Show();
+                Application.DoEvents();
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barKDVAyrimi").EditValue = true;
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barBaslangicTarihi").EditValue = new DateTime(2026, 1, 15);
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barBitisTarihi").EditValue = new DateTime(2026, 1, 15);
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barAnaBayiCheckBox").EditValue = true;
+                DataTable dt = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
+                Assert.NotNull(dt);
+                Assert.Equal(12m, Convert.ToDecimal(dt.Select("faturaSiraNo = '115'").Single()["toplamYekun"]));
+            }
+        }
     }
 }

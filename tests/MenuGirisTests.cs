@@ -1225,5 +1225,30 @@ namespace Tests
             Calistir("UPDATE frBayiAlis SET urunPerakendeFiyat = 120.5");
             return System.IO.Path.GetTempFileName();
         }
+    
+
+        // Üret in "Üretim İş Emirleri" with two orders not yet produced: both are posted once and
+        // marked produced, so a second Üret moves the day's sheet no further.
+        [SchemaFact]
+        public void ProducingTwoOrdersPostsEachOnce()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
+            var ana = AnaMenu();
+            var sayfa = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
+            GridView gunluk = Alan<GridView>(sayfa, "gridUretim");
+            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
+            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Simit"), "uretimMiktari", 30m);
+            gunluk.UpdateCurrentRow();
+            var emirler = (DorneNo.UretimIslemleri.frmUretimEmri)MenudenAc(ana, "Üretim İş Emirleri");
+            Func<string> gun = () => Deger("SELECT CONVERT(VARCHAR(20), SUM(uretimMiktari)) FROM frGunlukUretim").ToString();
+            Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
+            string ilk = gun();
+            Assert.Equal(0m, Ondalik("SELECT COUNT(*) FROM frUretimEmri WHERE urunID <> 0 AND uretimMiktar > 0 AND uretildi = 0"));
+            Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
+            Assert.Equal(ilk, gun());
+            Assert.Null(hata);
+        }
     }
 }

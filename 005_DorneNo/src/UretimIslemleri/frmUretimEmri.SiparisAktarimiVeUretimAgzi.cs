@@ -111,14 +111,14 @@ namespace DorneNo.UretimIslemleri
                     // consumption for that order.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                         "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                        "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                        "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim, aciklama = @aciklama WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                        "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                        "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim, aciklama = @aciklama WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                         "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                         "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                        "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                        "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                         new SqlParameter[]
                         {
-                            Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                            Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                             Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, urunID, 0),
                             Genel.baglanti.SetParameter("@uretimMiktar", SqlDbType.Decimal, siparisMiktari, 0),
                             Genel.baglanti.SetParameter("@uretimMiktar2Birim", SqlDbType.Decimal, siparisMiktari2Birim, 0),
@@ -188,10 +188,10 @@ namespace DorneNo.UretimIslemleri
                 // of the day is enough here.
                 Genel.baglanti.TekDeger(
                     "UPDATE frUretimEmri SET uretilecekMiktar = 0, uretilecekMiktar2Birim = 0 " +
-                    "WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND uretimAgzi = " + _uretimAgzi + " ",
+                    "WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND uretimAgzi = " + _uretimAgzi + " ",
                     new SqlParameter[]
                 {
-                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0),
                 }, false);
@@ -211,11 +211,11 @@ namespace DorneNo.UretimIslemleri
                 Genel.baglanti.dtVeriDoldur(dt, "SELECT DISTINCT urunID FROM frUretimEmri WHERE " +
                         "subeKodu = @subeKodu AND " +
                         "depoKodu = @depoKodu AND " +
-                        "tarih = @tarih AND " +
+                        "dbo.KISATARIH(tarih) = @tarih AND " +
                         "uretimAgzi = " + _uretimAgzi + " GROUP BY urunID",
                         new SqlParameter[]
                 {
-                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0),
                 }, false);
@@ -227,14 +227,14 @@ namespace DorneNo.UretimIslemleri
                     // the daily total.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                             "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                            "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                            "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                            "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                            "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                             "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                             "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                            "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                            "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                             new SqlParameter[]
                             {
-                                Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                                Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                                 Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, Convert.ToInt64(r["urunID"]), 0),
                                 Genel.baglanti.SetParameter("@uretimMiktar", SqlDbType.Decimal, 0, 0),
                                 Genel.baglanti.SetParameter("@uretimMiktar2Birim", SqlDbType.Decimal, 0, 0),
@@ -301,7 +301,7 @@ namespace DorneNo.UretimIslemleri
                     "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                     "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
                     "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                    "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                    "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                     new SqlParameter[]
                     {
                         Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),

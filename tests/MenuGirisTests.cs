@@ -1250,5 +1250,23 @@ namespace Tests
             Assert.Equal(ilk, gun());
             Assert.Null(hata);
         }
+    
+
+        // A production typed into the day's sheet at MERKEZ books MERKEZ's own order and leaves
+        // the order SUBE2 has for the same bread on the same day as it is.
+        [SchemaFact]
+        public void AProductionTypedAtOneBranchLeavesAnotherBranchsOrder()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            Calistir("INSERT INTO frUretimEmri(tarih, uretimAgzi, birim, urunID, uretilecekMiktar, uretimMiktar, uretildi, subeKodu, depoKodu) VALUES('" + bugun.ToString("yyyy-MM-dd") + "', 1, '', " + ekmek + ", 0, 20, 0, 'SUBE2', 'ANA')");
+            GridView gunluk = Alan<GridView>(MenudenAc(AnaMenu(), "Günlük Üretimler"), "gridUretim");
+            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
+            gunluk.UpdateCurrentRow();
+            Assert.Equal(20m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'SUBE2'"));
+            Assert.Equal(50m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'MERKEZ' AND urunID = " + ekmek));
+            Assert.Null(hata);
+        }
     }
 }

@@ -1268,5 +1268,25 @@ namespace Tests
             Assert.Equal(50m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'MERKEZ' AND urunID = " + ekmek));
             Assert.Null(hata);
         }
+        // "Miktarları Sıfırla" of the produced amounts in "Üretim İş Emirleri" zeroes the order the
+        // day's sheet booked and takes its amount back out of the sheet.
+        [SchemaFact]
+        public void ResettingTheProducedAmountsZeroesTheSheetsOrder()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            var ana = AnaMenu();
+            GridView gunluk = Alan<GridView>(MenudenAc(ana, "Günlük Üretimler"), "gridUretim");
+            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
+            gunluk.UpdateCurrentRow();
+            var emirler = MenudenAc(ana, "Üretim İş Emirleri");
+            BarTikla(emirler, "Siparişlerden Aktar");
+            Alan<RadioGroup>(emirler, "rgSiparis").EditValue = 2;
+            Assert.Single(Cevapla(() => Tikla(emirler, "Miktarları Sıfırla")));
+            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktar) FROM frUretimEmri WHERE urunID = " + ekmek));
+            Assert.Equal(0m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Null(hata);
+        }
     }
 }

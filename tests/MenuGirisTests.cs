@@ -1225,67 +1225,59 @@ namespace Tests
             Calistir("UPDATE frBayiAlis SET urunPerakendeFiyat = 120.5");
             return System.IO.Path.GetTempFileName();
         }
-    
 
-        // Üret in "Üretim İş Emirleri" with two orders not yet produced: both are posted once and
-        // marked produced, so a second Üret moves the day's sheet no further.
+        // The day's sheet ("Günlük Üretimler") at MERKEZ, ANA making the products named, with
+        // what the SQL given books first, and the amounts typed in (each booking its order).
+        static void Uretim(frmAnaMenu ana, string once, params (string ad, decimal miktar)[] urunler)
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            foreach (var u in urunler) Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + Urun(u.ad, 5m, 1m) + ", 'MERKEZ', 'ANA', 1)");
+            if (once != "") Calistir(once);
+            GridView v = Alan<GridView>(MenudenAc(ana, "Günlük Üretimler"), "gridUretim");
+            foreach (var u in urunler) Yaz(v, Satir(v, "uretimUrunAdi", u.ad), "uretimMiktari", u.miktar);
+            v.UpdateCurrentRow();
+        }
+
+        // Üret with two orders not yet produced posts both once and marks both produced: a
+        // second Üret moves the sheet no further.
         [SchemaFact]
         public void ProducingTwoOrdersPostsEachOnce()
         {
-            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUrunRecete; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
-            long ekmek = Urun("Ekmek", 5m, 1m), simit = Urun("Simit", 3m, 1m);
-            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1), (" + simit + ", 'MERKEZ', 'ANA', 1)");
             var ana = AnaMenu();
-            var sayfa = (frmUretimYeni)MenudenAc(ana, "Günlük Üretimler");
-            GridView gunluk = Alan<GridView>(sayfa, "gridUretim");
-            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
-            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Simit"), "uretimMiktari", 30m);
-            gunluk.UpdateCurrentRow();
-            var emirler = (DorneNo.UretimIslemleri.frmUretimEmri)MenudenAc(ana, "Üretim İş Emirleri");
+            Uretim(ana, "", ("Ekmek", 50m), ("Simit", 30m));
+            var emirler = MenudenAc(ana, "Üretim İş Emirleri");
             Func<string> gun = () => Deger("SELECT CONVERT(VARCHAR(20), SUM(uretimMiktari)) FROM frGunlukUretim").ToString();
             Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
             string ilk = gun();
-            Assert.Equal(0m, Ondalik("SELECT COUNT(*) FROM frUretimEmri WHERE urunID <> 0 AND uretimMiktar > 0 AND uretildi = 0"));
+            Assert.Equal(0m, Ondalik("SELECT COUNT(*) FROM frUretimEmri WHERE urunID <> 0 AND uretildi = 0"));
             Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
             Assert.Equal(ilk, gun());
             Assert.Null(hata);
         }
-    
 
-        // A production typed into the day's sheet at MERKEZ books MERKEZ's own order and leaves
-        // the order SUBE2 has for the same bread on the same day as it is.
+        // A production typed at MERKEZ books MERKEZ's order and leaves SUBE2's for the same day.
         [SchemaFact]
         public void AProductionTypedAtOneBranchLeavesAnotherBranchsOrder()
         {
-            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
-            long ekmek = Urun("Ekmek", 5m, 1m);
-            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
-            Calistir("INSERT INTO frUretimEmri(tarih, uretimAgzi, birim, urunID, uretilecekMiktar, uretimMiktar, uretildi, subeKodu, depoKodu) VALUES('" + bugun.ToString("yyyy-MM-dd") + "', 1, '', " + ekmek + ", 0, 20, 0, 'SUBE2', 'ANA')");
-            GridView gunluk = Alan<GridView>(MenudenAc(AnaMenu(), "Günlük Üretimler"), "gridUretim");
-            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
-            gunluk.UpdateCurrentRow();
+            Uretim(AnaMenu(), "INSERT INTO frUretimEmri(tarih, uretimAgzi, birim, urunID, uretimMiktar, uretildi, subeKodu, depoKodu) SELECT '" + bugun.ToString("yyyy-MM-dd") + "', 1, '', urunID, 20, 0, 'SUBE2', 'ANA' FROM frUrun", ("Ekmek", 50m));
             Assert.Equal(20m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'SUBE2'"));
-            Assert.Equal(50m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'MERKEZ' AND urunID = " + ekmek));
+            Assert.Equal(50m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'MERKEZ'"));
             Assert.Null(hata);
         }
-        // "Miktarları Sıfırla" of the produced amounts in "Üretim İş Emirleri" zeroes the order the
-        // day's sheet booked and takes its amount back out of the sheet.
+
+        // "Miktarları Sıfırla" of the produced amounts zeroes the order the sheet booked and
+        // takes its amount back out of the sheet.
         [SchemaFact]
         public void ResettingTheProducedAmountsZeroesTheSheetsOrder()
         {
-            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
-            long ekmek = Urun("Ekmek", 5m, 1m);
-            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
             var ana = AnaMenu();
-            GridView gunluk = Alan<GridView>(MenudenAc(ana, "Günlük Üretimler"), "gridUretim");
-            Yaz(gunluk, Satir(gunluk, "uretimUrunAdi", "Ekmek"), "uretimMiktari", 50m);
-            gunluk.UpdateCurrentRow();
+            Uretim(ana, "", ("Ekmek", 50m));
             var emirler = MenudenAc(ana, "Üretim İş Emirleri");
             BarTikla(emirler, "Siparişlerden Aktar");
             Alan<RadioGroup>(emirler, "rgSiparis").EditValue = 2;
             Assert.Single(Cevapla(() => Tikla(emirler, "Miktarları Sıfırla")));
-            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktar) FROM frUretimEmri WHERE urunID = " + ekmek));
-            Assert.Equal(0m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek));
+            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktar) FROM frUretimEmri"));
+            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktari) FROM frGunlukUretim"));
             Assert.Null(hata);
         }
     }

@@ -171,7 +171,7 @@ namespace DorneNo.UretimIslemleri
                     "LEFT JOIN frUretimEmri AS ue2 ON " +
                     "   ue1.subeKodu = ue2.subeKodu AND " +
                     "   ue1.depoKodu = ue2.depoKodu AND " +
-                    "   ue1.tarih = ue2.tarih AND " +
+                    "   dbo.KISATARIH(ue1.tarih) = dbo.KISATARIH(ue2.tarih) AND " +
                     "   ue1.uretimAgzi = ue2.uretimAgzi AND " +
                     "   ue1.birim = ue2.birim " +
                     "WHERE " +
@@ -205,7 +205,7 @@ namespace DorneNo.UretimIslemleri
                         "(SELECT ID FROM frUretimEmri WHERE " +
                         "   frUretimEmri.subeKodu = @subeKodu AND " +
                         "   frUretimEmri.depoKodu = @depoKodu AND " +
-                        "   frUretimEmri.tarih = @tarih AND " +
+                        "   dbo.KISATARIH(frUretimEmri.tarih) = dbo.KISATARIH(@tarih) AND " +
                         "   frUretimEmri.uretimAgzi = @uretimAgzi AND " +
                         "   frUretimEmri.birim = @birim AND " +
                         "   frUretimEmri.urunID <> 0) " +

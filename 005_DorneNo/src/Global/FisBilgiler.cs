@@ -164,16 +164,17 @@ namespace Global
                     // tutar is the net line amount before the discount: quantity times the price
                     // without VAT. For example, 2.5 * 40 = 100.
                     double tutar = Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) * Convert.ToDouble(Func.DBValue(row["kdvsizsatisFiyati"], 0));
+                    // The discount is a percentage of the net line amount: 10 % of 100 gives 10.
+                    // It is reported in AllowanceCharge, and LineExtensionAmount, TaxableAmount
+                    // and the VAT carry the amount after the discount.
+                    var iskontoTutar = Convert.ToDouble(Func.DBValue(row["iskOrani"], "0")) * tutar / 100;
+                    double indirimliTutar = tutar - iskontoTutar;
                     // "0.######" keeps up to six decimals and drops trailing zeros, so 100 is
                     // written as "100". Replacing ',' with '.' keeps the XML decimal point the
                     // same under a culture that uses a decimal comma.
-                    string tazim = ((Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) * Convert.ToDouble(Func.DBValue(row["kdvsizsatisFiyati"], 0)))).ToString("0.######").Replace(',', '.');
+                    string tazim = indirimliTutar.ToString("0.######").Replace(',', '.');
                     if (tazim == "")
                         tazim = "0.00";
-                    // The discount is a percentage of the net line amount: 10 % of 100 gives 10.
-                    // It is reported in AllowanceCharge, and LineExtensionAmount and TaxableAmount
-                    // still carry the amount before the discount.
-                    var iskontoTutar = Convert.ToDouble(Func.DBValue(row["iskOrani"], "0")) * tutar / 100;
                     if (_eFisTip == eFisTip.eIrsaliye)
                     {
                         // The delivery note line carries only quantity and name. Prices and VAT
@@ -214,10 +215,10 @@ namespace Global
                 			                        <cbc:BaseAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + tutar.ToString("0.######").Replace(',', '.') + @"</cbc:BaseAmount>
                 		                        </cac:AllowanceCharge>
 		                        <cac:TaxTotal>
-			                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * tutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
+			                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 			                        <cac:TaxSubtotal>
 				                        <cbc:TaxableAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + tazim + @"</cbc:TaxableAmount>
-				                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * tutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
+				                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 				                        <cbc:Percent>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0))).ToString() + @"</cbc:Percent>
 				                        <cac:TaxCategory>
 					                        <cac:TaxScheme>
@@ -243,18 +244,18 @@ namespace Global
                     switch (row["kdvOrani"].ToString())
                     {
                         case "1":
-                            KayitBilgileri.KDVtutar1 = KayitBilgileri.KDVtutar1 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * tutar / 100;
+                            KayitBilgileri.KDVtutar1 = KayitBilgileri.KDVtutar1 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
                             break;
                         case "8":
-                            KayitBilgileri.KDVtutar8 = KayitBilgileri.KDVtutar8 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * tutar / 100;
+                            KayitBilgileri.KDVtutar8 = KayitBilgileri.KDVtutar8 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
                             break;
                         case "18":
-                            KayitBilgileri.KDVtutar18 = KayitBilgileri.KDVtutar18 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * tutar / 100;
+                            KayitBilgileri.KDVtutar18 = KayitBilgileri.KDVtutar18 + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
                             break;
                     }
 
-                    // tutar1 is the sum of net line amounts before discount.
-                    KayitBilgileri.tutar1 = KayitBilgileri.tutar1 + tutar;
+                    // tutar1 is the sum of net line amounts after discount.
+                    KayitBilgileri.tutar1 = KayitBilgileri.tutar1 + indirimliTutar;
                     // tutar2 multiplies quantity by the stored price as entered. This includes VAT
                     // only for rows with kdvDurumu 1.
                     KayitBilgileri.tutar2 = KayitBilgileri.tutar2 + Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) * Convert.ToDouble(Func.DBValue(row["ondalikFiyati"], 0));

@@ -377,11 +377,11 @@ WHERE
                     // example, 5 × 20 = 100.
                     nettotal = Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) *
                                Convert.ToDouble(Func.DBValue(row["kdvsizsatisFiyati"], 0));
+                    double indirimliTutar = nettotal - Convert.ToDouble(Func.DBValue(row["iskOrani"], 0)) * nettotal / 100;
                     // The "0.######" format keeps up to six decimals. The comma is replaced
                     // because the current culture may use a comma as the decimal separator, but
                     // the XML needs a point.
-                    string cand = (Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) *
-                                   Convert.ToDouble(Func.DBValue(row["kdvsizsatisFiyati"], 0))).ToString("0.######")
+                    string cand = indirimliTutar.ToString("0.######")
                         .Replace(',', '.');
                     if (cand == "")
                         cand = "0.00";
@@ -397,8 +397,8 @@ WHERE
                                <cbc:LineID/>
                               </cac:OrderLineReference>
                               <cac:Item>
-                               <cbc:Description>" + row["urunAdi"] + @"</cbc:Description>
-                               <cbc:Name>" + row["urunAdi"] + @"</cbc:Name>
+                               <cbc:Description>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Description>
+                               <cbc:Name>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Name>
                                <cac:SellersItemIdentification>
                                 <cbc:ID>01</cbc:ID>
                                </cac:SellersItemIdentification>
@@ -424,10 +424,10 @@ WHERE
                 			                        <cbc:BaseAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + nettotal.ToString("0.######").Replace(',', '.') + @"</cbc:BaseAmount>
                 		                        </cac:AllowanceCharge>
 		                        <cac:TaxTotal>
-			                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
+			                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 			                        <cac:TaxSubtotal>
 				                        <cbc:TaxableAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (cand) + @"</cbc:TaxableAmount>
-				                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
+				                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 				                        <cbc:Percent>" + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) + @"</cbc:Percent>
 				                        <cac:TaxCategory>
 					                        <cac:TaxScheme>
@@ -438,8 +438,8 @@ WHERE
 			                        </cac:TaxSubtotal>
 		                        </cac:TaxTotal>
 		                        <cac:Item>
-                                    <cbc:Description>" + row["urunAdi"] + @"</cbc:Description>
-			                        <cbc:Name>" + row["urunAdi"] + @"</cbc:Name>
+                                    <cbc:Description>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Description>
+			                        <cbc:Name>" + System.Security.SecurityElement.Escape(row["urunAdi"].ToString()) + @"</cbc:Name>
 		                        </cac:Item>
 		                        <cac:Price>
 			                        <cbc:PriceAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" +
@@ -454,23 +454,23 @@ WHERE
                     {
                         case "1":
                             _FisBilgi.KDVtutar1 = _FisBilgi.KDVtutar1 +
-                                                  Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100;
+                                                  Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
 
                             break;
                         case "8":
                             _FisBilgi.KDVtutar8 = _FisBilgi.KDVtutar8 +
-                                                  Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100;
+                                                  Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
 
                             break;
                         case "18":
                             _FisBilgi.KDVtutar18 = _FisBilgi.KDVtutar18 +
-                                                   Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * nettotal / 100;
+                                                   Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100;
 
                             break;
                     }
-                    // tutar1 sums the net line amounts. tutar2 sums quantity times the stored
+                    // tutar1 sums the discounted line amounts. tutar2 sums quantity times the stored
                     // price, which already includes VAT when kdvDurumu = 1.
-                    _FisBilgi.tutar1 = _FisBilgi.tutar1 + nettotal;
+                    _FisBilgi.tutar1 = _FisBilgi.tutar1 + indirimliTutar;
                     _FisBilgi.tutar2 = _FisBilgi.tutar2 + (Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)) *
                                                            Convert.ToDouble(Func.DBValue(row["ondalikFiyati"], 0)));
                     _FisBilgi.id++;

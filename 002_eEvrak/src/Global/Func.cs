@@ -75,7 +75,7 @@ namespace Global
         {
             // The comma replace makes the split work whether the current culture writes '.' or ','
             // as the decimal separator.
-            string subTutar = tutar.ToString("F2").Replace('.', ',');
+            string subTutar = Math.Abs(tutar).ToString("F2").Replace('.', ',');
             string lira = subTutar.Substring(0, subTutar.IndexOf(','));
             string kurus = subTutar.Substring(subTutar.IndexOf(',') + 1, 2);
 

@@ -483,11 +483,10 @@ namespace DorneNo
                     Genel.baglanti.SetParameter("@servisSira", SqlDbType.Int, _servisSira)
                 };
 
-                // The insert and the id lookup run as one batch; the new id is read back as the
-                // largest urunID in frUrun rather than the row just inserted, so a concurrent
-                // insert from another session can make this return that other row's id. Assigning
-                // Id through the property also sets IsChanged.
-                Id = Convert.ToInt64(Genel.baglanti.TekDeger("Insert into frUrun (UrunMalzeme,UrunAdi,PerakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, kdvOranId,gramaj,birim, birim2, birim2KatSayi,fire,ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, imalatYeri, kritikSeviye, optimalSeviye, servisSira) values(@urunTipi,@UrunAdi,@ParekendeFiyati, @Fiyat2, @Fiyat3, @Fiyat4, @Fiyat5, @OzelKod1, @OzelKod2, @OzelKod3, @OzelKod4, @OzelKod5, @kdvId,@gramaj,@birim,@birim2,@Birim2KatSayi,@Fire,@ozelNot, @aktifPasif, @kategoriKodu, @satisKategoriKodu, @satisKategoriKodu2, @imalatYeri, @kritikSeviye, @optimalSeviye, @servisSira) SELECT MAX(urunID) FROM frUrun", parameters, false));
+                // The insert and the id lookup run as one batch; the new id is read back as
+                // SCOPE_IDENTITY(), the row just inserted. Assigning Id through the property also
+                // sets IsChanged.
+                Id = Convert.ToInt64(Genel.baglanti.TekDeger("Insert into frUrun (UrunMalzeme,UrunAdi,PerakendeFiyati, fiyat2, fiyat3, fiyat4, fiyat5, ozelKod1, ozelKod2, ozelKod3, ozelKod4, ozelKod5, kdvOranId,gramaj,birim, birim2, birim2KatSayi,fire,ozelNot, aktifPasif, kategoriKodu, satisKategoriKodu, satisKategoriKodu2, imalatYeri, kritikSeviye, optimalSeviye, servisSira) values(@urunTipi,@UrunAdi,@ParekendeFiyati, @Fiyat2, @Fiyat3, @Fiyat4, @Fiyat5, @OzelKod1, @OzelKod2, @OzelKod3, @OzelKod4, @OzelKod5, @kdvId,@gramaj,@birim,@birim2,@Birim2KatSayi,@Fire,@ozelNot, @aktifPasif, @kategoriKodu, @satisKategoriKodu, @satisKategoriKodu2, @imalatYeri, @kritikSeviye, @optimalSeviye, @servisSira) SELECT SCOPE_IDENTITY()", parameters, false));
                 // Every new product gets a price row for the current branch (Genel.SubeKodu)
                 // holding the same five prices, so later per-branch reads find a row. This runs
                 // outside any shown transaction: if it throws, the frUrun row stays and save still

@@ -11,8 +11,8 @@ namespace DorneNo
         #region Methodlar
         #region Ürün Getir
         /// <summary>
-        /// Inserts one transfer or order row into the server database and returns the highest ID in
-        /// the table afterwards. That is this row's ID only if no other insert happens in between.
+        /// Inserts one transfer or order row into the server database and returns the ID the
+        /// insert created.
         /// </summary>
         long urunGetir(string urunMalzeme, long urunMalzemeID, decimal miktar)
         {
@@ -58,7 +58,7 @@ namespace DorneNo
                 " VALUES" +
                 "(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @siparisMiktari, @siparisMiktari2Birim, @kabulOnay, 'Transfer', " +
                 "@kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefKullanici, @hedefID, @aciklama)" +
-                "SELECT MAX(ID) FROM frSubeTransfer", new SqlParameter[] {
+                "SELECT SCOPE_IDENTITY()", new SqlParameter[] {
             Genel.baglanti.SetParameter("@servisNo", System.Data.SqlDbType.Int, _servisNo),
             Genel.baglanti.SetParameter("@urunMalzeme", System.Data.SqlDbType.VarChar, urunMalzeme),
             Genel.baglanti.SetParameter("@urunMalzemeID", System.Data.SqlDbType.BigInt, urunMalzemeID),
@@ -356,7 +356,7 @@ namespace DorneNo
                                     drCurrent["hedefID"] = bgl.TekDeger("INSERT INTO frSubeTransfer" +
                                         "(servisNo, urunMalzeme, urunMalzemeID, miktar, siparisMiktari, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefKullanici, hedefID, aciklama, yazdirildi)" +
                                         " VALUES" +
-                                        "(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @siparisMiktari, @kabulOnay, @islemTipi, @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefKullanici, @hedefID, @aciklama, @yazdirildi) SELECT MAX(ID) FROM frSubeTransfer", new SqlParameter[] {
+                                        "(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @siparisMiktari, @kabulOnay, @islemTipi, @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefKullanici, @hedefID, @aciklama, @yazdirildi) SELECT CAST(SCOPE_IDENTITY() AS BIGINT)", new SqlParameter[] {
                                         Genel.baglanti.SetParameter("@servisNo", System.Data.SqlDbType.BigInt, drCurrent["servisNo"]),
                                         Genel.baglanti.SetParameter("@urunMalzeme", System.Data.SqlDbType.VarChar, drCurrent["urunMalzeme"]),
                                         Genel.baglanti.SetParameter("@urunMalzemeID", System.Data.SqlDbType.BigInt, urunID),

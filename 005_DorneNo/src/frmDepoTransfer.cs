@@ -462,7 +462,7 @@ namespace DorneNo
                 ID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, siparisMiktari, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefKullanici, hedefID, aciklama, yazdirildi) VALUES(" +
                     "@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @siparisMiktari, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, "+
                     "@kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefKullanici, @hedefID, @aciklama, @yazdirildi)" +
-                    "SELECT MAX(ID) FROM frSubeTransfer",
+                    "SELECT SCOPE_IDENTITY()",
                     new SqlParameter[]
                     {
                         Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, 0),
@@ -858,7 +858,7 @@ namespace DorneNo
                             fisId = Convert.ToInt64(Genel.baglanti.TekDeger(@"INSERT INTO frAlimSiparis(firmaID, siparisTarihi, siparisSeri, siparisNo,
                                 fiiliSevkTarihi, aciklama, kullanici) VALUES(@firmaID, @siparisTarihi, @siparisSeri, @siparisNo,
                                 @fiiliSevkTarihi, @aciklama, @kullanici)
-                                SELECT MAX(ID) FROM frAlimSiparis",
+                                SELECT SCOPE_IDENTITY()",
                                   new SqlParameter[]
                                   {
                                           Genel.baglanti.SetParameter("@firmaID", SqlDbType.BigInt, 0),

@@ -293,10 +293,10 @@ namespace IxriRio
                                             if (firmaID > 0)
                                             {
                                                 firmaUnvan = Genel.baglanti.TekDeger("SELECT ISNULL(firinBayi, '') FROM frBayiFirinFabrika WHERE ID = " + firmaID.ToString()).ToString();
-                                                // The same batch inserts the header and returns the
-                                                // highest header ID. That value is used as the
+                                                // The same batch inserts the header and returns its
+                                                // new ID. That value is used as the
                                                 // parent ID for every line of this invoice.
-                                                gelenFaturaID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @fatureSeri, @faturaNo, @aciklama, @iade) SELECT MAX(ID) FROM frGelenFaturaHeader",
+                                                gelenFaturaID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) VALUES(@firmaID, @firmaUnvan, @faturaTarihi, @fatureSeri, @faturaNo, @aciklama, @iade) SELECT SCOPE_IDENTITY()",
                                                     new SqlParameter[] {
                                                     Genel.baglanti.SetParameter("@firmaID", System.Data.SqlDbType.BigInt, firmaID),
                                                     Genel.baglanti.SetParameter("@firmaUnvan", System.Data.SqlDbType.VarChar, firmaUnvan),

@@ -219,20 +219,20 @@ namespace IxriRio
 
                                 if (perakendeFiyatlari == null) perakendeFiyatlari = 0;
 
-                                // A unit name not yet in frSabitler is added, and the highest
+                                // A unit name not yet in frSabitler is added, and the inserted
                                 // sabitID is taken as its id. After the product insert, the
-                                // highest urunID is returned as the new product's id. That id keys
+                                // inserted urunID is returned as the new product's id. That id keys
                                 // the frEkBilgi, frFiyat and frSubeUrunleri rows below.
                                 long urunID = Convert.ToInt64(Genel.baglanti.TekDeger("DECLARE @birim BIGINT " +
                                                                                         "SELECT @birim = sabitID FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = @birimAdi " +
                                                                                         "IF @birim IS NULL " +
                                                                                         "BEGIN " +
                                                                                         "   INSERT INTO frSabitler(SabitTipi, deger1) VALUES('birim', @birimAdi) " +
-                                                                                        "   SELECT @birim = MAX(sabitID) FROM frSabitler " +
+                                                                                        "   SELECT @birim = SCOPE_IDENTITY() " +
                                                                                         "END " +
                                                                                         "INSERT INTO frUrun(urunMalzeme, urunAdi, perakendeFiyati, aktifPasif, birim, kdvOranID, gramaj, kategoriKodu, satisKategoriKodu) " +
                                                                                         "VALUES(@urunMalzeme, @urunAdi, @perakendeFiyati, 1, @birim, @kdvOranID, 0, @kategori, @kategori) " +
-                                                                                        "SELECT MAX(urunID) FROM frUrun ",
+                                                                                        "SELECT SCOPE_IDENTITY() ",
                                     new System.Data.SqlClient.SqlParameter[] { 
                                     Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, malzeme),
                                     Genel.baglanti.SetParameter("@urunAdi", SqlDbType.VarChar, stokAdi),
@@ -475,9 +475,9 @@ namespace IxriRio
                                 bayiIlce = (bayiIlce == null ? "" : bayiIlce.ToString());
                                 bayiSehir = (bayiSehir == null ? "" : bayiSehir.ToString());
 
-                                // The highest ID after the insert is taken as the new dealer and
+                                // The ID the insert created is taken as the new dealer and
                                 // used as the key for its contact and address rows.
-                                long ID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, vergiDairesi, vergiNumarasi, dagitimBirimi, subeKodu, servisSira) VALUES(@firinBayi, @unvan, 1, 1, @vergiDairesi, @vergiNumarasi, @dagitimBirimi, @subeKodu, @servisSira) SELECT MAX(ID) FROM frBayiFirinFabrika ",
+                                long ID = Convert.ToInt64(Genel.baglanti.TekDeger("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, vergiDairesi, vergiNumarasi, dagitimBirimi, subeKodu, servisSira) VALUES(@firinBayi, @unvan, 1, 1, @vergiDairesi, @vergiNumarasi, @dagitimBirimi, @subeKodu, @servisSira) SELECT SCOPE_IDENTITY() ",
                                     new System.Data.SqlClient.SqlParameter[] { 
                                         Genel.baglanti.SetParameter("@firinBayi", SqlDbType.VarChar, bayiKodu), 
                                         Genel.baglanti.SetParameter("@unvan", SqlDbType.VarChar, bayiUnvan), 
@@ -1119,11 +1119,11 @@ namespace IxriRio
                                                                                    "IF @BirimID IS NULL " +
                                                                                    "BEGIN " +
                                                                                    "   INSERT INTO frSabitler(SabitTipi, deger1) VALUES('birim', @birim) " +
-                                                                                   "   SELECT @BirimID = MAX(sabitID) FROM frSabitler " +
+                                                                                   "   SELECT @BirimID = SCOPE_IDENTITY() " +
                                                                                    "END " +
                                                                                    "INSERT INTO SubeUrunleri(urunMalzeme, UrunAdi, PerakendeFiyati, AktifPasif, Birim, BirimID, KdvOranID, Gramaj, KategoriKodu, SatisKategoriKodu, Subeler, SonDegistirilmeTarihi) " +
                                                                                    "VALUES('U', @urunAdi, @perakendeFiyati, 1, @birim, @BirimID, @kdvOranID, 0, @kategori, @kategori, @subeler, @SonDegistirilmeTarihi) " +
-                                                                                   "SELECT MAX(ID) FROM SubeUrunleri",
+                                                                                   "SELECT SCOPE_IDENTITY()",
                                     new System.Data.SqlClient.SqlParameter[] { 
                                         baglanti.SetParameter("@urunAdi", SqlDbType.VarChar, stokAdi), 
                                         baglanti.SetParameter("@perakendeFiyati", SqlDbType.Decimal, perakendeFiyatlari), 

@@ -36,7 +36,7 @@ namespace Tests
             c.Kaydet("INSERT INTO frBayiAdres (bayiIDFK, Adres, Semt, Ilce, Sehir, fatura, irsaliye) SELECT ID, 'Çarşı Sok. 3', '4', 'Üsküdar', 'İstanbul', 1, 1 FROM frBayiFirinFabrika");
             c.Kaydet("INSERT INTO frEkBilgi (tabloAdi, alan, ID, deger) SELECT 'frBayiFirinFabrika', 'EFatura', ID, '1' FROM frBayiFirinFabrika WHERE firinBayi IN ('Anadolu', 'Simit')");
             c.Kaydet("SET IDENTITY_INSERT frSabitler ON INSERT INTO frSabitler (sabitID, SabitTipi, deger1) VALUES (1, 'birim', 'ADET'), (2, 'kdvOrani', '18') SET IDENTITY_INSERT frSabitler OFF");
-            c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif) VALUES ('Ekmek', 'U', 1, 10, 2, 1)");
+            c.Kaydet("INSERT INTO frUrun (urunAdi, urunMalzeme, birim, perakendeFiyati, kdvOranID, aktifPasif) VALUES ('Ekmek', 'U', 1, 10, 2, 1), ('Simit & Poğaça', 'U', 1, 5, 2, 1)");
             c.Kaydet("INSERT INTO frSubeUrunleri (urunID, subeKodu, depoKodu) SELECT urunID, 'MERKEZ', 'ANA' FROM frUrun");
             // the series the invoice screen offers for each kind of invoice, with their next numbers
             c.Kaydet("INSERT INTO frSabitler (SabitTipi, deger1, deger2, deger3, subeKodu) VALUES ('eFatura', 'EFA', '1', 'True', 'MERKEZ'), ('eArşiv', 'EAR', '1', 'True', 'MERKEZ'), ('Fatura', 'FAT', '1', 'True', 'MERKEZ')");
@@ -66,10 +66,10 @@ namespace Tests
         /// e-invoice, the archive-taxpayer setting, the dealer (firinBayi) if not the path's own; gives
         /// series, number and the messages shown.
         /// </summary>
-        static string[] Gonder(string saglayici, bool arsiv, bool arsivMukellefi, out string kok, string bayi = null)
+        static string[] Gonder(string saglayici, bool arsiv, bool arsivMukellefi, out string kok, string bayi = null, string urun = "Ekmek")
         {
             kok = alan.Value.kok;
-            return alan.Value.program.FaturaGonder(saglayici, arsiv, arsivMukellefi, bayi);
+            return alan.Value.program.FaturaGonder(saglayici, arsiv, arsivMukellefi, bayi, urun);
         }
 
         /// <summary>The main program in a domain with DorneNo.exe's config, C:\BELDENO at the folder given.</summary>
@@ -151,7 +151,7 @@ namespace Tests
                 return ana;
             }
 
-            public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi, string bayi)
+            public string[] FaturaGonder(string saglayici, bool arsiv, bool arsivMukellefi, string bayi, string urun)
             {
                 using (var ana = Ayarla(saglayici, arsivMukellefi))
                 {
@@ -178,7 +178,7 @@ namespace Tests
                         Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").EditValue = "SATIS";
                         Booking.Tikla(f, "Fatura Satırları");
                         var v = Booking.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridFatura");
-                        Booking.Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", "Ekmek");
+                        Booking.Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "urunAdi", urun);
                         Booking.Yaz(v, v.FocusedRowHandle, "satisMiktari", 10m);
                         v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
                         Application.DoEvents();
@@ -262,6 +262,15 @@ namespace Tests
         {
             Gonder("GARTEVIA", false, false, out string kok);
             Assert.Contains("1234567890 urn:mail:defaultpk@1234567890", alan.Value.program.Mukellefler());
+        }
+
+        // an e-invoice of a product whose name holds '&' (Simit & Poğaça) is numbered as well
+        [SchemaFact]
+        public void AnELogoInvoiceOfAProductWhoseNameHoldsAnAmpersandGetsItsNumber()
+        {
+            string[] s = Gonder("LOGO", false, false, out string kok, null, "Simit & Poğaça");
+            DataRow r = Fatura(s[0], s[1]);
+            Assert.True("EFA" + DateTime.Now.Year + s[1].PadLeft(9, '0') == r["eFaturaeArsivNo"].ToString(), string.Join(" | ", s) + " / " + r["eFaturaeArsivNo"] + " " + r["Hata"]);
         }
     }
 }

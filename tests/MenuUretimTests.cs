@@ -481,5 +481,38 @@ namespace Tests
             using (var f = new DorneNo.UretimIslemleri.frmKasaSecimi())
                 Assert.Equal(new object[] { "K2" }, f.comboBox1.Items.Cast<object>());
         }
+
+        // Personel Hakediş, "Toplu Ödeme" paid from "Banka" and the bank picked in the list: the cash
+        // movement keeps the bank's title in khKasa and "Banka" in khKasaTipi, as the bank statements read it
+        [SchemaFact]
+        public void ABulkPaymentFromABankKeepsTheBankAsTheBoxAndBankaAsItsType()
+        {
+            Calistir("DELETE FROM frPersonel; DELETE FROM frKasaHareketleri; DELETE FROM frSabitler WHERE SabitTipi = 'maasTipi'; DELETE FROM frBayiFirinFabrika WHERE bayiCinsiID = 6");
+            Calistir("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık')");
+            Calistir("INSERT INTO frPersonel(adi, soyadi, subeKodu, maasTipiID, maas, iseGirisTarihi, istenCikisTarihi) SELECT 'Ali', 'Kaya', 'S1', sabitID, 30000, '2026-01-01', '1975-01-01' FROM frSabitler WHERE SabitTipi = 'maasTipi'");
+            long banka = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, firinBayi, bayiCinsiID, aktifPasif, subeKodu) VALUES('Ziraat Bankası', 'Ziraat', 6, 1, 'S1') SELECT SCOPE_IDENTITY()"));
+            var mesajlar = Cevapla(() =>
+            {
+                using (var f = new DorneNo.PersonelIslemleri.frmHakedis())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Alan<RadioButton>(f, "radioButton1").Checked = true;
+                    ((DataRowView)Alan<BindingSource>(f, "frPersonelBindingSource")[0])["odeme"] = 500m;
+                    BarTikla(f, "Toplu Ödeme");
+                    Alan<RadioGroup>(f, "radioGroup1").EditValue = "Banka";
+                    Booking.Tikla(f, "Öde");
+                }
+            }, d =>
+            {
+                if (!(d is DorneNo.Tanimlamalar.frmBayiList)) return false;
+                GridView l = Alan<GridView>(d, "gridBayiList");
+                l.FocusedRowHandle = Satir(l, "ID", banka);
+                CiftTikla(l);
+                return true;
+            });
+            Assert.Equal("Ziraat Bankası Banka 500", Genel.baglanti.dtVeriGoster("SELECT khKasa, khKasaTipi, khIslemTutari FROM frKasaHareketleri").Rows.Cast<DataRow>()
+                .Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0.##")).Single() + string.Join(" | ", mesajlar.Where(m => !m.Contains("başarı"))));
+        }
     }
 }

@@ -482,27 +482,41 @@ namespace Tests
                 Assert.Equal(new object[] { "K2" }, f.comboBox1.Items.Cast<object>());
         }
 
-        // Personel Hakediş, "Toplu Ödeme" paid from "Banka" and the bank picked in the list: the cash
-        // movement keeps the bank's title in khKasa and "Banka" in khKasaTipi, as the bank statements read it
-        [SchemaFact]
-        public void ABulkPaymentFromABankKeepsTheBankAsTheBoxAndBankaAsItsType()
+        // Personel Hakediş: a monthly employee in S1 and one in S2 (named by branch), the window opened
+        // for the monthly staff, what the user does there, the windows it opens answered
+        static void Hakedis(Action<Form> is_, Func<Form, bool> cevap = null)
         {
-            Calistir("DELETE FROM frPersonel; DELETE FROM frKasaHareketleri; DELETE FROM frSabitler WHERE SabitTipi = 'maasTipi'; DELETE FROM frBayiFirinFabrika WHERE bayiCinsiID = 6");
+            Calistir("DELETE FROM frPersonel; DELETE FROM frPersonelOdeme; DELETE FROM frKasaHareketleri; DELETE FROM frSabitler WHERE SabitTipi = 'maasTipi'");
             Calistir("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('maasTipi', 'Aylık')");
-            Calistir("INSERT INTO frPersonel(adi, soyadi, subeKodu, maasTipiID, maas, iseGirisTarihi, istenCikisTarihi) SELECT 'Ali', 'Kaya', 'S1', sabitID, 30000, '2026-01-01', '1975-01-01' FROM frSabitler WHERE SabitTipi = 'maasTipi'");
-            long banka = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, firinBayi, bayiCinsiID, aktifPasif, subeKodu) VALUES('Ziraat Bankası', 'Ziraat', 6, 1, 'S1') SELECT SCOPE_IDENTITY()"));
-            var mesajlar = Cevapla(() =>
+            Calistir("INSERT INTO frPersonel(adi, subeKodu, maasTipiID, maas, iseGirisTarihi, istenCikisTarihi) SELECT s, s, sabitID, 30000, '2026-01-01', '1975-01-01' FROM frSabitler, (VALUES ('S1'), ('S2')) AS t(s) WHERE SabitTipi = 'maasTipi'");
+            Calistir("INSERT INTO frPersonelOdeme(personel_ID, yil, ay, ekKazanc) SELECT personel_ID, 2026, 3, 100 FROM frPersonel");
+            Cevapla(() =>
             {
                 using (var f = new DorneNo.PersonelIslemleri.frmHakedis())
                 {
                     f.Show();
                     Application.DoEvents();
                     Alan<RadioButton>(f, "radioButton1").Checked = true;
-                    ((DataRowView)Alan<BindingSource>(f, "frPersonelBindingSource")[0])["odeme"] = 500m;
-                    BarTikla(f, "Toplu Ödeme");
-                    Alan<RadioGroup>(f, "radioGroup1").EditValue = "Banka";
-                    Booking.Tikla(f, "Öde");
+                    is_(f);
                 }
+            }, cevap);
+        }
+
+        static string[] Satirlar(string sql) => Genel.baglanti.dtVeriGoster(sql).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(o => o is decimal d ? d.ToString("0.##") : o))).ToArray();
+
+        // "Toplu Ödeme" from "Banka", the bank picked in the list: the cash movement keeps the bank's
+        // title in khKasa and "Banka" in khKasaTipi, as the bank statements read it
+        [SchemaFact]
+        public void ABulkPaymentFromABankKeepsTheBankAsTheBoxAndBankaAsItsType()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika WHERE bayiCinsiID = 6");
+            long banka = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, firinBayi, bayiCinsiID, aktifPasif, subeKodu) VALUES('Ziraat Bankası', 'Ziraat', 6, 1, 'S1') SELECT SCOPE_IDENTITY()"));
+            Hakedis(f =>
+            {
+                ((DataRowView)Alan<BindingSource>(f, "frPersonelBindingSource")[0])["odeme"] = 500m;
+                BarTikla(f, "Toplu Ödeme");
+                Alan<RadioGroup>(f, "radioGroup1").EditValue = "Banka";
+                Booking.Tikla(f, "Öde");
             }, d =>
             {
                 if (!(d is DorneNo.Tanimlamalar.frmBayiList)) return false;
@@ -511,8 +525,20 @@ namespace Tests
                 CiftTikla(l);
                 return true;
             });
-            Assert.Equal("Ziraat Bankası Banka 500", Genel.baglanti.dtVeriGoster("SELECT khKasa, khKasaTipi, khIslemTutari FROM frKasaHareketleri").Rows.Cast<DataRow>()
-                .Select(r => r[0] + " " + r[1] + " " + Convert.ToDecimal(r[2]).ToString("0.##")).Single() + string.Join(" | ", mesajlar.Where(m => !m.Contains("başarı"))));
+            Assert.Equal(new[] { "Ziraat Bankası Banka 500" }, Satirlar("SELECT khKasa, khKasaTipi, khIslemTutari FROM frKasaHareketleri"));
+        }
+
+        // "Karttaki Bilgileri Yaz" in S1 without "Tüm Şubeler": the month's payments are written anew
+        // for S1's staff, and S2's keep theirs
+        [SchemaFact]
+        public void RefillingTheCardsOfOneBranchKeepsTheOtherBranchsPayments()
+        {
+            Hakedis(f =>
+            {
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barEditItem1").EditValue = Gun;
+                BarTikla(f, "Karttaki Bilgileri Yaz");
+            });
+            Assert.Equal(new[] { "S1 0", "S2 100" }, Satirlar("SELECT p.adi, o.ekKazanc FROM frPersonelOdeme o JOIN frPersonel p ON p.personel_ID = o.personel_ID WHERE o.yil = 2026 AND o.ay = 3 ORDER BY p.adi"));
         }
     }
 }

@@ -321,7 +321,7 @@ namespace DorneNo
         {
             // "F2" always leaves exactly two fraction digits, so the kuruş part k is always two
             // characters. Replacing '.' with ',' lets the split below work under either culture.
-            string tl = tutar.ToString("F2").Replace('.' , ',');
+            string tl = Math.Abs(tutar).ToString("F2").Replace('.' , ',');
             string liraki;
             liraki = tl.Substring(0, tl.IndexOf(','));
             string k = tl.Substring(tl.IndexOf(',') + 1, 2);

@@ -108,8 +108,14 @@ namespace DorneNo.PersonelIslemleri
                 Process proc = new Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "PersonelHakedis.xls";
-                // Unlike the PDF export, a failure to start Excel is not caught here.
-                proc.Start();
+                // As with the PDF export, a failure to start Excel is ignored.
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

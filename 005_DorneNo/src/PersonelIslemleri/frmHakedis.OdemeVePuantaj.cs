@@ -428,8 +428,14 @@ namespace DorneNo.PersonelIslemleri
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             p.StartInfo.FileName = "Excel.exe";
             p.StartInfo.Arguments = "Hakedis.xls";
-            // If Excel.exe cannot be started, the exception is not caught here.
-            p.Start();
+            // As with the PDF export, a failure to start Excel is ignored.
+            try
+            {
+                p.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         private void barPDF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

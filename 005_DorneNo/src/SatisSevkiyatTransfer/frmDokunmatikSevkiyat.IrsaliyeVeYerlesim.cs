@@ -275,8 +275,14 @@ namespace DorneNo.SatisSevkiyatTransfer
                 System.Diagnostics.Process proc2 = new System.Diagnostics.Process();
                 proc2.StartInfo.FileName = "Excel.exe";
                 proc2.StartInfo.Arguments = "DokunmatikSevkiyat.xls";
-                // Unlike the PDF export, a failure to start Excel here is not caught.
-                proc2.Start();
+                // As with the PDF export, a failure to start Excel is ignored.
+                try
+                {
+                    proc2.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -69,11 +69,16 @@ namespace DorneNo.SubelerArasi
 			// overwrites the previous one.
 			this.pivotGridControl1.ExportToXls("Sube" + ((this._urunMalzeme == "U") ? "Urun" : "Malzeme") + "TransferListesi.xls");
 			Process process = new Process();
-			// Unlike the PDF export, a failure to start Excel here is not caught and will surface
-			// to the user.
+			// As with the PDF export, a failure to start Excel is ignored.
 			process.StartInfo.FileName = "Excel.exe";
 			process.StartInfo.Arguments = "Sube" + ((this._urunMalzeme == "U") ? "Urun" : "Malzeme") + "TransferListesi.xls";
-			process.Start();
+			try
+			{
+				process.Start();
+			}
+			catch (Exception)
+			{
+			}
 		}
 
 		private void frmSubeListesi_FormClosed(object sender, FormClosedEventArgs e)

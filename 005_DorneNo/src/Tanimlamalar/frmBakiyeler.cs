@@ -132,8 +132,14 @@ namespace DorneNo.Tanimlamalar
             System.Diagnostics.Process pycode = new System.Diagnostics.Process();
             pycode.StartInfo.FileName = "Excel.exe";
             pycode.StartInfo.Arguments = _bTip + "Bakiyeler.xls";
-            // Unlike the PDF path, a failure to start Excel is not caught here.
-            pycode.Start();
+            // As with the PDF export, a failure to start Excel is ignored.
+            try
+            {
+                pycode.Start();
+            }
+            catch (Exception)
+            {
+            }
         }
         private void barYazici_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -843,8 +843,14 @@ namespace DorneNo.Tanimlamalar
                 Process proc = new Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "FaturaIcmal.xls";
-                // Unlike the PDF export, a failure to start Excel here is not caught.
-                proc.Start();
+                // As with the PDF export, a failure to start Excel is ignored.
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         /// <summary>

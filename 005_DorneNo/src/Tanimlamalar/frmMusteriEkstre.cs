@@ -754,7 +754,13 @@ namespace DorneNo.Tanimlamalar
                 System.Diagnostics.Process prc = new System.Diagnostics.Process();
                 prc.StartInfo.FileName = "Excel.exe";
                 prc.StartInfo.Arguments = "FaturaIcmal.xls";
-                prc.Start();
+                try
+                {
+                    prc.Start();
+                }
+                catch (Exception)
+                {
+                }
 
             }
 

@@ -548,7 +548,7 @@ namespace Tests
             Assert.Equal(99, Convert.ToInt32(iade["servisNo"]));
             Assert.Equal(0.5m, Convert.ToDecimal(iade["iadeMiktari"]));
             Assert.Equal(40m, Convert.ToDecimal(iade["toplamIadeTutari"]));
-            Assert.Equal(40m, Convert.ToDecimal(c.TekDeger("SELECT khIslemTutari FROM frKasaHareketleri WHERE khAciklama LIKE 'Lor %iadesi'")));
+            Assert.Equal(-40m, Convert.ToDecimal(c.TekDeger("SELECT khIslemTutari FROM frKasaHareketleri WHERE khAciklama LIKE 'Lor %iadesi'")));
             Assert.False(Alan<CheckBox>("cbIade").Checked);
             Assert.Equal(0, Satirlar(Alan<long>("fisID")).Rows.Count);
         }
@@ -992,6 +992,111 @@ namespace Tests
             DataRow satir = Satirlar(Alan<long>("fisID")).Rows.Cast<DataRow>().Single();
             Assert.Equal("Poğaça", satir["urunAdi"].ToString());
             Assert.Equal(15m, Convert.ToDecimal(satir["tutar"]));
+        }
+
+        // "Günlük Rapor (Kasiyer)" with "Günlük raporda saat" on and the report hours left at
+        // 00:00 to 00:00 covers the whole day, so it counts the cashier's pay-out of today.
+        [Fact]
+        public void TheCashiersDayReportByTheHourCountsTodaysPayOut()
+        {
+            sube = "M6";
+            Ayar("POS_SubeKodu", sube);
+            Ac();
+            Pencerede("simpleButton5_Click", f =>
+            {
+                var alanlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                alanlar[0].Text = "12,5";
+                alanlar[1].Text = "Gazete";
+                Tamam(f);
+            });
+            List<DevExpress.XtraPrinting.Brick> sayfa = null;
+            Assert.Empty(Booking.Cevapla(() => Cagir("barButtonItem28_ItemClick", null, null), f =>
+            {
+                if (!(f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx p)) return false;
+                sayfa = p.Document.Pages[0];
+                f.Close();
+                return true;
+            }));
+            Assert.Equal(Fonksiyonlar.Yuvarla(12.5m, 2), sayfa.Single(b => b.Text != "Masraf" && b.Rect.Y == sayfa.Single(x => x.Text == "Masraf").Rect.Y).Text);
+        }
+
+        // A branch with no receipt counter yet: the receipt its first note opens, sold and closed,
+        // and the next note's receipt get two numbers.
+        [Fact]
+        public void TheFirstTwoReceiptsOfANewBranchGetTwoNumbers()
+        {
+            sube = "F5";
+            Ayar("POS_SubeKodu", sube);
+            long urunID = Urun("Açma", 10m);
+            Ac();
+            Pencerede("barButtonItem12_ItemClick_1", f => f.Close());
+            long ilk = Alan<long>("fisID");
+            UrunDugmesi(urunID);
+            Cagir("button21_Click", null, EventArgs.Empty);
+            Pencerede("barButtonItem12_ItemClick_1", f => f.Close());
+            Assert.NotEqual(ilk, Alan<long>("fisID"));
+        }
+
+        // Two coupon payments of 10 on one receipt take 20 from the customer's points, not 30.
+        [Fact]
+        public void TwoCouponPaymentsOnOneReceiptTakeTheirSumFromThePoints()
+        {
+            sube = "K5";
+            Ayar("POS_SubeKodu", sube);
+            long musteriID = Convert.ToInt64(c.TekDeger("INSERT INTO frBayiFirinFabrika(unvan, aktifPasif, bayiCinsiID, subeKodu) VALUES('Puanlı Müşteri', 1, 0, 'K5') SELECT MAX(ID) FROM frBayiFirinFabrika"));
+            long urunID = Urun("Börek", 30m);
+            Ac();
+            Pencerede("simpleButton3_Click", f =>
+            {
+                Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().First().Text = "Puanlı";
+                Tamam(f);
+            });
+            UrunDugmesi(urunID);
+            for (int i = 0; i < 2; i++)
+                Pencerede("button19_Click", f =>
+                {
+                    var tutarlar = Hepsi(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                    tutarlar[0].Text = "";
+                    tutarlar.Last().Text = "10";
+                    Tamam(f);
+                });
+            Assert.Equal(-20m, Convert.ToDecimal(c.TekDeger("SELECT Bakiye FROM frPuanBakiye WHERE MusteriId = " + musteriID)));
+        }
+
+        // "Kampanya" with a campaign on the category KEK: the receipt's line of another category stays.
+        [Fact]
+        public void ACategorysCampaignKeepsTheReceiptsOtherLines()
+        {
+            sube = "C5";
+            Ayar("POS_SubeKodu", sube);
+            long kek = Urun("Kek", 20m), cay = Urun("Çay", 5m);
+            c.Kaydet("UPDATE frUrun SET kategoriKodu = 'KEK' WHERE urunID = " + kek);
+            c.Kaydet("INSERT INTO frKampanya(aciklama, kampanyaTipi, kategori, urunAdedi, indirimliAdedi, iskontoOrani, baslangicTarihi, bitisTarihi, herMusteriye) VALUES('İki kek', 'En ucuzu indirimli', 'KEK', 2, 1, 50, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), 0)");
+            Ac();
+            UrunDugmesi(kek);
+            UrunDugmesi(kek);
+            UrunDugmesi(cay);
+            Cagir("button29_Click", null, EventArgs.Empty);
+            Assert.Contains(Satirlar(Alan<long>("fisID")).AsEnumerable(), r => r["urunAdi"].ToString() == "Çay");
+        }
+
+        // The day report as the main window's "Detaylı Kasa Raporu" opens it with its box ticked
+        // (gunluk ""): archived sales count once, and a waiter's receipt of two lines its guests once.
+        [Fact]
+        public void TheDayReportOfTheArchiveCountsSalesAndAWaitersGuestsOnce()
+        {
+            sube = "G2";
+            Ayar("POS_SubeKodu", sube);
+            Ac();
+            long fis = 77000 + DateTime.Now.Millisecond;
+            long garson = Convert.ToInt64(c.TekDeger("INSERT INTO frPersonel(adi, soyadi) VALUES('Ali', 'Can') INSERT INTO frGarson(personelID) VALUES(SCOPE_IDENTITY()) SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(fisID, islemTarihi, subeKodu, garsonID, tutar, iptal) VALUES(" + fis + ", GETDATE(), 'G2', " + garson + ", 5, 0), (" + fis + ", GETDATE(), 'G2', " + garson + ", 7, 0) " +
+                     "INSERT INTO frKisiSayisi(fisID, fisTarihi, kisiSayisi, subeKodu) VALUES(" + fis + ", GETDATE(), 3, 'G2') " +
+                     "INSERT INTO frTezgahSatis(fisID, islemTarihi, subeKodu, miktar, tutar, iptal) VALUES(" + (fis + 1) + ", GETDATE(), 'G2', 1, 10, 0)");
+            var rapor = Calistir(() => new GunlukRapor(DateTime.Today, DateTime.Today.AddDays(1), sube, ""));
+            Func<string, object> alan = ad => typeof(GunlukRapor).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            Assert.Equal(Fonksiyonlar.Yuvarla(10m, 2), ((DevExpress.XtraReports.UI.XRLabel)alan("lblTopTut")).Text);
+            Assert.Equal(3, Convert.ToInt32(((DorneNo.FKMRaporlar.POSDataSet)alan("posDataSet1")).Garson.Rows[0]["KisiSayisi"]));
         }
     }
 }

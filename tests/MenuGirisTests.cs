@@ -1225,5 +1225,60 @@ namespace Tests
             Calistir("UPDATE frBayiAlis SET urunPerakendeFiyat = 120.5");
             return System.IO.Path.GetTempFileName();
         }
+
+        // The day's sheet ("Günlük Üretimler") at MERKEZ, ANA making the products named, with
+        // what the SQL given books first, and the amounts typed in (each booking its order).
+        static void Uretim(frmAnaMenu ana, string once, params (string ad, decimal miktar)[] urunler)
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun; DELETE FROM frUretimEmri; DELETE FROM frUretimEmriTuketim; DELETE FROM frMalzemeHareket");
+            foreach (var u in urunler) Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + Urun(u.ad, 5m, 1m) + ", 'MERKEZ', 'ANA', 1)");
+            if (once != "") Calistir(once);
+            GridView v = Alan<GridView>(MenudenAc(ana, "Günlük Üretimler"), "gridUretim");
+            foreach (var u in urunler) Yaz(v, Satir(v, "uretimUrunAdi", u.ad), "uretimMiktari", u.miktar);
+            v.UpdateCurrentRow();
+        }
+
+        // Üret with two orders not yet produced posts both once and marks both produced: a
+        // second Üret moves the sheet no further.
+        [SchemaFact]
+        public void ProducingTwoOrdersPostsEachOnce()
+        {
+            var ana = AnaMenu();
+            Uretim(ana, "", ("Ekmek", 50m), ("Simit", 30m));
+            var emirler = MenudenAc(ana, "Üretim İş Emirleri");
+            Func<string> gun = () => Deger("SELECT CONVERT(VARCHAR(20), SUM(uretimMiktari)) FROM frGunlukUretim").ToString();
+            Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
+            string ilk = gun();
+            Assert.Equal(0m, Ondalik("SELECT COUNT(*) FROM frUretimEmri WHERE urunID <> 0 AND uretildi = 0"));
+            Assert.Empty(Cevapla(() => BarTikla(emirler, "Üret")));
+            Assert.Equal(ilk, gun());
+            Assert.Null(hata);
+        }
+
+        // A production typed at MERKEZ books MERKEZ's order and leaves SUBE2's for the same day.
+        [SchemaFact]
+        public void AProductionTypedAtOneBranchLeavesAnotherBranchsOrder()
+        {
+            Uretim(AnaMenu(), "INSERT INTO frUretimEmri(tarih, uretimAgzi, birim, urunID, uretimMiktar, uretildi, subeKodu, depoKodu) SELECT '" + bugun.ToString("yyyy-MM-dd") + "', 1, '', urunID, 20, 0, 'SUBE2', 'ANA' FROM frUrun", ("Ekmek", 50m));
+            Assert.Equal(20m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'SUBE2'"));
+            Assert.Equal(50m, Ondalik("SELECT uretimMiktar FROM frUretimEmri WHERE subeKodu = 'MERKEZ'"));
+            Assert.Null(hata);
+        }
+
+        // "Miktarları Sıfırla" of the produced amounts zeroes the order the sheet booked and
+        // takes its amount back out of the sheet.
+        [SchemaFact]
+        public void ResettingTheProducedAmountsZeroesTheSheetsOrder()
+        {
+            var ana = AnaMenu();
+            Uretim(ana, "", ("Ekmek", 50m));
+            var emirler = MenudenAc(ana, "Üretim İş Emirleri");
+            BarTikla(emirler, "Siparişlerden Aktar");
+            Alan<RadioGroup>(emirler, "rgSiparis").EditValue = 2;
+            Assert.Single(Cevapla(() => Tikla(emirler, "Miktarları Sıfırla")));
+            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktar) FROM frUretimEmri"));
+            Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktari) FROM frGunlukUretim"));
+            Assert.Null(hata);
+        }
     }
 }

@@ -91,7 +91,7 @@ namespace DorneNo
             {
                 // Builds the connection string by plain concatenation. A value that contains ';'
                 // changes or adds keywords. Opening the connection is left to the caller.
-                return new SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15000;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
+                return new SqlConnection("Password=" + DBPassword + ";Persist Security Info=True;User ID=" + DBUsername + ";Connection TimeOut = 15;Initial Catalog=" + Database + " ;Data Source=" + DBServerIP);
 
             }
             catch (Exception er)
@@ -215,7 +215,11 @@ namespace DorneNo
             {
                 // A failure while writing the log is not logged again. It replaces
                 // LogFileError.log with the last error message only.
-                File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                try
+                {
+                    File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                }
+                catch { }
             }
         }
 
@@ -230,7 +234,11 @@ namespace DorneNo
             }
             catch (Exception er)
             {
-                File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                try
+                {
+                    File.WriteAllText(path + "\\LogFileError.log", er.Message.ToString());
+                }
+                catch { }
             }
         }
 
@@ -313,7 +321,7 @@ namespace DorneNo
         {
             // "F2" always leaves exactly two fraction digits, so the kuruş part k is always two
             // characters. Replacing '.' with ',' lets the split below work under either culture.
-            string tl = tutar.ToString("F2").Replace('.' , ',');
+            string tl = Math.Abs(tutar).ToString("F2").Replace('.' , ',');
             string liraki;
             liraki = tl.Substring(0, tl.IndexOf(','));
             string k = tl.Substring(tl.IndexOf(',') + 1, 2);
@@ -424,10 +432,10 @@ namespace DorneNo
                 dt = null;
                 AD_Global.Savelog("Error at reading data : \n" + er.Message.ToString() + "\n Command : \n" + query);
             }
-            // After a failed read, dt is null here and this line throws NullReferenceException.
+            // After a failed read, dt is null here and the method returns false.
             // When no read error occurs, it returns true only if a counter row exists for this
             // type and branch.
-            if (dt.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
                 return false;
             else
                 return true;
@@ -447,10 +455,11 @@ namespace DorneNo
                     Savelog("2");
                     sp.Open();
                     Savelog("3");
+                    sp.ReadTimeout = 5;
                     string sdis = "";
-                    // Reads a fixed frame of 40 characters. ReadChar blocks until data arrives,
-                    // because ReadTimeout is only set further down. The extra read after the loop
-                    // skips one more character.
+                    // Reads a fixed frame of 40 characters. Each ReadChar waits at most the read
+                    // timeout set before reading. The extra read after the loop skips one more
+                    // character.
                     for (int i = 0; i < 40; i++)
                     {
                         Savelog("4");
@@ -469,7 +478,6 @@ namespace DorneNo
 
                     }
                     Savelog("8");
-                    sp.ReadTimeout = 5;
                     Savelog("9");
                     sp.Close();
                     Savelog("10");

@@ -41,10 +41,10 @@ namespace DorneNo.Kiosk
                 lblTarih.Text = ilkTarih.ToShortDateString() + " " + ilkTarih.ToShortTimeString() + " - " + sonTarih.ToShortTimeString();
                 lblSubeKodu.Text = subeKodu == "" ? "TUM SUBELER" : subeKodu;
 
-                // Sales by product group. The two halves are combined with UNION ALL and each half
-                // is grouped on its own, so a category found in both tables comes back as two
-                // rows. The amount adds iskontoTutari back onto tutar, and voided lines are left
-                // out.
+                // Sales by product group. With a daily table the two halves are combined with UNION
+                // ALL and each half is grouped on its own, so a category found in both tables comes
+                // back as two rows. The amount adds iskontoTutari back onto tutar, and voided lines
+                // are left out.
                 Genel.baglantiPOS.dtVeriDoldur(posDataSet1.UrunGrup, @"SELECT
 	                            '' AS Oran,
 	                            frUrun.kategoriKodu AS Grup,
@@ -56,7 +56,7 @@ namespace DorneNo.Kiosk
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
 	                            gts.iptal = 0 " +
                             @"GROUP BY
-	                            frUrun.kategoriKodu" +
+	                            frUrun.kategoriKodu" + (gunluk != "" ?
                         @" union all
                         SELECT
 	                            '' AS Oran,
@@ -69,7 +69,7 @@ namespace DorneNo.Kiosk
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
 	                            gts.iptal = 0 " +
                             @"GROUP BY
-	                            frUrun.kategoriKodu",
+	                            frUrun.kategoriKodu" : ""),
 
                             new SqlParameter[]
                             {
@@ -496,10 +496,12 @@ namespace DorneNo.Kiosk
 	                            SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi,
 	                            COUNT(gts.fisID) AS Adet,
 	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro
-                            FROM frGunlukTezgahSatis AS gts
+                            FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo
+                                  FROM frGunlukTezgahSatis
+                                  WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts
                             LEFT JOIN frGarson ON frGarson.ID = gts.garsonID
                             LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID
-                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID
+                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1
                             WHERE 
 	                            gts.subeKodu = @subeKodu AND
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
@@ -522,10 +524,12 @@ namespace DorneNo.Kiosk
 	                            SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi,
 	                            COUNT(gts.fisID) AS Adet,
 	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro
-                            FROM frGunlukTezgahSatis AS gts
+                            FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo
+                                  FROM frGunlukTezgahSatis
+                                  WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts
                             LEFT JOIN frMasa ON frMasa.ID = gts.masaID
                             LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID
-                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID
+                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1
                             WHERE 
 	                            gts.subeKodu = @subeKodu AND
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
@@ -1046,10 +1050,12 @@ namespace DorneNo.Kiosk
 	                            SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi,
 	                            COUNT(gts.fisID) AS Adet,
 	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro
-                            FROM frGunlukTezgahSatis AS gts
+                            FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo
+                                  FROM frGunlukTezgahSatis
+                                  WHERE kasiyerAdi = @kasiyerAdi AND posKasa = @posKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts
                             LEFT JOIN frGarson ON frGarson.ID = gts.garsonID
                             LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID
-                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID
+                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1
                             WHERE gts.kasiyerAdi = @kasiyerAdi and gts.posKasa = @posKasa and
 	                            gts.subeKodu = @subeKodu AND
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND
@@ -1074,10 +1080,12 @@ namespace DorneNo.Kiosk
 	                            SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi,
 	                            COUNT(gts.fisID) AS Adet,
 	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro
-                            FROM frGunlukTezgahSatis AS gts
+                            FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo
+                                  FROM frGunlukTezgahSatis
+                                  WHERE kasiyerAdi = @kasiyerAdi AND posKasa = @posKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts
                             LEFT JOIN frMasa ON frMasa.ID = gts.masaID
                             LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID
-                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID
+                            LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1
                             WHERE gts.kasiyerAdi = @kasiyerAdi and gts.posKasa = @posKasa and
 	                            gts.subeKodu = @subeKodu AND
 	                            (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND

@@ -48,7 +48,7 @@ namespace DorneNo.Kiosk
 
                 #region Urun Grup Satişlari
 
-                // The selected table and frTezgahSatis are joined with UNION ALL. Each table is
+                // With a daily table it and frTezgahSatis are joined with UNION ALL. Each table is
                 // grouped on its own, so a category can come back as two rows, one per table. The
                 // totals below add both. The optional branch condition sits in front of the date
                 // condition because its text ends in AND.
@@ -65,6 +65,7 @@ namespace DorneNo.Kiosk
                 "    gts.iptal = 0  " +
                 "GROUP BY " +
                 "    frUrun.kategoriKodu " +
+                (!string.IsNullOrEmpty(gunluk) ?
                 "union all SELECT " +
                 "    '' AS Oran, " +
                 "    frUrun.kategoriKodu AS Grup, " +
@@ -76,7 +77,7 @@ namespace DorneNo.Kiosk
                 "   (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
                 "    gts.iptal = 0  " +
                 "GROUP BY " +
-                "    frUrun.kategoriKodu "
+                "    frUrun.kategoriKodu " : "")
 
                 , new SqlParameter[]{Genel.baglanti.SetParameter("@ilkTarih",SqlDbType.DateTime,ilkTarih),
                                 Genel.baglanti.SetParameter("@sonTarih",SqlDbType.DateTime,sonTarih),
@@ -494,10 +495,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frGarson ON frGarson.ID = gts.garsonID " +
                     "LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -518,10 +521,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frMasa ON frMasa.ID = gts.masaID " +
                     "LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -1033,10 +1038,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, garsonID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE kasiyerAdi = @User AND posKasa = @POSKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frGarson ON frGarson.ID = gts.garsonID " +
                     "LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE gts.kasiyerAdi = @User and gts.posKasa = @POSKasa and " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +
@@ -1057,10 +1064,12 @@ namespace DorneNo.Kiosk
                     "    SUM(ISNULL(frKisiSayisi.kisiSayisi,0)) AS KisiSayisi, " +
                     "    COUNT(gts.fisID) AS Adet, " +
                     "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro " +
-                    "FROM frGunlukTezgahSatis AS gts " +
+                    "FROM (SELECT *, ROW_NUMBER() OVER (PARTITION BY fisID, masaID ORDER BY (SELECT NULL)) AS satirNo " +
+                    "      FROM frGunlukTezgahSatis " +
+                    "      WHERE kasiyerAdi = @User AND posKasa = @POSKasa AND subeKodu = @subeKodu AND (islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND iptal = 0) AS gts " +
                     "LEFT JOIN frMasa ON frMasa.ID = gts.masaID " +
                     "LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID " +
-                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID " +
+                    "LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID AND gts.satirNo = 1 " +
                     "WHERE gts.kasiyerAdi = @User and gts.posKasa = @POSKasa and " +
                     "    gts.subeKodu = @subeKodu AND " +
                     "    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND " +

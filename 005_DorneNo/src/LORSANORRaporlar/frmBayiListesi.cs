@@ -135,13 +135,18 @@ namespace DorneNo.LORSANORRaporlar
             GridView view = gridControl1.MainView as GridView;
             if (view != null)
             {
-                // Same as the PDF export, but there is no catch here, so a failure to start Excel
-                // reaches the caller.
+                // Same as the PDF export: a failure to start Excel is ignored.
                 view.ExportToXls("BayiListesi.xls");
                 Process proc = new Process();
                 proc.StartInfo.FileName = "Excel.exe";
                 proc.StartInfo.Arguments = "BayiListesi.xls";
-                proc.Start();
+                try
+                {
+                    proc.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
@@ -157,6 +162,8 @@ namespace DorneNo.LORSANORRaporlar
         {
             // smsCombo.EditValue must hold a template name. sms_yenile only fills it when at least
             // one template is stored.
+            if (smsCombo.EditValue == null)
+                return;
             smstext = AyarlariKaydet.AyarGetir2(SMSTanimi.SMSTanim, smsCombo.EditValue.ToString());
             string mesaj = "";
 
@@ -301,6 +308,8 @@ namespace DorneNo.LORSANORRaporlar
         private void barButtonItem7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
+            if (smsCombo.EditValue == null)
+                return;
             smstext = SolviRo.AyarlariKaydet.AyarGetir2(SolviRo.SMSTanimi.SMSTanim, smsCombo.EditValue.ToString());
             string msgs = "";
 

@@ -100,12 +100,11 @@ namespace DorneNo.SatisSevkiyatTransfer
                         }
 
 
-                        // The new header ID is read back with MAX(ID) in the same batch. That
-                        // value is correct only while no other session inserts into
-                        // frGelenFaturaHeader between the two statements.
+                        // The new header ID is read back with SCOPE_IDENTITY() in the same batch,
+                        // so a header inserted by another session meanwhile is not picked up.
                         long faturaID = Convert.ToInt64(Genel.baglanti.TekDeger(BaglantiTipi.DigerVeriTabani, "INSERT INTO frGelenFaturaHeader(firmaID, firmaUnvan, faturaTarihi, fatureSeri, faturaNo, aciklama, iade) V" +
                             "ALUES(@firmaID, @firmaUnvan, @faturaTarihi, @faturaSeri, @faturaNo, @aciklama, 0) " +
-                            "SELECT MAX(ID) FROM frGelenFaturaHeader",
+                            "SELECT SCOPE_IDENTITY()",
                             new SqlParameter[] {
                                 Genel.baglanti.SetParameter("@firmaID", SqlDbType.BigInt, GlobalDegiskenler.TransferFirmaID, 0),
                                 Genel.baglanti.SetParameter("@firmaUnvan", SqlDbType.VarChar,
@@ -159,7 +158,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                                         Genel.baglanti.SetParameter("@islemTarihi", SqlDbType.SmallDateTime, trh, 0),
                                         Genel.baglanti.SetParameter("@islemTipi", SqlDbType.VarChar, "Giriş", 0),
                                         Genel.baglanti.SetParameter("@kaynakTipi", SqlDbType.VarChar, "Fatura", 0),
-                                        Genel.baglanti.SetParameter("@kaynakID", SqlDbType.BigInt,  varOlanFaturaID, 0),
+                                        Genel.baglanti.SetParameter("@kaynakID", SqlDbType.BigInt,  GlobalDegiskenler.TransferFirmaID, 0),
                                         Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, view["satisMiktari"], 0),
                                         Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal,view["ondalikFiyati"], 0),
                                         Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, view["toplamTutar"], 0),
@@ -168,7 +167,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                                         Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu, 0),
                                         Genel.baglanti.SetParameter("@olcuBirimiID", SqlDbType.BigInt, birimID, 0),
                                         Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal, 0, 0),
-                                        Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, GlobalDegiskenler.TransferFirmaID, 0)
+                                        Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, faturaID, 0)
                                         });
                                     // A null toplamTutar counts as zero here. The sum drives the
                                     // supplier balance increase below, which is skipped when the

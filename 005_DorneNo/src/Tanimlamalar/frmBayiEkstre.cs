@@ -19,6 +19,7 @@ namespace DorneNo.Tanimlamalar
     using System.ComponentModel;
     using System.Data;
     using System.Data.SqlClient;
+    using System.Globalization;
     using System.Diagnostics;
     using System.Drawing;
     using System.IO;
@@ -1066,12 +1067,12 @@ namespace DorneNo.Tanimlamalar
 
             if (barBaslangic.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             sqlCumle = QueryKontrol.ToString();
@@ -1137,12 +1138,12 @@ namespace DorneNo.Tanimlamalar
 
             if (barBaslangic.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             if (barBitis.EditValue != null)
             {
-                QueryKontrol.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                QueryKontrol.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
 
             sqlCumle = QueryKontrol.ToString();
@@ -1539,6 +1540,7 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
         {
             object ID = (sender as LookUpEdit).GetColumnValue("ID");
             object firinBayi = (sender as LookUpEdit).GetColumnValue("firinBayi");
+            if (ID == null) return;
 
             // The lookup's ID and firinBayi columns give the new dealer. Changing the dealer
             // reruns the report.
@@ -1671,7 +1673,13 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
                 Process excel = new Process();
                 excel.StartInfo.FileName = "Excel.exe";
                 excel.StartInfo.Arguments = "FaturaIcmal.xls";
-                excel.Start();
+                try
+                {
+                    excel.Start();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -580,10 +581,10 @@ namespace DorneNo.Tanimlamalar
             StringBuilder sb = new StringBuilder();
             sb.Append("  select * from frMalzemeHareket where kaynakID=" + long.Parse(_BayiKodu.ToString()).ToString() + " and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
-                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             if (barBitis.EditValue != null)
-                sb.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             sSQL = sb.ToString();
             tmp = Genel.baglanti.dtVeriGoster(sSQL, null);
@@ -637,10 +638,10 @@ namespace DorneNo.Tanimlamalar
             sb = new StringBuilder();
             sb.Append("  select * from frMalzemeHareket where kaynakID <> " + _BayiKodu.ToString() + " AND kaynakID IN (SELECT ID FROM frBayiFirinFabrika WHERE anaBayiID = " + _BayiKodu.ToString() + ") and (kaynakTipi='Fatura' OR kaynakTipi='İrsaliye') ");
             if (barBaslangic.EditValue != null)
-                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBaslangic.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi >='" + DateTime.Parse(barBaslangic.EditValue.ToString()).Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             if (barBitis.EditValue != null)
-                sb.Append(" AND islemTarihi <='" + DateTime.Parse(barBitis.EditValue.ToString()).Year.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Month.ToString() + "-" + DateTime.Parse(barBitis.EditValue.ToString()).Day.ToString() + "'");
+                sb.Append(" AND islemTarihi <'" + DateTime.Parse(barBitis.EditValue.ToString()).Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
             sSQL = sb.ToString();
             tmp = Genel.baglanti.dtVeriGoster(sSQL, null);
@@ -759,7 +760,7 @@ namespace DorneNo.Tanimlamalar
 
                     // tutar, tahsilat and the running balance are rounded to 2 decimals only for
                     // display. The balance itself keeps its unrounded sum.
-                    fKMBayiHareketler.dtCariEkstresi.AdddtCariEkstresiRow(_BayiKodu.ToString(), _BayiAdi.ToString(), DateTime.Parse(tmp.Rows[i]["tarih"].ToString()), tmp.Rows[i]["aciklama"].ToString(), tmp.Rows[i]["aciklama2"].ToString(), tmpTable.Rows[i]["FaturaNo"].ToString(), tmp.Rows[i]["dagitimBirimi"].ToString(), decimal.Parse(tmp.Rows[i]["fiyati"].ToString()), decimal.Parse(tmp.Rows[i]["verilenMiktar"].ToString()), Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(decimal.Parse(tmp.Rows[i]["tutar"].ToString()), 2)), Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(decimal.Parse(tmp.Rows[i]["tahsilat"].ToString()), 2)), 0, 0, Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(_sonBakiye, 2)), tmp.Rows[i]["altBayiKodu"].ToString(), tmp.Rows[i]["altBayiAdi"].ToString(), decimal.Parse(tmp.Rows[i]["alinanMiktar"].ToString()), "", Convert.ToInt64(tmp.Rows[i]["urunKodu"]), "");
+                    fKMBayiHareketler.dtCariEkstresi.AdddtCariEkstresiRow(_BayiKodu.ToString(), _BayiAdi.ToString(), DateTime.Parse(tmp.Rows[i]["tarih"].ToString()), tmp.Rows[i]["aciklama"].ToString(), tmp.Rows[i]["aciklama2"].ToString(), tmp.Rows[i]["FaturaNo"].ToString(), tmp.Rows[i]["dagitimBirimi"].ToString(), decimal.Parse(tmp.Rows[i]["fiyati"].ToString()), decimal.Parse(tmp.Rows[i]["verilenMiktar"].ToString()), Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(decimal.Parse(tmp.Rows[i]["tutar"].ToString()), 2)), Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(decimal.Parse(tmp.Rows[i]["tahsilat"].ToString()), 2)), 0, 0, Convert.ToDecimal(SolviRo.Fonksiyonlar.Yuvarla(_sonBakiye, 2)), tmp.Rows[i]["altBayiKodu"].ToString(), tmp.Rows[i]["altBayiAdi"].ToString(), decimal.Parse(tmp.Rows[i]["alinanMiktar"].ToString()), "", Convert.ToInt64(tmp.Rows[i]["urunKodu"]), "");
                 }
                 // The binding is set again only when there are rows. With no rows, the grid keeps
                 // the already-cleared table.
@@ -1049,6 +1050,7 @@ namespace DorneNo.Tanimlamalar
         {
             object kod = (sender as LookUpEdit).GetColumnValue("ID");
             object ad = (sender as LookUpEdit).GetColumnValue("firinBayi");
+            if (kod == null) return;
             _BayiKodu = long.Parse(kod.ToString());
             _BayiAdi = ad.ToString();
             raporla();

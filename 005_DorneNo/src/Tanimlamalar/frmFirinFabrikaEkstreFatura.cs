@@ -286,7 +286,7 @@ namespace DorneNo.Tanimlamalar
    tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE
     (durum = 'ÖDENDİ' OR durum = 'CİRO') AND
     ciroID=" + _firinFabrikaKodu.ToString() +
-    @" AND dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2",
+    @" AND dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2",
         new SqlParameter[]
     { 
                             Genel.baglanti.SetParameter("@tarih1",SqlDbType.DateTime,barbslTarih.EditValue),
@@ -791,12 +791,19 @@ AND") + @"
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {
                 dRow = tmpTable.NewRow();
-                dRow["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                dRow["IslemTarihi"] = dtOku.Rows[i]["hkIlkTarih"].ToString();
-                dRow["HakedisTutari"] = dtOku.Rows[i]["hkHakedis"].ToString();
-                dRow["OdemeTutari"] = 0;
-                dRow["Aciklama"] = " Hakediş Tutarı";
-                dRow["HesaplamaTarihiBitis"] = dtOku.Rows[i]["hkSonTarih"].ToString();
+                dRow["altBayiAdi"] = _firinFabrikaAdi;
+                dRow["bayiKodu"] = _firinFabrikaKodu.ToString();
+                dRow["bayiAdi"] = _firinFabrikaAdi;
+                dRow["tarih"] = dtOku.Rows[i]["hkIlkTarih"].ToString();
+                dRow["tahsilat"] = decimal.Parse(dtOku.Rows[i]["hkHakedis"].ToString());
+                dRow["tutar"] = 0;
+                dRow["aciklama"] = " Hakediş Tutarı";
+                dRow["aciklama2"] = dtOku.Rows[i]["hkSonTarih"].ToString();
+                dRow["urunKodu"] = 0;
+                dRow["fiyati"] = 0;
+                dRow["verilenMiktar"] = 0;
+                dRow["alinanMiktar"] = 0;
+                dRow["kaynakTipi"] = "";
                 tmpTable.Rows.Add(dRow);
 
             }
@@ -866,15 +873,15 @@ where
             strSql.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (kaynakSube = @sube) ");
             if (barbslTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih <@tarih2");
             }
             sq = strSql.ToString();
 
-            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu) }, false);
+            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dRow = null;
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {
@@ -902,15 +909,15 @@ where
             strSql.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (hedefSube = @sube) ");
             if (barbslTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                strSql.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                strSql.Append(" AND kaynakTarih <@tarih2");
             }
             sq = strSql.ToString();
 
-            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu) }, false);
+            dtOku = Genel.baglanti.dtVeriGoster(sq, new SqlParameter[] { Genel.baglanti.SetParameter("@sube", SqlDbType.NVarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
 
             for (int i = 0; i < dtOku.Rows.Count; i++)
             {
@@ -1196,6 +1203,7 @@ where
             object _firinFabrikaKoduValue=((LookUpEdit)sender).GetColumnValue("ID");
             object _firinFabrikaAdiValue = ((LookUpEdit)sender).GetColumnValue("firinBayi");
             object _bankaKoduValue=((LookUpEdit)sender).GetColumnValue("unvan");
+            if (_firinFabrikaKoduValue == null) return;
             _firinFabrikaKodu = long.Parse(_firinFabrikaKoduValue.ToString());
             _firinFabrikaAdi = _firinFabrikaAdiValue.ToString();
             bankaKodu = _bankaKoduValue.ToString();

@@ -82,6 +82,12 @@ namespace DorneNo.Tanimlamalar
             // The date and firm handlers are attached only after the lookup list is filled, so
             // filling does not start a report.
             frBayiFirinFabrikaTableAdapter.FillByBayiCinsi(fKMBayiMasterDataSet.frBayiFirinFabrika, _firinFabrikaCinsi,Genel.SubeKodu);
+            if (_firinFabrikaKodu != 0 && bankaKodu == "")
+            {
+                DataRow[] secili = fKMBayiMasterDataSet.frBayiFirinFabrika.Select("ID=" + _firinFabrikaKodu.ToString());
+                if (secili.Length > 0)
+                    bankaKodu = secili[0]["unvan"].ToString();
+            }
             barbslTarih.EditValueChanged += new EventHandler(barbslTarih_EditValueChanged);
             barBtsTarih.EditValueChanged += new EventHandler(barbslTarih_EditValueChanged);
             barBayiKodu.EditValueChanged += new EventHandler(barBayiKodu_EditValueChanged);
@@ -291,7 +297,7 @@ namespace DorneNo.Tanimlamalar
 
             // Here the dates are compared against the raw parameters, not through KISATARIH. The
             // end date is therefore compared with its time part as given.
-            dt = Genel.baglanti.dtVeriGoster(@"SELECT    ISNULL(kesideTarihi, kayitTarihi) AS kayitTarihi,tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE    (durum = 'ÖDENDİ' OR durum = 'CİRO') AND    ciroID=" + _firinFabrikaKodu.ToString() + " AND    dbo.KISATARIH(kesideTarihi) BETWEEN @tarih1 AND @tarih2", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
+            dt = Genel.baglanti.dtVeriGoster(@"SELECT    ISNULL(kesideTarihi, kayitTarihi) AS kayitTarihi,tutar, bankaAdi,hesapNo,durum, ciroID FROM dbo.frCek WHERE    (durum = 'ÖDENDİ' OR durum = 'CİRO') AND    ciroID=" + _firinFabrikaKodu.ToString() + " AND    dbo.KISATARIH(ISNULL(kesideTarihi, kayitTarihi)) BETWEEN @tarih1 AND @tarih2", new SqlParameter[] { Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dr = null;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -765,12 +771,19 @@ namespace DorneNo.Tanimlamalar
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dr = tmpTable.NewRow();
-                dr["PersonelAdiSoyadi"] = _firinFabrikaAdi;
-                dr["IslemTarihi"] = dt.Rows[i]["hkIlkTarih"].ToString();
-                dr["HakedisTutari"] = dt.Rows[i]["hkHakedis"].ToString();
-                dr["OdemeTutari"] = 0;
-                dr["Aciklama"] = " Hakediş Tutarı";
-                dr["HesaplamaTarihiBitis"] = dt.Rows[i]["hkSonTarih"].ToString();
+                dr["altBayiAdi"] = _firinFabrikaAdi;
+                dr["bayiKodu"] = _firinFabrikaKodu.ToString();
+                dr["bayiAdi"] = _firinFabrikaAdi;
+                dr["tarih"] = dt.Rows[i]["hkIlkTarih"].ToString();
+                dr["tahsilat"] = decimal.Parse(dt.Rows[i]["hkHakedis"].ToString());
+                dr["tutar"] = 0;
+                dr["aciklama"] = " Hakediş Tutarı";
+                dr["aciklama2"] = dt.Rows[i]["hkSonTarih"].ToString();
+                dr["urunKodu"] = 0;
+                dr["fiyati"] = 0;
+                dr["verilenMiktar"] = 0;
+                dr["alinanMiktar"] = 0;
+                dr["kaynakTipi"] = "";
                 tmpTable.Rows.Add(dr);
             }
             dt = null;
@@ -850,17 +863,17 @@ namespace DorneNo.Tanimlamalar
             stringBuild.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (kaynakSube = @subeKodu) ");
             if (barbslTarih.EditValue != null)
             {
-                // The date is inserted as text in the current culture's format; the range includes
-                // the start and excludes the end.
-                stringBuild.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                // The dates are passed as parameters; the range includes the start and excludes
+                // the end.
+                stringBuild.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih <@tarih2");
             }
             sorguCumlesi = stringBuild.ToString();
 
-            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
+            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             DataRow dr = null;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -886,15 +899,15 @@ namespace DorneNo.Tanimlamalar
             stringBuild.Append("dbo.frUrun ON dbo.frSubeTransfer.urunMalzemeID = dbo.frUrun.urunID WHERE     (hedefSube = @subeKodu) ");
             if (barbslTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih >='" + DateTime.Parse(barbslTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih >=@tarih1");
             }
             if (barBtsTarih.EditValue != null)
             {
-                stringBuild.Append(" AND kaynakTarih <'" + DateTime.Parse(barBtsTarih.EditValue.ToString()).ToString() + "'");
+                stringBuild.Append(" AND kaynakTarih <@tarih2");
             }
             sorguCumlesi = stringBuild.ToString();
 
-            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu) }, false);
+            dt = Genel.baglanti.dtVeriGoster(sorguCumlesi, new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu), Genel.baglanti.SetParameter("@tarih1", SqlDbType.DateTime, barbslTarih.EditValue), Genel.baglanti.SetParameter("@tarih2", SqlDbType.DateTime, barBtsTarih.EditValue) }, false);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dr = tmpTable.NewRow();
@@ -1136,11 +1149,12 @@ namespace DorneNo.Tanimlamalar
         /// </summary>
         private void lookUpBayiKodu_EditValueChanged(object sender, EventArgs e)
         {
-            // GetColumnValue returns null when nothing is selected, so the ToString calls below
-            // need a selected row.
+            // GetColumnValue returns null when nothing is selected; the account then stays as it
+            // was.
             var kodu = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
             var ad = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
             var unvan = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("unvan");
+            if (kodu == null) return;
             _firinFabrikaKodu = long.Parse(kodu.ToString());
             _firinFabrikaAdi = ad.ToString();
            bankaKodu= unvan.ToString();

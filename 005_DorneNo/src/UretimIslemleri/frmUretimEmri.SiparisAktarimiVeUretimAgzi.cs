@@ -106,18 +106,19 @@ namespace DorneNo.UretimIslemleri
                     // This batch must keep its order. It reads the old produced amount before
                     // overwriting it, removes that old amount from the daily production total,
                     // then adds the new amount. This keeps frGunlukUretim equal to the sum of the
-                    // orders. The returned ID is then used to rebuild the consumption for that
-                    // order.
+                    // orders: an empty old amount counts as 0, and a product with no order row
+                    // leaves the total as it is. The returned ID is then used to rebuild the
+                    // consumption for that order.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                         "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                        "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                        "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim, aciklama = @aciklama WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                        "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                        "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                        "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim, aciklama = @aciklama WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                        "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                        "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                         new SqlParameter[]
                         {
-                            Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                            Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                             Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, urunID, 0),
                             Genel.baglanti.SetParameter("@uretimMiktar", SqlDbType.Decimal, siparisMiktari, 0),
                             Genel.baglanti.SetParameter("@uretimMiktar2Birim", SqlDbType.Decimal, siparisMiktari2Birim, 0),
@@ -187,10 +188,10 @@ namespace DorneNo.UretimIslemleri
                 // of the day is enough here.
                 Genel.baglanti.TekDeger(
                     "UPDATE frUretimEmri SET uretilecekMiktar = 0, uretilecekMiktar2Birim = 0 " +
-                    "WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND uretimAgzi = " + _uretimAgzi + " ",
+                    "WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND uretimAgzi = " + _uretimAgzi + " ",
                     new SqlParameter[]
                 {
-                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0),
                 }, false);
@@ -210,11 +211,11 @@ namespace DorneNo.UretimIslemleri
                 Genel.baglanti.dtVeriDoldur(dt, "SELECT DISTINCT urunID FROM frUretimEmri WHERE " +
                         "subeKodu = @subeKodu AND " +
                         "depoKodu = @depoKodu AND " +
-                        "tarih = @tarih AND " +
+                        "dbo.KISATARIH(tarih) = @tarih AND " +
                         "uretimAgzi = " + _uretimAgzi + " GROUP BY urunID",
                         new SqlParameter[]
                 {
-                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                    Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0),
                 }, false);
@@ -226,14 +227,14 @@ namespace DorneNo.UretimIslemleri
                     // the daily total.
                     tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                             "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                            "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                            "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                            "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                            "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                            "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                            "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                            "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                             new SqlParameter[]
                             {
-                                Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi, 0),
+                                Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),
                                 Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, Convert.ToInt64(r["urunID"]), 0),
                                 Genel.baglanti.SetParameter("@uretimMiktar", SqlDbType.Decimal, 0, 0),
                                 Genel.baglanti.SetParameter("@uretimMiktar2Birim", SqlDbType.Decimal, 0, 0),
@@ -292,14 +293,15 @@ namespace DorneNo.UretimIslemleri
                 decimal uretilecekMiktar2Birim = Convert.ToDecimal(dr["uretilecekMiktar2Birim"]);
                 
                 // The daily total is adjusted by the difference between the old and the new
-                // produced amount, and consumption is then rebuilt for the returned order ID.
+                // produced amount (a product with no row on this mouth leaves it as it is), and
+                // consumption is then rebuilt for the returned order ID.
                 tuketimOlustur(long.Parse(Convert.ToInt64(Genel.baglanti.TekDeger(
                     "DECLARE @eskiUretim DECIMAL(28, 8) " +
-                    "SELECT @eskiUretim = uretimMiktar FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
+                    "SELECT @eskiUretim = ISNULL(uretimMiktar, 0) FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
                     "UPDATE frUretimEmri SET uretimMiktar = @uretimMiktar, uretimMiktar2Birim = @uretimMiktar2Birim WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " " +
-                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
-                    "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND tarih = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
+                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari - @eskiUretim WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                    "UPDATE frGunlukUretim SET uretimMiktari = uretimMiktari + @uretimMiktar WHERE @eskiUretim IS NOT NULL AND subeKodu = @subeKodu AND uretimDepo = @depoKodu AND uretimTarihi LIKE @tarihArama AND uretimUrunId = @urunID " +
+                    "SELECT ID FROM frUretimEmri WHERE subeKodu = @subeKodu AND depoKodu = @depoKodu AND dbo.KISATARIH(tarih) = @tarih AND urunID = @urunID AND uretimAgzi = " + _uretimAgzi + " ",
                     new SqlParameter[]
                     {
                         Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, _isemriTarihi.Date, 0),

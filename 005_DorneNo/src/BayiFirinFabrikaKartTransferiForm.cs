@@ -14,11 +14,6 @@ namespace DorneNo
     {
         ClassSqlSrvBaglan subeBaglanti = new ClassSqlSrvBaglan("");
         private readonly object transferKilit = new object();
-
-        private static long IDCevir(object deger)
-        {
-            return deger == null || deger == DBNull.Value ? 0 : Convert.ToInt64(deger);
-        }
         public BayiFirinFabrikaKartTransferiForm()
         {
             InitializeComponent();
@@ -421,18 +416,18 @@ namespace DorneNo
                         {
                             // Maps the product to the target database's urunID by product name.
                             // Rows whose product or card is not found in the target are skipped.
-                            long urunID = IDCevir(subeBaglanti.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = @urunAdi", new SqlParameter[]
+                            long urunID = Convert.ToInt64(Fonksiyonlar.DBValue(subeBaglanti.TekDeger("SELECT urunID FROM frUrun WHERE urunAdi = @urunAdi", new SqlParameter[]
                             {
                                 subeBaglanti.SetParameter("@urunAdi", SqlDbType.VarChar, bayiAlis_drv["urunAdi"].ToString())
-                            }));
+                            }), 0));
                             // Maps the card to the target's ID using firinBayi, unvan and the
                             // chosen target branch code.
-                            long bayiID = IDCevir(subeBaglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @firinBayi AND unvan = @unvan AND subeKodu = @subeKodu", new SqlParameter[]
+                            long bayiID = Convert.ToInt64(Fonksiyonlar.DBValue(subeBaglanti.TekDeger("SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = @firinBayi AND unvan = @unvan AND subeKodu = @subeKodu", new SqlParameter[]
                             {
                                 subeBaglanti.SetParameter("@firinBayi", SqlDbType.VarChar, bayiAlis_drv["firinBayi"].ToString()),
                                 subeBaglanti.SetParameter("@unvan", SqlDbType.VarChar, bayiAlis_drv["unvan"].ToString()),
                                 subeBaglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu)
-                            }));
+                            }), 0));
                             if (urunID == 0 || bayiID == 0)
                                 continue;
                             var parametreler = new SqlParameter[]

@@ -311,8 +311,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                             // divided by 1000 gives 1.250 kg whatever the machine's culture. The
                             // same rule is used when no scale model is found ("").
                             string tmp = barkod.Substring(7, 5);
-                            tmp = tmp.Insert(2, ".");
-                            decimal decValue = decimal.Parse(tmp.Replace(".", ""), System.Globalization.CultureInfo.InvariantCulture);
+                            decimal decValue = decimal.Parse(tmp, System.Globalization.CultureInfo.InvariantCulture);
                             miktar = decValue / 1000;
                         }
                         else if (tartiModeli == "Bizerba")
@@ -323,8 +322,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                             if (pluTipi == 0)
                             {
                                 string tmp = barkod.Substring(7, 5);
-                                tmp = tmp.Insert(2, ".");
-                                decimal decValue = decimal.Parse(tmp.Replace(".", ""), System.Globalization.CultureInfo.InvariantCulture);
+                                decimal decValue = decimal.Parse(tmp, System.Globalization.CultureInfo.InvariantCulture);
                                 miktar = decValue / 1000;
                             }
                             else

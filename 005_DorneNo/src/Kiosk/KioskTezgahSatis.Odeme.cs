@@ -237,10 +237,11 @@ namespace DorneNo.Kiosk
                 // The change in the receipt's coupon total since the last call is logged as an
                 // 'Odeme' point entry, a zero balance row is created for a customer who has none,
                 // and that change is subtracted from it, so the balance can go below zero.
-                Genel.baglantiPOS.TekDeger(@"IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId)
+                Genel.baglantiPOS.TekDeger(@"DECLARE @fark DECIMAL(28, 8) = @tutar - (SELECT ISNULL(SUM(Tutar), 0) FROM frPuan WHERE MusteriId = @musteriId AND FisId = @fisId AND IslemTipi = 'Odeme')
+                    IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId)
                     INSERT INTO frPuanBakiye(MusteriId, Bakiye) VALUES(@musteriId, 0)
-                    UPDATE frPuanBakiye SET Bakiye = Bakiye - (@tutar - (SELECT ISNULL(SUM(Tutar), 0) FROM frPuan WHERE MusteriId = @musteriId AND FisId = @fisId AND IslemTipi = 'Odeme')) WHERE MusteriId = @musteriId
-                    INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) SELECT @musteriId, @islemTarihi, 'Odeme', @tutar - ISNULL(SUM(Tutar), 0), @fisId FROM frPuan WHERE MusteriId = @musteriId AND FisId = @fisId AND IslemTipi = 'Odeme' HAVING @tutar - ISNULL(SUM(Tutar), 0) <> 0 ",
+                    UPDATE frPuanBakiye SET Bakiye = Bakiye - @fark WHERE MusteriId = @musteriId
+                    IF @fark <> 0 INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) VALUES(@musteriId, @islemTarihi, 'Odeme', @fark, @fisId) ",
                     new SqlParameter[]{
                     Genel.baglantiPOS.SetParameter("@musteriId", SqlDbType.BigInt, musteriID, 0), Genel.baglantiPOS.SetParameter("@islemTarihi", SqlDbType.DateTime, _fisTarihi, 0),
                     Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, tutar, 0), Genel.baglantiPOS.SetParameter("@fisId", SqlDbType.BigInt, fisID, 0)});

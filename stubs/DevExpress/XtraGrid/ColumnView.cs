@@ -374,9 +374,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) { return list is DataView dv && InRange(rowHandle) ? dv.Table.Rows.IndexOf(dv[rowHandle].Row) : rowHandle; }
         public int GetRowHandle(int dataSourceIndex)
         {
-            if (!(list is DataView dv)) return dataSourceIndex;
-            for (int h = 0; h < RowCount; h++) if (dv.Table.Rows.IndexOf(dv[h].Row) == dataSourceIndex) return h;
-            return -1;
+            for (int h = 0; h < RowCount; h++) if (GetDataSourceRowIndex(h) == dataSourceIndex) return h;
+            return GridControl.InvalidRowHandle;
         }
         public bool IsDataRow(int rowHandle) { return InRange(rowHandle); }
         public bool IsGroupRow(int rowHandle) { return false; }

@@ -396,9 +396,9 @@ namespace DorneNo
          string strSQL = "";
          sbSQL.Append("Select * from frKasaHareketleri where ");
          sbSQL.Append(" khIslemTarihi like @aramaTarihi and ");
-         // Each route drawer's 'Kasa Kapanış' row for the date is read. Its amount becomes a
+         // The given unit's 'Kasa Kapanış' row for the date is read. Its amount becomes a
          // daily-drawer income row, whatever direction the closing row had.
-         sbSQL.Append("  khIslemKaynagiTipi='Kasa Kapanış' and khSubeKodu=@subeKodu and khKasaTipi='Dağıtım Birimi'");
+         sbSQL.Append("  khIslemKaynagiTipi='Kasa Kapanış' and khSubeKodu=@subeKodu and khKasaTipi='Dağıtım Birimi' and khKasa=@dagitimBirimiAdi");
 
          strSQL = sbSQL.ToString();
          DataTable dt = new DataTable();
@@ -407,6 +407,7 @@ namespace DorneNo
          {
              SqlParameter[] aramaParametreleri = {
                                 baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, aramaTarihi ?? ""),
+                                baglanti.SetParameter("@dagitimBirimiAdi", SqlDbType.VarChar, iDagitimBirimiAdi ?? ""),
                                 baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)};
              dt = baglanti.dtVeriGoster(strSQL, aramaParametreleri);
              string insertInto = @"insert into frKasaHareketleri (khIslemTarihi,khkasa,khkasaTipi,khIslemTipi,khIslemkaynagiId,
@@ -676,7 +677,7 @@ namespace DorneNo
 
          // Deleting the day's 'Kasa Açik' row for this drawer before inserting keeps re-saving
          // from doubling the shortage.
-         string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= @khKasa and khSubeKodu=@subeKodu and khIslemKaynagiTipi='Kasa Açik'";
+         string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= @khKasa and khSubeKodu=@subeKodu and khIslemKaynagiTipi='Kasa Açik' and khAciklama='Kasa Açik'";
          SqlParameter[] deleteParametreleri = {
                                 baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
                                 baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
@@ -830,7 +831,7 @@ WHERE " + (subeKodu == "" ? "" : @"   khSubeKodu = @subeKodu AND ") + @"
    khIslemTuru = 'Gelir' AND " +
    " dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) < @tarih", new SqlParameter[] {
                                 baglanti.SetParameter("@tarih", SqlDbType.DateTime, d),
-                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)}));
+                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? "")}));
         
          //Gider
          decimal Gider = Convert.ToDecimal(baglanti.TekDeger(@"SELECT 
@@ -841,7 +842,7 @@ WHERE " + (subeKodu == "" ? "" : @"   khSubeKodu = @subeKodu AND ") + @"
    khIslemTuru = 'Gider' AND " +
    " dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) < @tarih", new SqlParameter[] {
                                 baglanti.SetParameter("@tarih", SqlDbType.DateTime, d),
-                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)}));
+                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? "")}));
 
          return Gelir - Gider;
      }
@@ -867,7 +868,7 @@ WHERE " + (banka == "" ? "" :"khKasa = @banka AND ") + (subeKodu == "" ? "" : @"
    " dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) < @tarih AND khKasaTipi = 'Banka'", new SqlParameter[] {
                                 baglanti.SetParameter("@tarih", SqlDbType.DateTime, d),
                                 baglanti.SetParameter("@banka", SqlDbType.VarChar, banka ?? ""),
-                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)}));
+                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? "")}));
 
          //Gider
          decimal Gider = Convert.ToDecimal(baglanti.TekDeger(@"SELECT 
@@ -879,7 +880,7 @@ WHERE " + (banka == "" ? "" : "khKasa = @banka AND ") + (subeKodu == "" ? "" : @
    " dbo.KISATARIH(dbo.TARIHDONUSTUR(khIslemTarihi)) < @tarih AND khKasaTipi = 'Banka'", new SqlParameter[] {
                                 baglanti.SetParameter("@tarih", SqlDbType.DateTime, d),
                                 baglanti.SetParameter("@banka", SqlDbType.VarChar, banka ?? ""),
-                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)}));
+                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu ?? "")}));
 
          return Gelir - Gider;
      }
@@ -929,7 +930,8 @@ WHERE " + (banka == "" ? "" : "khKasa = @banka AND ") + (subeKodu == "" ? "" : @
      {
          try
          {
-             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= 'Günlük Kasa' and khSubeKodu=@subeKodu and khIslemKaynagiTipi like 'Dağıtım Birimi %' AND khIslemKaynagiText = @dagitimBirimi";
+             // Matches both 'Dağıtım Birimi' handovers and frmSevkiyat's 'Dağıtım Birimi Kağıt Para' rows.
+             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= 'Günlük Kasa' and khSubeKodu=@subeKodu and khIslemKaynagiTipi like 'Dağıtım Birimi%' AND khIslemKaynagiText = @dagitimBirimi";
              SqlParameter[] deleteParametreleri = {
                                 baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
                                 baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
@@ -1042,11 +1044,12 @@ WHERE " + (banka == "" ? "" : "khKasa = @banka AND ") + (subeKodu == "" ? "" : @
      {
          try
          {
-             // Only mirror rows with drawer type 'Banka' and drawer 'Ana Kasa' are matched. No
-             // branch filter is applied.
-             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi AND khKasaTipi='Banka' AND khKasa='Ana Kasa'";
+             // Only mirror rows with drawer type 'Banka' and source type 'Ana Kasa' are matched,
+             // for the current branch.
+             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi AND khKasaTipi='Banka' AND khIslemKaynagiTipi='Ana Kasa' AND khSubeKodu=@subeKodu";
              SqlParameter[] deleteParametreleri = {
-                                baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi)};
+                                baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
+                                baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)};
              baglanti.Kaydet(deleteQuery, deleteParametreleri);
      
          }
@@ -1145,7 +1148,7 @@ WHERE " + (banka == "" ? "" : "khKasa = @banka AND ") + (subeKodu == "" ? "" : @
      {
          try
          {
-             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= 'Günlük Kasa' and khSubeKodu=@subeKodu and khIslemKaynagiTipi like 'Tezgah Kasası %'";
+             string deleteQuery = "Delete from frKasaHareketleri where khIslemTarihi like @aramaTarihi and  khKasa= 'Günlük Kasa' and khSubeKodu=@subeKodu and khIslemKaynagiTipi = 'Tezgah Kasasi'";
              SqlParameter[] deleteParametreleri = {
                                 baglanti.SetParameter("@aramaTarihi", SqlDbType.VarChar, GlobalDegiskenler.aramaTarihi),
                                 baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu)};

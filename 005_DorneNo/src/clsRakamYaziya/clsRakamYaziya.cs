@@ -28,6 +28,7 @@ namespace clsRakamYaziya
         {
             string[] birler = { "", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine" };
             string[] onlar = { "", "Ten", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
+            string[] onlu = { "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
             string[] yuzler = { "", "OneHundred", "TwoHundred", "ThreeHundred", "FourHundred", "FiveHundred", "SixHundred", "SevenHundred", "EigthHundred", "NineHundred" };
             string[] gruplar = { "Trilyon", "Milyar", "Milyon", "Thousand", "" };
 
@@ -36,12 +37,12 @@ namespace clsRakamYaziya
             string yuzlukSayiString = string.Empty;
             string yaziIfadesi = string.Empty;
 
-            string _Sayi = _iSayi.ToString();
+            string _Sayi = _iSayi.ToString().TrimStart('-');
             // Left-pads to exactly 15 digits so the number splits into five 3-digit groups; the
-            // Substring start equals the original length, keeping only the last 15 characters.
+            // Substring keeps only the last 15 characters.
             // Example: 1234 becomes "000000000001234".
             _Sayi = "000000000000000" + _Sayi;
-            _Sayi = _Sayi.Substring(_iSayi.ToString().Length, 15);
+            _Sayi = _Sayi.Substring(_Sayi.Length - 15, 15);
             for (int i = 0; i < _Sayi.Length; i++)
             {
                 sayiBasamaklari[i] = _Sayi[i].ToString();
@@ -60,9 +61,12 @@ namespace clsRakamYaziya
                     yuzlukSayiString = "OneHundred";
                 else
                     yuzlukSayiString = birler[Convert.ToInt16(yuzlukBasamaklar[0])] + "Hundred";
-                // Tens and units are looked up separately, so 11 to 19 come out as "TenOne"
-                // through "TenNine".
-                yuzlukSayiString = yuzlukSayiString + onlar[Convert.ToInt16(yuzlukBasamaklar[1])] + birler[Convert.ToInt16(yuzlukBasamaklar[2])];
+                // Tens and units are looked up separately, except 10 to 19, which use their own
+                // words.
+                if (yuzlukBasamaklar[1] == "1")
+                    yuzlukSayiString = yuzlukSayiString + onlu[Convert.ToInt16(yuzlukBasamaklar[2])];
+                else
+                    yuzlukSayiString = yuzlukSayiString + onlar[Convert.ToInt16(yuzlukBasamaklar[1])] + birler[Convert.ToInt16(yuzlukBasamaklar[2])];
                 if (yuzlukSayiString != "") yuzlukSayiString += gruplar[i];
                 // Only the thousands group (index 3) ever ends in "Thousand", so with i == 2 this
                 // branch never matches and 1000 stays "OneThousand".
@@ -72,7 +76,7 @@ namespace clsRakamYaziya
                 }
                 yaziIfadesi += yuzlukSayiString;
             }
-            return yaziIfadesi;
+            return (_iSayi < 0 ? "Minus" : "") + yaziIfadesi;
         }
 
         public string YaziyaCevirTR(int _iSayi, string _sAyrac)
@@ -99,11 +103,11 @@ namespace clsRakamYaziya
             string yuzlukSayiString = string.Empty;
             string yaziIfadesi = string.Empty;
 
-            string _Sayi = _iSayi.ToString();
+            string _Sayi = _iSayi.ToString().TrimStart('-');
             // Pads to 15 digits so groups line up with Trilyon, Milyar, Milyon, Bin and units.
             // Example: 2500 gives groups 000,000,000,002,500, spelled "IkiBinBesYüz".
             _Sayi = "000000000000000" + _Sayi;
-            _Sayi = _Sayi.Substring(_iSayi.ToString().Length, 15);
+            _Sayi = _Sayi.Substring(_Sayi.Length - 15, 15);
             for (int i = 0; i < _Sayi.Length; i++)
             {
                 sayiBasamaklari[i] = _Sayi[i].ToString();
@@ -130,7 +134,7 @@ namespace clsRakamYaziya
                 }
                 yaziIfadesi += yuzlukSayiString;
             }
-            return yaziIfadesi;
+            return (_iSayi < 0 ? "Eksi" : "") + yaziIfadesi;
         }
 
         /// <summary>
@@ -140,7 +144,7 @@ namespace clsRakamYaziya
         /// </summary>
         public string RakamToYazi(decimal rakam)
         {
-            string RakamString = rakam.ToString();
+            string RakamString = Math.Round(rakam, 2, MidpointRounding.AwayFromZero).ToString();
             bool kurusMu = false;
             String kurus = "";
             string birim = "";
@@ -169,7 +173,8 @@ namespace clsRakamYaziya
             {
                 kurus = "0";
             }
-            // The kuruş digits are read as a whole number, so 12.5 gives "Bes" and 12.50 gives
+            kurus = kurus.PadRight(2, '0');
+            // The kuruş digits are padded to two places, so 12.5 and 12.50 both give
             // "Elli". A zero lira part spells as empty, so the "TL, " label is dropped.
             string yaziya = YaziyaCevirTR(long.Parse( birim.ToString()));
             if (yaziya != "")

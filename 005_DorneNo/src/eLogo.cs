@@ -113,10 +113,8 @@ namespace DorneNo
                 fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
-                // Turns the 16 MD5 bytes into a string through the machine's default ANSI code
-                // page, so the hash text the service receives depends on the system locale of the
-                // sending computer.
-                string sHashValue = System.Text.Encoding.Default.GetString(hashValue);
+                // Turns the 16 MD5 bytes into a lowercase hex string.
+                string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();
                 fatura.hash = sHashValue;
                 long jobid;
                 eFaturaWebServiceResultType sr = svc.SendDocument(sessionCode, args, fatura, out jobid);
@@ -204,7 +202,7 @@ namespace DorneNo
                 fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
-                string sHashValue = System.Text.Encoding.Default.GetString(hashValue);
+                string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();
                 fatura.hash = sHashValue;
                 
                 long jobid;

@@ -131,7 +131,7 @@ namespace DorneNo
             this.gridBankaKasa.GridControl = this.gridControl1;
             this.gridBankaKasa.GroupPanelText = "Gruplamak İstediğiniz Sütunun Başlığını Buraya Sürükleyiniz";
             this.gridBankaKasa.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "khIslemTuru", this.colkhIslemTuru, "c")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "khIslemTutari", this.colkhIslemTutari, "c")});
             this.gridBankaKasa.Name = "gridBankaKasa";
             this.gridBankaKasa.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
             this.gridBankaKasa.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.True;

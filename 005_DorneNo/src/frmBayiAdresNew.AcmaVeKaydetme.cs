@@ -197,13 +197,14 @@ namespace DorneNo {
                     }
 
                     if (o.save1()) {
-                        EFaturaKaydet();
                         FrBayiFirinFabrika o2 = new FrBayiFirinFabrika();
                         // save1 does not return the new ID, so the latest record is looked up. The
                         // opening balances, the balance row and the unit assignment below all need
                         // this ID.
                         if (this.o.sonBayiIDBul(out o2)) {
                             this._bayiID = o2.Id;
+                            this.o.Id = o2.Id;
+                            EFaturaKaydet();
                         }
                         if (IsDialog) {
                             _bayiID2 = _bayiID;
@@ -250,11 +251,11 @@ namespace DorneNo {
                     o.Id = _bayiID;
                     o.AnaBayiid = Convert.ToInt64(_anaBayiID);
                     o.BayiCinsiid = BayiCinsi;
-                    o.FirinBayiAdi = txtAdi.Text;
+                    o.FirinBayiAdi = (BayiCinsi == 6) ? cboBanka.Text.ToString().Trim() : txtAdi.Text;
                     o.SubeKodu = SolviRo.Genel.SubeKodu;
                     o.TcKimlikNumarasi = txtKimlikNo.Text;
                     o.servisSira = int.Parse(eoServisSiraNo.Text);
-                    o.Unvan = txtUnvan.Text;
+                    o.Unvan = (BayiCinsi == 6) ? txtHesapNo.Text.ToString().Trim() : txtUnvan.Text;
                     o.VergiDairesi = txtVergiDairesi.Text;
                     o.VergiNumarasi = txtVergiNo.Text;
                     o.AktifPasif = this.aktifPasif();
@@ -411,8 +412,8 @@ namespace DorneNo {
             cboSube.Text = "";
             cboBanka.Text = "";
             eoServisSiraNo.Text = "0";
-            txtKritik.Text = "";
-            txtOptimal.Text = "";
+            txtKritik.Text = "0";
+            txtOptimal.Text = "0";
             nudMuafiyetGun.Value = 0M;
             txtDevirAlacak.Text = "";
             txtDevirBorc.Text = "";
@@ -505,7 +506,7 @@ namespace DorneNo {
                 SqlParameter[] parameters = new SqlParameter[] { SolviRo.Genel.baglanti.SetParameter("@ID", SqlDbType.BigInt, row["urunIDFK"]) };
                 SolviRo.Genel.baglanti.TekDeger("DELETE FROM frBayiAlis WHERE ID = @ID", parameters, false);
                 // Marks the row as removed and skips the upsert below.
-                row["ID"] = -1;
+                row["urunIDFK"] = -1;
                 return;
             }
             // In this grid the columns are crossed over. row["ID"] holds the product ID and goes

@@ -25,10 +25,9 @@ namespace DorneNo
             // Service route rows are not synced when ESevkiyat is set; the rest of the method
             // assumes route-based distribution.
             if (GlobalDegiskenler.ESevkiyat) return;
-            // Date is built without zero padding, e.g. 2018-3-7, and sent as VarChar, so the
-            // comparison against the validity columns depends on how the server converts this
-            // string.
-            string uygulamaTarih = GlobalDegiskenler.logindatetime.Value.Year.ToString() + "-" + GlobalDegiskenler.logindatetime.Value.Month.ToString() + "-" + GlobalDegiskenler.logindatetime.Value.Day.ToString();
+            // Date is built as yyyyMMdd, e.g. 20180307, and sent as VarChar; the server reads
+            // this form the same way under any date order setting.
+            string uygulamaTarih = GlobalDegiskenler.logindatetime.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
             DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt, "SELECT DISTINCT servisNo FROM frServisDuzenleme WHERE frBayiFirinFabrikaID = @bayiID AND " +
                 "    dbo.frServisDuzenleme.gecerlilikBaslangicTarihi <= @tarih AND  " +
@@ -636,9 +635,8 @@ namespace DorneNo
                     }
                     gridUrunAlis.SetRowCellValue(i, "kdvDahil", kdvDurumu);
                     gridUrunAlis.SetRowCellValue(i, "alisFiyati", tutar);
-                    // The data row is taken by grid index i, which matches only while the grid is
-                    // not sorted or filtered differently from the table.
-                    alis_kaydet(lorsaNorBayiAlisDS.frBayiAlis.Rows[i], true, false);
+                    // The data row is taken from the grid row at index i.
+                    alis_kaydet(gridUrunAlis.GetDataRow(i), true, false);
                 }
             }
             alis_guncelle();

@@ -701,6 +701,7 @@ namespace DorneNo
             if (BayiCinsi == 6)
             {
                 txtHesapNo.ReadOnly = false;
+                txtHesapNo.Enabled = true;
                 cboSube.Enabled = true;
                 cboBanka.Enabled = true;
             }

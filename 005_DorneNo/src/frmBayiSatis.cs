@@ -206,6 +206,8 @@ WHERE (bTip = 'Bayi') AND (bTipId = @bayiNo)))", new SqlParameter[] { Genel.bagl
                    // and repost the same balance delta again.
                    gridSatis.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
                    gridSatis.RowUpdated -= new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
+                   try
+                   {
                    Log.LogYaz(IslemTipi.Duzenlendi, "Sevkiyat", this.gridSatis.GetRowCellValue(e.RowHandle, "Servis_ID").ToString(), e.Column.FieldName, oldval.ToString(), e.Value.ToString());
 
                    decimal net;
@@ -350,10 +352,14 @@ WHERE (bTip = 'Bayi') AND (bTipId = @bayiNo)))", new SqlParameter[] { Genel.bagl
                    }
 
 
-                   // Handlers are reattached only inside the RowHandle > -1 branch, so an
-                   // exception thrown above leaves them detached for the rest of the form's life.
+                   }
+                   // Handlers are reattached in a finally block inside the RowHandle > -1 branch,
+                   // so an exception thrown above does not leave them detached.
+                   finally
+                   {
                    gridSatis.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
                    gridSatis.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
+                   }
                }
            }
            object oldval = "";
@@ -776,6 +782,7 @@ WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK", parametreler);
            private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
            {
                int updatedRow = this.gridSatis.FocusedRowHandle;
+               if (updatedRow < 0) return;
                // Uses the dagitimBirimiId of the focused row, so a row must be focused before this
                // runs.
                SatisSevkiyatTransfer.frmTezgahBayiSatis fm = new SatisSevkiyatTransfer.frmTezgahBayiSatis(false, GlobalDegiskenler.islemTarihi, 0, Int32.Parse(this.gridSatis.GetRowCellValue(updatedRow, this.gridSatis.Columns["dagitimBirimiId"]).ToString()), Int32.Parse(_servisNo.ToString()));

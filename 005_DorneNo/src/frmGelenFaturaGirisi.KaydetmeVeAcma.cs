@@ -180,8 +180,8 @@ namespace DorneNo
                                     Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal, decimal.Parse(dr["birimFiyat"].ToString()), 0),
                                     Genel.baglanti.SetParameter("@tutar", SqlDbType.Decimal, decimal.Parse(dr["tutar"].ToString()), 0),
                                     Genel.baglanti.SetParameter("@kdvOrani", SqlDbType.Int, decimal.Parse(dr["kdvOrani"].ToString()), 0),
-                                    Genel.baglanti.SetParameter("@kdvTutari", SqlDbType.Int, decimal.Parse(dr["kdvTutari"].ToString()), 0),
-                                    Genel.baglanti.SetParameter("@kdvliTutar", SqlDbType.Int, decimal.Parse(dr["kdvliTutar"].ToString()), 0),
+                                    Genel.baglanti.SetParameter("@kdvTutari", SqlDbType.Decimal, decimal.Parse(dr["kdvTutari"].ToString()), 0),
+                                    Genel.baglanti.SetParameter("@kdvliTutar", SqlDbType.Decimal, decimal.Parse(dr["kdvliTutar"].ToString()), 0),
                                     Genel.baglanti.SetParameter("@iskOrani", SqlDbType.Int, 0, 0),
                                     Genel.baglanti.SetParameter("@iskTutari", SqlDbType.Int, 0, 0),
                                     Genel.baglanti.SetParameter("@iskliTutar", SqlDbType.Int, decimal.Parse(dr["tutar"].ToString()), 0)};
@@ -294,25 +294,14 @@ namespace DorneNo
 
                 try
                 {
-                    Genel.baglanti.Kaydet(detaytxtsql, detaySqlParam, false);
+                    // ID becomes the ID of the header inserted by this statement, and that value
+                    // is then used as the key of the new invoice.
+                    ID = Convert.ToInt64(Genel.baglanti.TekDeger(detaytxtsql + "; SELECT SCOPE_IDENTITY()", detaySqlParam, false));
                 }
                 catch (Exception e)
                 {
                     e.ToString();
                     return false;
-                }
-                finally
-                {
-                    // This runs even when the insert fails. ID becomes the highest header ID in
-                    // the table, and that value is then used as the key of the new invoice.
-                    String numarasql = "select max(ID) as maxID  from frGelenFaturaHeader";
-                    SqlParameter[] sqlParams = new SqlParameter[0];
-                    SqlDataReader ssdr = Genel.baglanti.drKayitGetir(numarasql, sqlParams, false);
-                    while (ssdr.Read())
-                    {
-                        ID = int.Parse(ssdr["maxID"].ToString());
-                    }
-                    ssdr.Close();
                 }
 
                 DataTable dt = new DataTable();
@@ -371,6 +360,7 @@ namespace DorneNo
                 Genel.baglanti.SetParameter("@faturaNo", SqlDbType.VarChar,txtFaturaNo.Text.ToString(), 0),
                 Genel.baglanti.SetParameter("@fatureSeri", SqlDbType.Char,txtFaturaSeri.Text, 0),
                 Genel.baglanti.SetParameter("@firmaID", SqlDbType.BigInt,long.Parse(lkFirma.GetColumnValue("ID").ToString()), 0)};
+                kayitVar = false;
                 SqlDataReader dr = Genel.baglanti.drKayitGetir(txtsql, sqlParam, false);
                 while (dr.Read())
                 {
@@ -520,7 +510,7 @@ namespace DorneNo
                         if (iade)
                         {
                             
-                            bakiye.BorcDonemTutarEksilt(bTip, long.Parse(lkFirma.GetColumnValue("ID").ToString()),
+                            bakiye.AlacakDonemTutarArttir(bTip, long.Parse(lkFirma.GetColumnValue("ID").ToString()),
                                 faturaTarih.Year, faturaTarih.Month.ToString().PadLeft(2, '0'), miktar);
                             
                         }
@@ -557,13 +547,13 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Resets the form for a new invoice: ID -1, all fields enabled, and both dates set to the
+        /// Resets the form for a new invoice: ID 0, all fields enabled, and both dates set to the
         /// login date.
         /// </summary>
         private void newToolStripButton_Click(object sender, EventArgs e)
         {
             simpleButton5.Enabled = true;
-            ID = -1;
+            ID = 0;
             panelControl1.Enabled = true;
             gridControlIrsaliye.Visible = false;
             gridControl1.Visible = false;

@@ -49,6 +49,7 @@ namespace DorneNo
                             // ordered and 4 delivered, Miktar is 6. A negative result is not
                             // caught here.
                             decimal Miktar = Convert.ToDecimal(dr["siparisMiktari"]) - Convert.ToDecimal(dr["teslimMiktari"]);
+                            decimal oran = Convert.ToDecimal(dr["siparisMiktari"]) == 0 ? 1 : Miktar / Convert.ToDecimal(dr["siparisMiktari"]);
                             // The SQL text sends a SELECT after the insert, and TekDeger keeps its
                             // result as the line ID. The three isk parameters are sent, but the
                             // statement does not name them.
@@ -65,10 +66,10 @@ namespace DorneNo
                                     Genel.baglanti.SetParameter("@adet", SqlDbType.Decimal, Miktar),
                                     Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, long.Parse(dr["birim"].ToString())),
                                     Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal, decimal.Parse(dr["birimFiyat"].ToString())),
-                                    Genel.baglanti.SetParameter("@tutar", SqlDbType.Decimal, decimal.Parse(dr["tutar"].ToString())),
+                                    Genel.baglanti.SetParameter("@tutar", SqlDbType.Decimal, decimal.Parse(dr["tutar"].ToString()) * oran),
                                     Genel.baglanti.SetParameter("@kdvOrani", SqlDbType.Decimal, decimal.Parse(dr["kdvOrani"].ToString())),
-                                    Genel.baglanti.SetParameter("@kdvTutari", SqlDbType.Decimal, decimal.Parse(dr["kdvTutari"].ToString())),
-                                    Genel.baglanti.SetParameter("@kdvliTutar", SqlDbType.Decimal, decimal.Parse(dr["kdvliTutar"].ToString())),
+                                    Genel.baglanti.SetParameter("@kdvTutari", SqlDbType.Decimal, decimal.Parse(dr["kdvTutari"].ToString()) * oran),
+                                    Genel.baglanti.SetParameter("@kdvliTutar", SqlDbType.Decimal, decimal.Parse(dr["kdvliTutar"].ToString()) * oran),
                                     Genel.baglanti.SetParameter("@iskOrani", SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@iskTutari", SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@iskliTutar", SqlDbType.Decimal, decimal.Parse(dr["tutar"].ToString()))
@@ -86,7 +87,7 @@ namespace DorneNo
                                                   Genel.baglanti.SetParameter("@kaynakID", SqlDbType.BigInt, long.Parse((lkFirma.GetColumnValue("ID")).ToString())),
                                                   Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, Miktar), // miktar
                                                   Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal, dr["birimFiyat"]), // birim fiyat
-                                                  Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, dr["kdvliTutar"]) ,// KDV li Tutar
+                                                  Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, decimal.Parse(dr["kdvliTutar"].ToString()) * oran) ,// KDV li Tutar
                                                   Genel.baglanti.SetParameter("@aciklama", SqlDbType.VarChar, txtFaturaSeri.Text + txtFaturaNo.Text + " nolu faturayla alım"),
                                                   Genel.baglanti.SetParameter("@evrakNo", SqlDbType.VarChar, txtFaturaSeri.Text.ToString().Trim() + "/" + txtFaturaNo.Text.ToString().Trim()),
                                                   Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
@@ -94,19 +95,19 @@ namespace DorneNo
                                                   Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal, 0),
                                                   Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt,ID)
                                                   });
-                            // teslimMiktari is overwritten with Miktar, not increased by it. With
-                            // 10 ordered and 4 delivered, it becomes 6.
-                            Genel.baglanti.Kaydet("UPDATE frAlimSiparisKalemleri SET teslimMiktari = @teslimMiktari WHERE ID = " + dr["ID"].ToString(),
+                            // teslimMiktari is increased by Miktar. With
+                            // 10 ordered and 4 delivered, it becomes 10.
+                            Genel.baglanti.Kaydet("UPDATE frAlimSiparisKalemleri SET teslimMiktari = teslimMiktari + @teslimMiktari WHERE ID = " + dr["ID"].ToString(),
                                 new SqlParameter[] {
                                 Genel.baglanti.SetParameter("@teslimMiktari", SqlDbType.Decimal, Miktar) });
                             // The supplier's credit balance for the invoice's year and two-digit
-                            // month goes up by the line's VAT-inclusive amount. March is passed as
+                            // month goes up by the invoiced share of the line's VAT-inclusive amount. March is passed as
                             // "03".
-                            bakiye.AlacakDonemTutarArttir(bTip, long.Parse((lkFirma.GetColumnValue("ID")).ToString()), faturaTarihi.Year, (faturaTarihi.Month.ToString().PadLeft(2, '0')), decimal.Parse(dr["kdvliTutar"].ToString()));
+                            bakiye.AlacakDonemTutarArttir(bTip, long.Parse((lkFirma.GetColumnValue("ID")).ToString()), faturaTarihi.Year, (faturaTarihi.Month.ToString().PadLeft(2, '0')), decimal.Parse(dr["kdvliTutar"].ToString()) * oran);
                         }
                         catch (Exception ex)
                         {
-                            ex.ToString();
+                            MesajKutusu.Goster(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     // The reader is closed only once its rows are used up, before the next order
@@ -144,7 +145,8 @@ namespace DorneNo
                     Genel.baglanti.SetParameter("@malzemeID", SqlDbType.BigInt, gridFatura.GetRowCellValue(RowHandle, "malzemeID").ToString()),
                     Genel.baglanti.SetParameter("@detayID", SqlDbType.BigInt, gridFatura.GetRowCellValue(RowHandle, "ID").ToString()) });
                 // Each label pair is filled only when its row exists. Labels with no matching row
-                // keep whatever they showed before.
+                // are left blank.
+                lblSon3AlisTarih.Text = lblSon3AlisFiyat.Text = lblSon2AlisTarih.Text = lblSon2AlisFiyat.Text = lblSon1AlisTarih.Text = lblSon1AlisFiyat.Text = lblSon0AlisTarih.Text = lblSon0AlisFiyat.Text = "";
                 if (!(dt.Rows.Count < 1))
                 {
                     lblSon3AlisTarih.Text = Convert.ToDateTime(dt.Rows[0]["faturaTarihi"]).ToShortDateString();

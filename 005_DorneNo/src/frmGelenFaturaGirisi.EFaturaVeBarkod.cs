@@ -36,7 +36,7 @@ namespace DorneNo
             fatura.PortalKullaniciSifre = GlobalDegiskenler.EFaturaPassword;
             fatura.DizaynPath = Application.StartupPath + @"\FaturaDizayn\";
             fatura.FaturaPath = GlobalDegiskenler.EFaturaPathIade;
-            fatura.FaturaSenaryo = comboBoxEdit1.Text == "TICARIFATURA" ? CreateXML.Enums.FaturaSenaryo.TICARIFATURA : CreateXML.Enums.FaturaSenaryo.TICARIFATURA;
+            fatura.FaturaSenaryo = comboBoxEdit1.Text == "TICARIFATURA" ? CreateXML.Enums.FaturaSenaryo.TICARIFATURA : CreateXML.Enums.FaturaSenaryo.TEMELFATURA;
             fatura.FaturaSuretMi = false;
             // A fresh ETTN is generated on every click, so sending the same invoice twice yields
             // two different identifiers.
@@ -200,6 +200,8 @@ namespace DorneNo
                         if (GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.Vektor)
                         {
                             result = fatura.Serilestir(ref hatamesaj, fatura);
+                            if (result)
+                            {
                             // After serialising, a separate eFatura.exe from the startup folder is
                             // launched and not awaited. Success is judged only by the file check
                             // below, never by the process exit code.
@@ -232,6 +234,7 @@ namespace DorneNo
                                 {
 
                                 }
+                            }
                             }
                         }
                         else

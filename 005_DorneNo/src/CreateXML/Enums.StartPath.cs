@@ -24,7 +24,8 @@ namespace CreateXML.Enums
     /// <summary>Profile (scenario) of the invoice, written as its ProfileID.</summary>
     public enum FaturaSenaryo
     {
-        TICARIFATURA
+        TICARIFATURA,
+        TEMELFATURA
     }
 
     /// <summary>Invoice type code.</summary>

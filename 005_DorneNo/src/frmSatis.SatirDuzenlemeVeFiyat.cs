@@ -26,6 +26,8 @@ namespace DorneNo
             // the balance updates. They are reattached at the end of this method.
             gridSatis.CellValueChanged -= new CellValueChangedEventHandler(gridView1_CellValueChanged);
             gridSatis.RowUpdated -= new RowObjectEventHandler(gridView1_RowUpdated);
+            try
+            {
 
             //İşlem log kaydına aktarılır
             Log.LogYaz(IslemTipi.UPDATE, "Sevkiyat", gridSatis.GetRowCellValue(e.RowHandle, "Servis_ID").ToString(), e.Column.FieldName, oldval.ToString(), e.Value.ToString());
@@ -160,10 +162,13 @@ namespace DorneNo
             // RowUpdated is detached at this point, so it is invoked directly once, after all
             // computed cells are set.
             gridView1_RowUpdated(null, null);
-
+            }
+            finally
+            {
             //Eski haline getirilir
             gridSatis.CellValueChanged += new CellValueChangedEventHandler(gridView1_CellValueChanged);
             gridSatis.RowUpdated += new RowObjectEventHandler(gridView1_RowUpdated);
+            }
         }
 
         /// <summary>

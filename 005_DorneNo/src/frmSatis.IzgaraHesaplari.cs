@@ -38,11 +38,11 @@ namespace DorneNo
                     {
                         decimal toplam = 0;
                         // This totals toplamTutar over every row of the same dealer. For example,
-                        // rows of 120 and 80 for dealer 5 give 200. Convert.ToDecimal throws if
-                        // any of those rows has a DBNull total.
+                        // rows of 120 and 80 for dealer 5 give 200. A DBNull total counts as
+                        // zero.
                         foreach (DataRowView dr in frSevkiyatBindingSource)
                             if (Convert.ToInt64(dr["frBayiNo"]) == Convert.ToInt64(gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiNo")))
-                                toplam += Convert.ToDecimal(dr["toplamTutar"]);
+                                toplam += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["toplamTutar"], 0));
 
                         e.Value = toplam;
                     }

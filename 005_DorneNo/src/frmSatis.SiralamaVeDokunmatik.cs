@@ -34,7 +34,6 @@ namespace DorneNo
         /// </summary>
         private void gridSatis_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
-            gridSatis.SortInfo.Insert(0, e.Column, e.SortOrder);
             System.Data.DataRow row1 = fKMSevkiyat.frSevkiyat.Rows[e.ListSourceRowIndex1];
             System.Data.DataRow row2 = fKMSevkiyat.frSevkiyat.Rows[e.ListSourceRowIndex2];
             if (row1 != null && row2 != null)
@@ -540,14 +539,15 @@ namespace DorneNo
             this.gridSatis.CustomSummaryCalculate -= new DevExpress.Data.CustomSummaryEventHandler(this.gridSatis_CustomSummaryCalculate);
 
             // Numbers dealers 1, 2, 3 in the order they appear in the grid as currently sorted. A
-            // new number starts whenever the dealer changes from the previous row. For example,
+            // new number starts whenever a dealer that has no number yet appears. For example,
             // dealers 7, 7, 3 get 1, 1, 2.
             int Sira = 1; int oncekibayi = -1;
+            HashSet<int> numaralananBayiler = new HashSet<int>();
             for (int i = 0; i < gridSatis.RowCount; i++)
             {
                 int bayiNo = Convert.ToInt32(gridSatis.GetRowCellValue(i, gridSatis.Columns["frBayiNo"]));
 
-                if (bayiNo != oncekibayi)
+                if (bayiNo != oncekibayi && numaralananBayiler.Add(bayiNo))
                 {
                     // Every row of that dealer gets the same number, not only the adjacent ones.
                     for (int j = 0; j < gridSatis.RowCount; j++)

@@ -212,9 +212,9 @@ namespace DorneNo
             _calismaAyi = servisTarihi.Substring(4, 2);
             _calismaYili = Convert.ToInt32(servisTarihi.Substring(0, 4));
 
-            // Always true at this point because the field starts at 0; the ID is looked up from
-            // the delivery unit name before any designer code runs.
-            if (_dagitimBirimiID == 0)
+            // The field starts at 0; when a delivery unit is given, the ID is looked up from its
+            // name before any designer code runs.
+            if (_dagitimBirimiID == 0 && _dagitimBirimi != null)
             {
                 var bll = new FrDagitimBirimleri();
                 bll.kayitIDBul(_dagitimBirimi.ToString(), out _dagitimBirimiID);

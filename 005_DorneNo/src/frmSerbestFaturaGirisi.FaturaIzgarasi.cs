@@ -320,7 +320,7 @@ namespace DorneNo
             decimal iskTutari = 0;
             decimal isk2Tutari = 0;
             decimal kdvMatrahi = 0;
-            bool kdvDurumu = checkEdit1.Checked;
+            bool kdvDurumu = Convert.ToBoolean(Fonksiyonlar.DBValue(gridFatura.GetRowCellValue(rh, "kdvDurumu"), 0));
             decimal kdvOrani = Convert.ToDecimal(Fonksiyonlar.DBValue(gridFatura.GetRowCellValue(rh, "kdvOrani"), 0));
             decimal kdvtutari = 0;
             decimal tevkifatOrani = Convert.ToDecimal(Fonksiyonlar.DBValue(gridFatura.GetRowCellValue(rh, "tevkifatOrani"), 0));
@@ -344,10 +344,12 @@ namespace DorneNo
 
             if (kdvDurumu)
             {
-                // With VAT included, the VAT is taken out of the base and the total equals the
-                // base. Example: 118 at 18% gives 118 / 118 × 18 = 18 VAT.
+                // With VAT included, the VAT is taken out of the gross amount, leaving the net
+                // base, and the total stays the gross amount. Example: 118 at 18% gives 118 / 118
+                // × 18 = 18 VAT and a base of 100.
                 kdvtutari = kdvMatrahi / (100 + kdvOrani) * kdvOrani;
                 toplamTutar = kdvMatrahi;
+                kdvMatrahi -= kdvtutari;
             }
             else
             {

@@ -324,11 +324,13 @@ namespace DorneNo
 
                 // The series' next number is reset to the highest invoice number still in
                 // frSevkiyat plus one, or 1 when none remain. With 1, 2 and 7 left, deger2 becomes
-                // 8. Only rows whose deger1 equals the series are changed.
-                Genel.baglanti.Kaydet("update  [" + Genel.baglanti.AktifVeriTabani + "].[dbo].frSabitler set deger2=(SELECT  isnull(max(cast(SK.faturaSiraNo as bigint))+1,1) FROM [" + Genel.baglanti.AktifVeriTabani + "].[dbo].frSevkiyat SK where faturaSeriNo =@faturaSeriNo)  where deger1=@faturaSeriNo ",
+                // 8. Only this branch's row of this invoice type whose deger1 equals the series is changed.
+                Genel.baglanti.Kaydet("update  [" + Genel.baglanti.AktifVeriTabani + "].[dbo].frSabitler set deger2=(SELECT  isnull(max(cast(SK.faturaSiraNo as bigint))+1,1) FROM [" + Genel.baglanti.AktifVeriTabani + "].[dbo].frSevkiyat SK where faturaSeriNo =@faturaSeriNo)  where deger1=@faturaSeriNo AND SabitTipi = @SabitTipi AND subeKodu = @subeKodu ",
                     new SqlParameter[]
                     {
-                        Genel.baglanti.SetParameter("@faturaSeriNo", SqlDbType.NVarChar, faturaSeriNo, 0)
+                        Genel.baglanti.SetParameter("@faturaSeriNo", SqlDbType.NVarChar, faturaSeriNo, 0),
+                        Genel.baglanti.SetParameter("@SabitTipi", SqlDbType.NVarChar, efatura ? "eFatura" : (chkeArsiv.Checked ? "eArşiv" : "fatura"), 0),
+                        Genel.baglanti.SetParameter("@subeKodu", SqlDbType.NVarChar, Genel.SubeKodu, 0)
                     }, false);
 
                 newToolStripButton_Click(null, null);

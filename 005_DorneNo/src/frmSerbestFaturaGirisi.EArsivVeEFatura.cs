@@ -14,8 +14,8 @@ namespace DorneNo
         /// Builds an e-archive invoice for one series/number pair and hands it to the provider set
         /// in GlobalDegiskenler.EFaturaTipi. It returns false only when there are no shipment
         /// lines, no company record, no dealer number or no buyer record, or when the Gartevia
-        /// login fails. Once the provider branch is reached it returns true whatever the provider
-        /// call reported, so callers cannot read the send result from the return value.
+        /// login fails. Once the provider branch is reached it returns the result the provider
+        /// call reported, or true on a path where no provider call reports a result.
         /// </summary>
         public static bool EArsivKaydet(string fatSeri, string fatno, bool anaBayi, string efaturaDate, string anabayiadi, string FaruraProfili, string gonderimSekli, string Faturatipi, string SipNo,string _OzelNote)
         {
@@ -308,10 +308,9 @@ namespace DorneNo
                    , 0, 0, r["olcuBirimKodu"].ToString().Trim(), CreateXML.Enums.ParaBirimi.TRY, 1, Convert.ToDouble(SolviRo.Fonksiyonlar.DBValue(r["kdvOrani"], 0)), Convert.ToBoolean(r["kdvDurumu"]));
             }
 
-            bool sonuc = false;
+            bool sonuc = true;
             string HataMesaji = "";
-            // For NETSIS and PROLOGO nothing is sent and sonuc stays false, but the method still
-            // returns true.
+            // For NETSIS and PROLOGO nothing is sent and sonuc stays true.
             if (GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.NETSIS || GlobalDegiskenler.EFaturaTipi == CreateXML.Enums.FaturaFirma.PROLOGO)
             {
             }
@@ -351,7 +350,7 @@ namespace DorneNo
             {
                 sonuc = ART.Olustur(ref HataMesaji);
             }
-            return true;
+            return sonuc;
         }
 
         /// <summary>

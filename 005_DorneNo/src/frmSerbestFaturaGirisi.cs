@@ -142,7 +142,7 @@ namespace DorneNo
             try
             {
                 // When Certifica is set, every grid line is passed to fkmCerDb one row at a time.
-                // Any exception is swallowed, so the form is reset even if this step fails.
+                // Any exception is reported and the form is left as it is.
                 if (GlobalDegiskenler.Certifica == true)
                 {
                     for (int i = 0; i < gridFatura.DataRowCount; i++)
@@ -160,9 +160,10 @@ namespace DorneNo
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                SolviRo.MesajKutusu.Goster(ex.Message, "Dikkat");
+                return;
             }
             
             // After saving, the form goes back to the same empty state that New produces. The only
@@ -276,9 +277,11 @@ namespace DorneNo
                     // when neither is set.
                     AD_Global.IncreaseSlipNo(cmbFaturaSeri.Text, chkeArsiv.Checked?"eArşiv": efatura?"eFatura":"fatura");
 
-                    // Convert.ToInt32 throws here if the number text is not purely numeric or does
-                    // not fit in an int, for example "A12" or "99999999999".
-                    txtFaturaNo.Text = (Convert.ToInt32(txtFaturaNo.Text) + 1).ToString();
+                    // A number text that is not purely numeric or does not fit in an int, for
+                    // example "A12" or "99999999999", is not advanced and lines stay disabled.
+                    int sira;
+                    if (!int.TryParse(txtFaturaNo.Text, out sira)) { btnFaturaSatirlari.Enabled = false; return; }
+                    txtFaturaNo.Text = (sira + 1).ToString();
                     
                     // Lines cannot be entered until a series and number pair with no match in
                     // frSevkiyat is found.
@@ -397,9 +400,9 @@ namespace DorneNo
                     spinEdit1.EditValue = def;
                 }
 
-                // cmbFaturaSeri.TextChanged is added here without having been removed in this
-                // method. If the handler was already attached, it will now run twice for each
-                // change.
+                // cmbFaturaSeri.TextChanged is removed before it is added, so the handler is
+                // attached only once.
+                cmbFaturaSeri.TextChanged -= cmbFaturaSeri_TextChanged;
                 cmbFaturaSeri.TextChanged += cmbFaturaSeri_TextChanged;
                 txtFaturaNo.TextChanged += txtFaturaNo_TextChanged;
                 lkFirma.EditValueChanged += lkFirma_EditValueChanged;

@@ -261,8 +261,8 @@ namespace DorneNo
 
                 Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi, subeKodu, dagitimBirimiAdi, bayiAdi)" +
                                                   "    SELECT @yeniServisNo, frDagitimBirimiID, frBayiFirinFabrikaID, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi, subeKodu, dagitimBirimiAdi, bayiAdi " +
-                                                  "FROM frServisDuzenleme WHERE servisNo = @servisNo",
-                                                  new SqlParameter[] { new SqlParameter("@yeniServisNo", yenisevisno), new SqlParameter("@servisNo", servisno) });
+                                                  "FROM frServisDuzenleme WHERE subeKodu = @subeKodu AND servisNo = @servisNo",
+                                                  new SqlParameter[] { new SqlParameter("@yeniServisNo", yenisevisno), new SqlParameter("@servisNo", servisno), new SqlParameter("@subeKodu", Genel.SubeKodu) });
                 // Refill after the SQL write, because the dataset does not see rows inserted
                 // outside the table adapter.
                 Yenile();

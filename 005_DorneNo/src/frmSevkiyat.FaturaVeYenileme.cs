@@ -227,6 +227,7 @@ namespace DorneNo
             {
                 frsrvDuzenle.Yarat(null, null);
             }
+            pivotGridControl1.DataSource = frSevkiyatBindingSource;
 
             // Shift loading needs both IlkServis and SonServis above zero. If IlkServis is larger
             // than SonServis the loop never runs and the table stays empty.
@@ -512,7 +513,7 @@ namespace DorneNo
             Point fCell = pivotGridControl1.Cells.FocusedCell;
             PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fCell.X, fCell.Y);
             object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
-            SatisSevkiyatTransfer.SevkiyatRaporu raporum = new SevkiyatRaporu(aramaTarihi, 0, dagitimBirimi.ToString(), _konsolide);
+            SatisSevkiyatTransfer.SevkiyatRaporu raporum = new SevkiyatRaporu(aramaTarihi, 0, Convert.ToString(dagitimBirimi), _konsolide);
             raporum.ShowPreview();
         }
 

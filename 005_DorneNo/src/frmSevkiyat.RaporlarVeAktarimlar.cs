@@ -556,7 +556,7 @@ namespace DorneNo
                         // SELECT silently changes the totals. Cheque and credit card amounts and
                         // earlier closing or driver-advance rows are left out. For example, Gelir
                         // 500 cash, Gelir 200 card and Gider 120 cash give a balance of 380.
-                        if (row[8].ToString() == "Gelir" && row[4].ToString() != "Çek" &&
+                        if (row[8].ToString() == "Gelir" && row[9].ToString() != "" && row[4].ToString() != "Çek" &&
                             row[4].ToString() != "Kredi Kartı" && row[10].ToString() != "Kasa Kapanış" &&
                             row[10].ToString() != "Şoför Açiği Avansı")
                         {

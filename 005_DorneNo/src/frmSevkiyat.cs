@@ -328,7 +328,7 @@ namespace DorneNo
                 // and a cash expense of 120 give sonuc = 380.
                 foreach (DataRow dr in dtKasa.Rows)
                 {
-                    if (dr[8].ToString() == "Gelir" && dr[4].ToString() != "Çek" && dr[4].ToString() != "Kredi Kartı" && dr[10].ToString() != "Kasa Kapanış" && dr[10].ToString() != "Şoför Açiği Avansı")
+                    if (dr[8].ToString() == "Gelir" && dr["khIslemTutari"].ToString() != "" && dr[4].ToString() != "Çek" && dr[4].ToString() != "Kredi Kartı" && dr[10].ToString() != "Kasa Kapanış" && dr[10].ToString() != "Şoför Açiği Avansı")
                     {
                         gelir += decimal.Parse(dr["khIslemTutari"].ToString());
                     }

@@ -134,7 +134,7 @@ namespace DorneNo
 
         /// <summary>
         /// This saves the whole transfer table. When DisaridakiSubelerAninda is set, it also copies
-        /// the current row's kabulOnay to the sending branch's own database, matching that branch's
+        /// the updated row's kabulOnay to the sending branch's own database, matching that branch's
         /// row ID through hedefID. Any failure, local or remote, ends in one generic message.
         /// </summary>
         private void frmSubeTransferKabul_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
@@ -152,7 +152,7 @@ namespace DorneNo
                         if (frSubeTransferBindingSource.CurrencyManager.Current != null)
                         {
 
-                            DataRowView rowView = (DataRowView)frSubeTransferBindingSource.CurrencyManager.Current;
+                            DataRowView rowView = (e.Row as DataRowView) ?? (DataRowView)frSubeTransferBindingSource.CurrencyManager.Current;
 
                             // A hedefID of 0 or null means there is no counterpart row at the
                             // sending branch, so nothing is sent.

@@ -166,7 +166,10 @@ namespace DorneNo
                 }
                 catch (Exception ex)
                 {
-                    toolStripStatusLabel1.Text = ex.Message;
+                    Invoke((MethodInvoker)delegate
+                    {
+                        toolStripStatusLabel1.Text = ex.Message;
+                    });
                 }
 
                 Invoke((MethodInvoker)delegate
@@ -349,9 +352,12 @@ namespace DorneNo
                 }
                 catch (Exception ex)
                 {
-                    SolviRo.MesajKutusu.Goster(ex.ToString());
-                    toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
-                    toolStripStatusLabel1.Text = "Hata Oluştu!..";
+                    Invoke((MethodInvoker)delegate
+                    {
+                        SolviRo.MesajKutusu.Goster(ex.ToString());
+                        toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
+                        toolStripStatusLabel1.Text = "Hata Oluştu!..";
+                    });
                 }
             });
 
@@ -438,9 +444,12 @@ namespace DorneNo
                 }
                 catch (Exception ex)
                 {
-                    SolviRo.MesajKutusu.Goster(ex.ToString());
-                    toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
-                    toolStripStatusLabel1.Text = "Hata Oluştu!..";
+                    Invoke((MethodInvoker)delegate
+                    {
+                        SolviRo.MesajKutusu.Goster(ex.ToString());
+                        toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
+                        toolStripStatusLabel1.Text = "Hata Oluştu!..";
+                    });
                 }
             });
 
@@ -735,9 +744,9 @@ namespace DorneNo
 
             DataRowView seciliSatir = (DataRowView)lookTerazi.GetSelectedDataRow();
 
-            // This check uses the spelling "DENSI NETS", while the send button checks "DENSİ NETS"
-            // with a dotted capital I. A model name matches only one of the two.
-            if (seciliSatir["teraziModel"].ToString() == "DENSI NETS")
+            // This check accepts the spelling "DENSI NETS" and also "DENSİ NETS" with a dotted
+            // capital I, which is the spelling the send button checks.
+            if (seciliSatir["teraziModel"].ToString() == "DENSI NETS" || seciliSatir["teraziModel"].ToString() == "DENSİ NETS")
             {
                 densi_gonder(false);
             }
@@ -1279,7 +1288,7 @@ namespace DorneNo
                                         // the current branch's row. The delete and insert run in
                                         // one batch, so a product missing from the source branch
                                         // ends up with no row in the target branch.
-                                        SolviRo.Genel.baglanti.TekDeger("DELETE FROM frPLU WHERE subeKodu = @subeKodu AND urunID = @urunID INSERT INTO frPLU(urunID, subeKodu, pluNo, pluTipi, rafOmru, barkodNo, dara, departmanKodu, grupKodu) SELECT urunID, @subeKodu, pluNo, pluTipi, rafOmru, barkodNo, dara, departmanKodu, grupKodu FROM frPLU WHERE subeKodu = @kaynakSubeKodu AND urunID = @urunID ", new SqlParameter[] { new SqlParameter("@subeKodu", r["subeKodu"].ToString().Trim()), new SqlParameter("@kaynakSubeKodu", SolviRo.Genel.SubeKodu ?? ""), new SqlParameter("@urunID", r2["urunID"]) }, false);
+                                        SolviRo.Genel.baglanti.TekDeger("IF @subeKodu <> @kaynakSubeKodu BEGIN DELETE FROM frPLU WHERE subeKodu = @subeKodu AND urunID = @urunID INSERT INTO frPLU(urunID, subeKodu, pluNo, pluTipi, rafOmru, barkodNo, dara, departmanKodu, grupKodu) SELECT urunID, @subeKodu, pluNo, pluTipi, rafOmru, barkodNo, dara, departmanKodu, grupKodu FROM frPLU WHERE subeKodu = @kaynakSubeKodu AND urunID = @urunID END ", new SqlParameter[] { new SqlParameter("@subeKodu", r["subeKodu"].ToString().Trim()), new SqlParameter("@kaynakSubeKodu", SolviRo.Genel.SubeKodu ?? ""), new SqlParameter("@urunID", r2["urunID"]) }, false);
                                     }
                                 }
                         }

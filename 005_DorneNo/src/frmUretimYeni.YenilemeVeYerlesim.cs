@@ -74,6 +74,7 @@ namespace DorneNo {
                 gridUretim.OptionsBehavior.Editable = true;
                 frGunlukUretimTableAdapter.FillYeni(fKMUretim.frGunlukUretim, Genel.SubeKodu, Fonksiyonlar.shorttrh(GlobalDegiskenler.aramaTarihi), Genel.DepoKodu, Genel.EldeKalanOtomatik);
             }
+            gridUretim.OptionsBehavior.ReadOnly = false;
             Yetkilendirme.MesajGoster = false;
             int aramaTarihi2 = Convert.ToInt32(Fonksiyonlar.gettrhforsearch(DateTime.Today).Substring(0, 8));
             // Staff without delete permission on 102 cannot edit past days. The grid goes
@@ -232,7 +233,7 @@ namespace DorneNo {
                             barStaticItem1.Caption = "İşlem tamamlandı!..";
                         }));
                     } catch(ThreadAbortException) {
-
+                        Thread.ResetAbort();
                     } catch(Exception ex) {
                         this.Invoke(new MethodInvoker(delegate {
                             MesajKutusu.Goster("Aşağıdaki hata oluştuğundan işlem iptal edildi. " + ex.Message, "HATA!", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -449,7 +450,7 @@ namespace DorneNo {
             if(barCheckItem1.Checked) {
                 gridUretim.OptionsBehavior.Editable = false;
             } else {
-                gridUretim.OptionsBehavior.Editable = true;
+                gridUretim.OptionsBehavior.Editable = !Convert.ToBoolean(barEditItem1.EditValue);
             }
         }
 
@@ -461,6 +462,7 @@ namespace DorneNo {
             if(!(frGunlukUretimBindingSource.Count > 0)) return;
             if(frGunlukUretimBindingSource.CurrencyManager.Current == null) return;
             if(!e.Column.OptionsColumn.AllowEdit) return;
+            if(gridUretim.OptionsBehavior.ReadOnly || Convert.ToBoolean(barEditItem1.EditValue)) return;
             DataRowView drEntRow = (DataRowView)frGunlukUretimBindingSource.CurrencyManager.Current;
             string gelen = Numerik_Klavye.Goster(gridUretim.FocusedColumn.Caption + " :", Fonksiyonlar.Yuvarla(drEntRow[gridUretim.FocusedColumn.FieldName], 2), false, 0.9, Resources.truck, Genel.DecimalChar.ToString());
             decimal yeni;

@@ -322,7 +322,7 @@ namespace DorneNo
 
                     // The recalculation runs only for the quantity columns listed here. Editing
                     // any other column leaves uretimTezgah unchanged.
-                    if (e.Column.FieldName == "uretimMiktari" || e.Column.FieldName == "uretimPersonel" || e.Column.FieldName == "uretimBedelsiz" || e.Column.FieldName == "uretimFire" || e.Column.FieldName == "uretimBayat" || e.Column.FieldName == "uretimEldeKalan" || e.Column.FieldName == "colDunden")
+                    if (e.Column.FieldName == "uretimMiktari" || e.Column.FieldName == "uretimPersonel" || e.Column.FieldName == "uretimBedelsiz" || e.Column.FieldName == "uretimFire" || e.Column.FieldName == "uretimBayat" || e.Column.FieldName == "uretimEldeKalan" || e.Column.FieldName == "dunden")
                     {
                         _uretimMiktari = decimal.Parse(gridUretim.GetRowCellValue(e.RowHandle, gridUretim.Columns["uretimMiktari"]).ToString());
                         _dundenKalan = decimal.Parse(gridUretim.GetRowCellValue(e.RowHandle, gridUretim.Columns["dunden"]).ToString());

@@ -591,7 +591,7 @@ WHERE
             // columns exist.
             if (!GlobalDegiskenler.YeniVersiyon) return;
             if (urunler == "") return;
-            if (e.Column.FieldName.Length < 6) return;
+            if (e.Column.FieldName.Length < 7) return;
             if (e.Column.FieldName != "siparisToplami" && e.Column.FieldName.Substring(0, 7) == "siparis")
             {
                 if (e.RowHandle < 0) return;

@@ -393,7 +393,7 @@ namespace DorneNo
             using (DbProvider db = new DbProvider())
             {
                 db.AddParam("@ID", value.ID);
-                return db.ExeCuteNonQuery("Delete From frDepoTakibi");
+                return db.ExeCuteNonQuery("Delete From frDepoTakibi Where ID=@ID");
             }
         }
 
@@ -565,10 +565,10 @@ namespace DorneNo
             {
                 db.AddParam("@date", date ?? "");
                 db.AddParam("@sayimDepo", sayimDepo ?? "");
-                // Top 1 has no ORDER BY, so which count date comes back is not fixed. GETDATE()
+                // Top 1 ordered by date descending returns the latest count date. GETDATE()
                 // applies only when that row's date is NULL. If no row matches the scalar is null,
                 // and Convert.ToDateTime(null) gives DateTime.MinValue.
-                return Convert.ToDateTime(db.ExeCuteScaler("Select Top 1 ISNULL((d.sayimTarihi),GETDATE()) From frDepoStokTakipDetay d Inner join frDepoStokTakip t On d.ID=t.ID Where d.sayimTarihi <= @date and t.sayimDepo=@sayimDepo")); 
+                return Convert.ToDateTime(db.ExeCuteScaler("Select Top 1 ISNULL((d.sayimTarihi),GETDATE()) From frDepoStokTakipDetay d Inner join frDepoStokTakip t On d.ID=t.ID Where d.sayimTarihi <= @date and t.sayimDepo=@sayimDepo Order By d.sayimTarihi Desc")); 
             }
         }
         #endregion

@@ -36,6 +36,8 @@ namespace DorneNo
             int[] filteredRow = new int[1];
 
             filteredRow = gridView1.GetSelectedRows();
+            if (filteredRow.Length == 0)
+                return;
 
             // Series, number and dealer go to shared globals, while the date stays on this form.
             GlobalDegiskenler.seciliIrsaliyeSeri = gridView1.GetRowCellValue(filteredRow[0], gridView1.Columns["irsaliyeSeriNo"]).ToString();

@@ -28,7 +28,7 @@ namespace DorneNo
 "                                        '' AS Oran," +
 "                                        frUrun.kategoriKodu AS Grup," +
 "                                        ISNULL(SUM(gts.miktar), 0) AS miktar," +
-"                                        ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar" +
+"                                        ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar" +
 "                                    FROM fr" + gunluk + "TezgahSatis AS gts" +
 "                                    LEFT JOIN frUrun ON gts.urunID = frUrun.urunID" +
 "                                    WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
@@ -384,28 +384,28 @@ namespace DorneNo
                 Parameters: new System.Data.SqlClient.SqlParameter[] { Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih), Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu), Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User), Genel.baglanti.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa) }
                 );
 
-            // This block always reads frGunlukTezgahSatis, whatever gunluk is. It filters on
-            // Genel.SubeKodu rather than the subeKodu argument, so an empty subeKodu does not
-            // widen it to all branches. Adet counts joined sale lines, not distinct receipts.
+            // This block reads the table chosen by gunluk. It filters on the subeKodu argument,
+            // so an empty subeKodu widens it to all branches. Adet counts joined sale lines, not
+            // distinct receipts.
             Genel.baglantiPOS.dtVeriDoldur(posDataSet1.Garson,
                 "SELECT" +
 "                                        (frPersonel.adi + ' ' + frPersonel.soyadi) AS Garson," +
 "                                        SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi," +
 "                                        COUNT(gts.fisID) AS Adet," +
 "                                        ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro" +
-"                                    FROM frGunlukTezgahSatis AS gts" +
+"                                    FROM fr" + gunluk + "TezgahSatis AS gts" +
 "                                    LEFT JOIN frGarson ON frGarson.ID = gts.garsonID" +
 "                                    LEFT JOIN frPersonel ON frPersonel.personel_ID = frGarson.personelID" +
 "                                    LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID" +
 "                                    WHERE gts.kasiyerAdi = @kasiyerAdi and gts.posKasa = @posKasa and" +
-"                                    gts.subeKodu = @subeKodu AND" +
+(subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
 "                                    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND" +
 "                                    gts.iptal = 0 AND gts.garsonID IS NOT NULL AND gts.garsonID > 0" +
 "                                    GROUP BY" +
 "                                    (frPersonel.adi + ' ' + frPersonel.soyadi) ORDER BY ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) DESC",
                 ElemanlariTemizle: false,
                 Parameters: new System.Data.SqlClient.SqlParameter[]{
-                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
+                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu),
                 Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih),
                 Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih),
                 Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User),
@@ -413,8 +413,8 @@ namespace DorneNo
                 }
                 );
 
-            // The same rules as the waiter block apply here. It uses the fixed frGunlukTezgahSatis
-            // table and Genel.SubeKodu, and counts only lines with a table (masaID > 0). Rows are
+            // The same rules as the waiter block apply here. It uses the table chosen by gunluk
+            // and the subeKodu argument, and counts only lines with a table (masaID > 0). Rows are
             // grouped by hall.
             Genel.baglantiPOS.dtVeriDoldur(posDataSet1.Salon,
                 "SELECT" +
@@ -422,19 +422,19 @@ namespace DorneNo
 "                                        SUM(ISNULL(frKisiSayisi.kisiSayisi, 0)) AS KisiSayisi," +
 "                                        COUNT(gts.fisID) AS Adet," +
 "                                        ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS Ciro" +
-"                                    FROM frGunlukTezgahSatis AS gts" +
+"                                    FROM fr" + gunluk + "TezgahSatis AS gts" +
 "                                    LEFT JOIN frMasa ON frMasa.ID = gts.masaID" +
 "                                    LEFT JOIN frSalon ON frSalon.ID = frMasa.salonID" +
 "                                    LEFT JOIN frKisiSayisi ON frKisiSayisi.fisID = gts.fisID" +
 "                                    WHERE gts.kasiyerAdi = @kasiyerAdi and gts.posKasa = @posKasa and" +
-"                                    gts.subeKodu = @subeKodu AND" +
+(subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
 "                                    (gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih) AND" +
 "                                    gts.iptal = 0 AND gts.masaID IS NOT NULL AND gts.masaID > 0" +
 "                                    GROUP BY" +
 "                                    frSalon.aciklama ORDER BY ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) DESC",
                 ElemanlariTemizle: false,
                 Parameters: new System.Data.SqlClient.SqlParameter[]{
-                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu),
+                Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu),
                 Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih),
                 Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih),
                 Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User),

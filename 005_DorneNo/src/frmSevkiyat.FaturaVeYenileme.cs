@@ -501,8 +501,7 @@ namespace DorneNo
             PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fCell.X, fCell.Y);
             object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
             object servisNo = cell.GetFieldValue(fieldservisNo);
-            // This throws when the focused cell has no unit value.
-            SatisSevkiyatTransfer.SevkiyatRaporu raporum = new SevkiyatRaporu(aramaTarihi, Convert.ToInt32(servisNo), dagitimBirimi.ToString(), _konsolide);
+            SatisSevkiyatTransfer.SevkiyatRaporu raporum = new SevkiyatRaporu(aramaTarihi, Convert.ToInt32(servisNo), Convert.ToString(dagitimBirimi), _konsolide);
             raporum.ShowPreview();
 
 

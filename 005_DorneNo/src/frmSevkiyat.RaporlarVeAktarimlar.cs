@@ -143,7 +143,7 @@ namespace DorneNo
 
             object servisNo = dataCell.GetFieldValue(fieldservisNo);
             object dagitimBirimi = dataCell.GetFieldValue(fieldDagitimBirimiAdi);
-            // This is the only handler here that checks for a missing unit. The others call
+            // This is the only handler here that checks for a missing unit. Most others call
             // ToString on the value directly, so they need the focus to be on a distribution-unit
             // cell.
             if (dagitimBirimi == null)
@@ -202,7 +202,7 @@ namespace DorneNo
             object dagitimbirimi = dataCell.GetFieldValue(fieldDagitimBirimiAdi);
             object servisNo = dataCell.GetFieldValue(fieldservisNo);
 
-            SevkiyatRaporu2Birim rapor = new SevkiyatRaporu2Birim(aramaTarihi, Convert.ToInt32(servisNo), dagitimbirimi.ToString(), _konsolide);
+            SevkiyatRaporu2Birim rapor = new SevkiyatRaporu2Birim(aramaTarihi, Convert.ToInt32(servisNo), Convert.ToString(dagitimbirimi), _konsolide);
             rapor.ShowPreview();
         }
 
@@ -213,7 +213,7 @@ namespace DorneNo
 
             object dagitimbirimi = dataCell.GetFieldValue(fieldDagitimBirimiAdi);
 
-            SevkiyatRaporu2Birim rapor = new SevkiyatRaporu2Birim(aramaTarihi, 0, dagitimbirimi.ToString(), _konsolide);
+            SevkiyatRaporu2Birim rapor = new SevkiyatRaporu2Birim(aramaTarihi, 0, Convert.ToString(dagitimbirimi), _konsolide);
             rapor.ShowPreview();
         }
 

@@ -43,13 +43,13 @@ namespace DorneNo.Kiosk
 
                 // Sales by product group. With a daily table the two halves are combined with UNION
                 // ALL and each half is grouped on its own, so a category found in both tables comes
-                // back as two rows. The amount adds iskontoTutari back onto tutar, and voided lines
-                // are left out.
+                // back as two rows. The amount adds iskontoTutari and iskontoTutari2 back onto tutar,
+                // and voided lines are left out.
                 Genel.baglantiPOS.dtVeriDoldur(posDataSet1.UrunGrup, @"SELECT
 	                            '' AS Oran,
 	                            frUrun.kategoriKodu AS Grup,
 	                            ISNULL(SUM(gts.miktar), 0) AS miktar,
-	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar
+	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar
                             FROM fr" + gunluk + @"TezgahSatis AS gts
                             LEFT JOIN frUrun ON gts.urunID = frUrun.urunID
                             WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") + @"   
@@ -62,7 +62,7 @@ namespace DorneNo.Kiosk
 	                            '' AS Oran,
 	                            frUrun.kategoriKodu AS Grup,
 	                            ISNULL(SUM(gts.miktar), 0) AS miktar,
-	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar
+	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar
                             FROM frTezgahSatis AS gts
                             LEFT JOIN frUrun ON gts.urunID = frUrun.urunID
                             WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") + @"   
@@ -629,13 +629,13 @@ namespace DorneNo.Kiosk
 
                 lblSubeKodu.Text = subeKodu == "" ? "TUM SUBELER" : subeKodu;
                 
-                // Product groups from the gunluk table alone; the amount adds iskontoTutari back
-                // onto tutar and voided lines are excluded.
+                // Product groups from the gunluk table alone; the amount adds iskontoTutari and
+                // iskontoTutari2 back onto tutar and voided lines are excluded.
                 Genel.baglantiPOS.dtVeriDoldur(posDataSet1.UrunGrup, @"SELECT
 	                            '' AS Oran,
 	                            frUrun.kategoriKodu AS Grup,
 	                            ISNULL(SUM(gts.miktar), 0) AS miktar,
-	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar
+	                            ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar
                             FROM fr" + gunluk + @"TezgahSatis AS gts
                             LEFT JOIN frUrun ON gts.urunID = frUrun.urunID
                             WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") + @"   

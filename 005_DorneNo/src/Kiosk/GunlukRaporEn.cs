@@ -57,7 +57,7 @@ namespace DorneNo.Kiosk
                 "    '' AS Oran, " +
                 "    frUrun.kategoriKodu AS Grup, " +
                 "    ISNULL(SUM(gts.miktar), 0) AS miktar, " +
-                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar " +
+                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar " +
                 "FROM fr" + gunluk + "TezgahSatis AS gts " +
                 "LEFT JOIN frUrun ON gts.urunID = frUrun.urunID " +
                 "WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
@@ -70,7 +70,7 @@ namespace DorneNo.Kiosk
                 "    '' AS Oran, " +
                 "    frUrun.kategoriKodu AS Grup, " +
                 "    ISNULL(SUM(gts.miktar), 0) AS miktar, " +
-                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar " +
+                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar " +
                 "FROM frTezgahSatis AS gts " +
                 "LEFT JOIN frUrun ON gts.urunID = frUrun.urunID " +
                 "WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
@@ -632,7 +632,7 @@ namespace DorneNo.Kiosk
                 "    '' AS Oran, " +
                 "    frUrun.kategoriKodu AS Grup, " +
                 "    ISNULL(SUM(gts.miktar), 0) AS miktar, " +
-                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari), 0) AS tutar " +
+                "    ISNULL(SUM(gts.tutar + gts.iskontoTutari + gts.iskontoTutari2), 0) AS tutar " +
                 "FROM fr" + gunluk + "TezgahSatis AS gts " +
                 "LEFT JOIN frUrun ON gts.urunID = frUrun.urunID " +
                 "WHERE " + (subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +

@@ -336,5 +336,21 @@ namespace Tests
             Assert.Equal(Deger("SELECT personel_ID FROM [" + HEDEF + "].dbo.frPersonel WHERE adi = 'Ali' AND subeKodu = 'S9'"),
                 Deger("SELECT personelId FROM [" + HEDEF + "].dbo.frDagitimBirimleri WHERE dagitimBirimi = 'Servis 1' AND subeKodu = 'S9'"));
         }
+
+        // Ana Kasa İşlemleri: pressing "Banka Hareketleri Oluştur" again replaces the bank's copy of
+        // the main till's deposit instead of adding a second one.
+        [SchemaFact("CREATE FUNCTION")]
+        public void CreatingTheBankMovementsAgainKeepsOneCopyOfTheDeposit()
+        {
+            Kart("TR01", 6);
+            Hareket("20260107090000", "Ana Kasa", "Nakit", "Gider", 700, "Banka", "TR01", "Yatırılan");
+            using (var f = new frmAnaKasa())
+            {
+                f.Show();
+                f.BankaHareketleriOlustur();
+                f.BankaHareketleriOlustur();
+            }
+            Assert.Equal(700m, Tutar("SELECT SUM(khIslemTutari) FROM frKasaHareketleri WHERE khKasa = 'TR01' AND khKasaTipi = 'Banka'"));
+        }
     }
 }

@@ -218,5 +218,18 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void TheCashierReportCountsTheSecondDiscountAndTheChosenBranchsWaiters()
+        {
+            c.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, kategoriKodu, perakendeFiyati) VALUES('Lahmacun', 'U', 'FIRIN3', 20)");
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(urunID, miktar, tutar, iskontoTutari, iskontoTutari2, subeKodu, islemTarihi, iptal, kasiyerAdi, posKasa, garsonID) " +
+                     "SELECT MAX(urunID), 2, 36, 2, 2, 'R3', GETDATE(), 0, 'kasa1', 'K1', 7 FROM frUrun");
+            var rapor = new rprKasiyer(DateTime.Today, DateTime.Today.AddDays(1), "R3", "Gunluk");
+            var etiket = (DevExpress.XtraReports.UI.XRLabel)typeof(rprKasiyer).GetField("lblTopTut", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            Assert.Equal(Fonksiyonlar.Yuvarla(40m, 2), etiket.Text);
+            var posDataSet1 = (DorneNo.FKMRaporlar.POSDataSet)typeof(rprKasiyer).GetField("posDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            Assert.Equal(40m, Convert.ToDecimal(posDataSet1.Garson.Rows.Cast<DataRow>().Single()["Ciro"]));
+        }
     }
 }

@@ -96,8 +96,8 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Closes the child sales window along with this form and saves the current grid layout.
-        /// The next Load restores that layout.
+        /// Closes the child sales window along with this form, detaches the scale handler that Load
+        /// attached, and saves the current grid layout. The next Load restores that layout.
         /// </summary>
         private void frmSatis_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -106,6 +106,8 @@ namespace DorneNo
                 if (!bayiSatis.IsDisposed)
                     bayiSatis.Close();
             }
+
+            GlobalDegiskenler.beldenoTerazi.OnTartim -= new BeldenoTerazi.Tartim(beldenoTerazi_OnTartim);
 
             gridSatis.SaveLayoutToRegistry("Software\\" + AyarlariKaydet.ProgramAdi + "\\" + GlobalDegiskenler.FaturaSirket + "_BayiSevkiyatListesi", OptionsLayoutBase.FullLayout);
         }
@@ -284,8 +286,8 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Same fixed-name overwrite as the PDF export. Here a failure to start the viewer is not
-        /// caught.
+        /// Same fixed-name overwrite as the PDF export. A failure to start the viewer is ignored
+        /// here as well.
         /// </summary>
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {

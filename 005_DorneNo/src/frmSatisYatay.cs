@@ -441,7 +441,7 @@ namespace DorneNo
             SqlDataReader drBayi = SolviRo.Genel.baglanti.drKayitGetir(sorgu, bayiParametreleri(), false);
             while (drBayi.Read())
             {
-                clsBakiye.AlacakDonemTutarEksilt("Bayi", long.Parse(drBayi["frBayiNo"].ToString()), _calismaYili, _calismaAyi, Convert.ToDecimal(drBayi["tahsilatTutari"].ToString()));
+                clsBakiye.AlacakDonemTutarEksilt("Bayi", long.Parse(drBayi["frBayiNo"].ToString()), _calismaYili, _calismaAyi, Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(drBayi["tahsilatTutari"], 0)));
             }
             drBayi.Close();
         }

@@ -275,6 +275,7 @@ namespace DorneNo.UretimIslemleri
         /// </summary>
         private void frmUretimEmriNew_FormClosed(object sender, FormClosedEventArgs e)
         {
+            GlobalDegiskenler.beldenoTerazi.OnTartim -= new BeldenoTerazi.Tartim(beldenoTerazi_OnTartim);
             barManager1.SaveLayoutToRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + "_KioskUretimEmir");
             gridEmir.SaveLayoutToRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + "_KioskUretimEmir", OptionsLayoutBase.FullLayout);
             gridTuketim.SaveLayoutToRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + "_KioskUretimTuketim", OptionsLayoutBase.FullLayout);

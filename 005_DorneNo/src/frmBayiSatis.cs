@@ -374,7 +374,7 @@ WHERE (bTip = 'Bayi') AND (bTipId = @bayiNo)))", new SqlParameter[] { Genel.bagl
                    oldval = this.gridSatis.GetRowCellValue(e.RowHandle, e.Column);
                    if (e.Column.FieldName == "tahsilatTutari")
                    {
-                       _eskiTahsilat = Convert.ToDecimal(this.gridSatis.GetRowCellValue(e.RowHandle, this.gridSatis.Columns["tahsilatTutari"]));
+                       _eskiTahsilat = Convert.ToDecimal(Fonksiyonlar.DBValue(this.gridSatis.GetRowCellValue(e.RowHandle, this.gridSatis.Columns["tahsilatTutari"]), 0));
                    }
                }
            }

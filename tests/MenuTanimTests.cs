@@ -413,5 +413,48 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frUrunEslestir")));
             Assert.Null(hata);
         }
+
+        // Tedarikçiler: a new card saved with "e-Fatura Mükellefi" ticked keeps the tick under its
+        // own ID (frEkBilgi), where the card reads it when it opens again.
+        [SchemaFact]
+        public void ANewCardSavedAsAnEInvoiceTaxpayerKeepsTheTickUnderItsOwnId()
+        {
+            var ana = AnaMenu();
+            DugmedenAc(ana, "Kartlar", "Tedarikçiler");
+            var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Last();
+            Dugme(kart, "Yeni");
+            Alan<Control>(kart, "txtAdi").Text = "Un Deposu";
+            Alan<CheckBox>(kart, "cbEFatura").Checked = true;
+            Dugme(kart, "Kaydet");
+            Assert.Equal("1", Deger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'EFatura' AND ID = (SELECT ID FROM frBayiFirinFabrika WHERE firinBayi = 'Un Deposu')"));
+            Assert.Null(hata);
+        }
+
+        // Bankalar: a bank account card saved, picked again from "Liste" and saved with "Güncelle"
+        // keeps its bank and its account number (which a bank card keeps in unvan).
+        [SchemaFact]
+        public void ABankAccountCardSavedAgainWithGuncelleKeepsItsBankAndAccountNumber()
+        {
+            var ana = AnaMenu();
+            DugmedenAc(ana, "Kartlar", "Bankalar");
+            var kart = ana.MdiChildren.OfType<frmBayiAdresNew>().Single();
+            Dugme(kart, "Yeni");
+            Alan<Control>(kart, "cboBanka").Text = "0010 Ziraat";
+            Alan<Control>(kart, "cboSube").Text = "Kadıköy";
+            Alan<Control>(kart, "txtHesapNo").Text = "123456";
+            Dugme(kart, "Kaydet");
+            Assert.Empty(Cevapla(() => BarTikla(kart, "Liste"), f =>
+            {
+                if (!(f is DorneNo.Tanimlamalar.frmBayiList)) return false;
+                var v = Izgara(f);
+                v.FocusedRowHandle = Satir(v, "firinBayi", "0010 Ziraat");
+                CiftTikla(v);
+                return true;
+            }));
+            Dugme(kart, "Güncelle");
+            Dugme(kart, "Kaydet");
+            Assert.Equal("0010 Ziraat 123456", Deger("SELECT firinBayi + ' ' + unvan FROM frBayiFirinFabrika WHERE bayiCinsiID = 6"));
+            Assert.Null(hata);
+        }
     }
 }

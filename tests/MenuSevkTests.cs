@@ -380,5 +380,22 @@ namespace Tests
             Assert.Contains(mesajlar, m => m.Contains("1 boş sevkiyat"));
             Assert.Equal("Bakkal Simit Market Ekmek Market Simit ", string.Concat(c.dtVeriGoster("SELECT frBayiAdi + ' ' + urunAdi + ' ' AS n FROM frSevkiyat ORDER BY Servis_ID").Rows.Cast<DataRow>().Select(x => x["n"])));
         }
+
+        // Yatay sevkiyat: a collection typed for a dealer whose stored collection is still NULL
+        // (the screen shows 0) is saved on the dealer's row.
+        [Fact]
+        public void ACollectionTypedOnTheHorizontalSalesScreenForADealerWithNoStoredCollectionIsSaved()
+        {
+            c.Kaydet("SET IDENTITY_INSERT frDagitimBirimleri ON INSERT INTO frDagitimBirimleri(ID, dagitimBirimi, subeKodu) VALUES(1, 'Arac1', 'S1') SET IDENTITY_INSERT frDagitimBirimleri OFF");
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 6, 2m);
+            c.Kaydet("UPDATE frSevkiyat SET tahsilatTutari = NULL");
+            using (var f = new frmSatisYatay("Arac1", 1, Fonksiyonlar.gettrh(bugun).Substring(0, 8)))
+            {
+                f.Show();
+                Application.DoEvents();
+                Yaz((DevExpress.XtraGrid.Views.Grid.GridView)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").MainView, 0, "tahsilat", 5m);
+            }
+            Assert.Equal(5m, Convert.ToDecimal(c.TekDeger("SELECT tahsilatTutari FROM frSevkiyat")));
+        }
     }
 }

@@ -1280,5 +1280,29 @@ namespace Tests
             Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktari) FROM frGunlukUretim"));
             Assert.Null(hata);
         }
+
+        // Enter on the delivery window's grand total row (no unit, no round) opens the sales
+        // window (frmSatis) of the day's run without a unit.
+        [SchemaFact]
+        public void EnterOnTheDeliveryWindowsGrandTotalOpensTheSalesWindow()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            Bayi("Bakkal", Urun("Ekmek", 12m, 10m), 11m);
+            var sevkiyat = SevkiyatAc(AnaMenu());
+            var pivot = sevkiyat.pivotGridControl1;
+            var birim = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>().Single(f => f.FieldName == "DagitimBirimiAdi");
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, Enumerable.Range(0, pivot.Cells.RowCount).First(y => pivot.Cells.GetCellInfo(0, y).GetFieldValue(birim) == null));
+            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            bool acildi = false;
+            Cevapla(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hucreler, new object[] { new KeyPressEventArgs('\r') }), d =>
+            {
+                if (!(d is frmSatis)) return false;
+                acildi = true;
+                d.Close();
+                return true;
+            });
+            Assert.True(acildi);
+            Assert.Null(hata);
+        }
     }
 }

@@ -213,6 +213,12 @@ namespace DorneNo
                     // No movement is written when the count equals the on-hand quantity.
                     if (sayimAcigi != 0)
                     {
+                        // The difference is in the row's chosen unit; it is posted in the product's own unit (0).
+                        Int64 olcuBirimi = Convert.ToInt64(SolviRo.Fonksiyonlar.DBValue(gridMalzemeler.GetRowCellValue(rowHandle, "birim"), 0));
+                        sayimAcigi = Convert.ToDecimal(SolviRo.Genel.baglanti.TekDeger("SELECT dbo.BIRIMDONUSTUR(@urunID, @olcuBirimi, 0, @miktar)", new SqlParameter[] {
+                        SolviRo.Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, urunID),
+                        SolviRo.Genel.baglanti.SetParameter("@olcuBirimi", SqlDbType.BigInt, olcuBirimi),
+                        SolviRo.Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, sayimAcigi)}, false));
                         SolviRo.Genel.baglanti.TekDeger("INSERT INTO frMalzemeHareket(malzemeID, depo, islemTarihi, islemTipi, kaynakTipi, kaynakID, miktar, birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu, olcuBirimiID, uretimHesaplananMiktar, irsaliyeID) VALUES(@malzemeID, @depo, @islemTarihi, @islemTipi, @kaynakTipi, @kaynakID, @miktar, @birimFiyat, @toplamTutar, @aciklama, @evrakNo, @subeKodu, @olcuBirimiID, @uretimHesaplananMiktar, @irsaliyeID)",
                                  new SqlParameter[] 
                                  { 

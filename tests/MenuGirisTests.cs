@@ -1302,6 +1302,19 @@ namespace Tests
                 return true;
             });
             Assert.True(acildi);
+        }
+
+        // "KDV Dahil" ticked on a free sales invoice: 3 Pasta at 90 (10% VAT) are 270 with the
+        // VAT in it; the line is saved with 24,55 VAT, a base of 245,45 and a total of 270.
+        [SchemaFact]
+        public void AFreeInvoiceLineWithVatIncludedSavesTheNetBase()
+        {
+            long kafe = SerbestFatura(out _);
+            Form f = MenudenAc(AnaMenu(), "Satış Faturası Düzenleme");
+            Alan<CheckEdit>(f, "checkEdit1").Checked = true;
+            Cevapla(() => FaturaSatirlari(f, kafe, ("Pasta", 3m)));
+            Assert.Equal("24,55 245,45 270,00", string.Join(" ", Genel.baglanti.dtVeriGoster("SELECT kdvTutari, kdvMatrahi, toplamTutar FROM frSevkiyat WHERE frBayiNo = " + kafe, null, false)
+                .Rows[0].ItemArray.Select(d => Convert.ToDecimal(d).ToString("0.00"))));
             Assert.Null(hata);
         }
     }

@@ -540,5 +540,33 @@ namespace Tests
             });
             Assert.Equal(new[] { "S1 0", "S2 100" }, Satirlar("SELECT p.adi, o.ekKazanc FROM frPersonelOdeme o JOIN frPersonel p ON p.personel_ID = o.personel_ID WHERE o.yil = 2026 AND o.ay = 3 ORDER BY p.adi"));
         }
+
+        // The depot count screen: a material kept in kg (12 kg on hand) shown in g, 10000 g
+        // counted and posted: 2 kg go out.
+        [SchemaFact]
+        public void ACountTypedInAnotherUnitIsPostedInTheMaterialsOwnUnit()
+        {
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frDepo INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1')", null, false);
+            Calistir("DELETE FROM frMalzemeHareket; DELETE FROM frSubeUrunleri; DELETE FROM frGunlukUretim");
+            Calistir("INSERT INTO frSabitler(SabitTipi, deger1) VALUES('birim', 'KG'), ('birim', 'GR')");
+            long un = Urun("Un", "M", 20), gr = Convert.ToInt64(Deger("SELECT MAX(sabitID) FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'GR'"));
+            Calistir("UPDATE frUrun SET birim = (SELECT MAX(sabitID) FROM frSabitler WHERE SabitTipi = 'birim' AND deger1 = 'KG') WHERE urunID = " + un);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + un + ", 'S1', 'D1')");
+            Calistir("INSERT INTO frGunlukUretim(uretimTarihi, uretimUrunId, uretimDepo, subeKodu, uretimTezgah) VALUES('20260309080000', " + un + ", 'D1', 'S1', 12)");
+            Mesajlar(() =>
+            {
+                using (var f = new frmMalzemeler())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    GridView v = Alan<GridView>(f, "gridMalzemeler");
+                    Yaz(v, 0, "birim", gr);
+                    Assert.Equal(12000m, Convert.ToDecimal(v.GetRowCellValue(0, "miktar")));
+                    Yaz(v, 0, "sayim", 10000m);
+                    typeof(frmMalzemeler).GetMethod("barButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                }
+            });
+            Assert.Equal("Çıkış 2", Deger("SELECT islemTipi + ' ' + CONVERT(VARCHAR(10), CONVERT(INT, miktar)) FROM frMalzemeHareket WHERE kaynakTipi = 'Sayım' AND malzemeID = " + un));
+        }
     }
 }

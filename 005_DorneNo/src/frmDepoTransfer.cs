@@ -399,7 +399,7 @@ namespace DorneNo
             dataSet1.Tables["DEPODURUMU"].Rows.Clear();
             lblUrunAdi.Text = "";
             DataRow dr = dataSet1.Tables["DEPODURUMU"].NewRow();
-            long urun = Convert.ToInt64(gridSubeTransferView.GetRowCellValue(e.FocusedRowHandle, "urunMalzemeID"));
+            long urun = Convert.ToInt64(Fonksiyonlar.DBValue(gridSubeTransferView.GetRowCellValue(e.FocusedRowHandle, "urunMalzemeID"), 0L));
             
             if (urun <= 0) return;
             long birim = Convert.ToInt64(Genel.baglanti.TekDeger($"SELECT birim FROM frUrun WHERE urunID = {urun}", null, false));
@@ -440,6 +440,7 @@ namespace DorneNo
     urunMalzemeID = @urunMalzemeID AND
     dbo.KISATARIH(kaynakTarih) = @kaynakTarih AND
     kaynakSube = hedefSube AND
+    kaynakSube = @kaynakSube AND
     kaynakDepo = @kaynakDepo AND
     hedefDepo = @hedefDepo AND
     yazdirildi = @yazdirildi ",
@@ -447,6 +448,7 @@ namespace DorneNo
                 {
                                 Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urunMalzemeID),
                                 Genel.baglanti.SetParameter("@kaynakTarih", SqlDbType.DateTime, d.Date),
+                                Genel.baglanti.SetParameter("@kaynakSube", SqlDbType.VarChar, SolviRo.Genel.SubeKodu),
                                 Genel.baglanti.SetParameter("@kaynakDepo", SqlDbType.VarChar, SolviRo.Genel.DepoKodu),
                                 Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, hedefDepo),
                                 Genel.baglanti.SetParameter("@yazdirildi", SqlDbType.Bit, yazdirildi),
@@ -846,9 +848,10 @@ namespace DorneNo
                     Genel.baglanti.dtVeriDoldur(dt, @"SELECT 
                     birim, 
                     ISNULL(fiyat1, perakendeFiyati) AS fiyat
-    FROM frUrun LEFT JOIN frFiyat ON frFiyat.urunID = frUrun.urunID 
+    FROM frUrun LEFT JOIN frFiyat ON frFiyat.urunID = frUrun.urunID AND frFiyat.subeKodu = @subeKodu
     WHERE 
-    frUrun.urunID = " + urunId.ToString() + @" ", null, false);
+    frUrun.urunID = " + urunId.ToString() + @" ",
+                        new SqlParameter[] { Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, SolviRo.Genel.SubeKodu) }, false);
                     if (dt.Rows.Count > 0)
                     {
                         // One order header is created for the first shortfall line, and all later
@@ -918,6 +921,8 @@ namespace DorneNo
                     gridControl1.Enabled = false;
                 }));
                 // Lines are decoded with the Turkish Windows code page (windows-1254).
+                try
+                {
                 using (StreamReader sr = new StreamReader(ofd.FileName, System.Text.Encoding.GetEncoding("windows-1254")))
                 {
                     String line;
@@ -929,6 +934,13 @@ namespace DorneNo
                             barkod_oku();
                         }));
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    // A file that cannot be read, or a line that fails, stops the reading here;
+                    // the panels are enabled again below.
+                    this.Invoke(new MethodInvoker(() => MesajKutusu.Goster("Dosya okunurken hata oluştu: " + ex.Message)));
                 }
                 this.Invoke(new MethodInvoker(() =>
                 {

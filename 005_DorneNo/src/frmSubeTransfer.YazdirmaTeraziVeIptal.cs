@@ -366,13 +366,13 @@ namespace DorneNo
             if (selRows[0] < 0) return;
             try
             {
-                // Only the first selected row is checked, but DeleteSelectedRows removes every
+                // Every selected row is checked, since DeleteSelectedRows removes every
                 // selected row.
-                if (gridSubeTransferView.GetRowCellValue(selRows[0], gridSubeTransferView.Columns["yazdirildi"]).ToString() == "False")
+                if (tumuFalse(selRows, "yazdirildi"))
                 {
                     // An unprinted row can be deleted unless the other branch has approved it,
                     // except when automatic approval is on.
-                    if (GlobalDegiskenler.SubeTransferOtomatikOnay || gridSubeTransferView.GetRowCellValue(selRows[0], gridSubeTransferView.Columns["kabulOnay"]).ToString() == "False")
+                    if (GlobalDegiskenler.SubeTransferOtomatikOnay || tumuFalse(selRows, "kabulOnay"))
                     {
                         gridSubeTransferView.DeleteSelectedRows();
                         try
@@ -400,7 +400,7 @@ namespace DorneNo
                     // rule applies.
                     if (Yetkilendirme.YetkiSor(228, YetkiTipi.Okuma))
                     {
-                        if (GlobalDegiskenler.SubeTransferOtomatikOnay || gridSubeTransferView.GetRowCellValue(selRows[0], gridSubeTransferView.Columns["kabulOnay"]).ToString() == "False")
+                        if (GlobalDegiskenler.SubeTransferOtomatikOnay || tumuFalse(selRows, "kabulOnay"))
                         {
 
                             gridSubeTransferView.DeleteSelectedRows();
@@ -430,6 +430,17 @@ namespace DorneNo
             {
             }
 
+        }
+
+        private bool tumuFalse(int[] rows, string alan)
+        {
+            foreach (int row in rows)
+            {
+                if (row < 0) continue;
+                if (gridSubeTransferView.GetRowCellValue(row, gridSubeTransferView.Columns[alan]).ToString() != "False")
+                    return false;
+            }
+            return true;
         }
 
         private void simpleButton3_Click(object sender, EventArgs e)

@@ -116,6 +116,7 @@ namespace DorneNo
                 string strBarkod = gridTezgahSatis.Columns.View.EditingValue.ToString().PadLeft(13, '0');
                 Int64 intID = Convert.ToInt32(strBarkod.Substring(2, 5));
                 _strSQL = "select * from frUrun where urunID=" + intID; SqlDataReader okuyucu = Genel.baglanti.drKayitGetir(_strSQL);
+                _birimFiyat = 0;
                 // Only the last matching row's price is kept; with no match the loop body never
                 // runs.
                 while (okuyucu.Read())
@@ -128,7 +129,7 @@ namespace DorneNo
                 _STRmiktar = strBarkod.Substring(7, 5);
                 _miktar = decimal.Parse(_STRmiktar, System.Globalization.CultureInfo.InvariantCulture) / 1000;
                 // Total is weight times the retail price read above; if no product row matched,
-                // the price from the previous scan is still in _birimFiyat and is used here.
+                // _birimFiyat is zero.
                 _tutar = _miktar * _birimFiyat;
                 gridTezgahSatis.SetRowCellValue(e.RowHandle, gridTezgahSatis.Columns["miktar"], _miktar);
                 gridTezgahSatis.SetRowCellValue(e.RowHandle, gridTezgahSatis.Columns["tutar"], _tutar);

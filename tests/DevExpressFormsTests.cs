@@ -332,5 +332,36 @@ namespace Tests
             }
             Assert.Equal(new object[] { 2025, 2026 }, Genel.baglanti.dtVeriGoster("SELECT bIslemYili FROM frBakiye ORDER BY bIslemYili").Rows.Cast<DataRow>().Select(r => r[0]));
         }
+
+        // Counter sales (frmTezgahSatis): a weighed barcode is scanned into the grid's Barcode cell; a
+        // second one whose product ID matches no product is sold at no price, not at the previous scan's.
+        [SchemaFact]
+        public void ACounterSaleScannedForAnUnknownProductTakesNoPriceFromThePreviousScan()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frTezgahSatis");
+            long kasar = Convert.ToInt64(Deger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif) VALUES('Kaşar', 'U', 80, 1) SELECT SCOPE_IDENTITY()"));
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new frmTezgahSatis())
+                {
+                    GridView v = Alan<GridView>(f, "gridTezgahSatis");
+                    f.Show();
+                    Application.DoEvents();
+                    foreach (string barkod in new[] { "27" + kasar.ToString("00000") + "015000", "2799999010000" })
+                    {
+                        v.FocusedRowHandle = GridControl.NewItemRowHandle;
+                        v.FocusedColumn = Alan<GridColumn>(f, "urunBarcode");
+                        v.ShowEditor();
+                        v.EditingValue = barkod;
+                        v.CloseEditor();
+                        v.FocusedRowHandle = 0;
+                    }
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(new[] { kasar + " 80 120", "99999 0 0" }, Genel.baglanti.dtVeriGoster("SELECT urunID, birimFiyat, tutar FROM frTezgahSatis ORDER BY ID").Rows.Cast<DataRow>()
+                .Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##") + " " + Convert.ToDecimal(r[2]).ToString("0.##")));
+        }
     }
 }

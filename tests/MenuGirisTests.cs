@@ -1315,6 +1315,35 @@ namespace Tests
             Cevapla(() => FaturaSatirlari(f, kafe, ("Pasta", 3m)));
             Assert.Equal("24,55 245,45 270,00", string.Join(" ", Genel.baglanti.dtVeriGoster("SELECT kdvTutari, kdvMatrahi, toplamTutar FROM frSevkiyat WHERE frBayiNo = " + kafe, null, false)
                 .Rows[0].ItemArray.Select(d => Convert.ToDecimal(d).ToString("0.00"))));
+        }
+
+        // A product barcode scanned on "Depolar Arası Ürün Transferi" in touch mode adds to this
+        // branch's transfer of the day; SUBE2's own transfer of the same product between depots of
+        // the same names keeps its amount.
+        [SchemaFact]
+        public void AScannedDepotTransferLeavesAnotherBranchsRowAlone()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frEkBilgi WHERE tabloAdi = 'frUrun'");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + ekmek + ", '8690001', '1')");
+            Calistir("INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, yazdirildi, kabulOnay) " +
+                     "VALUES('U', " + ekmek + ", 5, 'Transfer', '" + bugun.ToString("yyyy-MM-dd") + " 09:00', '" + bugun.ToString("yyyy-MM-dd") + " 09:00', 'SUBE2', 'ANA', 'SUBE2', 'YAN', 1, 1)");
+            var ana = AnaMenu();
+            var depo = (frmDepoTransfer)MenudenAc(ana, "Depolar Arası Ürün Transferi");
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            try
+            {
+                Assert.Empty(Cevapla(() =>
+                {
+                    Alan<ComboBoxEdit>(depo, "cbHedefDepo").Text = "YAN";
+                    Alan<TextEdit>(depo, "textEdit1").Text = "8690001";
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(depo, new object[] { new KeyPressEventArgs('\r') });
+                    Application.DoEvents();
+                }));
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+            Assert.Equal(new[] { "MERKEZ 1", "SUBE2 5" }, Genel.baglanti.dtVeriGoster("SELECT kaynakSube, miktar FROM frSubeTransfer ORDER BY kaynakSube", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##")));
             Assert.Null(hata);
         }
     }

@@ -346,9 +346,9 @@ namespace DorneNo.UretimIslemleri
                 this.frUretimEmriBindingSource.EndEdit();
                 this.frUretimEmriTableAdapter.Update(this.lorsaNorUretimEmri.frUretimEmri);
 
-                // Consumption is rebuilt for the focused row after the table adapter has saved.
-                // This assumes the focused row is the one that was just updated.
-                tuketimOlustur(long.Parse(Convert.ToInt64(gridEmir.GetRowCellValue(gridEmir.FocusedRowHandle, gridEmir.Columns["ID"])).ToString()));
+                // Consumption is rebuilt for the updated row after the table adapter has saved;
+                // the focused row is used only when the event carries no row.
+                tuketimOlustur(long.Parse(Convert.ToInt64(e.Row is DataRowView satir ? satir["ID"] : gridEmir.GetRowCellValue(gridEmir.FocusedRowHandle, gridEmir.Columns["ID"])).ToString()));
 
                 ReceteYenile();
             }

@@ -436,6 +436,8 @@ namespace DorneNo.SatisSevkiyatTransfer
                     layoutControl1.Enabled = false;
                 }));
                 // The file is read with the Turkish Windows code page.
+                try
+                {
                 using (StreamReader sr = new StreamReader(ofd.FileName, Encoding.GetEncoding("windows-1254")))
                 {
                     string line;
@@ -457,6 +459,11 @@ namespace DorneNo.SatisSevkiyatTransfer
                             }
                         }));
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke(new MethodInvoker(() => MesajKutusu.Goster(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand)));
                 }
                 this.Invoke(new MethodInvoker(() => {
                     layoutControl1.Enabled = true;

@@ -708,13 +708,12 @@ namespace DorneNo
                 }
                 catch (Exception ex)
                 {
-                    SolviRo.MesajKutusu.Goster(ex.ToString());
-                    try
+                    this.Invoke((MethodInvoker)delegate
                     {
+                        SolviRo.MesajKutusu.Goster(ex.ToString());
                         toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
                         toolStripStatusLabel1.Text = "Hata Oluştu!..";
-                    }
-                    catch (Exception) { }
+                    });
                 }
             });
 

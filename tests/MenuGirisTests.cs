@@ -1344,6 +1344,39 @@ namespace Tests
             finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
             Assert.Equal(new[] { "MERKEZ 1", "SUBE2 5" }, Genel.baglanti.dtVeriGoster("SELECT kaynakSube, miktar FROM frSubeTransfer ORDER BY kaynakSube", null, false)
                 .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##")));
+        }
+
+        // A user with the right to change the date (15) but not to change past days (102) looks at
+        // yesterday's production sheet, which takes nothing typed, then back at today's: the
+        // production typed there is taken and saved.
+        [SchemaFact]
+        public void TodaysSheetTakesAProductionAfterYesterdaysWasLookedAtWithoutThePastDaysRight()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "DELETE FROM frUser WHERE kullaniciKodu = 'uretimci' DELETE FROM frYetki WHERE kullanici = 'uretimci' " +
+                "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'uretimci', '', 'Üretim', '') " +
+                "INSERT INTO frYetki(kullanici, firmaKodu, subeKodu, yetkiID, okuma) VALUES('uretimci', '" + Firma + "', '', 15, 1)");
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "uretimci";
+                Alan<LookUpEdit>(login, "lkSube").EditValue = "MERKEZ";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+            }
+            var uretim = (frmUretimYeni)MenudenAc(AnaMenu(), "Günlük Üretimler");
+            GridView v = Alan<GridView>(uretim, "gridUretim");
+            var tarih = Alan<DevExpress.XtraBars.BarEditItem>(uretim, "barUretimTarihi");
+            Assert.Empty(Cevapla(() =>
+            {
+                tarih.EditValue = DateTime.Today.AddDays(-1);
+                tarih.EditValue = DateTime.Today;
+                Yaz(v, 0, "uretimMiktari", 40m);
+                v.UpdateCurrentRow();
+            }));
+            Assert.Equal(40m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + DateTime.Today.ToString("yyyyMMdd") + "%'"));
             Assert.Null(hata);
         }
     }

@@ -363,5 +363,30 @@ namespace Tests
             Assert.Equal(new[] { kasar + " 80 120", "99999 0 0" }, Genel.baglanti.dtVeriGoster("SELECT urunID, birimFiyat, tutar FROM frTezgahSatis ORDER BY ID").Rows.Cast<DataRow>()
                 .Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##") + " " + Convert.ToDecimal(r[2]).ToString("0.##")));
         }
+
+        // "Teraziden Fiyatları Sil" (frmTrzFiyatAktar) with a Densi scale, named "DENSİ NETS" as the
+        // scale list names it and "Teraziye Fiyat Gönder" reads it: the scale's PLUs are cleared.
+        [SchemaFact]
+        public void TheClearButtonClearsADensiScale()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frPLU; DELETE FROM frUrun");
+            Genel.baglanti.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, aktifPasif, pluNo) VALUES('Kaşar', 'U', 80, 1, 3)");
+            long terazi = Convert.ToInt64(Deger("INSERT INTO [" + VT + "Master].dbo.frTerazi(teraziIP, teraziModel, subeKodu) VALUES('127.0.0.2', 'DENSİ NETS', 'S1') SELECT SCOPE_IDENTITY()"));
+            lock (TeraziKaydi.Gonderilenler) TeraziKaydi.Gonderilenler.Clear();
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new DorneNo.frmTrzFiyatAktar())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Alan<DevExpress.XtraEditors.LookUpEdit>(f, "lookTerazi").EditValue = terazi;
+                    Alan<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton1").PerformClick();
+                    for (DateTime son = DateTime.Now.AddSeconds(15); Alan<System.Threading.Thread>(f, "t")?.IsAlive == true && DateTime.Now < son;) Application.DoEvents();
+                    Application.DoEvents();
+                }
+            });
+            lock (TeraziKaydi.Gonderilenler) Assert.Contains("DENSI;127.0.0.2;CLEAR;0;0", TeraziKaydi.Gonderilenler);
+            Assert.Contains(mesajlar, m => m.Contains("Teraziden fiyat silme işlemi tamamlandı!"));
+        }
     }
 }

@@ -574,7 +574,7 @@ WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK", parametreler);
                        decimal toplam = 0;
                        foreach (DataRowView dr in frSevkiyatBindingSource)
                            if (Convert.ToInt64(dr["frBayiNo"]) == Convert.ToInt64(this.gridSatis.GetRowCellValue(this.gridSatis.FocusedRowHandle, "frBayiNo")))
-                               toplam += Convert.ToDecimal(dr["toplamTutar"]);
+                               toplam += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["toplamTutar"], 0));
                        e.Value = toplam;
                    }
                }

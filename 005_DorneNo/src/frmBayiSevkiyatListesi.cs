@@ -459,7 +459,7 @@ namespace DorneNo
                         Decimal topTutar = 0;
                         foreach (DataRowView dr in frSevkiyatBindingSource)
                             if (Convert.ToInt64(dr["frBayiNo"]) == Convert.ToInt64(gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiNo")))
-                                topTutar += Convert.ToDecimal(dr["toplamTutar"]);
+                                topTutar += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["toplamTutar"], 0));
 
                         e.Value = topTutar;
                     }
@@ -798,7 +798,7 @@ namespace DorneNo
                     Decimal topTutar = 0;
                     foreach (DataRowView dr in frSevkiyatBindingSource)
                         if (Convert.ToInt64(dr["frBayiNo"]) == Convert.ToInt64(gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiNo")))
-                            topTutar += Convert.ToDecimal(dr["toplamTutar"]);
+                            topTutar += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["toplamTutar"], 0));
 
                      _yeniTahsilat = topTutar;
                 }

@@ -391,6 +391,7 @@ namespace DorneNo
 
         private void frmSatis_FormClosed(object sender, FormClosedEventArgs e)
         {
+            GlobalDegiskenler.beldenoTerazi.OnTartim -= beldenoTerazi_OnTartim;
             // Consolidated views never store settings or layouts, so opening one cannot overwrite
             // the layout of the editable screen.
             if (_konsolide || _servisKonsolide) return;

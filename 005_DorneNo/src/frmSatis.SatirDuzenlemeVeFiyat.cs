@@ -186,7 +186,7 @@ namespace DorneNo
 
                 if (e.Column.FieldName == "tahsilatTutari")
                 {
-                    _eskiTahsilat = Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["tahsilatTutari"]));
+                    _eskiTahsilat = Convert.ToDecimal(Fonksiyonlar.DBValue(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["tahsilatTutari"]), 0));
                 }
 
             }

@@ -95,9 +95,8 @@ namespace DorneNo
                 document.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + faturaBilgiler.FisNo + dakikaBilgisi + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] ba = md5.ComputeHash(data);
-                // The MD5 bytes are turned into text with the machine's default code page, not
-                // hex, so the hash string depends on that encoding.
-                string hash = System.Text.Encoding.Default.GetString(ba);
+                // The MD5 bytes are turned into a lowercase hex string.
+                string hash = BitConverter.ToString(ba).Replace("-", "").ToLowerInvariant();
                 document.hash = hash;
                 long id;
                 PostBoxService.eFaturaWebServiceResultType res = client.SendDocument(roleSessionId, parameterList, document, out id);

@@ -105,10 +105,8 @@ namespace eEvrak
                 fatura.fileName = "C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip";
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
-                // Turns the 16 MD5 bytes into a string through the machine's default ANSI code
-                // page, so the hash text the service receives depends on the system locale of the
-                // sending computer.
-                string sHashValue = System.Text.Encoding.Default.GetString(hashValue);
+                // Turns the 16 MD5 bytes into a lowercase hex string.
+                string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();
                 fatura.hash = sHashValue;
                 long jobid;
                 eFaturaWebServiceResultType sr = svc.SendDocument(sessionCode, args, fatura, out jobid);
@@ -196,7 +194,7 @@ namespace eEvrak
                 fatura.fileName = "C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip";
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
-                string sHashValue = System.Text.Encoding.Default.GetString(hashValue);
+                string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();
                 fatura.hash = sHashValue;
                 
                 long jobid;
@@ -757,7 +755,7 @@ namespace eEvrak
             irsaliye.binaryData = new base64BinaryData();
             irsaliye.binaryData.Value = File.ReadAllBytes(zip);
             irsaliye.fileName = "C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + pref + ".zip";
-            irsaliye.hash = System.Text.Encoding.Default.GetString(MD5.Create().ComputeHash(irsaliye.binaryData.Value));
+            irsaliye.hash = BitConverter.ToString(MD5.Create().ComputeHash(irsaliye.binaryData.Value)).Replace("-", "").ToLowerInvariant();
             long jobid;
             eFaturaWebServiceResultType sr = svc.SendDocument(sessionCode, args, irsaliye, out jobid);
             if (sr.resultCode == 1)

@@ -20,7 +20,7 @@ namespace Services
         public override void Handle(HttpListenerContext context)
         {
             XElement operation;
-            // the eLogo hash is MD5 bytes read as text, so control characters come as character references
+            // an eLogo hash sent as MD5 bytes read as text would bring control characters as character references
             using (var reader = System.Xml.XmlReader.Create(context.Request.InputStream, new System.Xml.XmlReaderSettings { CheckCharacters = false }))
                 operation = XDocument.Load(reader).Descendants(Soap + "Body").Elements().First();
             // each answer whole (Reply gives its length) on a connection closed after it: Mono's clients now and then

@@ -379,8 +379,9 @@ namespace Tests
             long faturaID = Convert.ToInt64(c.TekDeger("SELECT ID FROM frGelenFaturaHeader WHERE fatureSeri = 'GF' AND faturaNo = 12"));
             Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT adet FROM frGelenFaturaDetay WHERE gelenFaturaID = " + faturaID)));
             Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT miktar FROM frMalzemeHareket WHERE irsaliyeID = " + faturaID + " AND islemTipi = 'Giriş'")));
-            Assert.Equal(6m, Convert.ToDecimal(c.TekDeger("SELECT teslimMiktari FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
-            Assert.Equal(33m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 3")));
+            // all 10 now delivered, and the supplier owed 6/10 of the line's 33
+            Assert.Equal(10m, Convert.ToDecimal(c.TekDeger("SELECT teslimMiktari FROM frAlimSiparisKalemleri WHERE fisID = " + fisID)));
+            Assert.Equal(19.8m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTipId = 3")));
         }
         // Alt Bayi "Fatura Ön İzleme": the preview of the main dealer's invoice of what its sub-dealer
         // was sold gives the line no number and leaves the 'fatura' counter as it was.

@@ -466,5 +466,50 @@ namespace Tests
                 Assert.Equal(12m, Convert.ToDecimal(dt.Select("faturaSiraNo = '115'").Single()["toplamYekun"]));
             }
         }
+
+        [Fact]
+        public void DeliveryNotesInvoicedInThePurchaseInvoiceEntryKeepTheCentsOfTheirVat()
+        {
+            // a supplier's delivery note of 3 sacks of flour at 4,10 with 10% VAT: 1,23 VAT, 13,53 in all
+            c.Kaydet("SET IDENTITY_INSERT frBayiFirinFabrika ON INSERT INTO frBayiFirinFabrika(ID, firinBayi, unvan, bayiCinsiID, anaBayiID, subeKodu) VALUES(13, 'Yagci', 'Yagci AS', 3, 0, 'S1') SET IDENTITY_INSERT frBayiFirinFabrika OFF");
+            long irsaliyeID = Convert.ToInt64(c.TekDeger("INSERT INTO frGelenIrsaliye(faturaID, firmaID, irsaliyeSeriNo, irsaliyeNo, irsaliyeTarihi) VALUES(0, 13, 'I', '31', GETDATE()) SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frGelenIrsaliyeDetay(GelenIrsaliyeID, malzemeID, depo, birim, miktar, birimFiyat, tutar, kdvOrani, kdvTutari, kdvliTutar) VALUES(" + irsaliyeID + ", 2, 'D1', 1, 3, 4.1, 12.3, 10, 1.23, 13.53)");
+
+            // as the menu item "Gelen Fatura" opens it: Yeni, the header, "İrsaliye Ara", the note ticked, "Faturalaştır"
+            using (var f = new frmGelenFaturaGirisi(false))
+            {
+                Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
+                Alan<ToolStripButton>(f, "newToolStripButton").PerformClick();
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = 13L;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "GI";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "31";
+                Alan<SimpleButton>(f, "simpleButton2").PerformClick();
+                Alan<DorneNo.FKMDataset.FKMGelenIrsaliye>(f, "fKMGelenIrsaliye").frGelenIrsaliye.Select("ID = " + irsaliyeID).Single()["SEC"] = true;
+                Diyaloglarla(() => Alan<SimpleButton>(f, "btnFaturalastir").PerformClick());
+            }
+            DataTable dt = new DataTable();
+            c.dtVeriDoldur(dt, "SELECT d.kdvTutari, d.kdvliTutar FROM frGelenFaturaDetay d JOIN frGelenFaturaHeader h ON h.ID = d.gelenFaturaID WHERE h.fatureSeri = 'GI' AND h.faturaNo = 31");
+            DataRow r = dt.Rows.Cast<DataRow>().Single();
+            Assert.Equal(1.23m, Convert.ToDecimal(r["kdvTutari"]));
+            Assert.Equal(13.53m, Convert.ToDecimal(r["kdvliTutar"]));
+        }
+
+        [Fact]
+        public void AnInvoiceNumberAlreadyEnteredIsWarnedAfterNew()
+        {
+            // invoice A/7 of the supplier Degirmen is on file; Yeni, then the same series and number
+            using (var f = new frmGelenFaturaGirisi(false))
+            {
+                Assert.Empty(Diyaloglarla(() => { f.Show(); Application.DoEvents(); }));
+                Alan<ToolStripButton>(f, "newToolStripButton").PerformClick();
+                var mesajlar = Diyaloglarla(() =>
+                {
+                    Alan<LookUpEdit>(f, "lkFirma").EditValue = 3L;
+                    Alan<TextEdit>(f, "txtFaturaSeri").Text = "A";
+                    Alan<TextEdit>(f, "txtFaturaNo").Text = "7";
+                });
+                Assert.Contains(mesajlar, m => m.Contains("daha önce girilmiştir"));
+            }
+        }
     }
 }

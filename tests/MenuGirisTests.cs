@@ -1280,5 +1280,104 @@ namespace Tests
             Assert.Equal(0m, Ondalik("SELECT SUM(uretimMiktari) FROM frGunlukUretim"));
             Assert.Null(hata);
         }
+
+        // Enter on the delivery window's grand total row (no unit, no round) opens the sales
+        // window (frmSatis) of the day's run without a unit.
+        [SchemaFact]
+        public void EnterOnTheDeliveryWindowsGrandTotalOpensTheSalesWindow()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            Bayi("Bakkal", Urun("Ekmek", 12m, 10m), 11m);
+            var sevkiyat = SevkiyatAc(AnaMenu());
+            var pivot = sevkiyat.pivotGridControl1;
+            var birim = pivot.Fields.Cast<DevExpress.XtraPivotGrid.PivotGridField>().Single(f => f.FieldName == "DagitimBirimiAdi");
+            pivot.Cells.FocusedCell = new System.Drawing.Point(0, Enumerable.Range(0, pivot.Cells.RowCount).First(y => pivot.Cells.GetCellInfo(0, y).GetFieldValue(birim) == null));
+            DataGridView hucreler = Alti(pivot).OfType<DataGridView>().Single();
+            bool acildi = false;
+            Cevapla(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hucreler, new object[] { new KeyPressEventArgs('\r') }), d =>
+            {
+                if (!(d is frmSatis)) return false;
+                acildi = true;
+                d.Close();
+                return true;
+            });
+            Assert.True(acildi);
+        }
+
+        // "KDV Dahil" ticked on a free sales invoice: 3 Pasta at 90 (10% VAT) are 270 with the
+        // VAT in it; the line is saved with 24,55 VAT, a base of 245,45 and a total of 270.
+        [SchemaFact]
+        public void AFreeInvoiceLineWithVatIncludedSavesTheNetBase()
+        {
+            long kafe = SerbestFatura(out _);
+            Form f = MenudenAc(AnaMenu(), "Satış Faturası Düzenleme");
+            Alan<CheckEdit>(f, "checkEdit1").Checked = true;
+            Cevapla(() => FaturaSatirlari(f, kafe, ("Pasta", 3m)));
+            Assert.Equal("24,55 245,45 270,00", string.Join(" ", Genel.baglanti.dtVeriGoster("SELECT kdvTutari, kdvMatrahi, toplamTutar FROM frSevkiyat WHERE frBayiNo = " + kafe, null, false)
+                .Rows[0].ItemArray.Select(d => Convert.ToDecimal(d).ToString("0.00"))));
+        }
+
+        // A product barcode scanned on "Depolar Arası Ürün Transferi" in touch mode adds to this
+        // branch's transfer of the day; SUBE2's own transfer of the same product between depots of
+        // the same names keeps its amount.
+        [SchemaFact]
+        public void AScannedDepotTransferLeavesAnotherBranchsRowAlone()
+        {
+            Calistir("DELETE FROM frSubeTransfer; DELETE FROM frUrun; DELETE FROM frFiyat; DELETE FROM frEkBilgi WHERE tabloAdi = 'frUrun'");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + ekmek + ", '8690001', '1')");
+            Calistir("INSERT INTO frSubeTransfer(urunMalzeme, urunMalzemeID, miktar, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, yazdirildi, kabulOnay) " +
+                     "VALUES('U', " + ekmek + ", 5, 'Transfer', '" + bugun.ToString("yyyy-MM-dd") + " 09:00', '" + bugun.ToString("yyyy-MM-dd") + " 09:00', 'SUBE2', 'ANA', 'SUBE2', 'YAN', 1, 1)");
+            var ana = AnaMenu();
+            var depo = (frmDepoTransfer)MenudenAc(ana, "Depolar Arası Ürün Transferi");
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            try
+            {
+                Assert.Empty(Cevapla(() =>
+                {
+                    Alan<ComboBoxEdit>(depo, "cbHedefDepo").Text = "YAN";
+                    Alan<TextEdit>(depo, "textEdit1").Text = "8690001";
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(depo, new object[] { new KeyPressEventArgs('\r') });
+                    Application.DoEvents();
+                }));
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+            Assert.Equal(new[] { "MERKEZ 1", "SUBE2 5" }, Genel.baglanti.dtVeriGoster("SELECT kaynakSube, miktar FROM frSubeTransfer ORDER BY kaynakSube", null, false)
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDecimal(r[1]).ToString("0.##")));
+        }
+
+        // A user with the right to change the date (15) but not to change past days (102) looks at
+        // yesterday's production sheet, which takes nothing typed, then back at today's: the
+        // production typed there is taken and saved.
+        [SchemaFact]
+        public void TodaysSheetTakesAProductionAfterYesterdaysWasLookedAtWithoutThePastDaysRight()
+        {
+            Calistir("DELETE FROM frGunlukUretim; DELETE FROM frSubeUrunleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu, uretim) VALUES(" + ekmek + ", 'MERKEZ', 'ANA', 1)");
+            Genel.baglanti.Kaydet(BaglantiTipi.Sistem, "DELETE FROM frUser WHERE kullaniciKodu = 'uretimci' DELETE FROM frYetki WHERE kullanici = 'uretimci' " +
+                "INSERT INTO frUser(firmaKodu, subeKodu, kullaniciKodu, parola, etkiAlani, yetkiAlani) VALUES('" + Firma + "', '', 'uretimci', '', 'Üretim', '') " +
+                "INSERT INTO frYetki(kullanici, firmaKodu, subeKodu, yetkiID, okuma) VALUES('uretimci', '" + Firma + "', '', 15, 1)");
+            using (var login = new frmLogin2(true))
+            {
+                login.Show();
+                Application.DoEvents();
+                Alan<TextEdit>(login, "txtKullanici").Text = "uretimci";
+                Alan<LookUpEdit>(login, "lkSube").EditValue = "MERKEZ";
+                login.GetType().GetMethod("btnGiris_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, EventArgs.Empty });
+            }
+            var uretim = (frmUretimYeni)MenudenAc(AnaMenu(), "Günlük Üretimler");
+            GridView v = Alan<GridView>(uretim, "gridUretim");
+            var tarih = Alan<DevExpress.XtraBars.BarEditItem>(uretim, "barUretimTarihi");
+            Assert.Empty(Cevapla(() =>
+            {
+                tarih.EditValue = DateTime.Today.AddDays(-1);
+                tarih.EditValue = DateTime.Today;
+                Yaz(v, 0, "uretimMiktari", 40m);
+                v.UpdateCurrentRow();
+            }));
+            Assert.Equal(40m, Ondalik("SELECT uretimMiktari FROM frGunlukUretim WHERE uretimUrunId = " + ekmek + " AND uretimTarihi LIKE '" + DateTime.Today.ToString("yyyyMMdd") + "%'"));
+            Assert.Null(hata);
+        }
     }
 }

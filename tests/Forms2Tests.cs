@@ -107,7 +107,8 @@ namespace Tests
         public void ARouteIsCopiedToTheNumberTheCopyDialogGives()
         {
             Genel.SubeKodu = "R3";
-            c.Kaydet("INSERT INTO frServisDuzenleme(frBayiFirinFabrikaID, bayiAdi, servisNo, subeKodu) VALUES(7, 'Bakkal', 4, 'R3')");
+            // route 4 is on this branch and, by its own number, on another branch too: only this branch's row is copied
+            c.Kaydet("INSERT INTO frServisDuzenleme(frBayiFirinFabrikaID, bayiAdi, servisNo, subeKodu) VALUES(7, 'Bakkal', 4, 'R3'), (8, 'Büfe', 4, 'R4')");
             string hata = null;
             using (var f = new frmServisDuzenle())
             using (var bekci = new Timer { Interval = 200 })
@@ -136,6 +137,7 @@ namespace Tests
             }
             Assert.Null(hata);
             Assert.Equal("Bakkal", c.TekDeger("SELECT bayiAdi FROM frServisDuzenleme WHERE servisNo = 5"));
+            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frServisDuzenleme WHERE servisNo = 5")));
         }
 
         [Fact]
@@ -230,41 +232,6 @@ namespace Tests
             Assert.Equal(Fonksiyonlar.Yuvarla(40m, 2), etiket.Text);
             var posDataSet1 = (DorneNo.FKMRaporlar.POSDataSet)typeof(rprKasiyer).GetField("posDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
             Assert.Equal(40m, Convert.ToDecimal(posDataSet1.Garson.Rows.Cast<DataRow>().Single()["Ciro"]));
-        }
-
-        [Fact]
-        public void ACopiedRouteTakesOnlyTheBranchsOwnRows()
-        {
-            // route 11 is on this branch and, by its own number, on another branch too
-            Genel.SubeKodu = "R6";
-            c.Kaydet("INSERT INTO frServisDuzenleme(frBayiFirinFabrikaID, bayiAdi, servisNo, subeKodu) VALUES(7, 'Bakkal', 11, 'R6'), (8, 'Büfe', 11, 'R7')");
-            string hata = null;
-            using (var f = new frmServisDuzenle())
-            using (var bekci = new Timer { Interval = 200 })
-            {
-                f.Show();
-                Application.DoEvents();
-                var kaynak = (BindingSource)typeof(frmServisDuzenle).GetField("frServisDuzenlemeBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                kaynak.CancelEdit();
-                kaynak.Position = 0;
-                // the copy dialog proposes route 12; OK takes it
-                bekci.Tick += (s, e) =>
-                {
-                    foreach (Form d in Application.OpenForms)
-                        if (d is DorneNo.SatisSevkiyatTransfer.frmServisKopyala k)
-                        {
-                            if (Convert.ToInt64(k.spinEdit2.EditValue) != 12) hata = "proposed " + k.spinEdit2.EditValue;
-                            k.AcceptButton.PerformClick();
-                            return;
-                        }
-                        else if (d is MesajKutusu) { hata = "message box"; d.Close(); return; }
-                };
-                bekci.Start();
-                typeof(frmServisDuzenle).GetMethod("barButtonItem1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
-            }
-            Assert.Null(hata);
-            Assert.Equal("Bakkal", c.TekDeger("SELECT bayiAdi FROM frServisDuzenleme WHERE servisNo = 12"));
-            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frServisDuzenleme WHERE servisNo = 12")));
         }
     }
 }

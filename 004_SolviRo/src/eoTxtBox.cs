@@ -20,7 +20,7 @@ namespace SolviRo
 
         private string tmp;
 
-        private char binlikAyraci = Convert.ToChar(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
+        private char ondalikAyraci = Convert.ToChar(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
 
         private Color colEnterYaziRengi = Color.Black;
 
@@ -139,17 +139,17 @@ namespace SolviRo
         /// </summary>
         private bool IsNumber(string str)
         {
-            int num = 0;
-            bool flag = false;
-            for (num = 0; num <= str.Length - 1; num++)
+            int i = 0;
+            bool ayracGoruldu = false;
+            for (i = 0; i <= str.Length - 1; i++)
             {
-                if (!char.IsDigit(str[num]))
+                if (!char.IsDigit(str[i]))
                 {
-                    if (str[num] != Genel.DecimalChar | flag)
+                    if (str[i] != Genel.DecimalChar | ayracGoruldu)
                     {
                         return false;
                     }
-                    flag = true;
+                    ayracGoruldu = true;
                 }
             }
             return true;

@@ -178,33 +178,33 @@ namespace SolviRo
            
             tIntRead--;
 
-            int s = 9;
+            int kayitBasi = 9;
             // Payload length is big-endian in bytes 7 and 8; records start at offset 9.
-            int c = RxBuff[7] * 256 + RxBuff[8];
+            int veriUzunlugu = RxBuff[7] * 256 + RxBuff[8];
             string dosya = Application.StartupPath + @"\PDKSYEDEK.txt";
             using (StreamWriter sw = new StreamWriter(dosya, true, Encoding.GetEncoding("windows-1254")))
             {
                 // Each record is 16 bytes, and the length check stops before reading past the
                 // received data.
-                while (s < c + 9 && s + 12 < len)
+                while (kayitBasi < veriUzunlugu + 9 && kayitBasi + 12 < len)
                 {
                     ZKLOG oLog = new ZKLOG();
 
-                    tmpBytes[0] = RxBuff[s + 3];
-                    tmpBytes[1] = RxBuff[s + 4];
-                    tmpBytes[2] = RxBuff[s + 5];
-                    tmpBytes[3] = RxBuff[s + 6];
+                    tmpBytes[0] = RxBuff[kayitBasi + 3];
+                    tmpBytes[1] = RxBuff[kayitBasi + 4];
+                    tmpBytes[2] = RxBuff[kayitBasi + 5];
+                    tmpBytes[3] = RxBuff[kayitBasi + 6];
 
                     oLog.ID = Fonksiyonlar.BytesToInt32(tmpBytes);
 
-                    tmpBytes[0] = RxBuff[s + 7];
-                    tmpBytes[1] = RxBuff[s + 8];
-                    tmpBytes[2] = RxBuff[s + 9];
-                    tmpBytes[3] = RxBuff[s + 10];
+                    tmpBytes[0] = RxBuff[kayitBasi + 7];
+                    tmpBytes[1] = RxBuff[kayitBasi + 8];
+                    tmpBytes[2] = RxBuff[kayitBasi + 9];
+                    tmpBytes[3] = RxBuff[kayitBasi + 10];
                     oLog.Zamanı = zaman_date(Fonksiyonlar.BytesToInt32(tmpBytes));
                     // A configured day offset is applied to every device time.
                     oLog.Zamanı = oLog.Zamanı.AddDays(GunEkle);
-                    oLog.Kapı = RxBuff[s + 12];
+                    oLog.Kapı = RxBuff[kayitBasi + 12];
             
                     // Fixed-width line: ID padded to 6, door to 3, then yyyyMMddHHmmss.
                     sw.WriteLine(oLog.ID.ToString().PadLeft(6, ' ') +
@@ -218,7 +218,7 @@ namespace SolviRo
 
 
                     Log.Add(oLog);
-                    s = s + 16;
+                    kayitBasi = kayitBasi + 16;
                 }
             }
             // The clear request goes out only after every record has been written to the backup

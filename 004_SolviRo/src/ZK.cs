@@ -50,7 +50,7 @@ namespace SolviRo
             fd = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             fd.ReceiveTimeout = timeOut;
             sender = new IPEndPoint(IPAddress.Any, 0);
-            Remote = (EndPoint)sender;
+            Remote = sender;
             this.GunEkle = gunEkle;
 
         }

@@ -610,26 +610,26 @@ namespace SolviRo
                 string path = Genel.baglanti.TekDeger("DECLARE @data_path nvarchar(256) SET @data_path = (SELECT SUBSTRING(physical_name, 1, CHARINDEX(N'master.mdf', LOWER(physical_name)) - 1) FROM master.sys.master_files WHERE database_id = 1 AND file_id = 1) SELECT @data_path", null, false).ToString();
                 // This reads the source's first file logical name, which is used for the MOVE
                 // clauses.
-                string logPath = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
+                string veriAdi = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
                 Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  " +
                                             "WITH FILE = 1,  " +
                                             "MOVE @veriAdi TO @veriDosyasi,  " +
                                             "MOVE @logAdi TO @logDosyasi,  " +
-                                            "NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, logPath), false);
+                                            "NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
                 // The companion database is "_H" if it exists, otherwise "_GR". The target
                 // companion is always given the "_H" suffix.
                 String gk = "_H";
-                int exits = Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Master, "if exists(select * from sys.databases where name = @vtAdi) select 1 else select 0", new SqlParameter[]
+                int hVeriTabaniVar = Convert.ToInt32(Genel.baglanti.TekDeger(BaglantiTipi.Master, "if exists(select * from sys.databases where name = @vtAdi) select 1 else select 0", new SqlParameter[]
                 {
                     Genel.baglanti.SetParameter("@vtAdi", SqlDbType.NVarChar, fkod.Replace(gk, "") + gk)
                 }, false));
-                if (exits != 1) gk = "_GR";
+                if (hVeriTabaniVar != 1) gk = "_GR";
                 // fkod and ykod are changed here, so fk and yk keep the plain codes for the
                 // company row and the settings copy.
                 fkod = fkod + gk;
                 ykod = ykod + "_H";
-                logPath = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
-                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, logPath), false);
+                veriAdi = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
+                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
                 Genel.baglanti.Kaydet(BaglantiTipi.Master, "INSERT INTO frFirmalar(firmaKodu, firmaUnvani, adres, binaNo, daireNo, " +
                                                                     "il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, " +
                                                                     "ePosta, webAdresi, baslangicYili) " +

@@ -257,14 +257,14 @@ namespace IxriRio
                 System.Xml.XmlNode Aktarim_Zamani = doc.SelectSingleNode("/Tarih_Date/@Tarih");
                 // Each field is gathered into its own list, and the lists are paired up by index
                 // i. This only holds while every Currency element carries each of these children.
-                System.Xml.XmlNodeList Zaman = doc.SelectNodes("/Tarih_Date/Currency");
+                System.Xml.XmlNodeList Dovizler = doc.SelectNodes("/Tarih_Date/Currency");
                 System.Xml.XmlNodeList Para_Adi = doc.SelectNodes("/Tarih_Date/Currency/Isim");
                 System.Xml.XmlNodeList Para_Kodu = doc.SelectNodes("/Tarih_Date/Currency/@Kod");
-                System.Xml.XmlNodeList Dolar_Alis = doc.SelectNodes("/Tarih_Date/Currency/ForexBuying");
-                System.Xml.XmlNodeList Dolar_Satis = doc.SelectNodes("/Tarih_Date/Currency/ForexSelling");
+                System.Xml.XmlNodeList Doviz_Alis = doc.SelectNodes("/Tarih_Date/Currency/ForexBuying");
+                System.Xml.XmlNodeList Doviz_Satis = doc.SelectNodes("/Tarih_Date/Currency/ForexSelling");
                 System.Xml.XmlNodeList Efektif_alis = doc.SelectNodes("/Tarih_Date/Currency/BanknoteBuying");
                 System.Xml.XmlNodeList Efektif_Satis = doc.SelectNodes("/Tarih_Date/Currency/BanknoteSelling");
-                int veriSayisi = Zaman.Count;
+                int veriSayisi = Dovizler.Count;
                 DataRow Veri;
                 for (int i = 0; i < veriSayisi; i++)
                 {
@@ -274,8 +274,8 @@ namespace IxriRio
                     // separator, "34.1234" becomes "34,1234".
                     Veri[0] = Para_Adi.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
                     Veri[1] = Para_Kodu.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[2] = Dolar_Alis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[3] = Dolar_Satis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[2] = Doviz_Alis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[3] = Doviz_Satis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
                     Veri[4] = Efektif_alis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
                     Veri[5] = Efektif_Satis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
                     dt.Rows.Add(Veri);

@@ -272,12 +272,12 @@ namespace IxriRio
                     // Both '.' and ',' are replaced with the local decimal separator so that later
                     // decimal conversion reads them under the current culture. With ',' as
                     // separator, "34.1234" becomes "34,1234".
-                    Veri[0] = Para_Adi.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[1] = Para_Kodu.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[2] = Doviz_Alis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[3] = Doviz_Satis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[4] = Efektif_alis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
-                    Veri[5] = Efektif_Satis.Item(i).InnerText.ToString().Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[0] = Para_Adi.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[1] = Para_Kodu.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[2] = Doviz_Alis.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[3] = Doviz_Satis.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[4] = Efektif_alis.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
+                    Veri[5] = Efektif_Satis.Item(i).InnerText.Replace('.', Fonksiyonlar.DecimalSeparator()).Replace(',', Fonksiyonlar.DecimalSeparator());
                     dt.Rows.Add(Veri);
                 }
             }

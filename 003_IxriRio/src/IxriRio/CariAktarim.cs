@@ -146,9 +146,9 @@ namespace IxriRio
                     // Branch names are read from row 1, starting at column 5, and reading stops at
                     // the first empty header. At most 94 branches (columns 5 to 98) are taken.
                     // Column 5 + j of each product row holds the price for subeler[j].
-                    for (int bb = 5; bb < 99; bb++)
+                    for (int sutun = 5; sutun < 99; sutun++)
                     {
-                        object subeAdi = (excelApp.Cells[1, bb] as Range).get_Value();
+                        object subeAdi = (excelApp.Cells[1, sutun] as Range).get_Value();
                         if (subeAdi == null) subeAdi = "";
                         if (subeAdi.ToString() == "")
                             break;
@@ -257,17 +257,17 @@ namespace IxriRio
                                 // prices above zero.
                                 for (int j = 0; j < subeler.Count; j++)
                                 {
-                                    object kacadet = (excelApp.Cells[i, 5 + j] as Range).get_Value();
-                                    if (kacadet == null) kacadet = 0;
+                                    object subeFiyati = (excelApp.Cells[i, 5 + j] as Range).get_Value();
+                                    if (subeFiyati == null) subeFiyati = 0;
 
                                     Genel.baglanti.TekDeger("INSERT INTO frFiyat(urunID, fiyat1, subeKodu) VALUES(@urunID, @fiyat1, @subeKodu)",
                                         new System.Data.SqlClient.SqlParameter[] { 
                                             Genel.baglanti.SetParameter("@urunID", SqlDbType.BigInt, urunID), 
-                                            Genel.baglanti.SetParameter("@fiyat1", SqlDbType.Decimal, kacadet), 
+                                            Genel.baglanti.SetParameter("@fiyat1", SqlDbType.Decimal, subeFiyati), 
                                             Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeler[j]) 
                                         });
 
-                                    if (Convert.ToDecimal(kacadet) > 0)
+                                    if (Convert.ToDecimal(subeFiyati) > 0)
                                     {
                                         System.Data.DataTable da = new System.Data.DataTable();
                                         Genel.baglanti.dtVeriDoldur(SolviRo.BaglantiTipi.Normal, da, "SELECT depoKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu",
@@ -1052,9 +1052,9 @@ namespace IxriRio
 
                     string subelerString = "";
                     List<string> subeler = new List<string>();
-                    for (int bb = 5; bb < 99; bb++)
+                    for (int sutun = 5; sutun < 99; sutun++)
                     {
-                        object subeAdi = (excelApp.Cells[1, bb] as Range).get_Value();
+                        object subeAdi = (excelApp.Cells[1, sutun] as Range).get_Value();
                         if (subeAdi == null) subeAdi = "";
                         if (subeAdi.ToString() == "")
                             break;
@@ -1063,7 +1063,7 @@ namespace IxriRio
                         subeler.Add(subeKodu);
                         // Builds the text stored in the Subeler columns; for example, headers
                         // "Merkez" and "Şube\n2" give "Merkez; Şube 2".
-                        subelerString += (bb == 5 ? "" : "; ") + subeKodu;
+                        subelerString += (sutun == 5 ? "" : "; ") + subeKodu;
                     }
 
                     int i = 2;
@@ -1088,7 +1088,7 @@ namespace IxriRio
                                 // The category check ignores subeKodu. A missing category is
                                 // therefore added once, with the first branch in subeler, and
                                 // later iterations find it and add nothing.
-                                foreach (string aggk in subeler)
+                                foreach (string subeKodu in subeler)
                                 {
                                     baglanti.TekDeger("DECLARE @katsab BIGINT " +
                                                         "SELECT @katsab = sabitID FROM frSabitler WHERE SabitTipi = 'urunSatisKategoriKodu' AND deger1 = @kategori " +
@@ -1099,7 +1099,7 @@ namespace IxriRio
                                                         "END ",
                                         new System.Data.SqlClient.SqlParameter[] { 
                                             baglanti.SetParameter("@kategori", SqlDbType.VarChar, anaGrup.ToString()),
-                                            baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, aggk)
+                                            baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu)
                                         });
                                 }
                             }

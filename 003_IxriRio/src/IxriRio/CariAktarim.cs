@@ -1129,7 +1129,7 @@ namespace IxriRio
                                         baglanti.SetParameter("@perakendeFiyati", SqlDbType.Decimal, perakendeFiyatlari), 
                                         baglanti.SetParameter("@birim", SqlDbType.VarChar, birim), 
                                         baglanti.SetParameter("@kdvOranID", SqlDbType.BigInt, kdvID), 
-                                        baglanti.SetParameter("@kategori", SqlDbType.VarChar, katkod.ToString()), 
+                                        baglanti.SetParameter("@kategori", SqlDbType.VarChar, katkod), 
                                         baglanti.SetParameter("@subeler", SqlDbType.VarChar, subelerString), 
                                         baglanti.SetParameter("@SonDegistirilmeTarihi", SqlDbType.DateTime, DateTime.Now) 
                                     }));

@@ -686,10 +686,10 @@ namespace IxriRio
                         long birimID = 0;
                         string bayiAdi = "";
                         string urunAdi = "";
-                        string birimAdi = "";
+                        string bayiUnvani = "";
 
-                        decimal BirimFiyatHesapla, malToplami, satırIskonto, kdv_matrahi, kdv, toplam, perakendeFiyati;
-                        BirimFiyatHesapla = 0;
+                        decimal birimFiyat, malToplami, satırIskonto, kdv_matrahi, kdv, toplam, perakendeFiyati;
+                        birimFiyat = 0;
                         malToplami = 0;
                         satırIskonto = 0;
                         kdv_matrahi = 0;
@@ -709,7 +709,7 @@ namespace IxriRio
                         {
                             bayiID = Convert.ToInt64(dtBayi.Rows[0]["ID"]);
                             bayiAdi = dtBayi.Rows[0]["firinBayi"].ToString();
-                            birimAdi = dtBayi.Rows[0]["unvan"].ToString();
+                            bayiUnvani = dtBayi.Rows[0]["unvan"].ToString();
                         }
                         DataTable dtUrun = new DataTable();
                         // The product is matched the same way. With no match, urunID, birimID and
@@ -726,7 +726,7 @@ namespace IxriRio
 
                         // Miktar is always above 0 here because of the filter on reading. Example:
                         // Tutar 120 over Miktar 8 gives a unit price of 15.
-                        BirimFiyatHesapla = sf.Tutar / sf.Miktar;
+                        birimFiyat = sf.Tutar / sf.Miktar;
                         malToplami = sf.Tutar;
                         // Komisyon is a percentage taken off the amount before VAT. Example: Tutar
                         // 200 with Komisyon 10 gives 20 off and a base of 180. At 8% VAT that adds
@@ -763,7 +763,7 @@ namespace IxriRio
                                     Genel.baglanti.SetParameter("@satisMiktari", System.Data.SqlDbType.Decimal, sf.Miktar),
                                     Genel.baglanti.SetParameter("@satisMiktari2Birim", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@perakendeFiyati", System.Data.SqlDbType.Decimal, perakendeFiyati),
-                                    Genel.baglanti.SetParameter("@ondalikFiyati", System.Data.SqlDbType.Decimal, BirimFiyatHesapla),
+                                    Genel.baglanti.SetParameter("@ondalikFiyati", System.Data.SqlDbType.Decimal, birimFiyat),
                                     Genel.baglanti.SetParameter("@malToplami", System.Data.SqlDbType.Decimal, malToplami),
                                     Genel.baglanti.SetParameter("@iskOrani", System.Data.SqlDbType.Decimal, sf.Komisyon),
                                     Genel.baglanti.SetParameter("@iskTutari", System.Data.SqlDbType.Decimal, satırIskonto),
@@ -784,7 +784,7 @@ namespace IxriRio
                                     Genel.baglanti.SetParameter("@subeKodu", System.Data.SqlDbType.Char, Genel.SubeKodu),
                                     Genel.baglanti.SetParameter("@irsaliyeSeriNo", System.Data.SqlDbType.VarChar, irsaliyeSeri),
                                     Genel.baglanti.SetParameter("@irsaliyeSiraNo", System.Data.SqlDbType.VarChar, irsaliyeSiraNo == 0 ? "" : irsaliyeSiraNo.ToString()),
-                                    Genel.baglanti.SetParameter("@frBayiAdi1", System.Data.SqlDbType.VarChar, birimAdi),
+                                    Genel.baglanti.SetParameter("@frBayiAdi1", System.Data.SqlDbType.VarChar, bayiUnvani),
                                     Genel.baglanti.SetParameter("@siparisMiktari", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@siparisMiktari2Birim", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@teslimTarihi", System.Data.SqlDbType.DateTime, irsaliyeTarihi.AddDays(1)),
@@ -1011,10 +1011,10 @@ namespace IxriRio
                         long birimID = 0;
                         string bayiAdi = "";
                         string urunAdi = "";
-                        string birimAdi = "";
+                        string bayiUnvani = "";
 
-                        decimal BirimFiyatHesapla, malToplami, satırIskonto, kdv_matrahi, kdv, toplam, perakendeFiyati;
-                        BirimFiyatHesapla = 0;
+                        decimal birimFiyat, malToplami, satırIskonto, kdv_matrahi, kdv, toplam, perakendeFiyati;
+                        birimFiyat = 0;
                         malToplami = 0;
                         satırIskonto = 0;
                         kdv_matrahi = 0;
@@ -1031,7 +1031,7 @@ namespace IxriRio
                         {
                             bayiID = Convert.ToInt64(dtBayi.Rows[0]["ID"]);
                             bayiAdi = dtBayi.Rows[0]["firinBayi"].ToString();
-                            birimAdi = dtBayi.Rows[0]["unvan"].ToString();
+                            bayiUnvani = dtBayi.Rows[0]["unvan"].ToString();
                         }
                         DataTable dtUrun = new DataTable();
                         Genel.baglanti.dtVeriDoldur(dtUrun, "SELECT * FROM frUrun WHERE urunID = (SELECT ID FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan = 'MİGROS KODU' AND deger = @deger)",
@@ -1044,7 +1044,7 @@ namespace IxriRio
                             perakendeFiyati = Convert.ToDecimal(dtUrun.Rows[0]["perakendeFiyati"]);
                         }
 
-                        BirimFiyatHesapla = sf.Tutar / sf.Miktar;
+                        birimFiyat = sf.Tutar / sf.Miktar;
                         malToplami = sf.Tutar;
                         satırIskonto = malToplami / 100 * sf.Komisyon;
                         kdv_matrahi = malToplami - satırIskonto;
@@ -1075,7 +1075,7 @@ namespace IxriRio
                                     Genel.baglanti.SetParameter("@satisMiktari", System.Data.SqlDbType.Decimal, sf.Miktar),
                                     Genel.baglanti.SetParameter("@satisMiktari2Birim", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@perakendeFiyati", System.Data.SqlDbType.Decimal, perakendeFiyati),
-                                    Genel.baglanti.SetParameter("@ondalikFiyati", System.Data.SqlDbType.Decimal, BirimFiyatHesapla),
+                                    Genel.baglanti.SetParameter("@ondalikFiyati", System.Data.SqlDbType.Decimal, birimFiyat),
                                     Genel.baglanti.SetParameter("@malToplami", System.Data.SqlDbType.Decimal, malToplami),
                                     Genel.baglanti.SetParameter("@iskOrani", System.Data.SqlDbType.Decimal, sf.Komisyon),
                                     Genel.baglanti.SetParameter("@iskTutari", System.Data.SqlDbType.Decimal, satırIskonto),
@@ -1096,7 +1096,7 @@ namespace IxriRio
                                     Genel.baglanti.SetParameter("@subeKodu", System.Data.SqlDbType.Char, Genel.SubeKodu),
                                     Genel.baglanti.SetParameter("@irsaliyeSeriNo", System.Data.SqlDbType.VarChar, irsaliyeSeri),
                                     Genel.baglanti.SetParameter("@irsaliyeSiraNo", System.Data.SqlDbType.VarChar, irsaliyeSiraNo == 0 ? "" : irsaliyeSiraNo.ToString()),
-                                    Genel.baglanti.SetParameter("@frBayiAdi1", System.Data.SqlDbType.VarChar, birimAdi),
+                                    Genel.baglanti.SetParameter("@frBayiAdi1", System.Data.SqlDbType.VarChar, bayiUnvani),
                                     Genel.baglanti.SetParameter("@siparisMiktari", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@siparisMiktari2Birim", System.Data.SqlDbType.Decimal, 0),
                                     Genel.baglanti.SetParameter("@teslimTarihi", System.Data.SqlDbType.DateTime, irsaliyeTarihi.AddDays(1)),

@@ -131,20 +131,20 @@ namespace SolviRo
         /// </summary>
         public static bool DegerBool(string param, bool def, string subeKodu)
         {
-            bool bl = false;
+            bool deger = false;
 
             try
             {
-                bl = Convert.ToBoolean(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
+                deger = Convert.ToBoolean(Genel.baglanti.TekDeger(BaglantiTipi.Master, "SELECT deger FROM frAyarlar " +
                     "WHERE parametre = @parametre AND firmaKodu = @firmaKodu AND subeKodu in ('-1', @subeKodu)",
                     AnahtarParametreleri(param, subeKodu), false) ?? DBNull.Value);
             }
             catch (Exception ex)
             {
-                bl = def;
+                deger = def;
             }
 
-            return bl;
+            return deger;
         }
 
         public static void Kaydet(string param, object deger)

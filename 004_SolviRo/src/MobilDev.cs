@@ -131,9 +131,9 @@ namespace SolviRo
         public static string ReportByDate(DateTime d1, DateTime d2)
         {
             // Both dates go as yyyy-MM-dd.
-            string string1 = d1.Year.ToString() + "-" + d1.Month.ToString().PadLeft(2, '0') + "-" + d1.Day.ToString().PadLeft(2, '0');
-            string string2 = d2.Year.ToString() + "-" + d2.Month.ToString().PadLeft(2, '0') + "-" + d2.Day.ToString().PadLeft(2, '0');
-            return HTTPPoster(requestUriString, "<MainReportRoot><UserName>" + UserName + "</UserName><PassWord>" + Password + "</PassWord><Action>2</Action><FDate>" + string1 + "</FDate><LDate>" + string2 + "</LDate></MainReportRoot>");
+            string firstDate = d1.Year.ToString() + "-" + d1.Month.ToString().PadLeft(2, '0') + "-" + d1.Day.ToString().PadLeft(2, '0');
+            string lastDate = d2.Year.ToString() + "-" + d2.Month.ToString().PadLeft(2, '0') + "-" + d2.Day.ToString().PadLeft(2, '0');
+            return HTTPPoster(requestUriString, "<MainReportRoot><UserName>" + UserName + "</UserName><PassWord>" + Password + "</PassWord><Action>2</Action><FDate>" + firstDate + "</FDate><LDate>" + lastDate + "</LDate></MainReportRoot>");
         }
 
         /// <summary>

@@ -70,44 +70,44 @@ namespace DorneNo.Kiosk
                     // One device item per grid row. The lid check runs before each line is sent.
                     ei ei = new ei();
                     pd.KapakKontrol();
-                    string text = "";
+                    string fiyatMetni = "";
                     string source = Convert.ToString(item["Miktar"]);
-                    string text2 = Convert.ToString(item["urunAdi"]);
-                    float num = float.Parse(source);
-                    decimal num2 = Convert.ToDecimal(item["birimFiyat"]);
-                    decimal num3 = Convert.ToDecimal(item["ilaveTutari"]);
-                    decimal num4 = Convert.ToDecimal(item["miktar"]);
-                    decimal num5 = Convert.ToDecimal(item["iskontoTutari3"]);
-                    decimal num6 = Convert.ToDecimal(item["iskontoTutari2"]);
-                    decimal num7 = Convert.ToDecimal(item["iskontoTutari"]);
-                    decimal num8 = Convert.ToDecimal(item["iskontoOrani"]);
-                    decimal d = (num2 + num3 * num4) * num8;
+                    string urunAdi = Convert.ToString(item["urunAdi"]);
+                    float quantity = float.Parse(source);
+                    decimal birimFiyat = Convert.ToDecimal(item["birimFiyat"]);
+                    decimal ilaveTutari = Convert.ToDecimal(item["ilaveTutari"]);
+                    decimal miktar = Convert.ToDecimal(item["miktar"]);
+                    decimal iskontoTutari3 = Convert.ToDecimal(item["iskontoTutari3"]);
+                    decimal iskontoTutari2 = Convert.ToDecimal(item["iskontoTutari2"]);
+                    decimal iskontoTutari = Convert.ToDecimal(item["iskontoTutari"]);
+                    decimal iskontoOrani = Convert.ToDecimal(item["iskontoOrani"]);
+                    decimal d = (birimFiyat + ilaveTutari * miktar) * iskontoOrani;
                     decimal d2 = d / 100m;
-                    string text3 = Convert.ToString(item["birim"]);
+                    string birim = Convert.ToString(item["birim"]);
                     // The unit price sent to the device depends on which discounts are set. With
                     // only iskontoTutari2 set: birimFiyat 10, iskontoTutari2 2 and ilaveTutari 1
                     // give 10 - 2 + 1 = 9.
-                    if (num8 == 0m && num7 == 0m && num5 == 0m && (num6 > 0m || num6 < 0m))
+                    if (iskontoOrani == 0m && iskontoTutari == 0m && iskontoTutari3 == 0m && (iskontoTutari2 > 0m || iskontoTutari2 < 0m))
                     {
-                        text = Convert.ToString(Fonksiyonlar.Yuvarla(num2 - num6 + num3));
+                        fiyatMetni = Convert.ToString(Fonksiyonlar.Yuvarla(birimFiyat - iskontoTutari2 + ilaveTutari));
                     }
-                    else if (num6 == 0m && num5 == 0m && num8 > 0m && num7 > 0m)
+                    else if (iskontoTutari2 == 0m && iskontoTutari3 == 0m && iskontoOrani > 0m && iskontoTutari > 0m)
                     {
                         // A rate and an amount discount with no third discount spread the amount
                         // over the quantity. Quantity 2 at 10 with an amount discount of 4 and no
                         // extra gives (20 - 4 + 0) / 2 = 8.
-                        text = Convert.ToString(Fonksiyonlar.Yuvarla((num4 * num2 - num7 + num3) / num4 - num5));
+                        fiyatMetni = Convert.ToString(Fonksiyonlar.Yuvarla((miktar * birimFiyat - iskontoTutari + ilaveTutari) / miktar - iskontoTutari3));
                     }
-                    else if (num5 > 0m)
+                    else if (iskontoTutari3 > 0m)
                     {
                         // With iskontoTutari3 set, it is taken off the line total before dividing.
                         // Quantity 2 at 10, discount 4, extra 1 and third discount 3 give (20 - 4
                         // + 1 - 3) / 2 = 7.
-                        text = Convert.ToString(Fonksiyonlar.Yuvarla(((num4 * num2 - num7 + num3) - num5) / num4));
+                        fiyatMetni = Convert.ToString(Fonksiyonlar.Yuvarla(((miktar * birimFiyat - iskontoTutari + ilaveTutari) - iskontoTutari3) / miktar));
                     }
                     else
                     {
-                        text = Convert.ToString(Fonksiyonlar.Yuvarla(num2 + num3));
+                        fiyatMetni = Convert.ToString(Fonksiyonlar.Yuvarla(birimFiyat + ilaveTutari));
                     }
                     ei.kdvOrani = Math.Round(Convert.ToDecimal(item["kdvOrani"]), 2);
                     // Only the rates 0, 1, 8 and 18 are accepted. Any other rate returns from the
@@ -121,12 +121,11 @@ namespace DorneNo.Kiosk
                     GlobalDegiskenler.pidionKdv = (from u in linq.frPidionKdvs
                                                    where u.kdvOran == ei.kdvOrani
                                                    select u).FirstOrDefault().kdvKod;
-                    float quantity = num;
                     // Lines with zero price, or whose price text rounds to "0,00", are not sent to
                     // the device. The text comparison assumes a comma decimal separator.
-                    if (num2 > 0m && text != "0,00")
+                    if (birimFiyat > 0m && fiyatMetni != "0,00")
                     {
-                        pd.Sat(fisID.ToString(), text2, GlobalDegiskenler.pidionKdv, text3, text, quantity);
+                        pd.Sat(fisID.ToString(), urunAdi, GlobalDegiskenler.pidionKdv, birim, fiyatMetni, quantity);
                     }
                 }
                 // Card payments are the frTezgahPara rows with tipi 3. Any card amount sends the
@@ -267,19 +266,19 @@ namespace DorneNo.Kiosk
                         Genel.baglantiPOS.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
                     }, false);
                 }
-                bool flag = false;
+                bool odemePenceresi = false;
                 if (tipi == "Tezgah")
-                    flag = GlobalDegiskenler.TezgahHesapKapamadaOdemePenceresi;
+                    odemePenceresi = GlobalDegiskenler.TezgahHesapKapamadaOdemePenceresi;
                 else
-                    flag = GlobalDegiskenler.MasaHesapKapamadaOdemePenceresi;
+                    odemePenceresi = GlobalDegiskenler.MasaHesapKapamadaOdemePenceresi;
                 // The payment window setting is read separately for counter and table sales.
-                if (flag)
+                if (odemePenceresi)
                 {
-                    bool flag2 = false;
+                    bool acikSatirVar = false;
                     foreach (DataRow item in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
                         if (!Convert.ToBoolean(item["kapali"]))
-                            flag2 = true;
-                    if (flag2)
+                            acikSatirVar = true;
+                    if (acikSatirVar)
                     {
                         if (fisID > 0)
                         {
@@ -297,12 +296,12 @@ namespace DorneNo.Kiosk
                                 // only when printing on payment is enabled.
                                 if (kalan > 0)
                                 {
-                                    bool flag4 = false;
+                                    bool odemedeFisYazdir = false;
                                     if (tipi == "Tezgah")
-                                        flag4 = GlobalDegiskenler.TezgahOdemedeFisYazdir;
+                                        odemedeFisYazdir = GlobalDegiskenler.TezgahOdemedeFisYazdir;
                                     else
-                                        flag4 = GlobalDegiskenler.MasaOdemedeFisYazdir;
-                                    if (flag4)
+                                        odemedeFisYazdir = GlobalDegiskenler.MasaOdemedeFisYazdir;
+                                    if (odemedeFisYazdir)
                                     {
                                         return;
                                     }
@@ -315,10 +314,10 @@ namespace DorneNo.Kiosk
                 // the person id stored in frEkBilgi, not as customer debt.
                 if (musteriID > 0 && bayiCinsiID == 8L)
                 {
-                    decimal d3 = geneltoplam - alinan;
-                    if (d3 > 0)
+                    decimal kalan = geneltoplam - alinan;
+                    if (kalan > 0)
                     {
-                        long num = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'PersonelID' AND ID = @musteriID", new SqlParameter[]{
+                        long personelID = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT deger FROM frEkBilgi WHERE tabloAdi = 'frBayiFirinFabrika' AND alan = 'PersonelID' AND ID = @musteriID", new SqlParameter[]{
                             Genel.baglantiPOS.SetParameter("@musteriID", SqlDbType.BigInt, musteriID, 0)
                         }, false));
                         Genel.baglantiPOS.Kaydet("INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiID, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu, kasiyerID, vardiyaID, khKasiyerAdi, khPosKasa) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiID, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu, @kasiyerID, @vardiyaID, @kasiyerAdi, @posKasa)", new SqlParameter[]{
@@ -327,10 +326,10 @@ namespace DorneNo.Kiosk
                             Genel.baglantiPOS.SetParameter("@khKasaTipi", SqlDbType.VarChar, "POS Kasası", 0),
                             Genel.baglantiPOS.SetParameter("@khIslemTipi", SqlDbType.VarChar, "Nakit", 0),
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiTipi", SqlDbType.VarChar, "Personel", 0),
-                            Genel.baglantiPOS.SetParameter("@khIslemKaynagiID", SqlDbType.BigInt, num, 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemKaynagiID", SqlDbType.BigInt, personelID, 0),
                             Genel.baglantiPOS.SetParameter("@khIslemKaynagiText", SqlDbType.VarChar, musteriUnvani, 0),
                             Genel.baglantiPOS.SetParameter("@khIslemTuru", SqlDbType.VarChar, "Gider", 0),
-                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, d3, 0),
+                            Genel.baglantiPOS.SetParameter("@khIslemTutari", SqlDbType.Decimal, kalan, 0),
                             Genel.baglantiPOS.SetParameter("@khAciklama", SqlDbType.VarChar, fisID + " nolu fiş avansı", 0),
                             Genel.baglantiPOS.SetParameter("@khSubeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                             Genel.baglantiPOS.SetParameter("@kasiyerID", SqlDbType.BigInt, _self.KasiyerID, 0),
@@ -340,7 +339,7 @@ namespace DorneNo.Kiosk
                         }, false);
                     }
                 }
-                else if (tipi == "Masa" & flag)
+                else if (tipi == "Masa" & odemePenceresi)
                 {
                     // A table sale with the payment window enabled stays open while any balance is
                     // due.
@@ -352,36 +351,36 @@ namespace DorneNo.Kiosk
                 }
                 else if (musteriID <= 0 || GlobalDegiskenler.Vera)
                 {
-                    bool flag6 = false;
-                    foreach (DataRow item2 in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
-                        if (!Convert.ToBoolean(item2["kapali"]))
+                    bool acikSatirVar = false;
+                    foreach (DataRow item in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
+                        if (!Convert.ToBoolean(item["kapali"]))
                         {
-                            flag6 = true;
+                            acikSatirVar = true;
                             break;
                         }
-                    if (flag6)
+                    if (acikSatirVar)
                     {
-                        decimal num2 = geneltoplam - alinan;
-                        if (num2 > 0)
+                        decimal kalan = geneltoplam - alinan;
+                        if (kalan > 0)
                         {
-                            para_ekle(num2, "Nakit", ParaTipi.NakitTL);
-                            long num3 = odeme(ParaTipi.NakitTL, "", "Nakit");
+                            para_ekle(kalan, "Nakit", ParaTipi.NakitTL);
+                            long odemeID = odeme(ParaTipi.NakitTL, "", "Nakit");
                             if (GlobalDegiskenler.NakitOdemedeFisYazdir)
                             {
-                                bool flag7 = false;
+                                bool odemedeFisYazdir = false;
                                 if (tipi == "Tezgah")
-                                    flag7 = GlobalDegiskenler.TezgahOdemedeFisYazdir;
+                                    odemedeFisYazdir = GlobalDegiskenler.TezgahOdemedeFisYazdir;
                                 else
-                                    flag7 = GlobalDegiskenler.MasaOdemedeFisYazdir;
-                                if (flag7)
+                                    odemedeFisYazdir = GlobalDegiskenler.MasaOdemedeFisYazdir;
+                                if (odemedeFisYazdir)
                                 {
-                                    FaturaGoster.SatisFisiYazdir(fisID, num3, SatisFisiTipi.SatisFisi, false, false, false);
+                                    FaturaGoster.SatisFisiYazdir(fisID, odemeID, SatisFisiTipi.SatisFisi, false, false, false);
                                 }
                             }
                             // The payment id is written only to lines with no payment yet, so an
                             // existing link is never overwritten.
                             Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET    odemeID = @odemeID,    kapali = 1 WHERE fisID = @fisID AND (odemeID <= 0 OR odemeID IS NULL)", new SqlParameter[]{
-                                Genel.baglantiPOS.SetParameter("@odemeID", SqlDbType.BigInt, num3, 0),
+                                Genel.baglantiPOS.SetParameter("@odemeID", SqlDbType.BigInt, odemeID, 0),
                                 Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0)
                             }, false);
                             hesapla();
@@ -392,10 +391,10 @@ namespace DorneNo.Kiosk
                 // month is padded to two digits, so March becomes "03".
                 if (musteriID > 0 && bayiCinsiID != 8L)
                 {
-                    decimal num4 = geneltoplam - alinan;
-                    if (num4 > 0)
+                    decimal kalan = geneltoplam - alinan;
+                    if (kalan > 0)
                     {
-                        clsBakiye.BorcDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), musteriID, fisTarihi.Year, fisTarihi.Month.ToString().PadLeft(2, '0'), num4);
+                        clsBakiye.BorcDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), musteriID, fisTarihi.Year, fisTarihi.Month.ToString().PadLeft(2, '0'), kalan);
                     }
                 }
                 SolviRo.IslemTipi requestTypeId = SolviRo.IslemTipi.Guncelle;
@@ -409,24 +408,24 @@ namespace DorneNo.Kiosk
                 }, false);
                 // Counts lines still open after closing the selected seat. Service screens always
                 // count as fully closed.
-                long num5 = 0;
+                long acikSatirSayisi = 0;
                 if (tipi != "Servis")
-                    num5 = Convert.ToInt64(Genel.baglantiPOS.TekDeger("SELECT COUNT(*) FROM fr" + gunluk + "TezgahSatis WHERE fisID = @fisID AND iptal = 0 AND kapali = 0", new SqlParameter[]{
+                    acikSatirSayisi = Convert.ToInt64(Genel.baglantiPOS.TekDeger("SELECT COUNT(*) FROM fr" + gunluk + "TezgahSatis WHERE fisID = @fisID AND iptal = 0 AND kapali = 0", new SqlParameter[]{
                         Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0)
                     }, false));
-                decimal num6 = puan_hesapla();
+                decimal kazanilanPuan = puan_hesapla();
                 // The balance row is created with 0 when it is missing, so the following UPDATE
                 // always finds a row to add the points to.
-                if (num6 > 0)
+                if (kazanilanPuan > 0)
                     Genel.baglantiPOS.TekDeger("INSERT INTO frPuan(MusteriId, IslemTarihi, IslemTipi, Tutar, FisId) VALUES(@musteriId, @islemTarihi, 'Kazanc', @tutar, @fisId) IF NOT EXISTS (SELECT * FROM frPuanBakiye WHERE MusteriId = @musteriId) INSERT INTO frPuanBakiye(MusteriId, Bakiye) VALUES(@musteriId, 0) UPDATE frPuanBakiye SET Bakiye = Bakiye + @tutar WHERE MusteriId = @musteriId ", new SqlParameter[]{
                         Genel.baglantiPOS.SetParameter("@musteriId", SqlDbType.BigInt, musteriID, 0),
                         Genel.baglantiPOS.SetParameter("@islemTarihi", SqlDbType.DateTime, _fisTarihi, 0),
-                        Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, num6, 0),
+                        Genel.baglantiPOS.SetParameter("@tutar", SqlDbType.Decimal, kazanilanPuan, 0),
                         Genel.baglantiPOS.SetParameter("@fisId", SqlDbType.BigInt, fisID, 0)
                     }, false);
                 // Other seats are still open, so the receipt is kept and the view goes back to all
                 // seats.
-                if (num5 > 0)
+                if (acikSatirSayisi > 0)
                 {
                     comboBoxEdit1.SelectedIndex = 0;
                     yenile();

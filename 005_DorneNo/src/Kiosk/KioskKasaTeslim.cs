@@ -116,8 +116,8 @@ namespace DorneNo.Kiosk {
                     kapali = 1 AND iptal = 0 AND odemeID = 0 AND musteriID > 0
                 ",
                 new SqlParameter[] {
-                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, (object)ilkTarih, 0),
-                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, (object)teslimTarihi, 0),
+                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih, 0),
+                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, teslimTarihi, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
                 }
@@ -155,8 +155,8 @@ namespace DorneNo.Kiosk {
                     khKasaTipi = 'Banka'
                 ",
                 new SqlParameter[] {
-                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, (object)ilkTarih, 0),
-                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, (object)teslimTarihi, 0),
+                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih, 0),
+                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, teslimTarihi, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0)
                 }
             );
@@ -195,8 +195,8 @@ namespace DorneNo.Kiosk {
                     khKasa = @kasa
                 ",
                 new SqlParameter[] {
-                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, (object)ilkTarih, 0),
-                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, (object)teslimTarihi, 0),
+                    Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih, 0),
+                    Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, teslimTarihi, 0),
                     Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
                     Genel.baglanti.SetParameter("@kasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0)
                 }
@@ -358,7 +358,7 @@ namespace DorneNo.Kiosk {
                             Genel.baglantiPOS.TekDeger(
                                 "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu) ",
                                 new SqlParameter[] {
-                                    Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, (object)Fonksiyonlar.gettrh(teslimTarihi), 0),
+                                    Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, Fonksiyonlar.gettrh(teslimTarihi), 0),
                                     Genel.baglanti.SetParameter("@khKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa, 0),
                                     Genel.baglanti.SetParameter("@khKasaTipi", SqlDbType.VarChar, "POS Kasası", 0),
                                     Genel.baglanti.SetParameter("@khIslemTipi", SqlDbType.VarChar, r["tipi"], 0),
@@ -379,7 +379,7 @@ namespace DorneNo.Kiosk {
                             Genel.baglantiPOS.TekDeger(
                                 "INSERT INTO frKasaHareketleri(khIslemTarihi, khKasa, khKasaTipi, khIslemTipi, khIslemKaynagiTipi, khIslemKaynagiId, khIslemKaynagiText, khIslemTuru, khIslemTutari, khAciklama, khSubeKodu) VALUES(@khIslemTarihi, @khKasa, @khKasaTipi, @khIslemTipi, @khIslemKaynagiTipi, @khIslemKaynagiId, @khIslemKaynagiText, @khIslemTuru, @khIslemTutari, @khAciklama, @khSubeKodu) ",
                                 new SqlParameter[] {
-                                    Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, (object)Fonksiyonlar.gettrh(teslimTarihi), 0),
+                                    Genel.baglanti.SetParameter("@khIslemTarihi", SqlDbType.VarChar, Fonksiyonlar.gettrh(teslimTarihi), 0),
                                     Genel.baglanti.SetParameter("@khKasa", SqlDbType.VarChar, "Günlük Kasa", 0),
                                     Genel.baglanti.SetParameter("@khKasaTipi", SqlDbType.VarChar, "Günlük Kasa", 0),
                                     Genel.baglanti.SetParameter("@khIslemTipi", SqlDbType.VarChar, r["tipi"], 0),

@@ -402,7 +402,7 @@ namespace DorneNo.Kiosk
 
                 // Seat index 0 closes the whole receipt. Any other index closes only that seat's
                 // lines.
-                Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET kapali = 1 WHERE fisID = @fisID" + ((int)this.comboBoxEdit1.SelectedIndex == 0 ? "" : " AND sandalye = @sandalye"), new SqlParameter[]{
+                Genel.baglantiPOS.Kaydet("UPDATE fr" + gunluk + "TezgahSatis SET kapali = 1 WHERE fisID = @fisID" + (this.comboBoxEdit1.SelectedIndex == 0 ? "" : " AND sandalye = @sandalye"), new SqlParameter[]{
                     Genel.baglantiPOS.SetParameter("@fisID", SqlDbType.BigInt, fisID, 0),
                     Genel.baglantiPOS.SetParameter("@sandalye", SqlDbType.Int, this.comboBoxEdit1.SelectedIndex, 0)
                 }, false);

@@ -14,11 +14,11 @@ namespace DorneNo.Kiosk
         {
             return new System.Data.SqlClient.SqlParameter[]
             {
-                SolviRo.Genel.baglantiPOS.SetParameter("@ilkTarih", System.Data.SqlDbType.DateTime, (object)ilkTarih, 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@sonTarih", System.Data.SqlDbType.DateTime, (object)sonTarih, 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@kasa", System.Data.SqlDbType.NVarChar, (object)(kasa ?? ""), 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@tip", System.Data.SqlDbType.NVarChar, (object)(tip ?? ""), 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, (object)(SolviRo.Genel.SubeKodu ?? ""), 0)
+                SolviRo.Genel.baglantiPOS.SetParameter("@ilkTarih", System.Data.SqlDbType.DateTime, ilkTarih, 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@sonTarih", System.Data.SqlDbType.DateTime, sonTarih, 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@kasa", System.Data.SqlDbType.NVarChar, kasa ?? "", 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@tip", System.Data.SqlDbType.NVarChar, tip ?? "", 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.SubeKodu ?? "", 0)
             };
         }
 
@@ -115,11 +115,11 @@ namespace DorneNo.Kiosk
             // through ISNULL, and 'genel' is always 0.
             SolviRo.Genel.baglantiPOS.dtVeriDoldur(this.kioskTezgahSatisDataSet1.Tables["Urun"], "SELECT    frUrun.urunID, " + "   frUrun.urunAdi, " + "   ISNULL(gu2.uretimTezgah, 0) AS dunden, " + "   ISNULL(gu1.uretimMiktari, 0) AS uretimMiktari, " + "   ISNULL((SELECT SUM(frTezgahSatisToplam.miktar) " + "           FROM   frTezgahSatisToplam " + "           WHERE  frTezgahSatisToplam.tarih = @tarih AND " + "                  frTezgahSatisToplam.urunID = frUrun.urunID AND " + "                  frTezgahSatisToplam.subeKodu = @subeKodu AND " + "                  frTezgahSatisToplam.depoKodu = @depoKodu), 0) AS satisMiktari, " + "   0 AS genel, " + "   ISNULL(gu1.uretimTezgah, 0) AS bakiye " + "FROM frUrun " + "     LEFT JOIN frGunlukUretim gu1 ON frUrun.urunID = gu1.uretimUrunId " + "                AND gu1.uretimTarihi LIKE @aramaTarihi " + "                AND gu1.subeKodu = @subeKodu " + "                AND gu1.uretimDepo = @depoKodu     LEFT JOIN frGunlukUretim gu2 ON frUrun.urunID = gu2.uretimUrunId " + "                AND gu2.uretimTarihi LIKE @dunkuTarih " + "                AND gu2.subeKodu = @subeKodu " + "                AND gu2.uretimDepo = @depoKodu " + "WHERE    frUrun.urunMalzeme = 'U' " + "ORDER BY frUrun.urunAdi ASC", new System.Data.SqlClient.SqlParameter[]
             {
-                SolviRo.Genel.baglantiPOS.SetParameter("@tarih", System.Data.SqlDbType.DateTime, (object)GlobalDegiskenler.logindatetime.Value.Date, 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, (object)(SolviRo.Genel.SubeKodu ?? ""), 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@depoKodu", System.Data.SqlDbType.NVarChar, (object)(SolviRo.Genel.DepoKodu ?? ""), 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@aramaTarihi", System.Data.SqlDbType.NVarChar, (object)(GlobalDegiskenler.aramaTarihi + "%"), 0),
-                SolviRo.Genel.baglantiPOS.SetParameter("@dunkuTarih", System.Data.SqlDbType.NVarChar, (object)(timeforsearch + "%"), 0)
+                SolviRo.Genel.baglantiPOS.SetParameter("@tarih", System.Data.SqlDbType.DateTime, GlobalDegiskenler.logindatetime.Value.Date, 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@subeKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.SubeKodu ?? "", 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@depoKodu", System.Data.SqlDbType.NVarChar, SolviRo.Genel.DepoKodu ?? "", 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@aramaTarihi", System.Data.SqlDbType.NVarChar, GlobalDegiskenler.aramaTarihi + "%", 0),
+                SolviRo.Genel.baglantiPOS.SetParameter("@dunkuTarih", System.Data.SqlDbType.NVarChar, timeforsearch + "%", 0)
             }, false);
             // When balances come from production, the production-counter figures loaded above are
             // kept as they are.
@@ -132,8 +132,8 @@ namespace DorneNo.Kiosk
                 decimal urunBakiyesi = SolviRo.DevirFonksiyonlari.UrunMalzemeBakiye(Convert.ToInt64(row["urunID"]), "U", SolviRo.Genel.SubeKodu, SolviRo.Genel.DepoKodu, 0L, GlobalDegiskenler.logindatetime.Value.Date);
                 // The carry-over is worked back from the balance. For example, balance 40,
                 // production 100 and sales 70 give 40 - 100 + 70 = 10.
-                row["dunden"] = (object)(urunBakiyesi - Convert.ToDecimal(row["uretimMiktari"]) + Convert.ToDecimal(row["satisMiktari"]));
-                row["bakiye"] = (object)urunBakiyesi;
+                row["dunden"] = urunBakiyesi - Convert.ToDecimal(row["uretimMiktari"]) + Convert.ToDecimal(row["satisMiktari"]);
+                row["bakiye"] = urunBakiyesi;
             }
         }
     }

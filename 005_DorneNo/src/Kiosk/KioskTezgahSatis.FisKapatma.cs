@@ -114,12 +114,12 @@ namespace DorneNo.Kiosk
                 // is still owed.
                 if (odemePenceresi)
                 {
-                    bool d = false;
+                    bool acikSatirVar = false;
                     foreach (DataRow dr in kioskTezgahSatisDataSet1.frTezgahSatis.Rows)
                     {
-                        if (!Convert.ToBoolean(dr["kapali"])) d = true;
+                        if (!Convert.ToBoolean(dr["kapali"])) acikSatirVar = true;
                     }
-                    if (d)
+                    if (acikSatirVar)
                     {
                         if (fisID > 0)
                         {

@@ -244,10 +244,9 @@ namespace DorneNo.Kiosk
         public static string MBarkod(string text)
         {
             string onlyDigit = "";
-            string st = text;
-            for (int i = 0; i < st.Length; i++)
+            for (int i = 0; i < text.Length; i++)
             {
-                char c = st[i];
+                char c = text[i];
                 if (Char.IsDigit(c))
                 onlyDigit += c.ToString();
             }
@@ -263,12 +262,12 @@ namespace DorneNo.Kiosk
             // return scan skips the scale-file, serial and recall prefixes.
             var iade = cbIade.Checked;
             cbIade.Checked = false;
-            string b = MBarkod(textBox2.Text);
+            string kartNo = MBarkod(textBox2.Text);
             // A code with exactly 16 digits is first tried as a card. If it is a door entry, the
             // scan is used up and no product is added.
-            if (b != "")
+            if (kartNo != "")
             {
-                var kon = kart_oku(0, b, DateTime.Now);
+                var kon = kart_oku(0, kartNo, DateTime.Now);
                 if (kon == KapiDurumu.Giriş)
                 {
                     textBox2.Text = "";

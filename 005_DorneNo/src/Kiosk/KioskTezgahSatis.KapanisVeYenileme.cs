@@ -284,9 +284,9 @@ namespace DorneNo.Kiosk
 
                     // The receipt counts as invoiced when any of its lines has a 'TezgahFatura'
                     // document.
-                    int k = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID in " + fisList + ")"));
+                    int faturaSayisi = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID in " + fisList + ")"));
 
-                    faturali = k > 0;
+                    faturali = faturaSayisi > 0;
                 }
                 else
                 {
@@ -465,9 +465,9 @@ namespace DorneNo.Kiosk
                         garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                     }
 
-                    int k = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID = " + fisID + ")"));
+                    int faturaSayisi = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID = " + fisID + ")"));
 
-                    faturali = k > 0;
+                    faturali = faturaSayisi > 0;
                 }
                 else
                 {
@@ -563,9 +563,9 @@ namespace DorneNo.Kiosk
                         garsonID = Convert.ToInt64(Fonksiyonlar.DBValue(kioskTezgahSatisDataSet1.frTezgahSatis.Rows[0]["garsonID"], -1));
                     }
 
-                    int k = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID in " + fisList + ")"));
+                    int faturaSayisi = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM FREvrak WHERE Tablo = 'TezgahFatura' AND TabloID IN (SELECT ID FROM fr" + gunluk + "TezgahSatis WHERE fisID in " + fisList + ")"));
 
-                    faturali = k > 0;
+                    faturali = faturaSayisi > 0;
                 }
                 else
                 {

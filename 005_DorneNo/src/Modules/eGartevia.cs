@@ -484,11 +484,11 @@ namespace DorneNo.Modules
             decimal KDV_Sum_18 = 0;
             decimal KDV_Sum = 0;
             decimal ISKONTO = 0;
-            string ha;
+            string birimKodu;
             foreach (DataRow row in SLIP.Rows)
             {
                 // Maps the local unit name, upper-cased, to the unit code the e-document needs.
-                ha=Global.Islem.eEvrakBirim(row["Birim"].ToString().ToUpper());
+                birimKodu=Global.Islem.eEvrakBirim(row["Birim"].ToString().ToUpper());
                 // ISKONTO keeps adding up across rows, so each line's allowance amount is the
                 // running total up to and including that line, not the line's own discount.
                 ISKONTO += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["iskOrani"], 0)));
@@ -537,7 +537,7 @@ namespace DorneNo.Modules
                     {
                         PriceAmount = new Gartevia.PriceAmountType { Value = Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvsizsatisFiyati"], 0)))), currencyID = "TRY" }
                     },
-                    InvoicedQuantity = new Gartevia.InvoicedQuantityType { unitCode = ha, Value = Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0)))), 2) },
+                    InvoicedQuantity = new Gartevia.InvoicedQuantityType { unitCode = birimKodu, Value = Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0)))), 2) },
                     Note = new Gartevia.NoteType[] { new Gartevia.NoteType { Value = "" } },
                     TaxTotal = new Gartevia.TaxTotalType
                     {

@@ -512,13 +512,13 @@ namespace DorneNo.Kiosk
 			{
 				return;
 			}
-			DataRowView dataRowView = (DataRowView)this.teraziFisleriBindingSource.CurrencyManager.Current;
+			DataRowView teraziFisi = (DataRowView)this.teraziFisleriBindingSource.CurrencyManager.Current;
 			// A ticket already bound to a receipt reuses that fisID. Otherwise the current receipt
 			// is closed and a new one is opened, unless the button reads "Ekleme Bitti".
 			// teraziclick is set only while fisKapat runs.
-			if (Convert.ToInt64(dataRowView["fisID"]) > 0L)
+			if (Convert.ToInt64(teraziFisi["fisID"]) > 0L)
 			{
-				this.fisID = Convert.ToInt64(dataRowView["fisID"]);
+				this.fisID = Convert.ToInt64(teraziFisi["fisID"]);
 			}
 			else if (this.btnFisEkle.Text != "Ekleme Bitti")
 			{
@@ -528,35 +528,35 @@ namespace DorneNo.Kiosk
 				this.fisID = -1L;
 				this.FisAc();
 			}
-			DataTable datatable = new DataTable();
+			DataTable fisUrunleri = new DataTable();
 			// Only detail rows not already in frGunlukTezgahSatis for the same fisID on the
 			// ticket's start date are returned, so items already sold are not sold twice.
-			Genel.baglanti.dtVeriDoldur(datatable, "\r\n\t                                      select u.urunID,u.urunAdi,weight,price,kdvOranID,k.deger1 as kdv,b.deger1 as birim1 \r\n                                            from frurun u \r\n                                            inner join frPLU pl on pl.urunID=u.urunID\r\n                                            inner join UCGE_DETAILS d on d.plu_no=pl.pluNo\r\n                                            inner join UCGE_HEADERS h on h.TICKET_NO=d.TICKET_NO and h.fisID=d.fisID  \r\n                                            inner join  frSabitler b on b.sabitID=u.birim \r\n                                            inner join   frSabitler k on k.sabitID=u.kdvOranID\r\n\t                                      where (select count(*) from frGunlukTezgahSatis ft where ft.fisID=d.fisID and ft.fisID=h.fisID and cast(islemTarihi as date)=cast(h.START_DATE as date) )=0 \r\n                                          and OKEY=0 and H.TICKET_NO=@ticketNo", new SqlParameter[]
+			Genel.baglanti.dtVeriDoldur(fisUrunleri, "\r\n\t                                      select u.urunID,u.urunAdi,weight,price,kdvOranID,k.deger1 as kdv,b.deger1 as birim1 \r\n                                            from frurun u \r\n                                            inner join frPLU pl on pl.urunID=u.urunID\r\n                                            inner join UCGE_DETAILS d on d.plu_no=pl.pluNo\r\n                                            inner join UCGE_HEADERS h on h.TICKET_NO=d.TICKET_NO and h.fisID=d.fisID  \r\n                                            inner join  frSabitler b on b.sabitID=u.birim \r\n                                            inner join   frSabitler k on k.sabitID=u.kdvOranID\r\n\t                                      where (select count(*) from frGunlukTezgahSatis ft where ft.fisID=d.fisID and ft.fisID=h.fisID and cast(islemTarihi as date)=cast(h.START_DATE as date) )=0 \r\n                                          and OKEY=0 and H.TICKET_NO=@ticketNo", new SqlParameter[]
 			{
-				new SqlParameter("@ticketNo", dataRowView["ticketNo"])
+				new SqlParameter("@ticketNo", teraziFisi["ticketNo"])
 			}, false);
-			DataTable datatable2 = new DataTable();
+			DataTable posKasaTablosu = new DataTable();
 			int i = 0;
-			while (i < datatable.Rows.Count)
+			while (i < fisUrunleri.Rows.Count)
 			{
 				try
 				{
-					Genel.baglanti.dtVeriDoldur(BaglantiTipi.POS, datatable2, "SELECT * FROM frPOSKasa WHERE ID='" + this.kasiyerID.ToString() + "'", null, false);
+					Genel.baglanti.dtVeriDoldur(BaglantiTipi.POS, posKasaTablosu, "SELECT * FROM frPOSKasa WHERE ID='" + this.kasiyerID.ToString() + "'", null, false);
 				}
 				catch (Exception)
 				{
 				}
 				string kasaKodu = "0";
-				if (datatable2.Rows.Count > 0)
+				if (posKasaTablosu.Rows.Count > 0)
 				{
-					kasaKodu = datatable2.Rows[0]["KasaKodu"].ToString();
+					kasaKodu = posKasaTablosu.Rows[0]["KasaKodu"].ToString();
 				}
 				SqlParameter[] satisParametreleri = new SqlParameter[]
 				{
-					new SqlParameter("@tezgahtar", dataRowView["tezgahtar"].ToString()),
+					new SqlParameter("@tezgahtar", teraziFisi["tezgahtar"].ToString()),
 					new SqlParameter("@kasaKodu", kasaKodu),
-					new SqlParameter("@urunAdi", datatable.Rows[i]["urunAdi"].ToString()),
-					new SqlParameter("@birim", datatable.Rows[i]["birim1"].ToString()),
+					new SqlParameter("@urunAdi", fisUrunleri.Rows[i]["urunAdi"].ToString()),
+					new SqlParameter("@birim", fisUrunleri.Rows[i]["birim1"].ToString()),
 					new SqlParameter("@subeKodu", Genel.SubeKodu ?? ""),
 					new SqlParameter("@depoKodu", Genel.DepoKodu ?? ""),
 					new SqlParameter("@kullanici", Genel.User ?? "")
@@ -564,34 +564,34 @@ namespace DorneNo.Kiosk
 				// For KG products the weight is divided by 1000. The net value is gross minus
 				// gross/(1 + kdv/100). For example, weight 1250, price 40 and kdv 8 give gross 50,
 				// and 50 - 50/1.08 is about 3.70.
-				if (datatable.Rows[i]["birim1"].ToString().ToUpper() == "KG")
+				if (fisUrunleri.Rows[i]["birim1"].ToString().ToUpper() == "KG")
 				{
 					Genel.baglantiPOS.Kaydet(string.Concat(new string[]
 					{
 						"INSERT INTO [dbo].[frGunlukTezgahSatis]\r\n                         VALUES\r\n                               (",
 						this.fisID.ToString(),
 						"\r\n                               ,-1\r\n                               ,0\r\n                               ,-1\r\n                               ,@tezgahtar\r\n                               ,-1\r\n                               ,@kasaKodu\r\n                               ,getdate()\r\n                               ,",
-						datatable.Rows[i]["urunID"].ToString(),
+						fisUrunleri.Rows[i]["urunID"].ToString(),
 						"\r\n                               ,@urunAdi\r\n                               ,@birim\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal)/1000\r\n                               ,",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,1\r\n                               ,",
-						Convert.ToDecimal(datatable.Rows[i]["kdvOranID"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["kdvOranID"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal)/1000 *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"- cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal)/1000 *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"/",
-						(Convert.ToDecimal(datatable.Rows[i]["kdv"].ToString()) / 100m + 1m).ToString().Replace(',', '.'),
+						(Convert.ToDecimal(fisUrunleri.Rows[i]["kdv"].ToString()) / 100m + 1m).ToString().Replace(',', '.'),
 						"\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal)/1000 *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,0\r\n                               ,@subeKodu\r\n                               ,@depoKodu\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,'Terazi'\r\n                               ,0\r\n                               ,'Tezgah'\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,@kullanici\r\n                               ,@kasaKodu)"
 					}), satisParametreleri, false);
 				}
@@ -602,27 +602,27 @@ namespace DorneNo.Kiosk
 						"INSERT INTO [dbo].[frGunlukTezgahSatis]\r\n                         VALUES\r\n                               (",
 						this.fisID.ToString(),
 						"\r\n                               ,-1\r\n                               ,0\r\n                               ,-1\r\n                               ,@tezgahtar\r\n                               ,-1\r\n                               ,@kasaKodu\r\n                               ,getdate()\r\n                               ,",
-						datatable.Rows[i]["urunID"].ToString(),
+						fisUrunleri.Rows[i]["urunID"].ToString(),
 						"\r\n                               ,@urunAdi\r\n                               ,@birim\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal)\r\n                               ,",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,1\r\n                               ,",
-						Convert.ToDecimal(datatable.Rows[i]["kdvOranID"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["kdvOranID"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal) *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"- cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal) *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"/",
-						(Convert.ToDecimal(datatable.Rows[i]["kdv"].ToString()) / 100m + 1m).ToString().Replace(',', '.'),
+						(Convert.ToDecimal(fisUrunleri.Rows[i]["kdv"].ToString()) / 100m + 1m).ToString().Replace(',', '.'),
 						"\r\n                               ,cast(",
-						Convert.ToDecimal(datatable.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["weight"].ToString()).ToString().Replace(',', '.'),
 						" as decimal) *",
-						Convert.ToDecimal(datatable.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
+						Convert.ToDecimal(fisUrunleri.Rows[i]["price"].ToString()).ToString().Replace(',', '.'),
 						"\r\n                               ,0\r\n                               ,@subeKodu\r\n                               ,@depoKodu\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,'Terazi'\r\n                               ,0\r\n                               ,'Tezgah'\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,0\r\n                               ,@kullanici\r\n                               ,@kasaKodu)"
 					}), satisParametreleri, false);
 				}
@@ -631,11 +631,11 @@ namespace DorneNo.Kiosk
 				// nothing.
 				this.teraziBaglanti.TekDeger("UPDATE UCGE_HEADERS SET fisID = " + this.fisID.ToString() + " WHERE fisID=0 and TICKET_NO = @ticketNo", new SqlParameter[]
 				{
-					new SqlParameter("@ticketNo", dataRowView["ticketNo"])
+					new SqlParameter("@ticketNo", teraziFisi["ticketNo"])
 				}, false);
 				this.teraziBaglanti.TekDeger("UPDATE UCGE_DETAILS SET fisID = " + this.fisID.ToString() + " WHERE fisID=0 and TICKET_NO = @ticketNo", new SqlParameter[]
 				{
-					new SqlParameter("@ticketNo", dataRowView["ticketNo"])
+					new SqlParameter("@ticketNo", teraziFisi["ticketNo"])
 				}, false);
 				i++;
 			}
@@ -713,19 +713,19 @@ namespace DorneNo.Kiosk
 			{
 				return;
 			}
-			DataRowView dataRowView = (DataRowView)this.teraziFisleriBindingSource.CurrencyManager.Current;
+			DataRowView teraziFisi = (DataRowView)this.teraziFisleriBindingSource.CurrencyManager.Current;
 			// A ticket number of -1 or less is ignored.
-			if (Convert.ToInt32(dataRowView["ticketNo"]) <= -1)
+			if (Convert.ToInt32(teraziFisi["ticketNo"]) <= -1)
 			{
 				return;
 			}
 			// A ticket whose receipt has any frGunlukTezgahSatis row that is not cancelled is
 			// refused. Only bound tickets are checked.
-			if (Convert.ToInt64(dataRowView["fisID"]) > 0L)
+			if (Convert.ToInt64(teraziFisi["fisID"]) > 0L)
 			{
 				int savedCount = Convert.ToInt32(Genel.baglantiPOS.TekDeger("SELECT COUNT(*) FROM frGunlukTezgahSatis WHERE iptal = 0 AND fisID = @fisID", new SqlParameter[]
 				{
-					new SqlParameter("@fisID", dataRowView["fisID"])
+					new SqlParameter("@fisID", teraziFisi["fisID"])
 				}, false));
 				if (savedCount > 0)
 				{
@@ -742,9 +742,9 @@ namespace DorneNo.Kiosk
 			// are removed.
 			this.teraziBaglanti.TekDeger("DELETE FROM UCGE_DETAILS WHERE TICKET_NO = " + ticketNo.ToString() + " AND fisID = @fisID DELETE FROM UCGE_HEADERS WHERE TICKET_NO = " + ticketNo.ToString() + " AND fisID = @fisID", new SqlParameter[]
 			{
-				new SqlParameter("@fisID", dataRowView["fisID"])
+				new SqlParameter("@fisID", teraziFisi["fisID"])
 			}, false);
-			this.kioskTezgahSatisDataSet1.teraziFisleri.Rows.Remove(dataRowView.Row);
+			this.kioskTezgahSatisDataSet1.teraziFisleri.Rows.Remove(teraziFisi.Row);
 		}
 	}
 }

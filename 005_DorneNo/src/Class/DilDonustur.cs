@@ -65,41 +65,41 @@ namespace DorneNo.Class
                         int pos = temizSatir.IndexOf("=");
                         // For "this.button1.Text = "Kaydet";" this part is "this.button1.Text".
                         // Only assignments that start with "this." are kept.
-                        string yok1 = temizSatir.Substring(0, pos).TrimEnd();
+                        string solTaraf = temizSatir.Substring(0, pos).TrimEnd();
 
-                        string[] satirlar = yok1.Split('.');
-                        if (satirlar.Length > 1)
+                        string[] parcalar = solTaraf.Split('.');
+                        if (parcalar.Length > 1)
                         {
-                            if (satirlar[0] == "this")
+                            if (parcalar[0] == "this")
                             {
                                 Kelime k = new Kelime();
 
                                 k.Uzay = uzay;
                                 k.Sinif = sinif;
-                                if (satirlar.Length > 2)
+                                if (parcalar.Length > 2)
                                 {
-                                    string d="";
+                                    string kontrolAdi="";
                                     // The middle segments are joined without dots, so
                                     // "this.a.b.Text" gives Kontrol "ab".
-                                    for (int i = 1; i < satirlar.Length-1; i++)
-                                        d+= satirlar[i];
-                                    k.Kontrol = d;
-                                    k.Ozellik = satirlar[satirlar.Length - 1];
+                                    for (int i = 1; i < parcalar.Length-1; i++)
+                                        kontrolAdi+= parcalar[i];
+                                    k.Kontrol = kontrolAdi;
+                                    k.Ozellik = parcalar[parcalar.Length - 1];
                                 }
                                 else
                                 {
                                     // A form-level caption such as "this.Text" leaves Kontrol
                                     // empty. ControlCevir uses that empty value to set the form's
                                     // own title.
-                                    k.Ozellik = satirlar[1];
+                                    k.Ozellik = parcalar[1];
                                 }
-                                string yok2 = temizSatir.Substring(pos).Trim().TrimEnd();
-                                int pos2 = yok2.IndexOf('"') + 1;
-                                int poslast = yok2.LastIndexOf('"');
+                                string sagTaraf = temizSatir.Substring(pos).Trim().TrimEnd();
+                                int pos2 = sagTaraf.IndexOf('"') + 1;
+                                int poslast = sagTaraf.LastIndexOf('"');
                                 // Deger is everything between the first and last quote after "=".
                                 // For "= "Kaydet";" this is Kaydet. Escape sequences are kept
                                 // exactly as written.
-                                k.Deger = yok2.Substring(pos2, poslast - pos2);
+                                k.Deger = sagTaraf.Substring(pos2, poslast - pos2);
 
                                 kelimeler.Add(k);
                             }

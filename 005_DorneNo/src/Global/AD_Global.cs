@@ -68,23 +68,23 @@ namespace Global
                     port.Open();
                     Global.Log.Save("3");
                     port.ReadTimeout = 5;
-                    string y = "";
+                    string okunan = "";
                     for (int i = 0; i < 40; i++)
                     {
                         Global.Log.Save("4");
                         // ReadChar waits at most the read timeout set before reading.
-                        y += ((char)port.ReadChar()).ToString();
+                        okunan += ((char)port.ReadChar()).ToString();
                     }
                     Global.Log.Save("5");
                     port.ReadChar();
                     Global.Log.Save("6");
-                    if (y.Contains("S") & y.Contains("kg"))
+                    if (okunan.Contains("S") & okunan.Contains("kg"))
                     {
                         Global.Log.Save("7");
                         // The dot is changed to a comma before parsing, so the value parses
                         // correctly only under a culture that uses a comma as its decimal
                         // separator.
-                        deger = Convert.ToDecimal(y.Substring(y.IndexOf("S") +1,7).Replace(".",",")).ToString();
+                        deger = Convert.ToDecimal(okunan.Substring(okunan.IndexOf("S") +1,7).Replace(".",",")).ToString();
                     }
                     Log.Save("8");
                     Log.Save("9");

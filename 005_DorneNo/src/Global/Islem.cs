@@ -381,10 +381,10 @@ WHERE
                     // The "0.######" format keeps up to six decimals. The comma is replaced
                     // because the current culture may use a comma as the decimal separator, but
                     // the XML needs a point.
-                    string cand = indirimliTutar.ToString("0.######")
+                    string satirTutari = indirimliTutar.ToString("0.######")
                         .Replace(',', '.');
-                    if (cand == "")
-                        cand = "0.00";
+                    if (satirTutari == "")
+                        satirTutari = "0.00";
                     // Dispatch lines carry only the quantity and the product name. Price, discount
                     // and tax are written only for invoice lines.
                     if (_eFisTip == eFisTip.eIrsaliye)
@@ -413,7 +413,7 @@ WHERE
 		                        <cbc:InvoicedQuantity unitCode='" + Birim + "'>" +
                                           Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0))
                                               .ToString("0.######").Replace(',', '.') + @"</cbc:InvoicedQuantity>
-		                        <cbc:LineExtensionAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + cand +
+		                        <cbc:LineExtensionAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + satirTutari +
                                           @"</cbc:LineExtensionAmount>
  		                        <cac:AllowanceCharge>
                 			                        <cbc:ChargeIndicator>false</cbc:ChargeIndicator>
@@ -426,7 +426,7 @@ WHERE
 		                        <cac:TaxTotal>
 			                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 			                        <cac:TaxSubtotal>
-				                        <cbc:TaxableAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (cand) + @"</cbc:TaxableAmount>
+				                        <cbc:TaxableAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (satirTutari) + @"</cbc:TaxableAmount>
 				                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 				                        <cbc:Percent>" + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) + @"</cbc:Percent>
 				                        <cac:TaxCategory>

@@ -216,7 +216,7 @@ namespace DorneNo.Kiosk
                         for (int i = 1; i <= 8; i++) { agirlik += ((char)buffer[i]).ToString(); }
                         // The dot is replaced with a comma before Convert.ToDecimal, so this parse
                         // depends on a culture that uses the comma as its decimal separator.
-                        textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(agirlik.Replace(".", ","))).ToString();
+                        textEdit1.Text = (-1 * zero + Convert.ToDecimal(agirlik.Replace(".", ","))).ToString();
                     }
                 }
                 catch (Exception ex)
@@ -238,7 +238,7 @@ namespace DorneNo.Kiosk
                         string okuma = serialPort1.ReadLine();
                         // The weight is the 7 characters after the first '+'. If there is no '+',
                         // IndexOf returns -1 and the read starts at position 0.
-                        textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(Convert.ToDecimal(okuma.Substring(okuma.IndexOf("+") + 1, 7).Replace(".", ",")))).ToString();
+                        textEdit1.Text = (-1 * zero + Convert.ToDecimal(okuma.Substring(okuma.IndexOf("+") + 1, 7).Replace(".", ","))).ToString();
                         serialPort1.Close();
                         serialPort1.Dispose();
                     }
@@ -257,7 +257,7 @@ namespace DorneNo.Kiosk
                         serialPort1.Open();
                         string okuma = serialPort1.ReadLine();
                         // For SELES the 7 characters after the first ':' are read.
-                        textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(Convert.ToDecimal(okuma.Substring(okuma.IndexOf(":") + 1, 7).Replace(".", ",")))).ToString();
+                        textEdit1.Text = (-1 * zero + Convert.ToDecimal(okuma.Substring(okuma.IndexOf(":") + 1, 7).Replace(".", ","))).ToString();
                         serialPort1.Close();
                         serialPort1.Dispose();
                     }
@@ -293,7 +293,7 @@ namespace DorneNo.Kiosk
                         if (okuma.Contains("S") & okuma.Contains("kg"))
                         {
                             AD_Global.Savelog("7");
-                            textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ",")))).ToString();
+                            textEdit1.Text = (-1 * zero + Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ","))).ToString();
                         }
                         AD_Global.Savelog("8");
                         AD_Global.Savelog("9");
@@ -317,7 +317,7 @@ namespace DorneNo.Kiosk
                     {
                         serialPort1.Open();
                         string okuma = serialPort1.ReadLine();
-                        textEdit1.Text = ((decimal)-1 * zero + Convert.ToDecimal(Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ",")))).ToString();
+                        textEdit1.Text = (-1 * zero + Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ","))).ToString();
                         serialPort1.Close();
                         serialPort1.Dispose();
                     }

@@ -211,15 +211,15 @@ namespace DorneNo.Kiosk
                 // This reset block is repeated in satisOnay for a counter sale that closes a
                 // table. Both copies must stay the same.
                 kioskTezgahSatisDataSet1.frTezgahSatis.Clear();
-                kritikSeviye = default(decimal);
-                optimalSeviye = default(decimal);
-                bakiye = default(decimal);
-                kdvtutar = default(decimal);
-                tutar = default(decimal);
-                geneltoplam = default(decimal);
-                alinan = default(decimal);
-                paraustu = default(decimal);
-                son_miktar = default(decimal);
+                kritikSeviye = 0;
+                optimalSeviye = 0;
+                bakiye = 0;
+                kdvtutar = 0;
+                tutar = 0;
+                geneltoplam = 0;
+                alinan = 0;
+                paraustu = 0;
+                son_miktar = 0;
                 fisTarihi = DateTime.Now;
                 // -1 means no customer is selected. musteri_ac then shows the retail state.
                 musteriID = -1L;
@@ -234,7 +234,7 @@ namespace DorneNo.Kiosk
                 lblPuanBakiyesi.Text = Fonksiyonlar.Yuvarla(0, 2);
                 lblOncekiBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
                 lblYeniBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
-                _toplamMiktar = default(decimal);
+                _toplamMiktar = 0;
                 lblToplamMiktar.Text = Fonksiyonlar.Yuvarla(0, 3);
                 musteri_ac();
                 hesapla();
@@ -482,15 +482,15 @@ namespace DorneNo.Kiosk
                                     }
                                 }
                                 kioskTezgahSatisDataSet1.frTezgahSatis.Clear();
-                                kritikSeviye = default(decimal);
-                                optimalSeviye = default(decimal);
-                                bakiye = default(decimal);
-                                kdvtutar = default(decimal);
-                                tutar = default(decimal);
-                                geneltoplam = default(decimal);
-                                alinan = default(decimal);
-                                paraustu = default(decimal);
-                                son_miktar = default(decimal);
+                                kritikSeviye = 0;
+                                optimalSeviye = 0;
+                                bakiye = 0;
+                                kdvtutar = 0;
+                                tutar = 0;
+                                geneltoplam = 0;
+                                alinan = 0;
+                                paraustu = 0;
+                                son_miktar = 0;
                                 fisTarihi = DateTime.Now;
                                 musteriID = -1L;
                                 bayiCinsiID = 0L;
@@ -503,7 +503,7 @@ namespace DorneNo.Kiosk
                                 lblPuanBakiyesi.Text = Fonksiyonlar.Yuvarla(0, 2);
                                 lblOncekiBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
                                 lblYeniBakiye.Text = Fonksiyonlar.Yuvarla(0, 2);
-                                _toplamMiktar = default(decimal);
+                                _toplamMiktar = 0;
                                 lblToplamMiktar.Text = Fonksiyonlar.Yuvarla(0, 3);
                                 musteri_ac();
                                 hesapla();

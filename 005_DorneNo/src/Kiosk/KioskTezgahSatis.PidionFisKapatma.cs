@@ -397,8 +397,7 @@ namespace DorneNo.Kiosk
                         clsBakiye.BorcDonemTutarArttir(Fonksiyonlar.BayiTip(bayiCinsiID), musteriID, fisTarihi.Year, fisTarihi.Month.ToString().PadLeft(2, '0'), kalan);
                     }
                 }
-                SolviRo.IslemTipi requestTypeId = SolviRo.IslemTipi.Guncelle;
-                SolviRo.Log.LogYaz(requestTypeId, "frTezgahSatis", fisID.ToString(), "kapali", fisID.ToString(), "1");
+                SolviRo.Log.LogYaz(SolviRo.IslemTipi.Guncelle, "frTezgahSatis", fisID.ToString(), "kapali", fisID.ToString(), "1");
 
                 // Seat index 0 closes the whole receipt. Any other index closes only that seat's
                 // lines.

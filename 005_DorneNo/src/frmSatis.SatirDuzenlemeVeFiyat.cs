@@ -73,12 +73,12 @@ namespace DorneNo
                 // The old total is taken off the dealer's period debt before the new one is added.
                 // Keep this order so the balance moves only by the difference, e.g. 54 → 60 gives
                 // −54 then +60, a net of +6.
-                clsBakiye.BorcDonemTutarEksilt("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _eskiToplamTutar);
+                clsBakiye.BorcDonemTutarEksilt("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _eskiToplamTutar);
                 _yeniToplamTutar = Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["toplamTutar"]));
                 // When the new total is zero, nothing is added back, so the debt keeps only the
                 // subtraction above.
                 if (_yeniToplamTutar != 0)
-                    clsBakiye.BorcDonemTutarArttir("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _yeniToplamTutar);
+                    clsBakiye.BorcDonemTutarArttir("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _yeniToplamTutar);
 
                 decimal eskiIadeMiktari = Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["iadeMiktari"]));
 
@@ -100,20 +100,20 @@ namespace DorneNo
                 decimal toplamTutar2 = eskiBayatIadeMiktari * yeniFiyat + kdvTutari2;
                 gridSatis.SetRowCellValue(e.RowHandle, gridSatis.Columns["toplamBayatIadeTutari"], toplamTutar2);
 
-                clsBakiye.AlacakDonemTutarEksilt("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _eskiIadeTutar);
+                clsBakiye.AlacakDonemTutarEksilt("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _eskiIadeTutar);
 
                 // The new credit is rebuilt from both return totals. A DB null counts as 0.
                 _yeniIadeTutar = Convert.ToDecimal(Fonksiyonlar.DBValue(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["toplamIadeTutari"]), 0)) + Convert.ToDecimal(Fonksiyonlar.DBValue(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["toplamBayatIadeTutari"]), 0));
-                clsBakiye.AlacakDonemTutarArttir("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _yeniIadeTutar);
+                clsBakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _yeniIadeTutar);
             }
             if (e.Column.FieldName == "tahsilatTutari" && gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["tahsilatTutari"]).ToString() != "")
             {
                 // _eskiTahsilat was captured in gridView1_CellValueChanging before the edit. The
                 // collection change is applied as "remove the old value, then add the new one" to
                 // the period credit.
-                clsBakiye.AlacakDonemTutarEksilt("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _eskiTahsilat);
+                clsBakiye.AlacakDonemTutarEksilt("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _eskiTahsilat);
                 _yeniTahsilat = Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["tahsilatTutari"]));
-                clsBakiye.AlacakDonemTutarArttir("Bayi", (long)(Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"]))), _calismaYili, _calismaAyi, _yeniTahsilat);
+                clsBakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["frBayiNo"])), _calismaYili, _calismaAyi, _yeniTahsilat);
             }
 
             if (e.Column.FieldName == "servisSira")
@@ -258,7 +258,7 @@ namespace DorneNo
 
 
             SqlParameter[] sqlp = new SqlParameter[]{
-                    Genel.baglanti.SetParameter("@urunPerakendeFiyat",SqlDbType.Decimal,(decimal)urunPerakendeFiyat, 0),
+                    Genel.baglanti.SetParameter("@urunPerakendeFiyat",SqlDbType.Decimal,urunPerakendeFiyat, 0),
                     Genel.baglanti.SetParameter("@alisFiyati",SqlDbType.Decimal,Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["ondalikFiyati"]).ToString()),0),
                     Genel.baglanti.SetParameter("@kdvDurumu",SqlDbType.Decimal,Convert.ToBoolean(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["kdvDurumu"]).ToString()),0),
                     Genel.baglanti.SetParameter("@ondalik",SqlDbType.Decimal,urunPerakendeFiyat - Convert.ToDecimal(gridSatis.GetRowCellValue(e.RowHandle, gridSatis.Columns["ondalikFiyati"]).ToString()),0),

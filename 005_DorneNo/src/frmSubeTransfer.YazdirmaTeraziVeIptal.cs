@@ -386,7 +386,7 @@ namespace DorneNo
                         }
                         catch (Exception)
                         {
-                            MesajKutusu.Goster((object)"Hata oluştu , Kayıtları kontrol ediniz");
+                            MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
                         }
                     }
                     else
@@ -412,7 +412,7 @@ namespace DorneNo
                             }
                             catch (Exception)
                             {
-                                MesajKutusu.Goster((object)"Hata oluştu , Kayıtları kontrol ediniz");
+                                MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz");
                             }
                         }
                         else

@@ -1079,7 +1079,7 @@ namespace DorneNo
                 }
 
             }
-            catch (Exception) { string v = SolviRo.Numerik_Klavye.Goster("Kategori versiyon numarası?", "1", false, 1d, (Image)null, SolviRo.Genel.DecimalChar.ToString()); kategoriVersiyon = Convert.ToInt32(v); }
+            catch (Exception) { string v = SolviRo.Numerik_Klavye.Goster("Kategori versiyon numarası?", "1", false, 1d, null, SolviRo.Genel.DecimalChar.ToString()); kategoriVersiyon = Convert.ToInt32(v); }
             int urunVersiyon = 1;
             try
             {
@@ -1093,7 +1093,7 @@ namespace DorneNo
                     break;
                 }
             }
-            catch (Exception) { var v = SolviRo.Numerik_Klavye.Goster("Ürün versiyon numarası?", "1", false, 1d, (Image)null, SolviRo.Genel.DecimalChar.ToString()); urunVersiyon = Convert.ToInt32(v); }
+            catch (Exception) { var v = SolviRo.Numerik_Klavye.Goster("Ürün versiyon numarası?", "1", false, 1d, null, SolviRo.Genel.DecimalChar.ToString()); urunVersiyon = Convert.ToInt32(v); }
 
 
             // The version numbers are read from the old file names above before every file in the

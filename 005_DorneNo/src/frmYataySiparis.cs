@@ -490,7 +490,7 @@ WHERE
         private void barButtonItem12_ItemClick(object sender, ItemClickEventArgs e)
         {
             DateTime teslimTarihi = Convert.ToDateTime(barEditItem1.EditValue).Date;
-            frmSevkiyat.BarkodYazdir(SolviRo.Fonksiyonlar.gettrhforsearch(teslimTarihi), (long)0, "", "siparisMiktari" + birim2);
+            frmSevkiyat.BarkodYazdir(SolviRo.Fonksiyonlar.gettrhforsearch(teslimTarihi), 0, "", "siparisMiktari" + birim2);
         }
 
         private void barButtonItem13_ItemClick(object sender, ItemClickEventArgs e)

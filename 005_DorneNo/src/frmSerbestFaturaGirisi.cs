@@ -446,12 +446,11 @@ namespace DorneNo
                 dtaFaturaTarihi.Value = GlobalDegiskenler.logindatetime.Value;
                 dtaVadeTarihi.Enabled = true;
                 dtaVadeTarihi.Value = GlobalDegiskenler.logindatetime.Value;
-                decimal q = new decimal();
 
                 // The discount is reset to 0 without raising its change handler, so existing line
                 // discounts are not recalculated.
                 spinEdit1.EditValueChanged -= spinEdit1_EditValueChanged;
-                spinEdit1.EditValue = q;
+                spinEdit1.EditValue = 0m;
                 spinEdit1.EditValueChanged += spinEdit1_EditValueChanged;
             }
             catch

@@ -49,7 +49,7 @@ namespace DorneNo
                     for (int i = 0; i < gridUretim.RowCount; i++)
                     {
                         decimal tezgahSatis = Convert.ToDecimal(gridUretim.GetRowCellValue(i, "tezgahSatis"));
-                        decimal fireYuzdesi = default(decimal);
+                        decimal fireYuzdesi = 0;
 
                         try
                         {
@@ -142,7 +142,7 @@ namespace DorneNo
             long urunID = 0;
 
             decimal girilenMiktar;
-            girilenMiktar = default(decimal);
+            girilenMiktar = 0;
 
             if (manualBarkod == "") return;
             // The box is cleared before the multiplier is read below, so the TryParse always sees
@@ -405,7 +405,7 @@ namespace DorneNo
                         barStaticItem1.Caption = "Satışların kapatması yapılıyor...";
                     }));
 
-                    decimal satisTutari = default(decimal);
+                    decimal satisTutari = 0;
                     // If no row had stock, fisID stays -1 and the SUM is NULL. The conversion then
                     // throws, and the catch leaves the total at 0.
                     try

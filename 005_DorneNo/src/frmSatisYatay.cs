@@ -53,8 +53,8 @@ namespace DorneNo
             {
                 if (_dagitimBirimiID == 0)
                 {
-                    FrDagitimBirimleri ikiid = new FrDagitimBirimleri();
-                    ikiid.kayitIDBul(_dagitimBirimi.ToString(), out _dagitimBirimiID);
+                    FrDagitimBirimleri dagitimBirimleri = new FrDagitimBirimleri();
+                    dagitimBirimleri.kayitIDBul(_dagitimBirimi.ToString(), out _dagitimBirimiID);
                 }
             }
             InitializeComponent();

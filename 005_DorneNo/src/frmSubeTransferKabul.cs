@@ -379,23 +379,23 @@ namespace DorneNo
 
         private void yedekleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dlgSaveFiledlgSaveFile = new SaveFileDialog();
-            dlgSaveFiledlgSaveFile.InitialDirectory = Application.StartupPath;
-            dlgSaveFiledlgSaveFile.Filter = "XML File|*.xml";
-            if (dlgSaveFiledlgSaveFile.ShowDialog() == DialogResult.OK)
+            SaveFileDialog dlgSaveFile = new SaveFileDialog();
+            dlgSaveFile.InitialDirectory = Application.StartupPath;
+            dlgSaveFile.Filter = "XML File|*.xml";
+            if (dlgSaveFile.ShowDialog() == DialogResult.OK)
             {
-                gridSubeTransferView.SaveLayoutToXml(dlgSaveFiledlgSaveFile.FileName, OptionsLayoutBase.FullLayout);
+                gridSubeTransferView.SaveLayoutToXml(dlgSaveFile.FileName, OptionsLayoutBase.FullLayout);
             }
         }
 
         private void geriYükleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dlgOpenFiledlgOpenFile = new OpenFileDialog();
-            dlgOpenFiledlgOpenFile.InitialDirectory = Application.StartupPath;
-            dlgOpenFiledlgOpenFile.Filter = "XML File|*.xml";
-            if (dlgOpenFiledlgOpenFile.ShowDialog() == DialogResult.OK)
+            OpenFileDialog dlgOpenFile = new OpenFileDialog();
+            dlgOpenFile.InitialDirectory = Application.StartupPath;
+            dlgOpenFile.Filter = "XML File|*.xml";
+            if (dlgOpenFile.ShowDialog() == DialogResult.OK)
             {
-                gridSubeTransferView.RestoreLayoutFromXml(dlgOpenFiledlgOpenFile.FileName, OptionsLayoutBase.FullLayout);
+                gridSubeTransferView.RestoreLayoutFromXml(dlgOpenFile.FileName, OptionsLayoutBase.FullLayout);
             }
         }
 

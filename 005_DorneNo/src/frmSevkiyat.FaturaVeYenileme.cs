@@ -52,11 +52,11 @@ namespace DorneNo
             kopyala_siparisten("");
         }
 
-        private void kopyala_siparisten(string p)
+        private void kopyala_siparisten(string dagitimBirimi)
         {
             // The list is reloaded after copying so the copied orders appear.
             FrSatis frsatis = new FrSatis();
-            frsatis.siparistenKopyala(p);
+            frsatis.siparistenKopyala(dagitimBirimi);
             Yenile();
         }
 

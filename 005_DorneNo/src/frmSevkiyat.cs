@@ -549,7 +549,7 @@ namespace DorneNo
         }
 
         #region Önceki Günden Kopyala
-        private void kopyala_onceki_gun(string p)
+        private void kopyala_onceki_gun(string dagitimBirimi)
         {
             FrSatis f = new FrSatis();
             // Copying is refused once a waybill or invoice has been issued for the login date, so
@@ -583,7 +583,7 @@ namespace DorneNo
                         }));
                     // The source day is the login date minus one day, whatever date the picker
                     // shows.
-                    f.OncekiGunKopyala2(GlobalDegiskenler.logindatetime.Value.AddDays(-1), p);
+                    f.OncekiGunKopyala2(GlobalDegiskenler.logindatetime.Value.AddDays(-1), dagitimBirimi);
 
                     this.Invoke(new MethodInvoker(delegate
                         {
@@ -614,13 +614,13 @@ namespace DorneNo
         {
             kopyala_onceki_hafta("");
         }
-        private void kopyala_onceki_hafta(string p)
+        private void kopyala_onceki_hafta(string dagitimBirimi)
         {
             FrSatis f = new FrSatis();
 
             // Unlike the day copies, the weekly copy runs on the UI thread, and the form does not
             // respond until it finishes.
-            f.OncekiHaftaKopyala(p);
+            f.OncekiHaftaKopyala(dagitimBirimi);
             Yenile();
         }
         #endregion
@@ -633,7 +633,7 @@ namespace DorneNo
             kopyala_secili_tarih("");
         }
 
-        private void kopyala_secili_tarih(string p)
+        private void kopyala_secili_tarih(string dagitimBirimi)
         {
             FrSatis f = new FrSatis();
             if (f.IrsFtrKontrol(GlobalDegiskenler.logindatetime.Value.Date))
@@ -665,7 +665,7 @@ namespace DorneNo
 
                         // The source is the date picked in the dialog. The target is whatever
                         // OncekiGunKopyala2 uses, the same as for the previous-day copy.
-                        f.OncekiGunKopyala2(kopyala.dateTimePicker1.Value, p);
+                        f.OncekiGunKopyala2(kopyala.dateTimePicker1.Value, dagitimBirimi);
 
                         this.Invoke(new MethodInvoker(delegate
                             {

@@ -11,12 +11,12 @@ namespace DorneNo
     public partial class frmUrun : frmBase
     {
 
-        private void ac(long p)
+        private void ac(long id)
         {
             // kayitBulIDIle writes the found record back into o through the out parameter, so
             // every field read below comes from the loaded row. When no record is found the form
             // is left as it was.
-            if (o.kayitBulIDIle((int)p, out o))
+            if (o.kayitBulIDIle((int)id, out o))
             {
                 // The title prefix follows UrunTipi: 'U' is shown as a product and 'M' as a
                 // material. Any other value leaves the title unchanged.
@@ -82,7 +82,7 @@ namespace DorneNo
                 cboSatisKategori.Text = o.satisKategoriKodu;
                 cboSatisKategori2.Text = o.satisKategoriKodu2;
                 cboImalatYeri.Text = o.imalatYeri;
-                ekBilgiListesi1.Doldur(p);
+                ekBilgiListesi1.Doldur(id);
                 ekBilgiListesi1.Enabled = true;
                 if (o.AktifPasif)
                 {
@@ -439,9 +439,9 @@ namespace DorneNo
         /// only the rows ticked in "sec" are inserted again. With nothing ticked, the item ends up
         /// with no links.
         /// </summary>
-        private void subeKaydet(long p)
+        private void subeKaydet(long id)
         {
-            Genel.baglanti.TekDeger("DELETE FROM frSubeUrunleri WHERE urunID = " + p.ToString());
+            Genel.baglanti.TekDeger("DELETE FROM frSubeUrunleri WHERE urunID = " + id.ToString());
             foreach (System.Data.DataRowView drv in frSubeUrunleri2BindingSource)
             {
                 if (Convert.ToBoolean(drv["sec"]))
@@ -449,7 +449,7 @@ namespace DorneNo
                     // The uretim flag is stored as 1 or 0. Codes are trimmed so they match the
                     // trimmed comparison in ac.
                     Genel.baglanti.TekDeger("INSERT INTO frSubeUrunleri(subeKodu, depoKodu, urunID, uretim) VALUES(@subeKodu, @depoKodu, "
-                        + p.ToString() + ", " + (Convert.ToBoolean(drv["uretim"]) ? "1" : "0") + ")",
+                        + id.ToString() + ", " + (Convert.ToBoolean(drv["uretim"]) ? "1" : "0") + ")",
                         new System.Data.SqlClient.SqlParameter[] {
                         Genel.baglanti.SetParameter("@subeKodu", System.Data.SqlDbType.VarChar, drv["subeKodu"].ToString().Trim()),
                         Genel.baglanti.SetParameter("@depoKodu", System.Data.SqlDbType.VarChar, drv["depoKodu"].ToString().Trim())

@@ -231,11 +231,11 @@ namespace DorneNo
         {
             if (bindingSource1.Count <= 0) return;
             if (bindingSource1.CurrencyManager.Current == null) return;
-            DataRowView dr2 = (DataRowView)bindingSource1.CurrencyManager.Current;
+            DataRowView drv = (DataRowView)bindingSource1.CurrencyManager.Current;
             DataTable tablo = new DataTable();
             SolviRo.Genel.baglanti.dtVeriDoldur(tablo, "SELECT " +
-                    "   (SELECT ISNULL(SUM(bPeriod13ToplamBorc), 0) FROM frBakiye WHERE (bTip = 'Bayi') AND (bTipId = " + dr2["bayiID"].ToString() + ")) - " +
-                    "   (SELECT ISNULL(SUM(bPeriod13ToplamAlacak), 0) FROM frBakiye WHERE (bTip = 'Bayi') AND (bTipId = " + dr2["bayiID"].ToString() + ")) AS bakiye, " +
+                    "   (SELECT ISNULL(SUM(bPeriod13ToplamBorc), 0) FROM frBakiye WHERE (bTip = 'Bayi') AND (bTipId = " + drv["bayiID"].ToString() + ")) - " +
+                    "   (SELECT ISNULL(SUM(bPeriod13ToplamAlacak), 0) FROM frBakiye WHERE (bTip = 'Bayi') AND (bTipId = " + drv["bayiID"].ToString() + ")) AS bakiye, " +
                     "   ISNULL(SUM(kdvTutari), 0) AS kdvTutari, " +
                     "   ISNULL(SUM(toplamTutar), 0) AS satisTutari, " +
                     "   ISNULL(SUM(satisMiktari), 0) AS satisToplami, " +
@@ -245,18 +245,18 @@ namespace DorneNo
                     "   servisTarihi like @st AND " +
                     "   servisNo = @sNo AND " +
                     "   DagitimBirimiAdi = @DBA AND " +
-                    "   frBayiNo = " + dr2["bayiID"].ToString(),
+                    "   frBayiNo = " + drv["bayiID"].ToString(),
                     servisParametreleri(), false);
             if (tablo.Rows.Count > 0)
             {
-                dr2["kdvTutari"] = tablo.Rows[0]["kdvTutari"];
-                dr2["satisTutari"] = tablo.Rows[0]["satisTutari"];
-                dr2["satisToplami"] = tablo.Rows[0]["satisToplami"];
-                dr2["iadeToplami"] = tablo.Rows[0]["iadeToplami"];
-                dr2["bakiye"] = tablo.Rows[0]["bakiye"];
+                drv["kdvTutari"] = tablo.Rows[0]["kdvTutari"];
+                drv["satisTutari"] = tablo.Rows[0]["satisTutari"];
+                drv["satisToplami"] = tablo.Rows[0]["satisToplami"];
+                drv["iadeToplami"] = tablo.Rows[0]["iadeToplami"];
+                drv["bakiye"] = tablo.Rows[0]["bakiye"];
                 // EndEdit commits the new values to the bound DataRow, so the footer sums pick
                 // them up.
-                dr2.EndEdit();
+                drv.EndEdit();
             };
         }
 
@@ -264,7 +264,7 @@ namespace DorneNo
         {
             if (bindingSource1.Count <= 0) return;
             if (bindingSource1.CurrencyManager.Current == null) return;
-            DataRowView dr2 = (DataRowView)bindingSource1.CurrencyManager.Current;
+            DataRowView drv = (DataRowView)bindingSource1.CurrencyManager.Current;
 
             // Field names shorter than 4 characters cannot hold any of the prefixes tested below,
             // so Substring(0, 4) would throw on them.
@@ -280,8 +280,8 @@ namespace DorneNo
                 // Removing the prefix leaves the zero-padded number, and the Int64 round trip
                 // strips the padding. For example "satis0000000042" becomes "42".
                 _urunNO = Convert.ToInt64(e.Column.FieldName.Replace("satis", "")).ToString();
-                _bayiAdi = dr2["firinBayi"].ToString();
-                _satisMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
+                _bayiAdi = drv["firinBayi"].ToString();
+                _satisMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(drv[e.Column.FieldName], 0));
                 eskiRakamlardanSatis();
                 yeniRakamlardanSatis();
                 row_yenile();
@@ -289,16 +289,16 @@ namespace DorneNo
             else if (e.Column.FieldName.Substring(0, 4) == "iade")
             {
                 _urunNO = Convert.ToInt64(e.Column.FieldName.Replace("iade", "")).ToString();
-                _bayiAdi = dr2["firinBayi"].ToString();
-                _iadeMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
+                _bayiAdi = drv["firinBayi"].ToString();
+                _iadeMiktari = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(drv[e.Column.FieldName], 0));
                 eskiRakamlardanIade();
                 yeniRakamlardanIade();
                 row_yenile();
             }
             else if (e.Column.FieldName.Substring(0, 4) == "tahs")
             {
-                _bayiAdi = dr2["firinBayi"].ToString();
-                _tahsilat = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(dr2[e.Column.FieldName], 0));
+                _bayiAdi = drv["firinBayi"].ToString();
+                _tahsilat = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(drv[e.Column.FieldName], 0));
                 eskiRakamlardanTahsilat();
                 yeniRakamlardanTahsilat();
                 row_yenile();
@@ -310,11 +310,11 @@ namespace DorneNo
         {
             if (bindingSource1.Count <= 0) return;
             if (bindingSource1.CurrencyManager.Current == null) return;
-            DataRowView dr2 = (DataRowView)bindingSource1.CurrencyManager.Current;
+            DataRowView drv = (DataRowView)bindingSource1.CurrencyManager.Current;
 
             // A null cell means this dealer had no record for that product. Editing is blocked,
             // because the UPDATE statements would not match any row.
-            if (dr2[advBandedGridView1.FocusedColumn.FieldName] == System.DBNull.Value)
+            if (drv[advBandedGridView1.FocusedColumn.FieldName] == System.DBNull.Value)
             {
                 e.Cancel = true;
             }
@@ -571,11 +571,11 @@ namespace DorneNo
                         if (bindingSource1.Count <= 0) return;
                         if (bindingSource1.CurrencyManager.Current == null) return;
                         string fieldname = advBandedGridView1.FocusedColumn.FieldName;
-                        DataRowView dr2 = (DataRowView)bindingSource1.CurrencyManager.Current;
+                        DataRowView drv = (DataRowView)bindingSource1.CurrencyManager.Current;
                         // Columns that are not in the dataset, such as the added unbound columns,
                         // are let through as they are. A dataset column is accepted only when it
                         // is not null.
-                        if (!yataySevkiyatDataSet1.yataySatis.Columns.Contains(advBandedGridView1.FocusedColumn.FieldName) || dr2[fieldname] != DBNull.Value)
+                        if (!yataySevkiyatDataSet1.yataySatis.Columns.Contains(advBandedGridView1.FocusedColumn.FieldName) || drv[fieldname] != DBNull.Value)
                         {
                             DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bc = (DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn)e.FocusedColumn;
                             if (fieldname.Length > 4)

@@ -105,15 +105,15 @@ namespace DorneNo
                 Genel.baglanti.dtVeriDoldur(dt, "SELECT uretim, subeKodu, depoKodu FROM frSubeUrunleri WHERE urunID = " + o.Id.ToString());
                 foreach (DataRow dr in fKMUretim.frSubeUrunleri2.Rows)
                 {
-                    foreach (DataRow dt1 in dt.Rows)
+                    foreach (DataRow kayitliSatir in dt.Rows)
                     {
                         // Both sides are trimmed, so padded codes from the database still match
                         // the grid values. Example: "01  " matches "01".
-                        if (dr["subeKodu"].ToString().Trim() == dt1["subeKodu"].ToString().Trim()
-                            && dr["depoKodu"].ToString().Trim() == dt1["depoKodu"].ToString().Trim())
+                        if (dr["subeKodu"].ToString().Trim() == kayitliSatir["subeKodu"].ToString().Trim()
+                            && dr["depoKodu"].ToString().Trim() == kayitliSatir["depoKodu"].ToString().Trim())
                         {
                             dr["sec"] = true;
-                            dr["uretim"] = dt1["uretim"];
+                            dr["uretim"] = kayitliSatir["uretim"];
                         }
                     }
                 }

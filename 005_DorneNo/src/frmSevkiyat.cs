@@ -251,21 +251,21 @@ namespace DorneNo
             // The row comes from the focused cell, not from the clicked cell in e. A cell that is
             // not on a distribution-unit row (a total, for instance) gives a null unit.
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;        
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object o = fType.GetFieldValue(fieldservisNo);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
-            if (b == null)
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
+            if (dagitimBirimi == null)
             {
                 SolviRo.MesajKutusu.Goster("Lütfen Dağıtım birimi üzerinde iken seçim yapınız");
                 return;
             }
             // The "FATURA" row is not a distribution unit, so it has no sales entry.
-            if (b.ToString() == "FATURA")
+            if (dagitimBirimi.ToString() == "FATURA")
                 return;
 
             aramaTarihi = Fonksiyonlar.gettrhforsearch(Convert.ToDateTime(barTarih.EditValue));
 
-            frmSatis fSatis = new frmSatis(b, o, aramaTarihi,_konsolide,_servisKonsolide);
+            frmSatis fSatis = new frmSatis(dagitimBirimi, servisNo, aramaTarihi,_konsolide,_servisKonsolide);
             // The sales window fills the main menu's size less 30 px wide and 20 px high.
             fSatis.Size = frmAnaMenu.anamenu.Size;
             fSatis.Width -= 30;
@@ -278,17 +278,17 @@ namespace DorneNo
                 clsSatislar c = new clsSatislar();
                 // There is one sales record per unit, search date and service number. It is
                 // inserted the first time and updated afterwards.
-                if (!c.DagitimBirimiKaydiVarmi(b.ToString(), GlobalDegiskenler.aramaTarihi, Convert.ToInt32(o)))
+                if (!c.DagitimBirimiKaydiVarmi(dagitimBirimi.ToString(), GlobalDegiskenler.aramaTarihi, Convert.ToInt32(servisNo)))
                 {
-                    c.SatisHareketiKaydet(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(o), b.ToString());
+                    c.SatisHareketiKaydet(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(servisNo), dagitimBirimi.ToString());
                 }
                 else
                 {
-                    c.SatisHareketiGuncelle(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(o), b.ToString());
+                    c.SatisHareketiGuncelle(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(servisNo), dagitimBirimi.ToString());
                 }
 
                 clsKasa kasa = new clsKasa();
-                kasa.kasaHareketiKaydet(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(o), b.ToString());
+                kasa.kasaHareketiKaydet(GlobalDegiskenler.aramaTarihi, GlobalDegiskenler.islemTarihi, Convert.ToInt32(servisNo), dagitimBirimi.ToString());
 
                 decimal gelir = 0;
                 decimal gider = 0;
@@ -320,7 +320,7 @@ namespace DorneNo
 	"(khKasa = @kasa) AND "+ 
 	"(khSubeKodu = @subeKodu)", new SqlParameter[] {
                     new SqlParameter("@aramaTarihi", (object)GlobalDegiskenler.aramaTarihi ?? string.Empty),
-                    new SqlParameter("@kasa", b.ToString()),
+                    new SqlParameter("@kasa", dagitimBirimi.ToString()),
                     new SqlParameter("@subeKodu", (object)SolviRo.Genel.SubeKodu ?? string.Empty) }, false);
                 // Only cash counts toward the closing. Cheque and credit-card rows are skipped, as
                 // are earlier "Kasa Kapanış" and driver-shortfall advance rows, so repeated
@@ -341,8 +341,8 @@ namespace DorneNo
 
                 // The closing record is written before the transfer dialog opens, and sonuc is
                 // passed to that dialog as the amount.
-                kasa.KasaKapanisKaydi(sonuc, b.ToString(), "Dağıtım Birimi");
-                KasaIslemleri.frmGunlukKasayaAktarim frmKasa = new KasaIslemleri.frmGunlukKasayaAktarim(sonuc, b.ToString(), GlobalDegiskenler.islemTarihi);
+                kasa.KasaKapanisKaydi(sonuc, dagitimBirimi.ToString(), "Dağıtım Birimi");
+                KasaIslemleri.frmGunlukKasayaAktarim frmKasa = new KasaIslemleri.frmGunlukKasayaAktarim(sonuc, dagitimBirimi.ToString(), GlobalDegiskenler.islemTarihi);
                 frmKasa.ShowDialog();
             }
             Yenile();
@@ -442,11 +442,11 @@ namespace DorneNo
             {
                 System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
                 // Get the value of a focused cell.
-                PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-                object o = fType.GetFieldValue(fieldservisNo);
-                object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
+                PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+                object servisNo = cell.GetFieldValue(fieldservisNo);
+                object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
                 aramaTarihi = Fonksiyonlar.gettrhforsearch(Convert.ToDateTime(barTarih.EditValue));
-                frmSatis f = new frmSatis(b,o,aramaTarihi,_konsolide,_servisKonsolide);
+                frmSatis f = new frmSatis(dagitimBirimi,servisNo,aramaTarihi,_konsolide,_servisKonsolide);
                 f.ShowDialog();
                 Yenile();
             }
@@ -456,16 +456,16 @@ namespace DorneNo
         {
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
             // Get the value of a focused cell.
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object o = fType.GetFieldValue(fieldservisNo);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
-            if (b == null)
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
+            if (dagitimBirimi == null)
             {
                 SolviRo.MesajKutusu.Goster("Lütfen Dağıtım birimi üzerinde iken seçim yapınız");
                 return;
             }
             // Convert.ToInt32 on a null service number gives 0.
-            frmDagitim f = new frmDagitim(Convert.ToInt32(o), b.ToString());
+            frmDagitim f = new frmDagitim(Convert.ToInt32(servisNo), dagitimBirimi.ToString());
             f.ShowDialog();
             Yenile();
         }
@@ -482,27 +482,27 @@ namespace DorneNo
         {
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
             // Get the value of a focused cell.
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object o = fType.GetFieldValue(fieldservisNo);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
             // Get the value of a focused cell.
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object o = fType.GetFieldValue(fieldservisNo);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
             aramaTarihi = Fonksiyonlar.gettrhforsearch(Convert.ToDateTime(barTarih.EditValue));
-            if (b == null)
+            if (dagitimBirimi == null)
             {
                 SolviRo.MesajKutusu.Goster("Lütfen Dağıtım birimi üzerinde iken seçim yapınız");
                 return;
             }
-            if (b.ToString() == "FATURA")
+            if (dagitimBirimi.ToString() == "FATURA")
                 return;
-            frmDagitim f = new frmDagitim(Convert.ToInt32(o), b.ToString());
+            frmDagitim f = new frmDagitim(Convert.ToInt32(servisNo), dagitimBirimi.ToString());
             f.ShowDialog();
             Yenile();
         }
@@ -511,12 +511,12 @@ namespace DorneNo
         {
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
             // Get the value of a focused cell.
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
-            object o = fType.GetFieldValue(fieldservisNo);
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
             // This prints a distribution waybill for the focused service number only, so the unit
             // argument is empty.
-            DorneNo.Class.NewFaturaGoster.IrsaliyeYazdir("", "", "", Convert.ToInt32(o), true, "", "", Convert.ToDateTime(barTarih.EditValue), SolviRo.İrsaliyeTipi.Dagitim, false, false, false, GlobalDegiskenler.eIrsaliye ? SolviRo.Genel.eSoftware : "");
+            DorneNo.Class.NewFaturaGoster.IrsaliyeYazdir("", "", "", Convert.ToInt32(servisNo), true, "", "", Convert.ToDateTime(barTarih.EditValue), SolviRo.İrsaliyeTipi.Dagitim, false, false, false, GlobalDegiskenler.eIrsaliye ? SolviRo.Genel.eSoftware : "");
 
 
         }
@@ -525,14 +525,14 @@ namespace DorneNo
         {
             System.Drawing.Point fc = pivotGridControl1.Cells.FocusedCell;
             // Get the value of a focused cell.
-            PivotCellEventArgs fType = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
-            object b = fType.GetFieldValue(fieldDagitimBirimiAdi);
-            object o = fType.GetFieldValue(fieldservisNo);
-            if (b != null)
+            PivotCellEventArgs cell = pivotGridControl1.Cells.GetCellInfo(fc.X, fc.Y);
+            object dagitimBirimi = cell.GetFieldValue(fieldDagitimBirimiAdi);
+            object servisNo = cell.GetFieldValue(fieldservisNo);
+            if (dagitimBirimi != null)
             {
                 // This prints a contract waybill by unit name, only when the focus is on a unit
                 // row.
-                DorneNo.Class.NewFaturaGoster.IrsaliyeYazdir(b.ToString(), "", "", 0, true, "", "", Convert.ToDateTime(barTarih.EditValue), SolviRo.İrsaliyeTipi.Sozlesmeli, false, false, false, GlobalDegiskenler.eIrsaliye ? "eIrsaliye" : "");
+                DorneNo.Class.NewFaturaGoster.IrsaliyeYazdir(dagitimBirimi.ToString(), "", "", 0, true, "", "", Convert.ToDateTime(barTarih.EditValue), SolviRo.İrsaliyeTipi.Sozlesmeli, false, false, false, GlobalDegiskenler.eIrsaliye ? "eIrsaliye" : "");
 
             }
         }

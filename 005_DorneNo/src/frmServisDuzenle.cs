@@ -147,10 +147,10 @@ namespace DorneNo
                     // holds them. If any column is DBNull or not numeric, the conversion throws,
                     // the values stay 0, and the dealer update below is skipped, but the grid is
                     // still saved.
-                    DataRowView f = (DataRowView)frServisDuzenlemeBindingSource.CurrencyManager.Current;
-                    _servisno = Convert.ToInt32(f["servisNo"]);
-                    _bayiID = Convert.ToInt64(f["frBayiFirinFabrikaID"]);
-                    _dagbirID = Convert.ToInt64(f["frDagitimBirimiID"]);
+                    DataRowView drv = (DataRowView)frServisDuzenlemeBindingSource.CurrencyManager.Current;
+                    _servisno = Convert.ToInt32(drv["servisNo"]);
+                    _bayiID = Convert.ToInt64(drv["frBayiFirinFabrikaID"]);
+                    _dagbirID = Convert.ToInt64(drv["frDagitimBirimiID"]);
                 }
                 catch { }
                 this.Validate();

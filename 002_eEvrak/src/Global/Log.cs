@@ -15,10 +15,10 @@ namespace Global
             {
                 if (System.IO.File.Exists(System.IO.Path.Combine(path, "SystemLog.log")))
                 {
-                    long EslesmeMiktari = new System.IO.FileInfo(System.IO.Path.Combine(path, "SystemLog.log")).Length;
+                    long dosyaBoyutu = new System.IO.FileInfo(System.IO.Path.Combine(path, "SystemLog.log")).Length;
                     // Size cap: below 1,100,000 bytes the entry is appended. At or above it, the
                     // file is overwritten and keeps only this new entry.
-                    if (EslesmeMiktari < 1100000)
+                    if (dosyaBoyutu < 1100000)
                     {
                         string[] str = new string[] { DateTime.Now +"***#####***"+ LogText };
                         System.IO.File.AppendAllLines(System.IO.Path.Combine(path, "SystemLog.log"), str);

@@ -55,16 +55,16 @@ namespace Global
         {
             try
             {
-                System.Data.SqlClient.SqlCommand dr = new System.Data.SqlClient.SqlCommand(Query, ConStr);
+                System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(Query, ConStr);
                 // An already open connection is closed first, because Open on an open connection
                 // throws.
                 if (ConStr.State != System.Data.ConnectionState.Closed)
                 {
                     ConStr.Close();
                 }
-                dr.CommandTimeout = 300;
+                command.CommandTimeout = 300;
                 ConStr.Open();
-                dr.ExecuteNonQuery();
+                command.ExecuteNonQuery();
                 ConStr.Close();
                 return "true";
             }
@@ -91,13 +91,13 @@ namespace Global
         {
             try
             {
-                System.Data.SqlClient.SqlCommand dr = new System.Data.SqlClient.SqlCommand(Query, ConStr);
+                System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(Query, ConStr);
                 for (int i = 0; i < Values.Length; i++)
-                    dr.Parameters.AddWithValue("@p" + i, Values[i] ?? System.DBNull.Value);
+                    command.Parameters.AddWithValue("@p" + i, Values[i] ?? System.DBNull.Value);
                 if (ConStr.State != System.Data.ConnectionState.Closed)
                     ConStr.Close();
                 ConStr.Open();
-                int n = dr.ExecuteNonQuery();
+                int n = command.ExecuteNonQuery();
                 ConStr.Close();
                 return n;
             }

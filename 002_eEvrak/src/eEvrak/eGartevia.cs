@@ -1056,7 +1056,7 @@ namespace eEvrak
 
                             // The PDF is fetched by id and saved under the document number. A
                             // failed download does not change the true result.
-                            bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
+                            GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
                             return true;
                         } 
                         else
@@ -1084,7 +1084,7 @@ namespace eEvrak
                             SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                             FKM.Hata = FKM.Hata + "Gönderildi : " + SlipSeri + SlipNo + "-" + string.Format("İrsaliye No: {0} İrsaliye UUID: {1} ", response.Value[0].Number, response.Value[0].Id) + Environment.NewLine;
 
-                            bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
+                            GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
                             return true;
                         }
                         else
@@ -1182,7 +1182,7 @@ namespace eEvrak
                                 FKM.Hata = FKM.Hata + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
 
                                 // Operation + "Pdf": "eFaturaPdf" or "eArsivPdf", both into eFaturaeArsivPdf
-                                bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
+                                GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
 
                                 return true;
 
@@ -1208,7 +1208,7 @@ namespace eEvrak
                                 SQL.RunSQLCommand("ENABLE TRIGGER [SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", FKM.Con);
                                 FKM.Hata = FKM.Hata + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
                                 
-                              bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
+                              GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
                                 return true;
                             }
                             else

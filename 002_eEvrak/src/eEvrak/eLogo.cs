@@ -50,10 +50,10 @@ namespace eEvrak
             // Day, hour, minute and second are joined without padding, so 1 day 12:03:04 gives
             // "11234" and 11 day 2:03:04 gives "11234" as well; only the second-level suffix keeps
             // repeated sends of the same invoice apart.
-            string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
+            string zamanEki = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
             // ZipArchiveMode.Create throws if a file with this name already exists, which can
             // happen when the same invoice is sent twice within one second.
-            using (ZipArchive archive = ZipFile.Open(Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
+            using (ZipArchive archive = ZipFile.Open(Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip"), ZipArchiveMode.Create))
             {
                 ZipFileExtensions.CreateEntryFromFile(archive, Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
@@ -97,12 +97,12 @@ namespace eEvrak
                 fatura.binaryData = new base64BinaryData();
                 // The whole zip is read into memory in a single Read call, and the length is
                 // converted to Int32, so an archive of 2 GB or more throws there.
-                FileStream fss = new FileStream(Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
-                fatura.fileName = "C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip";
+                fatura.fileName = "C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip";
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 // Turns the 16 MD5 bytes into a lowercase hex string.
@@ -146,8 +146,8 @@ namespace eEvrak
             if (System.IO.File.Exists(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"))) System.IO.File.Delete(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
             xd.Save(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
             if (System.IO.File.Exists(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"))) System.IO.File.Delete(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"));
-            string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
-            using (ZipArchive archive = ZipFile.Open(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
+            string zamanEki = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
+            using (ZipArchive archive = ZipFile.Open(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip"), ZipArchiveMode.Create))
             {
                 ZipFileExtensions.CreateEntryFromFile(archive, Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
@@ -184,14 +184,14 @@ namespace eEvrak
                 }
                 DocumentType fatura = new DocumentType();
                 fatura.binaryData = new base64BinaryData();
-                FileStream fss = new FileStream(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
                 // This name is replaced at once by the full temp path set on the next line.
                 fatura.fileName = fis.FisNo + ".zip";
-                fatura.fileName = "C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip";
+                fatura.fileName = "C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip";
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();
@@ -731,8 +731,8 @@ namespace eEvrak
             xd.LoadXml(xml);
             Directory.CreateDirectory(Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp\\"));
             xd.Save(Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + ".xml"));
-            string pref = DateTime.Now.ToString("ddHHmmss");
-            string zip = Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + pref + ".zip");
+            string zamanEki = DateTime.Now.ToString("ddHHmmss");
+            string zip = Islem.Yol("C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + zamanEki + ".zip");
             if (File.Exists(zip)) File.Delete(zip);
             using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
             {
@@ -754,7 +754,7 @@ namespace eEvrak
             DocumentType irsaliye = new DocumentType();
             irsaliye.binaryData = new base64BinaryData();
             irsaliye.binaryData.Value = File.ReadAllBytes(zip);
-            irsaliye.fileName = "C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + pref + ".zip";
+            irsaliye.fileName = "C:\\BELDENO\\eIrsaliyeTemp\\" + fis.FisNo + zamanEki + ".zip";
             irsaliye.hash = BitConverter.ToString(MD5.Create().ComputeHash(irsaliye.binaryData.Value)).Replace("-", "").ToLowerInvariant();
             long jobid;
             eFaturaWebServiceResultType sr = svc.SendDocument(sessionCode, args, irsaliye, out jobid);

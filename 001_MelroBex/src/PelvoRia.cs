@@ -315,8 +315,7 @@ namespace MelroBex
             
                 // getStatus is called for its side effects: it refreshes the last error and may
                 // clear coupling. Its list is discarded, and only the error code is returned.
-                object statuslistObject = new object();
-                statuslistObject = getStatus();
+                getStatus();
                 // This reads the error recorded during the getStatus call just above, or an
                 // earlier one if getStatus succeeded.
                 return TorsatraSdkLib.getFPExceptionLastError();
@@ -1718,15 +1717,12 @@ namespace MelroBex
         public string parseReceiptInformation(string receiptInformation,out string serialNumber, out uint rcp_num, out uint z_num, out string dateTime)
         {
 
-            string strFisNo = "";
-
             // The status code from the parse is not checked. The outs are returned as the library
             // filled them.
-            int result = TorsatraSdkLib.getFiscalInformation(receiptInformation, out serialNumber, out rcp_num, out z_num, out dateTime);
+            TorsatraSdkLib.getFiscalInformation(receiptInformation, out serialNumber, out rcp_num, out z_num, out dateTime);
 
             // For example, rcp 15 and z 3 give "15-3".
-            strFisNo = rcp_num .ToString() + "-" + z_num .ToString() ;
-            return strFisNo;
+            return rcp_num .ToString() + "-" + z_num .ToString() ;
 
             
         }
@@ -1738,15 +1734,13 @@ namespace MelroBex
 
         public string getFiscalInformation(out uint rcp_num, out uint z_num, out uint eku_num, out string DateTimeLastFiscRec)
         {
-            string strFisNo = "";
 
 
-            int result = TorsatraSdkLib.getFiscalInformation(out rcp_num, out z_num, out eku_num, out DateTimeLastFiscRec);
+            TorsatraSdkLib.getFiscalInformation(out rcp_num, out z_num, out eku_num, out DateTimeLastFiscRec);
 
 
             // For example, 15, 3, 2 and a date give "15-3-2-" followed by the date text.
-            strFisNo = rcp_num.ToString() + "-" + z_num.ToString() + "-" + eku_num.ToString() + "-" + DateTimeLastFiscRec;
-            return strFisNo;
+            return rcp_num.ToString() + "-" + z_num.ToString() + "-" + eku_num.ToString() + "-" + DateTimeLastFiscRec;
         }
         #endregion
 
@@ -2214,9 +2208,7 @@ namespace MelroBex
         
             try
             {
-                object statuslistObject = TorsatraSdkLib.TReadPaymentsOfCurrentReceipt();
-
-                    return statuslistObject;
+                return TorsatraSdkLib.TReadPaymentsOfCurrentReceipt();
             }
             catch (Exception ex)
             {

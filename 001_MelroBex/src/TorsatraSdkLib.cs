@@ -2275,7 +2275,7 @@ namespace MelroBex
         /// has response code 0. Any non-zero terminal result returns false.
         /// </summary>
         public static bool BankEndOfDay(byte _prossesType)
-        {bool flag = false;
+        {bool succeeded = false;
             try
             {
                 bank.TimerBankEnabled = false;
@@ -2286,7 +2286,7 @@ namespace MelroBex
                 }
                 catch (Exception ex)
                 {
-                    flag = false;
+                    succeeded = false;
                     System.Threading.Thread.Sleep(100);
                     throw ex;
                 }
@@ -2306,7 +2306,7 @@ namespace MelroBex
 
                         BankComm.print_rcpt_ans answer = new BankComm.print_rcpt_ans();
                         answer.Parse(r1);
-                        if (answer.response_code == 0) flag = true; else flag = false;
+                        if (answer.response_code == 0) succeeded = true; else succeeded = false;
                     }
                     finally
                     {
@@ -2317,19 +2317,19 @@ namespace MelroBex
                 {
                     if (res == (-1))
                     {
-                        flag = false;
-                        return flag;
+                        succeeded = false;
+                        return succeeded;
 
                     }
-                    flag = false;
-                    return flag;
+                    succeeded = false;
+                    return succeeded;
                 }
             }
             catch (Exception exc)
             {
                 throw exc;
             }
-            return flag;
+            return succeeded;
         }
 
         public static decimal TSubtotal(bool _print,bool _display,decimal _aditionDiscount,bool _percent)

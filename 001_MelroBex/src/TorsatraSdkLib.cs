@@ -1593,9 +1593,7 @@ namespace MelroBex
             timerBankReset();
             try
             {
-                decimal discAdd;
-                discAdd = fp.TDiscountAddition((FP.DiscAddType)_DeviceDefined, _name, _discount_addition, _inPercents, _onDisplay);
-                return discAdd;
+                return fp.TDiscountAddition((FP.DiscAddType)_DeviceDefined, _name, _discount_addition, _inPercents, _onDisplay);
             }
             catch (Exception ex)
             {
@@ -2578,9 +2576,7 @@ namespace MelroBex
                 string fileName_ = string.Empty;
                 fileName_  =  MelroBex.Banka.IOHelper.ReadLineByLineFileTostring("", "", false);
 
-                DataTable dt1 = LoadDataTableWithString(fileName_);
-
-                return dt1;
+                return LoadDataTableWithString(fileName_);
             }
             catch (Exception exc)
             {

@@ -21,7 +21,7 @@ namespace MelroBex
             #region
             // getStatus is called so that a status command is sent and the last error code refers
             // to it. Its returned lines are thrown away.
-            object s = getStatus();
+            getStatus();
             return TorsatraSdkLib.getFPExceptionLastError();
             #endregion
         }

@@ -229,9 +229,7 @@ namespace MelroBex.Banka
             using (System.IO.StreamWriter file = System.IO.File.AppendText(FilePath))
             {
 
-                string appContent = "";
-                appContent = "\n" + strContent;
-                file.WriteLine(appContent);
+                file.WriteLine("\n" + strContent);
 
             }
 

@@ -2184,8 +2184,8 @@ namespace MelroBex
             {
                 string _fpPaymentType="";
                 foreach(string payment_number in Parameters.SendCommand.PaymentType_PaymentNumber){
-                string replaced = Parameters.SendCommand.PaymentType + payment_number;
-                    _fpPaymentType+= "["+fp.SendCommandGetString("{0}", replaced)+"]";
+                string command = Parameters.SendCommand.PaymentType + payment_number;
+                    _fpPaymentType+= "["+fp.SendCommandGetString("{0}", command)+"]";
                 }
                 return _fpPaymentType;
             }
@@ -2204,8 +2204,8 @@ namespace MelroBex
                 List<string> _fpPaymentType=new List<string>();
                 foreach (string payment_number in Parameters.SendCommand.PaymentType_PaymentNumber)
                 {
-                    string replaced = Parameters.SendCommand.PaymentType +payment_number ;
-                    _fpPaymentType.Add(fp.SendCommandGetString("{0}", replaced));
+                    string command = Parameters.SendCommand.PaymentType +payment_number ;
+                    _fpPaymentType.Add(fp.SendCommandGetString("{0}", command));
                 }
                 return _fpPaymentType.ToArray();
             }
@@ -2221,8 +2221,8 @@ namespace MelroBex
             {
                 string _fpPaymentType="";
                 foreach(string payment_number in Parameters.SendCommand.PaymentType_Currency){
-                    string replaced = Parameters.SendCommand.PaymentType +payment_number;
-                    _fpPaymentType+= "["+fp.SendCommandGetString("{0}", replaced)+"]";
+                    string command = Parameters.SendCommand.PaymentType +payment_number;
+                    _fpPaymentType+= "["+fp.SendCommandGetString("{0}", command)+"]";
                 }
                 return _fpPaymentType;
             }

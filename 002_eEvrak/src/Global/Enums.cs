@@ -1,7 +1,7 @@
 namespace Global
 {
     /// <summary>
-    /// Kind of e-document. eIrsaliye must stay 0: Islem picks the delivery address by Operation == 0.
+    /// Kind of e-document.
     /// </summary>
     public enum eFisTip { eIrsaliye = 0, eFatura, eArsiv }
 

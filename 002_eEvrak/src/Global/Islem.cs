@@ -84,7 +84,7 @@ namespace Global
                 // Each LEFT JOIN to frEkBilgi picks one extra field by tabloAdi and alan. A
                 // missing row becomes '' through ISNULL. KurumMu is the exception: it defaults to
                 // 1, so a dealer with no EFaturaKurumMu row is treated as an institution. The
-                // delivery address uses the irsaliye flag when Operation equals 0 and the fatura
+                // delivery address uses the irsaliye flag for an eIrsaliye Operation and the fatura
                 // flag otherwise. The delivery postal code reuses the same EFaturaPostaKodu value
                 // as the billing one. If a join matches several rows, the query returns several
                 // rows, and only the first is read below.
@@ -141,7 +141,7 @@ LEFT JOIN frBayiAdres AS adr
     AND adr.fatura = 1
 LEFT JOIN frBayiAdres AS Teslimatadr
     ON Teslimatadr.bayiIDFK = bayi.ID
-    AND Teslimatadr." + (Operation == 0 ? "irsaliye" : "fatura") + @" = 1
+    AND Teslimatadr." + (Operation == eFisTip.eIrsaliye ? "irsaliye" : "fatura") + @" = 1
 LEFT JOIN frBayiIletisim AS iltel
     ON iltel.bayiFirinID = bayi.ID
     AND iltel.sabitIDFK = (SELECT

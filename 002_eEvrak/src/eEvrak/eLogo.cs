@@ -279,7 +279,7 @@ namespace eEvrak
                 login.userName = FKM.eFaturaKullanici;
                 login.passWord = FKM.eFaturaPassword;
                 string sessionID;
-                string GCUEPostaIcerik1 = "";
+                string aliciEPosta = "";
 
                 // Everything about the alias depends on a successful login. When login returns
                 // false, no service call is made and the ElectronicMail elements are written
@@ -328,7 +328,7 @@ namespace eEvrak
                                                 if (dizi[0] == null)
                                                 {
                                                     Log.Save("3" + GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1));
-                                                    GCUEPostaIcerik1 = GCUEPostaIcerik.outputList[i].ToString();
+                                                    aliciEPosta = GCUEPostaIcerik.outputList[i].ToString();
                                                     Log.Save("31");
                                                     dizi[0] = GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1);
                                                     Log.Save("32");
@@ -346,7 +346,7 @@ namespace eEvrak
                                                     if (dtEmailAdres1.Rows[0]["EmailAdres"].ToString().Trim() == GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1))
                                                     {
                                                         Log.Save("5" + dtEmailAdres1.Rows[0]["EmailAdres"].ToString().Trim() + GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1));
-                                                        GCUEPostaIcerik1 = GCUEPostaIcerik.outputList[i].ToString();
+                                                        aliciEPosta = GCUEPostaIcerik.outputList[i].ToString();
                                                         dizi[0] = GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1);
                                                         // Stop at the exact match so later entries cannot
                                                         // overwrite the chosen alias.
@@ -363,10 +363,10 @@ namespace eEvrak
                             Log.Save("6");
                             // With no output list, the alias slot is set to empty and the address
                             // from the buyer record is used.
-                            GCUEPostaIcerik1 = _alici.EmailAdres;
+                            aliciEPosta = _alici.EmailAdres;
                             dizi[0] = "";
                         }
-                            GCUEPostaIcerik1 = _alici.EmailAdres;
+                            aliciEPosta = _alici.EmailAdres;
                 }
 
 
@@ -510,7 +510,7 @@ namespace eEvrak
 			                <cac:Contact>
 				                <cbc:Telephone>" + _alici.TelefonNo + @"</cbc:Telephone>
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
-				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
+				                <cbc:ElectronicMail>" + (aliciEPosta) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
                                 " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + X(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
@@ -545,7 +545,7 @@ namespace eEvrak
 			                <cac:Contact>
 				                <cbc:Telephone>" + _alici.TelefonNo + @"</cbc:Telephone>
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
-				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
+				                <cbc:ElectronicMail>" + (aliciEPosta) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
                                 " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + X(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>

@@ -110,15 +110,11 @@ namespace eEvrak
         }
         public static Gartevia.OrderReferenceType GetOrderReference(string SipNo, DateTime date)
         {
-            Gartevia.OrderReferenceType orderReference = new Gartevia.OrderReferenceType();
-
-            orderReference = new Gartevia.OrderReferenceType
+            return new Gartevia.OrderReferenceType
             {
                 ID = new Gartevia.IDType { Value = SipNo },
                 IssueDate = new Gartevia.IssueDateType { Value = date }
             };
-
-            return orderReference;
 
         }
         public static Gartevia.CustomerPartyType GetAccountingCustomerParty(string FaruraType)
@@ -991,8 +987,7 @@ namespace eEvrak
             Iban=_Iban;
             OzelNote=_OzelNote;
 
-            var currentConnectionString = FKM.Con.ConnectionString;
-            var connectionString = new SqlConnectionStringBuilder(currentConnectionString);
+            var connectionString = new SqlConnectionStringBuilder(FKM.Con.ConnectionString);
             // Builds a new connection to the active database with the credentials of the current
             // connection. The document builders read through Con, while status updates go through
             // FKM.Con.
@@ -1247,8 +1242,7 @@ namespace eEvrak
         /// </summary>
         public static bool GetData(string Operation, string Parametre1, string Parametre2)
         {
-            var currentConnectionString = FKM.Con.ConnectionString;
-            var connectionString = new SqlConnectionStringBuilder(currentConnectionString);
+            var connectionString = new SqlConnectionStringBuilder(FKM.Con.ConnectionString);
             Con = SQL.MakeConnectionString(connectionString.Password, connectionString.UserID, connectionString.DataSource, FKM.VeriTabani);
             Log.Save("GarteviaConfig okumuş");
 

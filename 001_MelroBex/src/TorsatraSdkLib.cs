@@ -1705,7 +1705,7 @@ namespace MelroBex
                 // After the Z report, the method waits 8 seconds, then throws if the numbers
                 // buffer is not empty. The exception also goes through Err before it reaches the
                 // caller.
-                FP.ZRepData rptData =  fp.ReportDaily2();
+                fp.ReportDaily2();
 
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(8000);

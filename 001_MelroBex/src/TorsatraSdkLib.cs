@@ -11,7 +11,6 @@ using Serv;
 using System.Globalization;
 using System.Drawing.Imaging;
 using System.Drawing;
-using System.Drawing.Imaging;
 using MelroBex.Banka;
 
 namespace MelroBex

@@ -1,8 +1,7 @@
 namespace DorneNo
 {
     // Device and barcode-file kinds that GlobalDegiskenler keeps in its settings (as the int of
-    // the value); only the members the program names. Written for the start path, which needs
-    // GlobalDegiskenler; the kiosk and barcode work may add members.
+    // the value); only the members the program names.
 
     /// <summary>Scale on the POS (setting POSTeraziTipi).</summary>
     public enum TeraziTipi

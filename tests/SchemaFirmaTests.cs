@@ -506,8 +506,8 @@ namespace Tests
             // SayimSil: sp_SayimSil removes the depot's product counts
             db.SayimSil(new DorneNo.lorsanorDepoInf { urunMalzeme = "U", sayimDepo = "DS" });
             Assert.Equal(0m, Convert.ToDecimal(oku()["Sayım"]));
-            // Savex: sp_DepoMalzemeListe keeps the materials' list apart; SayimDepoSil: sp_SayimDepoSil removes every count
-            db.Savex(new DorneNo.lorsanorDepoInf { sayimTarihi = gun, sayimDepo = "DS", subeKodu = "SC" });
+            // SaveMalzemeListe: sp_DepoMalzemeListe keeps the materials' list apart; SayimDepoSil: sp_SayimDepoSil removes every count
+            db.SaveMalzemeListe(new DorneNo.lorsanorDepoInf { sayimTarihi = gun, sayimDepo = "DS", subeKodu = "SC" });
             Assert.Equal(0, Convert.ToInt32(Deger(c, "SELECT COUNT(*) FROM frDepoStokTakip WHERE urunMalzeme = 'M' AND urunMalzemeID = " + urun)));
             db.Update(new DorneNo.lorsanorDepoInf { ID = stokID, sayimTarihi = gun, sayimDepo = "DS", urunMalzeme = "U", sayimFarki = 1, sayimMiktar = 39, sayimKullanici = "ali" });
             db.SayimDepoSil(new DorneNo.lorsanorDepoInf());

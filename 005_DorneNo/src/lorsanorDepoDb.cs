@@ -84,7 +84,7 @@ namespace DorneNo
             return dt;
         }
 
-        public DataTable BindDoldurx(string malzeme, string sayimDepo, DateTime Dt, string sube)
+        public DataTable BindDoldurSubeIle(string malzeme, string sayimDepo, DateTime Dt, string sube)
         {
             SqlConnection objConn = new
             SqlConnection(DorneNo.Properties.Settings.Default.enderConn);
@@ -106,7 +106,7 @@ namespace DorneNo
             return dt;
         }
 
-        public DataTable BindDoldury(string sayimDepo, DateTime Dt, string bar, string sube)
+        public DataTable BindDoldurBarkodIle(string sayimDepo, DateTime Dt, string bar, string sube)
         {
             SqlConnection objConn = new
             SqlConnection(DorneNo.Properties.Settings.Default.enderConn);
@@ -149,7 +149,7 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Report for products in a warehouse and branch between two dates. BindGetiru runs the
+        /// Report for products in a warehouse and branch between two dates. BindGetirMalzeme runs the
         /// materials report with the same four parameters.
         /// </summary>
         public DataTable BindGetir(string depo, string sube, DateTime tarih1, DateTime tarih2)
@@ -169,7 +169,7 @@ namespace DorneNo
             return dt;
         }
 
-        public DataTable BindGetiru(string depo, string sube, DateTime tarih1, DateTime tarih2)
+        public DataTable BindGetirMalzeme(string depo, string sube, DateTime tarih1, DateTime tarih2)
         {
             SqlConnection objConn = new
             SqlConnection(DorneNo.Properties.Settings.Default.enderConn);
@@ -187,10 +187,10 @@ namespace DorneNo
         }
 
         /// <summary>
-        /// Profitability for products between two dates. GetGetiru runs the materials version with
+        /// Profitability for products between two dates. GetGetirMalzeme runs the materials version with
         /// identical parameters.
         /// </summary>
-        public DataTable GetGetirx(string depo, string sube, DateTime tarih1, DateTime tarih2)
+        public DataTable GetGetirUrun(string depo, string sube, DateTime tarih1, DateTime tarih2)
         {
             SqlConnection objConn = new
             SqlConnection(DorneNo.Properties.Settings.Default.enderConn);
@@ -207,7 +207,7 @@ namespace DorneNo
             return dt;
         }
 
-        public DataTable GetGetiru(string depo, string sube, DateTime tarih1, DateTime tarih2)
+        public DataTable GetGetirMalzeme(string depo, string sube, DateTime tarih1, DateTime tarih2)
         {
             SqlConnection objConn = new
             SqlConnection(DorneNo.Properties.Settings.Default.enderConn);
@@ -270,8 +270,8 @@ namespace DorneNo
         #region Dml
 
         /// <summary>
-        /// Save and Savex take the same three fields. Save runs the product list procedure and
-        /// Savex runs the material list procedure.
+        /// Save and SaveMalzemeListe take the same three fields. Save runs the product list procedure and
+        /// SaveMalzemeListe runs the material list procedure.
         /// </summary>
         public int Save(lorsanorDepoInf value)
         {
@@ -284,7 +284,7 @@ namespace DorneNo
             }
         }
 
-        public int Savex(lorsanorDepoInf value)
+        public int SaveMalzemeListe(lorsanorDepoInf value)
         {
             using (DbProvider db = new DbProvider())
             {
@@ -494,7 +494,7 @@ namespace DorneNo
             }
         }
 
-        public int CountSayimx(string date, string sayimDepo,string malzeme)
+        public int CountSayimUrunMalzeme(string date, string sayimDepo,string malzeme)
         {
             using (DbProvider db = new DbProvider())
             {
@@ -544,12 +544,12 @@ namespace DorneNo
                 db.AddParam("@fisID", fisID);
                 db.AddParam("@subeKodu", Genel.SubeKodu ?? "");
                 // Counts only 'Nakit' payment rows for this slip in the current branch,
-                // Genel.SubeKodu. TezgahParax counts all payment types.
+                // Genel.SubeKodu. TezgahParaTumu counts all payment types.
                 return Convert.ToInt32(db.ExeCuteScaler("SELECT ISNULL((Count(*)),0) FROM frTezgahPara WHERE fisID = @fisID AND subeKodu = @subeKodu and aciklama='Nakit'"));
             }
         }
 
-        public int TezgahParax(long fisID)
+        public int TezgahParaTumu(long fisID)
         {
             using (DbProvider db = new DbProvider())
             {

@@ -60,7 +60,7 @@ namespace DorneNo
         public string khSubeKodu { get; set; }
         public string islendi { get; set; }
         /// <summary>
-        /// A long, matching the long fisID that TezgahPara and TezgahParax take.
+        /// A long, matching the long fisID that TezgahPara and TezgahParaTumu take.
         /// </summary>
         public long tezgahSatisFisID { get; set; }
         public int sevkiyatID { get; set; }

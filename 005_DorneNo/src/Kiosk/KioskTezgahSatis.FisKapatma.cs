@@ -34,7 +34,7 @@ namespace DorneNo.Kiosk
                 }
             }
 
-            int tezgahParax = new lorsanorDepoDb().TezgahParax(fisID);
+            int tezgahParaTumu = new lorsanorDepoDb().TezgahParaTumu(fisID);
             int tezgahPara = new lorsanorDepoDb().TezgahPara(fisID);
             // With a live Vera register link, a receipt whose unpaid balance is over fisLimiti is
             // refused before anything is written.

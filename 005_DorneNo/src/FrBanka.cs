@@ -289,7 +289,7 @@ namespace DorneNo
             return Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT ISNULL(SUM(tutar), 0) FROM frCek WHERE (satisID =" + satisID.ToString() + " AND durum <> 'IPTAL')", null, false));
         }
 
-        public decimal aanKasadanCekTahsilati(DateTime kayitTarihi)
+        public decimal anaKasadanCekTahsilati(DateTime kayitTarihi)
         {
             decimal donenDeger;
             donenDeger = decimal.Zero;

@@ -236,7 +236,7 @@ namespace DorneNo
         /// <summary>
         /// Inserts this object as a new row and returns true on success, false on any error.
         /// </summary>
-        public bool save1()
+        public bool save()
         {
             try
             {

@@ -75,7 +75,7 @@ namespace DorneNo
                 DataRow dr = xtraDataSet1.XtraGridColumns.NewRow();
                 dr["columnName"] = col.FieldName;
                 dr["caption"] = col.Caption;
-                // The enum is stored as its name, which fft parses back on save.
+                // The enum is stored as its name, which formatTipiBul parses back on save.
                 dr["tipi"] = col.DisplayFormat.FormatType;
                 dr["format"] = col.DisplayFormat.FormatString;
                 dr["fontName"] = col.AppearanceCell.Font.Name;
@@ -123,17 +123,17 @@ namespace DorneNo
                     // combo offers "" for exactly this.
                     if (dr["tipi"].ToString()!="")
                     {
-                        col.DisplayFormat.FormatType = fft(dr["tipi"].ToString());
+                        col.DisplayFormat.FormatType = formatTipiBul(dr["tipi"].ToString());
                         col.DisplayFormat.FormatString = dr["format"].ToString();
-                        col.GroupFormat.FormatType = fft(dr["tipi"].ToString());
+                        col.GroupFormat.FormatType = formatTipiBul(dr["tipi"].ToString());
                         col.GroupFormat.FormatString = dr["format"].ToString();
                         // The editor's own edit and display formats are set too, so the value
                         // reads the same while editing as while displayed.
                         if (col.ColumnEdit!=null)
                         {
-                            col.ColumnEdit.EditFormat.FormatType = fft(dr["tipi"].ToString());
+                            col.ColumnEdit.EditFormat.FormatType = formatTipiBul(dr["tipi"].ToString());
                             col.ColumnEdit.EditFormat.FormatString = dr["format"].ToString();
-                            col.ColumnEdit.DisplayFormat.FormatType = fft(dr["tipi"].ToString());
+                            col.ColumnEdit.DisplayFormat.FormatType = formatTipiBul(dr["tipi"].ToString());
                             col.ColumnEdit.DisplayFormat.FormatString = dr["format"].ToString();
                         }
                     }
@@ -173,7 +173,7 @@ namespace DorneNo
         /// Maps the text written by yenile back to a FormatType. Any name not listed, Custom aside,
         /// becomes None.
         /// </summary>
-        private FormatType fft(string _ft)
+        private FormatType formatTipiBul(string _ft)
         {
             switch (_ft)
             {

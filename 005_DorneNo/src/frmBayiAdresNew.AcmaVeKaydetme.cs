@@ -196,9 +196,9 @@ namespace DorneNo {
                         o.FirinBayiAdi = txtAdi.Text.ToString().Trim();
                     }
 
-                    if (o.save1()) {
+                    if (o.save()) {
                         FrBayiFirinFabrika o2 = new FrBayiFirinFabrika();
-                        // save1 does not return the new ID, so the latest record is looked up. The
+                        // save does not return the new ID, so the latest record is looked up. The
                         // opening balances, the balance row and the unit assignment below all need
                         // this ID.
                         if (this.o.sonBayiIDBul(out o2)) {

@@ -374,9 +374,9 @@ namespace DorneNo
             // '*' is turned into the SQL LIKE wildcard, so "ab*" matches names starting with "ab";
             // a null search string throws here, before the try block.
             arama = arama.Replace('*', '%');
-            bool temp = true;
+            bool aktif = true;
             // Only active units match; the flag is written into the SQL as the text of true.
-            string sSQL = @"select * from frDagitimBirimleri where subeKodu = '" + Genel.SubeKodu + "' AND dagitimBirimi like @arama and aktifPasif='" + temp + "' ";
+            string sSQL = @"select * from frDagitimBirimleri where subeKodu = '" + Genel.SubeKodu + "' AND dagitimBirimi like @arama and aktifPasif='" + aktif + "' ";
             dt = new DataTable();
             
             System.Collections.ArrayList _arrayList = new System.Collections.ArrayList();
@@ -519,9 +519,9 @@ namespace DorneNo
                 _reader = Genel.baglanti.drKayitGetir(sSQL, parametreler);
 
                 // Only the presence of rows matters; the reader is closed before returning.
-                bool temp = _reader.HasRows;
+                bool kayitVar = _reader.HasRows;
                 _reader.Close();
-                if (temp)
+                if (kayitVar)
                 {
                     return true;
                 }

@@ -358,8 +358,8 @@ namespace DorneNo
         {
             // Keys must match the trimmed "tipi" text exactly, including Turkish letters. Any
             // other type keeps the grid's default colour.
-            string text = gridView1.GetRowCellValue(e.RowHandle, "tipi").ToString().Trim();
-            switch (text)
+            string tipi = gridView1.GetRowCellValue(e.RowHandle, "tipi").ToString().Trim();
+            switch (tipi)
             {
                 case "Banka":
                     e.Appearance.BackColor = Color.Bisque;

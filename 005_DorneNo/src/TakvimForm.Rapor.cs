@@ -472,18 +472,18 @@ namespace DorneNo
                     Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, raporTarihi)
                 }, false);
 
-            foreach (DataRow dr2 in dt.Rows)
+            foreach (DataRow personel in dt.Rows)
             {
-                decimal l1 = 0;
-                decimal l2 = 0;
+                decimal alacak = 0;
+                decimal borc = 0;
 
-                // The balance runs from IlkTarih() to the report day. Each person adds l2 - l1,
-                // e.g. l1 300 and l2 1000 add 700.
-                DevirFonksiyonlari.PersonelBakiyeHesapla(Convert.ToInt64(dr2["personel_ID"]), dr2["deger1"].ToString(), Fonksiyonlar.IlkTarih(), raporTarihi.Date, raporTarihi.Date, ref l1, ref l2, false);
+                // The balance runs from IlkTarih() to the report day. Each person adds borc - alacak,
+                // e.g. alacak 300 and borc 1000 add 700.
+                DevirFonksiyonlari.PersonelBakiyeHesapla(Convert.ToInt64(personel["personel_ID"]), personel["deger1"].ToString(), Fonksiyonlar.IlkTarih(), raporTarihi.Date, raporTarihi.Date, ref alacak, ref borc, false);
 
                 // lPersonelToplam starts at zero on each call, so the += here only accumulates
                 // this run's staff.
-                lPersonelToplam += (l2 - l1);
+                lPersonelToplam += (borc - alacak);
             }
 
             // Advances cover the first of the report month through the report day inclusive, e.g.

@@ -661,7 +661,7 @@ namespace DorneNo
 
     }
 
-    #region INTEKSFT-902
+    #region Thick focus rectangle
     static class ThickFocusRectHelper
     {
         public static void SetGraphics()

@@ -926,10 +926,10 @@ namespace DorneNo
                     // there is no factor, siparisMiktari stays at 0 or below.
                     if (sevkiyat.siparisMiktari <= 0 && sevkiyat.siparisMiktari2Birim > 0)
                     {
-                        Object object_ = Genel.baglanti.TekDeger("SELECT birim2KatSayi FROM frUrun WHERE urunID = " + sevkiyat.urunNO.ToString());
-                        if (object_ != null && object_ != DBNull.Value)
+                        Object birim2KatSayi = Genel.baglanti.TekDeger("SELECT birim2KatSayi FROM frUrun WHERE urunID = " + sevkiyat.urunNO.ToString());
+                        if (birim2KatSayi != null && birim2KatSayi != DBNull.Value)
                         {
-                            sevkiyat.siparisMiktari = sevkiyat.siparisMiktari2Birim * Convert.ToDecimal(object_);
+                            sevkiyat.siparisMiktari = sevkiyat.siparisMiktari2Birim * Convert.ToDecimal(birim2KatSayi);
                         }
                     }
 
@@ -1154,21 +1154,21 @@ namespace DorneNo
                         {
                             // When no service assignment exists locally, the validity period
                             // defaults to the current calendar year.
-                            DateTime de_dGecerlilikBaslangicTarihi = new DateTime(DateTime.Now.Year, 1, 1);
-                            DateTime de_dGecerlilikBitisTarihi = new DateTime(DateTime.Now.Year, 12, 31);
+                            DateTime gecerlilikBaslangicTarihi = new DateTime(DateTime.Now.Year, 1, 1);
+                            DateTime gecerlilikBitisTarihi = new DateTime(DateTime.Now.Year, 12, 31);
 
-                            DataTable dt_ = new DataTable();
-                            Genel.baglanti.dtVeriDoldur(dt_, @"SELECT * FROM frServisDuzenleme WHERE
+                            DataTable dtServisDuzenleme = new DataTable();
+                            Genel.baglanti.dtVeriDoldur(dtServisDuzenleme, @"SELECT * FROM frServisDuzenleme WHERE
                                     servisNo = " + sevkiyat.servisNo.ToString() + @" AND
                                     frBayiFirinFabrikaID = " + sevkiyat.frBayiNo.ToString() + @" AND
                                     subeKodu = @subeKodu", new SqlParameter[] {
                                         Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0)
                                     }, false);
 
-                            if (dt_.Rows.Count > 0)
+                            if (dtServisDuzenleme.Rows.Count > 0)
                             {
-                                de_dGecerlilikBaslangicTarihi = Convert.ToDateTime(dt_.Rows[0]["gecerlilikBaslangicTarihi"]);
-                                de_dGecerlilikBitisTarihi = Convert.ToDateTime(dt_.Rows[0]["gecerlilikBitisTarihi"]);
+                                gecerlilikBaslangicTarihi = Convert.ToDateTime(dtServisDuzenleme.Rows[0]["gecerlilikBaslangicTarihi"]);
+                                gecerlilikBitisTarihi = Convert.ToDateTime(dtServisDuzenleme.Rows[0]["gecerlilikBitisTarihi"]);
                             }
 
                             try
@@ -1540,8 +1540,8 @@ namespace DorneNo
                                             Genel.baglanti.SetParameter("@frBayiNo", SqlDbType.BigInt, frBayiNo, 0),
                                             Genel.baglanti.SetParameter("@frBayiAdi", SqlDbType.VarChar, frBayiAdi, 0),
                                             Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
-                                            Genel.baglanti.SetParameter("@gecerlilikBaslangicTarihi", SqlDbType.DateTime, de_dGecerlilikBaslangicTarihi, 0),
-                                            Genel.baglanti.SetParameter("@gecerlilikBitisTarihi", SqlDbType.DateTime, de_dGecerlilikBitisTarihi, 0)
+                                            Genel.baglanti.SetParameter("@gecerlilikBaslangicTarihi", SqlDbType.DateTime, gecerlilikBaslangicTarihi, 0),
+                                            Genel.baglanti.SetParameter("@gecerlilikBitisTarihi", SqlDbType.DateTime, gecerlilikBitisTarihi, 0)
                                     };
                                     Genel.baglanti.TekDeger(BaglantiTipi.RESMIMUHASEBE, "DECLARE @SD_ID INT " +
                                         "SELECT @SD_ID = ID FROM frServisDuzenleme WHERE subeKodu = @subeKodu AND frBayiFirinFabrikaID = @frBayiNo AND servisNo = @servisNo " +

@@ -52,7 +52,7 @@ namespace DorneNo
         {
             StreamReader sr = null;
             VendorInfo vi = null;
-            int a = -1;
+            int result = -1;
 
             try
             {
@@ -70,7 +70,7 @@ namespace DorneNo
                     this.merchantCode = vi.merchantCode;
                     this.terminalCode = vi.terminalCode;
                     this.cashierCode = vi.cashierCode;
-                    a = 0;
+                    result = 0;
                 }
             }
             catch
@@ -82,7 +82,7 @@ namespace DorneNo
                     sr.Close();
             }
 
-            return a;
+            return result;
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace DorneNo
         /// </summary>
         public int Save()
         {
-            int a = -1;
+            int result = -1;
             StreamWriter sw = null;
 
             try
@@ -102,7 +102,7 @@ namespace DorneNo
                 
                 xs.Serialize(sw, this);
                 
-                a = 0;
+                result = 0;
             }
             catch
             {               
@@ -113,7 +113,7 @@ namespace DorneNo
                     sw.Close();
             }
             
-            return a;
+            return result;
         }
 
         public int CashierCode

@@ -73,15 +73,15 @@ namespace DorneNo
             // This picks the buyer's address of contact type 'urnmail' from the dealer tables by
             // tax number. Only the first matching row is used, and with no match the address stays
             // empty. It is passed as the gb argument, while _alici.EmailAdres is passed as pk.
-            DataTable _dtSube = AD_Global.LoadData(@"SELECT  ISNULL(ilemail.iletisim, '') AS EmailAdres FROM frBayiFirinFabrika AS bayi  
+            DataTable dtEmailAdres = AD_Global.LoadData(@"SELECT  ISNULL(ilemail.iletisim, '') AS EmailAdres FROM frBayiFirinFabrika AS bayi  
                             LEFT JOIN frBayiIletisim AS ilemail ON ilemail.bayiFirinID = bayi.ID 
                                                                     AND ilemail.sabitIDFK = (SELECT sabitID FROM frSabitler WHERE SabitTipi = 'iletisimTipi' AND deger1 = 'urnmail') 
                             where vergiNumarasi='" + Convert.ToString(_alici.VKN).Replace("'", "''") + "'", AD_Global.Con);
 
-            if (_dtSube.Rows.Count > 0)
+            if (dtEmailAdres.Rows.Count > 0)
             {
 
-                emailAdres = _dtSube.Rows[0]["EmailAdres"].ToString();
+                emailAdres = dtEmailAdres.Rows[0]["EmailAdres"].ToString();
 
             }
 

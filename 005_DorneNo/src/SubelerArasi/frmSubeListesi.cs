@@ -39,22 +39,22 @@ namespace DorneNo.SubelerArasi
 			// focused cell has no target branch value, nothing is printed.
 			Point focusedCell = this.pivotGridControl1.Cells.FocusedCell;
 			PivotCellEventArgs cellInfo = this.pivotGridControl1.Cells.GetCellInfo(focusedCell.X, focusedCell.Y);
-			object fieldValue = cellInfo.GetFieldValue(this.fieldservisSubeKodu);
-			if (fieldValue == null)
+			object hedefSube = cellInfo.GetFieldValue(this.fieldservisSubeKodu);
+			if (hedefSube == null)
 			{
 				return;
 			}
-			object fieldValue2 = cellInfo.GetFieldValue(this.fieldservisNo);
-			FaturaGoster.SubeTransferYazdir(Convert.ToDateTime(this.barEditItem1.EditValue), fieldValue.ToString(), (long)Convert.ToInt32(fieldValue2), false, false, false);
+			object servisNo = cellInfo.GetFieldValue(this.fieldservisNo);
+			FaturaGoster.SubeTransferYazdir(Convert.ToDateTime(this.barEditItem1.EditValue), hedefSube.ToString(), Convert.ToInt32(servisNo), false, false, false);
 		}
 
 		private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			Point focusedCell = this.pivotGridControl1.Cells.FocusedCell;
 			PivotCellEventArgs cellInfo = this.pivotGridControl1.Cells.GetCellInfo(focusedCell.X, focusedCell.Y);
-			object fieldValue = cellInfo.GetFieldValue(this.fieldservisNo);
+			object servisNo = cellInfo.GetFieldValue(this.fieldservisNo);
 			// An empty branch code prints every target branch of the focused run.
-			FaturaGoster.SubeTransferYazdir(Convert.ToDateTime(this.barEditItem1.EditValue), "", (long)Convert.ToInt32(fieldValue), false, false, false);
+			FaturaGoster.SubeTransferYazdir(Convert.ToDateTime(this.barEditItem1.EditValue), "", Convert.ToInt32(servisNo), false, false, false);
 		}
 
 		private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
@@ -138,52 +138,52 @@ namespace DorneNo.SubelerArasi
 		/// </summary>
 		public static void SubeUrunListesi(string urunMalzeme, bool ekle, int servisNo, DateTime d)
 		{
-			DataTable dataTable = new DataTable();
-			Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, dataTable, "SELECT * FROM frSubeler WHERE firmaKodu = @firmaKodu AND subeKodu <> @subeKodu", new SqlParameter[]
+			DataTable subeler = new DataTable();
+			Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, subeler, "SELECT * FROM frSubeler WHERE firmaKodu = @firmaKodu AND subeKodu <> @subeKodu", new SqlParameter[]
 			{
 				Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu, 0),
 				Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0)
 			}, false);
-			DataTable dataTable2 = new DataTable();
+			DataTable urunler = new DataTable();
 			// When urunMalzeme is empty the type filter is left out of the query, so every product
 			// listed for this branch and warehouse is taken. The @urunMalzeme parameter is still
 			// passed and simply goes unused in that case.
-			Genel.baglanti.dtVeriDoldur(dataTable2, "SELECT * FROM frUrun WHERE " + ((urunMalzeme != "") ? "   urunMalzeme = @urunMalzeme AND " : "") + "   urunID IN (SELECT urunID FROM frSubeUrunleri WHERE subeKodu = @subeKodu AND frSubeUrunleri.depoKodu = @depoKodu)", new SqlParameter[]
+			Genel.baglanti.dtVeriDoldur(urunler, "SELECT * FROM frUrun WHERE " + ((urunMalzeme != "") ? "   urunMalzeme = @urunMalzeme AND " : "") + "   urunID IN (SELECT urunID FROM frSubeUrunleri WHERE subeKodu = @subeKodu AND frSubeUrunleri.depoKodu = @depoKodu)", new SqlParameter[]
 			{
 				Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urunMalzeme ?? "", 0),
 				Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
 				Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0)
 			}, false);
-			foreach (DataRow dataRow in dataTable.Rows)
+			foreach (DataRow sube in subeler.Rows)
 			{
-				// If the target branch has no warehouse in frDepo, text stays empty and the row is
+				// If the target branch has no warehouse in frDepo, hedefDepo stays empty and the row is
 				// written with an empty target warehouse.
-				string text = "";
-				DataTable dataTable3 = new DataTable();
-				Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, dataTable3, "SELECT TOP 1 depoKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu", new SqlParameter[]
+				string hedefDepo = "";
+				DataTable depoTablosu = new DataTable();
+				Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, depoTablosu, "SELECT TOP 1 depoKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu", new SqlParameter[]
 				{
 					Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu, 0),
-					Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, dataRow["subeKodu"].ToString(), 0)
+					Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, sube["subeKodu"].ToString(), 0)
 				}, false);
-				if (dataTable3.Rows.Count > 0)
+				if (depoTablosu.Rows.Count > 0)
 				{
-					text = dataTable3.Rows[0]["depoKodu"].ToString().Trim();
+					hedefDepo = depoTablosu.Rows[0]["depoKodu"].ToString().Trim();
 				}
-				foreach (DataRow dataRow2 in dataTable2.Rows)
+				foreach (DataRow urun in urunler.Rows)
 				{
 					// A row is inserted only when no row exists yet for this run, day, source
 					// branch, target branch and product. This makes repeated calls add only the
 					// missing combinations instead of duplicating them.
-					int num = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frSubeTransfer WHERE    servisNo = @servisNo AND    dbo.KISATARIH(kaynakTarih) = @tarih AND    kaynakSube = @subeKodu AND    hedefSube = @hedefSube AND    urunMalzeme = @urunMalzeme AND    urunMalzemeID = @urunMalzemeID", new SqlParameter[]
+					int kayitSayisi = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frSubeTransfer WHERE    servisNo = @servisNo AND    dbo.KISATARIH(kaynakTarih) = @tarih AND    kaynakSube = @subeKodu AND    hedefSube = @hedefSube AND    urunMalzeme = @urunMalzeme AND    urunMalzemeID = @urunMalzemeID", new SqlParameter[]
 					{
 						Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, servisNo, 0),
 						Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, d, 0),
 						Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
-						Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, dataRow["subeKodu"], 0),
-						Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
-						Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0)
+						Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, sube["subeKodu"], 0),
+						Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urun["urunMalzeme"], 0),
+						Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urun["urunID"], 0)
 					}, false));
-					if (num <= 0)
+					if (kayitSayisi <= 0)
 					{
 						// The row is written with quantity 0 and no target date. Its acceptance
 						// flag comes from the automatic-approval setting. @hedefKullanici is
@@ -191,16 +191,16 @@ namespace DorneNo.SubelerArasi
 						Genel.baglanti.Kaydet("INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, kaynakDepo, hedefSube, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @kaynakDepo, @hedefSube, @hedefDepo, @kaynakKullanici, @hedefID)", new SqlParameter[]
 						{
 							Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, servisNo, 0),
-							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
-							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0),
+							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urun["urunMalzeme"], 0),
+							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urun["urunID"], 0),
 							Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, 0, 0),
 							Genel.baglanti.SetParameter("@kabulOnay", SqlDbType.Bit, GlobalDegiskenler.SubeTransferOtomatikOnay, 0),
 							Genel.baglanti.SetParameter("@kaynakTarih", SqlDbType.DateTime, d, 0),
 							Genel.baglanti.SetParameter("@hedefTarih", SqlDbType.DateTime, DBNull.Value, 0),
 							Genel.baglanti.SetParameter("@kaynakSube", SqlDbType.VarChar, Genel.SubeKodu, 0),
 							Genel.baglanti.SetParameter("@kaynakDepo", SqlDbType.VarChar, Genel.DepoKodu, 0),
-							Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, dataRow["subeKodu"], 0),
-							Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, text, 0),
+							Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, sube["subeKodu"], 0),
+							Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, hedefDepo, 0),
 							Genel.baglanti.SetParameter("@kaynakKullanici", SqlDbType.VarChar, Genel.User, 0),
 							Genel.baglanti.SetParameter("@hedefKullanici", SqlDbType.VarChar, DBNull.Value, 0),
 							Genel.baglanti.SetParameter("@hedefID", SqlDbType.BigInt, 0, 0)
@@ -217,44 +217,44 @@ namespace DorneNo.SubelerArasi
 		/// </summary>
 		public static void DepoUrunListesi(string urunMalzeme, bool ekle, DateTime d)
 		{
-			DataTable dataTable = new DataTable();
-			Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, dataTable, "SELECT * FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu AND depoKodu <> @depoKodu", new SqlParameter[]
+			DataTable depolar = new DataTable();
+			Genel.baglanti.dtVeriDoldur(BaglantiTipi.Merkez, depolar, "SELECT * FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu AND depoKodu <> @depoKodu", new SqlParameter[]
 			{
 				Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.VarChar, Genel.FirmaKodu, 0),
 				Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
 				Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0)
 			}, false);
-			DataTable dataTable2 = new DataTable();
-			Genel.baglanti.dtVeriDoldur(dataTable2, "SELECT * FROM frUrun WHERE " + ((urunMalzeme != "") ? "   urunMalzeme = @urunMalzeme AND " : "") + "   urunID IN (SELECT urunID FROM frSubeUrunleri WHERE subeKodu = @subeKodu AND frSubeUrunleri.depoKodu = @depoKodu)", new SqlParameter[]
+			DataTable urunler = new DataTable();
+			Genel.baglanti.dtVeriDoldur(urunler, "SELECT * FROM frUrun WHERE " + ((urunMalzeme != "") ? "   urunMalzeme = @urunMalzeme AND " : "") + "   urunID IN (SELECT urunID FROM frSubeUrunleri WHERE subeKodu = @subeKodu AND frSubeUrunleri.depoKodu = @depoKodu)", new SqlParameter[]
 			{
 				Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urunMalzeme ?? "", 0),
 				Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
 				Genel.baglanti.SetParameter("@depoKodu", SqlDbType.VarChar, Genel.DepoKodu, 0)
 			}, false);
-			foreach (DataRow dataRow in dataTable.Rows)
+			foreach (DataRow depo in depolar.Rows)
 			{
-				foreach (DataRow dataRow2 in dataTable2.Rows)
+				foreach (DataRow urun in urunler.Rows)
 				{
 					// The existence check here also matches on source and target warehouse,
 					// because every row shares the same branch on both sides.
-					int num = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frSubeTransfer WHERE    servisNo = @servisNo AND    dbo.KISATARIH(kaynakTarih) = @tarih AND    kaynakSube = @subeKodu AND    hedefSube = @hedefSube AND    kaynakDepo = @kaynakDepo AND    hedefDepo = @hedefDepo AND    urunMalzeme = @urunMalzeme AND    urunMalzemeID = @urunMalzemeID", new SqlParameter[]
+					int kayitSayisi = Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frSubeTransfer WHERE    servisNo = @servisNo AND    dbo.KISATARIH(kaynakTarih) = @tarih AND    kaynakSube = @subeKodu AND    hedefSube = @hedefSube AND    kaynakDepo = @kaynakDepo AND    hedefDepo = @hedefDepo AND    urunMalzeme = @urunMalzeme AND    urunMalzemeID = @urunMalzemeID", new SqlParameter[]
 					{
 						Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, 0, 0),
 						Genel.baglanti.SetParameter("@tarih", SqlDbType.DateTime, d, 0),
 						Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, Genel.SubeKodu, 0),
 						Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, Genel.SubeKodu, 0),
 						Genel.baglanti.SetParameter("@kaynakDepo", SqlDbType.VarChar, Genel.DepoKodu, 0),
-						Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, dataRow["depoKodu"], 0),
-						Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
-						Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0)
+						Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, depo["depoKodu"], 0),
+						Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urun["urunMalzeme"], 0),
+						Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urun["urunID"], 0)
 					}, false));
-					if (num <= 0)
+					if (kayitSayisi <= 0)
 					{
 						Genel.baglanti.Kaydet("INSERT INTO frSubeTransfer(servisNo, urunMalzeme, urunMalzemeID, miktar, kabulOnay, islemTipi, kaynakTarih, hedefTarih, kaynakSube, hedefSube, kaynakDepo, hedefDepo, kaynakKullanici, hedefID) VALUES(@servisNo, @urunMalzeme, @urunMalzemeID, @miktar, @kabulOnay, 'Transfer', @kaynakTarih, @hedefTarih, @kaynakSube, @hedefSube, @kaynakDepo, @hedefDepo, @kaynakKullanici, @hedefID)", new SqlParameter[]
 						{
 							Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, 0, 0),
-							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, dataRow2["urunMalzeme"], 0),
-							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, dataRow2["urunID"], 0),
+							Genel.baglanti.SetParameter("@urunMalzeme", SqlDbType.VarChar, urun["urunMalzeme"], 0),
+							Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urun["urunID"], 0),
 							Genel.baglanti.SetParameter("@miktar", SqlDbType.Decimal, 0, 0),
 							Genel.baglanti.SetParameter("@kabulOnay", SqlDbType.Bit, true, 0),
 							Genel.baglanti.SetParameter("@kaynakTarih", SqlDbType.DateTime, d, 0),
@@ -262,7 +262,7 @@ namespace DorneNo.SubelerArasi
 							Genel.baglanti.SetParameter("@kaynakSube", SqlDbType.VarChar, Genel.SubeKodu, 0),
 							Genel.baglanti.SetParameter("@hedefSube", SqlDbType.VarChar, Genel.SubeKodu, 0),
 							Genel.baglanti.SetParameter("@kaynakDepo", SqlDbType.VarChar, Genel.DepoKodu, 0),
-							Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, dataRow["depoKodu"], 0),
+							Genel.baglanti.SetParameter("@hedefDepo", SqlDbType.VarChar, depo["depoKodu"], 0),
 							Genel.baglanti.SetParameter("@kaynakKullanici", SqlDbType.VarChar, Genel.User, 0),
 							Genel.baglanti.SetParameter("@hedefKullanici", SqlDbType.VarChar, DBNull.Value, 0),
 							Genel.baglanti.SetParameter("@hedefID", SqlDbType.BigInt, 0, 0)
@@ -278,8 +278,8 @@ namespace DorneNo.SubelerArasi
 		/// </summary>
 		private void Yenile(bool ekle)
 		{
-			DateTime dateTime = Convert.ToDateTime(this.barEditItem1.EditValue).Date;
-			this.frSubeServisDuzenlemeTableAdapter.Fill(this.fKMSubeTransfer.frSubeServisDuzenleme, Genel.SubeKodu, dateTime, this._urunMalzeme);
+			DateTime tarih = Convert.ToDateTime(this.barEditItem1.EditValue).Date;
+			this.frSubeServisDuzenlemeTableAdapter.Fill(this.fKMSubeTransfer.frSubeServisDuzenleme, Genel.SubeKodu, tarih, this._urunMalzeme);
 		}
 
 		private void pDFeAktarToolStripMenuItem_Click(object sender, EventArgs e)

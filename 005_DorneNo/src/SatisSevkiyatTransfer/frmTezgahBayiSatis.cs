@@ -1169,8 +1169,8 @@ namespace DorneNo.SatisSevkiyatTransfer
 				}
 				// Same formula as the sale, applied to the return quantity. An empty return
 				// quantity counts as 0.
-				decimal kdvTutar2 = urunTutar * (decimal)this._kdvOrani / 100m * iadeMiktar;
-				decimal toplamIadeTutar = iadeMiktar * urunTutar + kdvTutar2;
+				decimal iadeKdvTutar = urunTutar * (decimal)this._kdvOrani / 100m * iadeMiktar;
+				decimal toplamIadeTutar = iadeMiktar * urunTutar + iadeKdvTutar;
 				gridtzgSatis.SetRowCellValue(e.RowHandle, gridtzgSatis.Columns["toplamIadeTutari"], toplamIadeTutar);
 				if (gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString() != "")
 				{
@@ -1210,10 +1210,10 @@ namespace DorneNo.SatisSevkiyatTransfer
 		private void ComboTahsilatTipi_SelectedValueChanged(object sender, EventArgs e)
 		{
 			object editValue = (sender as DevExpress.XtraEditors.ComboBoxEdit).EditValue;
-			string text = editValue.ToString();
-			if (text != null)
+			string tahsilatTipi = editValue.ToString();
+			if (tahsilatTipi != null)
 			{
-				if (text == "Çek")
+				if (tahsilatTipi == "Çek")
 				{
 					int[] rowHandles = gridtzgSatis.GetSelectedRows();
 					object Servis_ID = gridtzgSatis.GetRowCellValue(rowHandles[0], gridtzgSatis.Columns["Servis_ID"]);

@@ -973,11 +973,11 @@ namespace DorneNo.Tanimlamalar
                                   "");
             }
 
-            DataTable test = this.fKMBayiHareketler.dtCariEkstresi;
+            DataTable cariEkstre = this.fKMBayiHareketler.dtCariEkstresi;
             // Rows from the nine sources are appended source by source, not by date, so they are
             // ordered by tarih here before the running balance is taken. OrderBy is stable, so
             // rows on the same date keep the order in which the sources were read.
-            var result = test.AsEnumerable().OrderBy(dene => dene.Field<DateTime>("tarih"));
+            var result = cariEkstre.AsEnumerable().OrderBy(dene => dene.Field<DateTime>("tarih"));
             DataView dt = result.AsDataView();
             if (dt.Count > 0)
             {
@@ -1030,11 +1030,11 @@ namespace DorneNo.Tanimlamalar
 
         private void lookUpBayiKodu_EditValueChanged(object sender, EventArgs e)
         {
-            object obj1 = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
-            object obj2 = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
-            if (obj1 == null || obj2 == null) return;
-            _BayiKodu = long.Parse(obj1.ToString());
-            _BayiAdi = obj2.ToString();
+            object bayiID = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("ID");
+            object bayiAdi = (sender as DevExpress.XtraEditors.LookUpEdit).GetColumnValue("firinBayi");
+            if (bayiID == null || bayiAdi == null) return;
+            _BayiKodu = long.Parse(bayiID.ToString());
+            _BayiAdi = bayiAdi.ToString();
             raporla();
         }
 

@@ -161,12 +161,12 @@ namespace DorneNo.UretimIslemleri
                     if (nValue < 0)
                         nValue = 0;
 
-                    string str2 = "N" + nValue.ToString();
+                    string ondalikFormat = "N" + nValue.ToString();
 
                     DataRowView drv = (DataRowView)frUretimEmriTuketimBindingSource.CurrencyManager.Current;
-                    drv["ondalikHane"] = str2;
-                    e.Column.ColumnEdit.DisplayFormat.FormatString = str2;
-                    e.Column.ColumnEdit.EditFormat.FormatString = str2;
+                    drv["ondalikHane"] = ondalikFormat;
+                    e.Column.ColumnEdit.DisplayFormat.FormatString = ondalikFormat;
+                    e.Column.ColumnEdit.EditFormat.FormatString = ondalikFormat;
                 }
             }
 

@@ -225,12 +225,12 @@ namespace DorneNo.SatisSevkiyatTransfer
 			{
 				// The first 8 characters of the service date plus "%" form a LIKE prefix. The date
 				// string needs a fixed layout for this prefix to select the intended day.
-				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat,SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", "TEZGAH", new int?(0));
+				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat,SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", "TEZGAH", 0);
 			}
 			else
 			{
 				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat,
-		SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", this._dagitimBirimiAdi, new int?(this._servisNo));
+		SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", this._dagitimBirimiAdi, this._servisNo);
 			}
 			this.frBayiFirinFabrikaTableAdapter.FillByBayiOzel(this.fKMBayiMasterDataSet.frBayiFirinFabrika, SolviRo.Genel.SubeKodu);
 			this.frUrunTableAdapter.Fill(this.fKMUrun.frUrun, SolviRo.Genel.SubeKodu, "U");
@@ -1027,12 +1027,12 @@ namespace DorneNo.SatisSevkiyatTransfer
 			}
 			if (this._servisNo == 0)
 			{
-				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat, SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", "TEZGAH", new int?(0));
+				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat, SolviRo.Genel.SubeKodu,this._servisTarihi.ToString().Substring(0, 8) + "%", "TEZGAH", 0);
 			}
 			else
 			{
 				this.frSevkiyatTableAdapter.FillByDagitimServis(this.fKMSevkiyat.frSevkiyat, 
-             SolviRo.Genel.SubeKodu, this._servisTarihi.ToString().Substring(0, 8) + "%", this._dagitimBirimiAdi, new int?(this._servisNo));
+             SolviRo.Genel.SubeKodu, this._servisTarihi.ToString().Substring(0, 8) + "%", this._dagitimBirimiAdi, this._servisNo);
 			}
 		}
 
@@ -1143,7 +1143,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 				}
 				// Example: a net price of 10, a rate of 8 and a quantity of 5 give tax = 10 × 8 /
 				// 100 × 5 = 4. The total is then 5 × 10 + 4 = 54.
-				decimal kdvTutar = urunTutar * (decimal)this._kdvOrani / 100m * satisMiktar;
+				decimal kdvTutar = urunTutar * this._kdvOrani / 100m * satisMiktar;
 				gridtzgSatis.SetRowCellValue(e.RowHandle, gridtzgSatis.Columns["kdvTutari"], kdvTutar);
 				decimal toplamTutar = satisMiktar * urunTutar + kdvTutar;
 				gridtzgSatis.SetRowCellValue(e.RowHandle, gridtzgSatis.Columns["toplamTutar"], toplamTutar);
@@ -1152,9 +1152,9 @@ namespace DorneNo.SatisSevkiyatTransfer
 					// The balance update works as reverse-then-apply: subtract the old total, then
 					// add the new one, for the login month. Both calls must run as a pair or the
 					// debt drifts.
-					this.clsBakiye.BorcDonemTutarEksilt("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString()), this._calismaYili, this._calismaAyi, this._eskiToplamTutar);
+					this.clsBakiye.BorcDonemTutarEksilt("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString()), this._calismaYili, this._calismaAyi, this._eskiToplamTutar);
 					this._yeniToplamTutar = Convert.ToDecimal(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["toplamTutar"]));
-					this.clsBakiye.BorcDonemTutarArttir("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString()), this._calismaYili, this._calismaAyi, this._yeniToplamTutar);
+					this.clsBakiye.BorcDonemTutarArttir("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString()), this._calismaYili, this._calismaAyi, this._yeniToplamTutar);
 				}
 			}
 			if (e.Column.FieldName == "iadeMiktari" || e.Column.FieldName == "ondalikFiyati")
@@ -1169,25 +1169,25 @@ namespace DorneNo.SatisSevkiyatTransfer
 				}
 				// Same formula as the sale, applied to the return quantity. An empty return
 				// quantity counts as 0.
-				decimal iadeKdvTutar = urunTutar * (decimal)this._kdvOrani / 100m * iadeMiktar;
+				decimal iadeKdvTutar = urunTutar * this._kdvOrani / 100m * iadeMiktar;
 				decimal toplamIadeTutar = iadeMiktar * urunTutar + iadeKdvTutar;
 				gridtzgSatis.SetRowCellValue(e.RowHandle, gridtzgSatis.Columns["toplamIadeTutari"], toplamIadeTutar);
 				if (gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString() != "")
 				{
 					// The return total is booked on the credit side, also as reverse old, then
 					// apply new.
-					this.clsBakiye.AlacakDonemTutarEksilt("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._eskiIadeTutar);
+					this.clsBakiye.AlacakDonemTutarEksilt("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._eskiIadeTutar);
 					this._yeniIadeTutar = Convert.ToDecimal(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["toplamIadeTutari"]));
-					this.clsBakiye.AlacakDonemTutarArttir("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._yeniIadeTutar);
+					this.clsBakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._yeniIadeTutar);
 				}
 			}
 			if (e.Column.FieldName == "tahsilatTutari" && gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"]).ToString() != "")
 			{
 				// _eskiTahsilat is set in CellValueChanging before the edit. The collection uses
 				// the same reverse-then-apply pattern on the credit side.
-				this.clsBakiye.AlacakDonemTutarEksilt("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._eskiTahsilat);
+				this.clsBakiye.AlacakDonemTutarEksilt("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._eskiTahsilat);
 				this._yeniTahsilat = Convert.ToDecimal(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["tahsilatTutari"]));
-				this.clsBakiye.AlacakDonemTutarArttir("Bayi", (long)Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._yeniTahsilat);
+				this.clsBakiye.AlacakDonemTutarArttir("Bayi", Convert.ToInt32(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["frBayiNo"])), this._calismaYili, this._calismaAyi, this._yeniTahsilat);
 			}
 		}
 

@@ -1350,7 +1350,7 @@ where
             // the stored opening balance into the balance on the day before the range starts.
             DateTime bansikilkTarih = new DateTime(acilisTarihi.Year, acilisTarihi.Month, 1);
 
-            decimal acilisBak=(decimal)cb.AcilisBakiyeHesapla(_firinFabrikaTip,_firinFabrikaKodu);
+            decimal acilisBak=cb.AcilisBakiyeHesapla(_firinFabrikaTip,_firinFabrikaKodu);
                 decimal borc=0;
                 decimal alacak=0;
                 // The pre-range movements are skipped when the day before the range falls before

@@ -192,7 +192,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 
                 Decimal kdvOrani = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, "kdvOrani"));
                 Decimal kalanMiktar = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, "satisMiktari"));
-                // The old total is read before line 170 overwrites it. The balance update needs it
+                // The old total is read before it is overwritten below. The balance update needs it
                 // to remove this row's previous contribution.
                 Decimal oldToplamTutar = Convert.ToDecimal(SolviRo.Fonksiyonlar.DBValue(gridSevkiyat.GetRowCellValue(rh, "toplamTutar"), 0));
 
@@ -213,7 +213,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                 clsBakiye.BorcDonemTutarArttir("Bayi", Convert.ToInt32(gridSevkiyat.GetRowCellValue(rh, "frBayiNo")), tYil, tAy, borc);
 
                 Decimal alacakIadeMiktari = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, gridSevkiyat.Columns["iadeMiktari"]));
-                // The old return totals are read before lines 182 and 188 replace them. Their sum
+                // The old return totals are read before they are replaced below. Their sum
                 // is taken off the credit before the new return totals are added, so the credit
                 // follows the same subtract-then-add rule as the debit.
                 Decimal alacakTotalIadeTutari = Convert.ToDecimal(gridSevkiyat.GetRowCellValue(rh, gridSevkiyat.Columns["toplamIadeTutari"]));

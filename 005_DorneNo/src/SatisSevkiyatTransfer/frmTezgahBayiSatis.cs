@@ -1044,7 +1044,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 		/// </summary>
 		private void gridtzgSatis_CellValueChanged(object sender, CellValueChangedEventArgs e)
 		{
-			// urunTutar is filled only when the changed column is satisfaction-related:
+			// urunTutar is filled only when the changed column is a quantity or the price:
 			// satisMiktari, iadeMiktari or ondalikFiyati. In every other case it stays 0.
 			decimal urunTutar = 0m;
 			decimal iadeMiktar = 0m;
@@ -1086,8 +1086,8 @@ namespace DorneNo.SatisSevkiyatTransfer
                             }, false);
 							while (dKdvOran.Read())
 							{
-								// The rate is stored as a plain percentage from deger1. Line 1067
-								// later parses it with int.Parse, so it must have no fractional
+								// The rate is stored as a plain percentage from deger1. It is later
+								// parsed into _kdvOrani with int.Parse, so it must have no fractional
 								// part.
 								gridtzgSatis.SetRowCellValue(e.RowHandle, gridtzgSatis.Columns["kdvOrani"], decimal.Parse(dKdvOran["deger1"].ToString()));
 							}
@@ -1127,7 +1127,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 				if (gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["kdvOrani"]).ToString() != "")
 				{
 					// _kdvOrani is a form field, not a per-row value. It is refreshed only when
-					// one of these three columns changes, and lines 1077 and 1098 read it.
+					// one of these three columns changes, and the sale and return tax read it.
 					this._kdvOrani = int.Parse(gridtzgSatis.GetRowCellValue(e.RowHandle, gridtzgSatis.Columns["kdvOrani"]).ToString());
 				}
 			}

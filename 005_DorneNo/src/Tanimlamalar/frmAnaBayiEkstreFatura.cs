@@ -207,7 +207,7 @@ namespace DorneNo.Tanimlamalar
                     toplamKDVdurum += (kdvlitoplamtutar);
 
                     // VAT is split by rate for 1, 8 and 18. VAT at any other rate is gathered with
-                    // the first bucket, so it is still part of the invoice total on line 208.
+                    // the first bucket, so it is still part of the invoice total.
                     if (kdvOran == 1) toplamKDVli += kdvtoplam;
                     else if (kdvOran == 8) toplamKDVli8 += kdvtoplam;
                     else if (kdvOran == 18) toplamKDVli18 += kdvtoplam;

@@ -393,10 +393,10 @@ namespace DorneNo.PersonelIslemleri
                     if (bas.Month == 2)
                     {
                         bool cal = false;
-                        DateTime optark = new DateTime(bas.Year, 2, DateTime.DaysInMonth(bas.Year, 2));
+                        DateTime subatSonGunu = new DateTime(bas.Year, 2, DateTime.DaysInMonth(bas.Year, 2));
                         // This reads only the last day of February, whatever range was chosen;
                         // with no row for that day, cal stays false and nothing is added.
-                        DataTable dt = frPuantajTableAdapter.GetData(personel_ID, optark, optark);
+                        DataTable dt = frPuantajTableAdapter.GetData(personel_ID, subatSonGunu, subatSonGunu);
                         if (dt.Rows.Count > 0)
                         {
                             cal = Convert.ToBoolean(SolviRo.Fonksiyonlar.DBValue(dt.Rows[0]["geldiGelmedi"], false));

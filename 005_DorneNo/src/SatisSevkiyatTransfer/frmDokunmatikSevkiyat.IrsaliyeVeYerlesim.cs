@@ -85,13 +85,13 @@ namespace DorneNo.SatisSevkiyatTransfer
             if (MesajKutusu.Goster("Seçili satırı silmek istediğinize eminmisiniz?", "Önemli Uyarı!", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                 return;
 
-            string dsd = Convert.ToDateTime(r["teslimTarihi"]).Month.ToString().PadLeft(2, '0');
-            int dys = Convert.ToDateTime(r["teslimTarihi"]).Year;
+            string donemAyi = Convert.ToDateTime(r["teslimTarihi"]).Month.ToString().PadLeft(2, '0');
+            int donemYili = Convert.ToDateTime(r["teslimTarihi"]).Year;
             // The dealer's balance is reduced for the period of the delivery date before the row
             // is deleted, so the row's values are read while they still exist. The month is
             // zero-padded, e.g. a delivery on 5 March 2024 reduces period "03" of year 2024 by
             // toplamTutar.
-            clsBakiye.BorcDonemTutarEksilt("Bayi", Convert.ToInt64(r["frBayiNo"]), dys, dsd, Convert.ToDecimal(r["toplamTutar"]));
+            clsBakiye.BorcDonemTutarEksilt("Bayi", Convert.ToInt64(r["frBayiNo"]), donemYili, donemAyi, Convert.ToDecimal(r["toplamTutar"]));
 
             if (GlobalDegiskenler.SeriNoYazdir)
             {

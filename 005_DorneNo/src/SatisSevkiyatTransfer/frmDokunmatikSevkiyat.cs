@@ -430,7 +430,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             if (frSevkiyatBindingSource.Count <= 0) return;
             if (frSevkiyatBindingSource.CurrencyManager.Current == null) return;
             DataRowView dr = (DataRowView)frSevkiyatBindingSource.CurrencyManager.Current;
-            long ped = Convert.ToInt64(dr["Servis_ID"]);
+            long servisID = Convert.ToInt64(dr["Servis_ID"]);
 
             if (GlobalDegiskenler.SeriNoYazdir == true)
             {
@@ -438,7 +438,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                 {
                     // Koli counts the distinct package rows that the serial entries of this line
                     // point to, while tepsi below counts those serial entries themselves.
-                    lblKoli.Text = Genel.baglanti.TekDeger("SELECT        COUNT(*) FROM            dbo.STOK_SERI " + "WHERE        (ID IN " + "(SELECT        paketID " + "FROM            dbo.STOK_SERI " + "WHERE        (tipi = 0) AND (islemTipi = 3) AND (islemID = " + ped + "))) ").ToString();
+                    lblKoli.Text = Genel.baglanti.TekDeger("SELECT        COUNT(*) FROM            dbo.STOK_SERI " + "WHERE        (ID IN " + "(SELECT        paketID " + "FROM            dbo.STOK_SERI " + "WHERE        (tipi = 0) AND (islemTipi = 3) AND (islemID = " + servisID + "))) ").ToString();
                 }
                 catch (Exception err)
                 {
@@ -447,7 +447,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 
                 try
                 {
-                    lblTepsi.Text = Genel.baglanti.TekDeger("SELECT        COUNT(*) FROM            dbo.STOK_SERI " + "WHERE        (tipi = 0) AND (islemTipi = 3) AND (islemID = " + ped + ") ").ToString();
+                    lblTepsi.Text = Genel.baglanti.TekDeger("SELECT        COUNT(*) FROM            dbo.STOK_SERI " + "WHERE        (tipi = 0) AND (islemTipi = 3) AND (islemID = " + servisID + ") ").ToString();
                 }
                 catch (Exception err)
                 {

@@ -35,14 +35,14 @@ namespace DorneNo.SatisSevkiyatTransfer {
     private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e) {
       // Unbound data is suppressed while the original layout is restored, since the date column's
       // source row values may not be readable during the restore.
-      cucd = false;
+      unboundHesapla = false;
       gridSevkiyat.RestoreLayoutFromRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + "\\" + GlobalDegiskenler.FaturaSirket + "_gridSevkiyat_orj", DevExpress.Utils.OptionsLayoutBase.FullLayout);
-      cucd = true;
+      unboundHesapla = true;
     }
 
-    bool cucd = true;
+    bool unboundHesapla = true;
     private void gridSevkiyat_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e) {
-      if (!cucd) return;
+      if (!unboundHesapla) return;
       if (e.Column.FieldName == "clmServisTarihi") {
         // servisTarihi is read as yyyyMMdd text. Example: "20240315" becomes 2024/03/15. Values
         // shorter than eight characters throw.

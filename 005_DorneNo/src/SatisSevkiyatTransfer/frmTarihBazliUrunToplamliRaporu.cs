@@ -39,17 +39,17 @@ namespace DorneNo.SatisSevkiyatTransfer
         private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // The flag stays false only for the restore, so no unbound date is parsed in between.
-            cucd = false;
+            unboundHesapla = false;
             gridSevkiyat.RestoreLayoutFromRegistry("Software\\" + AyarlariKaydet.ProgramAdi + "\\" + GlobalDegiskenler.FaturaSirket + "_gridTarihBazliUrunToplamli_orj");
-            cucd = true;
+            unboundHesapla = true;
         }
 
-        bool cucd = true;
+        bool unboundHesapla = true;
         private void gridSevkiyat_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
             // Unbound values are skipped while the saved layout is being restored, since restoring
             // can ask for cell data before the source columns are ready.
-            if (!cucd) return;
+            if (!unboundHesapla) return;
             if (e.Column.FieldName == "clmServisTarihi")
             {
                 // servisTarihi is read as a yyyyMMdd text; for example "20240315" becomes

@@ -25,7 +25,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             DorneNo.Class.DilDonustur.ControlCevir("DorneNo", "frmSevkiyatRaporlari", this);
         }
 
-        bool cucd = true;
+        bool unboundHesapla = true;
 
         #region Metodlar
 
@@ -50,16 +50,16 @@ namespace DorneNo.SatisSevkiyatTransfer
         {
             // Restoring the layout can raise unbound-data events, and the handler skips them while
             // this is false.
-            cucd = false;
+            unboundHesapla = false;
             gridSevkiyat.RestoreLayoutFromRegistry("Software\\" + AyarlariKaydet.ProgramAdi + "\\" + GlobalDegiskenler.FaturaSirket + "_gridSevkiyat_orj", OptionsLayoutBase.FullLayout);
-            cucd = true;
+            unboundHesapla = true;
         }
 
         private void gridSevkiyat_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
             // The reset button clears this flag while the saved layout is restored, so no unbound
             // dates are computed until the restore finishes.
-            if (!cucd) { return; }
+            if (!unboundHesapla) { return; }
             // servisTarihi must be a string of at least 8 characters in yyyyMMdd order. It is cut
             // into yyyy/MM/dd before parsing, so "20240315" becomes "2024/03/15". A shorter or
             // non-numeric value throws here.

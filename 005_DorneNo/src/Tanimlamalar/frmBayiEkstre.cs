@@ -1368,8 +1368,8 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
 
             // The rows are re-sorted by date before the running balance is computed. Without this
             // order, sonBakiye would follow the order of the source queries instead of time.
-            var my_earlys = from dene in fKMBayiHareketler.dtCariEkstresi orderby dene.tarih ascending select dene;
-            DataView dv = my_earlys.AsDataView();
+            var sirali = from dene in fKMBayiHareketler.dtCariEkstresi orderby dene.tarih ascending select dene;
+            DataView dv = sirali.AsDataView();
 
             // When no rows are found, the table stays cleared and the binding source is not
             // reassigned.
@@ -1377,7 +1377,7 @@ WHERE dbo.frGelenFaturaHeader.firmaID = " + _BayiKodu.ToString() + @"
             {
                 // The ordered copy is taken before Clear, because the query reads dtCariEkstresi
                 // and would come back empty after the clear.
-                DataTable dt = my_earlys.CopyToDataTable();
+                DataTable dt = sirali.CopyToDataTable();
                 fKMBayiHareketler.dtCariEkstresi.Clear();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {

@@ -1228,7 +1228,7 @@ namespace DorneNo.Tanimlamalar
             e.Graph.Font = new Font("Courier New", 8, FontStyle.Bold);
 
             // Vertical offset in report units; each printed line moves it 20 further down.
-            int shiftBaza = 40;
+            int y = 40;
             List<long> urunKodlari = new List<long>();
             List<string> urunAdi = new List<string>();
             // urun verileri ve giden Miktar
@@ -1254,10 +1254,10 @@ namespace DorneNo.Tanimlamalar
             if (urunKodlari.Count > 0)
             {
                 // The column headings are printed only when at least one product exists.
-                r = new RectangleF(0, shiftBaza = shiftBaza + 20, e.Graph.ClientPageSize.Width, 50);
+                r = new RectangleF(0, y = y + 20, e.Graph.ClientPageSize.Width, 50);
                 e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Verilen        Alınan", System.Drawing.Color.Black, r, BorderSide.None);
 
-                r = new RectangleF(0, shiftBaza = shiftBaza + 20, e.Graph.ClientPageSize.Width, 50);
+                r = new RectangleF(0, y = y + 20, e.Graph.ClientPageSize.Width, 50);
                 e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============   ============", System.Drawing.Color.Black, r, BorderSide.None);
             }
 
@@ -1293,7 +1293,7 @@ namespace DorneNo.Tanimlamalar
                 // Products whose given and received totals are both zero or negative get no line.
                 if (giden > 0 || gelen > 0)
                 {
-                    r = new RectangleF(0, shiftBaza = shiftBaza + 20, e.Graph.ClientPageSize.Width, 50);
+                    r = new RectangleF(0, y = y + 20, e.Graph.ClientPageSize.Width, 50);
                     // Each quantity is rounded to 3 places and right-aligned in 15 characters,
                     // e.g. 12.5 given and 0 received print as the name, " : ", then two 15-wide
                     // columns.

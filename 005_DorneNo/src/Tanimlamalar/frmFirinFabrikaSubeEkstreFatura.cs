@@ -1372,15 +1372,15 @@ namespace DorneNo.Tanimlamalar
         {
             // GetColumnValue reads from the selected lookup row. Changing the selection reloads
             // the report at once.
-            object dr = ((LookUpEdit)sender).GetColumnValue("ID");
-            object bold = ((LookUpEdit)sender).GetColumnValue("firinBayi");
-            object ard = ((LookUpEdit)sender).GetColumnValue("unvan");
-            if (dr == null) return;
+            object ID = ((LookUpEdit)sender).GetColumnValue("ID");
+            object bayiAdi = ((LookUpEdit)sender).GetColumnValue("firinBayi");
+            object unvan = ((LookUpEdit)sender).GetColumnValue("unvan");
+            if (ID == null) return;
             // bankaKodu takes the unvan column of the selected row. BankakasaOku and
             // BankaKrediKartiOku match khKasa against this value.
-            _firinFabrikaKodu = long.Parse(dr.ToString());
-            _firinFabrikaAdi = bold.ToString();
-            bankaKodu = ard.ToString();
+            _firinFabrikaKodu = long.Parse(ID.ToString());
+            _firinFabrikaAdi = bayiAdi.ToString();
+            bankaKodu = unvan.ToString();
             raporla();
         }
 

@@ -692,7 +692,7 @@ namespace DorneNo.Tanimlamalar
             DateTime calismayili = new DateTime(SolviRo.Genel.calismaYili, 1, 1);
 
             // Opening balance: dbo.BAKIYE from 1 January of the working year up to the start date.
-            decimal eniyiBakiyeDengileme = Convert.ToDecimal(SolviRo.Genel.baglantiServer.TekDeger("SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
+            decimal acilisBakiyeDengileme = Convert.ToDecimal(SolviRo.Genel.baglantiServer.TekDeger("SELECT dbo.BAKIYE(@id, @tarih1, @tarih2)",
             new SqlParameter[] { SolviRo.Genel.baglantiServer.SetParameter("@id", System.Data.SqlDbType.BigInt, _BayiKodu, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih1", System.Data.SqlDbType.DateTime, calismayili, 0), SolviRo.Genel.baglantiServer.SetParameter("@tarih2", System.Data.SqlDbType.DateTime, baslangic, 0) }, false));
 
             // This figure runs from 1 January of the working year to the end date. It is shown
@@ -703,11 +703,11 @@ namespace DorneNo.Tanimlamalar
 
 
             barAcilisTarihi.EditValue =  new DateTime(SolviRo.Genel.calismaYili, 1, 1);
-            barAcilisBak.EditValue = Fonksiyonlar.Yuvarla(eniyiBakiyeDengileme, 2);
+            barAcilisBak.EditValue = Fonksiyonlar.Yuvarla(acilisBakiyeDengileme, 2);
             barKapanisBak.EditValue = Fonksiyonlar.Yuvarla(kapanisBakiyeDengileme, 2);
             // Seeds the running balance with the unrounded opening balance. Without this, a second
             // report would continue from the last balance of the previous one.
-            _sonBakiye = eniyiBakiyeDengileme;
+            _sonBakiye = acilisBakiyeDengileme;
             gridDoldur();
             
         }

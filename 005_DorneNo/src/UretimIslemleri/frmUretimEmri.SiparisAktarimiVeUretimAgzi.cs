@@ -350,10 +350,10 @@ namespace DorneNo.UretimIslemleri
                 // yapma is raised before the value changes, so code watching the mouth's change
                 // event can tell that a step button caused it.
                 yapma = true;
-                int ag = Convert.ToInt32(barUretimAgzi.EditValue);
+                int agiz = Convert.ToInt32(barUretimAgzi.EditValue);
                 // Stepping down stops at 1. A value that cannot be converted falls back to 1.
-                if (ag > 1) ag--;
-                barUretimAgzi.EditValue = ag;
+                if (agiz > 1) agiz--;
+                barUretimAgzi.EditValue = agiz;
             }
             catch (Exception)
             {
@@ -366,10 +366,10 @@ namespace DorneNo.UretimIslemleri
             try
             {
                 yapma = true;
-                int ag = Convert.ToInt32(barUretimAgzi.EditValue);
+                int agiz = Convert.ToInt32(barUretimAgzi.EditValue);
                 // Stepping up stops at 99.
-                if (ag < 99) ag++;
-                barUretimAgzi.EditValue = ag;
+                if (agiz < 99) agiz++;
+                barUretimAgzi.EditValue = agiz;
             }
             catch (Exception)
             {

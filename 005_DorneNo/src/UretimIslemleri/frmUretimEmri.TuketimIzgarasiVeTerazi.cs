@@ -176,12 +176,12 @@ namespace DorneNo.UretimIslemleri
             if (Convert.IsDBNull(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeID")) || Convert.IsDBNull(gridTuketim.GetRowCellValue(e.RowHandle, "birim")))
                 return;
             long uretimEmriID = Convert.ToInt64(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "uretimEmriID"), 0));
-            long davarMalzemeID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeID"));
+            long malzemeID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeID"));
             string depo = gridTuketim.GetRowCellValue(e.RowHandle, "depo").ToString();
-            long davarOlcuBirimiID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "birim"));
-            decimal davarMiktar = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeMiktari"), 0));
-            decimal davarFiyat = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "perakendeFiyati"), 0));
-            frmUretimEmri.malzemeUpdate(uretimEmriID, depo, _isemriTarihi, davarMalzemeID, davarOlcuBirimiID, davarMiktar, davarFiyat);
+            long olcuBirimiID = Convert.ToInt64(gridTuketim.GetRowCellValue(e.RowHandle, "birim"));
+            decimal miktar = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "malzemeMiktari"), 0));
+            decimal fiyat = Convert.ToDecimal(Fonksiyonlar.DBValue(gridTuketim.GetRowCellValue(e.RowHandle, "perakendeFiyati"), 0));
+            frmUretimEmri.malzemeUpdate(uretimEmriID, depo, _isemriTarihi, malzemeID, olcuBirimiID, miktar, fiyat);
         }
 
         /// <summary>

@@ -200,11 +200,11 @@ namespace DorneNo.SatisSevkiyatTransfer
                     // period's debt is reduced. The balance is keyed by source ID, year and month,
                     // with the month passed as text. For example, a date in March 2024 gives year
                     // 2024 and month "3".
-                    kaynakBakiyesi.AlacakDonemTutarEksilt("Tedarikçi", _eskiKaynakID, int.Parse(_eskiTarih.Year.ToString()), _eskiTarih.Month.ToString(), _eskiTutar);
+                    kaynakBakiyesi.AlacakDonemTutarEksilt("Tedarikçi", _eskiKaynakID, _eskiTarih.Year, _eskiTarih.Month.ToString(), _eskiTutar);
                 }
                 else
                 {
-                    kaynakBakiyesi.BorcDonemTutarEksilt("Tedarikçi", _eskiKaynakID, int.Parse(_eskiTarih.Year.ToString()), _eskiTarih.Month.ToString(), _eskiTutar);
+                    kaynakBakiyesi.BorcDonemTutarEksilt("Tedarikçi", _eskiKaynakID, _eskiTarih.Year, _eskiTarih.Month.ToString(), _eskiTutar);
                 }
             }
         }
@@ -216,11 +216,11 @@ namespace DorneNo.SatisSevkiyatTransfer
             {
                 // This mirrors bakiyeEksilt with the new values, so an edit moves the amount to
                 // the new source, period and type.
-                kaynakBakiyesi.AlacakDonemTutarArttir("Tedarikçi", _yeniKaynakID, int.Parse(_yeniTarih.Year.ToString()), _yeniTarih.Month.ToString(), _yeniTutar);
+                kaynakBakiyesi.AlacakDonemTutarArttir("Tedarikçi", _yeniKaynakID, _yeniTarih.Year, _yeniTarih.Month.ToString(), _yeniTutar);
             }
             else
             {
-                kaynakBakiyesi.BorcDonemTutarArttir("Tedarikçi", _yeniKaynakID, int.Parse(_yeniTarih.Year.ToString()), _yeniTarih.Month.ToString(), _yeniTutar);
+                kaynakBakiyesi.BorcDonemTutarArttir("Tedarikçi", _yeniKaynakID, _yeniTarih.Year, _yeniTarih.Month.ToString(), _yeniTutar);
             }
         }
 

@@ -1209,8 +1209,7 @@ namespace DorneNo.SatisSevkiyatTransfer
 		/// </summary>
 		private void ComboTahsilatTipi_SelectedValueChanged(object sender, EventArgs e)
 		{
-			object editValue = (sender as DevExpress.XtraEditors.ComboBoxEdit).EditValue;
-			string tahsilatTipi = editValue.ToString();
+			string tahsilatTipi = (sender as DevExpress.XtraEditors.ComboBoxEdit).EditValue.ToString();
 			if (tahsilatTipi != null)
 			{
 				if (tahsilatTipi == "Çek")

@@ -473,7 +473,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// Program.Main's steps 11 and 15 after the login: the Global classes' master connection
+        /// Program.Main after the login: the Global classes' master connection
         /// (Global.FKM and Global.SQL are named again by eEvrak's copy: DorneNo's are reached by
         /// name), the parameters, printers, barcode and LOGO settings read.
         /// </summary>

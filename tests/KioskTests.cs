@@ -104,8 +104,8 @@ namespace Tests
             GlobalDegiskenler.kasiyerdenGeldim = false;
         }
 
-        // Program.Main after the licence check, POS_? = 1: the connection (step 6), the POS branch
-        // with the till hand-over typed in, the readers (step 14), then the screen it runs.
+        // Program.Main after the licence check, POS_? = 1: the connection, the POS branch with the
+        // till hand-over typed in, the parameter, printer and barcode settings read, then the screen it runs.
         KioskTezgahSatis Ac()
         {
             Yetkilendirme.YetkiListesiOlustur();

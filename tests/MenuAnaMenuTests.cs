@@ -13,7 +13,8 @@ namespace Tests
 {
     // The main window behind the licence check: the globals as Program.Main leaves them after the
     // check (master and company databases through the SQL Server replacement, login through
-    // frmLogin2, step 15's readers), then frmAnaMenu as Application.Run gets it.
+    // frmLogin2, the parameter, printer, barcode and Logo settings read), then frmAnaMenu as
+    // Application.Run gets it.
     public class MenuAnaMenuTests : Oturum
     {
         const string Master = "AnaMenuMaster";
@@ -35,12 +36,12 @@ namespace Tests
 
         public MenuAnaMenuTests() : base(hazir, "MenuAnaMenuTests", Master, Firma)
         {
-            // Program.Main steps 6-12
+            // Program.Main's connections and the login's date
             Baglan(harici: true, hariciAyari: true);
             // a new process: the Global classes' company connection is what the login sets
             typeof(frmAnaMenu).Assembly.GetType("Global.FKM").GetField("Con").SetValue(null, null);
             Giris(null);
-            // steps 11 and 15
+            // the Global classes' master connection and the settings read
             Oku();
         }
 

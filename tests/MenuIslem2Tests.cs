@@ -36,7 +36,7 @@ namespace Tests
         public MenuIslem2Tests() : base(hazir, "MenuIslem2Tests", Master, Firma)
         {
             AyarlariKaydet.AyarYaz("Dil", "TR");
-            // Program.Main after the licence check: connections, login, step 15's readers
+            // Program.Main after the licence check: connections, login, the settings it reads
             Baglan(harici: true, hariciAyari: false);
             Giris(null);
             Oku();

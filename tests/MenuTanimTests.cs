@@ -34,7 +34,7 @@ namespace Tests
 
         public MenuTanimTests() : base(hazir, "MenuTanimTests", Master, Firma)
         {
-            // Program.Main after the licence check: connection, login, step 15's readers
+            // Program.Main after the licence check: connection, login, the settings it reads
             Baglan(harici: true, hariciAyari: true);
             Giris(null);
             Oku();

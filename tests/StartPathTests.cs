@@ -91,10 +91,10 @@ namespace Tests
                 m.Kaydet("if exists(select * from sys.databases where name = '" + vt + "') DROP DATABASE [" + vt + "]");
             m.Close();
             Genel.FirmaKodu = Genel.SubeKodu = "";
-            // Program.cs step 5, "Yes": the master database from SQL\SCRIPT.sql; the next step finds it by the setting
+            // Program.AyarlarYapildi, "Yes": the master database from SQL\SCRIPT.sql; the connection finds it by the setting
             VTBAGLAN.TablolariEkle(Master, "", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQL", "SCRIPT.sql"), true, true, "");
             Assert.Equal(Master, AyarlariKaydet.AyarGetir("VeriTabani"));
-            // step 6
+            // the connection to the master database
             Yetkilendirme.YetkiListesiOlustur();
             Genel.baglanti = VTBAGLAN.Bagla();
             Assert.True(Genel.baglanti.Open());
@@ -135,13 +135,13 @@ namespace Tests
         public void FirstRunDefinesCompanyBranchUserAndLogsIn()
         {
             IlkCalisma();
-            // step 7: no company yet. Its database is already there, made from the company script as
+            // no company yet. Its database is already there, made from the company script as
             // far as the replacement runs it (the test above covers the form making it).
             Assert.Equal(0, Say("SELECT count(*) FROM frFirmalar"));
             SchemaDb.Olustur(Firma, "FIRMA.sql");
             FirmaKaydet(Firma, "Başlangıç Fırını");
             Assert.Equal(1, Say("SELECT count(*) FROM frFirmalar"));
-            // step 8
+            // no branch yet
             using (var frm = Ac(new frmSubeTanimlama()))
             {
                 Assert.Equal(Firma, Alan<DevExpress.XtraEditors.LookUpEdit>(frm, "lkFirma").EditValue);
@@ -151,7 +151,7 @@ namespace Tests
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             Assert.Equal(1, Say("SELECT COUNT(*) FROM frSubeler"));
-            // step 9: the first user gets every right
+            // no user yet: the first user gets every right
             using (var frm = Ac(new frmUserTanimlama()))
             {
                 Alan<DevExpress.XtraEditors.TextEdit>(frm, "txtKullaniciKodu").Text = "admin";
@@ -161,7 +161,7 @@ namespace Tests
             }
             Assert.Equal(1, Say("SELECT count(*) FROM frUser"));
 
-            // step 10, then the login (step 12)
+            // the system date, then the login
             GlobalDegiskenler.sistemTarihi = DateTime.Now;
             GlobalDegiskenler.logindatetime = new DateTimePicker { Value = DateTime.Now };
             using (var frm = Ac(new frmLogin2(true)))
@@ -185,7 +185,7 @@ namespace Tests
             Assert.StartsWith("20260301", GlobalDegiskenler.islemTarihi);
             Assert.Equal("20260228%", GlobalDegiskenler.oncekiGun);
             Assert.Equal("202603%", GlobalDegiskenler.aramaAyYil);
-            // step 13: the company database exists
+            // the company database exists
             Assert.True(VeriTabaniVar(Genel.baglanti.AktifVeriTabani));
             Assert.Equal(0, Convert.ToInt32(Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frKasaHareketleri")));
 
@@ -231,7 +231,7 @@ namespace Tests
             }));
             ana.Dispose();
             Assert.Equal("kasiyer", AyarlariKaydet.AyarGetir("POS_Kullanici"));
-            // POS mode (step 12, the settings "POS Olarak Tanımla" stored): no login; the station's
+            // POS mode (the settings "POS Olarak Tanımla" stored): no login; the station's
             // cashier with the cashier's rights, then the till hand-over opens the POS day once
             Genel.User = "";
             Yetkilendirme.YetkiListesiOlustur();

@@ -143,10 +143,10 @@ namespace DorneNo.LORSANORRaporlar
 			// so the reset button always has a layout to go back to.
 			gridView1.SaveLayoutToRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + @"_DagitimBirimiPrimRaporu_orj", OptionsLayoutBase.FullLayout);
 			gridView1.RestoreLayoutFromRegistry(@"Software\" + AyarlariKaydet.ProgramAdi + @"\" + GlobalDegiskenler.FaturaSirket + @"_DagitimBirimiPrimRaporu", OptionsLayoutBase.FullLayout);
-			DateTime value = GlobalDegiskenler.logindatetime.Value;
+			DateTime girisTarihi = GlobalDegiskenler.logindatetime.Value;
 			// The default range runs from the first day of the login month to the login day.
-			barEditItem2.EditValue = new DateTime(value.Year, value.Month, 1);
-			barEditItem3.EditValue = new DateTime(value.Year, value.Month, value.Day);
+			barEditItem2.EditValue = new DateTime(girisTarihi.Year, girisTarihi.Month, 1);
+			barEditItem3.EditValue = new DateTime(girisTarihi.Year, girisTarihi.Month, girisTarihi.Day);
 			yenile();
 			// Handlers are attached only after the first refresh, so setting the default dates and
 			// category here does not trigger extra queries.
@@ -191,28 +191,28 @@ namespace DorneNo.LORSANORRaporlar
 						// totals from earlier categories.
 						DagitimBirimiSatisDataSet.frSevkiyat2DataTable frSevkiyat2DataTable = new DagitimBirimiSatisDataSet.frSevkiyat2DataTable();
 						frSevkiyat2TableAdapter.Fill(frSevkiyat2DataTable, Convert.ToDateTime(barEditItem2.EditValue), Convert.ToDateTime(barEditItem3.EditValue), repositoryItemCheckedComboBoxEdit1.Items[i].Value.ToString());
-						foreach (DataRow dataRow in frSevkiyat2DataTable.Rows)
+						foreach (DataRow kategoriSatiri in frSevkiyat2DataTable.Rows)
 						{
-							bool flag = false;
-							foreach (DataRow dataRow2 in dagitimBirimiSatisDataSet1.frSevkiyat2.Rows)
+							bool bulundu = false;
+							foreach (DataRow satir in dagitimBirimiSatisDataSet1.frSevkiyat2.Rows)
 							{
 								// Units are merged by display name, so two units sharing a name
 								// are summed into one row, and the first row's other columns are
 								// kept as they stand.
-								if (dataRow["DagitimBirimiAdi"].ToString() == dataRow2["DagitimBirimiAdi"].ToString())
+								if (kategoriSatiri["DagitimBirimiAdi"].ToString() == satir["DagitimBirimiAdi"].ToString())
 								{
-									dataRow2["toplamBayi"] = Convert.ToDecimal(dataRow2["toplamBayi"]) + Convert.ToDecimal(dataRow["toplamBayi"]);
-									dataRow2["toplamServis"] = Convert.ToDecimal(dataRow2["toplamServis"]) + Convert.ToDecimal(dataRow["toplamServis"]);
-									dataRow2["toplamTutar"] = Convert.ToDecimal(dataRow2["toplamTutar"]) + Convert.ToDecimal(dataRow["toplamTutar"]);
-									dataRow2["toplamBayatTutari"] = Convert.ToDecimal(dataRow2["toplamBayatTutari"]) + Convert.ToDecimal(dataRow["toplamBayatTutari"]);
-									dataRow2["tahsilEdilemeyen"] = Convert.ToDecimal(dataRow2["tahsilEdilemeyen"]) + Convert.ToDecimal(dataRow["tahsilEdilemeyen"]);
-									flag = true;
+									satir["toplamBayi"] = Convert.ToDecimal(satir["toplamBayi"]) + Convert.ToDecimal(kategoriSatiri["toplamBayi"]);
+									satir["toplamServis"] = Convert.ToDecimal(satir["toplamServis"]) + Convert.ToDecimal(kategoriSatiri["toplamServis"]);
+									satir["toplamTutar"] = Convert.ToDecimal(satir["toplamTutar"]) + Convert.ToDecimal(kategoriSatiri["toplamTutar"]);
+									satir["toplamBayatTutari"] = Convert.ToDecimal(satir["toplamBayatTutari"]) + Convert.ToDecimal(kategoriSatiri["toplamBayatTutari"]);
+									satir["tahsilEdilemeyen"] = Convert.ToDecimal(satir["tahsilEdilemeyen"]) + Convert.ToDecimal(kategoriSatiri["tahsilEdilemeyen"]);
+									bulundu = true;
 									break;
 								}
 							}
-							if (!flag)
+							if (!bulundu)
 							{
-								dagitimBirimiSatisDataSet1.frSevkiyat2.Rows.Add(dataRow.ItemArray);
+								dagitimBirimiSatisDataSet1.frSevkiyat2.Rows.Add(kategoriSatiri.ItemArray);
 							}
 						}
 					}
@@ -231,11 +231,11 @@ namespace DorneNo.LORSANORRaporlar
 
 		private void prnComponent_CreateReportHeaderArea(object sender, DevExpress.XtraPrinting.CreateAreaEventArgs e)
 		{
-			string text = "Dağıtım Birimi Prim Raporu";
+			string baslik = "Dağıtım Birimi Prim Raporu";
 			e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(System.Drawing.StringAlignment.Center);
 			e.Graph.Font = new System.Drawing.Font("Tahoma", 14f, System.Drawing.FontStyle.Bold);
-			System.Drawing.RectangleF bounds = new System.Drawing.RectangleF(0f, 0f, (float)e.Graph.ClientPageSize.Width, 50f);
-			e.Graph.DrawString(text, System.Drawing.Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
+			System.Drawing.RectangleF bounds = new System.Drawing.RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, 50f);
+			e.Graph.DrawString(baslik, System.Drawing.Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
 		}
 
 		private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
@@ -291,46 +291,46 @@ namespace DorneNo.LORSANORRaporlar
 			// columns stay empty.
 			if (gridView1.GetRowCellValue(e.RowHandle, "primYuzdesi") != DBNull.Value)
 			{
-				decimal num = 0m;
-				decimal num2 = 0m;
-				decimal num3 = 0m;
-				decimal num4 = 0m;
+				decimal birimPrimFiyati = 0m;
+				decimal bayatMuafiyetOrani = 0m;
+				decimal deger = 0m;
+				decimal primYuzdesi = 0m;
 				// An empty or non-numeric unit price or rate counts as zero, so bad input zeroes
 				// the premiums instead of breaking the grid.
 				try
 				{
-					num = Convert.ToDecimal(barEditItem1.EditValue);
+					birimPrimFiyati = Convert.ToDecimal(barEditItem1.EditValue);
 				}
 				catch (Exception)
 				{
 				}
 				try
 				{
-					num2 = Convert.ToDecimal(barEditItem4.EditValue);
+					bayatMuafiyetOrani = Convert.ToDecimal(barEditItem4.EditValue);
 				}
 				catch (Exception)
 				{
 				}
 				if (e.Column.FieldName == "colbayiprim")
 				{
-					num3 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamBayi"));
+					deger = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamBayi"));
 					// Dealer premium is the unit price times the dealer count. Example: price 2.50
 					// and 40 dealers give 100.
-					e.Value = num * num3;
+					e.Value = birimPrimFiyati * deger;
 					return;
 				}
 				if (e.Column.FieldName == "colservisprim")
 				{
-					num3 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamServis"));
-					e.Value = num * num3;
+					deger = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamServis"));
+					e.Value = birimPrimFiyati * deger;
 					return;
 				}
 				if (e.Column.FieldName == "colmuaf")
 				{
-					num3 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamBayatTutari"));
+					deger = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "toplamBayatTutari"));
 					// The exemption rate is a percentage of the stale amount. Example: bayat 200
 					// at rate 25 gives 200 / 100 * 25 = 50.
-					e.Value = num3 / 100m * num2;
+					e.Value = deger / 100m * bayatMuafiyetOrani;
 					return;
 				}
 				if (e.Column.FieldName == "colprimMatrahi")
@@ -345,9 +345,9 @@ namespace DorneNo.LORSANORRaporlar
 				{
 					// Prim is taken from the matrah cell, so it always follows the exemption and
 					// uncollected deductions. Example: matrah 820 at 5% gives 820 / 100 * 5 = 41.
-					num3 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "colprimMatrahi"));
-					num4 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "primYuzdesi"));
-					e.Value = num3 / 100m * num4;
+					deger = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "colprimMatrahi"));
+					primYuzdesi = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "primYuzdesi"));
+					e.Value = deger / 100m * primYuzdesi;
 				}
 			}
 		}
@@ -358,12 +358,12 @@ namespace DorneNo.LORSANORRaporlar
 		/// </summary>
 		private void repositoryItemCheckedComboBoxEdit1_CloseUp(object sender, CloseUpEventArgs e)
 		{
-			string text = "";
+			string kategoriler = "";
 			if (e.Value != null)
 			{
-				text = e.Value.ToString();
+				kategoriler = e.Value.ToString();
 			}
-			AyarlariKaydet.AyarYaz("DagitimBirimiPrimRaporuKategori", text);
+			AyarlariKaydet.AyarYaz("DagitimBirimiPrimRaporuKategori", kategoriler);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -137,11 +137,11 @@ namespace DorneNo.ResmiIslemler
 
 		private void prnComponent_CreateReportHeaderArea(object sender, CreateAreaEventArgs e)
 		{
-			string text = "Satın Alma Raporu";
+			string baslik = "Satın Alma Raporu";
 			e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Center);
 			e.Graph.Font = new Font("Tahoma", 14f, FontStyle.Bold);
 			RectangleF bounds = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, 50f);
-			e.Graph.DrawString(text, Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
+			e.Graph.DrawString(baslik, Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
 		}
 
 		private void pDFeAktarToolStripMenuItem_Click(object sender, EventArgs e)
@@ -232,71 +232,71 @@ namespace DorneNo.ResmiIslemler
 		{
 			e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
 			e.Graph.Font = new Font("Courier New", 8f, FontStyle.Bold);
-			int num = 0;
+			int y = 0;
 			// Materials are collected in first-seen order, so the summary lines follow the grid's
 			// current row order. A material already in the list is skipped, which gives one
 			// summary line per material.
-			List<long> list = new List<long>();
-			List<string> list2 = new List<string>();
-			foreach (DataRowView item in frGelenFaturaDetayBindingSource)
+			List<long> malzemeIDleri = new List<long>();
+			List<string> malzemeAdlari = new List<string>();
+			foreach (DataRowView satir in frGelenFaturaDetayBindingSource)
 			{
 				// Rows with a null or empty material ID are left out of the quantity summary. They
 				// stay in the grid.
-				if (!(item["malzemeID"] == DBNull.Value) && !(item["malzemeID"].ToString() == ""))
+				if (!(satir["malzemeID"] == DBNull.Value) && !(satir["malzemeID"].ToString() == ""))
 				{
-					long num2 = Convert.ToInt64(item["malzemeID"]);
+					long malzemeID = Convert.ToInt64(satir["malzemeID"]);
 					// An ID of zero or below is left out as well, so service lines without a
 					// material add nothing to the summary.
-					if (num2 > 0 && !list.Contains(num2))
+					if (malzemeID > 0 && !malzemeIDleri.Contains(malzemeID))
 					{
-						list.Add(num2);
+						malzemeIDleri.Add(malzemeID);
 						// The name is taken from the first row seen for each material. If later
 						// rows of the same material carry a different name, it is ignored.
-						list2.Add(item["urunAdi"].ToString());
+						malzemeAdlari.Add(satir["urunAdi"].ToString());
 					}
 				}
 			}
 			// The heading and underline are drawn only when at least one material qualifies. With
 			// an empty range, the footer stays blank.
-			if (list.Count > 0)
+			if (malzemeIDleri.Count > 0)
 			{
 				// Each line moves down 20 units, so the first heading line sits at y=20, the
 				// underline at 40, and the first product at 60.
-				RectangleF bounds = new RectangleF(0f, (float)(num += 20), e.Graph.ClientPageSize.Width, 50f);
+				RectangleF bounds = new RectangleF(0f, y += 20, e.Graph.ClientPageSize.Width, 50f);
 				e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Miktar", Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
-				bounds = new RectangleF(0f, (float)(num += 20), e.Graph.ClientPageSize.Width, 50f);
+				bounds = new RectangleF(0f, y += 20, e.Graph.ClientPageSize.Width, 50f);
 				e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============", Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
 			}
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < malzemeIDleri.Count; i++)
 			{
-				long num3 = list[i];
-				string text = list2[i];
-				if (text.Length > 30)
+				long malzemeID = malzemeIDleri[i];
+				string malzemeAdi = malzemeAdlari[i];
+				if (malzemeAdi.Length > 30)
 				{
-					text = text.Substring(0, 30);
+					malzemeAdi = malzemeAdi.Substring(0, 30);
 				}
-				decimal d = 0m;
+				decimal miktar = 0m;
 				// All rows are scanned again for each material, so the work grows with materials
 				// times rows.
-				foreach (DataRowView item2 in frGelenFaturaDetayBindingSource)
+				foreach (DataRowView satir in frGelenFaturaDetayBindingSource)
 				{
-					if (!(item2["malzemeID"] == DBNull.Value) && !(item2["malzemeID"].ToString() == "") && Convert.ToInt64(item2["malzemeID"]) == num3)
+					if (!(satir["malzemeID"] == DBNull.Value) && !(satir["malzemeID"].ToString() == "") && Convert.ToInt64(satir["malzemeID"]) == malzemeID)
 					{
 						// A null quantity counts as 0 when summed.
-						d += Convert.ToDecimal(Fonksiyonlar.DBValue(item2["adet"], 0));
+						miktar += Convert.ToDecimal(Fonksiyonlar.DBValue(satir["adet"], 0));
 					}
 				}
 				// Materials whose quantities sum to zero or less are left out. This can happen
 				// when negative quantities cancel the positive ones.
-				if (d > 0m)
+				if (miktar > 0m)
 				{
-					RectangleF bounds = new RectangleF(0f, (float)(num += 20), e.Graph.ClientPageSize.Width, 50f);
+					RectangleF bounds = new RectangleF(0f, y += 20, e.Graph.ClientPageSize.Width, 50f);
 					// The name is cut or padded to 30 characters, followed by " : " and the
 					// quantity rounded to 3 places and right-aligned in 15 characters. With the
 					// fixed-width font this lines the figures up under the "Miktar" heading. For
 					// example, "Vida" with 12.5 prints as "Vida" padded to 30, then " : ", then
 					// the rounded value padded to 15.
-					e.Graph.DrawString(text.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(d, 3).PadLeft(15, ' '), Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
+					e.Graph.DrawString(malzemeAdi.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(miktar, 3).PadLeft(15, ' '), Color.Black, bounds, DevExpress.XtraPrinting.BorderSide.None);
 				}
 			}
 		}

@@ -254,12 +254,12 @@ namespace DorneNo.FKMRapor
 
         private void prnComponent_CreateReportHeaderArea(object sender, CreateAreaEventArgs e)
         {
-            string strResul = "Servis Defteri";
+            string baslik = "Servis Defteri";
 
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Center);
             e.Graph.Font = new Font("Tahoma", 14, FontStyle.Bold);
             RectangleF textRec = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 50);
-            e.Graph.DrawString(strResul, Color.Black, textRec, BorderSide.None);
+            e.Graph.DrawString(baslik, Color.Black, textRec, BorderSide.None);
         }
 
         /// <summary>
@@ -363,10 +363,10 @@ namespace DorneNo.FKMRapor
         /// </summary>
         private void repositoryItemLookUpEdit1_EditValueChanged(object sender, EventArgs e)
         {
-            object val = (sender as LookUpEdit).GetColumnValue("ID");
-            object val2 = (sender as LookUpEdit).GetColumnValue("dagitimBirimi");
-            _dgtID = long.Parse(val.ToString());
-            _dgtAdi = val2.ToString();
+            object dagitimBirimiID = (sender as LookUpEdit).GetColumnValue("ID");
+            object dagitimBirimiAdi = (sender as LookUpEdit).GetColumnValue("dagitimBirimi");
+            _dgtID = long.Parse(dagitimBirimiID.ToString());
+            _dgtAdi = dagitimBirimiAdi.ToString();
         }
 
         private void pDFeAktarToolStripMenuItem_Click(object sender, EventArgs e)

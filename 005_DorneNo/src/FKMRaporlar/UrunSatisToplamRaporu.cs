@@ -233,15 +233,15 @@ namespace DorneNo.FKMRaporlar
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(System.Drawing.StringAlignment.Near);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 10);
             System.Drawing.RectangleF rec = new System.Drawing.RectangleF(0, 0, e.Graph.ClientPageSize.Width, 15);
-            string sirURn = GlobalDegiskenler.FirmaUnvani;
+            string firmaUnvani = GlobalDegiskenler.FirmaUnvani;
 
-            e.Graph.DrawString(sirURn, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
+            e.Graph.DrawString(firmaUnvani, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
 
-            string selectedTabString = "Ürün Satış Toplamları Raporu";
+            string baslik = "Ürün Satış Toplamları Raporu";
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(System.Drawing.StringAlignment.Center);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 14, System.Drawing.FontStyle.Bold);
             rec = new System.Drawing.RectangleF(0, 15, e.Graph.ClientPageSize.Width, 30);
-            e.Graph.DrawString(selectedTabString, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
+            e.Graph.DrawString(baslik, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
         }
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)

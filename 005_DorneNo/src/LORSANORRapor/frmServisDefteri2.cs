@@ -320,10 +320,10 @@ namespace DorneNo.LORSANORRapor
         /// </summary>
         private void repositoryItemLookUpEdit1_EditValueChanged(object sender, EventArgs e)
         {
-            object selectValue = ((LookUpEdit)sender).GetColumnValue("ID");
-            object selectValue2 = ((LookUpEdit)sender).GetColumnValue("dagitimBirimi");
-            this._dgtID = long.Parse(selectValue.ToString());
-            this._dgtAdi =selectValue2.ToString();
+            object dagitimBirimiID = ((LookUpEdit)sender).GetColumnValue("ID");
+            object dagitimBirimiAdi = ((LookUpEdit)sender).GetColumnValue("dagitimBirimi");
+            this._dgtID = long.Parse(dagitimBirimiID.ToString());
+            this._dgtAdi =dagitimBirimiAdi.ToString();
         }
 
         /// <summary>

@@ -444,12 +444,12 @@ namespace DorneNo.ResmiIslemler
         /// </summary>
         private void prnComponent_CreateReportHeaderArea(object sender, DevExpress.XtraPrinting.CreateAreaEventArgs e)
         {
-            string text = "Tedarikçi/Alt Bayi Fatura Raporu"; 
+            string baslik = "Tedarikçi/Alt Bayi Fatura Raporu"; 
             e.Graph.StringFormat = new DevExpress.XtraPrinting.BrickStringFormat(StringAlignment.Center);
             e.Graph.Font = new Font("Tahoma", 14, FontStyle.Bold);
             RectangleF rec = new
             RectangleF(0, 0, e.Graph.ClientPageSize.Width, 50);
-            e.Graph.DrawString(text, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
+            e.Graph.DrawString(baslik, System.Drawing.Color.Black, rec, DevExpress.XtraPrinting.BorderSide.None);
 
         }
 

@@ -178,8 +178,8 @@ namespace DorneNo.ResmiIslemler
             // Specify the header's text font.
             e.Graph.Font = new Font("Tahoma", 10, FontStyle.Regular);
 
-            RectangleF firma = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 15);
-            e.Graph.DrawString(GlobalDegiskenler.FirmaUnvani, Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+            RectangleF rect = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 15);
+            e.Graph.DrawString(GlobalDegiskenler.FirmaUnvani, Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
 
             // Specify the text to be displayed in the header.
             string captionText = "Fatura İcmal";
@@ -189,9 +189,9 @@ namespace DorneNo.ResmiIslemler
             // Specify the font settings for the header.
             e.Graph.Font = new Font("Tahoma", 14, FontStyle.Bold);
             // Define the header's bounds.
-            firma = new RectangleF(0, 15, e.Graph.ClientPageSize.Width, 30);
+            rect = new RectangleF(0, 15, e.Graph.ClientPageSize.Width, 30);
             // Draw the text at the position defined by the bounds.
-            e.Graph.DrawString(captionText, Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+            e.Graph.DrawString(captionText, Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
         }
 
         /// <summary>
@@ -367,10 +367,10 @@ namespace DorneNo.ResmiIslemler
 
             if (urunID.Count > 0)
             {
-                RectangleF firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Miktar", Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
-                firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============", Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+                RectangleF rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Miktar", Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
+                rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============", Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
 
             }
             for (int i = 0; i < urunID.Count; i++)
@@ -402,8 +402,8 @@ namespace DorneNo.ResmiIslemler
                 // Products whose quantities sum to zero or less are left out of the printout.
                 if (miktar > 0)
                 {
-                    RectangleF firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                    e.Graph.DrawString(ad.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(miktar, 3).PadLeft(15, ' '), Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+                    RectangleF rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                    e.Graph.DrawString(ad.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(miktar, 3).PadLeft(15, ' '), Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
                 }
             }
             // This leaves an empty line between the quantity block and the VAT block.
@@ -432,16 +432,16 @@ namespace DorneNo.ResmiIslemler
 
             if (kdv.Count > 0)
             {
-                RectangleF firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Tutar", Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
-                firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============", Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+                RectangleF rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "      Tutar", Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
+                rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                e.Graph.DrawString(Fonksiyonlar.KarakterYarat(32, ' ') + "    ============", Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
 
             }
 
             for (int i = 0; i < kdv.Count; i++)
             {
-                decimal id = kdv[i];
+                decimal kdvOrani = kdv[i];
                 decimal toplam = 0;
                 foreach (DataRowView row in vwFaturaKalemleriICMALBindingSource)
                 {
@@ -453,7 +453,7 @@ namespace DorneNo.ResmiIslemler
 
                     // Lines are matched by the same whole-number rate, and their kdvTutari values
                     // are summed. Null amounts count as 0 through DBValue.
-                    if (Convert.ToInt64(row["kdvOrani"]) == id)
+                    if (Convert.ToInt64(row["kdvOrani"]) == kdvOrani)
                     {
                         toplam += Convert.ToDecimal(Fonksiyonlar.DBValue(row["kdvTutari"], 0));
                     }
@@ -461,8 +461,8 @@ namespace DorneNo.ResmiIslemler
                 // VAT groups whose total is zero or less are not printed.
                 if (toplam > 0)
                 {
-                    RectangleF firma = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
-                    e.Graph.DrawString(("KDV " + kdv[i].ToString()).PadRight(30) + " : " + Fonksiyonlar.Yuvarla(toplam, 3).PadLeft(15, ' '), Color.Black, firma, DevExpress.XtraPrinting.BorderSide.None);
+                    RectangleF rect = new RectangleF(0, y += 20, e.Graph.ClientPageSize.Width, 50);
+                    e.Graph.DrawString(("KDV " + kdv[i].ToString()).PadRight(30) + " : " + Fonksiyonlar.Yuvarla(toplam, 3).PadLeft(15, ' '), Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
                 }
             }
         }

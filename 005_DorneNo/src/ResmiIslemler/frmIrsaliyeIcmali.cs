@@ -121,12 +121,12 @@ namespace DorneNo.ResmiIslemler
             frBayiFirinFabrikaTableAdapter.Fill(fKMBayiMasterDataSet.frBayiFirinFabrika, Genel.SubeKodu);
             // Adds an extra "Tüm Bayiler" entry with ID 0 to the dealer list. An ID of 0 is what
             // the loaders below take to mean no dealer filter.
-            DataRow Row1 = fKMBayiMasterDataSet.frBayiFirinFabrika.NewRow();
-            Row1["ID"] = 0;
-            Row1["anaBayiID"] = 0;
-            Row1["firinBayi"] = "Tüm Bayiler";
-            Row1["unvan"] = "Tüm Bayiler";
-            fKMBayiMasterDataSet.frBayiFirinFabrika.Rows.Add(Row1);
+            DataRow tumBayiler = fKMBayiMasterDataSet.frBayiFirinFabrika.NewRow();
+            tumBayiler["ID"] = 0;
+            tumBayiler["anaBayiID"] = 0;
+            tumBayiler["firinBayi"] = "Tüm Bayiler";
+            tumBayiler["unvan"] = "Tüm Bayiler";
+            fKMBayiMasterDataSet.frBayiFirinFabrika.Rows.Add(tumBayiler);
 
             // These fallbacks apply only when an editor has no value: from 1975-01-01 to 31
             // December of the current year.
@@ -283,7 +283,7 @@ namespace DorneNo.ResmiIslemler
 
                 // Each product needs a second pass over all rows to sum its satisMiktari. A DBNull
                 // quantity counts as 0.
-                decimal tutarToplamKalemi = 0;
+                decimal miktarToplami = 0;
                 foreach (DataRowView dr in irsaliyeICMALKalemleriBindingSource)
                 {
                     if (dr["urunID"] != DBNull.Value)
@@ -292,17 +292,17 @@ namespace DorneNo.ResmiIslemler
                         {
                             if (Convert.ToInt64(dr["urunID"]) == urunKodu)
                             {
-                                tutarToplamKalemi += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["satisMiktari"], 0));
+                                miktarToplami += Convert.ToDecimal(Fonksiyonlar.DBValue(dr["satisMiktari"], 0));
                             }
                         }
                     }
                 }
                 // Products whose summed quantity is zero or less are not printed. For example,
                 // quantities of 2.5 and 1.25 add up to 3.75 and are printed rounded to 3 places.
-                if (tutarToplamKalemi > 0)
+                if (miktarToplami > 0)
                 {
                     RectangleF rect = new RectangleF(0, topData = topData + 20, e.Graph.ClientPageSize.Width, 50);
-                    e.Graph.DrawString(urunAdi.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(tutarToplamKalemi, 3).PadLeft(15, ' '), Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
+                    e.Graph.DrawString(urunAdi.PadRight(30) + " : " + Fonksiyonlar.Yuvarla(miktarToplami, 3).PadLeft(15, ' '), Color.Black, rect, DevExpress.XtraPrinting.BorderSide.None);
                 }
             }
         }
@@ -333,8 +333,8 @@ namespace DorneNo.ResmiIslemler
             }
         }
         /// <summary>
-        /// Exports to IrsaliyeIcmal.xls in the working directory and opens it with Excel.exe. Here
-        /// no error handling surrounds Start.
+        /// Exports to IrsaliyeIcmal.xls in the working directory and opens it with Excel.exe; a
+        /// failure to start it is ignored.
         /// </summary>
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -222,28 +222,28 @@ namespace DorneNo.ResmiIslemler
 
                 //  satırdaki değerleri alıyoruz
                 decimal fiyat = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisFiyati"));
-                decimal fiyat2 = 0; 
+                decimal fark = 0; 
                 decimal alisMik = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "AlisMiktari"));
                 decimal satisMik = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisMiktari"));
-                decimal kdvliFiyat = 0;
-                decimal satisTutar = 0;
+                decimal kdvHaricFiyat = 0;
+                decimal eskiSatisTutari = 0;
                 decimal toplamFiyat = 0;
                 decimal kdvOrani = 0;
 
                 // A positive Fark means more was bought than sold. Only such rows are offered on
                 // the return invoice.
-                fiyat2 = alisMik - satisMik;
-                gridView1.SetRowCellValue(e.RowHandle, "Fark", fiyat2);
+                fark = alisMik - satisMik;
+                gridView1.SetRowCellValue(e.RowHandle, "Fark", fark);
 
                 // When the entered price includes VAT, it is turned into a net price first. The
                 // VAT amount and total are always built from the net price.
                 if (Convert.ToBoolean(gridView1.GetRowCellValue(e.RowHandle, "SatisKDVDurumu")))
                 {
-                    kdvliFiyat = kdvHesabı.kdvDahilToHaric(fiyat, Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisKDVOrani")));
+                    kdvHaricFiyat = kdvHesabı.kdvDahilToHaric(fiyat, Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisKDVOrani")));
                 }
                 else
                 {
-                    kdvliFiyat = fiyat;
+                    kdvHaricFiyat = fiyat;
                 }
                 // The rate is parsed as an int. A rate stored with decimals would throw here
                 // instead of being rounded.
@@ -252,18 +252,18 @@ namespace DorneNo.ResmiIslemler
                 //Her satırda ki satış tutarı.
                 decimal satismik = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisMiktari"));
                 // Read SatisTutari here, before it is recalculated further down. This is the total
-                // already booked to the dealer balance, and line 234 removes exactly this amount.
+                // already booked to the dealer balance, which BorcDonemTutarEksilt below takes off again.
                 // If the read moved below the SetRowCellValue on SatisTutari, the new total would
                 // be subtracted instead and the balance would drift.
-                satisTutar = Convert.ToDecimal(Fonksiyonlar.DBValue(gridView1.GetRowCellValue(e.RowHandle, "SatisTutari"), 0.0M));
+                eskiSatisTutari = Convert.ToDecimal(Fonksiyonlar.DBValue(gridView1.GetRowCellValue(e.RowHandle, "SatisTutari"), 0.0M));
 
                 // VAT is per unit times quantity. Example: net price 10, rate 8 and quantity 5
                 // give 10 * 8 / 100 * 5 = 4. The total on the next line is then 5 * 10 + 4 = 54.
-                decimal kdvTutari = kdvliFiyat * kdvOrani / 100 * satismik;
+                decimal kdvTutari = kdvHaricFiyat * kdvOrani / 100 * satismik;
                 gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["SatisKDVTutari"], kdvTutari);
 
 
-                decimal satisTutari = ((satismik * kdvliFiyat) + kdvTutari);
+                decimal satisTutari = ((satismik * kdvHaricFiyat) + kdvTutari);
                 gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["SatisTutari"], satisTutari);
 
                 // The balance update runs in two steps. The old sales total is removed from the
@@ -271,20 +271,20 @@ namespace DorneNo.ResmiIslemler
                 // old 54, new 60 gives a net change of +6. The period is the invoice year with a
                 // two-digit month, so March is "03".
                 clsBakiye.BorcDonemTutarEksilt("Bayi",
-                        Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "AltBayiID")), faturaTrh.Year, faturaTrh.Month.ToString().PadLeft(2, '0'), satisTutar);
+                        Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "AltBayiID")), faturaTrh.Year, faturaTrh.Month.ToString().PadLeft(2, '0'), eskiSatisTutari);
 
                 // Read back the value just written, so the balance, FarkTutari and frSevkiyat all
                 // get the same figure.
-                decimal satisTutari2 = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisTutari"));
+                decimal yeniSatisTutari = Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "SatisTutari"));
 
                 // A zero total is not added to the balance. The old amount is still removed above,
                 // so clearing a row takes its total off the dealer's debt.
-                if (satisTutari2 != 0.0M)
+                if (yeniSatisTutari != 0.0M)
                     clsBakiye.BorcDonemTutarArttir("Bayi",
-                        Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "AltBayiID")), faturaTrh.Year, faturaTrh.Month.ToString().PadLeft(2, '0'), satisTutari2);
+                        Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "AltBayiID")), faturaTrh.Year, faturaTrh.Month.ToString().PadLeft(2, '0'), yeniSatisTutari);
 
                 gridView1.SetRowCellValue(e.RowHandle, "FarkTutari",
-                    Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "AlisTutari")) - satisTutari2);
+                    Convert.ToDecimal(gridView1.GetRowCellValue(e.RowHandle, "AlisTutari")) - yeniSatisTutari);
 
                 // This is an insert-if-missing followed by an update on the same key. The key is
                 // invoice date, servisNo 99, dagitimBirimiId 99, sub-dealer, product, and aciklama
@@ -329,7 +329,7 @@ namespace DorneNo.ResmiIslemler
                                 gridView1.GetRowCellValue(e.RowHandle, "SatisKDVDurumu")),
                             Genel.baglanti.SetParameter("@kdvOrani", SqlDbType.Decimal, kdvOrani),
                             Genel.baglanti.SetParameter("@kdvTutari", SqlDbType.Decimal, kdvTutari),
-                            Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, satisTutari2),
+                            Genel.baglanti.SetParameter("@toplamTutar", SqlDbType.Decimal, yeniSatisTutari),
                             Genel.baglanti.SetParameter("@faturaTarihi", SqlDbType.DateTime, barFaturaTarihi.EditValue),
                             Genel.baglanti.SetParameter("@servisTarihi", SqlDbType.VarChar, Fonksiyonlar.gettrh(Convert.ToDateTime(barFaturaTarihi.EditValue))),
                             Genel.baglanti.SetParameter("@frBayiNo", SqlDbType.BigInt, 

@@ -201,7 +201,7 @@ namespace DorneNo.LORSANORRapor
 
         private void prnComponent_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)
         {
-            string detail1 = "";
+            string sofor = "";
 
             DataTable dt = new DataTable();
             Genel.baglanti.dtVeriDoldur(dt,
@@ -222,13 +222,13 @@ namespace DorneNo.LORSANORRapor
             // header shows the route with nothing after the dash.
             if (dt.Rows.Count > 0)
             {
-                detail1 += (dt.Rows[0]["adi"].ToString().Trim() + " " + dt.Rows[0]["soyadi"].ToString().Trim()).ToUpper();
+                sofor += (dt.Rows[0]["adi"].ToString().Trim() + " " + dt.Rows[0]["soyadi"].ToString().Trim()).ToUpper();
             }
 
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Near);
             e.Graph.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold);
             RectangleF r = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 150);
-            e.Graph.DrawString("Dağıtım Birimi :" + DagitimBirimiAdi + "   - " + detail1, Color.Black, r, BorderSide.None);
+            e.Graph.DrawString("Dağıtım Birimi :" + DagitimBirimiAdi + "   - " + sofor, Color.Black, r, BorderSide.None);
             RectangleF r2 = new RectangleF(0, 20, e.Graph.ClientPageSize.Width, 150);
             e.Graph.DrawString("Tarih : " + defterTarihi.ToShortDateString() + " " + Fonksiyonlar.Gun(defterTarihi), Color.Black, r2, BorderSide.None);
         }

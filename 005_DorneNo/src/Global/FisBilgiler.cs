@@ -172,9 +172,9 @@ namespace Global
                     // "0.######" keeps up to six decimals and drops trailing zeros, so 100 is
                     // written as "100". Replacing ',' with '.' keeps the XML decimal point the
                     // same under a culture that uses a decimal comma.
-                    string satirTutari = indirimliTutar.ToString("0.######").Replace(',', '.');
-                    if (satirTutari == "")
-                        satirTutari = "0.00";
+                    string indirimliTutarMetni = indirimliTutar.ToString("0.######").Replace(',', '.');
+                    if (indirimliTutarMetni == "")
+                        indirimliTutarMetni = "0.00";
                     if (_eFisTip == eFisTip.eIrsaliye)
                     {
                         // The delivery note line carries only quantity and name. Prices and VAT
@@ -207,7 +207,7 @@ namespace Global
                                 @"<cac:InvoiceLine>
 		                        <cbc:ID>" + KayitBilgileri.id.ToString() + @"</cbc:ID>
 		                        <cbc:InvoicedQuantity unitCode='" + Birim + @"'>" + Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0)).ToString("0.######").Replace(',', '.') + @"</cbc:InvoicedQuantity>
-		                        <cbc:LineExtensionAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + (satirTutari) + @"</cbc:LineExtensionAmount>
+		                        <cbc:LineExtensionAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + (indirimliTutarMetni) + @"</cbc:LineExtensionAmount>
  		                        <cac:AllowanceCharge>
                 			                        <cbc:ChargeIndicator>false</cbc:ChargeIndicator>
                 			                        <cbc:MultiplierFactorNumeric>" + Convert.ToDouble(Func.DBValue(row["iskOrani"], 0)).ToString("0.######").Replace(',', '.') + @"</cbc:MultiplierFactorNumeric>
@@ -217,7 +217,7 @@ namespace Global
 		                        <cac:TaxTotal>
 			                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 			                        <cac:TaxSubtotal>
-				                        <cbc:TaxableAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + satirTutari + @"</cbc:TaxableAmount>
+				                        <cbc:TaxableAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + indirimliTutarMetni + @"</cbc:TaxableAmount>
 				                        <cbc:TaxAmount currencyID='" + KayitBilgileri.ParaBirimi + @"'>" + ((Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100)).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 				                        <cbc:Percent>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0))).ToString() + @"</cbc:Percent>
 				                        <cac:TaxCategory>

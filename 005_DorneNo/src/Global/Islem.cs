@@ -340,8 +340,8 @@ WHERE
                 // The public-sector flag is read for the buyer chosen above. A missing flag
                 // becomes 0. The text of the value must be something Convert.ToBoolean accepts,
                 // such as "True" or "False", or the catch returns null.
-                DataTable tbl1 = SQL.LoadData("select isnull(kamu,0) from frBayiFirinFabrika where ID='" + SqlText(_FisBilgi.AliciFirma) + "' ", FKM.Con);
-                _FisBilgi.Kamu = Convert.ToBoolean(tbl1.Rows[0][0].ToString());
+                DataTable kamuTbl = SQL.LoadData("select isnull(kamu,0) from frBayiFirinFabrika where ID='" + SqlText(_FisBilgi.AliciFirma) + "' ", FKM.Con);
+                _FisBilgi.Kamu = Convert.ToBoolean(kamuTbl.Rows[0][0].ToString());
 
                 // A new ETTN is generated on every call, so building the same document twice gives
                 // two different identifiers.
@@ -381,10 +381,10 @@ WHERE
                     // The "0.######" format keeps up to six decimals. The comma is replaced
                     // because the current culture may use a comma as the decimal separator, but
                     // the XML needs a point.
-                    string satirTutari = indirimliTutar.ToString("0.######")
+                    string indirimliTutarMetni = indirimliTutar.ToString("0.######")
                         .Replace(',', '.');
-                    if (satirTutari == "")
-                        satirTutari = "0.00";
+                    if (indirimliTutarMetni == "")
+                        indirimliTutarMetni = "0.00";
                     // Dispatch lines carry only the quantity and the product name. Price, discount
                     // and tax are written only for invoice lines.
                     if (_eFisTip == eFisTip.eIrsaliye)
@@ -413,7 +413,7 @@ WHERE
 		                        <cbc:InvoicedQuantity unitCode='" + Birim + "'>" +
                                           Convert.ToDouble(Func.DBValue(row["satisMiktari"], 0))
                                               .ToString("0.######").Replace(',', '.') + @"</cbc:InvoicedQuantity>
-		                        <cbc:LineExtensionAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + satirTutari +
+		                        <cbc:LineExtensionAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + indirimliTutarMetni +
                                           @"</cbc:LineExtensionAmount>
  		                        <cac:AllowanceCharge>
                 			                        <cbc:ChargeIndicator>false</cbc:ChargeIndicator>
@@ -426,7 +426,7 @@ WHERE
 		                        <cac:TaxTotal>
 			                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 			                        <cac:TaxSubtotal>
-				                        <cbc:TaxableAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (satirTutari) + @"</cbc:TaxableAmount>
+				                        <cbc:TaxableAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (indirimliTutarMetni) + @"</cbc:TaxableAmount>
 				                        <cbc:TaxAmount currencyID='" + _FisBilgi.ParaBirimi + "'>" + (Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) * indirimliTutar / 100).ToString("0.##").Replace(',', '.') + @"</cbc:TaxAmount>
 				                        <cbc:Percent>" + Convert.ToDouble(Func.DBValue(row["kdvOrani"], 0)) + @"</cbc:Percent>
 				                        <cac:TaxCategory>

@@ -479,10 +479,10 @@ namespace DorneNo.Modules
             // start at 1.
             Gartevia.InvoiceLineType[] invoiceLine = new Gartevia.InvoiceLineType[SLIP.Rows.Count];
             int line_i = 0;
-            decimal KDV_Sum_1_8 = 0;
+            decimal KDV_Sum_1 = 0;
             decimal KDV_Sum_8 = 0;
             decimal KDV_Sum_18 = 0;
-            decimal KDV_Sum = 0;
+            decimal KDVsiz_Sum = 0;
             decimal ISKONTO = 0;
             string birimKodu;
             foreach (DataRow row in SLIP.Rows)
@@ -494,10 +494,10 @@ namespace DorneNo.Modules
                 ISKONTO += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["iskOrani"], 0)));
                 // VAT is bucketed by rate: 1, 8 and 18 go to separate sums. Rows with any other
                 // rate add nothing to a bucket or to the document tax total, but they still count
-                // toward KDV_Sum.
+                // toward KDVsiz_Sum.
                 if (Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvOrani"], 0)))) == 1)
                 {
-                    KDV_Sum_1_8 += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"],0)))*Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"],0)));
+                    KDV_Sum_1 += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"],0)))*Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"],0)));
                 }
                 else if (Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvOrani"], 0)))) == 8)
                 {
@@ -509,9 +509,9 @@ namespace DorneNo.Modules
                     KDV_Sum_18 += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0)));
                 }
 
-                // KDV_Sum is the net (VAT-free) line total, despite its name. For example, qty 10
+                // KDVsiz_Sum is the net (VAT-free) line total. For example, qty 10
                 // × net price 8.474576 = 84.75.
-                KDV_Sum += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["kdvsizsatisFiyati"], 0)));
+                KDVsiz_Sum += Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["kdvsizsatisFiyati"], 0)));
 
                 invoiceLine[line_i] = new Gartevia.InvoiceLineType
                 {
@@ -561,21 +561,21 @@ namespace DorneNo.Modules
             }
 
             //Total Per KDV rate
-            Gartevia.TaxSubtotalType tax_subtotal_1_8 = new Gartevia.TaxSubtotalType
+            Gartevia.TaxSubtotalType tax_subtotal_1 = new Gartevia.TaxSubtotalType
             {
                 Percent = new Gartevia.PercentType1 { Value = 1 },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
-                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1_8), 2), currencyID = "TRY" }
+                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1), 2), currencyID = "TRY" }
             };
 
-            Gartevia.TaxSubtotalType tax_subtotal_1_18 = new Gartevia.TaxSubtotalType
+            Gartevia.TaxSubtotalType tax_subtotal_18 = new Gartevia.TaxSubtotalType
             {
                 Percent = new Gartevia.PercentType1 { Value = Convert.ToDecimal(18) },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
                 TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_18), 2), currencyID = "TRY" }
             };
 
-            Gartevia.TaxSubtotalType tax_subtotal_1_8_8 = new Gartevia.TaxSubtotalType
+            Gartevia.TaxSubtotalType tax_subtotal_8 = new Gartevia.TaxSubtotalType
             {
                 Percent = new Gartevia.PercentType1 { Value = Convert.ToDecimal(8) },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
@@ -585,14 +585,14 @@ namespace DorneNo.Modules
             
             // A rate bucket with a zero sum is replaced by null, so only the rates actually used
             // are sent. The TaxSubtotal array still has three slots, and the empty ones hold null.
-            if (KDV_Sum_1_8 == 0)
-                tax_subtotal_1_8 = null;
+            if (KDV_Sum_1 == 0)
+                tax_subtotal_1 = null;
 
             if (KDV_Sum_8 == 0)
-                tax_subtotal_1_8_8 = null;
+                tax_subtotal_8 = null;
 
             if (KDV_Sum_18 == 0)
-                tax_subtotal_1_18 = null;
+                tax_subtotal_18 = null;
             //Waybill/IRSALIYE info
             DataTable DT_IRSALIYE = AD_Global.LoadData("SELECT    dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)) AS irsaliyeTarihi, irsaliyeSiraNo, irsaliyeSeriNo FROM frSevkiyat WHERE    faturaSeriNo ='" + SqlText(FaturaSeri) + "' AND    faturaSiraNo = '" + SqlText(FaturaNo) + "' AND    irsaliyeSeriNo <> '' AND    irsaliyeSiraNo <> '' GROUP BY dbo.KISATARIH(dbo.TARIHDONUSTUR(servisTarihi)), irsaliyeSiraNo, irsaliyeSeriNo ", Con);
             Gartevia.DocumentReferenceType[] ReferenceWaybill = new Gartevia.DocumentReferenceType[DT_IRSALIYE.Rows.Count];
@@ -635,7 +635,7 @@ namespace DorneNo.Modules
                 IssueDate = new Gartevia.IssueDateType { Value = IssueDate },
                 IssueTime = new Gartevia.IssueTimeType { Value = IssueDate },
                 InvoiceTypeCode = new Gartevia.InvoiceTypeCodeType { Value = InvoiceTypeCodeType },
-                Note = new Gartevia.NoteType[] { new Gartevia.NoteType { Value = " # " + AD_Global.yaziyaCevir(Math.Round(KDV_Sum + KDV_Sum_8 + KDV_Sum_18 + KDV_Sum_1_8,2)).ToString() + " # " + Note }, new Gartevia.NoteType { Value = OzelNote }, new Gartevia.NoteType { Value = Note }, new Gartevia.NoteType { Value = Note } },
+                Note = new Gartevia.NoteType[] { new Gartevia.NoteType { Value = " # " + AD_Global.yaziyaCevir(Math.Round(KDVsiz_Sum + KDV_Sum_8 + KDV_Sum_18 + KDV_Sum_1,2)).ToString() + " # " + Note }, new Gartevia.NoteType { Value = OzelNote }, new Gartevia.NoteType { Value = Note }, new Gartevia.NoteType { Value = Note } },
                 DocumentCurrencyCode = new Gartevia.DocumentCurrencyCodeType { Value = "TRY" },
                 PricingCurrencyCode = new Gartevia.PricingCurrencyCodeType { Value = "TRY" },
                 LineCountNumeric = new Gartevia.LineCountNumericType { Value = Convert.ToDecimal(2) },
@@ -650,14 +650,14 @@ namespace DorneNo.Modules
                 BuyerCustomerParty = GetBuyerCustomerParty(FaruraProfili),
                 TaxRepresentativeParty = GetTaxRepresantiveParty(FaruraProfili),
                 InvoiceLine = invoiceLine,
-                TaxTotal = new Gartevia.TaxTotalType[] { new Gartevia.TaxTotalType { TaxSubtotal=new Gartevia.TaxSubtotalType[] {tax_subtotal_1_8,tax_subtotal_1_8_8,tax_subtotal_1_18},TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1_8 + KDV_Sum_8 + KDV_Sum_18), 2), currencyID = "TRY" } } },
+                TaxTotal = new Gartevia.TaxTotalType[] { new Gartevia.TaxTotalType { TaxSubtotal=new Gartevia.TaxSubtotalType[] {tax_subtotal_1,tax_subtotal_8,tax_subtotal_18},TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1 + KDV_Sum_8 + KDV_Sum_18), 2), currencyID = "TRY" } } },
                 LegalMonetaryTotal = new Gartevia.MonetaryTotalType
                 {
-                    LineExtensionAmount = new Gartevia.LineExtensionAmountType { Value = Math.Round(KDV_Sum, 2), currencyID = "TRY" },
-                    TaxExclusiveAmount = new Gartevia.TaxExclusiveAmountType { Value = Math.Round(KDV_Sum, 2), currencyID = "TRY" },//Matrah
-                    TaxInclusiveAmount = new Gartevia.TaxInclusiveAmountType { Value = Math.Round(KDV_Sum + KDV_Sum_18 + KDV_Sum_8 + KDV_Sum_1_8, 2), currencyID = "TRY" },//KDV dahil toplam
+                    LineExtensionAmount = new Gartevia.LineExtensionAmountType { Value = Math.Round(KDVsiz_Sum, 2), currencyID = "TRY" },
+                    TaxExclusiveAmount = new Gartevia.TaxExclusiveAmountType { Value = Math.Round(KDVsiz_Sum, 2), currencyID = "TRY" },//Matrah
+                    TaxInclusiveAmount = new Gartevia.TaxInclusiveAmountType { Value = Math.Round(KDVsiz_Sum + KDV_Sum_18 + KDV_Sum_8 + KDV_Sum_1, 2), currencyID = "TRY" },//KDV dahil toplam
                     AllowanceTotalAmount = new Gartevia.AllowanceTotalAmountType { Value = 0, currencyID = "TRY" },
-                    PayableAmount = new Gartevia.PayableAmountType { Value = Math.Round(KDV_Sum + KDV_Sum_18 + KDV_Sum_8 + KDV_Sum_1_8, 2), currencyID = "TRY" }//Toplam 
+                    PayableAmount = new Gartevia.PayableAmountType { Value = Math.Round(KDVsiz_Sum + KDV_Sum_18 + KDV_Sum_8 + KDV_Sum_1, 2), currencyID = "TRY" }//Toplam 
                 }
 
             };
@@ -1182,26 +1182,26 @@ namespace DorneNo.Modules
                         if (GlobalDegiskenler.EFaturaGonderimTipi == FaturaGonderimTipi.Kuyruk)
                         {
                             AD_Global.Savelog("SaveAsDraft");
-                            Gartevia.InvoiceIdentitiesResponse temp = client.SaveAsDraft(invoices);
+                            Gartevia.InvoiceIdentitiesResponse response = client.SaveAsDraft(invoices);
                             AD_Global.Savelog("Result");
-                            if (temp.IsSucceded)
+                            if (response.IsSucceded)
                             {
                                 
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
 
-                                AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
+                                AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(response.Value[0].Number.ToString() + "#" + response.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
+                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
 
                                 // Operation + "Pdf": "eFaturaPdf" or "eArsivPdf", both into eFaturaeArsivPdf
-                                bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
+                                bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
 
                                 return true;
 
                             }
                             else
                             {
-                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
+                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + response.Message + Environment.NewLine;
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1211,21 +1211,21 @@ namespace DorneNo.Modules
                         else
                         {
                             
-                            Gartevia.InvoiceIdentitiesResponse temp = client.SendInvoice(invoices);
-                            if (temp.IsSucceded)
+                            Gartevia.InvoiceIdentitiesResponse response = client.SendInvoice(invoices);
+                            if (response.IsSucceded)
                             {
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 
-                                AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(temp.Value[0].Number.ToString() + "#" + temp.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
+                                AD_Global.LoadData("update frSevkiyat set eFaturaeArsivNo='" + SqlText(response.Value[0].Number.ToString() + "#" + response.Value[0].Id.ToString()) + "',Hata='' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
-                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + temp.Value[0].Number.ToString() + " \n ID:" + temp.Value[0].Id.ToString() + " \n Fatura Tipi:" + temp.Value[0].InvoiceScenario.ToString() + " ";
+                                AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
                                 
-                              bool getPDF=GetData(Operation + "Pdf", temp.Value[0].Id,  temp.Value[0].Number);
+                              bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
                                 return true;
                             }
                             else
                             {
-                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + temp.Message + Environment.NewLine;
+                                AD_Global.Message = AD_Global.Message + "Hatalı Gönderildi : " + SlipSeri + SlipNo + "-" + response.Message + Environment.NewLine;
                                 AD_Global.RunSQLCommand("DISABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.LoadData("update frSevkiyat set Hata='" + SqlText(AD_Global.Message) + "' where faturaSeriNo = '" + SqlText(SlipSeri) + "' and faturaSiraNo='" + SqlText(SlipNo) + "'", AD_Global.Con);
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
@@ -1439,17 +1439,17 @@ namespace DorneNo.Modules
 
                     try
                     {
-                         DespatchesDataResponse s = client.GetOutboxDespatchPdf(Parametre1);
-                        if (s.IsSucceded && s.Value != null)
+                         DespatchesDataResponse pdfResponse = client.GetOutboxDespatchPdf(Parametre1);
+                        if (pdfResponse.IsSucceded && pdfResponse.Value != null)
                         {
                             // Only the first returned item's data is written out.
-                            byte[] response = s.Value.Items[0].Data;
-                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyePdf\\" + Parametre2 + ".pdf"), response);
+                            byte[] pdf = pdfResponse.Value.Items[0].Data;
+                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eIrsaliyePdf\\" + Parametre2 + ".pdf"), pdf);
                             return true;
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı : " + pdfResponse.Message + Environment.NewLine;
                             return false;
                         }
                    
@@ -1481,16 +1481,16 @@ namespace DorneNo.Modules
 
                     try
                     {
-                        Gartevia.InvoiceDataResponse s = client.GetOutboxInvoicePdf(Parametre1);
-                        if (s.IsSucceded && s.Value != null)
+                        Gartevia.InvoiceDataResponse pdfResponse = client.GetOutboxInvoicePdf(Parametre1);
+                        if (pdfResponse.IsSucceded && pdfResponse.Value != null)
                         {
-                            byte[] response = s.Value.Data;
-                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eFaturaeArsivPdf\\" + Parametre2 + ".pdf"), response);
+                            byte[] pdf = pdfResponse.Value.Data;
+                            File.WriteAllBytes(Global.Islem.Yol("C:\\BELDENO\\eFaturaeArsivPdf\\" + Parametre2 + ".pdf"), pdf);
                             return true;
                         }
                         else
                         {
-                            AD_Global.Message = AD_Global.Message + "Hatalı : " + s.Message + Environment.NewLine;
+                            AD_Global.Message = AD_Global.Message + "Hatalı : " + pdfResponse.Message + Environment.NewLine;
                             return false;
                         }
 

@@ -565,21 +565,21 @@ namespace DorneNo.Modules
             {
                 Percent = new Gartevia.PercentType1 { Value = 1 },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
-                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1), 2), currencyID = "TRY" }
+                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(KDV_Sum_1, 2), currencyID = "TRY" }
             };
 
             Gartevia.TaxSubtotalType tax_subtotal_18 = new Gartevia.TaxSubtotalType
             {
-                Percent = new Gartevia.PercentType1 { Value = Convert.ToDecimal(18) },
+                Percent = new Gartevia.PercentType1 { Value = 18 },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
-                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_18), 2), currencyID = "TRY" }
+                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(KDV_Sum_18, 2), currencyID = "TRY" }
             };
 
             Gartevia.TaxSubtotalType tax_subtotal_8 = new Gartevia.TaxSubtotalType
             {
-                Percent = new Gartevia.PercentType1 { Value = Convert.ToDecimal(8) },
+                Percent = new Gartevia.PercentType1 { Value = 8 },
                 TaxCategory = new Gartevia.TaxCategoryType { TaxScheme = new Gartevia.TaxSchemeType { TaxTypeCode = new Gartevia.TaxTypeCodeType { Value = "0015" }, Name = new Gartevia.NameType1 { Value = "KDV" } } },
-                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_8), 2), currencyID = "TRY" }
+                TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(KDV_Sum_8, 2), currencyID = "TRY" }
             };
 
             
@@ -650,7 +650,7 @@ namespace DorneNo.Modules
                 BuyerCustomerParty = GetBuyerCustomerParty(FaruraProfili),
                 TaxRepresentativeParty = GetTaxRepresantiveParty(FaruraProfili),
                 InvoiceLine = invoiceLine,
-                TaxTotal = new Gartevia.TaxTotalType[] { new Gartevia.TaxTotalType { TaxSubtotal=new Gartevia.TaxSubtotalType[] {tax_subtotal_1,tax_subtotal_8,tax_subtotal_18},TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(Convert.ToDecimal(KDV_Sum_1 + KDV_Sum_8 + KDV_Sum_18), 2), currencyID = "TRY" } } },
+                TaxTotal = new Gartevia.TaxTotalType[] { new Gartevia.TaxTotalType { TaxSubtotal=new Gartevia.TaxSubtotalType[] {tax_subtotal_1,tax_subtotal_8,tax_subtotal_18},TaxAmount = new Gartevia.TaxAmountType { Value = Math.Round(KDV_Sum_1 + KDV_Sum_8 + KDV_Sum_18, 2), currencyID = "TRY" } } },
                 LegalMonetaryTotal = new Gartevia.MonetaryTotalType
                 {
                     LineExtensionAmount = new Gartevia.LineExtensionAmountType { Value = Math.Round(KDVsiz_Sum, 2), currencyID = "TRY" },
@@ -862,7 +862,7 @@ namespace DorneNo.Modules
             despatchAdvice.ID = new DespatchConnect.IDType { Value = FaturaIsmi(Irsaliye_seri, Convert.ToDateTime(SLIP.Rows[0]["Date_"].ToString()).Year, Irsaliye_No) };
             despatchAdvice.UUID = new DespatchConnect.UUIDType { Value = Guid.NewGuid().ToString() };
             despatchAdvice.IssueDate = new DespatchConnect.IssueDateType { Value = Convert.ToDateTime(SLIP.Rows[0]["Date_"].ToString()) };
-            despatchAdvice.IssueTime = new DespatchConnect.IssueTimeType { Value = Convert.ToDateTime(DateTime.Now) };
+            despatchAdvice.IssueTime = new DespatchConnect.IssueTimeType { Value = DateTime.Now };
             despatchAdvice.CopyIndicator = new DespatchConnect.CopyIndicatorType { Value = false };
             despatchAdvice.ProfileID = new DespatchConnect.ProfileIDType { Value = "TEMELIRSALIYE" };
             despatchAdvice.DespatchAdviceTypeCode = new DespatchConnect.DespatchAdviceTypeCodeType { Value = "SEVK" };
@@ -890,7 +890,7 @@ namespace DorneNo.Modules
                 Delivery = new DespatchConnect.DeliveryType
                 {
                     ID = new DespatchConnect.IDType { Value = "1" },
-                    Despatch = new DespatchConnect.DespatchType { ActualDespatchDate = new DespatchConnect.ActualDespatchDateType { Value = Convert.ToDateTime(SLIP.Rows[0]["Date_"].ToString()) }, ActualDespatchTime = new DespatchConnect.ActualDespatchTimeType { Value = Convert.ToDateTime(DateTime.Now) } },
+                    Despatch = new DespatchConnect.DespatchType { ActualDespatchDate = new DespatchConnect.ActualDespatchDateType { Value = Convert.ToDateTime(SLIP.Rows[0]["Date_"].ToString()) }, ActualDespatchTime = new DespatchConnect.ActualDespatchTimeType { Value = DateTime.Now } },
                     DeliveryAddress = new DespatchConnect.AddressType
                     {
                         Country = new DespatchConnect.CountryType { Name = new DespatchConnect.NameType1 { Value = "TÜRKİYE" }, IdentificationCode = new DespatchConnect.IdentificationCodeType { Value = "TR" } },

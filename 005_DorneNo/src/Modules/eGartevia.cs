@@ -1068,7 +1068,7 @@ namespace DorneNo.Modules
 
                             // The PDF is fetched by id and saved under the document number. A
                             // failed download does not change the true result.
-                            bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
+                            GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
                             return true;
                         } 
                         else
@@ -1096,7 +1096,7 @@ namespace DorneNo.Modules
                             AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                             AD_Global.Message = AD_Global.Message + "Gönderildi : " + SlipSeri + SlipNo + "-" + string.Format("İrsaliye No: {0} İrsaliye UUID: {1} ", response.Value[0].Number, response.Value[0].Id) + Environment.NewLine;
 
-                            bool getPDF=GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
+                            GetData("eIrsaliyePdf", response.Value[0].Id,response.Value[0].Number);
                             return true;
                         }
                         else
@@ -1194,7 +1194,7 @@ namespace DorneNo.Modules
                                 AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
 
                                 // Operation + "Pdf": "eFaturaPdf" or "eArsivPdf", both into eFaturaeArsivPdf
-                                bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
+                                GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
 
                                 return true;
 
@@ -1220,7 +1220,7 @@ namespace DorneNo.Modules
                                 AD_Global.RunSQLCommand("ENABLE TRIGGER [" + baglanti.AktifVeriTabani + "].dbo.frSevkiyat.[SEVKIYAT_URETIM_GUNCELLE] ON frSevkiyat", AD_Global.Con);
                                 AD_Global.Message = AD_Global.Message + "Fatura Gönderildi\n UUID:" + response.Value[0].Number.ToString() + " \n ID:" + response.Value[0].Id.ToString() + " \n Fatura Tipi:" + response.Value[0].InvoiceScenario.ToString() + " ";
                                 
-                              bool getPDF=GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
+                              GetData(Operation + "Pdf", response.Value[0].Id,  response.Value[0].Number);
                                 return true;
                             }
                             else

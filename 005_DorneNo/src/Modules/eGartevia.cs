@@ -125,15 +125,11 @@ namespace DorneNo.Modules
         }
         public static Gartevia.OrderReferenceType GetOrderReference(string SipNo, DateTime date)
         {
-            Gartevia.OrderReferenceType orderReference = new Gartevia.OrderReferenceType();
-
-            orderReference = new Gartevia.OrderReferenceType
+            return new Gartevia.OrderReferenceType
             {
                 ID = new Gartevia.IDType { Value = SipNo },
                 IssueDate = new Gartevia.IssueDateType { Value = date }
             };
-
-            return orderReference;
 
         }
         public static Gartevia.CustomerPartyType GetAccountingCustomerParty(string FaruraType)
@@ -1005,8 +1001,7 @@ namespace DorneNo.Modules
             Iban=_Iban;
             OzelNote=_OzelNote;
 
-            var currentConnectionString = baglanti.con.ConnectionString;
-            var connectionString = new SqlConnectionStringBuilder(currentConnectionString);
+            var connectionString = new SqlConnectionStringBuilder(baglanti.con.ConnectionString);
             // Builds a new connection to the active database with the credentials of the current
             // connection. The document builders read through Con, while status updates go through
             // AD_Global.Con.
@@ -1267,8 +1262,7 @@ namespace DorneNo.Modules
         /// </summary>
         public static bool GetData(string Operation, string Parametre1, string Parametre2)
         {
-            var currentConnectionString = baglanti.con.ConnectionString;
-            var connectionString = new SqlConnectionStringBuilder(currentConnectionString);
+            var connectionString = new SqlConnectionStringBuilder(baglanti.con.ConnectionString);
             Con = AD_Global.MakeConnectionString(connectionString.Password, connectionString.UserID, connectionString.DataSource, baglanti.AktifVeriTabani);
             AD_Global.Savelog("GarteviaConfig okumuş");
 

@@ -1621,10 +1621,10 @@ namespace DorneNo.Modules
 
             GibArchiveInvoiceLine[] invoiceLine = new GibArchiveInvoiceLine[SLIP.Rows.Count];
             int line_i = 0;
-            decimal KDV_Sum_1_8 = 0;
+            decimal KDV_Sum_1 = 0;
             decimal KDV_Sum_8 = 0;
             decimal KDV_Sum_18 = 0;
-            decimal KDV_Sum = 0;
+            decimal KDVsiz_Sum = 0;
             decimal TOPLAMKDV = 0;
             decimal ISKONTO = 0;
             AD_Global.Tutar = 0;
@@ -1639,7 +1639,7 @@ namespace DorneNo.Modules
                 ISKONTO += Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["iskOrani"], 0))), 2);
                 if (Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvOrani"], 0)))) == 1)
                 {
-                    KDV_Sum_1_8 += Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
+                    KDV_Sum_1 += Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
                 }
                 else if (Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvOrani"], 0)))) == 8)
                 {
@@ -1651,7 +1651,7 @@ namespace DorneNo.Modules
                     KDV_Sum_18 += Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
                 }
 
-                KDV_Sum = Convert.ToDecimal(KDV_Sum.ToString()) + Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["kdvsizsatisFiyati"], 0))), 2);
+                KDVsiz_Sum = Convert.ToDecimal(KDVsiz_Sum.ToString()) + Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["kdvsizsatisFiyati"], 0))), 2);
                 // TOPLAMKDV adds the VAT of every row, whatever its rate, and is what the payable
                 // amount uses below.
                 TOPLAMKDV = Convert.ToDecimal(TOPLAMKDV.ToString()) + Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
@@ -1668,7 +1668,7 @@ namespace DorneNo.Modules
                 dummyline.kdvOrani = Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["kdvOrani"], 0)))).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.');
                 dummyline.malHizmet = row["urunAdi"].ToString().Trim();
                 dummyline.kdvTutari = Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.');
-                AD_Global.Tutar = KDV_Sum + Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
+                AD_Global.Tutar = KDVsiz_Sum + Math.Round(Convert.ToDecimal((Convert.ToDouble(AD_Global.DBValue(row["satisMiktari"], 0))) * Convert.ToDouble(AD_Global.DBValue(row["ondalikKdv"], 0))), 2);
                 
                 // This line amount rounds the quantity to a whole number before multiplying. For
                 // example, qty 2.5 × 4.00 gives 12.00, not 10.00.
@@ -1760,16 +1760,16 @@ namespace DorneNo.Modules
                 irsaliyeTarihi = (DT_IRSALIYE.Rows.Count == 0) ? Convert.ToDateTime(efaturaDate).Day.ToString().PadLeft(2, '0') + "/" + Convert.ToDateTime(efaturaDate).Month.ToString().PadLeft(2, '0') + "/" + Convert.ToDateTime(efaturaDate).Year.ToString() : DT_IRSALIYE.Rows[0]["irsaliyeTarihi"].ToString().Trim(),
                 kasabaKoy = "",
                 malHizmetTable = invoiceLine,
-                malhizmetToplamTutari = Math.Round(KDV_Sum, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
-                matrah = KDV_Sum.ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
-                not = " # " + AD_Global.yaziyaCevir(Math.Round(KDV_Sum + KDV_Sum_8 +  KDV_Sum_18 +  KDV_Sum_1_8,2)).ToString() + " # " + frmParametreler.SabitOku("lblOzel5") + " " + AD_Global.Description+"#"+IrsList,
-                odenecekTutar = Math.Round(KDV_Sum + TOPLAMKDV, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
+                malhizmetToplamTutari = Math.Round(KDVsiz_Sum, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
+                matrah = KDVsiz_Sum.ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
+                not = " # " + AD_Global.yaziyaCevir(Math.Round(KDVsiz_Sum + KDV_Sum_8 +  KDV_Sum_18 +  KDV_Sum_1,2)).ToString() + " # " + frmParametreler.SabitOku("lblOzel5") + " " + AD_Global.Description+"#"+IrsList,
+                odenecekTutar = Math.Round(KDVsiz_Sum + TOPLAMKDV, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
                 okcSeriNo = "",
                 paraBirimi = "TRY",
                 saat = "10:00:00",
                 tip = "EARSIVFATURA",
                 toplamIskonto = Math.Round(ISKONTO, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
-                vergilerDahilToplamTutar = Math.Round(KDV_Sum + TOPLAMKDV, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
+                vergilerDahilToplamTutar = Math.Round(KDVsiz_Sum + TOPLAMKDV, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
                 vergilerToplami = Math.Round(TOPLAMKDV, 2).ToString().Replace(',', '/').Replace('.', ',').Replace('/', '.'),
                 zRaporNo = ""
                 

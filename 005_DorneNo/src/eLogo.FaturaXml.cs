@@ -75,7 +75,7 @@ namespace DorneNo
                 login.userName = GlobalDegiskenler.EFaturaKullanici;
                 login.passWord = GlobalDegiskenler.EFaturaPassword;
                 string sessionID;
-                string GCUEPostaIcerik1 = "";
+                string aliciEPosta = "";
 
                 // Everything about the alias depends on a successful login. When login returns
                 // false, no service call is made and the ElectronicMail elements are written
@@ -124,7 +124,7 @@ namespace DorneNo
                                                 if (dizi[0] == null)
                                                 {
                                                     AD_Global.Savelog("3" + GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1));
-                                                    GCUEPostaIcerik1 = GCUEPostaIcerik.outputList[i].ToString();
+                                                    aliciEPosta = GCUEPostaIcerik.outputList[i].ToString();
                                                     AD_Global.Savelog("31");
                                                     dizi[0] = GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1);
                                                     AD_Global.Savelog("32");
@@ -142,7 +142,7 @@ namespace DorneNo
                                                     if (dtEmailAdres1.Rows[0]["EmailAdres"].ToString().Trim() == GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1))
                                                     {
                                                         AD_Global.Savelog("5" + dtEmailAdres1.Rows[0]["EmailAdres"].ToString().Trim() + GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1));
-                                                        GCUEPostaIcerik1 = GCUEPostaIcerik.outputList[i].ToString();
+                                                        aliciEPosta = GCUEPostaIcerik.outputList[i].ToString();
                                                         dizi[0] = GCUEPostaIcerik.outputList[i].Substring(GCUEPostaIcerik.outputList[i].IndexOf("=") + 1);
                                                         // Stop at the exact match so later entries cannot
                                                         // overwrite the chosen alias.
@@ -159,10 +159,10 @@ namespace DorneNo
                             AD_Global.Savelog("6");
                             // With no output list, the alias slot is set to empty and the address
                             // from the buyer record is used.
-                            GCUEPostaIcerik1 = _alici.EmailAdres;
+                            aliciEPosta = _alici.EmailAdres;
                             dizi[0] = "";
                         }
-                            GCUEPostaIcerik1 = _alici.EmailAdres;
+                            aliciEPosta = _alici.EmailAdres;
                 }
 
 
@@ -306,7 +306,7 @@ namespace DorneNo
 			                <cac:Contact>
 				                <cbc:Telephone>" + _alici.TelefonNo + @"</cbc:Telephone>
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
-				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
+				                <cbc:ElectronicMail>" + (aliciEPosta) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
                                 " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>
@@ -341,7 +341,7 @@ namespace DorneNo
 			                <cac:Contact>
 				                <cbc:Telephone>" + _alici.TelefonNo + @"</cbc:Telephone>
 				                <cbc:Telefax>" + _alici.FaxNo + @"</cbc:Telefax>
-				                <cbc:ElectronicMail>" + (GCUEPostaIcerik1) + @"</cbc:ElectronicMail>
+				                <cbc:ElectronicMail>" + (aliciEPosta) + @"</cbc:ElectronicMail>
 			                </cac:Contact>
                                 " + (_alici.KurumMu ? "" : "<cac:Person>\r\n                                    <cbc:FirstName>" + XmlMetni(_alici.FirmaIsmi) + @"</cbc:FirstName>
                                     <cbc:FamilyName>---</cbc:FamilyName>

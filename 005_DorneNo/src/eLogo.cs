@@ -58,10 +58,10 @@ namespace DorneNo
             // Day, hour, minute and second are joined without padding, so 1 day 12:03:04 gives
             // "11234" and 11 day 2:03:04 gives "11234" as well; only the second-level suffix keeps
             // repeated sends of the same invoice apart.
-            string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
+            string zamanEki = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
             // ZipArchiveMode.Create throws if a file with this name already exists, which can
             // happen when the same invoice is sent twice within one second.
-            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
+            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip"), ZipArchiveMode.Create))
             {
                 ZipFileExtensions.CreateEntryFromFile(archive, Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
@@ -105,12 +105,12 @@ namespace DorneNo
                 fatura.binaryData = new base64BinaryData();
                 // The whole zip is read into memory in a single Read call, and the length is
                 // converted to Int32, so an archive of 2 GB or more throws there.
-                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
-                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + pref + ".zip");
+                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eFaturaTemp\\" + fis.FisNo + zamanEki + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 // Turns the 16 MD5 bytes into a lowercase hex string.
@@ -154,8 +154,8 @@ namespace DorneNo
             if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
             xd.Save(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"));
             if (System.IO.File.Exists(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"))) System.IO.File.Delete(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".zip"));
-            string pref = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
-            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), ZipArchiveMode.Create))
+            string zamanEki = (DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
+            using (ZipArchive archive = ZipFile.Open(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip"), ZipArchiveMode.Create))
             {
                 ZipFileExtensions.CreateEntryFromFile(archive, Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + ".xml"), fis.FisNo + ".xml");
             }
@@ -192,14 +192,14 @@ namespace DorneNo
                 }
                 DocumentType fatura = new DocumentType();
                 fatura.binaryData = new base64BinaryData();
-                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip"), FileMode.Open, FileAccess.Read);
+                FileStream fss = new FileStream(Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip"), FileMode.Open, FileAccess.Read);
                 Byte[] dosya = new Byte[fss.Length];
                 fss.Read(dosya, 0, Convert.ToInt32(fss.Length));
                 fss.Close();
                 fatura.binaryData.Value = dosya;
                 // This name is replaced at once by the full temp path set on the next line.
                 fatura.fileName = fis.FisNo + ".zip";
-                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + pref + ".zip");
+                fatura.fileName = Global.Islem.Yol("C:\\BELDENO\\eArsivTemp\\" + fis.FisNo + zamanEki + ".zip");
                 MD5 md5 = MD5.Create();
                 byte[] hashValue = md5.ComputeHash(dosya);
                 string sHashValue = BitConverter.ToString(hashValue).Replace("-", "").ToLowerInvariant();

@@ -103,14 +103,14 @@ namespace DorneNo
 
         private void yedekleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dialog2 = new SaveFileDialog {
+            SaveFileDialog dialog = new SaveFileDialog {
                 InitialDirectory = Application.StartupPath,
                 Filter = "XML File|*.xml"
             };
-            if (dialog2.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 // Saves the full grid layout, including the warehouse bands built at load time.
-                this.advBandedGridView1.SaveLayoutToXml(dialog2.FileName, OptionsLayoutBase.FullLayout);
+                this.advBandedGridView1.SaveLayoutToXml(dialog.FileName, OptionsLayoutBase.FullLayout);
             }
         }
 
@@ -151,21 +151,21 @@ namespace DorneNo
             frmLanguageTranslates.TranslateForm(this, AD_Global.Lang);
             DataTable dataTable = new DataTable();
             Genel.baglanti.dtVeriDoldur(BaglantiTipi.AD_MainCon, dataTable, "SELECT    ID,    depoKodu FROM frDepo WHERE firmaKodu = @firmaKodu AND subeKodu = @subeKodu ", new SqlParameter[] { Genel.baglanti.SetParameter("@firmaKodu", SqlDbType.NVarChar, Genel.FirmaKodu, 0), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.NVarChar, Genel.SubeKodu, 0) }, false);
-            int num = 0;
-            int num2 = 1;
-            Color lightSkyBlue = Color.LightSkyBlue;
+            int depoSayisi = 0;
+            int gorunurSira = 1;
+            Color hucreRengi = Color.LightSkyBlue;
             foreach (DataRow row in dataTable.Rows)
             {
                 // Only the first 128 warehouses get a column and a subquery; any further rows are
                 // ignored.
-                if (num++ >= 128)
+                if (depoSayisi++ >= 128)
                 {
                     break;
                 }
                 // Field names take the form "d{ID}__miktar" (double underscore, since this prefix
                 // already ends in "_"), e.g. warehouse ID 7 gives "d7__miktar". They must keep the
                 // "_miktar" suffix so yenile counts them in the overall total.
-                string str = "d" + row["ID"].ToString() + "_";
+                string alanOnEki = "d" + row["ID"].ToString() + "_";
                 // The parameter index is taken before the code is added, so the n-th warehouse
                 // read is always bound as @depo{n}; yenile adds parameters in the same list order
                 // and relies on this match.
@@ -174,7 +174,7 @@ namespace DorneNo
                 // Each warehouse adds one correlated subquery that takes the latest record on or
                 // before @tarih for this branch, or 0 when none exists. The fragment ends with a
                 // comma, which is why yenile closes the column list with a dummy "BOS" column.
-                this.urunler = this.urunler + "ISNULL((SELECT TOP (1) " + (Genel.EldeKalanOtomatik ? "uretimTezgah" : "(CASE WHEN u.urunMalzeme = 'U' THEN uretimEldeKalan ELSE uretimTezgah END)") + " FROM frGunlukUretim WHERE (uretimUrunId = u.urunID) AND (subeKodu = @subeKodu) AND (uretimDepo = " + depoParametresi + ") AND (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) <= @tarih) ORDER BY uretimTarihi DESC), 0) AS " + str + "_miktar, " + Environment.NewLine;
+                this.depoMiktarSutunlari = this.depoMiktarSutunlari + "ISNULL((SELECT TOP (1) " + (Genel.EldeKalanOtomatik ? "uretimTezgah" : "(CASE WHEN u.urunMalzeme = 'U' THEN uretimEldeKalan ELSE uretimTezgah END)") + " FROM frGunlukUretim WHERE (uretimUrunId = u.urunID) AND (subeKodu = @subeKodu) AND (uretimDepo = " + depoParametresi + ") AND (dbo.KISATARIH(dbo.TARIHDONUSTUR(uretimTarihi)) <= @tarih) ORDER BY uretimTarihi DESC), 0) AS " + alanOnEki + "_miktar, " + Environment.NewLine;
                 GridBand band = new GridBand {
                     AppearanceHeader = { TextOptions = { HAlignment = HorzAlignment.Center } },
                     Caption = row["depoKodu"].ToString(),
@@ -182,15 +182,15 @@ namespace DorneNo
                 };
                 BandedGridColumn column = new BandedGridColumn {
                     Caption = "Miktar",
-                    AppearanceCell = { BackColor = lightSkyBlue, Options = { UseBackColor = true } },
-                    FieldName = str + "_miktar",
+                    AppearanceCell = { BackColor = hucreRengi, Options = { UseBackColor = true } },
+                    FieldName = alanOnEki + "_miktar",
                     DisplayFormat = { FormatType = FormatType.Numeric, FormatString = "N3" },
-                    SummaryItem = { FieldName = str + "_miktar", DisplayFormat = "{0:N3}", SummaryType = SummaryItemType.Sum },
+                    SummaryItem = { FieldName = alanOnEki + "_miktar", DisplayFormat = "{0:N3}", SummaryType = SummaryItemType.Sum },
                     OptionsColumn = { AllowEdit = false }
                 };
                 this.advBandedGridView1.Columns.Add(column);
                 GridGroupSummaryItem item = new GridGroupSummaryItem {
-                    FieldName = str + "_miktar",
+                    FieldName = alanOnEki + "_miktar",
                     SummaryType = SummaryItemType.Sum,
                     DisplayFormat = "{0:N3}",
                     ShowInGroupColumnFooter = column
@@ -203,13 +203,13 @@ namespace DorneNo
                 this.advBandedGridView1.Bands.Insert(1, band);
                 column.Visible = true;
                 // Visible indexes start at 1 and rise with each warehouse.
-                column.VisibleIndex = num2++;
+                column.VisibleIndex = gorunurSira++;
                 // Alternates the cell colour per warehouse so neighbouring bands are told apart.
-                lightSkyBlue = (lightSkyBlue == Color.LightSkyBlue) ? Color.Thistle : Color.LightSkyBlue;
+                hucreRengi = (hucreRengi == Color.LightSkyBlue) ? Color.Thistle : Color.LightSkyBlue;
             }
-            foreach (GridBand band2 in this.advBandedGridView1.Bands)
+            foreach (GridBand band in this.advBandedGridView1.Bands)
             {
-                band2.Width = 100;
+                band.Width = 100;
             }
             this.advBandedGridView1.Bands[0].Width = 100;
             this.advBandedGridView1.Bands[this.advBandedGridView1.Bands.Count - 1].Width = 100;
@@ -232,15 +232,15 @@ namespace DorneNo
 
         private void geriYükleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog2 = new OpenFileDialog {
+            OpenFileDialog dialog = new OpenFileDialog {
                 InitialDirectory = Application.StartupPath,
                 Filter = "XML File|*.xml"
             };
-            if (dialog2.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 // The restored layout refers to columns by name, so it fits the warehouse set
                 // present when it was saved.
-                this.advBandedGridView1.RestoreLayoutFromXml(dialog2.FileName, OptionsLayoutBase.FullLayout);
+                this.advBandedGridView1.RestoreLayoutFromXml(dialog.FileName, OptionsLayoutBase.FullLayout);
             }
         }
 
@@ -661,13 +661,13 @@ namespace DorneNo
 
         private void prnComponent_CreateReportHeaderArea(object sender, CreateAreaEventArgs e)
         {
-            string str = "Depo Durum Raporu";
+            string baslik = "Depo Durum Raporu";
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Center);
             e.Graph.Font = new Font("Tahoma", 14f, FontStyle.Bold);
             RectangleF bounds = new RectangleF(0f, 0f, e.Graph.ClientPageSize.Width, 50f);
             // The title carries the report date taken from the date editor, formatted with the
             // current culture's short date.
-            e.Graph.DrawString(str + "(" + Convert.ToDateTime(this.barEditItem1.EditValue).ToShortDateString() + ")", Color.Black, bounds, BorderSide.None);
+            e.Graph.DrawString(baslik + "(" + Convert.ToDateTime(this.barEditItem1.EditValue).ToShortDateString() + ")", Color.Black, bounds, BorderSide.None);
         }
 
         private void yazıcıyaGönderToolStripMenuItem_Click(object sender, EventArgs e)
@@ -702,10 +702,10 @@ namespace DorneNo
                 parametreler.Add(Genel.baglanti.SetParameter("@depo" + i, SqlDbType.NVarChar, this.depoKodlari[i], 0));
             }
             // Only products whose urunMalzeme matches the report type ("U" or "M") are listed.
-            Genel.baglanti.dtVeriDoldur(this.pisirmeDataSet.Tables["DepoDurumu"], "SELECT " + Environment.NewLine + "   u.urunID, " + Environment.NewLine + "   u.urunAdi, " + Environment.NewLine + this.urunler + "   '' AS BOS " + Environment.NewLine + "FROM frUrun AS u " + Environment.NewLine + "WHERE u.urunMalzeme = @urunMalzeme" + Environment.NewLine, parametreler.ToArray(), false);
+            Genel.baglanti.dtVeriDoldur(this.pisirmeDataSet.Tables["DepoDurumu"], "SELECT " + Environment.NewLine + "   u.urunID, " + Environment.NewLine + "   u.urunAdi, " + Environment.NewLine + this.depoMiktarSutunlari + "   '' AS BOS " + Environment.NewLine + "FROM frUrun AS u " + Environment.NewLine + "WHERE u.urunMalzeme = @urunMalzeme" + Environment.NewLine, parametreler.ToArray(), false);
             foreach (DataRow row in this.pisirmeDataSet.Tables["DepoDurumu"].Rows)
             {
-                decimal d = 0M;
+                decimal toplamMiktar = 0M;
                 foreach (DataColumn column in this.pisirmeDataSet.Tables["DepoDurumu"].Columns)
                 {
                     // Sums every warehouse column; "miktar" itself is excluded so the total does
@@ -713,14 +713,14 @@ namespace DorneNo
                     if ((column.ColumnName != "miktar") && column.ColumnName.Contains("_miktar"))
                     {
                         // A null cell counts as 0.
-                        d += Convert.ToDecimal(Fonksiyonlar.DBValue(row[column.ColumnName], 0));
+                        toplamMiktar += Convert.ToDecimal(Fonksiyonlar.DBValue(row[column.ColumnName], 0));
                     }
                 }
-                row["miktar"] = d;
+                row["miktar"] = toplamMiktar;
             }
         }
 
-        private string urunler = "";
+        private string depoMiktarSutunlari = "";
         private string ekBilgiSutun = "";
         private List<string> depoKodlari = new List<string>();
         private PrintingSystem printingSystem1;

@@ -51,7 +51,7 @@ namespace DorneNo {
 
                 string bayiTip = SolviRo.Fonksiyonlar.BayiTip(BayiCinsi);
 
-                this.Text = string.Concat(new object[] { bayiTip, ":", o.Unvan });
+                this.Text = bayiTip + ":" + o.Unvan;
                 frmAnaMenu.anamenu.xtraTabbedMdiManager1_SelectedPageChanged(null, null);
 
                 // Type 7 has no opening balance. Its balance is computed by dbo.BAKIYE from 1
@@ -68,10 +68,10 @@ namespace DorneNo {
                 } else {
                     // Other types read their opening debit and credit and compute the balance for
                     // the working year.
-                    clsBakiyeIslemleriZT d = new clsBakiyeIslemleriZT();
-                    this.txtDevirBorc.Text = SolviRo.Fonksiyonlar.Yuvarla(d.AcilisBorcAl(bayiTip, o.Id).ToString(), 2);
-                    this.txtDevirAlacak.Text = SolviRo.Fonksiyonlar.Yuvarla(d.AcilisAlacakAl(bayiTip, o.Id).ToString(), 2);
-                    this.txtBakiye.Text = SolviRo.Fonksiyonlar.Yuvarla(d.BakiyeHesapla(bayiTip, o.Id, SolviRo.Genel.calismaYili).ToString(), 2);
+                    clsBakiyeIslemleriZT bakiyeIslemleri = new clsBakiyeIslemleriZT();
+                    this.txtDevirBorc.Text = SolviRo.Fonksiyonlar.Yuvarla(bakiyeIslemleri.AcilisBorcAl(bayiTip, o.Id).ToString(), 2);
+                    this.txtDevirAlacak.Text = SolviRo.Fonksiyonlar.Yuvarla(bakiyeIslemleri.AcilisAlacakAl(bayiTip, o.Id).ToString(), 2);
+                    this.txtBakiye.Text = SolviRo.Fonksiyonlar.Yuvarla(bakiyeIslemleri.BakiyeHesapla(bayiTip, o.Id, SolviRo.Genel.calismaYili).ToString(), 2);
                 }
 
                 if (o.AktifPasif) {
@@ -115,16 +115,16 @@ namespace DorneNo {
                 MesajKutusu.Goster("Lütfen adi giriniz. ", "DIKKAT!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.txtAdi.Focus();
             } else {
-                string str = string.Empty;
+                string islemAdi = string.Empty;
                 switch (kayitmiUpdatemi) {
                     case 0:
-                        str = "Kaydet ";
-                        long num = 0;
+                        islemAdi = "Kaydet ";
+                        long mevcutKayitSayisi = 0;
                         if (BayiCinsi != 6) {
                             // The name must be unique within the branch. For type 7 records the
                             // branch filter is dropped when POSMusterisiSubesiz is set, so the
                             // name must then be unique across all branches.
-                            num = Convert.ToInt64(SolviRo.Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frBayiFirinFabrika WHERE firinBayi = @ADI" + (BayiCinsi == 7 ? (GlobalDegiskenler.POSMusterisiSubesiz ? "" : " AND subeKodu = @SUBEKODU")
+                            mevcutKayitSayisi = Convert.ToInt64(SolviRo.Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frBayiFirinFabrika WHERE firinBayi = @ADI" + (BayiCinsi == 7 ? (GlobalDegiskenler.POSMusterisiSubesiz ? "" : " AND subeKodu = @SUBEKODU")
                                                                                             : " AND subeKodu = @SUBEKODU"), new SqlParameter[] {
                                 SolviRo.Genel.baglanti.SetParameter("@ADI", SqlDbType.NVarChar, txtAdi.Text.Trim()),
                                 SolviRo.Genel.baglanti.SetParameter("@SUBEKODU", SqlDbType.NVarChar, SolviRo.Genel.SubeKodu)
@@ -132,14 +132,14 @@ namespace DorneNo {
                         } else {
                             // Type 6 records are bank accounts. Their key is bank name plus branch
                             // name, and the account number is kept in Unvan.
-                            num = Convert.ToInt64(SolviRo.Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frBayiFirinFabrika WHERE firinBayi = @BANKA AND subeAdi = @SUBEADI" + (GlobalDegiskenler.POSMusterisiSubesiz ? "" : " AND subeKodu = @SUBEKODU")
+                            mevcutKayitSayisi = Convert.ToInt64(SolviRo.Genel.baglanti.TekDeger("SELECT COUNT(*) FROM frBayiFirinFabrika WHERE firinBayi = @BANKA AND subeAdi = @SUBEADI" + (GlobalDegiskenler.POSMusterisiSubesiz ? "" : " AND subeKodu = @SUBEKODU")
                                                                                             , new SqlParameter[] {
                                 SolviRo.Genel.baglanti.SetParameter("@BANKA", SqlDbType.NVarChar, cboBanka.Text.Trim()),
                                 SolviRo.Genel.baglanti.SetParameter("@SUBEADI", SqlDbType.NVarChar, cboSube.Text.ToString().Trim()),
                                 SolviRo.Genel.baglanti.SetParameter("@SUBEKODU", SqlDbType.NVarChar, SolviRo.Genel.SubeKodu)
                             }, false));
                         }
-                        if (num > 0L) {
+                        if (mevcutKayitSayisi > 0L) {
                             MesajKutusu.Goster("Bayi kodu veya bayi adi daha önce kullanilmis. ", "DIKKAT!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             this.txtAdi.Focus();
                             return;
@@ -156,10 +156,10 @@ namespace DorneNo {
                         break;
 
                     case 1:
-                        str = "Güncelleme ";
+                        islemAdi = "Güncelleme ";
                         break;
                 }
-                if (!sorma && !clsBLCommonFunctions.Confirm(str + " islemini onayliyor musunuz?  ").Equals(DialogResult.Yes)) {
+                if (!sorma && !clsBLCommonFunctions.Confirm(islemAdi + " islemini onayliyor musunuz?  ").Equals(DialogResult.Yes)) {
                     return;
                 }
 
@@ -197,13 +197,13 @@ namespace DorneNo {
                     }
 
                     if (o.save()) {
-                        FrBayiFirinFabrika o2 = new FrBayiFirinFabrika();
+                        FrBayiFirinFabrika sonBayi = new FrBayiFirinFabrika();
                         // save does not return the new ID, so the latest record is looked up. The
                         // opening balances, the balance row and the unit assignment below all need
                         // this ID.
-                        if (this.o.sonBayiIDBul(out o2)) {
-                            this._bayiID = o2.Id;
-                            this.o.Id = o2.Id;
+                        if (this.o.sonBayiIDBul(out sonBayi)) {
+                            this._bayiID = sonBayi.Id;
+                            this.o.Id = sonBayi.Id;
                             EFaturaKaydet();
                         }
                         if (IsDialog) {
@@ -462,26 +462,26 @@ namespace DorneNo {
                 DataTable table = new DataTable();
                 SolviRo.Genel.baglanti.dtVeriDoldur(table, "SELECT ID, aktif, siparis, bayiID, urunIDFK, urunPerakendeFiyat, " +
                 "alisFiyati, kdvDahil, ondalik, gecerlilikBaslangic, gecerlilikBitis FROM frBayiAlis WHERE urunIDFK IS NOT NULL AND bayiID = " + bid.ToString(), null, false);
-                foreach (DataRow row in table.Rows) {
-                    foreach (DataRow row2 in this.fKMBayiAlisDS.frBayiAlis.Rows) {
+                foreach (DataRow alis in table.Rows) {
+                    foreach (DataRow urunSatiri in this.fKMBayiAlisDS.frBayiAlis.Rows) {
                         // Matches a stored row to its product. The loop breaks at the first match,
                         // so each stored row is applied to one product only.
-                        if (Convert.ToInt64(row["urunIDFK"].ToString()) == Convert.ToInt64(row2["ID"])) {
-                            row2["SEC"] = row["aktif"];
-                            row2["SIP"] = row["siparis"];
-                            row2["bayiID"] = bid;
+                        if (Convert.ToInt64(alis["urunIDFK"].ToString()) == Convert.ToInt64(urunSatiri["ID"])) {
+                            urunSatiri["SEC"] = alis["aktif"];
+                            urunSatiri["SIP"] = alis["siparis"];
+                            urunSatiri["bayiID"] = bid;
                             // From here on urunIDFK carries the frBayiAlis row ID, which
                             // alis_kaydet and the delete in kaydet rely on.
-                            row2["urunIDFK"] = row["ID"];
+                            urunSatiri["urunIDFK"] = alis["ID"];
                             // The branch or retail price from the product query wins. The stored
                             // price is used only when that value is null.
-                            if (row2["urunPerakendeFiyat"] == DBNull.Value)
-                                row2["urunPerakendeFiyat"] = row["urunPerakendeFiyat"];
-                            row2["alisFiyati"] = row["alisFiyati"];
-                            row2["kdvDahil"] = row["kdvDahil"];
-                            row2["ondalik"] = row["ondalik"];
-                            row2["gecerlilikBaslangic"] = row["gecerlilikBaslangic"];
-                            row2["gecerlilikBitis"] = row["gecerlilikBitis"];
+                            if (urunSatiri["urunPerakendeFiyat"] == DBNull.Value)
+                                urunSatiri["urunPerakendeFiyat"] = alis["urunPerakendeFiyat"];
+                            urunSatiri["alisFiyati"] = alis["alisFiyati"];
+                            urunSatiri["kdvDahil"] = alis["kdvDahil"];
+                            urunSatiri["ondalik"] = alis["ondalik"];
+                            urunSatiri["gecerlilikBaslangic"] = alis["gecerlilikBaslangic"];
+                            urunSatiri["gecerlilikBitis"] = alis["gecerlilikBitis"];
                             break;
                         }
                     }
@@ -512,7 +512,7 @@ namespace DorneNo {
             // In this grid the columns are crossed over. row["ID"] holds the product ID and goes
             // to @urunIDFK. row["urunIDFK"] holds the frBayiAlis row ID and goes to @ID, which is
             // -1 when the row has not been saved yet.
-            SqlParameter[] parameterArray2 = new SqlParameter[] {
+            SqlParameter[] kayitParametreleri = new SqlParameter[] {
                 SolviRo.Genel.baglanti.SetParameter("@aktif", SqlDbType.Bit, row["SEC"]), SolviRo.Genel.baglanti.SetParameter("@siparis", SqlDbType.Bit, row["SIP"]), 
                 SolviRo.Genel.baglanti.SetParameter("@ID", SqlDbType.BigInt, row["urunIDFK"]), SolviRo.Genel.baglanti.SetParameter("@bayiID", SqlDbType.BigInt, row["bayiID"]), 
                 SolviRo.Genel.baglanti.SetParameter("@urunIDFK", SqlDbType.BigInt, row["ID"]), SolviRo.Genel.baglanti.SetParameter("@urunPerakendeFiyat", SqlDbType.Decimal, row["urunPerakendeFiyat"]), 
@@ -524,7 +524,7 @@ namespace DorneNo {
             // save of this row takes the UPDATE path instead of inserting again. When @ID <= 0,
             // any existing row for this dealer and product is deleted before the insert, which
             // keeps at most one row per pair.
-            row["urunIDFK"] = SolviRo.Genel.baglanti.TekDeger("IF @ID <= 0 BEGIN    DELETE FROM frBayiAlis WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK    INSERT INTO frBayiAlis(bayiID, urunIDFK) values(@bayiID, @urunIDFK)    SELECT @ID = ID FROM frBayiAlis WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK END UPDATE frBayiAlis SET    aktif = @aktif,    siparis = @siparis,    bayiID = @bayiID,    urunIDFK = @urunIDFK,    urunPerakendeFiyat = @urunPerakendeFiyat,    alisFiyati = @alisFiyati,    kdvDahil = @kdvDahil,    ondalik = @ondalik,    gecerlilikBaslangic = @gecerlilikBaslangic,    gecerlilikBitis = @gecerlilikBitis WHERE ID = @ID SELECT @ID ", parameterArray2, false);
+            row["urunIDFK"] = SolviRo.Genel.baglanti.TekDeger("IF @ID <= 0 BEGIN    DELETE FROM frBayiAlis WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK    INSERT INTO frBayiAlis(bayiID, urunIDFK) values(@bayiID, @urunIDFK)    SELECT @ID = ID FROM frBayiAlis WHERE bayiID = @bayiID AND urunIDFK = @urunIDFK END UPDATE frBayiAlis SET    aktif = @aktif,    siparis = @siparis,    bayiID = @bayiID,    urunIDFK = @urunIDFK,    urunPerakendeFiyat = @urunPerakendeFiyat,    alisFiyati = @alisFiyati,    kdvDahil = @kdvDahil,    ondalik = @ondalik,    gecerlilikBaslangic = @gecerlilikBaslangic,    gecerlilikBitis = @gecerlilikBitis WHERE ID = @ID SELECT @ID ", kayitParametreleri, false);
         }
 
     }

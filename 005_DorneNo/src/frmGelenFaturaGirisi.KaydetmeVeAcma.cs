@@ -385,7 +385,7 @@ namespace DorneNo
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 // The list form passes the chosen invoice ID back through its Tag.
-                ID = long.Parse(((Control)frm).Tag.ToString());
+                ID = long.Parse(frm.Tag.ToString());
                 ac();
             }
         }

@@ -434,8 +434,8 @@ namespace DorneNo
                 // The sending mode is written without Turkish letters, e.g. "TASLAĞA KAYDET"
                 // becomes "TASLAGAKAYDET", so the service sees plain ASCII keywords. Replacing the
                 // whole phrase matters: replacing "KAYDET" alone would leave "TASLAĞA".
-                conf[3] =((Control)cbEFGonderim).Text.Replace("OLUŞTUR","OLUSTUR").Replace("GÖNDER", "GONDER").Replace("TASLAĞA KAYDET", "TASLAGAKAYDET");  //GONDER//TASLAGAKAYDET//OLUSTUR
-                conf[4] = ((Control)cbEFSaglayici).Text;
+                conf[3] =cbEFGonderim.Text.Replace("OLUŞTUR","OLUSTUR").Replace("GÖNDER", "GONDER").Replace("TASLAĞA KAYDET", "TASLAGAKAYDET");  //GONDER//TASLAGAKAYDET//OLUSTUR
+                conf[4] = cbEFSaglayici.Text;
                 // The service gets the server, user and password of the current connection, so it
                 // connects with the same credentials as this program. With integrated security,
                 // UserID and Password come back empty.

@@ -684,8 +684,8 @@ namespace DorneNo
                 {
                     // textEdit2 is a multiplier. Text that does not parse falls back to 1.
                     string miktarStr = textEdit2.Text.Trim();
-                    decimal miktar2 = 1;
-                    try { miktar2 = Convert.ToDecimal(miktarStr); } catch(Exception) { miktar2 = 1; }
+                    decimal carpan = 1;
+                    try { carpan = Convert.ToDecimal(miktarStr); } catch(Exception) { carpan = 1; }
                     DataTable dt = new DataTable();
                     Genel.baglanti.dtVeriDoldur(dt, "SELECT * FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan like 'BARKOD%' AND deger = @deger",
                         new SqlParameter[] { Genel.baglanti.SetParameter("@deger", SqlDbType.VarChar, txtBarkod) }, false);
@@ -695,9 +695,9 @@ namespace DorneNo
                         // deger2 holds the units per barcode, and is 1 when empty. The quantity is
                         // units times the multiplier. For example, deger2 6 with multiplier 2
                         // gives 12.
-                        string birim2 = Fonksiyonlar.DBValue(dt.Rows[0]["deger2"], "").ToString(); 
-                        miktar = Convert.ToDecimal(birim2 == "" ? "1" : birim2);
-                        miktar *= miktar2;
+                        string barkodAdedi = Fonksiyonlar.DBValue(dt.Rows[0]["deger2"], "").ToString(); 
+                        miktar = Convert.ToDecimal(barkodAdedi == "" ? "1" : barkodAdedi);
+                        miktar *= carpan;
                         if (!Convert.ToBoolean(radioGroup1.EditValue))
                         {
                             // Removal by product barcode applies to every listed row of that
@@ -841,8 +841,8 @@ namespace DorneNo
             {
                 long urunId = Convert.ToInt64(gridSubeTransferView.GetRowCellValue(i, "urunMalzemeID"));
                 decimal miktar = Convert.ToDecimal(gridSubeTransferView.GetRowCellValue(i, "siparisMiktari"));
-                decimal miktar2 = Convert.ToDecimal(gridSubeTransferView.GetRowCellValue(i, "colDepoDurumu"));
-                if (miktar > miktar2)
+                decimal depoBakiyesi = Convert.ToDecimal(gridSubeTransferView.GetRowCellValue(i, "colDepoDurumu"));
+                if (miktar > depoBakiyesi)
                 {
                     DataTable dt = new DataTable();
                     Genel.baglanti.dtVeriDoldur(dt, @"SELECT 
@@ -883,7 +883,7 @@ namespace DorneNo
                                         Genel.baglanti.SetParameter("@fisID", SqlDbType.BigInt, fisId),
                                         Genel.baglanti.SetParameter("@urunMalzemeID", SqlDbType.BigInt, urunId),
                                         Genel.baglanti.SetParameter("@depo", SqlDbType.VarChar, SolviRo.Genel.DepoKodu),
-                                        Genel.baglanti.SetParameter("@siparisMiktari", SqlDbType.Decimal, miktar-miktar2),
+                                        Genel.baglanti.SetParameter("@siparisMiktari", SqlDbType.Decimal, miktar-depoBakiyesi),
                                         Genel.baglanti.SetParameter("@teslimMiktari", SqlDbType.Decimal, 0),
                                         Genel.baglanti.SetParameter("@birim", SqlDbType.BigInt, dt.Rows[0]["birim"]),
                                         Genel.baglanti.SetParameter("@birimFiyat", SqlDbType.Decimal, dt.Rows[0]["fiyat"]),

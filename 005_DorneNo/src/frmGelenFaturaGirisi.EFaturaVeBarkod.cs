@@ -27,8 +27,8 @@ namespace DorneNo
     {
         private void btnEFatura_Click(object sender, System.EventArgs e)
         {
-            string altID = txtFaturaNo.Text;
-            string altID2 = txtFaturaSeri.Text;
+            string faturaSiraNo = txtFaturaNo.Text;
+            string faturaSeri = txtFaturaSeri.Text;
             CreateXML.Fatura fatura = new CreateXML.Fatura();
             fatura.FaturaFirma = GlobalDegiskenler.EFaturaTipi;
             fatura.GonderimTipi = GlobalDegiskenler.EFaturaGonderimTipi;
@@ -48,7 +48,7 @@ namespace DorneNo
             fatura.FaturaTarih = dtaFaturaTarihi.Value;
             // The e-invoice number is built from series, invoice year and number. Changing the
             // invoice date can therefore change the number.
-            string FaturaNo = frmSerbestFaturaGirisi.FaturaIsmi(altID2, fatura.FaturaTarih.Year, altID);
+            string FaturaNo = frmSerbestFaturaGirisi.FaturaIsmi(faturaSeri, fatura.FaturaTarih.Year, faturaSiraNo);
             fatura.FaturaNo = FaturaNo;
             DataTable dt = new DataTable();
             // Lines are matched by series and number only, not by date or supplier. ISNULL
@@ -78,8 +78,8 @@ namespace DorneNo
                     "hed.fatureSeri = @faturaSeri AND " +
                     "hed.faturaNo = @faturaNo ",
                 new SqlParameter[] {
-                    Genel.baglanti.SetParameter("@faturaSeri", SqlDbType.NVarChar, altID2),
-                    Genel.baglanti.SetParameter("@faturaNo", SqlDbType.NVarChar, altID)
+                    Genel.baglanti.SetParameter("@faturaSeri", SqlDbType.NVarChar, faturaSeri),
+                    Genel.baglanti.SetParameter("@faturaNo", SqlDbType.NVarChar, faturaSiraNo)
                 }
                 );
             // Order of checks: invoice lines, then the own company record, then the buyer. Each

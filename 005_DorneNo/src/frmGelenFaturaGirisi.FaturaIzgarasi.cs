@@ -140,8 +140,8 @@ FROM frUrun LEFT JOIN frFiyat ON frFiyat.urunID = frUrun.urunID AND frFiyat.sube
 
                                 if (dtFiyat.Rows.Count > 0)
                                 {
-                                    decimal fiyat2 =  Convert.ToDecimal(dtFiyat.Rows[0]["fiyat"]);
-                                    if (fiyat2 != Convert.ToDecimal(drw["birimFiyat"]))
+                                    decimal kartFiyati =  Convert.ToDecimal(dtFiyat.Rows[0]["fiyat"]);
+                                    if (kartFiyati != Convert.ToDecimal(drw["birimFiyat"]))
                                     {
                                         // When SatinAlmaFiyatYaz is set, the card is updated
                                         // without asking. Otherwise the user confirms each time a

@@ -406,8 +406,8 @@ namespace DorneNo
                 if (gridSatis.FocusedColumn.FieldName != "cekToplami")
                 {
                     Int64 bayiNo = Convert.ToInt64(gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiNo"));
-                    string btxt = gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiAdi").ToString();
-                    string btxt1 = gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiAdi1").ToString();
+                    string bayiAdi = gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiAdi").ToString();
+                    string bayiUnvani = gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "frBayiAdi1").ToString();
 
                     if (bayiSatis == null || bayiSatis.IsDisposed)
                     {
@@ -417,10 +417,10 @@ namespace DorneNo
 
                     try
                     {
-                        bayiSatis.Text = "Bayi Satış - " + btxt;
+                        bayiSatis.Text = "Bayi Satış - " + bayiAdi;
 
                         bayiSatis.Show();
-                        bayiSatis.Yenile(bayiNo, btxt, btxt1, _dagitimBirimi, _servisNo,
+                        bayiSatis.Yenile(bayiNo, bayiAdi, bayiUnvani, _dagitimBirimi, _servisNo,
                             Convert.ToInt32(gridSatis.GetRowCellValue(gridSatis.FocusedRowHandle, "servisSira")), 
                             _servisTarihi.ToString());
                     }

@@ -220,7 +220,7 @@ namespace DorneNo
                     IslemKaynagiTipi == "Firma" || IslemKaynagiTipi == "Tedarikçi" ||
                     IslemKaynagiTipi == "Özel" || IslemKaynagiTipi == "Banka" || IslemKaynagiTipi == "POS Müşterisi")
                 {
-                    FrBayiFirinFabrika o2 = new FrBayiFirinFabrika();
+                    FrBayiFirinFabrika cari = new FrBayiFirinFabrika();
                     frmSearch f = new frmSearch();
                     System.Data.DataTable dt = new System.Data.DataTable();
                     ListView lw = new ListView();
@@ -231,25 +231,25 @@ namespace DorneNo
                     switch (IslemKaynagiTipi)
                     {
                         case "Bayi":
-                            o2.getAllData(out dt, 1);
+                            cari.getAllData(out dt, 1);
                             break;
                         case "Şube":
-                            o2.getAllData(out dt, 4);
+                            cari.getAllData(out dt, 4);
                             break;
                         case "Firma":
-                            o2.getAllData(out dt, 2);
+                            cari.getAllData(out dt, 2);
                             break;
                         case "Tedarikçi":
-                            o2.getAllData(out dt, 3);
+                            cari.getAllData(out dt, 3);
                             break;
                         case "Özel":
-                            o2.getAllData(out dt, 5);
+                            cari.getAllData(out dt, 5);
                             break;
                         case "Banka":
-                            o2.getAllData(out dt, 6);
+                            cari.getAllData(out dt, 6);
                             break;
                         case "POS Müşterisi":
-                            o2.getAllData(out dt, 7);
+                            cari.getAllData(out dt, 7);
                             break;
                     }
                     f.listele(dt, lw);
@@ -258,12 +258,12 @@ namespace DorneNo
                     {
                         // f.Tag must hold the chosen record's ID as text once the dialog returns
                         // OK.
-                        if (o2.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out o2))
+                        if (cari.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out cari))
                         {
                             // POS customers are shown by Unvan; every other type is shown by
                             // FirinBayiAdi.
-                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], IslemKaynagiTipi == "POS Müşterisi"? o2.Unvan: o2.FirinBayiAdi);
-                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiId"], o2.Id);
+                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], IslemKaynagiTipi == "POS Müşterisi"? cari.Unvan: cari.FirinBayiAdi);
+                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiId"], cari.Id);
                         }
                     }
                 }
@@ -275,43 +275,43 @@ namespace DorneNo
                 }
                 if (IslemKaynagiTipi == "Personel")
                 {
-                    FrPersonel o3 = new FrPersonel();
+                    FrPersonel personel = new FrPersonel();
                     frmSearch f = new frmSearch();
                     System.Data.DataTable dt = new System.Data.DataTable();
                     ListView lw = new ListView();
                     lw.Columns.Add("Adi", 180, HorizontalAlignment.Left);
                     lw.Columns.Add("Soyadi", 180, HorizontalAlignment.Left);
-                    o3.getAllData(out dt,0,"",PersonelÇalışmaDurumu.Çalışıyor,true);
+                    personel.getAllData(out dt,0,"",PersonelÇalışmaDurumu.Çalışıyor,true);
                     f.listele(dt, lw);
                     f.ShowDialog();
                     if (f.DialogResult.Equals(DialogResult.OK))
                     {
-                        if (o3.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out o3))
+                        if (personel.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out personel))
                         {
-                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], o3.Adi.ToString().Trim() + " " + o3.Soyadi.ToString().Trim());
-                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiId"], o3.Personel_ID);
+                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], personel.Adi.ToString().Trim() + " " + personel.Soyadi.ToString().Trim());
+                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiId"], personel.Personel_ID);
                         }
                     }
                 }
                 if (IslemKaynagiTipi == "Masraf")
                 {
-                    FrSabitler o3 = new FrSabitler();
+                    FrSabitler masrafTipi = new FrSabitler();
                     frmSearch f = new frmSearch();
                     System.Data.DataTable dt = new System.Data.DataTable();
                     ListView lw = new ListView();
                     lw.Columns.Add("Masraf Tipleri", 180, HorizontalAlignment.Left);
                     lw.Columns.Add("Değer", 180, HorizontalAlignment.Left);
-                    o3.getAllData(out dt, "MasrafTipleri");
+                    masrafTipi.getAllData(out dt, "MasrafTipleri");
                     f.listele(dt, lw);
                     f.ShowDialog();
                     if (f.DialogResult.Equals(DialogResult.OK))
                     {
-                        if (o3.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out o3))
+                        if (masrafTipi.kayitBulIDIle(Convert.ToInt32(f.Tag.ToString()), out masrafTipi))
                         {
                             // For expense types, the ID stored in the row is the Tag object
                             // itself, not the ID read back from the lookup.
                             gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiId"], f.Tag);
-                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], o3.Deger1.ToString().Trim());
+                            gridBankaKasa.SetRowCellValue(e.RowHandle, gridBankaKasa.Columns["khIslemKaynagiText"], masrafTipi.Deger1.ToString().Trim());
                         }
                     }
                 }

@@ -470,11 +470,11 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     				AyarlariKaydet.AyarYaz("TakvimAcilistaBaslat", "1");
     				takvimacilistaBaslat = "1";
     			}
-    			string intekhaberacilistaBaslat = AyarlariKaydet.AyarGetir("BeldenoHaberAcilistaBaslat");
-    			if (intekhaberacilistaBaslat == "")
+    			string beldenoHaberAcilistaBaslat = AyarlariKaydet.AyarGetir("BeldenoHaberAcilistaBaslat");
+    			if (beldenoHaberAcilistaBaslat == "")
     			{
     				AyarlariKaydet.AyarYaz("BeldenoHaberAcilistaBaslat", "1");
-    				intekhaberacilistaBaslat = "1";
+    				beldenoHaberAcilistaBaslat = "1";
     			}
     			if (takvimacilistaBaslat == "1")
     			{
@@ -482,7 +482,7 @@ private void frmAnaMenu_Load(object sender, EventArgs e){
     				// must not use either of them.
     				this.barButtonItem148_ItemClick(null, null);
     			}
-    			if (intekhaberacilistaBaslat == "1")
+    			if (beldenoHaberAcilistaBaslat == "1")
     			{
     				this.barButtonItem182_ItemClick(null, null);
     			}

@@ -295,7 +295,7 @@ namespace DorneNo.PersonelIslemleri
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
 
-            // panel1: the pay type listed (radioButton1..4, MT) and whether those who left are listed too
+            // panel1: the pay type listed (radioButton1..4, SeciliMaasTipi) and whether those who left are listed too
             this.panel1.Name = "panel1";
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Height = 30;

@@ -42,7 +42,7 @@ namespace DorneNo.PersonelIslemleri
             frmTopluIzinVer frm = new frmTopluIzinVer();
             // The bulk leave dialog gets the current pay type; the per-person version below passes
             // a PersonelID instead.
-            frm.MaasTipi = MT();
+            frm.MaasTipi = SeciliMaasTipi();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 yenile();
@@ -237,11 +237,11 @@ namespace DorneNo.PersonelIslemleri
             bool konsolide = Convert.ToBoolean(konsolideItem.EditValue);
             // Year and month of this date pick the payment period to replace.
             DateTime zaman = Convert.ToDateTime(barEditItem1.EditValue);
-            string MT = this.MT();
+            string maasTipi = this.SeciliMaasTipi();
             // Turns the pay type text into its sabitID. The delete and insert below both filter
             // staff by this ID.
             long mtID = Convert.ToInt64(Genel.baglanti.TekDeger("SELECT sabitID FROM frSabitler WHERE SabitTipi = 'maasTipi' AND deger1 = @maasTipi",
-                                  new SqlParameter[] { Genel.baglanti.SetParameter("@maasTipi", SqlDbType.NVarChar, MT) }, false));
+                                  new SqlParameter[] { Genel.baglanti.SetParameter("@maasTipi", SqlDbType.NVarChar, maasTipi) }, false));
             // Deletes the month's payments for staff of this pay type in the same branch scope, then inserts
             // one row only for staff whose leaving date equals 1975-1-1, with ekKazanc, NCTutari
             // and FMTutari at 0 and asgariGecimIndirimi taken from the card. Both statements run

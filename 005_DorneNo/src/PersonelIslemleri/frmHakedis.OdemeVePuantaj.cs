@@ -471,12 +471,12 @@ namespace DorneNo.PersonelIslemleri
 
         private void barButtonItem4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The step depends on the period type returned by MT(). Any other value leaves the
+            // The step depends on the period type returned by SeciliMaasTipi(). Any other value leaves the
             // range unchanged.
-            string fark = MT();
+            string maasTipi = SeciliMaasTipi();
             DateTime t1 = Convert.ToDateTime(barEditItem1.EditValue);
             DateTime t2 = Convert.ToDateTime(barEditItem2.EditValue);
-            switch (fark)
+            switch (maasTipi)
             {
                 case "Aylık":
                     t1 = t1.AddMonths(-1);
@@ -508,10 +508,10 @@ namespace DorneNo.PersonelIslemleri
 
         private void barButtonItem5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string fark = MT();
+            string maasTipi = SeciliMaasTipi();
             DateTime t1 = Convert.ToDateTime(barEditItem1.EditValue);
             DateTime t2 = Convert.ToDateTime(barEditItem2.EditValue);
-            switch (fark)
+            switch (maasTipi)
             {
                 case "Aylık":
                     // Uses the current date and not the selected range. The time of day is kept in
@@ -541,10 +541,10 @@ namespace DorneNo.PersonelIslemleri
 
         private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string fark = MT();
+            string maasTipi = SeciliMaasTipi();
             DateTime t1 = Convert.ToDateTime(barEditItem1.EditValue);
             DateTime t2 = Convert.ToDateTime(barEditItem2.EditValue);
-            switch (fark)
+            switch (maasTipi)
             {
                 case "Aylık":
                     t1 = t1.AddMonths(1);

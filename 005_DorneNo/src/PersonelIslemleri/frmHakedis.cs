@@ -249,17 +249,17 @@ namespace DorneNo.PersonelIslemleri
             // it comes before the start, the range shrinks to the start day alone.
             sonsaat = Convert.ToDateTime(barEditItem2.EditValue).AddDays(1);
             if (sonsaat < bassaat) sonsaat = bassaat.AddDays(1);
-            string MT = this.MT();
+            string maasTipi = this.SeciliMaasTipi();
             // Rows are cleared before filling so a changed pay type or range does not leave rows
             // from the last query behind.
             fKMPersonel.frPersonel.Rows.Clear();
             if (konsolide)
             {
-                frPersonelTableAdapter.FillByMaasTipiKonsolide(fKMPersonel.frPersonel, bassaat, MT,radioButton7.Checked);
+                frPersonelTableAdapter.FillByMaasTipiKonsolide(fKMPersonel.frPersonel, bassaat, maasTipi,radioButton7.Checked);
             }
             else
             {
-                frPersonelTableAdapter.FillByMaasTipi(fKMPersonel.frPersonel, bassaat, SolviRo.Genel.SubeKodu, MT, radioButton7.Checked);
+                frPersonelTableAdapter.FillByMaasTipi(fKMPersonel.frPersonel, bassaat, SolviRo.Genel.SubeKodu, maasTipi, radioButton7.Checked);
             }
 
             // The attendance days are opened and the pay worked out for every listed employee, not
@@ -270,7 +270,7 @@ namespace DorneNo.PersonelIslemleri
             // left frPuantaj holding the last employee's days.
             gridHakedis_FocusedRowChanged(null, null);
         }
-        private string MT()
+        private string SeciliMaasTipi()
         {
             // The order of checks decides the result; with no button checked an empty string is
             // passed on as the pay type.

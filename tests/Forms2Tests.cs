@@ -173,17 +173,20 @@ namespace Tests
             }
         }
 
+        // The chosen branch (R2) is not the session's (S1): the gross total adds both discounts
+        // back, and the waiters' section takes the chosen branch's sales.
         [Fact]
-        public void TheCashierReportTotalsTheBranchsSalesByCategory()
+        public void TheCashierReportTotalsTheChosenBranchsSalesByCategoryAndWaiterWithBothDiscounts()
         {
             c.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, kategoriKodu, perakendeFiyati) VALUES('Pide', 'U', 'FIRIN', 20)");
-            c.Kaydet("INSERT INTO frGunlukTezgahSatis(urunID, miktar, tutar, iskontoTutari, subeKodu, islemTarihi, iptal) " +
-                     "SELECT MAX(urunID), 2, 38, 2, 'R2', GETDATE(), 0 FROM frUrun");
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(urunID, miktar, tutar, iskontoTutari, iskontoTutari2, subeKodu, islemTarihi, iptal, kasiyerAdi, posKasa, garsonID) " +
+                     "SELECT MAX(urunID), 2, 36, 2, 2, 'R2', GETDATE(), 0, 'kasa1', 'K1', 7 FROM frUrun");
             var rapor = new rprKasiyer(DateTime.Today, DateTime.Today.AddDays(1), "R2", "Gunluk");
             var etiket = (DevExpress.XtraReports.UI.XRLabel)typeof(rprKasiyer).GetField("lblTopTut", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
             Assert.Equal(Fonksiyonlar.Yuvarla(40m, 2), etiket.Text);
             var posDataSet1 = (DorneNo.FKMRaporlar.POSDataSet)typeof(rprKasiyer).GetField("posDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
             Assert.Equal("FIRIN", posDataSet1.UrunGrup.Rows.Cast<DataRow>().Single()["Grup"]);
+            Assert.Equal(40m, Convert.ToDecimal(posDataSet1.Garson.Rows.Cast<DataRow>().Single()["Ciro"]));
         }
 
         [Fact]
@@ -219,19 +222,6 @@ namespace Tests
                     System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
                 }
             }
-        }
-
-        [Fact]
-        public void TheCashierReportCountsTheSecondDiscountAndTheChosenBranchsWaiters()
-        {
-            c.Kaydet("INSERT INTO frUrun(urunAdi, urunMalzeme, kategoriKodu, perakendeFiyati) VALUES('Lahmacun', 'U', 'FIRIN3', 20)");
-            c.Kaydet("INSERT INTO frGunlukTezgahSatis(urunID, miktar, tutar, iskontoTutari, iskontoTutari2, subeKodu, islemTarihi, iptal, kasiyerAdi, posKasa, garsonID) " +
-                     "SELECT MAX(urunID), 2, 36, 2, 2, 'R3', GETDATE(), 0, 'kasa1', 'K1', 7 FROM frUrun");
-            var rapor = new rprKasiyer(DateTime.Today, DateTime.Today.AddDays(1), "R3", "Gunluk");
-            var etiket = (DevExpress.XtraReports.UI.XRLabel)typeof(rprKasiyer).GetField("lblTopTut", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
-            Assert.Equal(Fonksiyonlar.Yuvarla(40m, 2), etiket.Text);
-            var posDataSet1 = (DorneNo.FKMRaporlar.POSDataSet)typeof(rprKasiyer).GetField("posDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
-            Assert.Equal(40m, Convert.ToDecimal(posDataSet1.Garson.Rows.Cast<DataRow>().Single()["Ciro"]));
         }
     }
 }

@@ -434,6 +434,16 @@ namespace Tests
             Assert.Equal(2026, Convert.ToInt32(c.TekDeger(BaglantiTipi.Sistem, "SELECT baslangicYili FROM frFirmalar WHERE firmaKodu = '" + yeni + "'")));
             Assert.Equal("Merkez", c.TekDeger(BaglantiTipi.Sistem, "SELECT subeUnvani FROM frSubeler WHERE firmaKodu = '" + yeni + "'"));
             Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM [" + yeni + "].dbo.frUrun WHERE urunAdi = 'Devir Simidi'")));
+
+            // a carry-over onto a company that now exists leaves that company's database as it is
+            c.Kaydet("INSERT INTO [" + yeni + "].dbo.frUrun(urunAdi, urunMalzeme) VALUES('Yeni Yıl Simidi', 'U')");
+            using (var f = Ac(new YeniYilDevriForm()))
+            {
+                Alan<TextEdit>(f, "txtYeniFirma").Text = yeni;
+                Tikla(f, "btnDevret_Click");
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(1, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM [" + yeni + "].dbo.frUrun WHERE urunAdi = 'Yeni Yıl Simidi'")));
         }
 
         // "Parametreler": the screen opens with its controls on the branch's constants; a constant

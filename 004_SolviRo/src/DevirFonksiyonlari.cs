@@ -615,7 +615,7 @@ namespace SolviRo
                                             "WITH FILE = 1,  " +
                                             "MOVE @veriAdi TO @veriDosyasi,  " +
                                             "MOVE @logAdi TO @logDosyasi,  " +
-                                            "NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
+                                            "NOUNLOAD,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
                 // The companion database is "_H" if it exists, otherwise "_GR". The target
                 // companion is always given the "_H" suffix.
                 String gk = "_H";
@@ -629,7 +629,7 @@ namespace SolviRo
                 fkod = fkod + gk;
                 ykod = ykod + "_H";
                 veriAdi = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
-                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD, REPLACE,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
+                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
                 Genel.baglanti.Kaydet(BaglantiTipi.Master, "INSERT INTO frFirmalar(firmaKodu, firmaUnvani, adres, binaNo, daireNo, " +
                                                                     "il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, " +
                                                                     "ePosta, webAdresi, baslangicYili) " +

@@ -191,6 +191,9 @@ namespace Tests
         [Fact]
         public void AnInvoiceCutToTheMainDealerIsShownWithItsLines()
         {
+            // the main dealer's sub-dealers with shipments waiting for its invoice
+            Assert.Contains(FaturaKesAnaBayi.GetDataByAnaBayiID("Merkez Bayi").Rows.Cast<DataRow>(), r => r["frBayiAdi"].ToString() == "Bakkal");
+            Assert.NotNull(FaturaKesAnaBayi.GetDataByAnaBayiIDIrsaliyeli("Merkez Bayi"));
             using (var f = new frmFaturaKesANABAYI())
             {
                 f.Show();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace DorneNo
 {
@@ -72,7 +73,7 @@ namespace DorneNo
             }
         }
 
-        public static DataTable GetDataByAnaBayiID()
+        public static DataTable GetDataByAnaBayiID(string firinBayi)
         {
             try
             {
@@ -87,7 +88,10 @@ namespace DorneNo
 										 (frSevkiyat.satisMiktari > 0)
 				GROUP BY frBayiFirinFabrika_1.firinBayi, frBayiFirinFabrika_1.anaBayiID, frBayiFirinFabrika_1.unvan, frBayiFirinFabrika.ID, frSevkiyat.frBayiAdi";
 
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
+                SqlDataAdapter da = new SqlDataAdapter(sql, AD_Global.Con);
+                da.SelectCommand.Parameters.AddWithValue("@firinBayi", firinBayi);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
 
                 return dt;
             }
@@ -102,7 +106,7 @@ namespace DorneNo
         /// Same as GetDataByAnaBayiID, but for shipments with both delivery note series and number
         /// empty.
         /// </summary>
-        public static DataTable GetDataByAnaBayiIDIrsaliyeli()
+        public static DataTable GetDataByAnaBayiIDIrsaliyeli(string firinBayi)
         {
             try
             {
@@ -117,7 +121,10 @@ namespace DorneNo
 										 (frSevkiyat.satisMiktari > 0)
 				GROUP BY frBayiFirinFabrika_1.firinBayi, frBayiFirinFabrika_1.anaBayiID, frBayiFirinFabrika_1.unvan, frBayiFirinFabrika.ID, frSevkiyat.frBayiAdi";
 
-                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con);
+                SqlDataAdapter da = new SqlDataAdapter(sql, AD_Global.Con);
+                da.SelectCommand.Parameters.AddWithValue("@firinBayi", firinBayi);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
 
                 return dt;
             }

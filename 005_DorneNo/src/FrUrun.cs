@@ -654,7 +654,7 @@ namespace DorneNo
             catch (Exception expr)
             {
               MesajKutusu.Goster(expr.ToString());
-                return false;
+                return true;
                 
             }
             finally
@@ -671,7 +671,7 @@ namespace DorneNo
             msj = "";
             // A product that appears in any frSevkiyat row counts as having movement and is never
             // deleted; if that check itself throws, the error is shown and the method treats it as
-            // having no movement.
+            // having movement.
             if (haraketGormusMu(_id))
             {
                 msj = "Harket görmüs kayit silinemez";

@@ -323,8 +323,7 @@ namespace DorneNo
             // The column list and the values list must stay in the same order and count, and every
             // placeholder needs a matching entry in Params.
             string SQL = "Insert into frMalzemeHareket (malzemeID,depo,islemTarihi,islemTipi,kaynakTipi,kaynakID,miktar,birimFiyat, toplamTutar, aciklama, evrakNo, subeKodu, olcuBirimiID, uretimHesaplananMiktar,irsaliyeID)\r\n                                values(@malzemeID,@depo,@islemTarihi,@islemTipi,@kaynakTipi,@kaynakID,@miktar,@birimFiyat, @toplamTutar, @aciklama, @evrakNo, @subeKodu, @olcuBirimiID, @uretimHesaplananMiktar,@irsaliyeID)";
-            // subeKodu is taken from SolviRo.Genel.SubeKodu rather than this object's subeKodu, and
-            // uretimHesaplananMiktar is always written as 0.
+            // subeKodu is taken from SolviRo.Genel.SubeKodu rather than this object's subeKodu.
             SqlParameter[] Params ={
                           SolviRo.Genel.baglanti.SetParameter("@malzemeID", SqlDbType.BigInt , malzemeID),
                           SolviRo.Genel.baglanti.SetParameter("@depo", SqlDbType.VarChar , depo),
@@ -339,7 +338,7 @@ namespace DorneNo
                           SolviRo.Genel.baglanti.SetParameter("@evrakNo", SqlDbType.VarChar , evrakNo),
                           SolviRo.Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar , SolviRo.Genel.SubeKodu),
                           SolviRo.Genel.baglanti.SetParameter("@olcuBirimiID", SqlDbType.BigInt , olcuBirimiID),
-                          SolviRo.Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal , 0),
+                          SolviRo.Genel.baglanti.SetParameter("@uretimHesaplananMiktar", SqlDbType.Decimal , uretimHesaplananMiktar),
                           SolviRo.Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt , irsaliyeID)
         };
             try

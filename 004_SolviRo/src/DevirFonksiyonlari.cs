@@ -611,7 +611,7 @@ namespace SolviRo
                 // This reads the source's first file logical name, which is used for the MOVE
                 // clauses.
                 string veriAdi = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
-                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  " +
+                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek WITH INIT RESTORE DATABASE @hedef FROM DISK = @yedek  " +
                                             "WITH FILE = 1,  " +
                                             "MOVE @veriAdi TO @veriDosyasi,  " +
                                             "MOVE @logAdi TO @logDosyasi,  " +
@@ -629,7 +629,7 @@ namespace SolviRo
                 fkod = fkod + gk;
                 ykod = ykod + "_H";
                 veriAdi = Genel.baglanti.TekDeger("USE [" + fkod.Replace("]", "]]") + "] SELECT name FROM sys.sysfiles where fileid = 1", null, false).ToString();
-                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
+                Genel.baglanti.Kaydet("BACKUP DATABASE @kaynak TO DISK = @yedek WITH INIT RESTORE DATABASE @hedef FROM DISK = @yedek  WITH FILE = 1,  MOVE @veriAdi TO @veriDosyasi,  MOVE @logAdi TO @logDosyasi,  NOUNLOAD,  STATS = 10", YedekParametreleri(fkod, ykod, path, veriAdi), false);
                 Genel.baglanti.Kaydet(BaglantiTipi.Master, "INSERT INTO frFirmalar(firmaKodu, firmaUnvani, adres, binaNo, daireNo, " +
                                                                     "il, ilce, telefon, fax, vergiDairesi, vergiNumarasi, " +
                                                                     "ePosta, webAdresi, baslangicYili) " +

@@ -1037,6 +1037,21 @@ namespace Tests
             Assert.Equal(15m, Convert.ToDecimal(satir["tutar"]));
         }
 
+        // A product's second barcode (BARKOD2) for a pack of three, the product without a button:
+        // three units at the second price.
+        [Fact]
+        public void ASecondBarcodeSellsItsPackAtTheSecondPrice()
+        {
+            long urunID = Convert.ToInt64(c.TekDeger("INSERT INTO frUrun(urunAdi, urunMalzeme, perakendeFiyati, fiyat2, fiyat3, aktifPasif) VALUES('Simit', 'U', 10, 8, 7, 1) SELECT SCOPE_IDENTITY()"));
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, ID, alan, deger, deger2) VALUES('frUrun', " + urunID + ", 'BARKOD2', '8690000000031', '3')");
+            Ac();
+            Alan<TextBox>("textBox2").Text = "8690000000031";
+            Cagir("barkod_oku");
+            DataRow satir = Satirlar(Alan<long>("fisID")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(3m, Convert.ToDecimal(satir["miktar"]));
+            Assert.Equal(24m, Convert.ToDecimal(satir["tutar"]));
+        }
+
         // "Günlük Rapor (Kasiyer)" with "Günlük raporda saat" on and the report hours left at
         // 00:00 to 00:00 covers the whole day, so it counts the cashier's pay-out of today.
         [Fact]

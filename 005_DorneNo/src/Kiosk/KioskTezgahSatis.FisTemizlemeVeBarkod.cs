@@ -499,10 +499,10 @@ namespace DorneNo.Kiosk
 
             if (drv != null)
             {
-                urunTipi = drv["deger2"].ToString().Replace("BARKOD", "");
+                urunTipi = drv["alan"].ToString().Replace("BARKOD", "");
                 try
                 {
-                    // deger2 with "BARKOD" removed must be a type from 1 to 5. Anything else,
+                    // alan with "BARKOD" removed must be a type from 1 to 5. Anything else,
                     // including text that cannot be parsed, falls back to type 1.
                     int tipNo = Convert.ToInt32(urunTipi);
                     if (tipNo <= 0 || tipNo > 5)
@@ -514,8 +514,7 @@ namespace DorneNo.Kiosk
                 }
                 urunID = Convert.ToInt64(drv["ID"]);
                 string imikktar = Fonksiyonlar.DBValue(drv["deger2"], "").ToString();
-                // The same deger2 value is then read as the quantity, and an empty value means 1.
-                // Convert.ToDecimal throws if deger2 still holds text such as "BARKOD".
+                // deger2 is read as the quantity, and an empty value means 1.
                 miktari = Convert.ToDecimal(imikktar == "" ? "1" : imikktar);
 
             }

@@ -11,7 +11,7 @@ namespace DorneNo.Kiosk
     // The POS loader shown (POSHazirla) before the counter sale screen opens: it
     // fills the screen's shared caches for this branch and closes itself. fiyatdt: the five price
     // tiers of each product (the branch's frFiyat, else frUrun's); barkoddt: the products' extra
-    // barcodes (frEkBilgi BARKOD…, deger2 the quantity); pludt: the scale PLU numbers (the branch's
+    // barcodes (frEkBilgi BARKOD…, alan's number the price tier, deger2 the quantity); pludt: the scale PLU numbers (the branch's
     // frPLU, else frUrun's); posresimdt: the branch's product and menu buttons (frResim
     // baglantiTipi 1, 6, 7, with the product's tare of the branch's frPLU, as the product panel reads it); kategoridt: the sales categories
     // with the branch's category button (frResim baglantiTipi 2: sale type, picture, order, colour).
@@ -71,7 +71,7 @@ namespace DorneNo.Kiosk
 
             KioskTezgahSatis.barkoddt.Rows.Clear();
             Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.barkoddt,
-                "SELECT deger, deger2, ID FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan LIKE 'BARKOD%'");
+                "SELECT deger, alan, deger2, ID FROM frEkBilgi WHERE tabloAdi = 'frUrun' AND alan LIKE 'BARKOD%'");
 
             KioskTezgahSatis.pludt.Rows.Clear();
             Genel.baglanti.dtVeriDoldur(KioskTezgahSatis.pludt,

@@ -141,8 +141,8 @@ namespace DorneNo.Kiosk
                                                   FOR XML PATH('')), 1, 2, ''), ''),m.aciklama+'/'+sl.aciklama as Masa
                                         from [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frGunlukTezgahSatis t
                                         left outer join [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frBayiFirinFabrika c on c.ID= t.musteriID
-                                        left outer join  [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frBayiIletisim i on i.bayiFirinID= c.ID
                                         inner join [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frSabitler s on SabitTipi='iletisimTipi' and deger1='Telefon'
+                                        left outer join  [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frBayiIletisim i on i.bayiFirinID= c.ID and i.sabitIDFK= s.sabitID
                                         inner join  [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frMasa m on m.ID=t.masaID
                                         inner join  [" + Genel.baglanti.AktifVeriTabani + @"].dbo.frSalon sl on sl.ID=m.salonID
                                         where t.fisID= " + fisID.ToString() + " group by urunID,c.firinBayi,iletisim,urunAdi,m.aciklama,sl.aciklama,t.fisID", Genel.baglanti.con);

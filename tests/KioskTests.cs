@@ -1138,6 +1138,40 @@ namespace Tests
             Assert.Contains(Satirlar(Alan<long>("fisID")).AsEnumerable(), r => r["urunAdi"].ToString() == "Çay");
         }
 
+        // "Kampanya" with 2 of every 3 poğaça discounted: five poğaça make one full group, so 2 are discounted, not 3.
+        [Fact]
+        public void ACampaignDiscountsOnlyTheFullGroups()
+        {
+            sube = "C6";
+            Ayar("POS_SubeKodu", sube);
+            long pogaca = Urun("Poğaça", 10m);
+            c.Kaydet("UPDATE frUrun SET kategoriKodu = 'POGACA' WHERE urunID = " + pogaca);
+            c.Kaydet("INSERT INTO frKampanya(aciklama, kampanyaTipi, kategori, urunAdedi, indirimliAdedi, iskontoOrani, baslangicTarihi, bitisTarihi, herMusteriye) VALUES('Üç poğaça', 'En ucuzu indirimli', 'POGACA', 3, 2, 50, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), 0)");
+            Ac();
+            for (int i = 0; i < 5; i++)
+                UrunDugmesi(pogaca);
+            Cagir("button29_Click", null, EventArgs.Empty);
+            Assert.Equal(2m, Satirlar(Alan<long>("fisID")).AsEnumerable().Where(r => Convert.ToDecimal(r["iskontoOrani"]) > 0).Sum(r => Convert.ToDecimal(r["miktar"])));
+        }
+
+        // "Kampanya" with a "Düz Yap" campaign whose simit total is already round, then one on börek: the börek is still discounted.
+        [Fact]
+        public void ARoundTotalLeavesTheNextCampaignApplied()
+        {
+            sube = "C7";
+            Ayar("POS_SubeKodu", sube);
+            long simit = Urun("Simit", 10m), borek = Urun("Börek", 20m);
+            c.Kaydet("UPDATE frUrun SET kategoriKodu = 'SIMIT' WHERE urunID = " + simit + " UPDATE frUrun SET kategoriKodu = 'BOREK' WHERE urunID = " + borek);
+            c.Kaydet("INSERT INTO frKampanya(aciklama, kampanyaTipi, kategori, urunAdedi, indirimliAdedi, iskontoOrani, baslangicTarihi, bitisTarihi, herMusteriye) VALUES('Simit düz', 'Düz Yap', 'SIMIT', 1, 0, 10, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), 0), " +
+                     "('İki börek', 'En ucuzu indirimli', 'BOREK', 2, 1, 50, DATEADD(day, -1, GETDATE()), DATEADD(day, 1, GETDATE()), 0)");
+            Ac();
+            UrunDugmesi(simit);
+            UrunDugmesi(borek);
+            UrunDugmesi(borek);
+            Cagir("button29_Click", null, EventArgs.Empty);
+            Assert.Contains(Satirlar(Alan<long>("fisID")).AsEnumerable(), r => r["urunAdi"].ToString() == "Börek" && Convert.ToDecimal(r["iskontoOrani"]) > 0);
+        }
+
         // The day report as the main window's "Detaylı Kasa Raporu" opens it with its box ticked
         // (gunluk ""): archived sales count once, and a waiter's receipt of two lines its guests once.
         [Fact]

@@ -108,13 +108,11 @@ namespace DorneNo.Kiosk
                                 // keep no fixed order.
                                 kampanyaUrunleri.Sort(KampanyaUrunSirala);
 
-                                // The count of discounted units is the number of full or partial
-                                // groups times the discounted units per group, truncated. With 7
-                                // units, urunAdedi 3 and indirimliAdedi 1 this is 7/3*1 = 2.33, so
-                                // 2 units. Decimal division keeps the fraction until the cast, so
-                                // 7 units, urunAdedi 3 and indirimliAdedi 2 give 4.67, which
-                                // becomes 4 units.
-                                int iskontolular = (int)((kampanyaUrunleri.Count / urunAdedi) * indirimliAdedi);
+                                // The count of discounted units is the number of full groups
+                                // times the discounted units per group. With 7 units, urunAdedi 3
+                                // and indirimliAdedi 2 there are 2 full groups, so 4 units; the
+                                // seventh unit's incomplete group gets none.
+                                int iskontolular = (int)(Math.Truncate(kampanyaUrunleri.Count / urunAdedi) * indirimliAdedi);
                                 for (int i = 0; i < iskontolular; i++)
                                 {
                                     bool bulundu = false;
@@ -211,10 +209,10 @@ namespace DorneNo.Kiosk
                                 iskontosuzTutar = 0;
                                 iskontosuzTutar = ucTutar - iskontoTutari;
                                 // When the total is already a multiple of the step, the remainder
-                                // is 0 and the return ends the whole method, so later campaigns in
-                                // the loop are not applied.
+                                // is 0 and this campaign writes nothing; later campaigns in the
+                                // loop are still applied.
                                 if (iskontosuzTutar <= 0)
-                                    return;
+                                    continue;
                                 else
                                 {
                                     // The remainder is written as iskontoTutari3 on every row of

@@ -230,10 +230,11 @@ namespace DorneNo.Kiosk
                 try
                 {
                     // The port is opened and closed on every tick at 9600 baud, 8 data bits, no
-                    // parity and one stop bit. Any read or parse error is swallowed, and the field
-                    // keeps its last value.
+                    // parity and one stop bit. A line not read within the read timeout, or any
+                    // read or parse error, is swallowed, and the field keeps its last value.
                     using (System.IO.Ports.SerialPort serialPort1 = new System.IO.Ports.SerialPort(GlobalDegiskenler.POSTeraziPortu, 9600, Parity.None, 8, StopBits.One))
                     {
+                        serialPort1.ReadTimeout = 300;
                         serialPort1.Open();
                         string okuma = serialPort1.ReadLine();
                         // The weight is the 7 characters after the first '+'. If there is no '+',
@@ -254,6 +255,7 @@ namespace DorneNo.Kiosk
                 {
                     using (System.IO.Ports.SerialPort serialPort1 = new System.IO.Ports.SerialPort(GlobalDegiskenler.POSTeraziPortu, 9600, Parity.None, 8, StopBits.One))
                     {
+                        serialPort1.ReadTimeout = 300;
                         serialPort1.Open();
                         string okuma = serialPort1.ReadLine();
                         // For SELES the 7 characters after the first ':' are read.
@@ -315,6 +317,7 @@ namespace DorneNo.Kiosk
                 {
                     using (System.IO.Ports.SerialPort serialPort1 = new System.IO.Ports.SerialPort(GlobalDegiskenler.POSTeraziPortu, 9600, Parity.None, 8, StopBits.One))
                     {
+                        serialPort1.ReadTimeout = 300;
                         serialPort1.Open();
                         string okuma = serialPort1.ReadLine();
                         textEdit1.Text = (-1 * zero + Convert.ToDecimal(okuma.Substring(okuma.IndexOf("S") + 1, 7).Replace(".", ","))).ToString();

@@ -223,6 +223,37 @@ namespace Tests
             }
         }
 
+        // Banka İşlemleri, a bank's movements: a dealer's stored payment of 100 changed to 150 with a
+        // note longer than the column's 1000 characters (a limit the replacement leaves to a check) is
+        // not saved; the dealer's and the bank's balances stay as they were, the row as it is stored.
+        [SchemaFact]
+        public void ABankMovementThatCannotBeSavedLeavesTheBalancesAsTheyWere()
+        {
+            long banka = Kart("TR01", 6), ak = Kart("Ak Market", 1);
+            Hareket("20260107090000", "TR01", "Havale", "Gelir", 100, "Bayi", "Ak Market");
+            Genel.baglanti.Kaydet("UPDATE frKasaHareketleri SET khIslemKaynagiId = " + ak);
+            Genel.baglanti.Kaydet("ALTER TABLE frKasaHareketleri ADD CONSTRAINT CK_khAciklama CHECK (LEN(khAciklama) <= 1000)");
+            try
+            {
+                var mesajlar = Mesajlar(() =>
+                {
+                    using (var f = new frmBankaKasa(banka, "TR01"))
+                    {
+                        f.Show();
+                        var v = Booking.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridBankaKasa");
+                        Booking.Yaz(v, 0, "khAciklama", new string('a', 1001));
+                        Booking.Yaz(v, 0, "khIslemTutari", 150m);
+                        v.UpdateCurrentRow();
+                        Assert.Equal(100m, Convert.ToDecimal(v.GetRowCellValue(0, "khIslemTutari")));
+                    }
+                });
+                Assert.NotEmpty(mesajlar);
+            }
+            finally { Genel.baglanti.Kaydet("ALTER TABLE frKasaHareketleri DROP CONSTRAINT CK_khAciklama"); }
+            Assert.Equal(0m, Tutar("SELECT ISNULL(SUM(bPeriod13ToplamAlacak), 0) FROM frBakiye WHERE bTip = 'Bayi'"));
+            Assert.Equal(0m, Tutar("SELECT ISNULL(SUM(bPeriod13ToplamBorc), 0) FROM frBakiye WHERE bTip = 'Banka'"));
+        }
+
         // Çek İşlemleri: a portfolio cheque given to a bank and collected there is paid and becomes
         // the bank's income.
         [SchemaFact("CREATE FUNCTION")]

@@ -130,7 +130,8 @@ namespace DorneNo
         /// amount stored for it in the database is then taken back off both. An edit of 100 to 150
         /// therefore nets +50. The new amount is added before the stored row is read, so the stored
         /// row must not be overwritten until both reversals are done. The table adapter Update
-        /// comes last.
+        /// comes last; when it fails, what the row moved goes back and the row returns to its stored
+        /// state.
         /// </summary>
         private void gridView1_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
@@ -138,6 +139,8 @@ namespace DorneNo
             // goes down the save path.
             if (hataVar == false)
             {
+                // the row whose amounts are in the balances but not yet saved
+                DataRow satir = null;
                 try
                 {
                     this.Validate();
@@ -180,6 +183,7 @@ namespace DorneNo
                                 bakiyeEksilt();
                                 bakiyeEksiltAnaBanka();
                             }
+                            satir = drv.Row;
                         }
                     }
                     catch (Exception exc)
@@ -194,6 +198,23 @@ namespace DorneNo
                 }
                 catch (Exception exc)
                 {
+                    // The row was not saved: its new amount comes out of the balances, the stored
+                    // amount goes back in, and the grid shows the row as it is stored.
+                    if (satir != null)
+                    {
+                        _yeniTutar = -_yeniTutar;
+                        if (_yeniIslemTipi == "Bayi" || _yeniIslemTipi == "Firma" || _yeniIslemTipi == "Tedarikçi" || _yeniIslemTipi == "Personel" || _yeniIslemTipi == "Banka" || _yeniIslemTipi == "Özel") bakiyeArttir(_yeniKartTipi);
+                        bakiyeArttirAnaBanka();
+                        if (_eskiID > 0)
+                        {
+                            _yeniIslemTuru = _eskiIslemTuru;
+                            _yeniIslemKaynagiId = _eskiIslemKaynagiId;
+                            _yeniTutar = _eskiTutar;
+                            if (_eskiKartTipi == "Bayi" || _eskiKartTipi == "Firma" || _eskiKartTipi == "Tedarikçi" || _eskiKartTipi == "Personel" || _eskiKartTipi == "Banka" || _eskiKartTipi == "Özel") bakiyeArttir(_eskiKartTipi);
+                            bakiyeArttirAnaBanka();
+                        }
+                        satir.RejectChanges();
+                    }
                     exc.ToString();
                     SolviRo.MesajKutusu.Goster(exc.ToString());
                 }

@@ -528,6 +528,30 @@ namespace Tests
             Assert.Equal(new[] { "Ziraat Bankası Banka 500" }, Satirlar("SELECT khKasa, khKasaTipi, khIslemTutari FROM frKasaHareketleri"));
         }
 
+        // The same payment with the bank list closed without a pick: nothing is paid and the
+        // employee's payment stays to be paid
+        [SchemaFact]
+        public void ABulkBankPaymentWhoseBankListIsClosedPaysNothing()
+        {
+            object odeme = null;
+            Hakedis(f =>
+            {
+                var personel = Alan<BindingSource>(f, "frPersonelBindingSource");
+                ((DataRowView)personel[0])["odeme"] = 500m;
+                BarTikla(f, "Toplu Ödeme");
+                Alan<RadioGroup>(f, "radioGroup1").EditValue = "Banka";
+                Booking.Tikla(f, "Öde");
+                odeme = ((DataRowView)personel[0])["odeme"];
+            }, d =>
+            {
+                if (!(d is DorneNo.Tanimlamalar.frmBayiList)) return false;
+                d.Close();
+                return true;
+            });
+            Assert.Equal<object>(500m, odeme);
+            Assert.Empty(Satirlar("SELECT khKasa FROM frKasaHareketleri"));
+        }
+
         // "Karttaki Bilgileri Yaz" in S1 without "Tüm Şubeler": the month's payments are written anew
         // for S1's staff, and S2's keep theirs
         [SchemaFact]

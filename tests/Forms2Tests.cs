@@ -189,6 +189,18 @@ namespace Tests
             Assert.Equal(40m, Convert.ToDecimal(posDataSet1.Garson.Rows.Cast<DataRow>().Single()["Ciro"]));
         }
 
+        // Run on the archive for branch R3: the void list takes the archive's voided line there, not
+        // the day book's void nor the archive's void of another branch.
+        [Fact]
+        public void TheCashierReportListsTheChosenTablesAndBranchsVoids()
+        {
+            c.Kaydet("INSERT INTO frGunlukTezgahSatis(fisID, urunAdi, miktar, tutar, subeKodu, islemTarihi, iptal, kasiyerAdi, posKasa) VALUES(1, 'Gunluk', 1, 10, 'R3', GETDATE(), 1, 'kasa1', 'K1')");
+            c.Kaydet("INSERT INTO frTezgahSatis(fisID, urunAdi, miktar, tutar, subeKodu, islemTarihi, iptal, kasiyerAdi, posKasa) VALUES(2, 'Arsiv', 1, 12, 'R3', GETDATE(), 1, 'kasa1', 'K1'), (3, 'Sube', 1, 14, 'S1', GETDATE(), 1, 'kasa1', 'K1')");
+            var rapor = new rprKasiyer(DateTime.Today, DateTime.Today.AddDays(1), "R3", "");
+            var posDataSet1 = (DorneNo.FKMRaporlar.POSDataSet)typeof(rprKasiyer).GetField("posDataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            Assert.Equal("Arsiv", posDataSet1.frNot2.Rows.Cast<DataRow>().Single()["urunAdi"]);
+        }
+
         [Fact]
         public void TheLoadersCachesSellABarcodeAtTheBranchsPrice()
         {

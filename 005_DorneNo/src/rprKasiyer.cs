@@ -443,8 +443,8 @@ namespace DorneNo
                 );
 
             // The table is cleared first so the void list holds only rows from this run. This
-            // query goes through Genel.baglanti, reads frGunlukTezgahSatis and has no branch
-            // filter.
+            // query goes through Genel.baglanti, reads the table chosen by gunluk and filters on
+            // the subeKodu argument.
             posDataSet1.frNot2.Rows.Clear();
             Genel.baglanti.dtVeriDoldur(posDataSet1.frNot2,
                 "SELECT" +
@@ -453,8 +453,9 @@ namespace DorneNo
 "                                        ISNULL(gts.[not], '') AS notu," +
 "                                        SUM(ISNULL(gts.miktar, 0)) AS Miktar," +
 "                                        SUM(ISNULL(gts.tutar, 0)) AS Tutar" +
-"                                    FROM frGunlukTezgahSatis gts" +
+"                                    FROM fr" + gunluk + "TezgahSatis gts" +
 "                                    WHERE gts.kasiyerAdi = @kasiyerAdi and gts.posKasa = @posKasa and" +
+(subeKodu != "" ? "   gts.subeKodu = @subeKodu AND " : "") +
 "                                    gts.islemTarihi BETWEEN @ilkTarih AND @sonTarih AND" +
 "                                    gts.iptal = 1" +
 "                                    GROUP BY" +
@@ -462,7 +463,7 @@ namespace DorneNo
 "                                    gts.urunAdi," +
 "                                    ISNULL(gts.[not], '') ",
                 ElemanlariTemizle: false,
-                Parameters: new System.Data.SqlClient.SqlParameter[] { Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih), Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih), Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User), Genel.baglanti.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa) }
+                Parameters: new System.Data.SqlClient.SqlParameter[] { Genel.baglanti.SetParameter("@ilkTarih", SqlDbType.DateTime, ilkTarih), Genel.baglanti.SetParameter("@sonTarih", SqlDbType.DateTime, sonTarih), Genel.baglanti.SetParameter("@subeKodu", SqlDbType.VarChar, subeKodu), Genel.baglanti.SetParameter("@kasiyerAdi", SqlDbType.VarChar, Genel.User), Genel.baglanti.SetParameter("@posKasa", SqlDbType.VarChar, GlobalDegiskenler.POSKasa) }
             );
 
             //Açık Hesaplar

@@ -793,6 +793,28 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(c.TekDeger("SELECT COUNT(*) FROM frTezgahPara WHERE fisID = " + fisID)));
         }
 
+        // The Vera register's update reply (VeraForm) is read field by field: a product version
+        // whose four bytes hold the block count's tag is not taken for the block count.
+        [Fact]
+        public void TheVeraRegistersReplyIsReadFieldByField()
+        {
+            Type tlv = typeof(KioskTezgahSatis).Assembly.GetType("VeraLib.TLV");
+            Type mesaj = typeof(KioskTezgahSatis).Assembly.GetType("VeraLib.GMP+TLVUrunKisimKdvGuncelleMesaji");
+            byte[] Etiket(string ad) => (byte[])mesaj.GetField(ad).GetValue(null);
+            object cevap = Activator.CreateInstance(tlv);
+            MethodInfo ekle = tlv.GetMethod("Add", new[] { typeof(byte[]), typeof(byte[]) });
+            ekle.Invoke(cevap, new object[] { Etiket("URUN_VERSIYONU"), new byte[] { 0xDF, 0xE0, 0x19, 0x05 } });
+            ekle.Invoke(cevap, new object[] { Etiket("BLOK_ADEDI"), new byte[] { 0x03 } });
+            tlv.GetMethod("AddTag").Invoke(cevap, new object[] { Etiket("MESAJ") });
+            byte[] donen = new byte[4096];
+            ((byte[])tlv.GetMethod("ToBytes").Invoke(cevap, null)).CopyTo(donen, 0);
+            object okunan = Activator.CreateInstance(tlv);
+            tlv.GetMethod("Add", new[] { typeof(byte[]) }).Invoke(okunan, new object[] { donen });
+
+            Assert.Equal(new byte[] { 0x03 }, (byte[])tlv.GetMethod("ReadTag").Invoke(okunan, new object[] { Etiket("BLOK_ADEDI") }));
+            Assert.Equal(new byte[] { 0xDF, 0xE0, 0x19, 0x05 }, (byte[])tlv.GetMethod("ReadTag").Invoke(okunan, new object[] { Etiket("URUN_VERSIYONU") }));
+        }
+
         [Fact]
         public void TheRegistersXAndZReportsAndTheBanksEndOfDayPrintOnIt()
         {

@@ -127,8 +127,9 @@ namespace VeraLib
         }
 
         /// <summary>
-        /// verilen byte lardaki spesific bir değer arar
-        /// <para>örnek : byte[] veridisi  { 0x23,0x43,0x44,0x11,0x22,0x33,0x44} bu dizi içinde {0x11.0x22} aranması</para> 
+        /// verilen TLV byte larında etiketi verilen alanı arar ve değerini döndürür; alanlar sırayla
+        /// gezilir, bir alanın değeri içinde etiket aranmaz
+        /// <para>örnek : byte[] veridisi  { 0xDF,0xE0,0x19,0x01,0x03 } bu dizi içinde {0xDF,0xE0,0x19} aranması { 0x03 } verir</para> 
         /// </summary>
         /// <param name="pattern"></param>
         /// <param name="bytes"></param>
@@ -183,6 +184,25 @@ namespace VeraLib
                         }
                     }
                 }
+                // A field whose tag does not match is stepped over whole: its tag (more bytes follow
+                // while the low five bits are all set and then while the high bit is set) and its
+                // length; a constructed field (0x20) is entered, any other has its value skipped,
+                // so bytes inside a value are never taken for a tag.
+                int tagBasi = i;
+                if ((bytes[i++] & 0x1F) == 0x1F)
+                    while (i < bytesLength && (bytes[i++] & 0x80) != 0) { }
+                if (i >= bytesLength)
+                    break;
+                int alanBoyu = bytes[i];
+                if (alanBoyu == 0x82 && i + 2 < bytesLength)
+                {
+                    alanBoyu = (bytes[i + 1] << 8) | bytes[i + 2];
+                    i += 2;
+                }
+                else if (alanBoyu == 0x81 && i + 1 < bytesLength)
+                    alanBoyu = bytes[++i];
+                if ((bytes[tagBasi] & 0x20) == 0)
+                    i += alanBoyu;
             }
             return ret;
 

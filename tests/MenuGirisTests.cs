@@ -800,6 +800,30 @@ namespace Tests
             Assert.Equal(1173.75m, Ondalik("SELECT SUM(bPeriod13ToplamAlacak) - SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Tedarikçi' AND bTipId = " + tedarikci));
         }
 
+        // A purchase return typed in "Satın Alma İade Faturası Girişi" takes its total off its
+        // supplier's credit, as a return cut from delivery notes does and its deletion expects.
+        [SchemaFact]
+        public void APurchaseReturnTakesItsTotalOffItsSuppliersCredit()
+        {
+            Calistir("DELETE FROM frGelenFaturaHeader; DELETE FROM frGelenFaturaDetay; DELETE FROM frMalzemeHareket; DELETE FROM frUrun; DELETE FROM frBayiFirinFabrika; DELETE FROM frBakiye");
+            long un = Urun("Un", 22m, 0m, "M"), tedarikci = Tedarikci("Değirmen");
+            Form f = MenudenAc(AnaMenu(), "Satın Alma İade Faturası Girişi");
+            GridView v = Alan<GridView>(f, "gridFatura");
+            Assert.Empty(Cevapla(() =>
+            {
+                BarTikla(f, "Yeni");
+                Alan<LookUpEdit>(f, "lkFirma").EditValue = tedarikci;
+                Alan<TextEdit>(f, "txtFaturaSeri").Text = "IA";
+                Alan<TextEdit>(f, "txtFaturaNo").Text = "1";
+                Tikla(f, "Fatura Kalemleri Girişi");
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "malzemeID", un);
+                Yaz(v, v.FocusedRowHandle, "adet", 10m);
+                v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                BarTikla(f, "Kaydet");
+            }));
+            Assert.Equal(-220m, Ondalik("SELECT SUM(bPeriod13ToplamAlacak) - SUM(bPeriod13ToplamBorc) FROM frBakiye WHERE bTip = 'Tedarikçi' AND bTipId = " + tedarikci));
+        }
+
         // The grid's empty new line, moved to after the last line typed, is no line of the
         // invoice: Kaydet saves the two lines typed and nothing beside them.
         [SchemaFact]

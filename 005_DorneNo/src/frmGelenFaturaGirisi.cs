@@ -231,7 +231,11 @@ namespace DorneNo
             if (miktar > 0)
             {
                 //önce eski satır bilgileri çıkartılıyor
-                if (GelenFatura)
+                // A return took its amount off the supplier's credit, as one cut from delivery
+                // notes does and as its deletion expects, so that is given back.
+                if (GelenFatura && iade)
+                     bakiye.AlacakDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar);
+                else if (GelenFatura)
                      bakiye.AlacakDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar);
                 else if (iade)
                     bakiye.BorcDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), miktar);
@@ -276,7 +280,9 @@ namespace DorneNo
                 }
                 // What the movements just written hold goes back on the side the old ones were taken from.
                 decimal yeni = Convert.ToDecimal(Genel.baglanti.TekDeger("SELECT ISNULL(SUM(ISNULL(toplamTutar, 0)), 0) from frMalzemeHareket Where irsaliyeID=@irsaliyeID AND kaynakTipi in ('İrsaliye','Fatura') AND islemTipi='" + (iade ? "Çıkış" : "Giriş") + "'", new SqlParameter[] { Genel.baglanti.SetParameter("@irsaliyeID", SqlDbType.BigInt, ID, 0) }, false));
-                if (GelenFatura || !iade)
+                if (GelenFatura && iade)
+                    bakiye.AlacakDonemTutarEksilt(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);
+                else if (GelenFatura || !iade)
                     bakiye.AlacakDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);
                 else
                     bakiye.BorcDonemTutarArttir(bTip, long.Parse(this.lkFirma.GetColumnValue("ID").ToString()), islemTarihi.Year, islemTarihi.Month.ToString().PadLeft(2, '0'), yeni);

@@ -503,9 +503,9 @@ namespace DorneNo
             {
 
                 MesajKutusu.Goster(ex.ToString());
-                // A failed check is treated as having no deliveries, so the delete then goes ahead
-                // without asking.
-                return false;
+                // A failed check is treated as having deliveries, so the delete asks before it goes
+                // ahead.
+                return true;
             }
             finally
             {

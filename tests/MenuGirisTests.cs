@@ -645,6 +645,23 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // In touch mode "Şubeye Ürün Çıkışı" closed before its category buttons are laid out (300 ms)
+        // closes quietly (the touch layout it saves on closing kept apart from the other tests).
+        [SchemaFact]
+        public void ATouchBranchTransferClosedAtOnceClosesQuietly()
+        {
+            var ana = AnaMenu();
+            AyarlariKaydet.ProgramAdi += "Dokunmatik";
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            try
+            {
+                Assert.Empty(Cevapla(() => MenudenAc(ana, "Şubeye Ürün Çıkışı").Close()));
+                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+            Assert.Null(hata);
+        }
+
         // The branch order window ("Şube Ürün & Malzeme Siparişi"): a line ordered in the second unit
         // (12 of the first) shows it as its order when the window is opened again; a line left without its
         // product is refused with the program's message, then the grid's own box asks, as DevExpress

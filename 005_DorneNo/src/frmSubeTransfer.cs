@@ -562,11 +562,11 @@ namespace DorneNo
                 buttonYerlesimiPanel2.Controls[0].Enabled = false;
             }
             // Layout and the first click run after a delay on a background thread, marshalled back
-            // through Invoke. If the form is closed before the delay ends, Invoke is called on a
-            // disposed form.
+            // through Invoke. A form closed before the delay ends is left alone.
             Thread t = new Thread((ThreadStart)delegate()
             {
                 Thread.Sleep(to);
+                if (IsDisposed) return;
                 this.Invoke((MethodInvoker)delegate
                 {
                     buttonYerlesimiPanel2.Lay();

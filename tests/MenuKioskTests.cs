@@ -510,5 +510,18 @@ namespace Tests
             }
             finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
         }
+
+        // The touch delivery closed before its category buttons are laid out (300 ms) closes quietly.
+        [Fact]
+        public void TheTouchDeliveryClosedAtOnceClosesQuietly()
+        {
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            try
+            {
+                Ac(new KioskSevkiyat()).Close();
+                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+        }
     }
 }

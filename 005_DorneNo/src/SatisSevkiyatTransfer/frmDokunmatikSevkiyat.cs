@@ -514,10 +514,12 @@ namespace DorneNo.SatisSevkiyatTransfer
             }
 
             // The wait runs on a separate thread so the UI is not blocked. Invoke is needed
-            // because Lay and the click handler touch controls.
+            // because Lay and the click handler touch controls; a form closed during the wait is
+            // left alone.
             Thread t = new Thread(delegate ()
             {
                 Thread.Sleep(to);
+                if (IsDisposed) return;
                 this.Invoke(new MethodInvoker(delegate ()
                 {
                     buttonYerlesimiPanel2.Lay();

@@ -428,7 +428,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             if (ofd.ShowDialog() != DialogResult.OK) return;
             // The file is read on a worker thread, but each line is handed to the UI thread with
             // Invoke, because barkod_oku uses controls and the grid. Lines run one after another
-            // in file order.
+            // in file order; a form closed meanwhile ends the import.
             Thread t = new Thread(() => {
                 this.Invoke(new MethodInvoker(() => {
                     // The layout is disabled during the import, so manual scans cannot mix with
@@ -445,6 +445,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                     // the file is reached.
                     while ((line = sr.ReadLine()) != null)
                     {
+                        if (IsDisposed) return;
                         this.Invoke(new MethodInvoker(() => {
                             // The line is copied into the barcode box because barkod_oku reads
                             // only from textEdit2.
@@ -465,6 +466,7 @@ namespace DorneNo.SatisSevkiyatTransfer
                 {
                     this.Invoke(new MethodInvoker(() => MesajKutusu.Goster(ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Hand)));
                 }
+                if (IsDisposed) return;
                 this.Invoke(new MethodInvoker(() => {
                     layoutControl1.Enabled = true;
                 })); 

@@ -511,6 +511,35 @@ namespace Tests
             finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
         }
 
+        // A delivered line whose return cell is emptied cannot be recalculated: the screen says so.
+        [Fact]
+        public void TheTouchDeliverySaysWhenALineCannotBeRecalculated()
+        {
+            long urun = Urun("Simit", 10.8m, 8);
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '8690003', '1')");
+            c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi G', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
+            GlobalDegiskenler.SubeTransferDokunmatik = true;
+            string mesaj = null;
+            using (var bekci = new Timer { Interval = 100 })
+            try
+            {
+                bekci.Tick += (s, e) => { foreach (Form m in Application.OpenForms.OfType<MesajKutusu>().ToList()) { mesaj = string.Join(" ", Tumu(m).OfType<Label>().Select(l => l.Text)); m.Close(); } };
+                bekci.Start();
+                var f = Ac(new KioskSevkiyat());
+                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
+                ((LookUpEdit)Alan(f, "lookUpBayi")).EditValue = bayi;
+                ((TextEdit)Alan(f, "textEdit2")).Text = "8690003";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
+                Application.DoEvents();
+                Assert.Null(mesaj);
+                ((DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "gridSevkiyat")).SetRowCellValue(0, "iadeMiktari", DBNull.Value);
+                Application.DoEvents();
+                Assert.Contains("Satır hesaplanamadı", mesaj);
+            }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+        }
+
         // The touch delivery closed before its category buttons are laid out (300 ms) closes quietly.
         [Fact]
         public void TheTouchDeliveryClosedAtOnceClosesQuietly()

@@ -170,8 +170,8 @@ namespace DorneNo.SatisSevkiyatTransfer
         /// <summary>
         /// Recomputes VAT and totals for the row, and moves the dealer's debit and credit for the
         /// delivery month from the row's old amounts to its new ones. Any exception is caught and
-        /// the remaining steps are skipped, so a balance may already have been changed when a later
-        /// step fails.
+        /// shown, and the remaining steps are skipped, so a balance may already have been changed
+        /// when a later step fails.
         /// </summary>
         private void satirHesapla(int rh)
         {
@@ -238,6 +238,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             catch (Exception ex)
             {
                 string h = ex.ToString();
+                SolviRo.MesajKutusu.Goster("Satır hesaplanamadı: " + ex.Message);
             }
         }
         #endregion

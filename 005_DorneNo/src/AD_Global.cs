@@ -113,12 +113,14 @@ namespace DorneNo
         /// <param name="Query">Query</param>
         /// <param name="SqlCon">Database Conenction</param>
         /// <returns></returns>
-        public static DataTable LoadData(string Query, SqlConnection SqlCon)
+        public static DataTable LoadData(string Query, SqlConnection SqlCon, SqlParameter[] prms = null)
         {
             try
             {
                 SqlDataAdapter da = new SqlDataAdapter(Query, SqlCon);
                 da.SelectCommand.CommandTimeout = 300;
+                if (prms != null)
+                    da.SelectCommand.Parameters.AddRange(prms);
                 System.Data.DataTable dt = new System.Data.DataTable();
                 da.Fill(dt);
                 // Fill opens and closes the connection itself when it was closed. The explicit

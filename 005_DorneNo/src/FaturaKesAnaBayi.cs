@@ -88,10 +88,7 @@ namespace DorneNo
 										 (frSevkiyat.satisMiktari > 0)
 				GROUP BY frBayiFirinFabrika_1.firinBayi, frBayiFirinFabrika_1.anaBayiID, frBayiFirinFabrika_1.unvan, frBayiFirinFabrika.ID, frSevkiyat.frBayiAdi";
 
-                SqlDataAdapter da = new SqlDataAdapter(sql, AD_Global.Con);
-                da.SelectCommand.Parameters.AddWithValue("@firinBayi", firinBayi);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
+                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con, new SqlParameter[] { new SqlParameter("@firinBayi", firinBayi) });
 
                 return dt;
             }
@@ -121,10 +118,7 @@ namespace DorneNo
 										 (frSevkiyat.satisMiktari > 0)
 				GROUP BY frBayiFirinFabrika_1.firinBayi, frBayiFirinFabrika_1.anaBayiID, frBayiFirinFabrika_1.unvan, frBayiFirinFabrika.ID, frSevkiyat.frBayiAdi";
 
-                SqlDataAdapter da = new SqlDataAdapter(sql, AD_Global.Con);
-                da.SelectCommand.Parameters.AddWithValue("@firinBayi", firinBayi);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
+                DataTable dt = AD_Global.LoadData(sql, AD_Global.Con, new SqlParameter[] { new SqlParameter("@firinBayi", firinBayi) });
 
                 return dt;
             }

@@ -420,21 +420,17 @@ namespace Tests
             Assert.Equal(50m, Convert.ToDecimal(dt.Rows[0]["tutar"]));
         }
 
-        // The touch delivery is frmDokunmatikSevkiyat: a dealer is picked and a product barcode
-        // (a pack of 2) scanned twice through the form's own keypress handler; the dealer's line of
-        // the day carries both packs at the VAT-inclusive retail price and the debt follows it.
-        [Fact]
-        public void TheTouchDeliveryAddsAScannedProductToTheDealersLineAndDebt()
+        // The touch delivery (KioskSevkiyat in touch mode) opened with the dealer picked, whose
+        // product of 10.8 (8 % VAT) the barcode sells by paket; govde gets the screen, the dealer and
+        // the text of the last message box (each is closed).
+        void DokunmatikSevkiyat(string urunAdi, string barkod, string paket, string bayiAdi, Action<Form, long, Func<string>> govde)
         {
-            long urun = Urun("Poğaça", 10.8m, 8);
-            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '8690001', '2')");
+            long urun = Urun(urunAdi, 10.8m, 8);
+            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '" + barkod + "', '" + paket + "')");
             c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi D', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
+            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('" + bayiAdi + "', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
             GlobalDegiskenler.SubeTransferDokunmatik = true;
             string mesaj = null;
-            Exception hata = null;
-            System.Threading.ThreadExceptionEventHandler hataAl = (s, e) => hata = e.Exception;
-            Application.ThreadException += hataAl;
             using (var bekci = new Timer { Interval = 100 })
             try
             {
@@ -443,26 +439,48 @@ namespace Tests
                 var f = Ac(new KioskSevkiyat());
                 for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
                 ((LookUpEdit)Alan(f, "lookUpBayi")).EditValue = bayi;
-                for (int i = 0; i < 2; i++)
-                {
-                    ((TextEdit)Alan(f, "textEdit2")).Text = "8690001";
-                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
-                    Application.DoEvents();
-                }
-                Assert.Equal(1, ((BindingSource)Alan(f, "frSevkiyatBindingSource")).Count);
-                // the operator closes the screen right after the scan (Mono hands what the closing throws to ThreadException)
-                f.Close();
-                Application.DoEvents();
-                Assert.Null(hata);
-                Assert.Null(mesaj);
-                DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);
-                Assert.Equal(1, dt.Rows.Count);
-                Assert.Equal(4m, Convert.ToDecimal(dt.Rows[0]["satisMiktari"]));
-                Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["toplamTutar"]), 4));
-                Assert.Equal(3.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["kdvTutari"]), 4));
-                Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(Deger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)), 4));
+                govde(f, bayi, () => mesaj);
             }
-            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; Application.ThreadException -= hataAl; }
+            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+        }
+
+        // A barcode typed into the touch delivery and Enter pressed, through the form's own keypress handler.
+        static void Okut(Form f, string barkod)
+        {
+            ((TextEdit)Alan(f, "textEdit2")).Text = barkod;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
+            Application.DoEvents();
+        }
+
+        // The touch delivery is frmDokunmatikSevkiyat: a dealer is picked and a product barcode
+        // (a pack of 2) scanned twice through the form's own keypress handler; the dealer's line of
+        // the day carries both packs at the VAT-inclusive retail price and the debt follows it.
+        [Fact]
+        public void TheTouchDeliveryAddsAScannedProductToTheDealersLineAndDebt()
+        {
+            Exception hata = null;
+            System.Threading.ThreadExceptionEventHandler hataAl = (s, e) => hata = e.Exception;
+            Application.ThreadException += hataAl;
+            try
+            {
+                DokunmatikSevkiyat("Poğaça", "8690001", "2", "Bayi D", (f, bayi, mesaj) =>
+                {
+                    for (int i = 0; i < 2; i++) Okut(f, "8690001");
+                    Assert.Equal(1, ((BindingSource)Alan(f, "frSevkiyatBindingSource")).Count);
+                    // the operator closes the screen right after the scan (Mono hands what the closing throws to ThreadException)
+                    f.Close();
+                    Application.DoEvents();
+                    Assert.Null(hata);
+                    Assert.Null(mesaj());
+                    DataTable dt = c.dtVeriGoster("SELECT satisMiktari, toplamTutar, kdvTutari FROM frSevkiyat WHERE frBayiNo = " + bayi);
+                    Assert.Equal(1, dt.Rows.Count);
+                    Assert.Equal(4m, Convert.ToDecimal(dt.Rows[0]["satisMiktari"]));
+                    Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["toplamTutar"]), 4));
+                    Assert.Equal(3.2m, Math.Round(Convert.ToDecimal(dt.Rows[0]["kdvTutari"]), 4));
+                    Assert.Equal(43.2m, Math.Round(Convert.ToDecimal(Deger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)), 4));
+                });
+            }
+            finally { Application.ThreadException -= hataAl; }
         }
 
         [Fact]
@@ -484,60 +502,30 @@ namespace Tests
         [Fact]
         public void TheTouchDeliveryLeavesTheDebtAloneWhenTheLineIsInvoiced()
         {
-            long urun = Urun("Açma", 10.8m, 8);
-            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '8690002', '1')");
-            c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi F', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
-            GlobalDegiskenler.SubeTransferDokunmatik = true;
-            string mesaj = null;
-            using (var bekci = new Timer { Interval = 100 })
-            try
+            DokunmatikSevkiyat("Açma", "8690002", "1", "Bayi F", (f, bayi, mesaj) =>
             {
-                bekci.Tick += (s, e) => { foreach (Form m in Application.OpenForms.OfType<MesajKutusu>().ToList()) { mesaj = string.Join(" ", Tumu(m).OfType<Label>().Select(l => l.Text)); m.Close(); } };
-                bekci.Start();
-                var f = Ac(new KioskSevkiyat());
-                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
-                ((LookUpEdit)Alan(f, "lookUpBayi")).EditValue = bayi;
                 for (int i = 0; i < 2; i++)
                 {
                     if (i == 1) c.Kaydet("UPDATE frSevkiyat SET faturaSeriNo = 'A', faturaSiraNo = '1' WHERE frBayiNo = " + bayi);
-                    ((TextEdit)Alan(f, "textEdit2")).Text = "8690002";
-                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
-                    Application.DoEvents();
+                    Okut(f, "8690002");
                 }
-                Assert.Contains("FATURA VEYA İRSALİYE KESİLMİŞ", mesaj);
+                Assert.Contains("FATURA VEYA İRSALİYE KESİLMİŞ", mesaj());
                 Assert.Equal(10.8m, Math.Round(Convert.ToDecimal(Deger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = " + bayi)), 4));
-            }
-            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+            });
         }
 
         // A delivered line whose return cell is emptied cannot be recalculated: the screen says so.
         [Fact]
         public void TheTouchDeliverySaysWhenALineCannotBeRecalculated()
         {
-            long urun = Urun("Simit", 10.8m, 8);
-            c.Kaydet("INSERT INTO frEkBilgi(tabloAdi, alan, ID, deger, deger2) VALUES('frUrun', 'BARKOD1', " + urun + ", '8690003', '1')");
-            c.Kaydet("INSERT INTO frFiyat(urunID, subeKodu, fiyat1) VALUES(" + urun + ", 'S1', 10.8)");
-            long bayi = Convert.ToInt64(Deger("INSERT INTO frBayiFirinFabrika(unvan, bayiCinsiID, subeKodu, anaBayiID, servisSira) VALUES('Bayi G', 1, 'S1', 0, 0) SELECT SCOPE_IDENTITY()"));
-            GlobalDegiskenler.SubeTransferDokunmatik = true;
-            string mesaj = null;
-            using (var bekci = new Timer { Interval = 100 })
-            try
+            DokunmatikSevkiyat("Simit", "8690003", "1", "Bayi G", (f, bayi, mesaj) =>
             {
-                bekci.Tick += (s, e) => { foreach (Form m in Application.OpenForms.OfType<MesajKutusu>().ToList()) { mesaj = string.Join(" ", Tumu(m).OfType<Label>().Select(l => l.Text)); m.Close(); } };
-                bekci.Start();
-                var f = Ac(new KioskSevkiyat());
-                for (DateTime t = DateTime.Now; DateTime.Now - t < TimeSpan.FromMilliseconds(800);) Application.DoEvents();
-                ((LookUpEdit)Alan(f, "lookUpBayi")).EditValue = bayi;
-                ((TextEdit)Alan(f, "textEdit2")).Text = "8690003";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyPressEventArgs('\r') });
-                Application.DoEvents();
-                Assert.Null(mesaj);
+                Okut(f, "8690003");
+                Assert.Null(mesaj());
                 ((DevExpress.XtraGrid.Views.Grid.GridView)Alan(f, "gridSevkiyat")).SetRowCellValue(0, "iadeMiktari", DBNull.Value);
                 Application.DoEvents();
-                Assert.Contains("Satır hesaplanamadı", mesaj);
-            }
-            finally { GlobalDegiskenler.SubeTransferDokunmatik = false; }
+                Assert.Contains("Satır hesaplanamadı", mesaj());
+            });
         }
 
         // The touch delivery closed before its category buttons are laid out (300 ms) closes quietly.

@@ -207,11 +207,7 @@ namespace DorneNo
                         bakiyeArttirAnaBanka();
                         if (_eskiID > 0)
                         {
-                            _yeniIslemTuru = _eskiIslemTuru;
-                            _yeniIslemKaynagiId = _eskiIslemKaynagiId;
-                            _yeniTutar = _eskiTutar;
-                            if (_eskiKartTipi == "Bayi" || _eskiKartTipi == "Firma" || _eskiKartTipi == "Tedarikçi" || _eskiKartTipi == "Personel" || _eskiKartTipi == "Banka" || _eskiKartTipi == "Özel") bakiyeArttir(_eskiKartTipi);
-                            bakiyeArttirAnaBanka();
+                            eskiTutariGeriKoy();
                         }
                         satir.RejectChanges();
                     }
@@ -483,6 +479,19 @@ namespace DorneNo
         }
 
         /// <summary>
+        /// Puts the stored amount that bakiyeEksilt and bakiyeEksiltAnaBanka took off back on the
+        /// account's and the bank's balances (a save or delete that failed).
+        /// </summary>
+        private void eskiTutariGeriKoy()
+        {
+            _yeniIslemTuru = _eskiIslemTuru;
+            _yeniIslemKaynagiId = _eskiIslemKaynagiId;
+            _yeniTutar = _eskiTutar;
+            if (_eskiKartTipi == "Bayi" || _eskiKartTipi == "Firma" || _eskiKartTipi == "Tedarikçi" || _eskiKartTipi == "Personel" || _eskiKartTipi == "Banka" || _eskiKartTipi == "Özel") bakiyeArttir(_eskiKartTipi);
+            bakiyeArttirAnaBanka();
+        }
+
+        /// <summary>
         /// The period is always _calismaYili/_calismaAyi, fixed when the form opened, not the row's
         /// own date.
         /// </summary>
@@ -626,11 +635,7 @@ namespace DorneNo
                             // The first row's amounts go back while that row is still in the database.
                             if (silinen.RowState == DataRowState.Deleted)
                             {
-                                _yeniIslemTuru = _eskiIslemTuru;
-                                _yeniIslemKaynagiId = _eskiIslemKaynagiId;
-                                _yeniTutar = _eskiTutar;
-                                if (_eskiKartTipi == "Bayi" || _eskiKartTipi == "Firma" || _eskiKartTipi == "Tedarikçi" || _eskiKartTipi == "Personel" || _eskiKartTipi == "Banka" || _eskiKartTipi == "Özel") bakiyeArttir(_eskiKartTipi);
-                                bakiyeArttirAnaBanka();
+                                eskiTutariGeriKoy();
                             }
                             foreach (DataRow satir in this.fKMKasaDataSet.frKasaHareketleri.Select(null, null, DataViewRowState.Deleted)) satir.RejectChanges();
                             SolviRo.MesajKutusu.Goster("Hata oluştu , Kayıtları kontrol ediniz\n" + ex.Message);

@@ -439,6 +439,27 @@ namespace Tests
             Assert.Equal("31", c.TekDeger("SELECT deger2 FROM frSabitler WHERE SabitTipi = 'fatura'"));
         }
 
+        // Alt Bayi "Fatura No": the number typed there is the one the invoice is printed with; emptying
+        // the field to type another keeps the last number until the new one is typed.
+        [Fact]
+        public void EmptyingTheSubDealerInvoiceNumberToTypeAnotherKeepsTheLastNumber()
+        {
+            c.Kaydet("DELETE FROM frSabitler WHERE SabitTipi = 'fatura' INSERT INTO frSabitler(SabitTipi, deger1, deger2) VALUES('fatura', 'MF', '31')");
+            using (var f = new DorneNo.ResmiIslemler.AltBayiFatura())
+            {
+                Diyaloglarla(() => { f.Show(); Application.DoEvents(); });
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barIlkTarih").EditValue = DateTime.Today;
+                Alan<DevExpress.XtraBars.BarEditItem>(f, "barSonTarih").EditValue = DateTime.Today;
+                Assert.Equal(31, Yazici.baslangicFaturaSira);
+                var no = (TextEdit)((DevExpress.XtraBars.BarEditItemLink)Alan<DevExpress.XtraBars.BarEditItem>(f, "barFaturaNo").links[0]).Editor;
+                no.Text = "";
+                Assert.Equal(31, Yazici.baslangicFaturaSira);
+                no.Text = "4";
+                no.Text = "45";
+                Assert.Equal(45, Yazici.baslangicFaturaSira);
+            }
+        }
+
         [Fact]
         public void TheSubDealerPurchaseScreenCutsAReturnInvoiceOfWhatWasNotSold()
         {

@@ -351,12 +351,13 @@ namespace DorneNo.ResmiIslemler
         }   
 
         /// <summary>
-        /// Typing an invoice number sets the sequence used by the printed invoice. The text must
-        /// parse as an int.
+        /// Typing an invoice number sets the sequence used by the printed invoice. While the text is
+        /// empty or not a number, the last number stays.
         /// </summary>
         private void barFaturaNo_EditValueChanged(object sender, EventArgs e)
         {
-            Yazici.baslangicFaturaSira = int.Parse(barFaturaNo.EditValue.ToString());
+            int sira;
+            if (int.TryParse(Convert.ToString(barFaturaNo.EditValue), out sira)) Yazici.baslangicFaturaSira = sira;
         }
 
         /// <summary>

@@ -131,6 +131,40 @@ namespace Tests
             Assert.Equal(100m, Convert.ToDecimal(Deger("SELECT bAcilisBorc FROM frBakiye WHERE bTipId = " + ak)));
         }
 
+        // Opening balances: emptying a dealer's opening debit and then its opening credit cell takes
+        // the stored amounts off (an emptied cell counts as 0), with no error.
+        [SchemaFact]
+        public void EmptyingAnOpeningDebitAndCreditLeavesTheDealerWithNone()
+        {
+            Genel.baglanti.Kaydet("DELETE FROM frBayiFirinFabrika; DELETE FROM frBakiye");
+            Genel.baglanti.Kaydet("INSERT INTO frBayiFirinFabrika(firinBayi, unvan, bayiCinsiID, aktifPasif, subeKodu) VALUES('B1', 'Ak Market', 1, 1, 'S1')");
+            long ak = Convert.ToInt64(Deger("SELECT ID FROM frBayiFirinFabrika WHERE unvan = 'Ak Market'"));
+            Genel.baglanti.Kaydet("INSERT INTO frBakiye(bTip, bTipId, bTipText, bIslemYili, subeKodu, bAcilisBorc, bAcilisAlacak) VALUES('Bayi', " + ak + ", 'B1', 2026, 'S1', 100, 60)");
+            Genel.BaslangicYili = 2026;
+
+            var mesajlar = Mesajlar(() =>
+            {
+                using (var f = new DorneNo.frmAcilisBakiyesiOlustur("Bayi"))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    GridView v = Alan<GridView>(f, "gridBakiye");
+                    v.FocusedRowHandle = 0;
+                    foreach (string alan in new[] { "bAcilisBorc", "bAcilisAlacak" })
+                    {
+                        v.FocusedColumn = v.Columns[alan];
+                        v.ShowEditor();
+                        v.ActiveEditor.Text = "";
+                        v.CloseEditor();
+                    }
+                    f.Close();
+                }
+            });
+            Assert.Empty(mesajlar);
+            Assert.Equal(0m, Convert.ToDecimal(Deger("SELECT ISNULL(bAcilisBorc, 0) FROM frBakiye WHERE bTipId = " + ak)));
+            Assert.Equal(0m, Convert.ToDecimal(Deger("SELECT ISNULL(bAcilisAlacak, 0) FROM frBakiye WHERE bTipId = " + ak)));
+        }
+
         // Scale PLU numbers (frmTrzFiyatAktar, whose grid has a fixed tick column): opening it gives each
         // product without a PLU row for the branch one with the product's scale fields and lists them;
         // the focused product's picture path is shown (FocusedRowChanged); a PLU number typed into the

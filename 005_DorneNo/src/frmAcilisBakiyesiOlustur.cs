@@ -129,20 +129,22 @@ namespace DorneNo
 
             // The running totals are corrected in two steps: the old opening amount is taken out,
             // then the new one is added. For example, changing the opening debit from 100 to 250
-            // first subtracts 100 and then adds 250, a net change of +150. Both steps depend on
-            // _eskiBorc having been captured by CellValueChanging for this same cell.
+            // first subtracts 100 and then adds 250, a net change of +150; an emptied cell adds 0.
+            // Both steps depend on _eskiBorc having been captured by CellValueChanging for this same cell.
             if (e.Column.FieldName == "bAcilisBorc")
             {
                 SolviRo.clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
                 bakiye.BorcAcilisTutarEksilt(bid, _bTip, btipId, yil, _eskiBorc);
-                bakiye.BorcAcilisTutarArttir(bid, _bTip, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisBorc").ToString()));
+                string yeniBorc = gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisBorc").ToString();
+                bakiye.BorcAcilisTutarArttir(bid, _bTip, btipId, yil, yeniBorc == "" ? 0 : decimal.Parse(yeniBorc));
             }
 
             if (e.Column.FieldName == "bAcilisAlacak")
             {
                 SolviRo.clsBakiyeIslemleriZT bakiye = new clsBakiyeIslemleriZT();
                 bakiye.AlacakAcilisTutarEksilt(bid, _bTip, btipId, yil, _eskiAlacak);
-                bakiye.AlacakAcilisTutarArttir(bid, _bTip, btipId, yil, decimal.Parse(gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisAlacak").ToString()));
+                string yeniAlacak = gridBakiye.GetRowCellValue(e.RowHandle, "bAcilisAlacak").ToString();
+                bakiye.AlacakAcilisTutarArttir(bid, _bTip, btipId, yil, yeniAlacak == "" ? 0 : decimal.Parse(yeniAlacak));
             }
          
 

@@ -592,5 +592,41 @@ namespace Tests
             });
             Assert.Equal("Çıkış 2", Deger("SELECT islemTipi + ' ' + CONVERT(VARCHAR(10), CONVERT(INT, miktar)) FROM frMalzemeHareket WHERE kaynakTipi = 'Sayım' AND malzemeID = " + un));
         }
+
+        // A material's movements (a double click on it in frmMalzemeler): a new line with 5 at 2 typed
+        // but no material picked is not saved, the box asks for the material.
+        [SchemaFact]
+        public void AMovementWithoutAMaterialIsNotSaved()
+        {
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frDepo INSERT INTO frDepo(firmaKodu, subeKodu, depoKodu) VALUES('01', 'S1', 'D1')", null, false);
+            Calistir("DELETE FROM frMalzemeHareket; DELETE FROM frSubeUrunleri; DELETE FROM frGunlukUretim");
+            long tuz = Urun("Tuz", "M", 2);
+            Calistir("INSERT INTO frSubeUrunleri(urunID, subeKodu, depoKodu) VALUES(" + tuz + ", 'S1', 'D1')");
+            var mesajlar = Cevapla(() =>
+            {
+                using (var f = new frmMalzemeler())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    CiftTikla(Alan<GridView>(f, "gridMalzemeler"));
+                    using (var h = Application.OpenForms.OfType<DorneNo.SatisSevkiyatTransfer.frmMalzemeIslemleri>().Single())
+                    {
+                        GridView v = Alan<GridView>(h, "gridMalzemeHareket");
+                        Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "miktar", 5m);
+                        Yaz(v, v.FocusedRowHandle, "birimFiyat", 2m);
+                        v.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                        Application.DoEvents();
+                    }
+                }
+            }, d =>
+            {
+                // the grid's box (whether to correct the line) is answered No, which drops the line
+                if (Kutu(d) == null) return false;
+                d.DialogResult = DialogResult.No;
+                return true;
+            });
+            Assert.Contains(mesajlar, m => m.Contains("İşlem Yapılan Malzeme Seçilmeli."));
+            Assert.Equal(0, Convert.ToInt32(Deger("SELECT COUNT(*) FROM frMalzemeHareket")));
+        }
     }
 }

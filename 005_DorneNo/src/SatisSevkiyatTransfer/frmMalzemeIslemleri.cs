@@ -136,7 +136,7 @@ namespace DorneNo.SatisSevkiyatTransfer
             }
 
             int kontrolM;
-            if (!int.TryParse(gridMalzemeHareket.GetRowCellValue(e.RowHandle, gridMalzemeHareket.Columns["malzemeID"]).ToString(), out kontrolM))
+            if (!int.TryParse(gridMalzemeHareket.GetRowCellValue(e.RowHandle, gridMalzemeHareket.Columns["malzemeID"]).ToString(), out kontrolM) || kontrolM == 0)
             {
                 _hataMesajı = "İşlem Yapılan Malzeme Seçilmeli.";
                 return false;

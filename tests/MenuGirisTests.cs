@@ -352,6 +352,30 @@ namespace Tests
             Assert.Null(hata);
         }
 
+        // "Tezgahtan Bayi Satış" on a work day in mid-July: Bakkal, Ekmek and 3 typed into the new line, and Yes to adding
+        // the dealer to the service book: the counter's service-book entry written is in effect on that day.
+        [SchemaFact]
+        public void ADealerAddedToTheServiceBookFromTheCounterDealerSaleIsInEffectOnTheSaleDay()
+        {
+            Calistir("DELETE FROM frBayiFirinFabrika; DELETE FROM frBayiAlis; DELETE FROM frServisDuzenleme; DELETE FROM frSevkiyat; DELETE FROM frDagitimBirimleri; DELETE FROM frUrun");
+            long ekmek = Urun("Ekmek", 5m, 1m);
+            long bakkal = Bayi("Bakkal", ekmek, 4m);
+            DateTime gun = new DateTime(DateTime.Today.Year, 7, 15);
+            Giris("MERKEZ", gun);
+            GridView v = Alan<GridView>(MenudenAc(AnaMenu(), "Tezgahtan Bayi Satış"), "gridtzgSatis");
+            var mesajlar = Cevapla(() =>
+            {
+                Yaz(v, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "frBayiNo", bakkal);
+                Yaz(v, v.FocusedRowHandle, "urunNO", ekmek);
+                Yaz(v, v.FocusedRowHandle, "satisMiktari", 3m);
+                v.UpdateCurrentRow();
+            });
+            Assert.Contains(mesajlar, m => m.Contains("Bu ürünü servis defterine eklemek istiyormusunuz?"));
+            DataRow servis = Genel.baglanti.dtVeriGoster("SELECT * FROM frServisDuzenleme WHERE servisNo = 0 AND frBayiFirinFabrikaID = " + bakkal, null, false).Rows.Cast<DataRow>().Single();
+            Assert.InRange(gun, Convert.ToDateTime(servis["gecerlilikBaslangicTarihi"]), Convert.ToDateTime(servis["gecerlilikBitisTarihi"]));
+            Assert.Null(hata);
+        }
+
         // With the licence's feature 10 the delivery window's "Bayi Sevkiyat Listesi" lists the unit's
         // dealers, and a double click opens the dealer's sale (frmBayiSatis): its columns are as wide
         // as its designer made them, the grid's width shared out in their proportion; a quantity typed

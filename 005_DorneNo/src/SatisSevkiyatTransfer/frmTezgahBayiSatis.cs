@@ -1003,16 +1003,15 @@ namespace DorneNo.SatisSevkiyatTransfer
 					}, false));
 					if (servisAdet <= 0 && MesajKutusu.Goster("Bu ürünü servis defterine eklemek istiyormusunuz?", "?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 					{
-						// The start date is the service date. The end date is 1 January of the
-						// same year. For a service date in July 2024 that gives a start of July
-						// 2024 and an end of 1 January 2024.
+						// The start date is the service date. The end date is 31 December of the
+						// same year.
 						Genel.baglanti.Kaydet("INSERT INTO frServisDuzenleme(servisNo, frDagitimBirimiID, frBayiFirinFabrikaID, gecerlilikBaslangicTarihi, gecerlilikBitisTarihi) VALUES(@servisNo, @dagitimBirimi, @bayiID, @baslangic, @bitis)", new SqlParameter[]
 						{
 							Genel.baglanti.SetParameter("@servisNo", SqlDbType.Int, this._servisNo,0),
 							Genel.baglanti.SetParameter("@dagitimBirimi", SqlDbType.Int, this._dagitimBirimi,0),
 							Genel.baglanti.SetParameter("@bayiID", SqlDbType.BigInt, bayiNo,0),
 							Genel.baglanti.SetParameter("@baslangic", SqlDbType.DateTime, SolviRo.Fonksiyonlar.shorttrh(this._servisTarihi.ToString()),0),
-							Genel.baglanti.SetParameter("@bitis", SqlDbType.DateTime, new DateTime(SolviRo.Fonksiyonlar.shorttrh(this._servisTarihi.ToString()).Year, 1, 1),0)
+							Genel.baglanti.SetParameter("@bitis", SqlDbType.DateTime, new DateTime(SolviRo.Fonksiyonlar.shorttrh(this._servisTarihi.ToString()).Year, 12, 31),0)
 						}, false);
 					}
 				}

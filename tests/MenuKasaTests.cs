@@ -398,6 +398,40 @@ namespace Tests
             Assert.Equal(new object[] { 1, 1, 1 }, Genel.baglanti.dtVeriGoster("SELECT COUNT(*) FROM [" + HEDEF + "].dbo.frUrun GROUP BY urunAdi").Rows.Cast<DataRow>().Select(r => (object)Convert.ToInt32(r[0])));
         }
 
+        // Transfer > Ürün Malzeme: switching to Malzeme while the transfer runs refills the list the
+        // run reads; the run stops with the error shown, the window stays and Başla can be pressed again.
+        [SchemaFact]
+        public void SwitchingToMaterialsDuringAProductTransferStopsItWithTheError()
+        {
+            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
+            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
+            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+            List<string> mesajlar;
+            using (var f = new UrunMalzemeKartTransferiForm())
+            {
+                var basla = Booking.Alan<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton2");
+                mesajlar = Mesajlar(() =>
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
+                    foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
+                    Booking.Tikla(f, "Başla");
+                    var bar = Booking.Alan<DevExpress.XtraEditors.ProgressBarControl>(f, "progressBarControl1");
+                    DateTime son = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < son && Convert.ToInt32(bar.EditValue) == 0) Application.DoEvents();
+                    // after the first card's step the user picks Malzeme
+                    Booking.Alan<DevExpress.XtraEditors.RadioGroup>(f, "radioGroup1").EditValue = 'M';
+                    while (DateTime.Now < son && !basla.Enabled) Application.DoEvents();
+                    for (son = DateTime.Now.AddSeconds(1); DateTime.Now < son; ) Application.DoEvents();
+                });
+                Assert.True(basla.Enabled);
+                Assert.Equal(VT, Booking.Alan<ClassSqlSrvBaglan>(f, "subeBaglanti").AktifVeriTabani);
+            }
+            Assert.Single(mesajlar, m => m.Contains("Aşağıdaki hata oluştuğundan transfer durduruldu."));
+        }
+
         // Ana Kasa İşlemleri: pressing "Banka Hareketleri Oluştur" again replaces the bank's copy of
         // the main till's deposit instead of adding a second one.
         [SchemaFact("CREATE FUNCTION")]

@@ -93,6 +93,8 @@ namespace DorneNo
                 // points at the main connection's active database rather than the company it was
                 // set to.
                 string aktifVT = Genel.baglanti.AktifVeriTabani;
+                try
+                {
                 // AktifVeriTabani is set on the UI thread because the worker thread must not read
                 // the combo box text directly.
                 this.Invoke((MethodInvoker)delegate
@@ -196,6 +198,16 @@ namespace DorneNo
                         progressBarControl1.EditValue = progressBarControl1.Properties.Maximum;
                         simpleButton2.Enabled = true;
                         MesajKutusu.Goster("Transfer işlemi tamamlandı.", "Tamam", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    });
+                }
+                }
+                catch (Exception hata)
+                {
+                    subeBaglanti.AktifVeriTabani = aktifVT;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        simpleButton2.Enabled = true;
+                        MesajKutusu.Goster("Aşağıdaki hata oluştuğundan transfer durduruldu. " + hata.Message, "HATA!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     });
                 }
             });

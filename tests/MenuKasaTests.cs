@@ -432,6 +432,37 @@ namespace Tests
             Assert.Single(mesajlar, m => m.Contains("Aşağıdaki hata oluştuğundan transfer durduruldu."));
         }
 
+        // Transfer > Ürün Malzeme: closing the window while the transfer runs stops it; the program
+        // stays up and the connection is back on the active company database.
+        [SchemaFact]
+        public void ClosingTheProductTransferWindowDuringARunLeavesTheProgramUp()
+        {
+            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
+            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
+            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+            List<string> mesajlar;
+            using (var f = new UrunMalzemeKartTransferiForm())
+            {
+                mesajlar = Mesajlar(() =>
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
+                    foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
+                    Booking.Tikla(f, "Başla");
+                    var bar = Booking.Alan<DevExpress.XtraEditors.ProgressBarControl>(f, "progressBarControl1");
+                    DateTime son = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < son && Convert.ToInt32(bar.EditValue) == 0) Application.DoEvents();
+                    // after the first card's step the user closes the window
+                    f.Close();
+                    for (son = DateTime.Now.AddSeconds(3); DateTime.Now < son; ) Application.DoEvents();
+                });
+                Assert.Equal(VT, Booking.Alan<ClassSqlSrvBaglan>(f, "subeBaglanti").AktifVeriTabani);
+            }
+            Assert.Empty(mesajlar);
+        }
+
         // Ana Kasa İşlemleri: pressing "Banka Hareketleri Oluştur" again replaces the bank's copy of
         // the main till's deposit instead of adding a second one.
         [SchemaFact("CREATE FUNCTION")]

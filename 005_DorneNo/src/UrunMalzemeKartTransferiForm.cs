@@ -204,6 +204,8 @@ namespace DorneNo
                 catch (Exception hata)
                 {
                     subeBaglanti.AktifVeriTabani = aktifVT;
+                    // A window closed during the run is left alone.
+                    if (IsDisposed) return;
                     this.Invoke((MethodInvoker)delegate
                     {
                         simpleButton2.Enabled = true;

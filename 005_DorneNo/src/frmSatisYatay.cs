@@ -11,6 +11,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using static SolviRo.Fonksiyonlar;
 
@@ -357,11 +358,15 @@ namespace DorneNo
             decimal kdvTutari, toplamTutar;
             kdvTutari = 0;
             toplamTutar = 0;
+            long tID = -1;
 
-            string sorgu = "select kdvDurumu,ondalikFiyati, kdvOrani, toplamTutar, frBayiNo from frSevkiyat WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
+            string sorgu = "select Servis_ID, kdvDurumu,ondalikFiyati, kdvOrani, toplamTutar, frBayiNo from frSevkiyat WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
             SqlDataReader drBayi = SolviRo.Genel.baglanti.drKayitGetir(sorgu, bayiParametreleri(), false);
-            while (drBayi.Read())
+            // Only the first matching row is priced: the typed quantity is the sum the grid shows,
+            // so its total is added to the debit once.
+            if (drBayi.Read())
             {
+                tID = Convert.ToInt64(drBayi["Servis_ID"]);
                 // When kdvDurumu is set, the stored price already includes VAT, so it is converted
                 // to the price before VAT first.
                 if (drBayi["kdvDurumu"].ToString() == "True")
@@ -381,10 +386,12 @@ namespace DorneNo
             }
             drBayi.Close();
             // The decimals are written into the SQL as literals, with any comma replaced by a
-            // point. If several rows match, all of them get the kdvTutari and toplamTutar computed
-            // in the last loop pass.
+            // point. If several rows match, the row read above keeps the quantity and its totals
+            // and the others are set to 0, so the grid's sum is the typed quantity.
             string sorgu2 = "UPDATE frSevkiyat SET satisMiktari=" + _satisMiktari.ToString().Replace(",", ".") + ", kdvTutari=" + kdvTutari.ToString().Replace(",", ".") + ", toplamTutar=" + toplamTutar.ToString().Replace(",", ".") + " WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
             SolviRo.Genel.baglanti.Kaydet(sorgu2, bayiParametreleri(), false);
+            SolviRo.Genel.baglanti.Kaydet("UPDATE frSevkiyat SET satisMiktari=0, kdvTutari=0, toplamTutar=0 WHERE frBayiAdi=@bayiAdi AND urunNO=@urunNO AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo AND Servis_ID<>@id",
+                bayiParametreleri().Concat(new[] { new SqlParameter("@urunNO", Convert.ToInt64(_urunNO)), new SqlParameter("@id", tID) }).ToArray(), false);
         }
 
         //iade degısımlerı ıcın bakıye düzenlemesi
@@ -407,11 +414,14 @@ namespace DorneNo
             int kdvOrani = 0;
             decimal kdvTutari = 0;
             decimal toplamTutar = 0;
+            long tID = -1;
 
-            string sorgu = "select kdvDurumu,ondalikFiyati, kdvOrani,  frBayiNo from frSevkiyat WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
+            string sorgu = "select Servis_ID, kdvDurumu,ondalikFiyati, kdvOrani,  frBayiNo from frSevkiyat WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
             SqlDataReader drBayi = SolviRo.Genel.baglanti.drKayitGetir(sorgu, bayiParametreleri(), false);
-            while (drBayi.Read())
+            // As for a sale, only the first matching row is priced and credited once.
+            if (drBayi.Read())
             {
+                tID = Convert.ToInt64(drBayi["Servis_ID"]);
                 if (drBayi["kdvDurumu"].ToString() == "True")
                 {
                     fiyat = kdvHesabı.kdvDahilToHaric(Convert.ToDecimal(drBayi["ondalikFiyati"].ToString()), Convert.ToDecimal(drBayi["kdvOrani"].ToString()));
@@ -430,6 +440,8 @@ namespace DorneNo
             drBayi.Close();
             string sorgu2 = "UPDATE frSevkiyat SET iadeMiktari=" + _iadeMiktari.ToString().Replace(",", ".") + ", toplamIadeTutari=" + toplamTutar.ToString().Replace(",", ".") + " WHERE frBayiAdi=@bayiAdi AND urunNO=" + _urunNO + " AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo";
             SolviRo.Genel.baglanti.Kaydet(sorgu2, bayiParametreleri(), false);
+            SolviRo.Genel.baglanti.Kaydet("UPDATE frSevkiyat SET iadeMiktari=0, toplamIadeTutari=0 WHERE frBayiAdi=@bayiAdi AND urunNO=@urunNO AND servisTarihi LIKE @aramaTarihi AND servisNo=@servisNo AND Servis_ID<>@id",
+                bayiParametreleri().Concat(new[] { new SqlParameter("@urunNO", Convert.ToInt64(_urunNO)), new SqlParameter("@id", tID) }).ToArray(), false);
         }
 
         //tahsılat degıımlerı ıcın bakıye duzenlemesi    

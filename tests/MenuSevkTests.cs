@@ -397,5 +397,28 @@ namespace Tests
             }
             Assert.Equal(5m, Convert.ToDecimal(c.TekDeger("SELECT tahsilatTutari FROM frSevkiyat")));
         }
+
+        // Yatay sevkiyat: the dealer got the product twice in the round (3 and 2 at 2, debt 10); the
+        // screen shows 5 and 7 is typed over it: the dealer has 7 of it, for 14, and owes 14.
+        [Fact]
+        public void ASalesQuantityTypedOverTwoDeliveriesOfTheSameProductIsKeptOnce()
+        {
+            c.Kaydet("SET IDENTITY_INSERT frDagitimBirimleri ON INSERT INTO frDagitimBirimleri(ID, dagitimBirimi, subeKodu) VALUES(1, 'Arac1', 'S1') SET IDENTITY_INSERT frDagitimBirimleri OFF");
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 3, 2m);
+            Sevkiyat(bugun, 1, "Arac1", 1, "Bakkal", 100, "Ekmek", 2, 2m);
+            new clsBakiyeIslemleriZT().BorcDonemTutarArttir("Bayi", 1, bugun.Year, bugun.Month.ToString("00"), 10m);
+            using (var f = new frmSatisYatay("Arac1", 1, Fonksiyonlar.gettrh(bugun).Substring(0, 8)))
+            {
+                f.Show();
+                Application.DoEvents();
+                var v = (DevExpress.XtraGrid.Views.Grid.GridView)Alan<DevExpress.XtraGrid.GridControl>(f, "gridControl1").MainView;
+                Assert.Equal(5m, Convert.ToDecimal(v.GetRowCellValue(0, "satis0000000100")));
+                Yaz(v, 0, "satis0000000100", 7m);
+                Assert.Equal(new[] { 7m, 14m, 14m }, new[] { "satisToplami", "satisTutari", "bakiye" }.Select(a => Convert.ToDecimal(v.GetRowCellValue(0, a))));
+            }
+            DataRow r = c.dtVeriGoster("SELECT SUM(satisMiktari), SUM(toplamTutar) FROM frSevkiyat").Rows[0];
+            Assert.Equal(new[] { 7m, 14m }, new[] { Convert.ToDecimal(r[0]), Convert.ToDecimal(r[1]) });
+            Assert.Equal(14m, Convert.ToDecimal(c.TekDeger("SELECT SUM(bPeriod13ToplamBorc) - SUM(bPeriod13ToplamAlacak) FROM frBakiye WHERE bTip = 'Bayi' AND bTipId = 1")));
+        }
     }
 }

@@ -368,24 +368,37 @@ namespace Tests
                 Deger("SELECT personelId FROM [" + HEDEF + "].dbo.frDagitimBirimleri WHERE dagitimBirimi = 'Servis 1' AND subeKodu = 'S9'"));
         }
 
+        // Transfer > Ürün Malzeme: the target company HEDEF, this company's cards (frUrun rows given as
+        // VALUES of urunAdi, urunMalzeme, aktifPasif) and the settings the window reads.
+        static void UrunTransferiHazirla(string urunler)
+        {
+            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
+            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
+            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES" + urunler);
+            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+        }
+
+        // The user opens the window, picks HEDEF, ticks every card and presses "Başla".
+        static void UrunTransferiBaslat(UrunMalzemeKartTransferiForm f)
+        {
+            f.Show();
+            Application.DoEvents();
+            Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
+            foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
+            Booking.Tikla(f, "Başla");
+        }
+
         // Transfer > Ürün Malzeme: "Başla" pressed again while the transfer still runs starts no
         // second run; the chosen card reaches the target company once.
         [SchemaFact]
         public void PressingStartAgainDuringAProductTransferCopiesTheCardOnce()
         {
-            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
-            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
-            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1)");
-            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+            UrunTransferiHazirla("('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1)");
             List<string> mesajlar;
             using (var f = new UrunMalzemeKartTransferiForm())
                 mesajlar = Mesajlar(() =>
                 {
-                    f.Show();
-                    Application.DoEvents();
-                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
-                    foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
-                    Booking.Tikla(f, "Başla");
+                    UrunTransferiBaslat(f);
                     Booking.Tikla(f, "Başla");
                     var bar = Booking.Alan<DevExpress.XtraEditors.ProgressBarControl>(f, "progressBarControl1");
                     // a run ends with the bar full: its three cards and five more steps; a second run
@@ -403,21 +416,14 @@ namespace Tests
         [SchemaFact]
         public void SwitchingToMaterialsDuringAProductTransferStopsItWithTheError()
         {
-            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
-            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
-            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
-            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+            UrunTransferiHazirla("('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
             List<string> mesajlar;
             using (var f = new UrunMalzemeKartTransferiForm())
             {
                 var basla = Booking.Alan<DevExpress.XtraEditors.SimpleButton>(f, "simpleButton2");
                 mesajlar = Mesajlar(() =>
                 {
-                    f.Show();
-                    Application.DoEvents();
-                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
-                    foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
-                    Booking.Tikla(f, "Başla");
+                    UrunTransferiBaslat(f);
                     var bar = Booking.Alan<DevExpress.XtraEditors.ProgressBarControl>(f, "progressBarControl1");
                     DateTime son = DateTime.Now.AddSeconds(30);
                     while (DateTime.Now < son && Convert.ToInt32(bar.EditValue) == 0) Application.DoEvents();
@@ -437,20 +443,13 @@ namespace Tests
         [SchemaFact]
         public void ClosingTheProductTransferWindowDuringARunLeavesTheProgramUp()
         {
-            SchemaDb.Olustur(HEDEF, "FIRMA.sql");
-            Genel.baglanti.Kaydet(BaglantiTipi.Master, "DELETE FROM frFirmalar; INSERT INTO frFirmalar(firmaKodu) VALUES('" + HEDEF + "')");
-            Genel.baglanti.Kaydet("DELETE FROM frUrun; INSERT INTO frUrun(urunAdi, urunMalzeme, aktifPasif) VALUES('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
-            Booking.Ayarlar("MenuKasaTests", VT + "Master");
+            UrunTransferiHazirla("('Simit', 'U', 1), ('Poğaça', 'U', 1), ('Açma', 'U', 1), ('Un', 'M', 1)");
             List<string> mesajlar;
             using (var f = new UrunMalzemeKartTransferiForm())
             {
                 mesajlar = Mesajlar(() =>
                 {
-                    f.Show();
-                    Application.DoEvents();
-                    Booking.Alan<DevExpress.XtraEditors.ComboBoxEdit>(f, "comboBoxEdit3").Text = HEDEF;
-                    foreach (DataRowView r in Booking.Alan<BindingSource>(f, "frUrunBindingSource")) r["SEC"] = true;
-                    Booking.Tikla(f, "Başla");
+                    UrunTransferiBaslat(f);
                     var bar = Booking.Alan<DevExpress.XtraEditors.ProgressBarControl>(f, "progressBarControl1");
                     DateTime son = DateTime.Now.AddSeconds(30);
                     while (DateTime.Now < son && Convert.ToInt32(bar.EditValue) == 0) Application.DoEvents();
